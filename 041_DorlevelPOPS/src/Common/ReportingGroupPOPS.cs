@@ -1,0 +1,50 @@
+using Dorlevel.Core.UI;
+using Dorlevel.Core.Common;
+using Dorlevel.Core.Data;
+using Dorlevel.Core.Core.UI.Catalog.LookUp;
+using Dorlevel.POPS.Core.Common.Filter;
+using Dorlevel.POPS.LookUp.Critic;
+using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using Dorlevel.Catalog.Catalogs.LookUp.Common;
+using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using Dorlevel.Catalog.Catalogs.LookUp.Accounting;
+using Dorlevel.POPS.Common.Catalog;
+using Dorlevel.DAL.Common;
+
+namespace Dorlevel.POPS.Common
+{
+	/// <summary>
+	/// Base field set for reporting-group tables. T fixes the DAL type passed to the base.
+	/// </summary>
+	public class ReportingGroupPOPS<T> : NECOPOPS
+		where T : ReportingGroupDAL
+
+	{
+		public ReportingGroupPOPS()
+			: base(typeof(T))
+		{
+		}
+
+		protected override void DoInit()
+		{
+			#region  Code
+			// Code is the find key field and is required. Description below is required too, so
+			// both must be filled in.
+			NECOPOPForDAL popCode = new NECOPOPForDAL();
+            popCode.IsFindKeyField = true;
+            popCode.LanguageResource = new LanguageResource(LangMessageIDs.ReportingGroup, LangMessageID.Code);
+			popCode.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
+			Add("Code", popCode);
+			#endregion  Code
+
+			#region  Description
+			NECOPOPForDAL popDescription = new NECOPOPForDAL();
+            popDescription.LanguageResource = new LanguageResource(LangMessageIDs.ReportingGroup, LangMessageID.Description);
+			popDescription.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
+			Add("Description", popDescription);
+			#endregion  Description
+
+
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using Dorlevel.Core.UI;
+using Dorlevel.Catalog.Catalogs.LookUp;
+using Dorlevel.Catalog.Catalogs.Code;
+using Dorlevel.DAL.Core.B2B.Reports;
+using Dorlevel.DAL.Core.CRM;
+using Dorlevel.Core;
+
+namespace Dorlevel.POPS.Core.CRM
+{
+    /// <summary>
+    /// Binds the shared sales activity field set to CRMTumSatAktSecDAL.
+    /// </summary>
+    public class CRMTumSatAktSecPOPS : CRMSatAktBasePOPS
+    {
+        public CRMTumSatAktSecPOPS() : base(typeof(CRMTumSatAktSecDAL)) { }
+    }
+}

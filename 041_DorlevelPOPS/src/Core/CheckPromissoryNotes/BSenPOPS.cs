@@ -1,0 +1,62 @@
+using Dorlevel.DAL.Core.CheckPromissoryNotes;
+using Dorlevel.Core.UI.Validation;
+using Dorlevel.Core.UI;
+using Dorlevel.Catalog.Catalogs.LookUp.Core.CheckPromissoryNotes;
+using Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes;
+using Dorlevel.Catalog.Catalogs.ArgumentSign.Core.CheckPromissoryNotes;
+using Dorlevel.Core;
+using Dorlevel.Core.UI.Helper;
+using Dorlevel.Core.UI.Enum;
+using Dorlevel.Core.UI.Helper.Config.POP;
+
+namespace Dorlevel.POPS.Core.CheckPromissoryNotes
+{
+    /// <summary>
+    /// Screen fields for this bill type. Every field comes from CekSenPOPS; this class only changes
+    /// the caption of the note number and the rendering of a few inherited fields.
+    /// </summary>
+    public class BSenPOPS : CekSenPOPS
+    {
+        public BSenPOPS() : base(typeof(BSenDAL)) { }
+
+        /// <summary>
+        /// Each field below gets one extra custom render entry built with false. The double cast
+        /// throws InvalidCastException at runtime if the base registers any of these keys as
+        /// something other than NECOPOPForInput.
+        /// </summary>
+        protected override void DoInit()
+        {
+            // Must run first, because the lines below fetch fields that only the base registers.
+            base.DoInit();
+
+            ((NECOPOPForDAL)this["CheckPromissoryNoteNumber"]).LanguageResource = new LanguageResource(8, 684);
+            
+            //Alınma Tarihi
+            ((NECOPOPForInput)(NECOPOPForDAL)this["ReceivedDate"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            
+            //Borçlu Cari Hesap
+            ((NECOPOPForInput)(NECOPOPForDAL)this["ActualDeb"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            
+            //Çekin Ödeneceği Şubesi (PB_KISSUBE_BANKNO_BORC)
+            ((NECOPOPForInput)(NECOPOPForDAL)this["BranchOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            
+            //Asıl Borçlu Kodu
+            ((NECOPOPForInput)(NECOPOPForDAL)this["ActualEndorser"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+
+            //Çekin Ödeneceği Şube Şehri. 
+            ((NECOPOPForInput)(NECOPOPForDAL)this["CityOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            
+            //Çekin Ödeneceği Şube İli.          
+            ((NECOPOPForInput)(NECOPOPForDAL)this["ProvinceOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+
+            //SeriNo      
+            ((NECOPOPForInput)(NECOPOPForDAL)this["SerialNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            
+            //Çekin Ödeneceği Şube IBAN         
+            ((NECOPOPForInput)(NECOPOPForDAL)this["IBANNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+
+            //Çekin Ödeneceği Şube Hesap Nosu
+            ((NECOPOPForInput)(NECOPOPForDAL)this["BankAccountNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+        }
+    }
+}

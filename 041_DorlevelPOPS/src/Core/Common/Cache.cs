@@ -1,0 +1,38 @@
+using Dorlevel.Core.Labels.LabelPOPManagement;
+using Dorlevel.Core.Labels;
+using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using Dorlevel.Core.Labels.LabelManagement;
+using Dorlevel.Core.UI;
+using Dorlevel.Core;
+using Dorlevel.Catalog.Catalogs.LookUp.Core.FOA;
+using Dorlevel.Core.UI.Validation;
+using Dorlevel.Core.Labels.LabelRuleManagement;
+using Dorlevel.Core.Labels.LabelReportManagement;
+
+namespace Dorlevel.POPS.Core.Common
+{
+    /// <summary>
+    /// Shared builders for fields that several screens define the same way.
+    /// </summary>
+    public static class Cache
+    {    
+        /// <summary>
+        /// Returns a new field on every call, so screens never share an instance. langModId and
+        /// langResId choose the caption; all other settings are fixed.
+        /// </summary>
+        public static NECOPOPForDAL GetCustomerCode(int langModId, int langResId, bool isRequired)
+        {
+            NECOPOPForDAL customerCode = new NECOPOPForDAL();
+            customerCode.LanguageResource = new LanguageResource(langModId, langResId);
+            customerCode.LookUps.Add(new POPForLookUp(CUSTOMER_MASTER_INFO.CODE, "CARI_KOD"));
+            // Same 15-character limit as the customer code bounds in the lead filter.
+            customerCode.MaxLength = 15;
+
+            // Without isRequired, an empty customer code passes validation.
+            if (isRequired)
+                customerCode.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
+
+            return customerCode;
+        }
+    }
+}

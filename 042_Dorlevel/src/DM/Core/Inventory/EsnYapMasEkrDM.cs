@@ -1,0 +1,15 @@
+using Dorlevel.Database;
+using Dorlevel.Database.Parameters;
+using Dorlevel.Forerunner;
+using Dorlevel.DAL.Core.Inventory;
+using Dorlevel.Database.DAL;
+
+namespace Dorlevel.DM.Core.Inventory
+{
+    /// <summary>
+    /// EsnYapMasEkr class: The data model for EsnYapMasEkr.
+    /// </summary>
+    public class EsnYapMasEkrDM : TblEsnYapMasDM<EsnYapMasEkrDAL>
+    {
+    }
+}

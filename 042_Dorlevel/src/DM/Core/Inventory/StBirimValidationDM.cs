@@ -1,0 +1,41 @@
+using System.Transactions;
+
+using Dorlevel.DAL.Core.Inventory;
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.DM.Core.Inventory;
+
+using Dorlevel.Database;
+using Dorlevel.Database.DAL;
+using Dorlevel.Database.ConvertMethods;
+using Dorlevel.Database.RCCommand;
+using Dorlevel.Database.DALOr;
+using Dorlevel.Database.MyExceptions;
+using Dorlevel.Database.SQLQuery;
+
+using Dorlevel.Core;
+using Dorlevel.Core.PublicParams;
+using Dorlevel.Core.PublicDataExpress;
+using Dorlevel.Core.Calculation;
+
+
+namespace Dorlevel.DM.Core.Inventory
+{
+	/// <summary>
+	/// Ölçü Birimi Arayüzünü Denetleyecek sınıf (FormDesigner ile kullanılmak üzere)
+	/// </summary>
+	public class StBirimValidationDM : StBirimDM, ICodeIdOperation
+	{
+		#region ICodeIdOperation Members
+
+		/// <summary>
+		/// Sayım Sihirbazı için kullanilan ölçü birimi (birimkod,terazikod) formatında gelir
+		/// </summary>
+		public bool CheckCodeIdValue(string codeValue)
+		{
+			//SAYIM SIHIRBAZI icinde birliktede geliyor (BIRIMKOD, TERAZIKOD) olarak,
+			return true;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,26 @@
+using System.Transactions;
+
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.DAL.Core.Inventory;
+
+using Dorlevel.Database;
+using Dorlevel.Database.MyExceptions;
+using Dorlevel.Database.DALOr;
+using Dorlevel.Database.DAL;
+using Dorlevel.Database.ConvertMethods;
+using Dorlevel.Database.SQLQuery;
+
+using Dorlevel.DM.Core.Inventory;
+
+using Dorlevel.Core;
+using Dorlevel.Core.PublicParams;
+
+namespace Dorlevel.DM.Core.Inventory
+{
+	/// <summary>
+	/// Concrete barcode manager. It only binds the base class to StokBarDAL.
+	/// </summary>
+	public class StokBarDM : TblStokBarDM<StokBarDAL>
+	{
+	}
+}

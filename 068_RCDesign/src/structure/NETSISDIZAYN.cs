@@ -1,0 +1,7 @@
+namespace RCDesign.structure
+{
+    public class NETSISDIZAYN
+    {
+        public NETSISDIZAYN() { }
+    }
+}

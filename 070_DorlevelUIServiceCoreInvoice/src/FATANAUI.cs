@@ -1,0 +1,34 @@
+using Dorlevel.Catalog;
+using Dorlevel.Core;
+using Dorlevel.DAL.Core.Invoice;
+using Dorlevel.POPS.Core.Invoice;
+using Dorlevel.UIService.Core.Common;
+using RCPOPS;
+
+namespace Dorlevel.UIService.Core.Invoice
+{
+	/// <summary>
+	/// Inherits TSNECOUI directly, so it declares no grid columns and keeps the base parameter
+	/// keys.
+	/// </summary>
+	public class FATANAUI : TSNECOUI<FATANAPOPS>
+	{
+		public override string BusinessObjectTypeName
+		{
+			get
+			{
+				string result;
+				result = Catalogs.DM.Core.Invoice.INVOICE_FATANADM;
+				return result;
+			}
+		}
+
+		public override LanguageResource Caption
+		{
+			get
+			{
+				return new LanguageResource((short)1, 685);
+			}
+		}
+	}
+}

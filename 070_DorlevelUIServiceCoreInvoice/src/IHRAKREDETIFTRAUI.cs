@@ -1,0 +1,40 @@
+using Dorlevel.Catalog;
+using Dorlevel.Core;
+using Dorlevel.DAL.Core.Invoice;
+using Dorlevel.POPS.Core.Invoice;
+using Dorlevel.UIService.Core.Common;
+using RCPOPS;
+using System.Collections.Generic;
+
+namespace Dorlevel.UIService.Core.Invoice
+{
+	public class IHRAKREDETIFTRAUI : TSNECOUI<IHRAKREDETIFTRAPOP>
+	{
+		public override string BusinessObjectTypeName
+		{
+			get
+			{
+				string result;
+				result = Catalogs.DM.Core.Invoice.EXPORT_IHRAKREDETIFTRADM;
+				return result;
+			}
+		}
+
+		public override LanguageResource Caption
+		{
+			get
+			{
+				return new LanguageResource(4, 0);
+			}
+		}
+
+		/// <summary>
+		/// Adds nothing beyond the base keys. Extra keys should go after the base call so the
+		/// inherited keys stay first.
+		/// </summary>
+		protected override void DoAddParameterKeyList(List<string> list)
+		{
+			base.DoAddParameterKeyList(list);
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using Dorlevel.Catalog;
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.DAL.Core.Invoice;
+using Dorlevel.POPS.Core.Invoice;
+using RCPOPS;
+using System.Collections.Generic;
+
+namespace Dorlevel.UIService.Core.Invoice
+{
+	public class NLDVSIRSGridUI : NLDVFatGridUI<NLDVSIRSPOPS, NLDVSIRSDAL>
+	{
+		public override LanguageResource Caption
+		{
+			get
+			{
+				return new LanguageResource((short)1, 1748);
+			}
+		}
+
+		public override string BusinessObjectTypeName
+		{
+			get
+			{
+				string result;
+				result = Catalogs.DM.Core.Invoice.NLDVSIRSGRID_DM;
+				return result;
+			}
+		}
+
+		public override IEnumerable<NECOPOP> GridColumns
+		{
+			get
+			{
+				// Lookups run lazily, each time the grid enumerates these columns.
+				yield return NECOPOPS["SelectRecord"];
+				yield return NECOPOPS["DoCustomerTrans"];
+				yield return NECOPOPS["DoChangeDocumentNumber"];
+				yield return NECOPOPS["DoChangeCustomerCode"];
+				yield return NECOPOPS["DoCopy"];
+				// Unlike NLDVAFATGridUI, this list inserts DOWAYBILLINVOICING ahead of DOPRINT;
+				// the inherited base columns always follow these.
+				yield return NECOPOPS["DOWAYBILLINVOICING"];
+				yield return NECOPOPS["DOPRINT"];
+				foreach (NECOPOP oP in base.GridColumns)
+				{
+					yield return oP;
+				}
+			}
+		}
+	}
+}

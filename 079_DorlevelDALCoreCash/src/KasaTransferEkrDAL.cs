@@ -1,0 +1,19 @@
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
+using System;
+
+namespace Dorlevel.DAL.Core.Cash
+{
+    /// <summary>
+    /// This adds no fields. It exists as its own type with its own Guid for this list kind.
+    /// </summary>
+    [Serializable]
+    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [System.Runtime.InteropServices.Guid("0E444898-9442-4344-8FA4-1B474FA51F43")]
+    [RCDesc(0, "KASAEKR")]
+    public class KasaTransferEkrDAL : KasaGridDAL
+    {
+    }
+}

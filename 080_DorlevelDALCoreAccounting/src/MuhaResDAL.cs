@@ -1,0 +1,19 @@
+namespace Dorlevel.DAL.Core.Accounting
+{
+    using Dorlevel.Database.DAL;
+    using Dorlevel.Core;
+    using Dorlevel.Packages;
+    using System;
+
+    /// <summary>
+    /// Binds the same field layout to the MUHARES name instead of TBLMUHARES.
+    /// </summary>
+    [Serializable]
+    [NECODALClass(PackageType.C\u00e9kirdek, 0, "MUHARES", "MUHARES", new int[] { 0 }), RCDesc(0, "MUHARES")]
+    public class MuhaResDAL : TblMuhaResDAL
+    {
+        public MuhaResDAL()
+        {
+        }
+    }
+}

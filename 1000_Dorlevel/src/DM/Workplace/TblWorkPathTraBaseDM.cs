@@ -1,0 +1,27 @@
+using Dorlevel.Core;
+using Dorlevel.DAL.Common;
+using Dorlevel.Database;
+using Dorlevel.Database.DAL;
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.DAL.Workplace;
+using Dorlevel.IDM.LibDM;
+using Dorlevel.Packages;
+using Dorlevel.DAL;
+
+namespace Dorlevel.DM.Workplace
+{
+    /// <summary>
+    /// The type argument must derive from TblWorkPathTraBaseDAL so the instance can serve
+    /// IPathGenericDM over that base type.
+    /// </summary>
+    public class TblWorkPathTraBaseDM<gtPathTraDAL> : NECODMRoot<gtPathTraDAL>, IPathTraDM, IPathGenericDM<TblWorkPathTraBaseDAL>
+        where gtPathTraDAL : TblWorkPathTraBaseDAL
+    {
+        #region Constructor(s)
+
+        public TblWorkPathTraBaseDM()
+        {
+        }
+        #endregion
+    }
+}

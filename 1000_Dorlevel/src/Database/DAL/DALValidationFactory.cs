@@ -1,0 +1,26 @@
+using Dorlevel.Core;
+using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
+using Dorlevel.Packages.Globals;
+
+namespace Dorlevel.Database.DAL
+{
+	public static class DALValidationFactory
+	{
+		/// <summary>
+		/// pkTemel records get branch and entity defaults. Every other package type gets the plain
+		/// package validation.
+		/// </summary>
+		public static DALPackageValidation< T> NewDALValidation<T>(PackageType pType, bool checkCardinality)
+			where T : NECODALRoot
+		{
+			switch (pType)
+			{
+				case PackageType.pkTemel:
+					return new DALTemelsetValidation<T>(checkCardinality);
+				default:
+					return new DALPackageValidation<T>(checkCardinality);
+			}
+		}
+	}
+}

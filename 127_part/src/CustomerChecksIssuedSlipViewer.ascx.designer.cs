@@ -1,0 +1,38 @@
+public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_CustomerChecksIssuedSlipViewer {
+    
+    /// <summary>
+    /// LangBag control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected Dorlevel.WEB.UI.LanguageBagExtender LangBag;
+    
+    /// <summary>
+    /// CPNIssuedSlipViewer control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::ASP.nusercontrols_nptemelset_checkpromissorynotes_common_cpnissuedslipviewer_ascx CPNIssuedSlipViewer;
+    
+    /// <summary>
+    /// GridColumn control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell GridColumn;
+    
+    /// <summary>
+    /// UpdMain control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.UpdatePanel UpdMain;
+}

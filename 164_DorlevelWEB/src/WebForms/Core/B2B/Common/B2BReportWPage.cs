@@ -1,0 +1,22 @@
+using Dorlevel.UIService.Core.Common;
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.POPS.Core.Common;
+using Dorlevel.WEB.WebForms.Core.Common;
+using Dorlevel.UIService.Core.B2B.ProductMatrix;
+
+namespace Dorlevel.WEB.WebForms.Core.B2B.Common
+{
+    public abstract class B2BReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData>
+        where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
+        where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
+        where gtTSFilterInputData : TSInputFilterData
+    {
+        /// <summary>
+        /// Only one custom tab is visible, although TsReportWPage loads captions for two.
+        /// </summary>
+        protected override int GetVisibleCustomTabsCount()
+        {
+            return 1;
+        }
+    }
+}

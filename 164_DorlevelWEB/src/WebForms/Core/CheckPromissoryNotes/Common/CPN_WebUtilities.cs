@@ -1,0 +1,75 @@
+using System.Web.UI.WebControls;
+
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.DAL.Common;
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.DAL.Core.Creditability;
+using Dorlevel.Database.DB;
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.DB.Core;
+using Dorlevel.POPS.Core.Common;
+using Dorlevel.POPS.Core.MultiCurrency;
+using Dorlevel.UIService.Core.B2B.Common.Reports;
+using Dorlevel.UIService.Core.Common;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UI.Part;
+using Dorlevel.WEB.UI.Setting;
+using Dorlevel.WEB.UserControls.Common;
+using Dorlevel.WEB.WebForms.Common;
+using Dorlevel.WEB.WebForms.Core.Common;
+using Dorlevel.Catalog;
+
+namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common
+{
+    /// <summary>
+    /// Cheque and promissory note filter page base that shows one custom tab.
+    /// </summary>
+    [BWFModule(ModuleType.MODULE_CHECK_PROMISSOR_NOTES)]
+    public abstract class CPNFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> 
+                                                                                            where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
+                                                                                            where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
+                                                                                            where gtTSFilterInputData : TSInputFilterData
+
+    {
+        /// <summary>
+        /// One custom tab is visible on every cheque and note filter page.
+        /// </summary>
+        protected override int GetVisibleCustomTabsCount()
+        {
+            return 1;
+        }
+    }
+
+    /// <summary>
+    /// Cheque and promissory note report page base that shows one custom tab and sets its own
+    /// caption for the tab at index 2.
+    /// </summary>
+    [BWFModule(ModuleType.MODULE_CHECK_PROMISSOR_NOTES)]
+    public abstract class CPNReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> 
+                                                                                            where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
+                                                                                            where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
+                                                                                            where gtTSFilterInputData : TSInputFilterData
+
+    {
+        /// <summary>
+        /// One custom tab is visible on every cheque and note report page.
+        /// </summary>
+        protected override int GetVisibleCustomTabsCount()
+        {
+            return 1;
+        }
+
+        /// <summary>
+        /// The base call runs first so the language bag captions are already filled. Setting index
+        /// 2 afterwards keeps it from being overwritten. TabCaptions must hold at least three
+        /// entries.
+        /// </summary>
+        protected override void DoAfterLanguageBagReady()
+        {
+            base.DoAfterLanguageBagReady();
+
+            TabCaptions[2] = "Genel Kısıtlar 2";
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.DAL.Core.B2B.Reports;
+using Dorlevel.POPS.Core.CheckPromissoryNotes;
+using Dorlevel.UIService.Core.CheckPromissoryNotes;
+using System;
+using System.Web.UI;
+
+namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
+{
+	public abstract class  CusCheckIssuedCollectionSlip : TSCheckPNoteDataUserControl<CusCheckIssuedCollectionSlipRegistrationUI, CusCheckIssuedCollectionRegistrationPOPS>
+	{
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			ActiveDataSource.DALProcessorTypeName = Catalog.Catalogs.BLL.Core.CheckPromissoryNotes.SlipCusCheckIssuedCollectionProcessor;
+		}
+
+        protected override void DoFormLoad(object sender, EventArgs e)
+        {
+            base.DoFormLoad(sender, e);
+
+            // Limits the data source to slips that have MCEKEKR rows in the user's branch with the
+            // Collection place type. {0} is the branch code and {1} the quoted place value. This
+            // replaces any filter set by base.DoFormLoad.
+            ActiveDataSource.Filters = new SQLInStatement("BORDRONO", String.Format("SELECT DISTINCT SC_VERB_NO FROM MCEKEKR TRA WHERE TRA.SC_YERI='{1}' AND TRA.SUBE_KODU={0}",
+                                                            BranchCode,
+                                                            new DBPlaceType(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Collection).ObjectValue));
+        }
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+
+using Dorlevel.Catalog.Catalogs.BLL;
+using Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
+using Dorlevel.DAL.Core.B2B.Reports;
+using Dorlevel.DAL.Core.CheckPromissoryNotes;
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.POPS.Core.CheckPromissoryNotes;
+using Dorlevel.UIService.Core.CheckPromissoryNotes;
+using Dorlevel.WEB.UI;
+
+namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
+{
+    public abstract class CusCheckIssuedGuaranteeSlip : TSCheckPNoteDataUserControl<CusCheckIssuedGuaranteeSlipRegistrationUI, CusCheckIssuedGuaranteeRegistrationPOPS>
+    {
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+
+            // Set in OnInit so the data source already has its processor before DoFormLoad and any
+            // data access.
+            this.ActiveDataSource.DALProcessorTypeName = Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes.SlipCusCheckIssuedGuaranteeProcessor;
+        } 
+
+        protected override void DoFormLoad(object sender, System.EventArgs e)
+        {
+            base.DoFormLoad(sender, e);
+
+            // Limits the slips to numbers found in MCEKEKR movements of the logon branch with the
+            // guarantee place type. The branch value {0} is inserted unquoted and the place type
+            // {1} quoted.
+            this.ActiveDataSource.Filters = new SQLInStatement("BORDRONO",
+                                                               string.Format(@"SELECT DISTINCT SC_VERB_NO FROM MCEKEKR TRA 
+                                                                               WHERE TRA.SC_YERI='{1}' AND TRA.SUBE_KODU={0}",
+                                                                               LogonDetail.PackageSegmentValue,
+                                                                               new DBPlaceType(PlaceType.Guarantee).ObjectValue)
+                                                               );
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using Dorlevel.WEB.UI;
+using Dorlevel.Core.UI.Actions;
+using Dorlevel.Core.UI;
+using Dorlevel.Core;
+using Dorlevel.Packages;
+
+namespace Dorlevel.WEB.WebForms.Core.Common
+{
+    public class TSDataSourceUserControl<N, P> : RCDataSourceUserControl<N, P>
+        where P : NECOPOPS
+        where N : NECOUI<P>
+    {
+        protected virtual List<LocalActionData> DoGetLocalActions()
+        {
+            return new List<LocalActionData>();
+        }
+
+        /// <summary>
+        /// Base actions are kept first, and local actions are appended in DoGetLocalActions order.
+        /// An action with no RenderList always shows. Otherwise only its first RenderList entry is
+        /// checked against the installed package major version.
+        /// </summary>
+        protected override IEnumerable<UIAction> DoBindLocalActions()
+        {
+            var res = new List<UIAction>(base.DoBindLocalActions());
+            var packageMajorVersion = (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"];
+            var localActions = DoGetLocalActions();
+            var packageRenderUtil = new POPPackageRenderUtil(packageMajorVersion);
+
+            foreach (var actionData in localActions)
+            {
+                if (RCCoreLib.NotAssigned(actionData.RenderList) || packageRenderUtil.Check(actionData.RenderList[0]))
+                {
+                    res.Add(actionData.ActionData);
+                }
+            }
+
+            return res;
+        }
+    }
+}

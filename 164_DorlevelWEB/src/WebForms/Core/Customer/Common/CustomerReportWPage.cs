@@ -1,0 +1,45 @@
+using Dorlevel.UIService.Core.Common;
+using Dorlevel.POPS.Core.Common;
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.WebForms.Core.Common;
+using Dorlevel.WEB.UI.Common;
+
+namespace Dorlevel.WEB.WebForms.Core.Customer.Common
+{
+    /// <summary>
+    /// Sabit bir tabı ekleyen TsReportWPage.
+    /// </summary>
+    /// <typeparam name="gtTSFilterUI">TSFilter ui instance.</typeparam>
+    /// <typeparam name="gtTSFilterPOPS">Associated POP</typeparam>
+    /// <typeparam name="gtTSFilterInputData">Associated dal</typeparam>
+    [BWFModuleAttribute(5)]
+    public abstract class CustomerReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData>
+        where gtTSFilterUI: TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
+        where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
+        where gtTSFilterInputData : TSInputFilterData
+    {
+		/// <summary>
+        /// Overriden to provide accurate visible tab count
+        /// </summary>
+        /// <returns>accurate count of visible tabs</returns>
+        protected override int GetVisibleCustomTabsCount()
+        {
+            // Always 1, the single fixed tab of customer report pages, in place of whatever count
+            // the base would give.
+            return 1;
+        }
+
+        /// <summary>
+        /// finalize language resources for the tabs of this report window
+        /// </summary>
+        protected override void DoAfterLanguageBagReady()
+        {
+            base.DoAfterLanguageBagReady();
+
+            // Runs after the base call so this fixed text replaces what is at index 2. The caption
+            // is a literal, not taken from the language bag.
+            TabCaptions[2] = "Genel Kısıtlar 2";
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Dorlevel.WEB.WebForms.Core.NETF;
+using Dorlevel.WEB.WebForms.Core.Common;
+using Dorlevel.POPS.NETF;
+using Dorlevel.UIService.Core.NETF;
+using Dorlevel.WEB.WebForms.NETF;
+using Dorlevel.DAL.Core.NETF;
+using Dorlevel.UIService.NETF;
+using Dorlevel.POPS.Core.NETF;
+using System.Transactions;
+using Dorlevel.WEB.WebForms;
+using Dorlevel.WEB.WebForms.Core;
+using Dorlevel.WEB.WebForms.Core.Common.WizardGrouper;
+using Dorlevel.WEB.WebForms.Core.NETF.WizardGrouper;
+using Dorlevel.WEB.WebForms.Core.Common.UIMessage;
+
+using Dorlevel.WEB.UI;
+using AjaxControlToolkit;
+using Dorlevel.UIService.Core.Customer;
+using Dorlevel.POPS.Customer;
+using Dorlevel.DAL.Core.Customer;
+
+[BWFModule(5)]
+[BWFProgram(91)]
+public partial class NPTemelSet_Cari_CariKod5 : TSReportingGroupWPage<CustomerCode5UI, CustomerCode5POPS, CustomerCode5DAL>
+{
+
+}

@@ -1,0 +1,37 @@
+using System;
+using Dorlevel.WEB.WebForms.Core.B2B.Common;
+using Dorlevel.Packages;
+using Dorlevel.WEB.UI;
+
+[BWFProgramAttribute(-1)]
+[BWFModuleAttribute((short)44)]
+public partial class NPTemelSet_B2BInnerItemTest : B2BContainerPage
+{
+    protected override PackageType GetPackageType()
+    {
+        return PackageType.sepetim;
+    }
+
+    protected override void DoFormLoad(object sender, EventArgs e)
+    {
+        base.DoFormLoad(sender,e);
+        // Both result views subscribe to the same search event, so one search refreshes the grid
+        // and the tiles; handlers run in subscription order, grid first.
+        ucInvSearch.OnSearchControl += ucGridSearchResults.DoSearchControl; 
+        ucInvSearch.OnSearchControl += ucCytaraSearchResults.DoSearchControl; 
+    }
+
+    protected override void DoActivationDataBind()
+    {
+        base.DoActivationDataBind();
+    }
+
+    protected override void setInterfaces()
+    {
+        // Each control is stored in interfaces under its role key.
+        interfaces[B2BInterfaces.I_Filter] = ucInvSearch;
+        interfaces[B2BInterfaces.I_Table] = ucGridSearchResults;
+        interfaces[B2BInterfaces.I_Cytara] = ucCytaraSearchResults;
+        interfaces[B2BInterfaces.I_Cart] = ucShoppingcart;
+    }
+}

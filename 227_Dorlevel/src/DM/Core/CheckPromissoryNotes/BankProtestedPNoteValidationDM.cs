@@ -1,0 +1,23 @@
+namespace Dorlevel.DM.Core.CheckPromissoryNotes
+{
+	using System.Collections.Generic;
+
+    using Dorlevel.DAL.Common;
+    using Dorlevel.DAL.Core.B2B.Reports;
+    using Dorlevel.DAL.Core.CheckPromissoryNotes;
+
+    /// <summary>
+    /// Looks for the item number on customer notes at the bank or at collection.
+    /// </summary>
+    public class BankProtestedPNoteValidationDM : CheckPNoteStatementValidationDM<MSenDAL>
+	{
+		protected override List<PlaceType> ItemPlaceType
+		{
+			get
+			{
+				return new List<PlaceType>
+				{ PlaceType.Bank, PlaceType.Collection};
+			}
+		}
+	}
+}

@@ -1,0 +1,22 @@
+namespace Dorlevel.DM.Core.CheckPromissoryNotes
+{
+    using Dorlevel.DAL.Common;
+    using Dorlevel.DAL.Core.B2B.Reports;
+    using Dorlevel.DAL.Core.CheckPromissoryNotes;
+
+    /// <summary>
+    /// Limits the item number check to customer notes on Send slips.
+    /// </summary>
+    public class CusPNoteIssuedValidationDM : CheckPNoteValidationDM<MSenDAL>
+    {
+        protected override SlipType DMSlipType
+        {
+            get { return SlipType.Send; }
+        }
+
+        protected override ModuleType DMModuleType
+        {
+            get { return ModuleType.CustomerPNote; }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using Dorlevel.IDM.Core.Common;
+using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
+using Dorlevel.DAL.Core.CheckPromissoryNotes;
+using Dorlevel.Metadata;
+
+namespace Dorlevel.IDM.Core.CheckPromissoryNotes
+{
+    /// <summary>
+    /// 
+    /// </summary>
+    public class IDMOfCustPNotesListReceivedFrom : RDMOfTSCommon<IFDOfPNotesListGeneral>
+    {
+        #region RDMOfTSCommon<IFDOfPNotesListGeneral> Members
+
+        /// <summary>
+        /// 
+        /// </summary>
+        /// <returns></returns>
+        protected override Dorlevel.Core.LanguageResource DoGetReportCaptionLangRes()
+        {
+            // The caption comes from language resource 7/171, an id used only by this list.
+            return new Dorlevel.Core.LanguageResource(7, 171);
+        }
+
+        /// <summary>
+        /// 
+        /// </summary>
+        public override string ReportClassName
+        {
+            get
+            {
+                // This catalog name is what connects these defaults to the received-from customer
+                // note list.
+                return Dorlevel.Catalog.Catalogs.Report.Core.CheckPromissoryNotes.CUSTPNOTES_LIST_RECEIVEDFROM;
+            }
+        }
+
+        /// <summary>
+        /// 
+        /// </summary>
+        /// <param name="inputData"></param>
+        protected override void DoSetDefaultValues(IFDOfPNotesListGeneral inputData)
+        {
+            // The defaults match the actual-debtor list: Girilmis state, sorted by client code and
+            // then due date.
+            inputData.State = CheckState.Girilmis;
+            inputData.Order = OrderType.ClientCode_DueDate;
+            // The range runs from 1 January to 31 December of today's year, so last year's notes
+            // are outside the default filter.
+            inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
+            inputData.DueDateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);
+
+            // The company name, page numbers and a timestamp are all printed by default.
+            inputData.Printer.PrintCompanyName = true;
+            inputData.Printer.PrintPageNumber = true;
+            inputData.Printer.PrintTimeStamp = true;
+        }
+
+        #endregion
+    }
+}

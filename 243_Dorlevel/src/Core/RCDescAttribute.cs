@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+
+namespace Dorlevel.Core
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+    public class RCDescAttribute : DescriptionAttribute
+    {
+        internal int FResourceId;
+        internal string FDescription;
+        public RCDescAttribute(int ResourceId, string Description)
+        {
+            this.FDescription = Description;
+            this.FResourceId = ResourceId;
+        }
+        /// <summary>
+        /// Returns the string passed to the constructor, not the value held by the base
+        /// DescriptionAttribute.
+        /// </summary>
+        public override string Description
+        {
+            get
+            {
+                return this.FDescription;
+            }
+        }
+
+        /// <summary>
+        /// Kept beside the description; Description does not read it.
+        /// </summary>
+        public int ResourceId
+        {
+            get
+            {
+                return this.FResourceId;
+            }
+        }
+    }
+}

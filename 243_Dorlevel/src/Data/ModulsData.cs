@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Dorlevel.Resource.Common;
+using Dorlevel.Core;
+using Dorlevel.Log;
+using System.Runtime.Serialization;
+
+namespace Dorlevel.Data
+{
+	[DataContract()]
+	public class ModulData
+    {
+        [DataMember()]
+		public int ModulId;
+        [DataMember()]
+		public string ModulName;
+	}
+
+    [Serializable]
+    [CollectionDataContract()]
+    public sealed class ModulList : List<ModulData>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using RCSystem;
+
+
+namespace RCDesign.design
+{
+    /// <summary>
+    /// Adds no parts beyond those of DesignDocument.
+    /// </summary>
+    [Serializable()]
+    public class SimpleDocument: DesignDocument
+    {
+    }
+}

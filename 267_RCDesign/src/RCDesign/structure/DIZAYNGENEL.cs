@@ -1,0 +1,11 @@
+using RCDesign.design;
+
+namespace RCDesign.structure
+{
+    /// <summary>
+    /// Internal to its assembly and declares no members.
+    /// </summary>
+    class DIZAYNGENEL
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using Dorlevel.Core.UI;
+using Dorlevel.Core;
+using Dorlevel.POPS.Core.Inventory.Reports;
+using Dorlevel.DAL.Core.Inventory.Reports;
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.DAL.Core.Common.PackageSetting;
+using Dorlevel.UIService.Core.Inventory.Common;
+using Dorlevel.Packages;
+using Dorlevel.Catalog;
+
+namespace Dorlevel.UIService.Core.Inventory.Reports
+{
+    /// <summary>
+    /// Transaction summary report. Common ordering is off, and common filtering stays as
+    /// InventoryFilterUI sets it.
+    /// </summary>
+    public class InventoryTransactionSummaryUI : InventoryFilterUI<IFDOfInventoryTransactionSummaryPOPS, IFDOfInventoryTransactionSummary>
+    {
+        public override string BusinessObjectTypeName
+        {
+            get { return Catalogs.IDM.Core.Inventory.INVENTORY_TRANSACTION_SUMMARY; }
+        }
+        public override LanguageResource Caption
+        {
+            get { return new LanguageResource(ContentKey.INVENTORY_REPORTS, CaptionKey.INV_TRANSACTION_SUMMARY); }
+        }
+
+        /// <summary>
+        /// Turns off common ordering for this report.
+        /// </summary>
+        protected override bool DoGetAllowCommonOrder()
+        {
+            return false;
+        }
+    }
+}

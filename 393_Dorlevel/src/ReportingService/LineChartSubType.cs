@@ -1,0 +1,12 @@
+namespace Dorlevel.ReportingService
+{
+    /// <remarks/>
+    public enum LineChartSubType {
+        
+        /// <remarks/>
+        Plain = 0,
+
+        /// <remarks/>
+        Smooth = 3,
+    }
+}

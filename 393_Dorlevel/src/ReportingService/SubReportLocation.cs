@@ -1,0 +1,15 @@
+namespace Dorlevel.ReportingService
+{
+    /// <remarks/>
+    public enum SubReportLocation {
+        
+        /// <remarks/>
+        InsideOfTable,
+        
+        /// <remarks/>
+        BeginOfTable,
+        
+        /// <remarks/>
+        EndOfTable,
+    }
+}

@@ -1,0 +1,14 @@
+namespace Dorlevel.ReportingService {
+    /// <remarks/>
+    public enum TextAlign {
+        
+        /// <remarks/>
+        Right,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        Center,
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+namespace Dorlevel.DAL.Core.Inventory
+{
+    [DataContract]
+    public class InventoryInfoListContract
+    {
+        [DataMember]
+        public List<InventoryInfoDALContract> Items
+        {
+            get { return fItems; }
+            set { fItems = value; }
+        }
+        /// <summary>
+        /// Only instances created with new get this empty list. DataContractSerializer skips
+        /// initializers, so Items can be null after deserialization.
+        /// </summary>
+        private List<InventoryInfoDALContract> fItems = new List<InventoryInfoDALContract>();
+    }
+}

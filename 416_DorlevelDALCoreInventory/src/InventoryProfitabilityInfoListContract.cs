@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Dorlevel.DAL.Core.Inventory
+{
+    [DataContract]
+    public class InventoryProfitabilityInfoListContract
+    {
+        [DataMember]
+        public List<InventoryProfitabilityInfoContract> Items
+        {
+            get { return fItems; }
+            set { fItems = value; }
+        }
+        /// <summary>
+        /// Only instances created with new get this empty list. DataContractSerializer skips
+        /// initializers, so Items can be null after deserialization.
+        /// </summary>
+        private List<InventoryProfitabilityInfoContract> fItems = new List<InventoryProfitabilityInfoContract>();
+    }
+}

@@ -1,0 +1,29 @@
+using Dorlevel.Catalog.Catalogs.DM.Core.Budget;
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.POPS.Core.Budget;
+
+namespace Dorlevel.UIService.Core.Budget
+{
+    /// <summary>
+    /// Has the same business object type and caption 363 as BilesenMasForHtmlRenderUI. Only the
+    /// POPS type argument differs.
+    /// </summary>
+    public class BilesenRolMasForHtmlRenderUI: NECOUI<BilesenRolMasForHtmlRenderPOPS>
+    {
+        public override string BusinessObjectTypeName
+        {
+            get { return UIBUDGETCOMPONENTCONTEXT; }
+        }
+
+        public override LanguageResource Caption
+        {
+            get
+            {
+                return new LanguageResource( 
+                    (int)UIResourceTypes.ContextsAndListViews, 363);
+            }
+        }
+
+    }
+}

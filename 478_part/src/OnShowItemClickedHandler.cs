@@ -1,0 +1,4 @@
+/// <summary>
+/// Called with the item code from the clicked row's command name.
+/// </summary>
+public delegate void OnShowItemClickedHandler(string itemCode);

@@ -1,0 +1,3 @@
+namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
+{
+}

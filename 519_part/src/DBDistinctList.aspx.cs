@@ -1,0 +1,39 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using Dorlevel.POPS;
+using Dorlevel.POPS.Core.CRM;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UIMetaData;
+
+using Dorlevel.WEB.UI.Binders;
+using Dorlevel.WEB.UI.Dashboard;
+using Dorlevel.POPS.CMMetaData.CRM;
+using Dorlevel.DM.CMMetaData.CRM;
+using Dorlevel.WEB.UI.LuceneSearchProvider;
+using Dorlevel.Data;
+using System.Web.Script.Serialization;
+using Dorlevel.WEB.UI.Extender;
+using Dorlevel.UIService.Core.CRM;
+
+[BWFCommonProgram]
+[BWFCommonModule]
+public partial class __test__DBDistinctList : RCUIBusinessPage<CRMSablonUI, CRMSablonPOPS>
+    {
+
+    /// <summary>
+    /// Ties this page to the CRM package type, matching the CRM type arguments of its base page.
+    /// </summary>
+    protected override Dorlevel.Packages.PackageType GetPackageType() { return Dorlevel.Packages.PackageType.CRM; }
+
+    /// <summary>
+    /// Formun load olayında çağrılacaktır.
+    /// </summary>
+    protected override void DoFormLoad(object sender, EventArgs e)
+        {
+        // Only the base page's load handling runs here; this page adds no setup of its own for the
+        // controls it declares.
+        base.DoFormLoad(sender, e);
+        }
+    }

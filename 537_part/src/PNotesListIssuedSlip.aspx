@@ -1,0 +1,26 @@
+<%@ Page Language="C#" MasterPageFile="~/NMasterPages/Filtering.master" CodeFile="PNotesListIssuedSlip.aspx.cs" Inherits="NPTemelSet_CPN_CompanyPNote_Reports_PNotesListIssuedSlip" Title="" EnableEventValidation="false" EnableSessionState="ReadOnly" %>
+<%@ Register Src="~/NUserControls/NPTemelSet/CheckPromissoryNotes/Reports/Common/CPNFilter.ascx" TagName="CPNFilter" TagPrefix="uc1" %>
+<%@ Register Assembly="RCWebControls" Namespace="Dorlevel.WEB.UI" TagPrefix="rc" %>
+<%@ Register Assembly="RCWebControls" Namespace="Dorlevel.WEB.UI.Editors" TagPrefix="rce" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="cphCustom1" runat="server">
+    <rc:LanguageBagExtender ID="LangBag" runat="server" />
+    <table style="width: 100%" id="tbl">
+        <tr>
+            <td align="left" style="width: 150px">
+                <rc:RCLabel ID="rclbCPNGeneralCode" runat="server" Width="150px" Text="[Veren/Verilen]" UIPOPKey="CPNGeneralCode"></rc:RCLabel>
+            </td>
+            <td align="left">
+                <rce:RCTextEdit ID="rcteCPNGeneralCode" runat="server" Width="150px" UIPOPKey="CPNGeneralCode"></rce:RCTextEdit>
+            </td>
+        </tr>
+    </table>
+    <uc1:CPNFilter ID="ucFilter" runat="server" />
+</asp:Content>
+<asp:Content ID="Content2" ContentPlaceHolderID="cphCustom2" runat="server">
+</asp:Content>
+<asp:Content ID="Content3" ContentPlaceHolderID="cphCustom3" runat="server">
+</asp:Content>
+<asp:Content ID="Content4" ContentPlaceHolderID="cphCustom4" runat="server">
+</asp:Content>
+<asp:Content ID="Content5" ContentPlaceHolderID="cphCustom5" runat="server">
+</asp:Content>

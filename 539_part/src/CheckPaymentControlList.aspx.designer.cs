@@ -1,0 +1,23 @@
+/// <summary>
+/// CheckPaymentControlList
+/// </summary>
+public partial class NPTemelSet_CPN_CustomerCheck_Reports_CheckPaymentControlList {
+    
+    /// <summary>
+    /// LangBag control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.LanguageBagExtender LangBag;
+    
+    /// <summary>
+    /// ucFilter control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::ASP.nusercontrols_nptemelset_checkpromissorynotes_reports_common_cpnfilter_ascx ucFilter;
+}

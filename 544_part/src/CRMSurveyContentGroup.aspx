@@ -1,0 +1,1 @@
+<%@ Page Language="C#" MasterPageFile="~/NMasterPages/SimpleWPage.master" AutoEventWireup="true" CodeFile="CrmSurveyContentGroup.aspx.cs" Inherits="NPTemelSet_CRM_CRMSurveyContentGroup" Title="Untitled Page" EnableEventValidation="false" %>

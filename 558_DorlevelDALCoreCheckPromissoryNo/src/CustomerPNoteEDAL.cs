@@ -1,0 +1,15 @@
+using Dorlevel.Database;
+using Dorlevel.Database.DAL;
+using Dorlevel.DAL.Common;
+
+namespace Dorlevel.DAL.Core.CheckPromissoryNotes
+{
+    public class CustomerPNoteEDAL : UIMSenExtendedDAL
+    {
+        /// <summary>
+        /// Extended property 1 links zero or more log rows to one note record.
+        /// </summary>
+        [NECOExtendedDALProperty(1, DataCardinality.ZeroToMany, DataCardinality.One)]
+        public UICekSenLogDAL Logs { get { return GetFieldObjectValue<UICekSenLogDAL>(NECOExtendedDALProperty.GetId(1)); } }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Dorlevel.Database.DAL;
+using Dorlevel.DAL.Common;
+using Dorlevel.Core;
+using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using Dorlevel.Packages;
+
+namespace Dorlevel.DAL.Core.CheckPromissoryNotes
+{
+    /// <summary>
+    /// The last class argument, 1010, equals the BranchId field id in TblCekSenNoBaseDAL.
+    /// </summary>
+    [Serializable]
+    [RCDesc(0, "MCEKNODAL")]
+    [NECODALClass(PackageType.S, 0, "MCEKNO", "MCEKNO", 1010)]
+    public class MCekNoDAL : CekSenNoBaseDAL
+    {
+    }
+}

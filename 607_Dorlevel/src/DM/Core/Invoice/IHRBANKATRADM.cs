@@ -1,0 +1,14 @@
+namespace Dorlevel.DM.Core.Invoice
+{
+	using Dorlevel.DAL.Core.Invoice;
+	using Dorlevel.Database.DAL;
+	using Dorlevel.Database.RCCommand;
+	
+	/// <summary>
+	/// Base data module class of IHRBANKATRA table.
+	/// </summary>
+	public class IHRBANKATRADM : WFDM<IHRBANKATRADAL>
+	{		
+	}
+
+}

@@ -1,0 +1,18 @@
+using Dorlevel.Database;
+using Dorlevel.Database.DAL;
+using Dorlevel.Core;
+using Dorlevel.DAL.Core.Cash;
+
+
+namespace Dorlevel.DM.Core.Cash
+{
+    /// <summary>
+    /// Data manager for KasaCekSenEkrDAL. All labels come from KasaEkrBaseDM.
+    /// </summary>
+    public class KasaCekSenEkrDM :KasaEkrBaseDM<KasaCekSenEkrDAL>
+    {
+
+
+
+    }
+}

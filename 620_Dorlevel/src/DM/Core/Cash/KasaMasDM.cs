@@ -1,0 +1,37 @@
+using System;
+using Dorlevel.DAL.Common;
+using Dorlevel.DAL.Core.Cash;
+using Dorlevel.Database.DAL;
+
+namespace Dorlevel.DM.Core.Cash
+{
+    public class KasaMasDM : TblKasaMasDM<KasaMasDAL>
+    {
+        protected override DALBaseValidation<KasaMasDAL> GetDALValidationInstance()
+        {
+            return new KASAMASVALIDATOR<KasaMasDAL>();
+        }
+    }
+
+    /// <summary>
+    /// Sets the starting values for a new cash desk record.
+    /// </summary>
+    public class KASAMASVALIDATOR<gtDAL> : DALBaseValidation<gtDAL> where gtDAL : TblKasaMasDAL
+    {
+        protected override void DoAfterNewRecord(gtDAL persistObject)
+        {
+            base.DoAfterNewRecord(persistObject);
+            persistObject.CashLastClosedAmount = 0;
+            // With the closing date set to today, entries dated today fall on or before
+            // KSSONDEV_D. They are left out of the desk's balance.
+            persistObject.CashLastClosedDate = DateTime.Now.Date;
+            persistObject.PrintReceiptForCash = new DBPrintType(PrintType.NULL).ObjectValue;
+            persistObject.CashBookPrintType = new DBPrint(Print.NULL).ObjectValue;
+            persistObject.WithFX = new DBYesNo(YesNo.NULL).ObjectValue;
+            persistObject.CashLastClosedFXAmount = 0;
+
+        }
+
+
+    }
+}

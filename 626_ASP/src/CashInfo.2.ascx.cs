@@ -1,0 +1,5 @@
+using System.Web;
+
+public partial class NUserControls_NPTemelSet_Cash_CashInfo : NObjectUserControlBase
+{
+}

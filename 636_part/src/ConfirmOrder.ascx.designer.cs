@@ -1,0 +1,194 @@
+/// <summary>
+/// NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOrder class.
+/// </summary>
+/// <remarks>
+/// Auto-generated class.
+/// </remarks>
+public partial class NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOrder : Dorlevel.WEB.UI.RCDataSourceUserControl<Dorlevel.UIService.Core.Invoice.OrderUI, Dorlevel.POPS.Core.Invoice.OrderPOPS>, Dorlevel.WEB.UI.Part.IDataProcess {
+    
+    /// <summary>
+    /// rbConfirmList control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.RadioButtonList rbConfirmList;
+    
+    /// <summary>
+    /// lblOrderType control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.RCLabel lblOrderType;
+    
+    /// <summary>
+    /// cmbOrderType control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Editors.RCComboBox cmbOrderType;
+    
+    /// <summary>
+    /// lblDocNumber control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.RCLabel lblDocNumber;
+    
+    /// <summary>
+    /// txtDocNumber control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit txtDocNumber;
+    
+    /// <summary>
+    /// imgBtnOk control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton imgBtnOk;
+    
+    /// <summary>
+    /// imgBtnCancel control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton imgBtnCancel;
+    
+    /// <summary>
+    /// pnlConfirm control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Panel pnlConfirm;
+    
+    /// <summary>
+    /// rclblOrderDate control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.RCLabel rclblOrderDate;
+    
+    /// <summary>
+    /// rcdtOrderDate control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Editors.RCDateTimeEdit rcdtOrderDate;
+    
+    /// <summary>
+    /// rclblDelDate control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.RCLabel rclblDelDate;
+    
+    /// <summary>
+    /// rcdtDelDate control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Editors.RCDateTimeEdit rcdtDelDate;
+    
+    /// <summary>
+    /// rclblCustomer control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.RCLabel rclblCustomer;
+    
+    /// <summary>
+    /// txtCustomer control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit txtCustomer;
+    
+    /// <summary>
+    /// pnlMasterInfo control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Panel pnlMasterInfo;
+    
+    /// <summary>
+    /// ucOrderItems control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::ASP.nusercontrols_nptemelset_invoice_operations_order_confirmorderitemlist_ascx ucOrderItems;
+    
+    /// <summary>
+    /// pnltems control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Panel pnltems;
+    
+    /// <summary>
+    /// upConfirmMain control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.UpdatePanel upConfirmMain;
+
+    /// <summary>
+    /// Gets the Profile property.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated property.
+    /// </remarks>
+    protected new global::System.Web.Profile.DefaultProfile Profile {
+        get {
+            return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
+        }
+    }
+
+    /// <summary>
+    /// Gets the ApplicationInstance property.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated property.
+    /// </remarks>
+    protected new global::ASP.global_asax ApplicationInstance {
+        get {
+            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Web;
+using System.ComponentModel;
+using Dorlevel.WEB.UI;
+using Dorlevel.Resource.Common;
+using Dorlevel.Core;
+using Dorlevel.Core.Serialization;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Dorlevel.WEB.ClientWindow
+{
+    [ToolboxItem(false), Serializable]
+    public  class WindowsParams
+    {
+        private static string salt { get { return "dummy_salt_for_md5"; } }
+        private static bool PostParamsHashTableExist
+        {
+            get 
+            { 
+                return RCCoreLib.Assigned(HttpContext.Current.Request.Form["ClientWindowOpener_Data"]); 
+            }
+        }
+
+        byte[] fData;
+        byte[] fKey;
+
+        private string Serialize()
+        {
+            return RCSerialization.SerializeObject(this);
+        }
+
+        private byte[] ComputeKey()
+        {
+            using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(salt)))
+            {
+                return hmac.ComputeHash(Encoding.UTF8.GetBytes(DataAsString));
+            }
+        }
+
+        public byte[] Data { get { return fData; } }
+        public byte[] Key { get {return fKey; } }
+        public string DataAsString { get { return Encoding.UTF8.GetString(this.Data); } }
+
+        public static Hashtable GetHashTable(string data)
+        {
+            if (RCCoreLib.NotAssigned(data)) return null;
+            
+            WindowsParams wp = RCSerialization.DeSerializeObject(null, data) as WindowsParams;
+            RCCoreLib.RaiseErrByCondition
+            (
+                RCCoreLib.NotAssigned(wp), typeof(RCException<WindowsParams>), 
+                TextResource.CantBeNull("GetHashTable.data(obj)")
+            );
+
+            if (!Encoding.UTF8.GetString(wp.Key).Equals(Encoding.UTF8.GetString(wp.ComputeKey())))
+            {
+                RCCoreLib.RaiseErr(typeof(RCException<WindowsParams>), TextResource.CouldNotFound("GetHashTable.Key"));
+            }
+
+            IFormatter formatter = SerializationFactory.NewDefaultFormatter;
+            
+            using (var ms = new MemoryStream(wp.Data))
+            {
+                return formatter.Deserialize(ms) as Hashtable; 
+            }
+        }
+        public static Hashtable LoadHashTableFromRequest()
+        {
+            if (!PostParamsHashTableExist)
+            {
+                return null;
+            }
+
+            return GetHashTable(HttpContext.Current.Request.Form["ClientWindowOpener_Data"]);
+        } 
+        
+        public static WindowsParams Prepare(Hashtable windowParams)
+        {
+            WindowsParams wp = new WindowsParams { fData = RCSerialization.SerializeWithVersionInfo(null, windowParams).Data };
+            wp.fKey  = wp.ComputeKey();
+
+            return wp;
+        }
+
+        public static string PrepareAsString(Hashtable windowParams)
+        {
+            WindowsParams wp = Prepare(windowParams);
+            return wp.Serialize();
+        }
+
+    }
+}

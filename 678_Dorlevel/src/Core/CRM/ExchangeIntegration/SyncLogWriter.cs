@@ -1,0 +1,31 @@
+using System;
+using Dorlevel.Database;
+
+namespace Dorlevel.Core.CRM.ExchangeIntegration
+{
+    /// <summary>
+    /// Bu sinif console ve mevcut log teknolojisine yazim yapar
+    /// </summary>
+    public class SyncLogWriter
+    {
+        private LogHandler fLogHandler;
+        /// <summary>
+        /// Explicit accessors keep the handlers in a private field so Write can invoke them
+        /// directly.
+        /// </summary>
+        public event LogHandler OnLog
+        {
+            add { fLogHandler += value; }
+            remove { fLogHandler -= value; }
+        }
+
+        public void Write(String msg)
+        {
+            // With no subscribers the message is dropped instead of invoking a null delegate.
+            if (RCCoreLib.Assigned(fLogHandler))
+            {
+                fLogHandler(msg);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Dorlevel.Database.DAL;
+using Dorlevel.DAL.Common.RCP;
+
+namespace Dorlevel.DM.Common.RCP
+{
+    /// <summary>
+    /// Base for the consumer-user transaction modules.
+    /// </summary>
+    public class BaseRCPConsUserTraDM<gtDAL> : WFDM<gtDAL> where gtDAL : BaseRCPConsUserTraDAL
+    {
+        /// <summary>
+        /// Delegates to the base validator.
+        /// </summary>
+        protected override DALBaseValidation<gtDAL> GetDALValidationInstance()
+        {
+            return base.GetDALValidationInstance();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Dorlevel.DAL.Core.Budget;
+using Dorlevel.Data.Core.Budget;
+namespace Dorlevel.DM.Core.Budget
+{
+    /// <summary>
+    /// Binds the base to ButceBilancoDegerDAL, which the constraint requires to derive from
+    /// TBLButceBilancoDegerDAL.
+    /// </summary>
+    public class ButceBilancoDegerDM : TBLButceBilancoDegerBaseDM<ButceBilancoDegerDAL>
+    {
+    }
+}

@@ -1,0 +1,292 @@
+using Dorlevel.BLL.Core.Budget;
+using Dorlevel.Core;
+using Dorlevel.DAL.Core.Budget;
+using Dorlevel.Database;
+using Dorlevel.Database.DAL;
+using Dorlevel.Database.RCCommand;
+using Dorlevel.Database.SQLQuery;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text;
+using System.Transactions;
+
+namespace Dorlevel.DM.Core.Budget
+{
+    public abstract partial class ButceMasBaseDM<gtDAL> : WFDM<gtDAL> where gtDAL : TblButceMasDAL
+    {
+        #region Private Methods
+        /// <summary>
+        /// Creates a new BudgetMailBLL for each call and disposes it once the content is returned.
+        /// </summary>
+        private string GetStatusMailContent(int BudgetId)
+        {
+            using (var BudgetMailBLL = new BudgetMailBLL())
+            {
+                return BudgetMailBLL.GetStatusMailContent(BudgetId);
+            }
+        }
+        /// <summary>
+        /// Runs the term check through a new component DM, which is disposed after the single call.
+        /// </summary>
+        private bool ControlComponentforTerms(int BudgetId)
+        {
+            using(var dms=new ButceBilesenMasDM())
+            {
+                return dms.ControlComponentforTermRegistration(BudgetId);
+            }
+        }
+        private ComponentControlResult ControlComponentforActiveStatus(int BudgetId)
+        {
+            using (var dms = new ButceBilesenMasDM())
+            {
+                // The second argument is always true from this class.
+                return dms.ControlComponentforActiveStatus(BudgetId,true);
+            }
+        }
+        /// <summary>
+        /// Copy and revision share one insert path; only the closing type passed differs.
+        /// </summary>
+        private void InsertBudgetForCopy(gtDAL ButceMasDAL)
+        {                     
+            InsertBudgetforCopyRevision(ButceMasDAL, BudgetRevisionClosingType.Copy);           
+        }
+        private void InsertBudgetForRevision(gtDAL ButceMasDAL)
+        {
+            InsertBudgetforCopyRevision(ButceMasDAL, BudgetRevisionClosingType.Revision);
+        }
+        private gtDAL GetBudgetByCode(string BudgetCode)
+        {
+            using (var filter = GetNewSelectQueryBuilder(false))
+            {
+                filter.AddFilter(new SQLCondition("BUTCE_KODU", SQLOperator.Equals, BudgetCode));
+                return FillBySelectQueryBuilder(filter);
+            }
+        }
+        /// <summary>
+        /// Fails through the assertion when AccountCodes is not a valid array. Emits one
+        /// placeholder per element, numbered from 1, and does not bind any values, so the caller
+        /// must supply parameters with these names. Example: three codes give " A.HESAP_KODU IN
+        /// (CODE1,CODE2,CODE3)".
+        /// </summary>
+        private string GetAccountCodeSql(string[] AccountCodes)
+        {
+            RCCoreLib.Assert(RCCoreLib.ValidArray(AccountCodes) == false, Resource.Common.TextResource.CantBeNull("Account Codes"));
+            StringBuilder TsSql = new StringBuilder(@" A.HESAP_KODU IN (");
+            List<string> sp = new List<string>();
+            int i = 1;
+            foreach (string scode in AccountCodes)
+            {
+                sp.Add("CODE" + i.ToString());
+                i++;
+            }
+            TsSql.Append(string.Join(",", sp.ToArray()) + ")");
+            return TsSql.ToString();
+        }
+        #endregion
+
+        #region Override Methods
+        /// <summary>
+        /// Budget DML asks the base class for a transaction scope; BCekDM returns false here
+        /// instead.
+        /// </summary>
+        protected override bool GetTransactionScopeRequired() { return true; }
+        protected override Type GetDMLWFType() { return null; }
+        protected override DALBaseValidation<gtDAL> GetDALValidationInstance()
+        {
+            return new ButceMasValidator<gtDAL>();
+        }
+        #endregion
+
+        #region Constructor
+        public ButceMasBaseDM()
+        {
+            AutoSelectIdentityValue = true;
+        }
+        #endregion
+
+        #region Public Methods
+        public gtDAL GetBudget(int BudgetId)
+        {
+            return fillByPKValues(BudgetId);
+        }
+        public string GetBudgetCodeByBudgetId(int BudgetId)
+        {
+            using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                // The parameter name passed to GetParam must match the name given to AddParameter
+                // below.
+                cmd.CommandText = "SELECT BUTCE_KODU FROM BUTCEMAS WHERE INCKEYNO = " + RCDBCoreLib.GetParam("BID");
+                cmd.AddParameter("BID", DbType.Int32, BudgetId);
+                return  cmd.ExecuteScalarByDBField().AsString;
+            }
+        }
+        public void UpdateTermType(int BudgetId,BudgetTermType TermType)
+        {
+            using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                cmd.CommandText = "UPDATE TBLBUTCEMAS SET " + 
+                    "DONEMTIPI = " + RCDBCoreLib.GetParam("DTIP") + " WHERE INCKEYNO = " + RCDBCoreLib.GetParam("BID");
+                
+                
+                // The enum is stored as Int16; the UI maps DONEMTIPI values 0 to 5 to texts.
+                cmd.AddParameter("DTIP", DbType.Int16, Convert.ToInt16(TermType));
+                cmd.AddParameter("BID", DbType.Int32, BudgetId);
+                cmd.ExecuteNonQuery();
+            }
+
+        }
+        /// <summary>
+        /// Ok activates the budget directly. NotOk lets only Super or Admin force activation. Any
+        /// other result or role returns false and leaves the status unchanged.
+        /// </summary>
+        public bool CheckAndMakeBudgetActive(int BudgetId,BudgetUserRole UserRole)
+        {
+            ComponentControlResult controlResult = ControlComponentforActiveStatus(BudgetId);
+            if (controlResult == ComponentControlResult.Ok)
+            {
+                ChangeBudgetStatus(BudgetId, BudgetStatus.Active);
+                return true;
+            }
+            else if (controlResult == ComponentControlResult.NotOk)
+            {
+                if (UserRole == BudgetUserRole.Super || UserRole == BudgetUserRole.Admin)
+                {
+                    // Component activation and the status change commit together; an exception
+                    // before Complete rolls both back.
+                    using (TransactionScope scope = new TransactionScope())
+                    {
+                        using (var dm= new ButceBilesenMasDM())
+                        {
+                            dm.ActivateAllComponents(BudgetId);
+                        }
+                        ChangeBudgetStatus(BudgetId, BudgetStatus.Active);
+                        scope.Complete();
+                    }                
+                    return true;
+                }
+            }
+            return false;
+        }
+        /// <summary>
+        /// Returns false with no change when the term check fails. Super and Admin also deactivate
+        /// all components in the same scope, while other roles change only the status. Both paths
+        /// return true.
+        /// </summary>
+        public bool CheckAndMakeReadytoComponentEntry(int BudgetId,BudgetUserRole UserRole)
+        {
+            if (ControlBudgetTerms(BudgetId) == true)
+            {
+                if (UserRole == BudgetUserRole.Super || UserRole == BudgetUserRole.Admin)
+                {
+                    using (TransactionScope scope = new TransactionScope())
+                    {
+                        using (var dm = new ButceBilesenMasDM())
+                        {
+                            dm.DeActivateAllComponents(BudgetId);
+                        }
+                        ChangeBudgetStatus(BudgetId, BudgetStatus.Ready);
+                        scope.Complete();
+                    }
+                }
+                else
+                {
+                    ChangeBudgetStatus(BudgetId, BudgetStatus.Ready);
+                }
+                return true;
+            }
+            else
+                return false;            
+        }
+        public void LockBudget(int BudgetId)
+        {
+           ChangeBudgetStatus(BudgetId, BudgetStatus.Locked);
+        }
+        /// <summary>
+        /// The budget moves to Preparing only when the component term check passes.
+        /// </summary>
+        public bool CheckAndMakeBudgetPreparing(int BudgetId)
+        {
+            if (ControlComponentforTerms(BudgetId) == true)
+            {
+                ChangeBudgetStatus(BudgetId, BudgetStatus.Preparing);
+                return true;
+            }
+            return false;
+        }
+        /// <summary>
+        /// An unassigned code gives false without querying. Otherwise the result is true only when
+        /// the matched budget has a nonzero RevisionReferenceId.
+        /// </summary>
+        public bool IsRevisedBudget(String budCode)
+        {
+            bool result = false;
+            if (RCCoreLib.Assigned(budCode))
+            {
+                using (var filter = GetNewSelectQueryBuilder(false))
+                {
+                    filter.AddFilter(new SQLCondition("BUTCE_KODU", SQLOperator.Equals, budCode));
+                    result = (FillBySelectQueryBuilder(filter).RevisionReferenceId == 0 ? false : true);
+                }
+            }
+            else
+                return false;
+
+            return result;
+        }
+        #endregion     
+    }
+    #region ButceMasValidation
+
+    public class ButceMasValidator<gtBudgetMasDAL> : DALBaseValidation<gtBudgetMasDAL> where gtBudgetMasDAL : TblButceMasDAL
+    {
+        protected override void DoAfterNewRecord(gtBudgetMasDAL persistObject)
+        {
+            base.DoAfterNewRecord(persistObject);
+        }
+    }
+    #endregion
+
+    #region ButceMasDM 
+    public class ButceMasDM : ButceMasBaseDM<ButceMasDAL>, ICodeIdOperation
+    {
+        #region ICodeIdOperation Members
+
+        /// <summary>
+        /// True only when a budget with this code exists in Active or Rejected status. An
+        /// unassigned code gives false.
+        /// </summary>
+        public bool CheckCodeIdValue(string codeValue)
+        {
+            if (RCCoreLib.Assigned(codeValue))
+            {
+                using (var filter = GetNewSelectQueryBuilder(false))
+                {                    
+                    var andgroup = new SQLAndGroup();
+                    andgroup.Filters.Add(new SQLCondition("BUTCE_KODU", SQLOperator.Equals, codeValue));
+                    var orGroup = new SQLOrGroup();
+                    // Matches the condition BUTCE_KODU = code AND (DURUMU = Active OR DURUMU =
+                    // Rejected), with the status compared as a byte.
+                    orGroup.Filters.Add(new SQLCondition("DURUMU", SQLOperator.Equals, (byte)BudgetStatus.Active));                
+                    orGroup.Filters.Add(new SQLCondition("DURUMU", SQLOperator.Equals, (byte)BudgetStatus.Rejected));
+                    andgroup.Filters.Add(orGroup);
+                    filter.AddFilter(andgroup);
+                    return !FillBySelectQueryBuilder(filter).IsEmpty;
+                }
+            }
+            return false;
+        }
+
+
+        #endregion
+    }
+    #endregion
+
+    #region ContextButceMasDM
+    public class ButceMasContextDM : ButceMasBaseDM<ButceMasContextDAL>
+    {
+       
+    }
+    #endregion
+}

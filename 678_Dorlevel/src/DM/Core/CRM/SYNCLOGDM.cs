@@ -1,0 +1,36 @@
+using Dorlevel.Core;
+using Dorlevel.Database;
+using Dorlevel.Database.DAL;
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.DAL.Common;
+using Dorlevel.DAL.Core.Invoice;
+using DBExpression = Dorlevel.Database.SQLQuery.Expression;
+using Dorlevel.DM.Common;
+using Dorlevel.WCF.WFDMService;
+using Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
+using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using Dorlevel.DAL.Core.CRM;
+using Dorlevel.Resource.Core;
+using Dorlevel.Core.Date;
+
+namespace Dorlevel.DM.Core.CRM
+{
+    /// <summary>
+    ///     SYNCLOG DM
+    /// </summary>
+    public class SYNCLOGDM : NECODMRoot<CRMSYNCLOGDAL>
+    {
+        /// <summary>
+        /// Returns whatever FillBySelectQueryBuilder yields for the unfiltered query. No condition
+        /// or sort order is added here.
+        /// </summary>
+        public CRMSYNCLOGDAL GetLastLogRecord()
+        {
+            // The builder is disposed on return, so only the filled DAL outlives this call.
+            using (SelectQueryBuilder sqb = GetNewSelectQueryBuilder(false))
+            {
+                return FillBySelectQueryBuilder(sqb);
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Dorlevel.Database;
+using Dorlevel.DAL;
+using Dorlevel.BLL;
+using Dorlevel.UI;
+using Dorlevel.Core;
+using Dorlevel.DM.Common;
+using Dorlevel.Database.DAL;
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.Forerunner;
+using Dorlevel.Packages.Globals;
+using Dorlevel.Catalog;
+using Dorlevel.DM.Core.Common;
+
+
+namespace Dorlevel.DM.Core.Common
+{
+      /// <summary>
+      /// Content reporting manager bound to ReportingContentTSDAL. All behaviour comes from the
+      /// common base class.
+      /// </summary>
+      public class ReportingContentTSDM : Dorlevel.DM.Common.ReportingContentCommonDM<Dorlevel.DAL.Core.Common.ReportingContentTSDAL>
+      { 
+
+      }
+}

@@ -1,0 +1,12 @@
+using Dorlevel.Core;
+using Dorlevel.Core.ObjectsRelationMapping;
+using Dorlevel.DAL.Core.Workplace;
+using Dorlevel.DM.Workplace;
+
+namespace Dorlevel.DM.Core.Workplace
+{
+    [EntityMapping(WBECommand = Database.RCCommand.WBECommand.SELECT)]
+    public class NWPMasDM: TblNWPMasBaseDM<NWPMasDAL>
+    {
+    }
+}

@@ -1,0 +1,67 @@
+using System.Net.Mail;
+using System.Runtime.Remoting.Messaging;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Dorlevel.CommonLibrary;
+using Dorlevel.CommonLibrary.Barkod;
+using Dorlevel.CommonLibrary.Constants;
+using Dorlevel.Core;
+using Dorlevel.Core.ExtensionMethods;
+using Dorlevel.DataManager;
+using Dorlevel.Database;
+using Dorlevel.WEB.Constants;
+using Dorlevel.WEB.Session;
+using Dorlevel.WEB.State;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UI.Constants;
+using Dorlevel.WEB.UI.Controls;
+using Dorlevel.WEB.UI.Validation;
+
+namespace Quataza.Web.UI.B2B
+{
+	/// <summary>
+	/// QuatazaB2B Base Page
+	/// </summary>
+	public abstract class QuatazaB2BPage : RCBusinessPage, IQuatazaB2BPage
+	{
+		/// <summary>
+		/// Logon B2B kullanıcısının cari kodunu müşteri kullanıcı tablosu üzerinde tutuyoruz.
+		/// Bu parametre ekranlara exclusive parametre olarak ekleniyor.
+		/// </summary>
+		protected string CustomerCodeParamKey
+		{
+			get
+			{
+				// Must stay equal to QuatazaB2BWebHelper.CustomerCodeParamKey. Both hold the
+				// session key for the same value, so changing only one string would make lookups
+				// miss it.
+				return "B2BUserCustomerCodeParamKey";
+			}
+		}
+		/// <summary>
+		/// Login yapan kullanıcı Quataza Pazarlama Sistemi üzerinden giriş yapmış ise bu parametreyi SESSION üzerine koyarız.
+		/// Böylece daha sonrasında sayfa üzerinden kontroller yapılabilir.
+		/// </summary>
+		protected string QuatazaB2BOperationType
+		{
+			get
+			{
+				// Same string as QuatazaB2BWebHelper.QuatazaB2BOperationType; change both
+				// together.
+				return "QuatazaB2BOperationType";
+			}
+		}
+
+		/// <summary>
+		/// Interface üzerindeki method
+		/// </summary>
+		/// <param name="logonDetail"></param>
+		/// <returns></returns>
+		public string GetCommonCustomerCode(Dorlevel.Database.LogonDetail logonDetail)
+		{
+			// Only delegates, so the lookup rule lives in QuatazaB2BWebHelper alone.
+			return QuatazaB2BWebHelper.GetCommonCustomerCode(logonDetail);
+		}
+	}
+}

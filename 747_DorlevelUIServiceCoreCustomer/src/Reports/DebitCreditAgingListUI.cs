@@ -1,0 +1,68 @@
+using Dorlevel.Core;
+using Dorlevel.Core.Common;
+using Dorlevel.DAL.Core.Common;
+using Dorlevel.POPS.Core.Order;
+using Dorlevel.UIService.Core.Common;
+using Dorlevel.UIService.Core.Common.ActionParams;
+using Dorlevel.POPS.Core.Common;
+using Dorlevel.UIService.Core.Customer.Common;
+using Dorlevel.POPS.Core.Customer.Reports;
+using Dorlevel.DAL.Core.Customer.Reports;
+using Dorlevel.Catalog;
+
+namespace Dorlevel.UIService.Core.Customer.Reports
+{
+    /// <summary>
+    /// Cari Hesap Borc Alacak Yaslandirma Listesi
+    /// </summary>
+    public class DebitCreditAgingListUI : CustomerFilterUI<IFDOfCustDebCreditAgingListPOPS, IFDOfCustDebCreditAgingList>
+    {
+
+        #region properties
+        /// <summary>
+        /// Nesnenin Bll karsiligi
+        /// </summary>
+        public override string BusinessObjectTypeName
+        {
+            get
+            {
+                return Catalogs.IDM.Core.Customer.CUSTOMER_DCAGINGLIST;
+            }
+        }
+
+        /// <summary>
+        /// Nesnenin dilden alinacak basligi
+        /// </summary>
+        public override LanguageResource Caption
+        {
+            get
+            {
+                return new LanguageResource(AllModulesContext.Customer, 174);
+            }
+        }
+
+
+
+
+        #endregion
+
+        /// <summary>
+        /// CustomerFilterUI allows common ordering and common filtering. This report turns both
+        /// off.
+        /// </summary>
+        protected override bool DoGetAllowCommonOrder()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Returns false, overriding the true returned by CustomerFilterUI.
+        /// </summary>
+        protected override bool DoGetAllowCommonFilter()
+        {
+            return false;
+        }
+    }
+
+
+}

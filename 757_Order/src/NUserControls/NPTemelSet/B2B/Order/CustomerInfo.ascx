@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeFile="~/NUserControls/NPTemelSet/Customer/CustomerInfo.ascx.cs" Inherits="NUserControls_NPTemelSet_Customer_CustomerInfo" %><asp:Panel ID="pnCustInfo" runat="server" Width="100%"></asp:Panel>

@@ -1,0 +1,42 @@
+using Dorlevel.Core;
+using Dorlevel.DAL.Manager;
+using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
+using Dorlevel.Core.UI;
+using Dorlevel.Catalog.Catalogs.LookUp.Core;
+
+namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports
+{
+    /// <summary>
+    /// Cheque filter by the party received from. The code field looks up the customer master info
+    /// source.
+    /// </summary>
+    public class IFDOfCheckListReceivedFromPOPS : IFDOfCheckListGeneralPOPS
+    {
+
+        protected override void DoInit()
+        {
+            base.DoInit();
+            base["CPNGeneralCode"].LanguageResource =
+                new LanguageResource(9, 667);
+
+            // Two strings follow the source here, against one on the bounced screen.
+            base["CPNGeneralCode"].LookUps.Add(
+                new POPForLookUp(
+                    Customer.CUSTOMER_MASTER_INFO,
+                    "CARI_KOD",
+                    "CARI_ISIM"));
+
+            base["CPNNumberLowerBound"].LookUps.Add(
+                new POPForLookUp(
+                    CheckPromissoryNoteNumber.CUS_CHECK_NO,
+                    "SC_NO"));
+
+            // This mirrors the lower bound lookup, so both range ends offer the same cheque
+            // numbers.
+            base["CPNNumberUpperBound"].LookUps.Add(
+                new POPForLookUp(
+                    CheckPromissoryNoteNumber.CUS_CHECK_NO,
+                    "SC_NO"));
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Dorlevel.BLL.Service;
+using Dorlevel.WEB.Base;
+using Dorlevel.WEB.Bean;
+using Dorlevel.WEB.DAL.Base;
+using Dorlevel.WEB.POPS;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UI.Dialog;
+using Dorlevel.WEB.UI.Editors;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+/// <summary>
+/// With several subscribers attached, invoking this returns only the last subscriber's string.
+/// </summary>
+public delegate string OnPostMasterHandler(bool postMas);
+public delegate void OnPostHandler(string ropGuid);

@@ -1,0 +1,105 @@
+using System;
+using System.Diagnostics;
+using Dorlevel.Core;
+using Dorlevel.Core.Query;
+using Dorlevel.Core.Security;
+using Dorlevel.UIService.Core;
+using Dorlevel.UIService.Core.CRM;
+using Dorlevel.POPS.Core.CRM;
+using Dorlevel.DAL.Core.CRM;
+using Dorlevel.UIService.PopsToClient.UIConversion;
+using Dorlevel.UIService.ClientToPops.UIConversion;
+using Dorlevel.Exception;
+using Dorlevel.WEB.DAL.ADO.DataAccess;
+using Dorlevel.WEB.WebForms.NPCommon;
+using Dorlevel.DAL.Core.CRM.Report;
+using Dorlevel.POPS.Core;
+using Dorlevel.POPS.Core.CRM.Util;
+using Dorlevel.Catalog;
+using Dorlevel.Catalog.Catalogs;
+using Dorlevel.Catalog.Catalogs.DM;
+using Dorlevel.UIService.ClientToPops.QueryConversion;
+using Dorlevel.UIService.ClientToPops;
+using Dorlevel.POPS.PackageInfo.CRM;
+using Dorlevel.UIService.PopsToClient;
+using Dorlevel.UIService.ClientToPops.SqlGeneration;
+using Dorlevel.Core.Parameters;
+using Dorlevel.Core.Parameters.Base;
+using Dorlevel.Core.Parameters.Internal;
+using Dorlevel.Core.Parameters.Internal.Common;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UI.Editors;
+using Dorlevel.WEB.WebForms;
+using Dorlevel.WEB.WebForms.Core.CRM.Common;
+using Dorlevel.WEB.WebForms.CRM.Reports;
+using Dorlevel.WEB.UAL;
+using Dorlevel.WEB.DAL.CRM.Common;
+using System.Data;
+
+
+[BWFModuleAttribute(42)]
+[BWFProgramAttribute(13)]
+public class NPTemelSet_CRM_Reports_CRMSalesForecast : CRMReportWPage<CRMSalesForecastUI, IFDOfCrmSalesForecastPOPS, IFDOfCrmSalesForecast>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+{
+    protected RCLabel lblUserCode;
+    protected RCTextEdit txtUserCode;
+    protected RCLabel lblPrintTL;
+    protected RCCheckBox chbPrintTL;
+    protected RCLabel lblKur;
+    protected RCComboBox cmbFXType;
+
+    protected System.Web.Profile.DefaultProfile Profile
+    {
+        [DebuggerStepThrough]
+        get
+        {
+            return (System.Web.Profile.DefaultProfile)base.Context.Profile;
+        }
+    }
+
+    protected ASP.global_asax ApplicationInstance
+    {
+        [DebuggerStepThrough]
+        get
+        {
+            return (ASP.global_asax)base.Context.ApplicationInstance;
+        }
+    }
+
+    /// <summary>
+    /// Fills the currency combo with the default currency first, then the entries from the KUR_DM
+    /// exchange-rate table.
+    /// </summary>
+    private void FillFxTypeCombo()
+    {
+        object __compName = ((RCBusinessPage)this.Page).Parameters["Common.Currency"];
+        /* Kurların Doldurulması*/
+        this.cmbFXType.Items.Clear();
+        // Clearing first means repeated calls rebuild the list rather than append duplicates.
+        ListItemCollection kurItemCollection = this.cmbFXType.Items;
+        // The first entry always stands for the company default currency, or TRY when
+        // "Common.Currency" is not assigned, and it is preselected. Its value "0" marks the
+        // default; table rows use their SIRA value.
+        kurItemCollection.Add(new ListItem() { Text = (Dorlevel.Core.RCCoreLib.NotAssigned(__compName)) ? "TRY" : __compName.ToString(), Value = "0", Selected = true });
+        DataTable __result_dt = base.InvokeBll(Dorlevel.Catalog.Catalogs.DM.Common.KUR_DM, "GetFXDataTable") as DataTable;
+        if (__result_dt.Rows.Count > 0)
+        {
+            foreach (DataRow dr in __result_dt.Rows)
+            {
+                // Each table row shows its ISIM column and carries its SIRA column as the value,
+                // in the order the table returns them.
+                kurItemCollection.Add(new ListItem() { Text = dr["ISIM"].ToString(), Value = dr["SIRA"].ToString() });
+            }
+        }
+    }
+
+
+    protected override void DoFormCreate(object sender, EventArgs e)
+    {
+        base.DoFormCreate(sender, e);
+        // Runs after the base form setup, on every form creation.
+        this.FillFxTypeCombo();
+    }
+}

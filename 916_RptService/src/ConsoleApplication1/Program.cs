@@ -1,0 +1,17 @@
+using System.ServiceProcess;
+using Dorlevel.Configuration.RCAppConfig;
+using Dorlevel.Windows.Service;
+using Dorlevel.Implementation;
+
+namespace ConsoleApplication1
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {                        
+            // The service object is disposed once Run returns.
+            using (ReportWindowsService s = new ReportWindowsService(args))
+                s.Run();
+        }
+    }
+}

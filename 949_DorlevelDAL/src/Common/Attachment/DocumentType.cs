@@ -1,0 +1,18 @@
+namespace Dorlevel.DAL.Common.Attachment
+{
+    /// <summary>
+    /// DocumentType
+    /// </summary>
+    public enum DocumentType
+    {
+        /// <summary>
+        /// Picture
+        /// </summary>
+        Picture = 0,
+
+        /// <summary>
+        /// Other
+        /// </summary>
+        Other = 1
+    }
+}

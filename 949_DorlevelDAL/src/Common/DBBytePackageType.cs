@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using Dorlevel.Packages;
+using Dorlevel.DAL.Common;
+
+namespace Dorlevel.DAL.Common
+{
+    /// <summary>
+    /// Maps each PackageType to the byte code stored in the database. The codes are persisted, so
+    /// renumbering a constant changes how existing rows are read.
+    /// </summary>
+    public class DBBytePackageType : DBEnum<PackageType, byte>
+    {
+        const byte NONE_BYTE = 0;
+        const byte TEMELSET_BYTE = 1;
+        const byte DEMIRBAS_BYTE = 2;
+        const byte PERSONEL_BYTE = 3;
+        const byte ISLETME_BYTE = 4;
+        const byte NDI_BYTE = 5;
+        const byte DORLEVEL_CUSTOM_BYTE = 6;
+        const byte PARTNER_CUSTOM_BYTE = 7;
+        const byte COMPANY_CUSTOM_BYTE = 8;
+        const byte COMMON_BYTE = 9;
+
+        public DBBytePackageType()
+            : base()
+        {
+
+        }
+
+        public DBBytePackageType(byte value)
+            : base(value)
+        {
+
+        }
+
+        public DBBytePackageType(PackageType value)
+            : base(value)
+        {
+
+        }
+
+        public static implicit operator DBBytePackageType(byte value)
+        {
+            return new DBBytePackageType(value);
+        }
+
+        /// <summary>
+        /// Each case returns a byte, which then passes through the byte conversion above. Any
+        /// PackageType not listed becomes 0 (NONE_BYTE) instead of failing.
+        /// </summary>
+        public static implicit operator DBBytePackageType(PackageType value)
+        {
+            switch (value)
+            {
+                case PackageType.Temelset:
+                    return TEMELSET_BYTE;
+                case PackageType.Demirbas:
+                    return DEMIRBAS_BYTE;
+                case PackageType.Personel:
+                    return PERSONEL_BYTE;
+                case PackageType.BusinessManagement:
+                    return ISLETME_BYTE;
+                case PackageType.NetsDesktopIntegration:
+                    return NDI_BYTE;
+                case PackageType.Dorlevel:
+                    return DORLEVEL_CUSTOM_BYTE;
+                case PackageType.PartnerCustom:
+                    return PARTNER_CUSTOM_BYTE;
+                case PackageType.CompanyCustom:
+                    return COMPANY_CUSTOM_BYTE;
+                case PackageType.Common:
+                    return COMMON_BYTE;
+                default:
+                    return NONE_BYTE;
+            }
+        }
+
+        public static explicit operator PackageType(DBBytePackageType value)
+        {
+            return value.EnumValue;
+        }
+
+
+        /// <summary>
+        /// Lists all ten codes, 0 to 9, including NONE_BYTE. A new constant must be added here as
+        /// well as to the switch.
+        /// </summary>
+        protected override IEnumerable<byte> GetEnumValues()
+        {
+            yield return NONE_BYTE;
+            yield return TEMELSET_BYTE;
+            yield return DEMIRBAS_BYTE;
+            yield return PERSONEL_BYTE;
+            yield return ISLETME_BYTE;
+            yield return NDI_BYTE;
+            yield return DORLEVEL_CUSTOM_BYTE;
+            yield return PARTNER_CUSTOM_BYTE;
+            yield return COMPANY_CUSTOM_BYTE;
+            yield return COMMON_BYTE;
+        }
+    }
+
+}

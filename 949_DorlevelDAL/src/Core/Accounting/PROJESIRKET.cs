@@ -1,0 +1,20 @@
+using System;
+using Dorlevel.Database.DAL;
+using Dorlevel.Core;
+using Dorlevel.Packages;
+
+namespace Dorlevel.DAL.Core.Accounting
+{
+    /// <summary>
+    /// Same fields and indices as TBLPROJESIRKET, mapped to PROJESIRKET instead.
+    /// </summary>
+    [Serializable]
+    [NECODALClass(PackageType.Accounting, 0, 
+    "PROJESIRKET", 
+    "PROJESIRKET", new int[] { 0, 1, 2 })]
+    [RCDesc(CrlTableType.PROJESIRKET, "PROJESIRKET")]
+    public class PROJESIRKET : TBLPROJESIRKET
+    {
+
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Dorlevel.Database.DAL;
+using Dorlevel.Core;
+using Dorlevel.Packages;
+
+namespace Dorlevel.DAL.Core.Accounting
+{
+    [Serializable]
+    [NECODALClass(PackageType.Tiger, 0, "TBLPROJEEK", "TBLPROJEEK", TableDBArrayIndexes = new int[] { 1 }), RCDesc(0, "TBLPROJEEK")]
+    public class TBLPROJEEKDAL : NECODALRoot
+    {
+        // Stored with a maximum length of 15 characters.
+        [NECODALStrProperty(1, "PROJEKODU", 15)]
+        public string PCode
+        {
+            get { return GetFieldStringValue(1); }
+            set { SetFieldValue(1, value); }
+        }
+    }
+
+    [Serializable]
+    [NECODALClass(PackageType.Tiger, 0, "PROJEEK", "PROJEEK", TableDBArrayIndexes = new int[] { 1 }), RCDesc(0, "PROJEEK")]
+    public class PROJEEKDAL : TBLPROJEEKDAL 
+    {
+    }
+}

@@ -1,0 +1,6 @@
+using Dorlevel.DAL.Common;
+
+
+namespace Dorlevel.DAL.Core.Budget
+{
+}

@@ -1,0 +1,18 @@
+using System;
+using Dorlevel.Database.DAL;
+using Dorlevel.Core;
+using Dorlevel.Packages;
+
+
+namespace Dorlevel.DAL.Core.CRM
+{
+    /// <summary>
+    /// Adds no fields. Only the package type and the name CRMADAYURUN differ from its parent.
+    /// </summary>
+    [Serializable]
+    [NECODALClass(PackageType.Applications, 0, "CRMADAYURUN", "CRMADAYURUN", new int[] { 0, 1, 22 })]
+    [RCDesc(0, "CRMADAYURUN")]
+    public class CRMAdayUrunDAL : TBLCRMAdayUrunDAL
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Dorlevel.Core;
+using Dorlevel.Database.DAL;
+using System;
+using Dorlevel.Packages;
+
+namespace Dorlevel.DAL.Core.CRM
+{
+    [Serializable]
+    [NECODALClass(PackageType.Database, 0, "CRMANKCEVAPTRA", "CRMANKCEVAPTRA", new int[] { 5 })]
+    [RCDesc(0, "CrmAnkCevapTraDAL")]
+    public class CrmAnkCevapTraDAL:TblCrmAnkCevapTraDAL
+    {
+    }
+}

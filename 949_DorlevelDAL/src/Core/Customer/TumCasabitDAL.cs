@@ -1,0 +1,14 @@
+using System;
+using Dorlevel.Database.DAL;
+
+namespace Dorlevel.DAL.Core.Customer
+{
+    /// <summary>
+    /// Takes all columns of TblCaSabitDAL, bound to TUMCASABIT instead.
+    /// </summary>
+    [NECODALClass(Dorlevel.Packages.PackageType.ERP, 0, "TUMCASABIT", "TUMCASABIT", 2)]
+    [Serializable()]
+    public class TumCasabitDAL : TblCaSabitDAL
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
+
+namespace Dorlevel.DAL.Core.PageDesigner
+{
+    /// <summary>
+    /// Binds the same inherited fields to PersonalizedPage.
+    /// </summary>
+    [Serializable]
+    [NECODALClass(PackageType.Temelset, 0, "PersonalizedPage", "PersonalizedPage", 0)]
+    public class PersonalizedPageDAL : TblPersonalizedPageDAL
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using Dorlevel.DAL.Common.CommonDALFields;
+using Dorlevel.Database.DAL;
+using Dorlevel.DAL.Common.UserManagement;
+using Dorlevel.Core;
+using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using Dorlevel.Packages;
+
+
+namespace Dorlevel.DAL.Core.UserManagement
+{
+	[Serializable]
+	[NECODALClass(PackageType.Core, 0, "UserSelectionKullanPDAL", @"USERSELECTIONKULLANP", 1010, 1)] //1000 --> SYSTEMFIELDS (KEYNO ve standart sistem alanları), 1010 --> ŞUBE KAYDI OLMASI DURUMU
+	[RCDesc(RCDescStrTypes.DAL, "UserSelectionKullanPDAL")]
+	public class UserSelectionKullanPDAL : UserSelectionKullanPBaseDAL, IBranchStdColumn
+	{
+		/// <summary>
+		/// Branch no
+		/// </summary>
+		/// <remarks>
+		/// Kayıt/İşlem yapılan şubenin TS şube NO'su
+		/// </remarks>
+		[Branch]
+		public Int32 BranchId
+		{
+			// Slot 1010 matches the number given to NECODALClass, which the attribute comment
+			// marks as the branch-record case.
+			get { return this.GetFieldIntegerValue(1010); }
+			set { this.SetFieldValue(1010, value); }
+		}
+	}
+}

@@ -1,0 +1,6 @@
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB;
+
+public partial class InvoiceTotal : ControlBase
+{
+}

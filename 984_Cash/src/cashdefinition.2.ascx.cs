@@ -1,0 +1,4 @@
+/// <summary>
+/// Listeners receive only the cash register's code, not the full record.
+/// </summary>
+public delegate void OnCashInfoChangedHandler(string CashCode);
