@@ -5,7 +5,6 @@ using System.Linq;
 
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
-using Dorlevel.Resource.UI;
 using Dorlevel.Resource.Common;
 using Dorlevel.NECO;
 using Dorlevel.Database;
@@ -19,7 +18,7 @@ namespace Dorlevel.Core.UI
     /// deserialization they are null and are rebuilt on first access.
     /// </summary>
     [Serializable]
-    public abstract class BaseNECOUI : NECORoot, IActionDataContainer
+    public abstract class BaseNECOUI : NECORoot, IActionDataContainer, INECOUI
     {
         [NonSerialized()] private NECOPOPS fNECOPOPS;
         [NonSerialized()] private Hashtable fParams;
@@ -129,7 +128,7 @@ namespace Dorlevel.Core.UI
                 Hashtable ht = PageService.CreateInvokingHashTable(false, interfaceType, methodName, methodParam);
                 return PageService.InvokeBLL(ht);
             }
-            catch (Exception ee)
+            catch (System.Exception ee)
             {
                 RCCoreLib.RaiseErr(
                     this, typeof(RCException<BaseNECOUI>), RCCoreLib.AllErrorMessage(ee), ee);
@@ -159,7 +158,7 @@ namespace Dorlevel.Core.UI
                 ht["_BLLCLASSNAME"] = bllTypeName;
                 return PageService.InvokeBLL(ht);
             }
-            catch (Exception ee)
+            catch (System.Exception ee)
             {
                 RCCoreLib.RaiseErr(
                     this, typeof(RCException<BaseNECOUI>), RCCoreLib.AllErrorMessage(ee), ee);

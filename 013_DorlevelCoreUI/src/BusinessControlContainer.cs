@@ -9,6 +9,7 @@ using Dorlevel.Packages;
 using Dorlevel.Data;
 using Dorlevel.Localization;
 using Dorlevel.Core.UI.Actions;
+using Dorlevel.WEB.Legacy;
 
 namespace Dorlevel.Core.UI
 {

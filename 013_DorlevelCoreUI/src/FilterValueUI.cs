@@ -14,7 +14,7 @@ namespace Dorlevel.Core.UI
     /// </summary>
     public interface IGridNECOUI 
     {
-        Database.SQLQuery.SQLFilter GridFilters { get; }
+        Dorlevel.Database.SQLQuery.SQLFilter GridFilters { get; }
 
         IEnumerable<NECOPOP> GridColumns { get; }
 
@@ -31,7 +31,7 @@ namespace Dorlevel.Core.UI
     {
         IEnumerable<NECOPOP> LookUpFields { get; }
         IEnumerable<NECOPOP> DefaultSortedColumns { get; }
-        Database.SQLQuery.SQLFilter Filter { get; }
+        Dorlevel.Database.SQLQuery.SQLFilter Filter { get; }
         /// <summary>
         /// LookUpNECOUI returns Unit.Empty unless OnColumnSize is overridden.
         /// </summary>

@@ -4,7 +4,7 @@ using System.Collections;
 using Dorlevel.Database;
 
 using Dorlevel.Core.Serialization;
-using Dorlevel.Cache;
+using Dorlevel.Caching;
 
 
 namespace Dorlevel.Core.UI

@@ -6,7 +6,7 @@ using System.Reflection;
 using Dorlevel.WCF.WFDMService;
 using System.Data.SqlClient;
 
-namespace Dorlevel.Exception
+namespace Dorlevel.Exceptions
 {
     public enum RCExceptionLayer
     {

@@ -200,7 +200,7 @@ public sealed class ClientDBSession : NECORoot
             if (fActivateRCGlobalByWCF)
             {
                 int dbsessionhandle = 0;
-                DCF.Channel.OpenDBSessionAndGetGlobalRawData(fLogonDetail, ref dbsessionhandle, ref lglobalRawData);
+                DCF.Channel.OpenDBSessionAndGetGlobalRawData(fLogonDetail, out dbsessionhandle, out lglobalRawData);
                 RCGlobals.MakeSessionGlobalByRawData(fLogonDetail, lglobalRawData);
                 fDBSessionHandle = dbsessionhandle;
             }
@@ -210,7 +210,7 @@ public sealed class ClientDBSession : NECORoot
             }
 
         }
-        catch (Exception)
+        catch (System.Exception)
         {
             Dispose();
             throw;

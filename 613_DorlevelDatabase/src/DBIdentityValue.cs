@@ -6,7 +6,6 @@ using Dorlevel.Database.RCReader;
 using Dorlevel.Core;
 using Dorlevel.Resource;
 using Dorlevel.Resource.Common;
-using Dorlevel.RedCode.Utils.Resource;
 
 
 /// <summary>

@@ -7,7 +7,6 @@ using Dorlevel.WCF.DataCenter;
 using Dorlevel.Diagnostics;
 using Dorlevel.Core;
 using System.Collections;
-using Dorlevel.Patterns;
 
 
 public static class DbPasswordSecurity

@@ -19,14 +19,14 @@ namespace Dorlevel.Database
     {
         #region Provider Connection
         /// <summary>
-        /// Any type other than MSSQLSERVER gets the Oracle adapter; the command builder factory
+        /// Any type other than MSSQL gets the Oracle adapter; the command builder factory
         /// below follows the same rule.
         /// </summary>
         private static DbDataAdapter NewDataAdapter(DataBaseType databaseType)
         {
             switch (databaseType)
             {
-                case DataBaseType.MSSQLSERVER: return new SqlDataAdapter();
+                case DataBaseType.MSSQL: return new SqlDataAdapter();
                 default: return new OracleDataAdapter();
             }
         }
@@ -35,7 +35,7 @@ namespace Dorlevel.Database
         {
             switch (databaseType)
             {
-                case DataBaseType.MSSQLSERVER: return new SqlCommandBuilder();
+                case DataBaseType.MSSQL: return new SqlCommandBuilder();
                 default: return new OracleCommandBuilder();
             }
         }

@@ -10,7 +10,7 @@ namespace Dorlevel.Database
         /// A validation error takes precedence and returns at once; key faults only set the type
         /// name on the general exception.
         /// </summary>
-        public static Exception CoverDBException(SqlException f)
+        public static System.Exception CoverDBException(SqlException f)
         {
             var val = new DBColumnValidationError(f.Message, f.Number);
             if (val.IsErrorMatch)

@@ -12,7 +12,7 @@ namespace Dorlevel.Catalog
                 /// the definitions for RQ 
                 /// </summary>
                 [AssignedModule("NDM.Core.RQ")]
-                public class RQ : ModuleCatalog
+                public partial class RQ : ModuleCatalog
                 {
                     /// <summary>
                     /// All RQ keys end in RC_RQ_DM, and their names after the path are fully upper

@@ -11,7 +11,7 @@ namespace Dorlevel.Catalog
                 /// Check PromissoryNote Catalogs
                 /// </summary>
                 [AssignedModule("NDM.Core.CheckPromissoryNotes")]
-                public class CheckPromissoryNotes : ModuleCatalog
+                public partial class CheckPromissoryNotes : ModuleCatalog
                 {
                     /// <summary>
                     /// Extended States for Check PromissoryNote

@@ -47,6 +47,19 @@ namespace Dorlevel.Catalog
                     }
 
                 }
+
+                public class Budget : ModuleCatalog
+                {
+                    public static string BUDGET_SCRIPTVALIDATOR
+                    {
+                        get { return Catalogs.GetString("$NBLL.Core.Budget.BudgetScriptValidator$RCB"); }
+                    }
+                }
+
+                public static string CORE_LOGIN
+                {
+                    get { return Catalogs.GetString("$NBLL.Core.Login.CoreLoginBLL$RCB"); }
+                }
             }
 
             /// <summary>

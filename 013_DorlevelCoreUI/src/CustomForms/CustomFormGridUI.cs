@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.Web;
 
-using Dorlevel.Resource.UI;
 using Dorlevel.Database.DAL.CustomForms;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM;
 using System.Linq;
 
 
@@ -48,7 +47,7 @@ namespace Dorlevel.Core.UI.CustomForms
          {
              get
              {
-                 foreach (GridColumn localGridColumn in this.fCustomForm.GridFields.Columns.OrderBy(p => p.Position))
+                 foreach (GridColumn localGridColumn in this.fCustomForm.GridFields.GridColumns.OrderBy(p => p.Position))
                  {
                      yield return NECOPOPS[localGridColumn.Name];
                  }

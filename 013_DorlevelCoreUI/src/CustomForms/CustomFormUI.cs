@@ -1,9 +1,8 @@
 using System;
-using Dorlevel.Resource.UI;
 using Dorlevel.Database.DAL.CustomForms;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM;
 
 namespace Dorlevel.Core.UI.CustomForms
 {

@@ -1,6 +1,6 @@
 using System;
 
-using Dorlevel.Serialize;
+using Dorlevel.Core.Serialization;
 using System.Web.UI.WebControls;
 
 using Dorlevel.Core.UI.OrderBy;

@@ -47,7 +47,7 @@ namespace Dorlevel.BLL
             private OnBufferExceeded<gtData> fOnBufferExceeded;
             private Buffering<gtData> fBuffering;
 
-            private void SetBufferError(Exception tae)
+            private void SetBufferError(System.Exception tae)
             {
                 fBuffering.fCanWrite = false;
                 fBuffering.fLastError = tae.Message;
@@ -66,7 +66,7 @@ namespace Dorlevel.BLL
                 {
                     fOnBufferExceeded(fBuffer);
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     // The literal is interned, so this lock is shared by every Buffering instance
                     // in the process. Only one failed batch retries at a time.
@@ -90,7 +90,7 @@ namespace Dorlevel.BLL
 
                                 fBuffer = null;
                             }
-                            catch (Exception ex1)
+                            catch (System.Exception ex1)
                             {
                                 fBuffering.fLastError = ex1.Message;
                             }
@@ -150,7 +150,7 @@ namespace Dorlevel.BLL
             if (!AddItem(item))
             {
                 // The message is the last error at the moment AddItem failed.
-                throw new Exception(LastError);
+                throw new System.Exception(LastError);
             }
         }
 

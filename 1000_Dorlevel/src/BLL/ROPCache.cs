@@ -54,6 +54,28 @@ namespace Dorlevel.BLL
 				}
 			}
 		}
+		/// <summary>
+		/// An entry that expires or is pushed out of the cache writes its object's current state
+		/// back to its row, under the logon that cached it, so the next cache miss reloads that
+		/// state. An entry removed on purpose is not written back.
+		/// </summary>
+		private static void OnCacheItemRemovedCallback(string key, object value, CacheItemRemovedReason reason)
+		{
+			if (reason == CacheItemRemovedReason.Removed)
+				return;
+			CacheObject cacheObj = (CacheObject)value;
+			using (new Dorlevel.Database.ClientDBSession(cacheObj.ActiveLogonDetail, true))
+			using (RCObjectPersistencyDM pdm = new RCObjectPersistencyDM())
+			{
+				RCObjectPersistencyDAL dal = pdm.getsByPKValues(new object[] { new Guid(key) });
+				if (RCCoreLib.NotAssigned(dal))
+					return;
+				SerializationResult result = RCSerialization.SerializeWithVersionInfo(cacheObj.CachedObject, cacheObj.CachedObject);
+				dal.Version = result.Version;
+				dal.InstanceData = result.Data;
+				pdm.Update(dal);
+			}
+		}
 		#endregion
 
 		public static object CreateObject(string type, TimeSpan duration, string BusinessKey, string Description,out Guid ropGuid, params object[] args)
@@ -67,7 +89,7 @@ namespace Dorlevel.BLL
 				object instance = TypeCaching.CreateInstance(type, args);
 				RCObjectPersistencyDAL dal = new RCObjectPersistencyDAL();
 				dal.StartNewRecord();
-				dal.Status = (Status)Common.DMLOperation.dmlOpInsert;
+				dal.Status = Status.Initialized;
 				dal.InstanceDataType = type.ToString();
 				ropGuid = dal.InstanceGuid = Guid.NewGuid();
 				dal.Description = Description;

@@ -6,7 +6,7 @@ namespace Dorlevel.Core
 {
 	/// <summary>
 	/// Runs a callback on its own thread and waits up to a time limit. A callback that runs past
-	/// the limit is aborted and reported as Cancelled.
+	/// the limit is aborted and reported as TimeOut.
 	/// </summary>
 	public static class ShortTimeExecuter
 	{
@@ -27,8 +27,8 @@ namespace Dorlevel.Core
 					th.Join();
 				}
 
-				// Only Failed is raised here. Cancelled and Success are returned to the caller.
-				if (threadData.LastOperationResult.Equals(ShortTimeExecutionResult.Failed))
+				// Only Error is raised here. TimeOut and Ok are returned to the caller.
+				if (threadData.LastOperationResult.Equals(ShortTimeExecutionResult.Error))
 					RCCoreLib.RaiseErr(threadData, typeof(RCException<ShortTimeExecuterClass>), "Short time execution block failed.", threadData.LastException);
 
 				return threadData.LastOperationResult;
@@ -50,7 +50,7 @@ namespace Dorlevel.Core
 			private object[] fArgs;
 
 			public ShortTimeExecutionResult LastOperationResult;
-			public Exception LastException;
+			public System.Exception LastException;
 
 			public ShortTimeExecuterClass(IShortTimeExecuter shortTimeExecuter, params object[] args)
 			{
@@ -71,20 +71,20 @@ namespace Dorlevel.Core
 						Dorlevel.Packages.Globals.RCGlobals.MakeSessionGlobalByRCGlobal(fMainPackGlobal);
 						
 						fShortTimeExecuter.Execute(fArgs);
-					LastOperationResult = ShortTimeExecutionResult.Success;
+					LastOperationResult = ShortTimeExecutionResult.Ok;
 				}
-				catch (Exception ex)
+				catch (System.Exception ex)
 				{
 					if (ex is ThreadAbortException)
 					{
 						// Without ResetAbort the abort would be re-raised at the end of the catch
-						// block. The Cancelled result is recorded before the handle is set.
+						// block. The TimeOut result is recorded before the handle is set.
 						Thread.ResetAbort();
-						LastOperationResult = ShortTimeExecutionResult.Cancelled;
+						LastOperationResult = ShortTimeExecutionResult.TimeOut;
 					}
 					else
 					{
-						LastOperationResult = ShortTimeExecutionResult.Failed;
+						LastOperationResult = ShortTimeExecutionResult.Error;
 						LastException = ex;
 					}
 				}

@@ -9,12 +9,10 @@ using System.Text;
 using System.Threading;
 
 using Dorlevel.Core;
-using Dorlevel.Core.Containers;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.Field;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLQuery.Helpers;
 using Dorlevel.NECO;
 using Dorlevel.Resource.Common;
 
@@ -123,10 +121,10 @@ namespace Dorlevel.Database
 			XDALPFiller<T> ret = null;
 			switch(sqb.DatabaseType)
 			{
-				case DataBaseType.MS:
+				case DataBaseType.MSSQL:
 					ret = new MSXDALPFiller<T>(sqb, command, prepareCommand, dal);
 					break;
-				case DataBaseType.Ora:
+				case DataBaseType.Oracle:
 					ret = new OraXDALPFiller<T>(sqb, command, prepareCommand, dal);
 					break;
 				default:

@@ -11,6 +11,7 @@ using Dorlevel.Resource;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
+using Dorlevel.Workflow;
 
 namespace Dorlevel.IDM
 {
@@ -106,6 +107,44 @@ namespace Dorlevel.IDM
                 OnAfterLoadUIData(lData);
             DoAfterLoadUIData(lData);
             return lData;
+        }
+
+        /// <summary>
+        /// Same order as the defaults: virtual before-hook, before-event, DoExecute, after-event,
+        /// virtual after-hook. DoExecute gets the input data first, then paramValues.
+        /// </summary>
+        protected gtReturnData InternalExecute(gtFilterInputData inputData, params object[] paramValues)
+        {
+            DoBeforeExecute(inputData);
+            if (OnBeforeExecute.Assigned())
+                OnBeforeExecute(inputData);
+            gtReturnData lResult = DoExecute(InputAndParams(inputData, paramValues));
+            if (OnAfterExecute.Assigned())
+                OnAfterExecute(lResult, inputData);
+            DoAfterExecute(inputData);
+            return lResult;
+        }
+
+        /// <summary>
+        /// Same order as InternalExecute; DoSaveUIData gets the input data first, then paramValues.
+        /// </summary>
+        protected void InternalSaveUIData(gtFilterInputData inputData, params object[] paramValues)
+        {
+            DoBeforeSaveUIData(inputData);
+            if (OnBeforeSaveUIData.Assigned())
+                OnBeforeSaveUIData(inputData);
+            DoSaveUIData(InputAndParams(inputData, paramValues));
+            if (OnAfterSaveUIData.Assigned())
+                OnAfterSaveUIData(inputData);
+            DoAfterSaveUIData(inputData);
+        }
+
+        private static object[] InputAndParams(gtFilterInputData inputData, object[] paramValues)
+        {
+            object[] lValues = new object[paramValues.Length + 1];
+            lValues[0] = inputData;
+            paramValues.CopyTo(lValues, 1);
+            return lValues;
         }
     }
 
@@ -299,7 +338,7 @@ namespace Dorlevel.IDM
             {
                 Dorlevel.DAL.Common.RapForDataDAL lDAL = lRapDM.GetReportData(LogonDetail.currentLogonDetail, reportData.NPSData.ProgramId, reportData.AppRelativeVirtualPath + reportData.NPSData.ModuleId + reportData.NPSData.ProgramId);
                 return lDAL.Assigned() && lDAL.Found ?
-                    (gtFilterInputData)Core.Serialization.RCSerialization.DeSerializeByteArray(null, lDAL.InitialQuery) : default(gtFilterInputData);
+                    (gtFilterInputData)Dorlevel.Core.Serialization.RCSerialization.DeSerializeByteArray(null, lDAL.InitialQuery) : default(gtFilterInputData);
             }
         }
 
@@ -311,7 +350,7 @@ namespace Dorlevel.IDM
         {
             using (Dorlevel.DM.Common.RapForDataDM lRapDM = new Dorlevel.DM.Common.RapForDataDM())
             {
-                lRapDM.InsertReportData(LogonDetail.currentLogonDetail, reportData.NPSData.ProgramId, reportData.AppRelativeVirtualPath + reportData.NPSData.ModuleId + reportData.NPSData.ProgramId, inputData.Report.Caption, Core.Serialization.RCSerialization.SerializeWithVersionInfo(null, inputData).Data);
+                lRapDM.InsertReportData(LogonDetail.currentLogonDetail, reportData.NPSData.ProgramId, reportData.AppRelativeVirtualPath + reportData.NPSData.ModuleId + reportData.NPSData.ProgramId, inputData.Report.Caption, Dorlevel.Core.Serialization.RCSerialization.SerializeWithVersionInfo(null, inputData).Data);
             }
         }
 
@@ -322,6 +361,22 @@ namespace Dorlevel.IDM
         protected sealed override gtFilterInputData DoLoadUIData(Reporting.ReportData reportData)
         {
             return DoReportLoadUIData(reportData);
+        }
+
+        /// <summary>
+        /// ExecuteReport hands the filter first and the report data second.
+        /// </summary>
+        protected sealed override Reporting.ReportResultData DoExecute(params object[] paramValues)
+        {
+            return DoReportExecute((Reporting.ReportData)paramValues[1], (gtFilterInputData)paramValues[0]);
+        }
+
+        /// <summary>
+        /// SaveUIData hands the filter first and the report data second.
+        /// </summary>
+        protected sealed override void DoSaveUIData(params object[] paramValues)
+        {
+            DoReportSaveUIData((Reporting.ReportData)paramValues[1], (gtFilterInputData)paramValues[0]);
         }
 
         /// <summary>
@@ -396,6 +451,11 @@ namespace Dorlevel.IDM
         where gtFilterInputData : FilterInputData
     {
         protected abstract RCOperationResult DoIDMExecute(gtFilterInputData filterInputData);
+
+        protected sealed override RCOperationResult DoExecute(params object[] paramValues)
+        {
+            return DoIDMExecute((gtFilterInputData)paramValues[0]);
+        }
 
         public RCOperationResult ExecuteData(gtFilterInputData filterInputData)
         {

@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.DAL.Core.DALFields;
 using System.Collections;
 using System.Web.UI.WebControls;
 using Dorlevel.Core.UI;

@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.DAL.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 

@@ -3,18 +3,13 @@ using Dorlevel.Core;
 using System.Workflow.Activities;
 using Dorlevel.Database;
 using Dorlevel.Packages;
-using Dorlevel.SerializationConverter;
 using System.Workflow.ComponentModel.Design;
 using Dorlevel.NECO;
 using System.Workflow.ComponentModel.Serialization;
-using Dorlevel.SerializationConverter.WFDesigner;
 using Dorlevel.Customization;
 using Dorlevel.DM;
-using Dorlevel.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Data;
-using Dorlevel.Application;
-using Common=Dorlevel.Renderer.Common;
 
 namespace Dorlevel.Workflow
 {

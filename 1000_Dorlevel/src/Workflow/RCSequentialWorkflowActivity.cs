@@ -5,18 +5,13 @@ using System.Workflow.Activities;
 using Dorlevel.Database;
 using Dorlevel.Packages;
 using System.ComponentModel;
-using Dorlevel.SerializationConverter;
 using System.Workflow.ComponentModel.Design;
 using Dorlevel.NECO;
 using System.Workflow.ComponentModel.Serialization;
-using Dorlevel.SerializationConverter.WFDesigner;
 using Dorlevel.Customization;
 using Dorlevel.DM;
-using Dorlevel.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Data;
-using Dorlevel.Application;
-using Common = Dorlevel.Renderer.Common;
 
 namespace Dorlevel.Workflow
 {
@@ -24,7 +19,7 @@ namespace Dorlevel.Workflow
     /// Base for workflows run through RCWorkflowRuntime, which supplies the logon detail and NPS
     /// data as start parameters.
     /// </summary>
-    [CustomizationDivision(0, "Sequential workflow activity", CustomizationLevel.ie1)]
+    [CustomizationDivision(0, "Sequential workflow activity", CustomizationDivisionType.LSISDAllDivisions)]
     public class RCSequentialWorkflowActivity : SequentialWorkflowActivity, IRCWorkFlowInterface
     {
         private LogonDetail fThreadLogonDetail;
@@ -77,6 +72,15 @@ namespace Dorlevel.Workflow
         {
             get { return fThreadNPSData; }
             set { fThreadNPSData = value; }
+        }
+
+        /// <summary>
+        /// Queues targetActivity on the extension helper; it is added when the named activity joins
+        /// this workflow.
+        /// </summary>
+        public void AddActivity(string sourceActivityName, Activity targetActivity, ActivityAddLocation location)
+        {
+            fWFExtensionHelper.AddActivity(sourceActivityName, targetActivity, location);
         }
     }
 }

@@ -10,11 +10,10 @@ using System.Workflow.ComponentModel;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;
 using Dorlevel.Customization;
-using Dorlevel.Resource.RCException;
 
 namespace Dorlevel.Workflow
 {
-    [CustomizationDivisionAttribute(CustomizationDivision.WORKFLOW, "State machine workflow activity", CustomizationLevel.DEFAULT | CustomizationLevel.CUSTOMIZATION)]
+    [CustomizationDivisionAttribute(0, "State machine workflow activity", CustomizationDivisionType.LSISDAllDivisions)]
     public partial class RCStateMachineWorkflowActivity : StateMachineWorkflowActivity, IRCWorkFlowInterface
     {
         private LogonDetail fThreadLogonDetail;
@@ -78,6 +77,15 @@ namespace Dorlevel.Workflow
             {
                 fThreadNPSData= value;
             }
+        }
+
+        /// <summary>
+        /// Queues targetActivity on the extension helper; it is added when the named activity joins
+        /// this workflow.
+        /// </summary>
+        public void AddActivity(string sourceActivityName, Activity targetActivity, ActivityAddLocation location)
+        {
+            fWFExtensionHelper.AddActivity(sourceActivityName, targetActivity, location);
         }
     }
 }

@@ -116,7 +116,7 @@ namespace Dorlevel.Workflow
             TimeSpan unloadOnIdle = TimeSpan.FromSeconds(5);
             TimeSpan runOnIdle = TimeSpan.FromMinutes(2);
 
-            RCDBConnection.RCDBConParams lConParam = new RCDBConnection.RCDBConParams();
+            Database.RCDBConnection.RCDBConParams lConParam = new Database.RCDBConnection.RCDBConParams();
             lConParam.DBHostName = "dbhost.example\\sql2005";
             lConParam.DBName = "WorkflowPersistence";
             lConParam.DBUserName = "sa";

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dorlevel.Database;
-using Dorlevel.Exceptions;
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
 

@@ -7,7 +7,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using Dorlevel.Resource.Common;
-using Dorlevel.Resource.Resx;
 using System.Web.UI;
 using System.Linq;
 using System.ServiceModel;

@@ -5,7 +5,6 @@ using Dorlevel.Data;
 using Dorlevel.Diagnostics;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Resource.Common;
-using Dorlevel.Packages.Security;
 using System.Collections;
 using System.ServiceModel;
 using System.Runtime.Serialization;

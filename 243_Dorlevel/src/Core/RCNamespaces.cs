@@ -990,9 +990,24 @@ namespace Dorlevel.Diagnostics
         public static bool FeedListenerData = false;
         #endregion
 
+        /// <summary>
+        /// Null traces every item.
+        /// </summary>
+        private static ITraceMethods fTraceMethods;
+
+        public static void SetTraceMethods(ITraceMethods traceMethods)
+        {
+            fTraceMethods = traceMethods;
+        }
+
+        public static void TraceAllItems()
+        {
+            SetTraceMethods(null);
+        }
+
         private static void TraceIt(TraceData data)
         {
-            if (!FeedListenerData)
+            if (!FeedListenerData || (fTraceMethods != null && !fTraceMethods.CheckItem(data.TraceItem)))
                 return;
             // Each call writes one serialized record to the listeners registered with
             // System.Diagnostics.Trace.

@@ -11,15 +11,15 @@ namespace Dorlevel.Customization
     [RCDesc(0, "Customization core library")]
     public static class CustomizationCoreLib
     {
-        public const CustomizationLevel ALL_RSL_DIVISIONS = CustomizationLevel.Region | CustomizationLevel.Country |
-                                                            CustomizationLevel.Vendor | CustomizationLevel.Company |
-                                                            CustomizationLevel.EntityBranch |
-                                                            CustomizationLevel.UserGroup |
-                                                            CustomizationLevel.User;
+        public const CustomizationDivisionType ALL_RSL_DIVISIONS = CustomizationDivisionType.Region | CustomizationDivisionType.Country |
+                                                            CustomizationDivisionType.LSISDTPartner | CustomizationDivisionType.Company |
+                                                            CustomizationDivisionType.Business |
+                                                            CustomizationDivisionType.clsStdEvrakSekli |
+                                                            CustomizationDivisionType.LSISDTUser;
 
         public static System.Type ExceptionType
         {
-            get { return typeof (RCException<CustomizationLevel>); }
+            get { return typeof (RCException<CustomizationDivisionType>); }
         }
 
         public static bool CustomizationSupported
@@ -33,7 +33,7 @@ namespace Dorlevel.Customization
                 !RCCoreLib.ValidArray(RCCoreLib.GetAttributes(type, typeof (DenyCustomizationAttribute), true));
         }
 
-        public static bool CustomizationDivision(object controlObject, System.Type type, CustomizationLevel division)
+        public static bool CustomizationDivision(object controlObject, System.Type type, CustomizationDivisionType division)
         {
             var customizationDescriptors =
                 RCCoreLib.GetAttributes(type, typeof (CustomizationDivisionAttribute), true);
@@ -64,7 +64,7 @@ namespace Dorlevel.Customization
 
 
         public static void CheckCustomizationDivision(object controlObject, System.Type type,
-                                                      CustomizationLevel division)
+                                                      CustomizationDivisionType division)
         {
             CheckCustomizationPermission(controlObject, type);
             if (!CustomizationDivision(controlObject, type, division))
@@ -74,45 +74,45 @@ namespace Dorlevel.Customization
         }
 
 
-        public static string GetKey(this CustomizationLevel level)
+        public static string GetKey(this CustomizationDivisionType level)
         {
             var keys = new System.Collections.Generic.List<string>();
-            if ((level & CustomizationLevel.Region) == CustomizationLevel.Region || CustomizationLevel.Region <= level)
+            if ((level & CustomizationDivisionType.Region) == CustomizationDivisionType.Region || CustomizationDivisionType.Region <= level)
             {
                 keys.Add(RCRegion.Default.ToString());
             }
-            if ((level & CustomizationLevel.Country) == CustomizationLevel.Country ||
-                CustomizationLevel.Country <= level)
+            if ((level & CustomizationDivisionType.Country) == CustomizationDivisionType.Country ||
+                CustomizationDivisionType.Country <= level)
             {
                 keys.Add(LogonDetail.currentLogonDetail.Session.Culture.ToString());
             }
-            if ((level & CustomizationLevel.Vendor) == CustomizationLevel.Vendor ||
-                CustomizationLevel.Vendor <= level)
+            if ((level & CustomizationDivisionType.LSISDTPartner) == CustomizationDivisionType.LSISDTPartner ||
+                CustomizationDivisionType.LSISDTPartner <= level)
             {
                 keys.Add(RCVendor.Dorlevel.ToString());
             }
-            if ((level & CustomizationLevel.Package) == CustomizationLevel.Package ||
-                CustomizationLevel.Package <= level)
+            if ((level & CustomizationDivisionType.P_3) == CustomizationDivisionType.P_3 ||
+                CustomizationDivisionType.P_3 <= level)
             {
                 keys.Add(LogonDetail.currentLogonDetail.Package.ToString());
             }
-            if ((level & CustomizationLevel.Company) == CustomizationLevel.Company ||
-                CustomizationLevel.Company <= level)
+            if ((level & CustomizationDivisionType.Company) == CustomizationDivisionType.Company ||
+                CustomizationDivisionType.Company <= level)
             {
                 keys.Add(LogonDetail.currentLogonDetail.DatabaseName);
             }
-            if ((level & CustomizationLevel.EntityBranch) == CustomizationLevel.EntityBranch ||
-                CustomizationLevel.EntityBranch <= level)
+            if ((level & CustomizationDivisionType.Business) == CustomizationDivisionType.Business ||
+                CustomizationDivisionType.Business <= level)
             {
                 keys.Add(System.Convert.ToString(LogonDetail.currentLogonDetail.PackageSegmentValue)); //BranchCode
             }
-            if ((level & CustomizationLevel.UserGroup) == CustomizationLevel.UserGroup ||
-                CustomizationLevel.UserGroup <= level)
+            if ((level & CustomizationDivisionType.clsStdEvrakSekli) == CustomizationDivisionType.clsStdEvrakSekli ||
+                CustomizationDivisionType.clsStdEvrakSekli <= level)
             {
                 keys.Add(System.Convert.ToString(LogonDetail.currentLogonDetail.UserGrpId));
             }
-            if ((level & CustomizationLevel.User) == CustomizationLevel.User ||
-                CustomizationLevel.User <= level)
+            if ((level & CustomizationDivisionType.LSISDTUser) == CustomizationDivisionType.LSISDTUser ||
+                CustomizationDivisionType.LSISDTUser <= level)
             {
                 keys.Add(System.Convert.ToString(LogonDetail.currentLogonDetail.UserId));
             }

@@ -9,11 +9,9 @@ using Dorlevel.Diagnostics;
 
 using Dorlevel.Resource.Common;
 using Dorlevel.Customization;
-using Dorlevel.RCConfigManager;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Security;
-using Dorlevel.Packages.Security;
 
 namespace Dorlevel.Data
 {

@@ -1,11 +1,7 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Access;
 using Dorlevel.Data;
-using Dorlevel.NECO.Access;
-using Dorlevel.NECO.Common;
 using Dorlevel.Resource.Common;
 using Dorlevel.Core.Database;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dorlevel.Resource.Common;
 using Dorlevel.Core;
-using Dorlevel.Log;
 using System.Runtime.Serialization;
 
 namespace Dorlevel.Data

@@ -1,6 +1,4 @@
 using Dorlevel.Data;
-using Dorlevel.NECO.Common;
-using Dorlevel.NECO.Access;
 using Dorlevel.Resource.Common;
 using Dorlevel.Core.Database;
 using System.Runtime.Serialization;

@@ -1,7 +1,5 @@
 using Dorlevel.Core.Database;
 using Dorlevel.NECO;
-using Dorlevel.NECO.Database;
-using Dorlevel.NECO.Common;
 using Dorlevel.Core;
 using System.Runtime.Serialization;
 

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Globalization;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.DTOs;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
@@ -148,7 +147,7 @@ namespace Dorlevel.Database
         // A missing property (null.ToString) or an unknown name both end up as rcdsError.
         return (RCDataState)Enum.Parse(typeof(RCDataState), dt.ExtendedProperties["__$RCDATASTATE__"].ToString());
       }
-      catch (Exception)
+      catch (System.Exception)
       {
         return RCDataState.rcdsError;
       }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using Dorlevel.Core;
 using Dorlevel.Core.Serialization;
-using Dorlevel.Data.Extensions;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.Database
@@ -143,9 +142,9 @@ namespace Dorlevel.Database
             // Add and Update always need the table. Delete needs it only when multiple rows are
             // allowed, and any other state never does.
             return (rs == RowState.Add) // adding record to primary dal   
-                || (rs == RowState.Update) // updating record in primary dal
+                || (rs == RowState.Modified) // updating record in primary dal
                 || (multipleRowAllowed &&
-                rs == RowState.Delete);            
+                rs == RowState.Deleted);            
         }
 
     }

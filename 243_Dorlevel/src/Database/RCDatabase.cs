@@ -8,7 +8,6 @@ using Dorlevel.Diagnostics;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Resource.Common;
-using NPD = Dorlevel.Packages.Globals.NECOProgramDelegation;
 
 namespace Dorlevel.Database
 {  
@@ -48,7 +47,7 @@ namespace Dorlevel.Database
     /// </summary>
     public LogonDetail(String appId, PackageType package, String dbName, String user, int userId, bool isAdminUser)
     {
-      RCCoreLib.RaiseErrByCondition(package.Equals(PackageType.ptNone), TextResource.XCantBeY("Package type value", "none"));
+      RCCoreLib.RaiseErrByCondition(package.Equals(PackageType.NONE), TextResource.XCantBeY("Package type value", "none"));
       RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(appId), TextResource.CantBeEmpty("Application Id"));
       RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(dbName), TextResource.CantBeNull("Database name"));
 

@@ -4,18 +4,11 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.Core.Database;
 using Dorlevel.Database;
-using Dorlevel.Database.Access;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Printer;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.GL;
-using Dorlevel.Database.ST;
 using Dorlevel.Data;
-using Dorlevel.NECO.Access;
-using Dorlevel.NECO.Common;
 using Dorlevel.Resource.Common;
 using System.Reflection;
 using System.Collections;
@@ -73,13 +66,13 @@ namespace Dorlevel.NECO
             {
                 switch (rs)
                 {
-                    case RowState.Insert:
+                    case RowState.Inserted:
                         retval = (retval as IBLLListOperations).GetInsertItem();
                         break;
-                    case RowState.Update :
+                    case RowState.Modified :
                         retval = (retval as IBLLListOperations).GetUpdateItem(activeRowIndex);
                         break;
-                    case RowState.Delete :
+                    case RowState.Deleted :
                         (retval as IBLLListOperations).DeleteItem(activeRowIndex);
                         return null;
                     case RowState.New :
@@ -380,7 +373,7 @@ namespace Dorlevel.NECO
         {
             if (dal != null)
             {
-                if (rs.Equals(RowState.Delete))
+                if (rs.Equals(RowState.Deleted))
                 {
                     ((IDALBLLDeleteOperation)dal).DeleteItem();
                 }

@@ -3,10 +3,8 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Security;
 using Dorlevel.Packages;
 using Dorlevel.Diagnostics;
-using Dorlevel.Packages.Security;
 
 namespace Dorlevel.NECO
 {

@@ -33,6 +33,14 @@ namespace Dorlevel.NECO
         }
 
         /// <summary>
+        /// Mapping onto a property of the processor itself (empty member name)
+        /// </summary>
+        public PropertyMappingAttribute(string propertyName, string dalFieldName)
+            : this(propertyName, dalFieldName, String.Empty)
+        {
+        }
+
+        /// <summary>
         /// Mapping class between DAL and Business Logic
         /// </summary>
         /// <param name="propertyName">Property name of business logic</param>

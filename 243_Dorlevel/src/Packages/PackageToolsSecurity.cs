@@ -278,7 +278,7 @@ namespace Dorlevel.Packages
 
         public PackageType PackType
         {
-            get { return GetData(PACK_TYPE, PackageType.ptNone); }
+            get { return GetData(PACK_TYPE, PackageType.NONE); }
         }
 
         public DorlevelPackSecurityItem SecurityItem

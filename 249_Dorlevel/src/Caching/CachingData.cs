@@ -400,11 +400,11 @@ namespace Dorlevel.Caching
             PackageType type = packageType;
 
             String result = PackageCatalogSelector.SelectCatalog(type,
-                new PackCatalog(PackageType.ptDorlevel, "PROGRAM"),
-                new PackCatalog(PackageType.ptSenkronizasyon, "DPROGRAM"),
-                new PackCatalog(PackageType.ptPersonel, "PPROGRAM"),
-                new PackCatalog(PackageType.ptImalatBilgisi, "IPROGRAM"),
-                new PackCatalog(PackageType.ptDorlevelPlus, "NDIPROGRAM")
+                new PackCatalog(PackageType.TEMELSET, "PROGRAM"),
+                new PackCatalog(PackageType.Demirbas, "DPROGRAM"),
+                new PackCatalog(PackageType.Personel, "PPROGRAM"),
+                new PackCatalog(PackageType.Isletme, "IPROGRAM"),
+                new PackCatalog(PackageType.NDI, "NDIPROGRAM")
                 );
             // A package type with no listed catalog raises an error.
             RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(result), TextResource.CantBeNull("Program Table Name"));

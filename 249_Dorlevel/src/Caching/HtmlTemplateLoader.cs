@@ -6,12 +6,6 @@ using Dorlevel.Core;
 
 namespace Dorlevel.Caching
 {
-    enum TemplateType
-    {
-        ttPrivate = 0,
-        ttPublic = 1
-    }
-
     static class HtmlTemplateLoader
     {
         private const string TEMPLATE_PRIVATE_DIR = "\\SABLON\\OZEL\\";

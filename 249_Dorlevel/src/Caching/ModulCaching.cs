@@ -5,6 +5,7 @@ using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.Packages;
+using Dorlevel.Packages.Globals;
 using System.Web;
 using Dorlevel.Resource;
 using Dorlevel.Diagnostics;
@@ -65,11 +66,11 @@ namespace Dorlevel.Caching
         {
             string result = PackageCatalogSelector.SelectCatalog(
                 packageType,
-                new PackCatalog(PackageType.NDI, "MODUL"),
-                new PackCatalog(PackageType.Demo, "DMODUL"),
-                new PackCatalog(PackageType.PMMODUL, "PMODUL"),
-                new PackCatalog(PackageType.IMMODUL, "IMODUL"),
-                new PackCatalog(PackageType.NDIMODUL, "NDIMODUL"));
+                new PackCatalog(PackageType.TEMELSET, "MODUL"),
+                new PackCatalog(PackageType.Demirbas, "DMODUL"),
+                new PackCatalog(PackageType.Personel, "PMODUL"),
+                new PackCatalog(PackageType.Isletme, "IMODUL"),
+                new PackCatalog(PackageType.NDI, "NDIMODUL"));
             RCCoreLib.RaiseErrByCondition(
                 RCCoreLib.NotAssigned(result), TextResource.CantBeNull("Module Table Name"));
 

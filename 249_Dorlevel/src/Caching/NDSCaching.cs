@@ -60,14 +60,14 @@ namespace Dorlevel.Caching
                             res.ShowAllZero = iR.GetDBFieldByColName("ZEROTYPE").AsCharBool;
                             // Each *DEC column gives the decimal places for one kind of figure,
                             // read as a byte.
-                            res[NDSType.Miktar] = iR.GetDBFieldByColName("MIKTARDEC").AsByte;
-                            res[NDSType.Tutar] = iR.GetDBFieldByColName("TUTARDEC").AsByte;
-                            res[NDSType.DovTutar] = iR.GetDBFieldByColName("DOVTUTDEC").AsByte;
-                            res[NDSType.FirDovTutar] = iR.GetDBFieldByColName("FIRDOVTUTDEC").AsByte;
-                            res[NDSType.Oran] = iR.GetDBFieldByColName("ORANDEC").AsByte;
-                            res[NDSType.Fiyat] = iR.GetDBFieldByColName("FIYATDEC").AsByte;
-                            res[NDSType.Kur] = iR.GetDBFieldByColName("KURDEC").AsByte;
-                            res[NDSType.DovFiyat] = iR.GetDBFieldByColName("DOVFIYDEC").AsByte;
+                            res[NDSType.Quantity] = iR.GetDBFieldByColName("MIKTARDEC").AsByte;
+                            res[NDSType.Amount] = iR.GetDBFieldByColName("TUTARDEC").AsByte;
+                            res[NDSType.CurAmount] = iR.GetDBFieldByColName("DOVTUTDEC").AsByte;
+                            res[NDSType.FirmCurAmount] = iR.GetDBFieldByColName("FIRDOVTUTDEC").AsByte;
+                            res[NDSType.Ratio] = iR.GetDBFieldByColName("ORANDEC").AsByte;
+                            res[NDSType.Price] = iR.GetDBFieldByColName("FIYATDEC").AsByte;
+                            res[NDSType.FX] = iR.GetDBFieldByColName("KURDEC").AsByte;
+                            res[NDSType.CurPrice] = iR.GetDBFieldByColName("DOVFIYDEC").AsByte;
                         }
                     }
                 }

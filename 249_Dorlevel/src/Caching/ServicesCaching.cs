@@ -14,12 +14,12 @@ namespace Dorlevel.Caching
         public static ServiceData[] PrepareServiceList()
         {
             List<ServiceData> result = new List<ServiceData>();
-            result.Add(new ServiceData(ServiceName.Data, (CaptionResource)"Data center service"));
-            result.Add(new ServiceData(ServiceName.Bll, (CaptionResource)"Business logic (bll) service"));
-            result.Add(new ServiceData(ServiceName.Ntf, (CaptionResource)"Notification (ntf) service"));
+            result.Add(new ServiceData(ServiceName.DataCenter, (CaptionResource)"Data center service"));
+            result.Add(new ServiceData(ServiceName.BLL, (CaptionResource)"Business logic (bll) service"));
+            result.Add(new ServiceData(ServiceName.Notification, (CaptionResource)"Notification (ntf) service"));
             result.Add(new ServiceData(ServiceName.Report, (CaptionResource)"Reporting service"));
             result.Add(new ServiceData(ServiceName.Trace, (CaptionResource)"Tracing service"));
-            result.Add(new ServiceData(ServiceName.Jobs, (CaptionResource)"Async job management(ajm) service"));
+            result.Add(new ServiceData(ServiceName.AJM, (CaptionResource)"Async job management(ajm) service"));
 
             return result.ToArray();
         }

@@ -1,11 +1,7 @@
 using System.ServiceModel;
 using Dorlevel.RCP;
 using Dorlevel.Windows.Service;
-using Dorlevel.Data.Service;
 using Dorlevel.Data;
-using RCDALS.Common;
-using Dorlevel.Content.Services;
-using Dorlevel.Database.RCDataSet;
 using W32CBLL;
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
@@ -24,13 +20,13 @@ namespace Dorlevel.Implementation
         
         private RCWCFHost centerWCFhost;
         public DataCenterWindowsService(string[] args)
-            : base(args, ServiceName.DataCenter)
+            : base(args, Data.ServiceName.DataCenter)
         {
 
         }
         protected override void RCOnStart(string[] args)
         {
-            rcpWCFHost = RCPClientImplementation.OpenRCPHost(ServiceName.DataCenter, RCWCFConfig.DataService.Machine, RCWCFConfig.DataService.Port);
+            rcpWCFHost = RCPClientImplementation.OpenRCPHost(Data.ServiceName.DataCenter, RCWCFConfig.DataService.Machine, RCWCFConfig.DataService.Port);
 
             #region DataCenter ici services
 

@@ -1,14 +1,6 @@
 using Dorlevel.Database;
 using Dorlevel.Packages;
-using Dorlevel.UI;
-using Dorlevel.Ghostbusters.WebUtility;
 using System.Web.Caching;
-using RCDALS.Common;
-using Dorlevel.Packages.Common.CommandObjects;
-using Dorlevel.DAL.Common;
-using Dorlevel.DAL.OptionsParam;
-using Dorlevel.Web.Common;
-using Dorlevel.CommonDefinitions.RCDBSystems;
 
 namespace Dorlevel.License
 {

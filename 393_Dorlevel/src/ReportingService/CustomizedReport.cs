@@ -261,9 +261,9 @@ namespace Dorlevel.ReportingService
             bodyTable = new Microsoft.ReportingServices.Design.RdlModel.TableItem("Table1");
 
             double webArchiveAdjustingValue;
-            // Both web archive content types shift the table 1 cm to the right. Every other output
+            // Web archive (MHT) output shifts the table 1 cm to the right. Every other output
             // starts at 0.
-            if (RCCoreLib.isInList(((FilterInputData)this.GetReportData.InputData).File.OutputContentType, new Enum[] { ReportContentType.WebArchiveFType, ReportContentType.WebArchiveMType })) // eğer outputToWebArchive file yada mime type'ı ise
+            if (RCCoreLib.isInList(((FilterInputData)this.GetReportData.InputData).File.OutputContentType, new Enum[] { ReportContentType.WebArchive })) // eğer outputToWebArchive file yada mime type'ı ise
             {
                 // 1 cmlik bi solajdan sonra başlayacak rapor
                 webArchiveAdjustingValue = fWebArchiveFTypeLeftMargin; // 1 cm dışarda birakicaz yukardakiyle aynı şekil.

@@ -5,15 +5,11 @@ using System.Drawing;
 
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Utilities;
 using Dorlevel.Database;
-using Dorlevel.Database.Connection;
 using Dorlevel.Database.DAL;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Reporting.CellProcessing;
 using Dorlevel.Reporting.Style;
-using Dorlevel.Reporting.Conditional;
 
 namespace Dorlevel.ReportingService
 {

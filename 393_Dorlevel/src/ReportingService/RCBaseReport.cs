@@ -12,7 +12,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Reporting.Style;
-using Dorlevel.Reporting.Report.Manual;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using Action = Microsoft.ReportingServices.Design.RdlModel.Action;
@@ -71,7 +70,7 @@ namespace Dorlevel.ReportingService
         internal RCBaseReport(ReportData reportData, int reportId)
             : base(reportData, reportId)
         {
-            fcurrentCulture = reportData.LogonDetail.Session.Culture.GetCurrentCultureInfo();
+            fcurrentCulture = RCReportCommonInfo.GetCurrentCultureInfo(reportData.LogonDetail.Session.Culture);
             fReportStyleInfo = new RCReportStyleInfo();
             DoFillReportStyleInfo(fReportStyleInfo);
             fRCReportFields = new RCReportFields(reportData, LangResFactory, fReportStyleInfo.BodyPart.DetailTable.DefaultTableDetailCellStyle);
@@ -328,7 +327,7 @@ namespace Dorlevel.ReportingService
         {
             
             
-            Field mfield;
+            Microsoft.ReportingServices.Design.RdlModel.Field mfield;
 
             bool found = false;
 
@@ -347,7 +346,7 @@ namespace Dorlevel.ReportingService
                 }
                 if (!found)
                 {
-                    mfield = new Field();
+                    mfield = new Microsoft.ReportingServices.Design.RdlModel.Field();
                     mfield.DataField = reportField.DataField;
                     mfield.Name = mfield.DataField;
                     mfield.TypeName = reportField.TypeName;
@@ -380,7 +379,7 @@ namespace Dorlevel.ReportingService
             fReport.PageHeight = new Unit(fPageHeight, UnitType.Cm);
             // Example: portrait 21 - 1.5 - 1.5 = 18 cm.
             fReport.Width = new Unit(fReport.PageWidth.Value - fReport.LeftMargin.Value - fReport.RightMargin.Value, UnitType.Cm);
-            fReport.Language = fReportData.LogonDetail.Session.Language.GetCurrentLanguageInfo().IetfLanguageTag;
+            fReport.Language = RCReportCommonInfo.GetCurrentLanguageInfo(fReportData.LogonDetail.Session.Language).IetfLanguageTag;
         }
 
         private Expression CreateDetailGroupExpression(RCReportField reportField)
@@ -455,9 +454,9 @@ namespace Dorlevel.ReportingService
             bodyTable = new TableItem("Table1");
             PrepareBodyTableDetails();
             double tIsEInvoice;
-            // Both MHT content types shift the table 1 cm right, the same offset the page header
+            // Web archive (MHT) output shifts the table 1 cm right, the same offset the page header
             // uses.
-            if(((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.IsInList(ReportContentType.MhtSimpleInet, ReportContentType.MhtSimpleStandard))
+            if(((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.isInList(ReportContentType.WebArchive))
             {
                 tIsEInvoice = 1.0;
             }
@@ -967,7 +966,7 @@ namespace Dorlevel.ReportingService
                 textboxItem.Style.TextAlign = "Left";
                 textboxItem.CanGrow = true;
                 textboxItem.CanShrink = true;
-                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.IsInList(ReportContentType.MhtSimpleInet, ReportContentType.MhtSimpleStandard))
+                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.isInList(ReportContentType.WebArchive))
                 {
                     textboxItem.Left = new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
                 }
@@ -1002,7 +1001,7 @@ namespace Dorlevel.ReportingService
                 textboxItem.CanShrink = true;
 
 
-                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.IsInList(ReportContentType.MhtSimpleInet, ReportContentType.MhtSimpleStandard))
+                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.isInList(ReportContentType.WebArchive))
                 {
                     // Right-aligned to the printable edge. Example: portrait 21 - 8 - 1.5 - 1.5 =
                     // 10 cm, plus 1 cm for MHT output.
@@ -1045,7 +1044,7 @@ namespace Dorlevel.ReportingService
                 textboxItem.CanGrow = true;
                 textboxItem.CanShrink = true;
 
-                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.IsInList(ReportContentType.MhtSimpleInet, ReportContentType.MhtSimpleStandard))
+                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.isInList(ReportContentType.WebArchive))
                 {
                     textboxItem.Left = new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
                 }
@@ -1080,7 +1079,7 @@ namespace Dorlevel.ReportingService
                 textboxItem.Style.TextAlign = "Left";
                 textboxItem.CanGrow = true;
                 textboxItem.CanShrink = true;
-                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.IsInList(ReportContentType.MhtSimpleInet, ReportContentType.MhtSimpleStandard))
+                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.isInList(ReportContentType.WebArchive))
                 {
                     textboxItem.Left = new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
                 }
@@ -1114,7 +1113,7 @@ namespace Dorlevel.ReportingService
                 textboxItem.Style = new RSMStyle();
                 textboxItem.CanGrow = true;
                 textboxItem.CanShrink = true;
-                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.IsInList(ReportContentType.MhtSimpleInet, ReportContentType.MhtSimpleStandard))
+                if (((FilterInputData)(object)this.fReportData.InputData).File.OutputContentType.isInList(ReportContentType.WebArchive))
                 {
                     textboxItem.Left = new Unit(fReport.PageWidth.Value - textboxItem.Width.Value - fReport.LeftMargin.Value - 
                         fReport.RightMargin.Value + fWebArchiveFTypeLeftMargin, UnitType.Cm);

@@ -1,40 +1,17 @@
 using System;
 using Microsoft.ReportingServices;
-using Microsoft.ReportingServices.ReportProcessing.ReportObjectModel;
 using Microsoft.ReportingServices.Design;
 using Microsoft.ReportingServices.Design.RdlModel;
-using Microsoft.ReportingServices.Design.RdlModel.TablixType;
-using Microsoft.ReportingServices.Design.RdlModel.TableType;
-using Microsoft.ReportingServices.Design.RdlModel.MapType;
-using Microsoft.ReportingServices.Design.RdlModel.GaugeType;
-using Microsoft.ReportingServices.Design.RdlModel.CalculationType;
-using Microsoft.ReportingServices.Design.RdlModel.ChartType;
-using Microsoft.ReportingServices.Design.RdlModel.MappingType;
 
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database.DAL;
-using Dorlevel.ManagementScopes.Report;
-using Dorlevel.Core.Xml;
-using Dorlevel.LogService.DataContracts;
-using Dorlevel.ManagementScopes;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 
-using Dorlevel.ReportingService.DataContracts;
 
-using SFP = Dorlevel.ManagementScopes.Report.RPTGlobal;
-using SPROP = Dorlevel.Packages.Properties.Resources;
 using SPKG = Dorlevel.Packages.NPSGlobal;
-using SDG = Dorlevel.Reporting.ReportingLib;
-using SDb = Dorlevel.Database.DAL.Utility;
 using SDAL = Dorlevel.Database.DAL;
-using SCM = Dorlevel.Packages.Report.Report;
-using SNEFD = Dorlevel.Process;
-using SNMAPD = Dorlevel.Process.Mapping;
-using SNMAPDL = Dorlevel.Process.Mapping.LinkSummary;
-using SNMAPRT = Dorlevel.Process.Mapping.RangeTable;
-using SNLOG = Dorlevel.Logging;
 using SNSTYLE = Dorlevel.Reporting.Style;
 using SNRDL = Dorlevel.ReportingService;
 using SRC = Dorlevel.Core.RCCoreLib;

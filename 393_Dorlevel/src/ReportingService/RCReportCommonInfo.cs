@@ -2,15 +2,7 @@ using System.Collections;
 
 using Dorlevel.Core;
 using Dorlevel.Reporting.Style;
-using SFP = Dorlevel.ManagementScopes.Report.RPTGlobal;
-using SPROP = Dorlevel.Packages.Properties.Resources;
 using SPKG = Dorlevel.Packages.NPSGlobal;
-using SDG = Dorlevel.Reporting.ReportingLib;
-using SDb = Dorlevel.Database.DAL.Utility;
-using SNMAPD = Dorlevel.Process.Mapping;
-using SNMAPDB = Dorlevel.Database.DAL.Map;
-using SCM = Dorlevel.Packages.Report.Report;
-using SNEFD = Dorlevel.Process;
 using System.Globalization;
 using Dorlevel.Localization;
 
@@ -36,7 +28,7 @@ namespace Dorlevel.ReportingService
             CultureList[DorlevelCultureType.English] = CultureInfo.GetCultureInfoByIetfLanguageTag("en-US");
             CultureList[DorlevelCultureType.Farsi] = CultureInfo.GetCultureInfoByIetfLanguageTag("fa-IR");
             CultureList[DorlevelCultureType.Russian] = CultureInfo.GetCultureInfoByIetfLanguageTag("ru-RU");
-            CultureList[DorlevelCultureType.Turkish] = CultureInfo.GetCultureInfoByIetfLanguageTag("tr-TR");
+            CultureList[DorlevelCultureType.nctTurkey] = CultureInfo.GetCultureInfoByIetfLanguageTag("tr-TR");
             CultureList[DorlevelCultureType.Ukraine] = CultureInfo.GetCultureInfoByIetfLanguageTag("uk-UA"); 
             return CultureList;
         }
@@ -47,11 +39,11 @@ namespace Dorlevel.ReportingService
         private static Hashtable GetLanguageIeftList()
         {
             Hashtable LanguageList = new Hashtable();
-            LanguageList[DorlevelLanguageType.Azerbaijani] = CultureInfo.GetCultureInfoByIetfLanguageTag("az-Latn-AZ");
-            LanguageList[DorlevelLanguageType.English] = CultureInfo.GetCultureInfoByIetfLanguageTag("en-US");
-            LanguageList[DorlevelLanguageType.Farsi] = CultureInfo.GetCultureInfoByIetfLanguageTag("fa-IR");
-            LanguageList[DorlevelLanguageType.Russian] = CultureInfo.GetCultureInfoByIetfLanguageTag("ru-RU");
-            LanguageList[DorlevelLanguageType.Turkish] = CultureInfo.GetCultureInfoByIetfLanguageTag("tr-TR");
+            LanguageList[DorlevelLanguageType.nltAZ] = CultureInfo.GetCultureInfoByIetfLanguageTag("az-Latn-AZ");
+            LanguageList[DorlevelLanguageType.nltEN] = CultureInfo.GetCultureInfoByIetfLanguageTag("en-US");
+            LanguageList[DorlevelLanguageType.nltFA] = CultureInfo.GetCultureInfoByIetfLanguageTag("fa-IR");
+            LanguageList[DorlevelLanguageType.nltRU] = CultureInfo.GetCultureInfoByIetfLanguageTag("ru-RU");
+            LanguageList[DorlevelLanguageType.nltTR] = CultureInfo.GetCultureInfoByIetfLanguageTag("tr-TR");
             return LanguageList;
         }
 

@@ -284,7 +284,7 @@ namespace Dorlevel.ReportingService
                     resultTable.TableName = "ReportInternalDataTable";
                 return resultTable;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // If RaiseErr returns, the original exception is still rethrown.
                 RCCoreLib.RaiseErr(this, typeof(RCException<RCBaseReport>), ex.Message, ex);

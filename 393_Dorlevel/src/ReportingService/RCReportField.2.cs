@@ -207,7 +207,7 @@ namespace Dorlevel.ReportingService
             // fNDSType and takes the zero character from fNDS.ZeroType. '0' pads a fixed number of
             // decimals and '#' drops trailing zeros: "#,##0.##" shows 1.5 as "1.5", "#,##0.00"
             // shows it as "1.50".
-            if (NDS == NDSType.NosNDS)
+            if (NDS == NDSType.None)
             {
                 ZeroFormat = (PrintZeroValues == true) ? '0' : '#';
 
@@ -216,7 +216,7 @@ namespace Dorlevel.ReportingService
             }
             else
             {
-                if (fNDS.ZeroType == NDSZeroType.NDSValue)
+                if (fNDS.ZeroType == NDSZeroType.nztShowExact)
                     ZeroFormat = '0';
                 else
                     ZeroFormat = '#';

@@ -2,6 +2,7 @@ using System;
 
 using System.Collections;
 using Dorlevel.Reporting;
+using Dorlevel.Reporting.Style;
 
 namespace Dorlevel.ReportingService
 {
@@ -363,7 +364,7 @@ namespace Dorlevel.ReportingService
         #region RCReportFloatPointField Functions
         /// <summary>
         /// Floating-point columns are always typed System.Double. ndsType is passed to the factory
-        /// unchanged. The overloads without it pass Data.NDSType.NDS_NONE instead.
+        /// unchanged. The overloads without it pass Data.NDSType.None instead.
         /// </summary>
         public RCReportFloatPointField AddRCReportFloatPointField(string dataFieldName,
                                                         int columnIndex,
@@ -488,7 +489,7 @@ namespace Dorlevel.ReportingService
                                                                                     FLOAT_TYPENAME,
                                                                                     columnIndex,
                                                                                     isHidenColumn,
-                                                                                    Data.NDSType.NDS_NONE,
+                                                                                    Data.NDSType.None,
                                                                                     fieldCaption);
             this.Add(newField);
             return newField;
@@ -507,7 +508,7 @@ namespace Dorlevel.ReportingService
                                                                                     FLOAT_TYPENAME,
                                                                                     columnIndex,
                                                                                     isHidenColumn,
-                                                                                    Data.NDSType.NDS_NONE,
+                                                                                    Data.NDSType.None,
                                                                                     fLangResFactory.New(moduleID, resourceID));
             this.Add(newField);
             return newField;
@@ -525,7 +526,7 @@ namespace Dorlevel.ReportingService
                                                                                     FLOAT_TYPENAME,
                                                                                     columnIndex,
                                                                                     isHidenColumn,
-                                                                                    Data.NDSType.NDS_NONE,
+                                                                                    Data.NDSType.None,
                                                                                     fLangResFactory.New(commonResID));
             this.Add(newField);
             return newField;
@@ -544,7 +545,7 @@ namespace Dorlevel.ReportingService
                                                                                     FLOAT_TYPENAME,
                                                                                     columnIndex,
                                                                                     false,
-                                                                                    Data.NDSType.NDS_NONE,
+                                                                                    Data.NDSType.None,
                                                                                     fieldCaption);
             this.Add(newField);
             return newField;
@@ -562,7 +563,7 @@ namespace Dorlevel.ReportingService
                                                                         FLOAT_TYPENAME,
                                                                         columnIndex,
                                                                         false,
-                                                                        Data.NDSType.NDS_NONE,
+                                                                        Data.NDSType.None,
                                                                         fLangResFactory.New(moduleID, resourceID));
             this.Add(newField);
             return newField;
@@ -579,7 +580,7 @@ namespace Dorlevel.ReportingService
                                                                                     FLOAT_TYPENAME,
                                                                                     columnIndex,
                                                                                     false,
-                                                                                    Data.NDSType.NDS_NONE,
+                                                                                    Data.NDSType.None,
                                                                                     fLangResFactory.New(commonResID));
             this.Add(newField);
             return newField;

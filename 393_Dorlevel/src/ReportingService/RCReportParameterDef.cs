@@ -14,7 +14,7 @@ namespace Dorlevel.ReportingService
         {
             fMSparameter = new ReportParameter();
             fMSparameter.Name = name;
-            fMSparameter.DataType = dataType;
+            fMSparameter.DataType = (ReportParameters.DataType)dataType;
             if (isUsedInQuery)
                 fMSparameter.UsedInQuery = ReportParameter.UsedInQueryEnum.True;
             else
@@ -30,8 +30,8 @@ namespace Dorlevel.ReportingService
 
         public RCReportParameters.DataType DataType
         {
-            get { return this.fMSparameter.DataType; }
-            set { this.fMSparameter.DataType = value; }
+            get { return (RCReportParameters.DataType)this.fMSparameter.DataType; }
+            set { this.fMSparameter.DataType = (ReportParameters.DataType)value; }
         }
 
         public bool IsUsedInQuery

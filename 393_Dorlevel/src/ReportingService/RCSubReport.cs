@@ -108,7 +108,7 @@ namespace Dorlevel.ReportingService
 
                 return subReport;
             }
-            catch (Exception eX)
+            catch (System.Exception eX)
             {
                 RCCoreLib.RaiseErr(null, typeof(RCException<RCSubReport>), "error has occured while creating subreport", eX);
                 // Rethrows the original exception if RaiseErr returns.
@@ -190,16 +190,16 @@ namespace Dorlevel.ReportingService
                 if (Report.PageWidth.Value > Report.PageHeight.Value)
                 {
                     reportChart.Legend.Position = Legend.Positions.BottomCenter;
-                    reportChart.Height = new Unit(((ReportSection)Report.Body).Height.Value, UnitType.Pt);
+                    reportChart.Height = new Unit(((ReportSection)Report.Body).Height.Value, UnitType.Point);
                 }
                 else
                 {
-                    reportChart.Height = new Unit(reportChart.Width.Value * 0.6, UnitType.Pt);
+                    reportChart.Height = new Unit(reportChart.Width.Value * 0.6, UnitType.Point);
                 }
 
                 // InputData must be a FilterInputData here, otherwise the cast yields null and
                 // this line throws.
-                if (RCCoreLib.isInList((GetReportData.InputData as Dorlevel.Database.DAL.FilterInputData).File.OutputContentType, ReportContentType.HtmlOnlyBody, ReportContentType.Html))
+                if (RCCoreLib.isInList((GetReportData.InputData as Dorlevel.Database.DAL.FilterInputData).File.OutputContentType, ReportContentType.Html40))
                 {
                     reportChart.Left = new Unit(getLeftMarginForWebArchive());
                 }
@@ -209,7 +209,7 @@ namespace Dorlevel.ReportingService
                 // chart, the page breaks after the chart.
                 if (VisibleColumnCount > 0)
                 {
-                    bodyTable.Top = new Unit(reportChart.Height.Value + 0.3, UnitType.Pt);
+                    bodyTable.Top = new Unit(reportChart.Height.Value + 0.3, UnitType.Point);
                     if (TableColumnWidth * bodyTable.TableColumns.Count < reportChart.Width.Value)
                     {
                         reportChart.PageBreakAtEnd = true;

@@ -29,10 +29,10 @@ namespace Dorlevel.ReportingService
         /// </summary>
         public StackableChartSubType SubType
         {
-            // The property type differs from the RDL subtype, so this compiles only through
-            // implicit conversions in both directions.
-            get { return fChartItem.Subtype; }
-            set { fChartItem.Subtype = value; }
+            // The property type differs from the RDL subtype; both enums number their members
+            // alike, so the value is cast in both directions.
+            get { return (StackableChartSubType)fChartItem.Subtype; }
+            set { fChartItem.Subtype = (ChartSubTypes)value; }
         }
 
         /// <summary>
@@ -69,9 +69,9 @@ namespace Dorlevel.ReportingService
         /// </summary>
         public ExplodableChartSubType SubType
         {
-            // Same conversion requirement as StackableChart.SubType, for the explodable subtype.
-            get { return fChartItem.Subtype; }
-            set { fChartItem.Subtype = value; }
+            // Same conversion as StackableChart.SubType, for the explodable subtype.
+            get { return (ExplodableChartSubType)fChartItem.Subtype; }
+            set { fChartItem.Subtype = (ChartSubTypes)value; }
         }
 
         /// <summary>
@@ -172,8 +172,8 @@ namespace Dorlevel.ReportingService
 
         public LineChartSubType SubType
         {
-            get { return fChartItem.Subtype; }
-            set { fChartItem.Subtype = value; }
+            get { return (LineChartSubType)fChartItem.Subtype; }
+            set { fChartItem.Subtype = (ChartSubTypes)value; }
         }
 
         /// <summary>
@@ -269,8 +269,8 @@ namespace Dorlevel.ReportingService
 
         public XYScatterChartSubType SubType
         {
-            get { return fChartItem.Subtype; }
-            set { fChartItem.Subtype = value; }
+            get { return (XYScatterChartSubType)fChartItem.Subtype; }
+            set { fChartItem.Subtype = (ChartSubTypes)value; }
         }
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace Test.Dorlevel.Core
 
             // The cast shows the returned attribute is a DescriptionAttribute, so its Description
             // holds DESC.
-            Assert.AreEqual(((DescriptionAttribute) RCCoreLib.GetRCDescAttribute(ac)).Description, DESC);
+            Assert.AreEqual(((System.ComponentModel.DescriptionAttribute) RCCoreLib.GetRCDescAttribute(ac)).Description, DESC);
             Assert.AreEqual(RCCoreLib.GetRCDescAttribute(ac).ResourceId, RESID);
 
             //desc != null ise onu döndür
@@ -79,7 +79,7 @@ namespace Test.Dorlevel.Core
             catch (Exception e)
             {
                 Trace.WriteLine("ornek exception mesajı " + e.Message);
-                Assert.IsInstanceOfType(RCConstants.DEFAULT_EXCEPTION_TYPE, e);
+                Assert.IsInstanceOf(RCConstants.DEFAULT_EXCEPTION_TYPE, e);
                 Assert.IsTrue(e.Message.Contains("deneme"));
             }
 
@@ -92,7 +92,7 @@ namespace Test.Dorlevel.Core
             catch (Exception e)
             {
                 Trace.WriteLine("ornek exception mesajı " + e.Message);
-                Assert.IsInstanceOfType(RCConstants.DEFAULT_EXCEPTION_TYPE, e);
+                Assert.IsInstanceOf(RCConstants.DEFAULT_EXCEPTION_TYPE, e);
             }
         }
     }

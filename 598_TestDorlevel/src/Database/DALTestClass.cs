@@ -129,7 +129,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -144,7 +144,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -159,7 +159,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -173,7 +173,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -208,7 +208,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
       Assert.AreEqual(dal.TableName, "TBLCASABIT", "table name");
       try
@@ -218,7 +218,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
       // Each call below gets a fresh instance, so no new record is open when it runs.
       dal = new TestDALOK();
@@ -228,7 +228,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
       dal = new TestDALOK();
       try
@@ -237,7 +237,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -298,7 +298,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -371,7 +371,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
       try
       {
@@ -383,7 +383,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -403,7 +403,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
       pk = new StSabitEDAL();
       pk.StartNewRecord();
@@ -425,7 +425,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 
@@ -446,7 +446,7 @@ namespace Test.Dorlevel.Database
       }
       catch (Exception exc)
       {
-        Assert.IsInstanceOfType(NECODALRoot.GetNECODALExcType(), exc);
+        Assert.IsInstanceOf(NECODALRoot.GetNECODALExcType(), exc);
       }
     }
 

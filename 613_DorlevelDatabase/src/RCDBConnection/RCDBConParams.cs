@@ -57,7 +57,7 @@ namespace Dorlevel.Database.RCDBConnection
         {
             // A fresh builder is made on every call and cleared in finally, so AddValue works only
             // while a connection string is being built.
-            if (DBType == DataBaseType.MSSQLSERVER)
+            if (DBType == DataBaseType.MSSQL)
                 FDBConnSB = new SqlConnectionStringBuilder();
             else
                 FDBConnSB = new OracleConnectionStringBuilder();
@@ -87,7 +87,7 @@ namespace Dorlevel.Database.RCDBConnection
         protected virtual DataBaseType GetDBType()
         { 
             // SQL Server unless a subclass overrides it.
-            return DataBaseType.MSSQLSERVER;
+            return DataBaseType.MSSQL;
         }
 
         protected void AddValue(String KeyName, String KeyValue)
@@ -165,7 +165,7 @@ namespace Dorlevel.Database.RCDBConnection
 
         protected override DataBaseType GetDBType()
         {
-            return DataBaseType.ORACLE;
+            return DataBaseType.Oracle;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Dorlevel.Database.RCDBConnection
             // Raises when no global session data is present.
             RCCoreLib.RaiseErrByCondition(!RCGlobals.CheckGlobals, "GetRCDBDefaultConParams cannot be used with null global application session variable");
             RCDBConParams res;
-            if (RCGlobals.Current.CurrentDB.DType == DataBaseType.ORACLE)
+            if (RCGlobals.Current.CurrentDB.DType == DataBaseType.Oracle)
                 res = new RCDBOracleConParams();
             else
                 res = new RCDBSQLConParams();
@@ -33,12 +33,12 @@ namespace Dorlevel.Database.RCDBConnection
 
             // For the DORLEVEL target SQL Server switches the database name and keeps the
             // configured credentials, while Oracle keeps the name and switches the user.
-            if (connectDorlevel && RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQLSERVER)
+            if (connectDorlevel && RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 res.DBName = "DORLEVEL";
             else
                 res.DBName = currentDB.DName;
 
-            if (connectDorlevel && RCGlobals.Current.CurrentDB.DType == DataBaseType.ORACLE)
+            if (connectDorlevel && RCGlobals.Current.CurrentDB.DType == DataBaseType.Oracle)
             {
                 res.DBUserName = "DORLEVEL";
                 res.DBPassword = "<oracle-password>";

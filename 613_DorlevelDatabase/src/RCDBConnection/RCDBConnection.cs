@@ -26,7 +26,7 @@ namespace Dorlevel.Database.RCDBConnection
             FConParams = conParams;
             FDBType = dbType;
 
-            if (dbType == DataBaseType.MSSQLSERVER)
+            if (dbType == DataBaseType.MSSQL)
                 fDBConn = new SqlConnection(connString);
             else
                 fDBConn = new OracleConnection(connString);

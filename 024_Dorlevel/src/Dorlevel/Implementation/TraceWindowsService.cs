@@ -15,7 +15,7 @@ namespace Dorlevel.Implementation
         private RCWCFHost traceWCFhost;
         
         public TraceWindowsService(string[] args)
-            : base(args, ServiceName.TraceService)
+            : base(args, Data.ServiceName.Trace)
         {
         }
 

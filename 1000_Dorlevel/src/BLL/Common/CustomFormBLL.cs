@@ -6,7 +6,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;
 using Dorlevel.DAL.EMail;
-using Dorlevel.Packages.NPSInitializer;
 using Dorlevel.Proxy.NTF;
 using Dorlevel.Renderer;
 using System.Text.RegularExpressions;

@@ -7,7 +7,7 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DM.Common;
-using Dorlevel.DAL.Common;
+using Dorlevel.DAL.DataAccessObjects;
 using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.BLL.Common
@@ -26,7 +26,7 @@ namespace Dorlevel.BLL.Common
         bool fForUser;
         bool fInternalUsing;
 
-        Nullable<CustomizationLevel> customizationLevel = null;
+        Nullable<CustomizationDivisionType> customizationLevel = null;
 
         /// <summary>
         /// Constructor for internalUsing and forUser properties
@@ -50,7 +50,7 @@ namespace Dorlevel.BLL.Common
         {
         }
 
-        public DorlevelRegistryBLL(CustomizationLevel level)
+        public DorlevelRegistryBLL(CustomizationDivisionType level)
             : this(false)
         {
             // A customization level replaces the package, internal and user parts of the key.
@@ -242,7 +242,7 @@ namespace Dorlevel.BLL.Common
             // and key "Grid" give "1\0\0MACHINE\GRID".
             string fullKeyString = 
                 RCCoreLib.Assigned(customizationLevel) ? 
-                    CustomizationCoreLib.GetKey((CustomizationLevel)customizationLevel)
+                    CustomizationCoreLib.GetKey((CustomizationDivisionType)customizationLevel)
                     : 
                     ((byte)RCGlobals.Current.CurrentPack.PType).ToString() + @"\" +
                     Convert.ToByte(fInternalUsing).ToString() + @"\" +
@@ -259,7 +259,7 @@ namespace Dorlevel.BLL.Common
                 string dorlevelDBDesignationName;
                 // SQL Server identifies the database by its name, other database types by the
                 // database user name.
-                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.SQLServer)
+                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                     dorlevelDBDesignationName = RCGlobals.Current.CurrentDB.DName;
                 else
                     dorlevelDBDesignationName = RCGlobals.Current.CurrentDB.DUserName;
@@ -284,7 +284,7 @@ namespace Dorlevel.BLL.Common
         {
             // Both the opened key and the register name must be non-empty.
             if (string.IsNullOrEmpty(value))
-                throw new Exception("Dorlevel key/regname value cannot be null");            
+                throw new System.Exception("Dorlevel key/regname value cannot be null");            
         }
 
         private void WriteData(string regName, string value, bool numberValue)

@@ -1,8 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Database.ErrorLog;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.IRCExceptions;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
@@ -11,7 +9,7 @@ using Dorlevel.DAL.Common;
 
 namespace Dorlevel.BLL.Common
 {
-    [RCDescAttribute((int)KeyTypeEnum.DM, "dm class for custom language resources")]
+    [RCDescAttribute(0, "dm class for custom language resources")]
     public sealed class NetCustomLangResDM : NECODMRoot<NetCustomLangResDAL>
     {
         public NetCustomLangResDAL[] getAllCustomResources()

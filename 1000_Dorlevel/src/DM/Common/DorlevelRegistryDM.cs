@@ -3,12 +3,11 @@ using System.Data;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.RCArgs;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Core;
 
-using Dorlevel.DAL.Common;
+using Dorlevel.DAL.DataAccessObjects;
 
 using System.Globalization;
 

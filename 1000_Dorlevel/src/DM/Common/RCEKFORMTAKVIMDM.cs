@@ -3,7 +3,6 @@ using System.Collections;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.RCArgs;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Core;
@@ -67,8 +66,8 @@ namespace Dorlevel.DM.Common
                 {
                     dm.CustomForm = entry.Value as CustomForm;
                     SQLAndGroup filter = new SQLAndGroup();
-                    filter.Filters.Add(new SQLCondition((entry.Value as CustomForm).CalendarView.DateField, includeFirstDay ? SQLOperator.GreaterEqual : SQLOperator.Greater, startDate));
-                    filter.Filters.Add(new SQLCondition((entry.Value as CustomForm).CalendarView.DateField, SQLOperator.Lower, endDate));
+                    filter.Filters.Add(new SQLCondition((entry.Value as CustomForm).CalendarView.DateField, includeFirstDay ? SQLOperator.GreatOrEqual : SQLOperator.Great, startDate));
+                    filter.Filters.Add(new SQLCondition((entry.Value as CustomForm).CalendarView.DateField, SQLOperator.Less, endDate));
                     result.Add(Convert.ToInt32(entry.Key), new object [] { dm.GetAll(filter) as CustomFormDAL, entry.Value as CustomForm });
                 }
             }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Dorlevel.Core;
-using Dorlevel.Core.Metadata;
-using Dorlevel.Core.RCException;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;
@@ -11,15 +9,13 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
 using Dorlevel.Resource.Common;
-using Dorlevel.Resource.Customization;
-using Dorlevel.Utility;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.DAL.Customization;
 using Dorlevel.Database;
 
 namespace Dorlevel.DM.Common
 {
-    [RCDescAttribute((int)KeyTypeEnum.DM, "dm class for custom language resources")]
+    [RCDescAttribute(0, "dm class for custom language resources")]
     public sealed class RCEkFormDM : NECODMRoot<RCEkFormDAL>
     {
         public RCEkFormDM()

@@ -1,6 +1,4 @@
 using Dorlevel.Core;
-using Dorlevel.Core.Metadata;
-using Dorlevel.Core.RCException;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;
@@ -8,15 +6,13 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
 using Dorlevel.Resource.Common;
-using Dorlevel.Resource.Customization;
-using Dorlevel.Utility;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.DAL.Customization;
 using Dorlevel.Database;
 
 namespace Dorlevel.DM.Common
 {
-    [RCDescAttribute((int)KeyTypeEnum.DM, "RedCode Custom Form listing data manager")]
+    [RCDescAttribute(0, "RedCode Custom Form listing data manager")]
     public sealed class RCEkFormListDM : NECODMReadOnly<RCEkFormListeDAL>
     {
 

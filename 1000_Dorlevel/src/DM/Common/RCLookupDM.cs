@@ -1,5 +1,4 @@
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.DALFields;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;

@@ -24,11 +24,11 @@ namespace Dorlevel.DM.Common
                 SQLAndGroup androup = new SQLAndGroup();
 
                 // Program No filtresi 
-                androup.Filters.Add(new SQLCondition("PRGNO", SQLOperator.EqualTo, programId));
-                androup.Filters.Add(new SQLCondition("SIRKET", SQLOperator.EqualTo, logonDetail.DatabaseName));
-                androup.Filters.Add(new SQLCondition("SUBE", SQLOperator.EqualTo, Convert.ToInt16(logonDetail.PackageSegmentValue)));
-                androup.Filters.Add(new SQLCondition("RAPNO", SQLOperator.EqualTo, reportId));
-                androup.Filters.Add(new SQLCondition("KULNO", SQLOperator.EqualTo, logonDetail.UserId));
+                androup.Filters.Add(new SQLCondition("PRGNO", SQLOperator.Equal, programId));
+                androup.Filters.Add(new SQLCondition("SIRKET", SQLOperator.Equal, logonDetail.DatabaseName));
+                androup.Filters.Add(new SQLCondition("SUBE", SQLOperator.Equal, Convert.ToInt16(logonDetail.PackageSegmentValue)));
+                androup.Filters.Add(new SQLCondition("RAPNO", SQLOperator.Equal, reportId));
+                androup.Filters.Add(new SQLCondition("KULNO", SQLOperator.Equal, logonDetail.UserId));
                 qb.AddFilter(androup);
 
                 return this.FillBySelectQueryBuilder(qb);

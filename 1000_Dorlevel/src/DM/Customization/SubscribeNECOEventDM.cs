@@ -1,13 +1,10 @@
 using System;
 using Dorlevel.NECO;
 using Dorlevel.Database;
-using Dorlevel.Application;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.DAL.Customization;
-using Dorlevel.DAL.ReportCustomize;
-using Dorlevel.Common;
 using Dorlevel.Resource.Common;
 using Dorlevel.Data;
 using Dorlevel.Customization;
@@ -33,7 +30,7 @@ namespace Dorlevel.DM.Customization
         /// Null checks come first because every later step calls GetType or reflection on these
         /// arguments.
         /// </summary>
-        public void RegisterNECOEvent(CustomizationLevel division, NECORoot sourceNECO, string sourceNECOEvent, object customClass, string customClassMethod)
+        public void RegisterNECOEvent(CustomizationDivisionType division, NECORoot sourceNECO, string sourceNECOEvent, object customClass, string customClassMethod)
         {
             CheckNull(sourceNECO, "source NECO object");
             CheckNull(sourceNECOEvent, "source NECO event name");

@@ -1,13 +1,10 @@
 using System;
 using Dorlevel.NECO;
 using Dorlevel.Database;
-using Dorlevel.Application;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.DAL.Customization;
-using Dorlevel.DAL.ReportCustomize;
-using Dorlevel.Common;
 using Dorlevel.Resource.Common;
 using Dorlevel.Data;
 using Dorlevel.Customization;
@@ -26,13 +23,22 @@ namespace Dorlevel.DM.Customization
         /// Builds an unsaved record keyed by the type's assembly-qualified name, full name and
         /// division.
         /// </summary>
-        private SubscribeWFModelDAL getDAL(Type systemWF, CustomizationLevel division)
+        private SubscribeWFModelDAL getDAL(Type systemWF, CustomizationDivisionType division)
         {
             SubscribeWFModelDAL retDAL = PrepareNewDAL();
             retDAL.SourceAssemblyName = systemWF.AssemblyQualifiedName;
             retDAL.SourceWorkflowName = systemWF.FullName;
             retDAL.Division = division;
             return retDAL;
+        }
+
+        /// <summary>
+        /// Returns the stored registration with the same key as dal (division and source names),
+        /// or null when there is none.
+        /// </summary>
+        private SubscribeWFModelDAL getDAL(SubscribeWFModelDAL dal)
+        {
+            return getsByPKValues(getPkValues(dal));
         }
 
 
@@ -45,7 +51,7 @@ namespace Dorlevel.DM.Customization
         /// Both types must pass the division check, implement IRCWorkFlowInterface and differ.
         /// Otherwise an error of ExceptionType is raised before anything is stored.
         /// </summary>
-        public void RegisterWorkflow(CustomizationLevel division,Type systemWF, Type customWF)
+        public void RegisterWorkflow(CustomizationDivisionType division,Type systemWF, Type customWF)
         {
             CustomizationCoreLib.CheckCustomizationDivision(this, systemWF, division);
             CustomizationCoreLib.CheckCustomizationDivision(this, customWF, division);

@@ -1,13 +1,10 @@
 using System;
 using Dorlevel.NECO;
 using Dorlevel.Database;
-using Dorlevel.Application;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.DAL.Customization;
-using Dorlevel.DAL.ReportCustomize;
-using Dorlevel.Common;
 using Dorlevel.Resource.Common;
 using Dorlevel.Data;
 using Dorlevel.Customization;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
 

@@ -4,7 +4,6 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.IRCExceptions;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
@@ -27,7 +26,7 @@ namespace Dorlevel.DM.ROP
                 andGroup.Filters.Add(new SQLCondition("KAYITYAPANKUL", SQLOperator.Equal, UserName));
                 andGroup.Filters.Add(new SQLCondition("MODULEID", SQLOperator.Equal, ModuleId));
                 andGroup.Filters.Add(new SQLCondition("PROGID", SQLOperator.Equal, ProgramId));
-                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.DESC);
+                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.Descending);
                 builder.AddFilter(andGroup);
                 RCObjectPersistencyDAL dal = FillBySelectQueryBuilder(builder);
 
@@ -64,7 +63,7 @@ namespace Dorlevel.DM.ROP
             {
                 SQLAndGroup andGroup = new SQLAndGroup();
                 andGroup.Filters.Add(new SQLCondition("BUSINESSKEY", SQLOperator.Equal, BusinessKey));
-                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.DESC);
+                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.Descending);
                 builder.AddFilter(andGroup);
                 RCObjectPersistencyDAL dal = FillBySelectQueryBuilder(builder);
 
@@ -100,7 +99,7 @@ namespace Dorlevel.DM.ROP
             {
                 SQLAndGroup andGroup = new SQLAndGroup();
                 andGroup.Filters.Add(new SQLCondition("BUSINESSKEY", SQLOperator.Equal, BusinessKey));
-                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.DESC);
+                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.Descending);
                 builder.AddFilter(andGroup);
 
                 using (RCObjectPersistencyDAL dal = FillBySelectQueryBuilder(builder))
@@ -126,7 +125,7 @@ namespace Dorlevel.DM.ROP
             {
                 SQLAndGroup andGroup = new SQLAndGroup();
                 andGroup.Filters.Add(new SQLCondition("BUSINESSKEY", SQLOperator.Equal, BusinessKey));
-                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.DESC);
+                builder.AddColumnSort(GetColumnByProp("InsertDateTime"), SQLSortType.Descending);
                 builder.AddFilter(andGroup);
                 List<string> GuidList = new List<string>();
 

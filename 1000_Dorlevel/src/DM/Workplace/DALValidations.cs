@@ -75,5 +75,15 @@ namespace Dorlevel.DM.Workplace
 			return this.PrepareNewDAL();
 		}
 
+		/// <summary>
+		/// Stores the chosen path code on the master record.
+		/// </summary>
+		void INWPMasDM.SetPathCode(int recordId, string pathCode)
+		{
+			gtNWPMasDAL lDAL = this.GetNWPMaster(recordId);
+			lDAL.PathCode = pathCode;
+			this.Update(lDAL);
+		}
+
 	}
 }

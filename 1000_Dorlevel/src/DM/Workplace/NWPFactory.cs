@@ -3,8 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
 using Dorlevel.DAL.Workplace;
-using Dorlevel.Catalog.Catalogs.DM.Core;
-using Dorlevel.Catalog.Catalogs.DAL.Core;
 
 namespace Dorlevel.DM.Workplace
 {

@@ -1,6 +1,4 @@
-using Dorlevel.DM.NCommon;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.DALFields;
 using Dorlevel.DAL.Workplace;
 using Dorlevel.Core;
 using Dorlevel.DM.Workplace;

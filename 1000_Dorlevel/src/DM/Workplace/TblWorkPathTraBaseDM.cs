@@ -4,7 +4,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Workplace;
-using Dorlevel.IDM.LibDM;
 using Dorlevel.Packages;
 using Dorlevel.DAL;
 
@@ -22,6 +21,22 @@ namespace Dorlevel.DM.Workplace
         public TblWorkPathTraBaseDM()
         {
         }
+        #endregion
+
+        #region IPathGenericDM<TblWorkPathTraBaseDAL> Members
+
+        /// <summary>
+        /// Reads every step of the path with this code.
+        /// </summary>
+        TblWorkPathTraBaseDAL IPathGenericDM<TblWorkPathTraBaseDAL>.Get(string pathCode)
+        {
+            using (SelectQueryBuilder lBuilder = GetNewSelectQueryBuilder(true))
+            {
+                lBuilder.AddFilter(new SQLCondition(GetColumnByProp("PathCode"), SQLOperator.Equal, pathCode));
+                return FillBySelectQueryBuilder(lBuilder);
+            }
+        }
+
         #endregion
     }
 }

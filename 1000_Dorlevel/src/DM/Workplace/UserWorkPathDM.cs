@@ -24,8 +24,8 @@ namespace Dorlevel.DM.Workplace
 
         /// <summary>
         /// Selects rows matching the user, module and program whose path type is either the
-        /// requested operation or AllowAlways. The filter is UserId AND ModuleId AND ProgramId AND
-        /// (PATHTIPI = operation OR PATHTIPI = AllowAlways).
+        /// requested operation or All. The filter is UserId AND ModuleId AND ProgramId AND
+        /// (PATHTIPI = operation OR PATHTIPI = All).
         /// </summary>
         public Dorlevel.DAL.Workplace.UserWorkPathDAL FillUserWorkPath(int userId, int moduleId, int programId,
             NWPOperation operation)
@@ -42,7 +42,7 @@ namespace Dorlevel.DM.Workplace
                 lFromGroup.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition(this.GetColumnByProp("ProgramId"),
                                                                                 Dorlevel.Database.SQLQuery.SQLOperator.Equal, programId));
 
-                // The OR group is nested inside the AND group, so an AllowAlways row grants every
+                // The OR group is nested inside the AND group, so an All row grants every
                 // operation but only for this user, module and program.
                 Dorlevel.Database.SQLQuery.SQLOrGroup lOrGroup = new Dorlevel.Database.SQLQuery.SQLOrGroup();
                 lOrGroup.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition(DALMetaData.GetInternalDataTable().Columns["PATHTIPI"],
@@ -51,7 +51,7 @@ namespace Dorlevel.DM.Workplace
 
                 lOrGroup.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition(DALMetaData.GetInternalDataTable().Columns["PATHTIPI"],
                                                                                 Dorlevel.Database.SQLQuery.SQLOperator.Equal,
-                                                                                new Dorlevel.DAL.Workplace.DBPathType(NWPOperation.AllowAlways).ObjectValue));
+                                                                                new Dorlevel.DAL.Workplace.DBPathType(NWPOperation.All).ObjectValue));
 
                 lFromGroup.Filters.Add(lOrGroup);
                 

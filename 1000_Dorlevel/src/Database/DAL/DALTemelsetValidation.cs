@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Core;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Packages;

@@ -8,7 +8,7 @@ namespace Dorlevel.Database.DAL
 	public static class DALValidationFactory
 	{
 		/// <summary>
-		/// pkTemel records get branch and entity defaults. Every other package type gets the plain
+		/// TEMELSET records get branch and entity defaults. Every other package type gets the plain
 		/// package validation.
 		/// </summary>
 		public static DALPackageValidation< T> NewDALValidation<T>(PackageType pType, bool checkCardinality)
@@ -16,7 +16,7 @@ namespace Dorlevel.Database.DAL
 		{
 			switch (pType)
 			{
-				case PackageType.pkTemel:
+				case PackageType.TEMELSET:
 					return new DALTemelsetValidation<T>(checkCardinality);
 				default:
 					return new DALPackageValidation<T>(checkCardinality);

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Dorlevel.NECO;
 using Dorlevel.Core;
-using Dorlevel.Common;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.RCDBConnection;
 using Dorlevel.Database.RCCommand;
@@ -14,7 +13,7 @@ using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.Database.DAL
 {
-	[RCDesc(DescCategories.ObjectClass, "Dorlevel Enterprise Core Object for Data Management")]
+	[RCDesc(0, "Dorlevel Enterprise Core Object for Data Management")]
 	public class NECOBasicDM : NECODataManager
 	{
 		#region Fields
@@ -226,11 +225,11 @@ namespace Dorlevel.Database.DAL
 	  		// A single value gives a plain equality. Several values give an OR group of equalities
 	  		// on the same field.
 	  		if (RCCoreLib.ValidArray(values) && values.Length == 1) 
-	  			return new SQLCondition(fieldName, SQLOperator.Equals, values[0]);
+	  			return new SQLCondition(fieldName, SQLOperator.Equal, values[0]);
 	  		
 			SQLOrGroup fiscGroup = new SQLOrGroup();
 			foreach (string s in values)
-				fiscGroup.Filters.Add(new SQLCondition(fieldName, SQLOperator.Equals, s));
+				fiscGroup.Filters.Add(new SQLCondition(fieldName, SQLOperator.Equal, s));
 			return fiscGroup;
 	  	}
 		

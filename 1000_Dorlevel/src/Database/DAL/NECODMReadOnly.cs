@@ -424,7 +424,7 @@ namespace Dorlevel.Database.DAL
 
         protected override void DoRCBeforeDispose()
         {
-            ObjectFaults.DisposeObject(fTempDAL);
+            RCCoreLib.DisposeObject(fTempDAL);
             base.DoRCBeforeDispose();
         }
 

@@ -7,10 +7,8 @@ using System.Security.Permissions;
 using System.Transactions;
 using Dorlevel.CodeSecurity;
 using Dorlevel.Core;
-using Dorlevel.Database.DMLPackage;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.Tools;
 using Dorlevel.Resource.Common;
 using Dorlevel.Workflow;
 using System.Text;
@@ -22,7 +20,7 @@ using Dorlevel.Database;
 namespace Dorlevel.Database.DAL
 {
 	[RCDesc(0, "NECO Root Data Manager")]
-	public class NECODMRoot<T> : NECODMReadOnlyNavigation<T>, INECOPersistDML where T : NECODALRoot
+	public class NECODMRoot<T> : NECODMReadOnlyNavigation<T>, INECOPersistDML, INavigation2 where T : NECODALRoot
 	{
 		#region Event Definition
 
@@ -49,7 +47,7 @@ namespace Dorlevel.Database.DAL
 			// Terminated rethrows the workflow's own exception. Aborted, Completed, Suspended and
 			// UnLoaded all return normally, so the caller carries on as if the change were done.
 			// Any other state throws NotImplementedException.
-			switch (RCWorkflowRuntime.ExecWorkflow(WfType, Parameters, out WFE))
+			switch (RCWorkflowRuntime.ExecWorkflow(WfType, Parameters, ref WFE))
 			{
 				case CallWorkflowState.Terminated:
 					WorkflowTerminatedEventArgs WTEvent = WFE as WorkflowTerminatedEventArgs;
@@ -146,7 +144,7 @@ namespace Dorlevel.Database.DAL
 			{
 				// Null columns are left out of the INSERT, so the database's defaults apply to
 				// them. Identity, read-only and virtual columns are never written.
-				if (CheckColumnForDML(dc) && !dal[dc].IsNull())
+				if (CheckColumnForDML(dc) && !Convert.IsDBNull(dal[dc]))
 				{
 					NonNullDataColumn.Add(dc);
 				}
@@ -258,7 +256,7 @@ namespace Dorlevel.Database.DAL
 			foreach (DataColumn dc1 in ListToBeModifyCols)
 			{
 				SB.Append(dc1.ColumnName + "=" + RCDBCoreLib.GetParam(dc1.ColumnName));
-				if (dal[dc1.ColumnName].IsNull())
+				if (Convert.IsDBNull(dal[dc1.ColumnName]))
 				{
 					RCDBCommand.AddParameterByDataColumn(dc1, DBNull.Value);
 				}
@@ -376,7 +374,7 @@ namespace Dorlevel.Database.DAL
 			int originalRowIndex = 0;
 			// IsSubclassOf is false for T itself, so a DAL of exactly type T with Many cardinality
 			// still takes the per-row path. Otherwise only row 0 is deleted.
-			if (!(dal.GetType().IsSubclassOf(typeof(T))) && dal.MaxCardinal.Equals(DataCardinality.Many))
+			if (!(dal.GetType().IsSubclassOf(typeof(T))) && dal.MaxCardinal.Equals(DataCardinality.Multiple))
 			{
 				foreach (DataRow dr in table.Rows)
 				{
@@ -731,9 +729,9 @@ namespace Dorlevel.Database.DAL
         /// <param name="allParams">Hashtable could be "MemberName", "RowState", "DataTable"</param>
 		public void SetData(T dal, Hashtable allParams)
 		{
-			string MemberName = allParams.GetMemberName();
-			RowState TargetRowState = allParams.GetRowState();
-			DataTable DataTable = allParams.GetDataTable();
+			string MemberName = DataTransferHelper.GetMemberName(allParams);
+			RowState TargetRowState = DataTransferHelper.GetRowState(allParams);
+			DataTable DataTable = DataTransferHelper.GetDataTable(allParams);
 			// Every state except AllClear needs at least one row. The root DAL accepts at most one
 			// row, and a child with cardinality One needs exactly one.
 			RCCoreLib.RaiseErrByCondition((TargetRowState != RowState.AllClear) && (DataTable.Rows.Count.Equals(0)),
@@ -752,7 +750,7 @@ namespace Dorlevel.Database.DAL
 				// Single throws when no child, or more than one child, has this table name.
 				TargetDAL = dal.ChildDALs.Single(p => p.TableName.Equals(MemberName));
 				RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(TargetDAL), TextResource.CouldNotFound(MemberName));
-				RCCoreLib.RaiseErrByCondition((TargetDAL.MaxCardinal.Equals(DataCardinality.One))
+				RCCoreLib.RaiseErrByCondition((TargetDAL.MaxCardinal.Equals(DataCardinality.Single))
 					&& (!DataTable.Rows.Count.Equals(1)),
 					TextResource.XCantBeY("row count", "more/less than 1"));
 			}
@@ -761,15 +759,15 @@ namespace Dorlevel.Database.DAL
 			switch (TargetRowState)
 			{
 				// insert to related DAL
-				case RowState.Insert:
+				case RowState.Inserted:
 					InsertToDal(TargetDAL, DataTable);
 					break;
 
-				case RowState.Update:
+				case RowState.Modified:
 					UpdateFromDal(TargetDAL, DataTable);
 					break;
 
-				case RowState.Delete:
+				case RowState.Deleted:
 					DeleteFromDal(TargetDAL, DataTable);
 					break;
 

@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.Database.DAL

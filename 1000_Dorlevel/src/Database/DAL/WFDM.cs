@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using System.Data;
 using System.Collections;
 using Dorlevel.Database;
-using Dorlevel.DAL;
 
 namespace Dorlevel.Database.DAL
 {
@@ -89,7 +88,7 @@ namespace Dorlevel.Database.DAL
                 case DBNavigation.Next:
                     dal = (T)((INavigation)NavigationDM).Next(pkValues);
                     break;
-                case DBNavigation.Previous:
+                case DBNavigation.Prior:
                     dal = (T)((INavigation)NavigationDM).Prior(pkValues);
                     break;
                 default:
@@ -145,13 +144,13 @@ namespace Dorlevel.Database.DAL
         {
             //after delete operation
             fOpMapping[AfterDeleteOpr.DoNothing] = DBNavigation.New;
-            fOpMapping[AfterDeleteOpr.GotoFirstRow] = DBNavigation.Last;
-            fOpMapping[AfterDeleteOpr.GotoLastRow] = DBNavigation.First;
+            fOpMapping[AfterDeleteOpr.GotoFirstRow] = DBNavigation.First;
+            fOpMapping[AfterDeleteOpr.GotoLastRow] = DBNavigation.Last;
             fOpMapping[AfterDeleteOpr.GotoNextRow] = DBNavigation.Next;
-            fOpMapping[AfterDeleteOpr.GotoPrevRow] = DBNavigation.Previous;
+            fOpMapping[AfterDeleteOpr.GotoPrevRow] = DBNavigation.Prior;
             //after update operation
             fOpMapping[AfterUpdateOpr.GotoNextRow] = DBNavigation.Next;
-            fOpMapping[AfterUpdateOpr.GotoPrevRow] = DBNavigation.Previous;
+            fOpMapping[AfterUpdateOpr.GotoPrevRow] = DBNavigation.Prior;
             fOpMapping[AfterUpdateOpr.GotoFirstRow] = DBNavigation.First;
             fOpMapping[AfterUpdateOpr.GotoLastRow] = DBNavigation.Last;
             fOpMapping[AfterUpdateOpr.DoNothing] = DBNavigation.New;

@@ -48,12 +48,12 @@ namespace Dorlevel.Database.SQLQuery
         }
 
         public RCDataRelation(string relationName, DataColumn[] parentColumn, DataColumn[] childColumn)
-            : this(relationName, parentColumn, childColumn, DataCardinality.M_N)
+            : this(relationName, parentColumn, childColumn, DataCardinality.Multiple)
         {
         }
 
         public RCDataRelation(DataColumn[] parentColumn, DataColumn[] childColumn)
-            : this(RCDBCoreLib.GetRelationName(parentColumn[0].Table, childColumn[0].Table), parentColumn, childColumn, DataCardinality.M_N)
+            : this(RCDBCoreLib.GetRelationName(parentColumn[0].Table, childColumn[0].Table), parentColumn, childColumn, DataCardinality.Multiple)
         {
         }
 

@@ -224,7 +224,7 @@ namespace Dorlevel.Database.SQLQuery
         }
 
         /// <summary>
-        /// Emits one join per relation that has parent columns. ZeroOrOne gives LEFT OUTER JOIN,
+        /// Emits one join per relation that has parent columns. Zero gives LEFT OUTER JOIN,
         /// anything else INNER JOIN. Parent and child columns are paired by index, so both arrays
         /// must have the same length. The parent alias comes from the first parent column, so all
         /// parent columns must belong to one table.
@@ -246,10 +246,10 @@ namespace Dorlevel.Database.SQLQuery
                     childTableAlias = GetTableAlias(relation.ChildColumns[0].Table);
                     for (int dcIndex = 0; dcIndex < dataColumns.Count(); dcIndex++)
                     {
-                        mJoin.Add("(" + GetColumnName(dataColumns[dcIndex].ColumnName, GetTableAlias(dataColumns[0])) + SQLUtils.AsSQL(SQLOperator.Equals) + GetColumnName(relation.ChildColumns[dcIndex].ColumnName, childTableAlias) + ")");
+                        mJoin.Add("(" + GetColumnName(dataColumns[dcIndex].ColumnName, GetTableAlias(dataColumns[0])) + SQLUtils.AsSQL(SQLOperator.Equal) + GetColumnName(relation.ChildColumns[dcIndex].ColumnName, childTableAlias) + ")");
                     }
                     
-                    if (relation.fMinCardinality.Equals(DataCardinality.ZeroOrOne))
+                    if (relation.fMinCardinality.Equals(DataCardinality.Zero))
                     {
                         sb.Append(" LEFT OUTER JOIN ");
                     }
@@ -334,9 +334,9 @@ namespace Dorlevel.Database.SQLQuery
         public RCDataRelation AddRelation(DataColumn parentCol, DataColumn childCol)
         {
             DataColumn[] parentColumns = new DataColumn[] { parentCol };
-            // A single-column relation defaults to ZeroOrOne, which makes MakeTableRelationSQL
+            // A single-column relation defaults to Zero, which makes MakeTableRelationSQL
             // emit a LEFT OUTER JOIN.
-            return this.AddRelation(parentColumns, (new DataColumn[] { childCol }), DataCardinality.ZeroOrOne);
+            return this.AddRelation(parentColumns, (new DataColumn[] { childCol }), DataCardinality.Zero);
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace Dorlevel.Database.SQLQuery
 
         public SQLColumnSort AddColumnSort(DataColumn col)
         {
-            return AddColumnSort(col, SQLSortType.ASC);
+            return AddColumnSort(col, SQLSortType.Ascending);
         }
 
         /// <summary>
@@ -593,7 +593,7 @@ namespace Dorlevel.Database.SQLQuery
     {
         protected override string GetTableName(string tableName, string alias)
         {
-            return SQLUtils.GetTableName(DataBaseType.ORACLE, tableName, alias);
+            return SQLUtils.GetTableName(DataBaseType.Oracle, tableName, alias);
         }
 
         /// <summary>
@@ -605,7 +605,7 @@ namespace Dorlevel.Database.SQLQuery
         }
 
         public OraSelectQueryBuilder(OnGetDataColumn onGetDataColumn)
-            : base(DataBaseType.ORACLE, onGetDataColumn) 
+            : base(DataBaseType.Oracle, onGetDataColumn) 
         {
         }
 
@@ -729,7 +729,7 @@ namespace Dorlevel.Database.SQLQuery
                                     {
                                         for (i = 0; i < dataColumns.Count(); i++)
                                         {
-                                            mJoin.Add("(" + GetColumnName(dataColumns[i].ColumnName, GetTableAlias(dataColumns[0])) + SQLUtils.AsSQL(SQLOperator.Equals) + GetColumnName(rel.ChildColumns[i].ColumnName, childColumnTableAlias) + ")");
+                                            mJoin.Add("(" + GetColumnName(dataColumns[i].ColumnName, GetTableAlias(dataColumns[0])) + SQLUtils.AsSQL(SQLOperator.Equal) + GetColumnName(rel.ChildColumns[i].ColumnName, childColumnTableAlias) + ")");
                                         }
                                         relationSQL = " WHERE " + string.Join(" And ", mJoin.ToArray()) + RCConstants.CR;
                                     }

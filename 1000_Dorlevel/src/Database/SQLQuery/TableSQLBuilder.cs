@@ -88,7 +88,7 @@ namespace Dorlevel.Database.SQLQuery
             SQLAndGroup rootGroup = new SQLAndGroup();
 
             // First and Last add no filter, so those queries start from one end of the index.
-            if (RCCoreLib.isInList(fInternalDN, DBNavigation.NextRecord, DBNavigation.PriorRecord, DBNavigation.NextRecordOrEqual, DBNavigation.PriorRecordOrEqual))
+            if (RCCoreLib.isInList(fInternalDN, DBNavigation.Next, DBNavigation.Prior, DBNavigation.NextOrEqual, DBNavigation.PriorOrEqual))
                 rootGroup.Filters.Add(CreateBiDirectWhere(comm));
 
             if (RCCoreLib.isInList(fInternalDN, DBNavigation.FindNearestKey, DBNavigation.FindKey))
@@ -145,17 +145,17 @@ namespace Dorlevel.Database.SQLQuery
                         if (IndexAscSort(j, false) == SQLSortType.Descending)
                             switch (internalDN)
                             {
-                                case DBNavigation.NextRecord:
-                                    internalDN = DBNavigation.PriorRecord;
+                                case DBNavigation.Next:
+                                    internalDN = DBNavigation.Prior;
                                     break;
-                                case DBNavigation.PriorRecord:
-                                    internalDN = DBNavigation.NextRecord;
+                                case DBNavigation.Prior:
+                                    internalDN = DBNavigation.Next;
                                     break;
-                                case DBNavigation.NextRecordOrEqual:
-                                    internalDN = DBNavigation.PriorRecordOrEqual;
+                                case DBNavigation.NextOrEqual:
+                                    internalDN = DBNavigation.PriorOrEqual;
                                     break;
-                                case DBNavigation.PriorRecordOrEqual:
-                                    internalDN = DBNavigation.NextRecordOrEqual;
+                                case DBNavigation.PriorOrEqual:
+                                    internalDN = DBNavigation.NextOrEqual;
                                     break;
                                 default:
                                     // Only the four Next/Prior navigations reach here; anything
@@ -166,17 +166,17 @@ namespace Dorlevel.Database.SQLQuery
 
                         switch (internalDN)
                         {
-                            case DBNavigation.NextRecord:
-                                strOpr = SQLOperator.LessThan;
+                            case DBNavigation.Next:
+                                strOpr = SQLOperator.Great;
                                 break;
-                            case DBNavigation.PriorRecord:
-                                strOpr = SQLOperator.MoreThan;
+                            case DBNavigation.Prior:
+                                strOpr = SQLOperator.Less;
                                 break;
-                            case DBNavigation.NextRecordOrEqual:
-                                strOpr = SQLOperator.LessThanOrEqual;
+                            case DBNavigation.NextOrEqual:
+                                strOpr = SQLOperator.GreatOrEqual;
                                 break;
-                            case DBNavigation.PriorRecordOrEqual:
-                                strOpr = SQLOperator.MoreThanOrEqual;
+                            case DBNavigation.PriorOrEqual:
+                                strOpr = SQLOperator.LessOrEqual;
                                 break;
                             default:
                                 InvalidOperation();
@@ -191,11 +191,11 @@ namespace Dorlevel.Database.SQLQuery
                             strOpr = SQLOperator.Equal;
                     }
                     // A range comparison against a null key never matches, so it is replaced: IS
-                    // NOT NULL on the LessThan side, an always-false condition on the MoreThan
+                    // NOT NULL on the Great side, an always-false condition on the Less
                     // side. strOpr becomes Equal so the condition is added as is.
                     if (indexAndGroup)
                     {
-                        if (RCCoreLib.isInList(strOpr, SQLOperator.LessThan, SQLOperator.LessThanOrEqual))
+                        if (RCCoreLib.isInList(strOpr, SQLOperator.Great, SQLOperator.GreatOrEqual))
                             qf = Condition(comm, j, SQLOperator.IsNotNull);
                         else
                             qf = new SQLFalseCondition();
@@ -210,10 +210,10 @@ namespace Dorlevel.Database.SQLQuery
                     {
                         SQLGroups notIndexAndGroup;
                         SQLFilter f;
-                        // Nulls are treated as lying past every value on the MoreThan side. A
-                        // LessThan range is ANDed with IS NOT NULL, and a MoreThan range is ORed
+                        // Nulls are treated as lying past every value on the Less side. A
+                        // Great range is ANDed with IS NOT NULL, and a Less range is ORed
                         // with IS NULL, which matches the null-key handling above.
-                        if (RCCoreLib.isInList(strOpr, SQLOperator.LessThan, SQLOperator.LessThanOrEqual))
+                        if (RCCoreLib.isInList(strOpr, SQLOperator.Great, SQLOperator.GreatOrEqual))
                         {
                             notIndexAndGroup = new SQLAndGroup();
                             f = Condition(comm, j, SQLOperator.IsNotNull);
@@ -330,7 +330,7 @@ namespace Dorlevel.Database.SQLQuery
         {
             // BackDirection is false, so there is no filter and the configured order applies,
             // giving the first page of the index.
-            return GetInternalCommand(dm, DBNavigation.FirstRecord, false, null, conn, sqb);
+            return GetInternalCommand(dm, DBNavigation.First, false, null, conn, sqb);
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace Dorlevel.Database.SQLQuery
         {
             // BackDirection is true, so every index column is reversed; with page size 20 this
             // returns the final 20 rows, last one first.
-            return GetInternalCommand(dm, DBNavigation.LastRecord, true, null, conn, sqb);
+            return GetInternalCommand(dm, DBNavigation.Last, true, null, conn, sqb);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace Dorlevel.Database.SQLQuery
         /// <returns></returns>
         public static IDbCommand GetNextCommand(int pageSize, NECODMReadOnlyNavigation<T> dm, System.Data.IDbConnection conn, object[] pkValues, SelectQueryBuilder sqb)
         {
-            return GetInternalCommand(pageSize, dm, DBNavigation.NextRecord, false, pkValues, conn, sqb);
+            return GetInternalCommand(pageSize, dm, DBNavigation.Next, false, pkValues, conn, sqb);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace Dorlevel.Database.SQLQuery
         /// <returns></returns>
         public static IDbCommand GetPriorCommand(int pageSize, NECODMReadOnlyNavigation<T> dm, System.Data.IDbConnection conn, object[] pkValues, SelectQueryBuilder sqb)
         {
-            return GetInternalCommand(pageSize, dm, DBNavigation.PriorRecord, true, pkValues, conn, sqb);
+            return GetInternalCommand(pageSize, dm, DBNavigation.Prior, true, pkValues, conn, sqb);
         }
 
         /// <summary>
@@ -386,7 +386,7 @@ namespace Dorlevel.Database.SQLQuery
         /// <returns></returns>
         public static IDbCommand GetNextOrEqualCommand(int pageSize, NECODMReadOnlyNavigation<T> dm, System.Data.IDbConnection conn, object[] pkValues, SelectQueryBuilder sqb)
         {
-            return GetInternalCommand(pageSize, dm, DBNavigation.NextRecordOrEqual, false, pkValues, conn, sqb);
+            return GetInternalCommand(pageSize, dm, DBNavigation.NextOrEqual, false, pkValues, conn, sqb);
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace Dorlevel.Database.SQLQuery
         /// <returns></returns>
         public static IDbCommand GetPriorOrEqualCommand(int pageSize, NECODMReadOnlyNavigation<T> dm, System.Data.IDbConnection conn, object[] pkValues, SelectQueryBuilder sqb)
         {
-            return GetInternalCommand(pageSize, dm, DBNavigation.PriorRecordOrEqual, true, pkValues, conn, sqb);
+            return GetInternalCommand(pageSize, dm, DBNavigation.PriorOrEqual, true, pkValues, conn, sqb);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ServiceProcess;
 using Dorlevel.Diagnostics;
-using Dorlevel.UI.Process;
 using Dorlevel.Data;
 
 namespace Dorlevel.Windows.Service

@@ -3,7 +3,6 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
-using Dorlevel.Resource.Resx;
 using System.Runtime.Serialization;
 using Dorlevel.Core;
 using System.Runtime.Remoting.Messaging;

@@ -79,7 +79,7 @@ namespace Dorlevel.Database.DAL
                     {
                         fld.DC.Expression = attr.Expression;
                     }
-                    catch (Exception e)
+                    catch (System.Exception e)
                     {
                         RaiseErr("DoLoadCustomFields.DC.Expression error", e);
                     }

@@ -5,18 +5,11 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
-using Dorlevel.Core.Context;
 using Dorlevel.Core.Database;
 using Dorlevel.NECO;
-using Dorlevel.NECO.Common;
 using Dorlevel.Reporting;
-using Dorlevel.Database.Printer;
-using Dorlevel.Database.POP;
 using Dorlevel.Data;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.Access;
-using Dorlevel.NECO.Access;
 
 namespace Dorlevel.Database.DAL
 {

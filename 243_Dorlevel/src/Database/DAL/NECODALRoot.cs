@@ -1022,7 +1022,7 @@ namespace Dorlevel.Database.DAL
                             {
                                 ifc.DC.Expression = ((ColumnExpressionAttribute)AOP).Expression;
                             }
-                            catch (Exception r)
+                            catch (System.Exception r)
                             {
                                 RCCoreLib.RaiseErr(this,GetNECODALExcType(),"Datacolumn expression error",r);
                                 throw;
@@ -1261,7 +1261,7 @@ namespace Dorlevel.Database.DAL
             {
                 FTable.Rows.Add(FNewRecord);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 RaiseErr("New record could not inserted.", e);
                 throw;
@@ -1422,7 +1422,7 @@ namespace Dorlevel.Database.DAL
             RaiseErr(ErrMes, null);
         }
 
-        protected void RaiseErr(string ErrMes, Exception innerExc)
+        protected void RaiseErr(string ErrMes, System.Exception innerExc)
         {
             RCCoreLib.RaiseErr(this, GetNECODALExcType(), ErrMes, innerExc);
         }

@@ -138,7 +138,7 @@ namespace Dorlevel.Database.DAL
             {
                 ObjectPropertyHelper.SetValueByPropertyName(this, propKey, value);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new RCException<FilterInputData>(string.Format(
                     "User interface control value ({0}) could not set to input data instance property ({1})",

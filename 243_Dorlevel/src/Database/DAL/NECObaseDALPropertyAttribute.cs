@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Dorlevel.Database.DAL;
 using Dorlevel.Resource.Common;
 using System.Data;
-using Dorlevel.Data.Extensions;
 
 namespace Dorlevel.Database.DAL
 {

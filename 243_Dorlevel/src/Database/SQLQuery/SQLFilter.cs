@@ -216,11 +216,11 @@ namespace Dorlevel.Database.SQLQuery
             // The DB type comes from the column's DataType, not from the value, so the value must
             // be convertible to the column's type.
             string strParamName = "prm_" + cmd.Parameters.Count; // sadece ayirt etmek icin var olan parametre numarasi olmali
-            ((cmd as IRCDBCommand).AddParameter
+            (cmd as IRCDBCommand).AddParameter
                 ( strParamName,
                     DBTypeConvert.FromType(dc.DataType),
                     this.fValue
-                ));
+                );
             return "("
                 + selectQueryBuilder.GetColumnName(dc.ColumnName, selectQueryBuilder.GetTableAlias(dc))
                 + SQLUtils.AsSQL(this.fSQlOpr)
@@ -254,21 +254,21 @@ namespace Dorlevel.Database.SQLQuery
         {
             DataColumn dc = GetDC(selectQueryBuilder);
             string strParamName = "prm_" + cmd.Parameters.Count; // sadece ayirt etmek icin var olan parametre numarasi olmali
-            ((cmd as IRCDBCommand).AddParameter
+            (cmd as IRCDBCommand).AddParameter
                 (strParamName,
                  DBTypeConvert.FromType(dc.DataType),
                  this.fValue
-                ));
+                );
 
             // The second name is built after the first parameter was added, so Count has moved on
             // and the two names differ. With 3 existing parameters they are prm_3 and prm_4.
             // Building both names before adding either would give them the same name.
             string strParamName2 = "prm_" + cmd.Parameters.Count; // sadece ayirt etmek icin var olan parametre numarasi olmali
-            ((cmd as IRCDBCommand).AddParameter
+            (cmd as IRCDBCommand).AddParameter
                 (strParamName2,
                  DBTypeConvert.FromType(dc.DataType),
                  this.fEqualsValue
-                ));
+                );
             // Produces "((col op p1) = p2)". If the operator renders as a bitwise AND, a bitwise
             // value of 4 with an equals value of 4 matches rows whose column has that bit set.
             return "("

@@ -101,7 +101,7 @@ namespace Dorlevel.Database.SQLQuery
             // with(nolock)"; other database types give "Orders T1".
             switch (dbType)
             {
-                case DataBaseType.dbtMSSQL:
+                case DataBaseType.MSSQL:
                     return fullName + " with(nolock)";
                 default:
                     return fullName;

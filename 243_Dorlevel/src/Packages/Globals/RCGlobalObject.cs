@@ -3,7 +3,6 @@ using System.Data;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Localization;
-using Dorlevel.Database.Data;
 using Dorlevel.Core.Serialization;
 
 namespace Dorlevel.Packages.Globals
@@ -16,6 +15,7 @@ namespace Dorlevel.Packages.Globals
     [Flags]
     public enum DBVersion { dvTP = 0x0001, dvPOCKET = 0x0010, dvDB2 = 0x0100, dvCal = 0x1000 }
 
+#if false // repeat of InternalPackType and InternalDBType in RCGlobals.cs, the copies the callers use
     [Serializable]
     public struct InternalPackType
     {
@@ -35,13 +35,17 @@ namespace Dorlevel.Packages.Globals
         public bool DBUnicode;
     }
 
+#endif
     [Serializable]
     public struct InternalUserType
     {
-        public int UserID;
-        public string UserName;
+        public int UId;
+        public string UName;
+        public int UGroupId;
+        public bool Admin;
     }
 
+#if false // repeat of InternalSessionType in RCGlobals.cs, the copy the callers use
     [Serializable]
     public struct InternalSessionType
     {
@@ -54,6 +58,7 @@ namespace Dorlevel.Packages.Globals
         public String DBDecimalSeperator;
         public bool RightToLeft;
     }
+#endif
 
     [Serializable]
     public struct InternalCustomizationType
@@ -166,7 +171,7 @@ namespace Dorlevel.Packages.Globals
         static RCPackGlobalFactory()
         {
             fList = new System.Collections.Hashtable();
-            fList[PackageType.ptTemelset] = typeof(TSRCPackGlobal);
+            fList[PackageType.TEMELSET] = typeof(TSRCPackGlobal);
             fList[PackageType.ptDorlevelCustom] = typeof(RCPackGlobal);
         }
         #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Data.SqlServerCe;
 using System.Xml.Serialization;
 using System.Text;
 using System.Runtime.Serialization;
@@ -103,11 +102,11 @@ namespace Dorlevel.Packages.Globals
         {
             get
             {
-                return (DType == DataBaseType.dbMsSQLServer ? DName : DUserName).Trim().ToUpper();
+                return (DType == DataBaseType.MSSQL ? DName : DUserName).Trim().ToUpper();
             }
             set
             {
-                if (DType == DataBaseType.dbMsSQLServer)
+                if (DType == DataBaseType.MSSQL)
                 {
                     DName = value;
                 }
@@ -250,14 +249,14 @@ namespace Dorlevel.Packages.Globals
         public static void Clear()
         {
             FPackList = new Hashtable();
-            FFirstPackage = PackageType.ptNone;
+            FFirstPackage = PackageType.NONE;
             FFirstAppId = "";
         }
         public static void AddPack(string AppId, PackageType RCPackage, RCOnePackage PackageInformation)
         {
 
             FPackList[GetKey(AppId, RCPackage)] = PackageInformation;
-            if (FFirstPackage == PackageType.ptNone)
+            if (FFirstPackage == PackageType.NONE)
             {
                 FFirstPackage = RCPackage;
                 FFirstAppId = AppId;
@@ -279,7 +278,7 @@ namespace Dorlevel.Packages.Globals
 
         public static void CheckAppGlobal()
         {
-            if (FFirstPackage == PackageType.ptNone)
+            if (FFirstPackage == PackageType.NONE)
             {
                 RCCoreLib.RaiseErr(typeof(RCException<RCPackGlobal>), "Application global object does not have any package information");
             }

@@ -1,17 +1,14 @@
 using System;
 using System.Collections;
 using Dorlevel.Packages;
-using Dorlevel.Utils;
 using Dorlevel.Database;
 using Dorlevel.Database.RCDBConnection;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.RCReader;
 
 using Dorlevel.Localization;
-using Dorlevel.Database.Robject;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Resource;
-using Dorlevel.Framework;
 using Dorlevel.Forerunner;
 using Dorlevel.Core;
 using RCFRBridge;
@@ -97,10 +94,10 @@ namespace Dorlevel.Implementations.WEB
             list["Core.BankIntegrated"] = igv.BankIntegrated;
             list["Core.FxRatioProcessing"] = igv.FXRatioProcessing;
             //General
-            list["Core.IsExportModuleExist"] = igv.get_IsModuleInstalled((int)PackageModule.pmExport);
-            list["Core.IsCostAccountModuleExist"] = igv.get_IsModuleInstalled((int)PackageModule.pmCostAccount);
-            list["Core.IsGeneralAccountModuleExist"] = igv.get_IsModuleInstalled((int)PackageModule.pmGeneralAccount);
-            list["Core.IsInflationModuleExist"] = igv.get_IsModuleInstalled((int)PackageModule.pmInflationAccount);
+            list["Core.IsExportModuleExist"] = igv.get_IsModuleInstalled((int)License.InstallableItems.iemIhracat);
+            list["Core.IsCostAccountModuleExist"] = igv.get_IsModuleInstalled((int)License.InstallableItems.iemMalMuh);
+            list["Core.IsGeneralAccountModuleExist"] = igv.get_IsModuleInstalled((int)License.InstallableItems.iemGenMuhasebe);
+            list["Core.IsInflationModuleExist"] = igv.get_IsModuleInstalled((int)License.InstallableItems.iemEnflasyon);
 
             list["CAUsageType"] = (byte)igv.CAUsageType;
             list["CustomerReportCode"] = igv.CustomerReportCode;
@@ -119,8 +116,8 @@ namespace Dorlevel.Implementations.WEB
         /// </summary>
         static PackParamProvider()
         {
-            fPacks[PackageType.ptBase] = typeof(BasePackageParam);
-            fPacks[PackageType.ptTicariSistem] = typeof(TSPackageParam);
+            fPacks[PackageType.Base] = typeof(BasePackageParam);
+            fPacks[PackageType.TEMELSET] = typeof(TSPackageParam);
         }
 
         static Hashtable fPacks = new Hashtable();
@@ -130,7 +127,7 @@ namespace Dorlevel.Implementations.WEB
             // Package types without an entry fall back to BasePackageParam.
             object fType = fPacks[RCGlobals.Current.CurrentPack.PType];
             if (RCCoreLib.NotAssigned(fType))
-                fType = fPacks[PackageType.ptBase];
+                fType = fPacks[PackageType.Base];
             BasePackageParam fBpp = (BasePackageParam)TypeCaching.CreateInstance(fType as Type);
             return fBpp.GetParamList(paramKeys);
         }

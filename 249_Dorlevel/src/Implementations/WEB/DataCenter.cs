@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Structures;
 using Dorlevel.Data;
 using Dorlevel.Caching;
 using Dorlevel.RCP;
@@ -190,8 +189,50 @@ namespace Dorlevel.Implementations.WEB
         public string[] GetCompanyList(string appId)
         {
             RCGlobals.ClearCurrentObject();
-            RCGlobals.MakeGlobals(appId, Packages.PackageType.fpBridge);
+            RCGlobals.MakeGlobals(appId, Packages.PackageType.TEMELSET);
             return CompanyListCaching.GetCompanyList();
+        }
+
+        /// <summary>
+        /// Active entities (ISLETME_KODU to ADI) of the company, as the core login lists them.
+        /// </summary>
+        public Hashtable GetEntities(string appId, string CompName)
+        {
+            RCGlobals.ClearCurrentObject();
+            RCGlobals.MakeGlobals(appId, Packages.PackageType.TEMELSET);
+            return ReadCodeNames("SELECT ISLETME_KODU, ADI FROM " + Database.RCDBCoreLib.GetXDBTableName(CompName, "TBLISLETMELER") +
+                " WHERE ISLETME_KODU > -1 AND AKTIF='E' ORDER BY ISLETME_KODU", null, 0);
+        }
+
+        /// <summary>
+        /// Active branches (SUBE_KODU to UNVAN) of one entity of the company.
+        /// </summary>
+        public Hashtable GetBranches(string appId, string CompName, int EntityCode)
+        {
+            RCGlobals.ClearCurrentObject();
+            RCGlobals.MakeGlobals(appId, Packages.PackageType.TEMELSET);
+            return ReadCodeNames("SELECT SUBE_KODU, UNVAN FROM " + Database.RCDBCoreLib.GetXDBTableName(CompName, "TBLSUBELER") +
+                " WHERE SUBE_KODU > -1 AND AKTIF='E' AND ISLETME_KODU = " + Database.RCDBCoreLib.GetParam("FENTITYCODE") +
+                " ORDER BY SUBE_KODU", "FENTITYCODE", EntityCode);
+        }
+
+        private static Hashtable ReadCodeNames(string sql, string paramName, int paramValue)
+        {
+            Hashtable result = new Hashtable();
+            using (System.Data.IDbConnection conn = Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection())
+            using (System.Data.IDbCommand cmd = conn.CreateCommand())
+            {
+                cmd.CommandType = System.Data.CommandType.Text;
+                cmd.CommandText = sql;
+                if (Core.RCCoreLib.Assigned(paramName))
+                    (cmd as Database.RCCommand.IRCDBCommand).AddParameter(paramName, System.Data.DbType.Int32, paramValue);
+                using (System.Data.IDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                        result[Convert.ToInt32(reader.GetValue(0))] = Convert.ToString(reader.GetValue(1));
+                }
+            }
+            return result;
         }
 
         public ContainerDataValue[] GetContainerData(ContainerDataKey[] keys)

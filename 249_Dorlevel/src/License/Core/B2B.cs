@@ -16,7 +16,7 @@ namespace Dorlevel.License.Core
         /// Covers every CRM program; licensed only when iemEDorlevelNet is installed.
         /// </summary>
         public B2B()
-            : base(PackageType.prgRoyalPro, (int)RCModule.CRM)
+            : base(PackageType.TEMELSET, (int)RCModule.CRM)
         {
         }
     }

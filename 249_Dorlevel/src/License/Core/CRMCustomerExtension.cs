@@ -53,7 +53,7 @@ namespace Dorlevel.License.Core
         /// ModuleProgram array.
         /// </summary>
         public CRMCustomerExtension()
-            : base(PackageType.prgRoyalPro, IntList.ToArray())
+            : base(PackageType.TEMELSET, IntList.ToArray())
         {
         }
     }

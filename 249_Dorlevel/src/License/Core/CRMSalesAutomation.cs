@@ -50,7 +50,7 @@ namespace Dorlevel.License.Core
         /// Each instance gets its own array from ToArray.
         /// </summary>
         public CRMSalesAutomation()
-            : base(PackageType.prgRoyalPro, IntList.ToArray())
+            : base(PackageType.TEMELSET, IntList.ToArray())
         {
         }
     }

@@ -29,7 +29,7 @@ namespace Dorlevel.License.Core
             }
         }
 
-        public EMail() : base(PackageType.prgRoyalPro, IntList.ToArray()) { }
+        public EMail() : base(PackageType.TEMELSET, IntList.ToArray()) { }
        
     }
 }

@@ -25,7 +25,7 @@ namespace Dorlevel.License.Core
         }
 
         public NetliteModuleConstraint()
-            : base(PackageType.prgRoyalPro, IntList.ToArray())
+            : base(PackageType.TEMELSET, IntList.ToArray())
         {
         }
     }

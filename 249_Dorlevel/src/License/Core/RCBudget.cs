@@ -16,7 +16,7 @@ namespace Dorlevel.License.Core
         /// Covers every RCBUTCE program; licensed only when iemRCButce is installed.
         /// </summary>
         public RCBudget()
-            : base(PackageType.prgRoyalPro, (int)RCModule.RCBUTCE)
+            : base(PackageType.TEMELSET, (int)RCModule.RCBUTCE)
         {
         }
     }

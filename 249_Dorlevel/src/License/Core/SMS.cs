@@ -30,7 +30,7 @@ namespace Dorlevel.License.Core
         }
 
         public SMS()
-            : base(PackageType.prgRoyalPro, IntList.ToArray())
+            : base(PackageType.TEMELSET, IntList.ToArray())
         {
         }
     }

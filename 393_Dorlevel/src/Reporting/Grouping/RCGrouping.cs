@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 using Dorlevel.Core;
-using Dorlevel.Utility.Log;
 using Dorlevel.ReportingService;
 
 namespace Dorlevel.Reporting.Grouping

@@ -32,12 +32,12 @@ namespace Dorlevel.Reporting.Style
 		/// <summary>
 		/// Throws NullReferenceException when rccolor is null.
 		/// </summary>
-		public static explicit operator System.Drawing.Color(RCColor rccolor)
+		public static implicit operator System.Drawing.Color(RCColor rccolor)
 		{
 			return rccolor.fColor;
 		}
 
-		public static explicit operator System.String(RCColor rccolor)
+		public static implicit operator System.String(RCColor rccolor)
 		{
 			return rccolor.fExpression;
 		}

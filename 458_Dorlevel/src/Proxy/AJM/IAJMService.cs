@@ -20,7 +20,7 @@ namespace Dorlevel.Proxy.AJM
     /// Job-scheduling contract. Extra types for parameters and results are resolved through
     /// KnownTypeHelper.GetKnownTypes.
     /// </summary>
-    [ServiceContract(Namespace = Constants.WCFNamespace, Name = "AJMService")]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE, Name = "AJMService")]
     [AllowNonSerializableTypes]
     [ServiceKnownType("GetKnownTypes", typeof(KnownTypeHelper))]
     public interface IAJMService : IRCService

@@ -10,7 +10,7 @@ namespace Dorlevel.Proxy.Common
     /// <summary>
     /// Defines all the Methods that should be provided by Common Services
     /// </summary>
-    [ServiceContract(Namespace = Constants.WCFNamespace)]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE)]
     public interface IRCService
     {
         #region ServiceContracts 

@@ -16,7 +16,7 @@ namespace Dorlevel.Proxy.Logistic
         public string Name;
     }
 
-    [ServiceContract(Namespace = Dorlevel.Core.Constants.WCFNamespace, Name = "InventoryService")]
+    [ServiceContract(Namespace = Dorlevel.Core.RCConstants.RC_SERVICE_NAMESPACE, Name = "InventoryService")]
     public interface IInventory
     {
 

@@ -9,7 +9,7 @@ using Dorlevel.DAL.EMail;
 namespace Dorlevel.Proxy.NTF
 {
 
-    [ServiceContract(Namespace = Constants.WCFNamespace, Name = "NTFService")]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE, Name = "NTFService")]
     [AllowNonSerializableTypes]
     public interface INTFService : IRCService
     {

@@ -12,7 +12,7 @@ namespace Dorlevel.Proxy.Params
     /// The contract name is "BLLService" rather than the interface name, so clients must match on
     /// that name.
     /// </summary>
-    [ServiceContract(Namespace = Constants.WCFNamespace, Name= "BLLService")]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE, Name= "BLLService")]
     public interface IRCParamService
     {
         //Package Level Infos

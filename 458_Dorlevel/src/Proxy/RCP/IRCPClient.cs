@@ -12,7 +12,7 @@ using Dorlevel.RCP;
 
 namespace Dorlevel.Proxy.RCP
 {
-    [ServiceContract(Namespace = Constants.WCFNamespace)]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE)]
     public interface IRCPClient
     {
         /// <summary>

@@ -11,7 +11,7 @@ using Dorlevel.Database;
 
 namespace Dorlevel.Proxy.RCP
 {
-    [ServiceContract(Namespace = Constants.WCFNamespace)]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE)]
     public interface IRCPService
     {
         /// <summary>

@@ -1,15 +1,13 @@
 using System.Data;
 using System.ServiceModel;
 
-using Dorlevel.DAL.ExcelToDataTable;
 using Dorlevel.Core;
-using Dorlevel.Core.UI.Grid.Data;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting;
 
 namespace Dorlevel.WCF.ReportingService
 {
-    [ServiceContract(Namespace = Constants.WCFNamespace)]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE)]
     [AllowNonSerializableTypes]
     [ServiceKnownType("GetKnownTypes", typeof(KnownTypeHelper))]
     public interface IReportingService

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 
-using Dorlevel.Conversion;
 using Dorlevel.WCF;
 using Dorlevel.Configuration;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.ServiceModel;
 
 using Dorlevel.Core.Data;
-using Dorlevel.Core.DirectUI.Grid;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.UI.Grid;
@@ -17,7 +16,7 @@ namespace Dorlevel.WCF.WFDMService
     /// <summary>
     /// Page-management contract. It also carries the operations inherited from ITestChannel.
     /// </summary>
-    [ServiceContract(Namespace = Constants.WCFNamespace)]
+    [ServiceContract(Namespace = RCConstants.RC_SERVICE_NAMESPACE)]
     [AllowNonSerializableTypes]
     [ServiceKnownType("GetKnownTypes", typeof(KnownTypeHelper))]
     public interface IPageBLLManager : Dorlevel.WCF.DataCenter.ITestChannel

@@ -39,7 +39,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -49,7 +49,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -59,7 +59,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -69,7 +69,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -80,7 +80,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -92,7 +92,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(CustomizationCoreLib.ExceptionType, ex);
+          Assert.IsInstanceOf(CustomizationCoreLib.ExceptionType, ex);
         }// catch
 
         try
@@ -104,7 +104,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -115,7 +115,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -127,7 +127,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch
 
         try
@@ -137,7 +137,7 @@ namespace Test.Dorlevel.DM.Customization
         } // try
         catch (Exception ex)
         {
-          Assert.IsInstanceOfType(s.ExceptionType, ex);
+          Assert.IsInstanceOf(s.ExceptionType, ex);
         }// catch  
       }// using
     }

@@ -74,7 +74,7 @@ namespace Test.Dorlevel.DM.Customization
                 }
                 catch (System.Exception exc)
                 {
-                    Assert.IsInstanceOfType(DenyCustomizationAttribute.ExceptionType, exc);
+                    Assert.IsInstanceOf(DenyCustomizationAttribute.ExceptionType, exc);
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace Test.Dorlevel.DM.Customization
                 }
                 catch (System.Exception exc)
                 {
-                    Assert.IsInstanceOfType(CustomizationCoreLib.ExceptionType, exc);
+                    Assert.IsInstanceOf(CustomizationCoreLib.ExceptionType, exc);
                 }
                 finally
                 {
@@ -139,7 +139,7 @@ namespace Test.Dorlevel.DM.Customization
                 }
                 catch (Exception exc)
                 {
-                    Assert.IsInstanceOfType(dm.ExceptionType, exc);
+                    Assert.IsInstanceOf(dm.ExceptionType, exc);
                 }
                 try
                 {
@@ -148,7 +148,7 @@ namespace Test.Dorlevel.DM.Customization
                 }
                 catch (Exception exc)
                 {
-                    Assert.IsInstanceOfType(dm.ExceptionType, exc);
+                    Assert.IsInstanceOf(dm.ExceptionType, exc);
                 }
                 try
                 {
@@ -158,7 +158,7 @@ namespace Test.Dorlevel.DM.Customization
                 }
                 catch (Exception exc)
                 {
-                    Assert.IsInstanceOfType(dm.ExceptionType, exc);
+                    Assert.IsInstanceOf(dm.ExceptionType, exc);
                 }
             }
         }

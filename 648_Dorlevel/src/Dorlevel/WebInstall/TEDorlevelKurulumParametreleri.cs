@@ -147,7 +147,7 @@ namespace Dorlevel.WebInstall
                 this.Veritabani_Kullanicisi = this.OptXMLParser.OptionParams["DORLEVEL_DBUSER"].ToString().Trim();
             }
 
-            this.VTSifre = this.OptionXMLParser.OptionParams["DORLEVEL_DBPASSWORD"].ToString();
+            this.VTSifre = this.OptXMLParser.OptionParams["DORLEVEL_DBPASSWORD"].ToString();
             this.RunDLLMethod.FileName = "DorlevelDotNetInstall.dll";
             this.RunDLLMethod.NameSpace = "DorlevelDotNetInstaller.Install";
             object[] args = new object[1];

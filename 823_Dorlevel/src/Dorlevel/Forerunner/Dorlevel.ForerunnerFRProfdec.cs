@@ -1197,13 +1197,13 @@ namespace Dorlevel.Forerunner
 		[ForerunnerName("ResHesKod")]
 		public string get_ReferenceCode(sbyte Index)
 		{
-			throw new Exception("The method or operation is not implemented.");
+			throw new System.Exception("The method or operation is not implemented.");
 		}
 
 		[ForerunnerName("ResHesKod")]
 		public void set_ReferenceCode(sbyte Index, string Value)
 		{
-			throw new Exception("The method or operation is not implemented.");
+			throw new System.Exception("The method or operation is not implemented.");
 		}
 		#endregion
 

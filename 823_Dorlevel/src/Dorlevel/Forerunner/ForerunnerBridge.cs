@@ -482,9 +482,9 @@ namespace Dorlevel.Forerunner
         {
             get
             {
-                // Any database type other than SqlServer is reported as dbAccess.
+                // Any database type other than MSSQL is reported as dbAccess.
                 Dorlevel.Database.DataBaseType dbt = RCGlobals.Current.CurrentDB.DType;
-                if (dbt == Dorlevel.Database.DataBaseType.SqlServer)
+                if (dbt == Dorlevel.Database.DataBaseType.MSSQL)
                     return RCFRBridge.TFRDataBaseType.dbSQLServer;
                 else return RCFRBridge.TFRDataBaseType.dbAccess;
             }
@@ -533,13 +533,13 @@ namespace Dorlevel.Forerunner
                 // Any language not listed here, including Turkish, maps to lngTurkish.
                 switch (RCGlobals.Current.CurrentSession.Language)
                 {
-                    case Localization.DorlevelLanguageType.English:
+                    case Localization.DorlevelLanguageType.nltEN:
                         return RCFRBridge.TFRLanguage.lngEnglish;
-                    case Localization.DorlevelLanguageType.French:
+                    case Localization.DorlevelLanguageType.nltFrench:
                         return RCFRBridge.TFRLanguage.lngFrench;
                     case Localization.DorlevelLanguageType.German:
                         return RCFRBridge.TFRLanguage.lngGerman;
-                    case Localization.DorlevelLanguageType.Russian:
+                    case Localization.DorlevelLanguageType.nltRU:
                         return RCFRBridge.TFRLanguage.lngRussian;
                     default:
                         return RCFRBridge.TFRLanguage.lngTurkish;
@@ -652,12 +652,12 @@ namespace Dorlevel.Forerunner
                 // Unlike DorlevelDil, an unlisted culture has no fallback and throws.
                 switch (RCGlobals.Current.CurrentSession.Culture)
                 {
-                    case Localization.DorlevelCultureType.azAZ: return RCFRBridge.TFRDorlevelCulture.azAZ;
-                    case Localization.DorlevelCultureType.enGB: return RCFRBridge.TFRDorlevelCulture.enGB;
-                    case Localization.DorlevelCultureType.enUS: return RCFRBridge.TFRDorlevelCulture.enUS;
+                    case Localization.DorlevelCultureType.Azerbaijan: return RCFRBridge.TFRDorlevelCulture.azAZ;
+                    case Localization.DorlevelCultureType.EnglishGB: return RCFRBridge.TFRDorlevelCulture.enGB;
+                    case Localization.DorlevelCultureType.English: return RCFRBridge.TFRDorlevelCulture.enUS;
                     case Localization.DorlevelCultureType.frFR: return RCFRBridge.TFRDorlevelCulture.frFR;
-                    case Localization.DorlevelCultureType.ruRU: return RCFRBridge.TFRDorlevelCulture.ruRU;
-                    case Localization.DorlevelCultureType.trTR: return RCFRBridge.TFRDorlevelCulture.trTR;
+                    case Localization.DorlevelCultureType.Russian: return RCFRBridge.TFRDorlevelCulture.ruRU;
+                    case Localization.DorlevelCultureType.nctTurkey: return RCFRBridge.TFRDorlevelCulture.trTR;
                     default: throw RCLegacyLib.NotImplemented();
                 }
             }

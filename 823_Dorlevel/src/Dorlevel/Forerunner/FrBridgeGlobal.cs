@@ -46,7 +46,7 @@ namespace Dorlevel.Forerunner
             // fUserRights have already been built.
             switch (RCGlobals.Current.CurrentPack.PType)
             {
-                case Packages.PackageType.Profdec:
+                case Packages.PackageType.TEMELSET:
                     fRCBasisClass = new FRProfdec(fLogonDetail, fDCFactory);
                     break;
                 case Packages.PackageType.Efes:

@@ -14,7 +14,7 @@ namespace Dorlevel.Forerunner
         {
             switch (RCGlobals.Current.CurrentPack.PType)
             {
-                case Packages.PackageType.Profdec:
+                case Packages.PackageType.TEMELSET:
                     return RCFRBridge.TFRDorlevelProgram.pgProfdec;
                 case Packages.PackageType.Efes:
                     return RCFRBridge.TFRDorlevelProgram.pgEfes;
@@ -33,7 +33,7 @@ namespace Dorlevel.Forerunner
         /// Returns rather than throws, so callers write throw RCLegacyLib.NotImplemented() and the
         /// compiler sees a throw in getters and switch defaults.
         /// </summary>
-        public static Exception NotImplemented()
+        public static System.Exception NotImplemented()
         {
             return new RCExceptionNoType("The method or operation is not implemented.");
         }

@@ -28,7 +28,6 @@ using Dorlevel.Proxy.Common;
 using Dorlevel.Data;
 using System.Web;
 using System.Web.Caching;
-using Dorlevel.BLL.Logon;
 using Dorlevel.Resource.Common;
 using Dorlevel.Customization;
 using Dorlevel.Core.UI.Grid;

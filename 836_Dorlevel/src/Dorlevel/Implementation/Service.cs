@@ -18,7 +18,7 @@ namespace Dorlevel.Implementation
 {
     public class BLLWindowsService : RCServiceBase
     {
-        public BLLWindowsService(string[] args) : base(args, ServiceName.BLLService) {}
+        public BLLWindowsService(string[] args) : base(args, Data.ServiceName.BLL) {}
 
         private RCWCFHost rcpWCFHost;
         private RCWCFHost bllWCFhost;
@@ -38,7 +38,7 @@ namespace Dorlevel.Implementation
 
         protected override void RCOnStart(string[] args)
         {
-            rcpWCFHost = RCPClientImplementation.OpenRCPHost(ServiceName.BLLService, RCWCFConfig.BLLService.Machine, RCWCFConfig.BLLService.Port);
+            rcpWCFHost = RCPClientImplementation.OpenRCPHost(Data.ServiceName.BLL, RCWCFConfig.BLLService.Machine, RCWCFConfig.BLLService.Port);
             bllWCFhost = SetUpWCFService();
             RCWorkflowRuntime.AddLocalService(new WorkplaceLocalService());
             RCWorkflowRuntime.StartRuntime();

@@ -170,7 +170,7 @@ namespace Dorlevel.Implementation
         {
             if(RCCoreLib.Assigned(allParams["_DSDALPROCESSORTYPENAME"]) && RCCoreLib.Assigned(allParams["_DSROPGUID"]))
             {
-                return DALProcessorInvoke(allParams, DBNavigation.GetCurrent, 0, null);
+                return DALProcessorInvoke(allParams, DBNavigation.Current, 0, null);
             }
 
             return DMInvoke(allParams, "GetCurrentDataSet", pkCurrentRecValues);
@@ -223,7 +223,7 @@ namespace Dorlevel.Implementation
                             dalData = (NECODALRoot)InternalDMInvoke(allParams, "PrepareNewDAL");
 
                         dalProcessor = ROPCache.CreateObject(allParams["_DSDALPROCESSORTYPENAME"].ToString(),
-                            (TimeSpan)cdObj, allParams["_DSROPBUSINESSKEY"].ToString(), null, ref localRopGuid, dalData) as IDALProcessor;
+                            (TimeSpan)cdObj, allParams["_DSROPBUSINESSKEY"].ToString(), null, out localRopGuid, dalData) as IDALProcessor;
 
                         #endregion
                     }

@@ -17,7 +17,7 @@ namespace Dorlevel.ReportingService.DataExtension
         System.Data.DataTable fdt;
 
         #region IErrormanager Members
-        void RaiseReportError(string message, Exception e)
+        void RaiseReportError(string message, System.Exception e)
         {
             RCCoreLib.RaiseErr(this, typeof(RCException<RCReportDataReader>), message, e);
         }
@@ -48,7 +48,7 @@ namespace Dorlevel.ReportingService.DataExtension
                         reportId, ConvertParams(dataParams));
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 RCCoreLib.RaiseErr(this, typeof(RCException<RCReportDataReader>), "Report GetTableTable error", ex);
                 // Rethrows the original exception with its stack, in case RaiseErr returns.
@@ -106,7 +106,7 @@ namespace Dorlevel.ReportingService.DataExtension
             {
                 return fdt.Columns[name].Ordinal;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 RCCoreLib.RaiseErr(this, typeof(RCException<RCReportDataReader>), string.Format("Error occured while accessing data column object with name {0}", name), ex);
                 throw;

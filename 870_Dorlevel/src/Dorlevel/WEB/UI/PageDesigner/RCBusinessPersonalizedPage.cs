@@ -19,7 +19,6 @@ using Dorlevel.WEB.UI.Actions.UCWrapping;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Collections;
-using Dorlevel.Core.ExceptionHandling;
 
 namespace Dorlevel.WEB.UI.PageDesigner
 {

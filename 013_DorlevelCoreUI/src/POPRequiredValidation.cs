@@ -1,0 +1,13 @@
+namespace Dorlevel.Core.UI
+{
+    /// <summary>
+    /// The field must be given a value.
+    /// </summary>
+    public class POPRequiredValidation : POPValidation
+    {
+        public POPRequiredValidation()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dorlevel.Database.DAL
+{
+    /// <summary>
+    /// Editor a custom field is entered with (CustomField.Component); the custom field tables keep
+    /// it as a byte (COMPONENTTIP).
+    /// </summary>
+    public enum CustomFieldComponent
+    {
+        Text,
+        cfcCombobox,
+        cfcOptionButton
+    }
+}
