@@ -124,8 +124,8 @@ namespace Dorlevel.RCP
 
 			#region Controls if constraint exist
 
-			TraceItem defaultTraceItem = TraceItem.SystemTrace | TraceItem.System | TraceItem.User
-				| TraceItem.UserTable | TraceItem.Parameter | TraceItem.ResultTable | TraceItem.Divider;
+			TraceItem defaultTraceItem = TraceItem.Exception | TraceItem.CommandText | TraceItem.CustomInfo | TraceItem.ObjectMethod | TraceItem.ObjectEvent
+				| TraceItem.WCF | TraceItem.WF | TraceItem.Caching | TraceItem.AJM | TraceItem.Report;
 
 			bool _constraintsOK = fConstraint.Items.Equals(defaultTraceItem);
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Accounts;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core;
 

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// This adds no fields. It exists as its own type with its own Guid for this list kind.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("DEC8A351-16CD-4231-BCAA-ED7196CE723C")]
     [RCDesc(0, "KASAEKR")]
     public class KasaBankaEkrDAL : KasaGridDAL

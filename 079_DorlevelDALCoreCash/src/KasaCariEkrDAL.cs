@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// the grid fields. All of them are flagged virtual.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("8E8ED3D3-9701-4702-B211-CAC570C38F50")]
     [RCDesc(0, "KASAEKR")]
     public class KasaCariEkrDAL : KasaGridDAL

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 
@@ -15,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
 	/// Summary description for KasaCekSenCustomInfoDAL.
 	/// </summary>
 	[Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "TEMP", "TEMP")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TEMP", "TEMP")]
     [Guid("76DD5CAC-E145-4624-9134-D025910E94D6")]
     [RCDesc(0, "KASACUSTOMINFODAL")]
     public class KasaCekSenCustomInfoDAL : KasaCustomInfoDAL

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// This list row exposes the stored CreditCardNo under four names and adds its own FxRatioDiff.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("F8A2D84B-0E9A-4434-AF13-5B47CBE54B52")]
     [RCDesc(0, "KASAEKR")]
     public class KasaCekSenEkrDAL : KasaGridDAL

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
 
@@ -15,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
 	/// Summary description for KasaCustomInfoDAL.
 	/// </summary>
 	[Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "TEMP", "TEMP")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TEMP", "TEMP")]
     [Guid("872ACD8F-25FB-4F35-A0A3-ABD794B00E27")]
     [RCDesc(0, "KASACUSTOMINFODAL")]
     public class KasaCustomInfoDAL : NECODALRoot

@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// </summary>
     [Serializable]
     [RCDesc(0, "KASA")]
-    [NECODALClass(PackageType.Core, 0, "KASA", "KASA", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASA", "KASA", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("582A0601-72CA-443e-A634-74C16BEFB939")]
     public class KasaDAL : TblKasaDAL
     {

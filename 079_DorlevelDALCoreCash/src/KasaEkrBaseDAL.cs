@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// </summary>
     [Serializable]
     [RCDesc(0, "KASAEKR")]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("C2A97AB6-D69F-4a02-AAD7-6D732FDD80BD")]
     public abstract class KasaEkrBaseDAL : KasaDAL
     {

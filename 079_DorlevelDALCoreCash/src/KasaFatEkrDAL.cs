@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// This list row adds only VatAccountCode to the grid fields.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("A9101B9E-1232-4267-A3DE-7C965B7DF61C")]
     [RCDesc(0, "KASAEKR")]
     public class KasaFatEkrDAL : KasaGridDAL

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// the print button.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("096E0172-DEC2-45ae-8B44-C865F9765F89")]
     [RCDesc(0, "KASAEKR")]
     public  class KasaGridDAL : KasaEkrBaseDAL
@@ -29,7 +29,7 @@ namespace Dorlevel.DAL.Core.Cash
         /// The getter returns an empty string. The button's image, its PRINTDOCUMENT action and the
         /// SIRA key column all come from the attribute.
         /// </summary>
-        [ImgButtonExpression((int)FieldBaseNames.DOPRINT, "PRINTDOCUMENT", "'NImages/NButtons/print_16x16.png'", "'PRINTDOCUMENT'", "SIRA")]
+        [ImgButtonExpression((int)FieldNames.DOPRINT, "PRINTDOCUMENT", "'NImages/NButtons/print_16x16.png'", "'PRINTDOCUMENT'", "SIRA")]
         public string DOPRINT
         {
             get { return string.Empty; }

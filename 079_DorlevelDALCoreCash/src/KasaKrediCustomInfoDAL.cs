@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.Cash
@@ -14,7 +12,7 @@ namespace Dorlevel.DAL.Core.Cash
 	/// Summary description for KasaKrediCustomInfoDAL.
 	/// </summary>
 	[Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "TEMP", "TEMP")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TEMP", "TEMP")]
     [Guid("39031202-E2FE-4029-95F1-30A79A052DCC")]
     [RCDesc(0, "KASACUSTOMINFODAL")]
     public class KasaKrediCustomInfoDAL : KasaCustomInfoDAL

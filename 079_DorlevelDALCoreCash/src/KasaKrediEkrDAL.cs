@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// This adds no fields. It exists as its own type with its own Guid for this list kind.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("937AA2E7-9BFA-4419-959A-167D67B2E483")]
     [RCDesc(0, "KASAEKR")]
     public class KasaKrediEkrDAL : KasaGridDAL

@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
-using Dorlevel.DAL.Core.Accounts;
-using Dorlevel.DAL.Core.Stock;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Common;
 
@@ -17,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// Summary description for TblKasaMasDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "TBLKASAMAS", "TBLKASAMAS", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLKASAMAS", "TBLKASAMAS", 0)]
     [Guid("7A077F25-EEB7-48d3-B39A-F30DCC45D85E")]
     [RCDesc(0, "TBLKASAMAS")]
     public class TblKasaMasDAL : NECODALRoot, IInsertUpdateStdColumn, IDALSystemFields, TSCommonDALFields.IBranchStdColumn
@@ -63,7 +59,7 @@ namespace Dorlevel.DAL.Core.Cash
         /// The last-closed date, the amount at index 5 and the FX amount at index 12 describe the
         /// same closing. Update all three together.
         /// </summary>
-        [NECODALDateProperty(4, "KSSONDEV_D")]
+        [NECODALDateProperty(4, "KSSONDEV_D", DateTimeFormat.None)]
         public DateTime CashLastClosedDate
         {
             get { return GetFieldDateValue(4); }
@@ -193,7 +189,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// Summary description for KasaMasDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "KASAMAS", "KASAMAS", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAMAS", "KASAMAS", 0)]
     [Guid("53A37C99-6DE7-4668-938C-0EBE948ADBCC")]
     [RCDesc(0, "KASAMAS")]
     public class KasaMasDAL : TblKasaMasDAL

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.Cash
@@ -14,7 +12,7 @@ namespace Dorlevel.DAL.Core.Cash
 	/// Summary description for KasaMasEkrDAL.
 	/// </summary>
 	[Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "KASAMAS", "KASAMAS", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAMAS", "KASAMAS", 0)]
     [Guid("BE3EA77A-D324-4b81-9845-AC60881AC1FD")]
     [RCDesc(0, "KASAMAS")]
     public class KasaMasEkrDAL : KasaMasDAL

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.Cash
@@ -15,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// Summary description for KasaMasGridDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "KASAMAS", "KASAMAS", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAMAS", "KASAMAS", 0)]
     [Guid("DB08D792-561D-4f6d-9FDE-32AA8D109AAE")]
     [RCDesc(0, "KASAMAS")]
     public class KasaMasGridDAL : KasaMasEkrDAL

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 
@@ -15,7 +13,7 @@ namespace Dorlevel.DAL.Core.Cash
 	/// Summary description for KasaTransferCustomInfoDAL.
 	/// </summary>
 	[Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "TEMP", "TEMP")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TEMP", "TEMP")]
     [Guid("B1C661D5-D8E2-4a3e-AE4D-6ED5D59D8C0C")]
     [RCDesc(0, "KASACUSTOMINFODAL")]
     public class KasaTransferCustomInfoDAL : KasaCustomInfoDAL

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// This adds no fields. It exists as its own type with its own Guid for this list kind.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "KASAEKR", "KASAEKR", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("0E444898-9442-4344-8FA4-1B474FA51F43")]
     [RCDesc(0, "KASAEKR")]
     public class KasaTransferEkrDAL : KasaGridDAL

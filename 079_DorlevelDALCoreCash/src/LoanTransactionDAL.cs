@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Packages;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.DALAuditColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.Cash
@@ -18,7 +16,7 @@ namespace Dorlevel.DAL.Core.Cash
     /// DAL sinifidir.
     /// </remarks>
     [Serializable]
-    [NECODALClass(PackageType.Dorlevel, 0, "TEMP", "TEMP", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TEMP", "TEMP", 0)]
     [RCDesc(0, "LoanTransactionDAL")]
     [Guid("E01D7338-88CD-4952-8011-3A235C78BB5C")]
     public class LoanTransactionDAL : NECODALRoot
@@ -40,7 +38,7 @@ namespace Dorlevel.DAL.Core.Cash
         /// This uses the date-specific attribute. The DueDate in KasaKrediCustomInfoDAL is a
         /// virtual field with the plain attribute.
         /// </summary>
-        [NECODALDateProperty(1, "DUEDATE")]
+        [NECODALDateProperty(1, "DUEDATE", DateTimeFormat.None)]
         public DateTime DueDate
         {
             get { return GetFieldDateValue(1); }

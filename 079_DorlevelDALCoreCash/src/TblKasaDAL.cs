@@ -4,13 +4,13 @@ using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Cash
 {
     [Serializable]
     [RCDesc(0, "TBLKASA")]
-    [NECODALClass(PackageType.Core, 0, "TBLKASA", "TBLKASA", (int)FieldNames.Sequence)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLKASA", "TBLKASA", (int)FieldNames.Sequence)]
     [System.Runtime.InteropServices.Guid("4F9130AC-AE42-416d-89C3-6065CF52A49C")]
     public partial class TblKasaDAL : NECODALRoot, IInsertUpdateStdColumn, Common.TSCommonDALFields.IBranchStdColumn
     {
@@ -30,7 +30,7 @@ namespace Dorlevel.DAL.Core.Cash
         /// <summary>
         /// Stored as date only. The time of day is kept separately in ZAMAN.
         /// </summary>
-        [NECODALDateProperty((int)FieldNames.Date, "TARIH", DateTimeFormat.DateOnly)]
+        [NECODALDateProperty((int)FieldNames.Date, "TARIH", DateTimeFormat.Date)]
         public DateTime Date
         {
             get { return GetFieldDateValue((int)FieldNames.Date); }

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Cash
 {
     [Serializable]
     [RCDesc(0, "TBLKASANUM")]
-    [NECODALClass(PackageType.Core, 0, "TBLKASANUM", "TBLKASANUM", (int)KeyNames.Primary, (int)KeyNames.IOTipKasaMasterCode, (int)KeyNames.IOTipVoucherID)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLKASANUM", "TBLKASANUM", (int)KeyNames.Primary, (int)KeyNames.IOTipKasaMasterCode, (int)KeyNames.IOTipVoucherID)]
     [System.Runtime.InteropServices.Guid("B4ABC96A-91FF-4a73-82F1-1F726FEF8C9B")]
     public partial class TblKasaNumDAL : NECODALRoot
     {

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Accounting
 		/// <summary>
 		/// One-to-one and read-only; GetId(1) must match the attribute's id 1.
 		/// </summary>
-		[NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.One)]
+		[NECOExtendedDALProperty(1, DataCardinality.Single, DataCardinality.Single)]
 		public MuPlanEkDAL Supplemental
 		{
 			get

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// Same fields as TblMuPlanEkDAL, bound to MUPLANEK instead of TBLMUPLANEK.
 	/// </summary>
 	[RCDesc(0, "MUPLANEK")]
-	[NECODALClass(PackageType.Kobi, 0, "MUPLANEK", "MUPLANEK", new int[] { 0 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "MUPLANEK", "MUPLANEK", new int[] { 0 })]
 	[Serializable]
 	public class MuPlanEkDAL : TblMuPlanEkDAL
 	{

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// BĂĽtĂ§e PlanÄ± olarak GĂĽncellenen HesaplarÄ±n Åžube BĂĽtĂ§e PlanÄ±nÄ± Tutar
 	/// </summary>
 	[Serializable()]
-	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.OEM, 0, "MUPLANSUBE", "MUPLANSUBE", new int[] {
+	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "MUPLANSUBE", "MUPLANSUBE", new int[] {
 	0,
 	1}), Dorlevel.Core.RCDesc(0, "MUPLANSUBE")]
 	public class MuPlanSubeDAL : TblMuPlanSubeDAL

@@ -4,19 +4,16 @@ namespace Dorlevel.DAL.Core.Accounting {
 	using System.ComponentModel.Design;
 	
 	using Dorlevel.Core;
-	using Dorlevel.Database.Meta;
 	using Dorlevel.Database.DAL;
 	using Dorlevel.Packages;
 	
-	using DBORDBMAPPING=Dorlevel.Database.DAL.DataType;
-	using UIORDBMAPPING=Dorlevel.Core.UI.EditControlType;
 	
 	using Dorlevel.Core.UI;
 	
     /// <summary>
     /// Same key index array as the base, but mapped to MUHFIS. Every field is inherited unchanged.
     /// </summary>
-    [NECODALClassAttribute(PackageType.TRADESOFT, 0, "MUHFIS", "MUHFIS", new int[]{0, 1, 2})]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "MUHFIS", "MUHFIS", new int[]{0, 1, 2})]
     [RCDesc(0, "MUHFIS")]
     [Serializable]
 	public class MuhFisDAL : TblMuhFisDAL {
@@ -29,7 +26,7 @@ namespace Dorlevel.DAL.Core.Accounting {
     /// <summary>
     ///  recordset that maktain accounting vouchers
     /// </summary>
-    [NECODALClassAttribute(PackageType.TRADESOFT, 0, "MUHFISEKR", "MUHFISEKR", new int[]{0, 1, 2})]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "MUHFISEKR", "MUHFISEKR", new int[]{0, 1, 2})]
     [RCDesc(0, "MUHFISEKR")]
     [Serializable]
     public class MuhFisEkrDAL : MuhFisDAL {

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// Binds the same field layout to the MUHARES name instead of TBLMUHARES.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.C\u00e9kirdek, 0, "MUHARES", "MUHARES", new int[] { 0 }), RCDesc(0, "MUHARES")]
+    [NECODALClass(PackageType.TEMELSET, 0, "MUHARES", "MUHARES", new int[] { 0 }), RCDesc(0, "MUHARES")]
     public class MuhaResDAL : TblMuhaResDAL
     {
         public MuhaResDAL()

@@ -1,6 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using System;
 
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// use the same index, or a value is read from one column and written to another. The key array
 	/// lists field 0, the index AccountCode uses.
 	/// </summary>
-	[NECODALClass(PackageType.Kobi, 0, "TBLMUPLANEK", "TBLMUPLANEK", new int[] { 0 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLMUPLANEK", "TBLMUPLANEK", new int[] { 0 })]
 	[Serializable]
 	[RCDesc(0, "TBLMUPLANEK")]
 	public class TblMuPlanEkDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// BĂĽtĂ§e PlanÄ± olarak GĂĽncellenen HesaplarĂ„Â±n Åśube BĂĽtĂ§e PlanÄ±nÄ± Tutar
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.OEM, 0, "TBLMUPLANSUBE", "TBLMUPLANSUBE", new int[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMUPLANSUBE", "TBLMUPLANSUBE", new int[] { 0, 1 })]
     [RCDesc(0, "TBLMUPLANSUBE")]
     public class TblMuPlanSubeDAL : NECODALRoot
     {

@@ -3,21 +3,18 @@ namespace Dorlevel.DAL.Core.Accounting {
 	using Dorlevel.Core;
 	using Dorlevel.Database.DAL;
 	using System.ComponentModel.Design;
-	using DBORDBMAPPING=Dorlevel.Database.DAL.DataType;
 	using System.Drawing.Design;
 	
-	using Dorlevel.Database.Meta;
-	using Dorlevel.Database.DAL.DALIUStdColumn;
+	using static Dorlevel.Database.DAL.DALIUStdColumn;
 	
 	using Dorlevel.Packages;
 	
-	using UIORDBMAPPING=Dorlevel.Core.UI.EditControlType;
 	
 	/// <summary>
 	/// The index array names fields 0, 1 and 2, which are the month, voucher number and sequence
 	/// properties below. Keep it in step if those field indexes ever change.
 	/// </summary>
-	[NECODALClassAttribute(PackageType.TRADESOFT, 0, "TBLMUHFIS", "TBLMUHFIS", new int[]{0, 1, 2})]
+	[NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLMUHFIS", "TBLMUHFIS", new int[]{0, 1, 2})]
 	[RCDescAttribute(0, "TBLMUHFIS")]
 	[Serializable]
 	public abstract class TblMuhFisDAL : NECODALRoot, IInsertUpdateStdColumn {

@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Accounting
 {
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// and setter pass. If they disagree, the property reads and writes a neighbouring column.
     /// </summary>
     [Serializable]  
-	[NECODALClass(PackageType.Root, 0, "TBLMUHMAS", "TBLMUHMAS", 0, 1)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLMUHMAS", "TBLMUHMAS", 0, 1)]
     [RCDesc(0, "TBLMUHMAS")]
 	public abstract class TblMuhMasDAL : NECODALRoot, IInsertUpdateStdColumn
 	{
@@ -317,7 +317,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// TBLMUHMAS.
     /// </summary>
     [Serializable]  
-	[NECODALClass(PackageType.Root, 0, "MUHMAS", "MUHMAS", 0, 1)]
+	[NECODALClass(PackageType.TEMELSET, 0, "MUHMAS", "MUHMAS", 0, 1)]
     [RCDesc(0, "MUHMAS")]
 	public class MuhMasDAL : TblMuhMasDAL
 	{

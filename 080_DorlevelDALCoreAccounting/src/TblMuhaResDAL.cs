@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// it is at 4m+45.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.C\u00e9kirdek, 0, "TBLMUHARES", "TBLMUHARES", new int[] { 0 }), RCDesc(0, "TBLMUHARES")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMUHARES", "TBLMUHARES", new int[] { 0 }), RCDesc(0, "TBLMUHARES")]
     public abstract class TblMuhaResDAL : NECODALRoot
     {
         // Protected because the class is abstract; rows are used through a concrete subclass such

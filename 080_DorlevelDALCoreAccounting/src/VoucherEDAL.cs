@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Accounting
 		/// <summary>
 		/// VoucherDetail (1 TO 1..R)
 		/// </summary>
-		[NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.OneOrMore)]
+		[NECOExtendedDALProperty(1, DataCardinality.Single, DataCardinality.Multiple)]
 		public MuhFisEkrGridDAL VoucherDetail 
 		{
 			get 

@@ -5,19 +5,19 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Invoice
 {
     #region RCDescAttribute
-    // Header record for the FATANA table, registered under PackageType.Invoice. Table slots start
+    // Header record for the FATANA table, registered under PackageType.TEMELSET. Table slots start
     // at 1 and skip 34, so the numbers act as identifiers, not positions. BranchId and EntityId
     // sit at 1010 and 1011 for IBranchEntityStdColumns.
     [Serializable()]
-    [RCDesc(RCLocationType.SYSTEM1_SPECIAL7, "FATANA")]
+    [RCDesc(0, "FATANA")]
     #endregion RCDescAttribute
     #region NECODALClassAttribute
-    [NECODALClass(PackageType.Invoice, 0, "FATANA", "FATANA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "FATANA", "FATANA")]
     #endregion NECODALClassAttribute
     public class FATANADAL : NECODALRoot,  IBranchEntityStdColumns
 	{

@@ -17,7 +17,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// requires NECODALRoot to be serializable.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.FATURA, 0, "FATURASTSABIT", "FATURASTSABIT", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "FATURASTSABIT", "FATURASTSABIT", new int[] { 2 })]
     [RCDesc(0, "FATURASTSABIT")]
     public class FATURASTSABIT : NECODALRoot, Dorlevel.Database.DAL.IDALSystemFields,
        Dorlevel.DAL.Core.Common.TSCommonDALFields.IBranchEntityStdColumns {

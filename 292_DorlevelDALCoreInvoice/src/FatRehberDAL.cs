@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// Tablo Açıklaması: Belgeleme Degerleri
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.CoreFinancial, 0, "FATREHBER", "FATREHBER", new int[] { 1, 2, 4 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "FATREHBER", "FATREHBER", new int[] { 1, 2, 4 })]
     [RCDesc(0, "Table of Invoice Book")]
     public class FatRehberDAL : NECODALRoot, TSCommonDALFields.IBranchStdColumn
     {

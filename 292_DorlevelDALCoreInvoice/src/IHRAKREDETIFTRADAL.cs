@@ -1,17 +1,16 @@
 using System;
-using RCSystem;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Invoice
 {
 	/// <summary>
 	/// RCDAL Sınıfı : TBLIHRAKREDETIFTRA
 	/// </summary>
-	[NECODALClass(PackageType.Invoice, 0, "TBLIHRAKREDETIFTRA", "TBLIHRAKREDETIFTRA", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLIHRAKREDETIFTRA", "TBLIHRAKREDETIFTRA", 0)]
 	[Serializable()]
 	[RCDesc(0, "TBLIHRAKREDETIFTRA")]
 	public class TBLIHRAKREDETIFTRADAL : NECODALRoot, IBranchStdColumn
@@ -214,7 +213,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// instead of TBLIHRAKREDETIFTRA.
 	/// </summary>
 	[RCDesc(0, "IHRAKREDETIFTRA")]
-	[NECODALClass(PackageType.Invoice, 0, "IHRAKREDETIFTRA", "IHRAKREDETIFTRA", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "IHRAKREDETIFTRA", "IHRAKREDETIFTRA", 0)]
 	[Serializable()]
 	public class IHRAKREDETIFTRADAL : TBLIHRAKREDETIFTRADAL { }
 }

@@ -5,8 +5,8 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Invoice
 {
@@ -14,12 +14,12 @@ namespace Dorlevel.DAL.Core.Invoice
     // Binds the IHRKONUMMAS table to every property and slot of TBLIHRKONUMMASDAL. It adds no
     // members, so any slot change there applies here too.
     [Serializable()]
-    [RCDesc(RCLocationType.SYSTEM1_SPECIAL7, "IHRKONUMMAS")]
+    [RCDesc(0, "IHRKONUMMAS")]
     #endregion RCDescAttribute
     #region UniqueAttribute
     #endregion UniqueAttribute
     #region NECODALClassAttribute
-    [NECODALClass(PackageType.Invoice, 0, "IHRKONUMMAS", "IHRKONUMMAS", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "IHRKONUMMAS", "IHRKONUMMAS", 0)]
     #endregion NECODALClassAttribute
     public class IHRKONUMMASDAL : TBLIHRKONUMMASDAL
 	{

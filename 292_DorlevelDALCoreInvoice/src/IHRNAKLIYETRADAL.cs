@@ -2,7 +2,6 @@ using System;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALClassOperate;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Invoice
@@ -11,7 +10,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// Adds no members; [Serializable] is repeated because the attribute is not inherited.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.RCPack, 0, "IHRNAKLIYETRA", "IHRNAKLIYETRA", new int[] {0})]
+	[NECODALClass(PackageType.TEMELSET, 0, "IHRNAKLIYETRA", "IHRNAKLIYETRA", new int[] {0})]
 	[RCDesc(0, "IHRNAKLIYETRA")]
 	public class IHRNAKLIYETRADAL : TBLIHRNAKLIYETRADAL
 	{

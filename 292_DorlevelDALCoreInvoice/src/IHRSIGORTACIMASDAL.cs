@@ -1,10 +1,9 @@
 using System;
-using RCSystem;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Invoice
 {
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// RCDAL Sınıfı : TBLIHRSIGORTACIMAS
 	/// </summary>
 	[RCDesc(0, "TBLIHRSIGORTACIMAS")]
-	[NECODALClass(PackageType.Invoice, 0, "TBLIHRSIGORTACIMAS", "TBLIHRSIGORTACIMAS", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLIHRSIGORTACIMAS", "TBLIHRSIGORTACIMAS", 0)]
 	[Serializable()]
 	public class TBLIHRSIGORTACIMASDAL : NECODALRoot, IBranchStdColumn
 	{
@@ -166,7 +165,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// IHRSIGORTACIMAS instead of TBLIHRSIGORTACIMAS.
 	/// </summary>
 	[RCDesc(0, "IHRSIGORTACIMAS")]
-	[NECODALClass(PackageType.Invoice, 0, "IHRSIGORTACIMAS", "IHRSIGORTACIMAS", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "IHRSIGORTACIMAS", "IHRSIGORTACIMAS", 0)]
 	[Serializable()]
 	public class IHRSIGORTACIMASDAL : TBLIHRSIGORTACIMASDAL { }
 }

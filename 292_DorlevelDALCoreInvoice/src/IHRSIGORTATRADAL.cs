@@ -1,17 +1,16 @@
 using System;
-using RCSystem;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Invoice
 {
 	/// <summary>
 	/// RCDAL Sınıfı : TBLIHRSIGORTATRA
 	/// </summary>
-	[NECODALClass(PackageType.Invoice, 0, "TBLIHRSIGORTATRA", "TBLIHRSIGORTATRA", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLIHRSIGORTATRA", "TBLIHRSIGORTATRA", 0)]
 	[Serializable()]
 	[RCDesc(0, "TBLIHRSIGORTATRA")]
 	public class TBLIHRSIGORTATRADAL : NECODALRoot, IBranchStdColumn
@@ -186,7 +185,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// <summary>
 	/// Adds no members. It maps the same slots as the base class under the name IHRSIGORTATRA.
 	/// </summary>
-	[NECODALClass(PackageType.Invoice, 0, "IHRSIGORTATRA", "IHRSIGORTATRA", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "IHRSIGORTATRA", "IHRSIGORTATRA", 0)]
 	[Serializable()]
 	[RCDesc(0, "IHRSIGORTATRA")]
 	public class IHRSIGORTATRADAL : TBLIHRSIGORTATRADAL { }

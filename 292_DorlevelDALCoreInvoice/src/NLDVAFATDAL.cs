@@ -8,7 +8,6 @@ namespace Dorlevel.DAL.Core.Invoice
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
     using Dorlevel.Packages;
-    using Dorlevel.Log;
     using Dorlevel.DAL.Core.Common;
     //------------------------------------------------------------------
 
@@ -17,7 +16,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"NLDVAFAT")]
-    [NECODALClass(PackageType.LIGHT, 0, "NLDVAFAT", "NLDVAFAT", ClusterIds = "0,9")]
+    [NECODALClass(PackageType.TEMELSET, 0, "NLDVAFAT", "NLDVAFAT", 0, 9)]
     public class NLDVAFATDAL : NLDVBaseFatDAL
     {
         /// <summary>
@@ -25,7 +24,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// '120.01' give 'F001,120.01'. The quoted image path and command are literal text, not
         /// column names.
         /// </summary>
-        [ImgButtonExpression(101, "SELECTRECORD", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/go.png'", OnClickExpression = "'SELECTRECORD'")]
+        [ImgButtonExpression(101, "SELECTRECORD", "'NImages/go.png'", "'SELECTRECORD'", "FATIRS_NO+','+CARI_KODU")]
         public string SelectRecord   
         {       
             get{ return string.Empty; }
@@ -34,25 +33,25 @@ namespace Dorlevel.DAL.Core.Invoice
         /// <summary>
         /// Only CARI_KODU is passed, so the customer transaction command gets no document number.
         /// </summary>
-        [ImgButtonExpression(102, "CUSTOMERTRANSACTION", Expression = "CARI_KODU", ImgExpression = "'NImages/Invoice/cari_hareket_kayitlari.png'", OnClickExpression = "'CUSTOMERTRANSACTION'")]
+        [ImgButtonExpression(102, "CUSTOMERTRANSACTION", "'NImages/Invoice/cari_hareket_kayitlari.png'", "'CUSTOMERTRANSACTION'", "CARI_KODU")]
         public string DoCustomerTrans
         {
             get { return string.Empty; }
         }
 
-        [ImgButtonExpression(103, "DOCNUMBERCHANGE", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/numara_degisikligi.png'", OnClickExpression = "'DOCNUMBERCHANGE'")]
+        [ImgButtonExpression(103, "DOCNUMBERCHANGE", "'NImages/Invoice/numara_degisikligi.png'", "'DOCNUMBERCHANGE'", "FATIRS_NO+','+CARI_KODU")]
         public string DoChangeDocumentNumber
         {
             get { return string.Empty; }
         }
 
-        [ImgButtonExpression(104, "CUSTCODECHANGE", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/kod_degisikligi.png'", OnClickExpression = "'CUSTCODECHANGE'")]
+        [ImgButtonExpression(104, "CUSTCODECHANGE", "'NImages/Invoice/kod_degisikligi.png'", "'CUSTCODECHANGE'", "FATIRS_NO+','+CARI_KODU")]
         public string DoChangeCustomerCode
         {
             get { return string.Empty; }
         }
 
-        [ImgButtonExpression(105, "COPYRECORD", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/kopyala.png'", OnClickExpression = "'COPYRECORD'")]
+        [ImgButtonExpression(105, "COPYRECORD", "'NImages/Invoice/kopyala.png'", "'COPYRECORD'", "FATIRS_NO+','+CARI_KODU")]
         public string DoCopy   
         {       
             get{ return string.Empty; }
@@ -62,7 +61,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// The buttons match the waybill list from 101 to 106. This invoice list has no 107
         /// invoicing button.
         /// </summary>
-        [ImgButtonExpression(106, "PRINTDOCUMENT", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/NButtons/print_16x16.png'", OnClickExpression = "'PRINTDOCUMENT'")]
+        [ImgButtonExpression(106, "PRINTDOCUMENT", "'NImages/NButtons/print_16x16.png'", "'PRINTDOCUMENT'", "FATIRS_NO+','+CARI_KODU")]
         public string DOPRINT   
         {       
             get{ return string.Empty; }
@@ -73,7 +72,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// TBLIHRDOSYAMAS
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.LIGHT, 0, "TBLIHRDOSYAMAS", "TBLIHRDOSYAMAS", ClusterIds = "1")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLIHRDOSYAMAS", "TBLIHRDOSYAMAS", 1)]
     [RCDesc(0,"TBLIHRDOSYAMAS")]
     public class TBLIHRDOSYAMASDAL : NECODALRoot, TSCommonDALFields.IBranchStdColumn , DALIUStdColumn.IInsertUpdateStdColumn
     {
@@ -313,7 +312,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// IHRDOSYAMAS
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.LIGHT, 0, "IHRDOSYAMAS", "IHRDOSYAMAS", ClusterIds = "1")]
+    [NECODALClass(PackageType.TEMELSET, 0, "IHRDOSYAMAS", "IHRDOSYAMAS", 1)]
     [RCDesc(0,"IHRDOSYAMAS")]
     public class IHRDOSYAMASDAL : TBLIHRDOSYAMASDAL
     {

@@ -8,7 +8,6 @@ namespace Dorlevel.DAL.Core.Invoice
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
     using Dorlevel.Packages;
-    using Dorlevel.Log;
     using Dorlevel.DAL.Core.Common;
     //------------------------------------------------------------------
 
@@ -17,7 +16,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"NLDVAIRS")]
-    [NECODALClass(PackageType.LIGHT, 0, "NLDVAIRS", "NLDVAIRS", ClusterIds = "0,9")]
+    [NECODALClass(PackageType.TEMELSET, 0, "NLDVAIRS", "NLDVAIRS", 0, 9)]
     public class NLDVAIRSDAL : NLDVBaseFatDAL
     {
         /// <summary>
@@ -26,7 +25,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// Here FATIRS_NO and CARI_KODU are joined by a comma, so 'F001' and '120.01' give
         /// 'F001,120.01' as the button's argument.
         /// </summary>
-        [ImgButtonExpression(101, "SELECTRECORD", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/go.png'", OnClickExpression = "'SELECTRECORD'")]
+        [ImgButtonExpression(101, "SELECTRECORD", "'NImages/go.png'", "'SELECTRECORD'", "FATIRS_NO+','+CARI_KODU")]
         public string SelectRecord   
         {       
             // The getter always returns an empty string and reads no field, so nothing is stored
@@ -38,7 +37,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// Unlike the other buttons, this one passes only CARI_KODU, so its command gets the
         /// customer code without a document number.
         /// </summary>
-        [ImgButtonExpression(102, "CUSTOMERTRANSACTION", Expression = "CARI_KODU", ImgExpression = "'NImages/Invoice/cari_hareket_kayitlari.png'", OnClickExpression = "'CUSTOMERTRANSACTION'")]
+        [ImgButtonExpression(102, "CUSTOMERTRANSACTION", "'NImages/Invoice/cari_hareket_kayitlari.png'", "'CUSTOMERTRANSACTION'", "CARI_KODU")]
         public string DoCustomerTrans
         {
             get { return string.Empty; }
@@ -48,25 +47,25 @@ namespace Dorlevel.DAL.Core.Invoice
         /// In every button here the click command text equals the attribute's second argument.
         /// Rename both together to keep them paired.
         /// </summary>
-        [ImgButtonExpression(103, "DOCNUMBERCHANGE", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/numara_degisikligi.png'", OnClickExpression = "'DOCNUMBERCHANGE'")]
+        [ImgButtonExpression(103, "DOCNUMBERCHANGE", "'NImages/Invoice/numara_degisikligi.png'", "'DOCNUMBERCHANGE'", "FATIRS_NO+','+CARI_KODU")]
         public string DoChangeDocumentNumber
         {
             get { return string.Empty; }
         }
 
-        [ImgButtonExpression(104, "CUSTCODECHANGE", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/kod_degisikligi.png'", OnClickExpression = "'CUSTCODECHANGE'")]
+        [ImgButtonExpression(104, "CUSTCODECHANGE", "'NImages/Invoice/kod_degisikligi.png'", "'CUSTCODECHANGE'", "FATIRS_NO+','+CARI_KODU")]
         public string DoChangeCustomerCode
         {
             get { return string.Empty; }
         }
 
-        [ImgButtonExpression(105, "COPYRECORD", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/kopyala.png'", OnClickExpression = "'COPYRECORD'")]
+        [ImgButtonExpression(105, "COPYRECORD", "'NImages/Invoice/kopyala.png'", "'COPYRECORD'", "FATIRS_NO+','+CARI_KODU")]
         public string DoCopy   
         {       
             get{ return string.Empty; }
         }
 
-        [ImgButtonExpression(106, "PRINTDOCUMENT", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/NButtons/print_16x16.png'", OnClickExpression = "'PRINTDOCUMENT'")]
+        [ImgButtonExpression(106, "PRINTDOCUMENT", "'NImages/NButtons/print_16x16.png'", "'PRINTDOCUMENT'", "FATIRS_NO+','+CARI_KODU")]
         public string DOPRINT   
         {       
             get{ return string.Empty; }
@@ -76,7 +75,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// Button 107 exists only in this list. The invoice list stops at 106, so only waybills get
         /// the invoicing action.
         /// </summary>
-        [ImgButtonExpression(107,"WAYBILLINVOICING", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/Invoice/faturalastir.png'", OnClickExpression = "'WAYBILLINVOICING'")]
+        [ImgButtonExpression(107,"WAYBILLINVOICING", "'NImages/Invoice/faturalastir.png'", "'WAYBILLINVOICING'", "FATIRS_NO+','+CARI_KODU")]
         public string DOWAYBILLINVOICING
         {
         get { return string.Empty; }
@@ -89,7 +88,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"TBLKOSULMAS")]
-    [NECODALClass(PackageType.LIGHT, 0, "TBLKOSULMAS", "TBLKOSULMAS", ClusterIds = "2")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLKOSULMAS", "TBLKOSULMAS", 2)]
     public abstract class TblKosulMasDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn, TSCommonDALFields.IBranchEntityStdColumns
     {
         /// <summary>
@@ -377,7 +376,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"KOSULMAS")]
-    [NECODALClass(PackageType.LIGHT, 0, "KOSULMAS", "KOSULMAS", ClusterIds = "2")]
+    [NECODALClass(PackageType.TEMELSET, 0, "KOSULMAS", "KOSULMAS", 2)]
     public class KosulMasDAL : TblKosulMasDAL
     {
     }
@@ -388,7 +387,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"NLDVSIRS")]
-    [NECODALClass(PackageType.LIGHT, 0, "NLDVSIRS", "NLDVSIRS", ClusterIds = "0,9")]
+    [NECODALClass(PackageType.TEMELSET, 0, "NLDVSIRS", "NLDVSIRS", 0, 9)]
     public class ExportSaleWayBillsDAL : NLDVBaseFatDAL
     {
         /// <summary>
@@ -406,7 +405,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// Selecting an export waybill passes EXPORTREFNO alone, not the number and customer pair
         /// that the print button below uses.
         /// </summary>
-        [ImgButtonExpression(101, "SELECTRECORD", Expression = "EXPORTREFNO", ImgExpression = "'NImages/go.png'", OnClickExpression = "'SELECTRECORD'")]
+        [ImgButtonExpression(101, "SELECTRECORD", "'NImages/go.png'", "'SELECTRECORD'", "EXPORTREFNO")]
         public string SelectRecord   
         {       
             get{ return string.Empty; }
@@ -416,7 +415,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// The print button is numbered 102 here, while the same button is 106 in the invoice and
         /// waybill lists.
         /// </summary>
-        [ImgButtonExpression(102, "PRINTDOCUMENT", Expression = "FATIRS_NO+','+CARI_KODU", ImgExpression = "'NImages/NButtons/print_16x16.png'", OnClickExpression = "'PRINTDOCUMENT'")]
+        [ImgButtonExpression(102, "PRINTDOCUMENT", "'NImages/NButtons/print_16x16.png'", "'PRINTDOCUMENT'", "FATIRS_NO+','+CARI_KODU")]
         public string DOPRINT   
         {       
             get{ return string.Empty; }
@@ -428,7 +427,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"TBLIHRTASIYICIMAS")]
-    [NECODALClass(PackageType.LIGHT, 0, "TBLIHRTASIYICIMAS", "TBLIHRTASIYICIMAS")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLIHRTASIYICIMAS", "TBLIHRTASIYICIMAS")]
     public class TBLIHRTASIYICIMASDAL : NECODALRoot, TSCommonDALFields.IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn
     {
         /// <summary>
@@ -592,7 +591,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0,"IHRTASIYICIMAS")]
-    [NECODALClass(PackageType.LIGHT, 0, "IHRTASIYICIMAS", "IHRTASIYICIMAS")]
+    [NECODALClass(PackageType.TEMELSET, 0, "IHRTASIYICIMAS", "IHRTASIYICIMAS")]
     public class IHRTASIYICIMASDAL : TBLIHRTASIYICIMASDAL
     {
     }

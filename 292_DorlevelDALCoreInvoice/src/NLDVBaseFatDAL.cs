@@ -1,8 +1,6 @@
 using System;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
-using RCDAL;
-using RCSystem;
 
 namespace Dorlevel.DAL.Core.Invoice
 {

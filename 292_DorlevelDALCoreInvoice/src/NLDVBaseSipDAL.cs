@@ -1,6 +1,5 @@
 using System;
 
-using Dorlevel.DTM.Core.Invoice;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;

@@ -1,9 +1,8 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.Interfaces;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,10 +1,8 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Common;
-using RCDAL;
-using RCSystem;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 
@@ -19,7 +17,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0, "SIPANA")]
-    [NECODALClass(PackageType.LOGO, 0, "SIPANA", "SIPANA", new int[]
+    [NECODALClass(PackageType.TEMELSET, 0, "SIPANA", "SIPANA", new int[]
     {
         1, 2, 10
     })]

@@ -1,9 +1,8 @@
 using System;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.Interfaces;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Logging;
 using Dorlevel.DAL.Core.Common;
 
 
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// [Serializable] is repeated on IHRBANKATRADAL because the attribute is not inherited.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.RetailCommerce, 0, "TBLIHRBANKATRA", "TBLIHRBANKATRA", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "TBLIHRBANKATRA", "TBLIHRBANKATRA", new int[] { 0 })]
     [RCDesc(0, "TBLIHRBANKATRA")]
     public class TBLIHRBANKATRADAL : Dorlevel.Database.DAL.NECODALRoot, TSCommonDALFields.IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
     {
@@ -191,7 +190,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// TBLIHRBANKATRADAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.RetailCommerce, 0, "IHRBANKATRA", "IHRBANKATRA", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "IHRBANKATRA", "IHRBANKATRA", new int[] { 0 })]
     [RCDesc(0, "IHRBANKATRA")]
     public class IHRBANKATRADAL : TBLIHRBANKATRADAL
     {

@@ -4,14 +4,14 @@ namespace Dorlevel.DAL.Core.Invoice
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
 
     /// <summary>
     /// Tablo Açıklaması: TBLIHRGUMRUKMAS
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLIHRGUMRUKMAS")]
-    [NECODALClass(Dorlevel.Packages.PackageType.CoreFinancial, 0, "TBLIHRGUMRUKMAS", "TBLIHRGUMRUKMAS", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLIHRGUMRUKMAS", "TBLIHRGUMRUKMAS", new int[] { 0 })]
     public class TBLIHRGUMRUKMASDAL : NECODALRoot, TSCommonDALFields.IBranchStdColumn, IInsertUpdateStdColumn
     {
         #region NECO Değişken Bildirimleri
@@ -136,7 +136,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0, "IHRGUMRUKMAS")]
-    [NECODALClass(Dorlevel.Packages.PackageType.CoreFinancial, 0, "IHRGUMRUKMAS", "IHRGUMRUKMAS", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "IHRGUMRUKMAS", "IHRGUMRUKMAS", new int[] { 0 })]
     public class IHRGUMRUKMASDAL : TBLIHRGUMRUKMASDAL
     {
         #region NECO Değişken Bildirimleri

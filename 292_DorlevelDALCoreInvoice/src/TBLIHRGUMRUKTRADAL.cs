@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Logging;
 using Dorlevel.DAL.Core.Common;
 
 
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// list. [Serializable] is repeated on IHRGUMRUKTRADAL because the attribute is not inherited.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.RetailCommerce, 0, "TBLIHRGUMRUKTRA", "TBLIHRGUMRUKTRA", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "TBLIHRGUMRUKTRA", "TBLIHRGUMRUKTRA", new int[] { 0 })]
     [RCDesc(0, "TBLIHRGUMRUKTRA")]
     public class TBLIHRGUMRUKTRADAL : Dorlevel.Database.DAL.NECODALRoot, TSCommonDALFields.IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
     {
@@ -278,7 +277,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// TBLIHRGUMRUKTRADAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.RetailCommerce, 0, "IHRGUMRUKTRA", "IHRGUMRUKTRA", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "IHRGUMRUKTRA", "IHRGUMRUKTRA", new int[] { 0 })]
     [RCDesc(0, "IHRGUMRUKTRA")]
     public class IHRGUMRUKTRADAL : TBLIHRGUMRUKTRADAL
     {

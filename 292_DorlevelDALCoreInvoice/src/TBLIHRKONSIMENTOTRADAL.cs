@@ -4,14 +4,14 @@ namespace Dorlevel.DAL.Core.Invoice
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
 
     /// <summary>
     /// Tablo Açıklaması: TBLIHRKONSIMENTOTRA
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLIHRKONSIMENTOTRA")]
-    [NECODALClass(Dorlevel.Packages.PackageType.CoreFinancial, 0, "TBLIHRKONSIMENTOTRA", "TBLIHRKONSIMENTOTRA", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLIHRKONSIMENTOTRA", "TBLIHRKONSIMENTOTRA", new int[] { 0 })]
     public class TBLIHRKONSIMENTOTRADAL : NECODALRoot, TSCommonDALFields.IBranchStdColumn, IInsertUpdateStdColumn
     {
         #region NECO Değişken Bildirimleri
@@ -212,7 +212,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// </summary>
     [Serializable]
     [RCDesc(0, "IHRKONSIMENTOTRA")]
-    [NECODALClass(Dorlevel.Packages.PackageType.CoreFinancial, 0, "IHRKONSIMENTOTRA", "IHRKONSIMENTOTRA", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "IHRKONSIMENTOTRA", "IHRKONSIMENTOTRA", new int[] { 0 })]
     public class IHRKONSIMENTOTRADAL : TBLIHRKONSIMENTOTRADAL
     {
         #region NECO Değişken Bildirimleri

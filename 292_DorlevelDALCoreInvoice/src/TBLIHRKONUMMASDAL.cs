@@ -5,8 +5,8 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Invoice
 {
@@ -15,10 +15,10 @@ namespace Dorlevel.DAL.Core.Invoice
     // audit fields take 1000 to 1003, and the branch id takes 1010, the same number FATANADAL
     // uses. IHRKONUMMASDAL inherits all of these slots unchanged.
     [Serializable()]
-    [RCDesc(RCLocationType.SYSTEM1_SPECIAL7, "TBLIHRKONUMMAS")]
+    [RCDesc(0, "TBLIHRKONUMMAS")]
     #endregion RCDescAttribute
     #region NECODALClassAttribute
-    [NECODALClass(PackageType.Invoice, 0, "TBLIHRKONUMMAS", "TBLIHRKONUMMAS", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLIHRKONUMMAS", "TBLIHRKONUMMAS", 0)]
     #endregion NECODALClassAttribute
     public class TBLIHRKONUMMASDAL : NECODALRoot,
         IBranchStdColumn, IInsertUpdateStdColumn

@@ -2,9 +2,8 @@ using System;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALClassOperate;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Invoice
@@ -15,7 +14,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// number. If they differ, the property reads or writes another column's slot.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.RCPack, 0, "TBLIHRNAKLIYETRA", "TBLIHRNAKLIYETRA", new int[] {0})]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLIHRNAKLIYETRA", "TBLIHRNAKLIYETRA", new int[] {0})]
 	[RCDesc(0, "TBLIHRNAKLIYETRA")]
 	public class TBLIHRNAKLIYETRADAL : NECODALRoot, IBranchStdColumn, IInsertUpdateStdColumn
 	{

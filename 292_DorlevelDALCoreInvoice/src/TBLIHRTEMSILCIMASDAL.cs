@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Logging;
 using Dorlevel.DAL.Core.Common;
 
 
@@ -13,7 +12,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// below declares it again.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.RetailCommerce, 0, "TBLIHRTEMSILCIMAS", "TBLIHRTEMSILCIMAS", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "TBLIHRTEMSILCIMAS", "TBLIHRTEMSILCIMAS", new int[] { 0 })]
     [RCDesc(0, "TBLIHRTEMSILCIMAS")]
     public class TBLIHRTEMSILCIMASDAL : Dorlevel.Database.DAL.NECODALRoot, TSCommonDALFields.IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
     {
@@ -155,7 +154,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// from TBLIHRTEMSILCIMASDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.RetailCommerce, 0, "IHRTEMSILCIMAS", "IHRTEMSILCIMAS", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "IHRTEMSILCIMAS", "IHRTEMSILCIMAS", new int[] { 0 })]
     [RCDesc(0, "IHRTEMSILCIMAS")]
     public class IHRTEMSILCIMASDAL : TBLIHRTEMSILCIMASDAL
     {

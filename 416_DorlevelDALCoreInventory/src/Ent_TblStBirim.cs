@@ -4,13 +4,13 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 namespace Dorlevel.DAL.Core.Inventory
 {
 	// TBLSTBIRIM
 	//
-	[NECODALClass(PackageType.Core, 0, "TBLSTBIRIM", "TBLSTBIRIM", new Int32[]{6})]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLSTBIRIM", "TBLSTBIRIM", new Int32[]{6})]
 	[RCDesc(0, "TBLSTBIRIM")]
 	[Serializable]
     public abstract class TblStBirimDAL : NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
@@ -272,7 +272,7 @@ namespace Dorlevel.DAL.Core.Inventory
 
 	}
 // STBIRIM //Stok Birim Karti
-[NECODALClass(PackageType.Core, 0, "STBIRIM", "STBIRIM", new Int32[]{6})]
+[NECODALClass(PackageType.TEMELSET, 0, "STBIRIM", "STBIRIM", new Int32[]{6})]
 [RCDesc(0, "STBIRIM")]
 [Serializable]
 public class StBirimDAL : TblStBirimDAL

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Inventory
 {
 // TBLSTOKBAR
 	//
-	[NECODALClass(PackageType.Core, 0, "TBLSTOKBAR", "TBLSTOKBAR", new Int32[]{0, 1})]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLSTOKBAR", "TBLSTOKBAR", new Int32[]{0, 1})]
 	[RCDesc(0, "TBLSTOKBAR")]
 	[Serializable]
     public abstract class TblStokBarDAL : NECODALRoot
@@ -160,7 +160,7 @@ namespace Dorlevel.DAL.Core.Inventory
 
 
 // STOKBAR //Stok Barkod
-[NECODALClass(PackageType.Core, 0, "STOKBAR", "STOKBAR", new Int32[]{0, 1})]
+[NECODALClass(PackageType.TEMELSET, 0, "STOKBAR", "STOKBAR", new Int32[]{0, 1})]
 [RCDesc(0, "STOKBAR")]
 [Serializable]
 public class StokBarDAL : TblStokBarDAL

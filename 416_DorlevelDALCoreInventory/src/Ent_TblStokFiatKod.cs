@@ -4,11 +4,11 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 namespace Dorlevel.DAL.Core.Inventory
 {
 // TBLSTOKFIATKOD
-[NECODALClass(PackageType.Core, 0, "TBLSTOKFIATKOD", "TBLSTOKFIATKOD", new Int32[]{1})]
+[NECODALClass(PackageType.TEMELSET, 0, "TBLSTOKFIATKOD", "TBLSTOKFIATKOD", new Int32[]{1})]
 [Serializable]
 public abstract class TblStokFiatKodDAL : NECODALRoot, IEntityStdColumn, IDALSystemFields
 {
@@ -83,7 +83,7 @@ public abstract class TblStokFiatKodDAL : NECODALRoot, IEntityStdColumn, IDALSys
 	}
 //STOKFIATKOD
 //
-[NECODALClass(PackageType.Core, 0, "STOKFIATKOD", "STOKFIATKOD", new Int32[]{1})]
+[NECODALClass(PackageType.TEMELSET, 0, "STOKFIATKOD", "STOKFIATKOD", new Int32[]{1})]
 public class StokFiatKodDAL : TblStokFiatKodDAL
 { }
 }

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: ESNYAPSTSABIT TableType for DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "ESNYAPSTSABIT", "ESNYAPSTSABIT", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "ESNYAPSTSABIT", "ESNYAPSTSABIT", new int[] { 0 })]
     public class EsnYapStSabitDAL : TblStSabitExtendedDAL
     {
     }

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Inventory
 	/// <b>RecordDef Name : </b> ESNSTMAS
 	/// </summary>
 	[System.Serializable]
-	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.NetOpenX, 0, "ESNSTMAS", "ESNSTMAS", new int[] { })]
+	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "ESNSTMAS", "ESNSTMAS", new int[] { })]
 	[Dorlevel.Core.RCDesc(0, "ESNSTMAS")]
 	public class EsnStMasDAL : Dorlevel.Database.DAL.NECODALRoot
 	{

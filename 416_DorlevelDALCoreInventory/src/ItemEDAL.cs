@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Inventory
         /// The attribute id 1 and the GetId argument below must match, or the getter looks up a
         /// different extended field. The cardinality is one to one.
         /// </summary>
-        [NECOExtendedDALPropertyAttribute(1, DataCardinality.One, DataCardinality.One)]
+        [NECOExtendedDALPropertyAttribute(1, DataCardinality.Single, DataCardinality.Single)]
         public StSabitEkEkrDAL Supplemental
         {
             get
@@ -24,12 +24,12 @@ namespace Dorlevel.DAL.Core.Inventory
         /// <summary>
         /// Same rule with id 2: the attribute id and the GetId argument change together.
         /// </summary>
-        [NECOExtendedDALPropertyAttribute(2, DataCardinality.One, DataCardinality.One)]        
-        public StokBilDAL ItemInfo
+        [NECOExtendedDALPropertyAttribute(2, DataCardinality.Single, DataCardinality.Single)]        
+        public STOKBIL ItemInfo
         {
             get
             {
-                return base.GetFieldObjectValue<StokBilDAL>(NECOExtendedDALPropertyAttribute.GetId(2));
+                return base.GetFieldObjectValue<STOKBIL>(NECOExtendedDALPropertyAttribute.GetId(2));
             }
         }        
     }

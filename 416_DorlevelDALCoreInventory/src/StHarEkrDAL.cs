@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: STHAR_EKR TableType for DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "STHAR_EKR", "STHAR_EKR", new int[] { 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STHAR_EKR", "STHAR_EKR", new int[] { 1020 })]
     public class StHarEkrDAL : StHarDAL
     {
         // Read-only calculated fields start at 100 here. Incoming and outgoing quantities are two

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: STSABIT TableType for extended DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "STSABIT", "STSABIT", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STSABIT", "STSABIT", new int[] { 0 })]
     public class StSabitExtendedDAL : TblStSabitExtendedDAL
     {
         // Virtual field with a getter only, so the value is read here and never set. The attribute

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: STSABITEKR TableType for extended DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "STSABITEKR", "STSABITEKR", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STSABITEKR", "STSABITEKR", new int[] { 0 })]
     public class StSabitExtendedEkrDAL : StSabitExtendedDAL
     {
         // Calculated fields continue from 128 in the base class as 129 to 140. Each attribute

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: STSABITEKR TableType for extended grid DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "STSABITEKR", "STSABITEKR", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STSABITEKR", "STSABITEKR", new int[] { 0 })]
     public class StSabitExtendedGridDAL : StSabitExtendedEkrDAL
     {
         // Button fields start at 150, leaving a gap after 140. The string value is always empty;

@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Core;
 using Dorlevel.Packages;
 
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Inventory
 	/// number in the attribute and in the Get and Set calls must stay equal, or the property
 	/// reaches a different column from the one its attribute names.
 	/// </summary>
-	[NECODALClass(PackageType.B1, 0, "TBLESNSTMAS", "TBLESNSTMAS", NECODALLayer.DAL_Standard, NECODALLayer.DAL_Nosyo)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLESNSTMAS", "TBLESNSTMAS", 0, 1)]
 	[RCDesc(0, "TBLESNSTMAS")]
 	[Serializable]
 	public abstract class TblEsnStMasDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields

@@ -4,12 +4,12 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 namespace Dorlevel.DAL.Core.Inventory
 {
 // TBLESNYAPMAS
-[NECODALClass(PackageType.Core, 0, "TBLESNYAPMAS", "TBLESNYAPMAS", new Int32[]{1})]
+[NECODALClass(PackageType.TEMELSET, 0, "TBLESNYAPMAS", "TBLESNYAPMAS", new Int32[]{1})]
 [Serializable]
 public abstract class TblEsnYapMasDAL : NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
 {
@@ -210,13 +210,13 @@ public abstract class TblEsnYapMasDAL : NECODALRoot, IEntityStdColumn, IInsertUp
 	}
 	//ESNYAPMAS
 	//
-	[NECODALClass(PackageType.Core, 0, "ESNYAPMAS", "ESNYAPMAS", new Int32[]{1})]
+	[NECODALClass(PackageType.TEMELSET, 0, "ESNYAPMAS", "ESNYAPMAS", new Int32[]{1})]
 	public class EsnYapMasDAL : TblEsnYapMasDAL
 	{
 	}
 	//ESNYAPMASEKR sp
 	//
-	[NECODALClass(PackageType.Core, 0, "ESNYAPMASEKR", "ESNYAPMASEKR", new Int32[]{1})]
+	[NECODALClass(PackageType.TEMELSET, 0, "ESNYAPMASEKR", "ESNYAPMASEKR", new Int32[]{1})]
 	public class EsnYapMasEkrDAL : EsnYapMasDAL
 	{
 		// Stok Adi

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Core.Inventory;
 
 namespace Dorlevel.DAL.Core.Inventory
@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: TBLSTHACIM TableType for DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "TBLSTHACIM", "TBLSTHACIM", new int[] { 1 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLSTHACIM", "TBLSTHACIM", new int[] { 1 })]
     public abstract class TblStHacimDAL : NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn
     {
         // The group code and group name take indexes 1 and 2. Indexes 3 to 6 are not mapped in

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Description: TBLSTMUHDETAY TableType for DAL (runtime) class
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "TBLSTMUHDETAY", "TBLSTMUHDETAY", new int[] { 0, 2 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLSTMUHDETAY", "TBLSTMUHDETAY", new int[] { 0, 2 })]
     public abstract class TblStMuhDetayDAL : NECODALRoot   
     {
         // Read and written as short, so a value must fit in the range -32768 to 32767.

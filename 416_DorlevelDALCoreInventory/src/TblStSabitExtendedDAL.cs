@@ -1,10 +1,8 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.CIDField;
 using Dorlevel.Database.DAL;
-using RCSystem2.Common.DORLEVEL.DALBase;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
 

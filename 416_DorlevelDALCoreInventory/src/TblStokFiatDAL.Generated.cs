@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Inventory
 	/// <b>RecordDef Name : </b> TBLSTOKFIAT
 	/// </summary>
 	[System.Serializable]
-	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.NetOpenX, 0, "TBLSTOKFIAT", "TBLSTOKFIAT", new int[] { 0})]
+	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLSTOKFIAT", "TBLSTOKFIAT", new int[] { 0})]
 	public abstract class TblStokFiatDAL : Dorlevel.Database.DAL.NECODALRoot
 	{
 		#region Public Properties
@@ -245,7 +245,7 @@ namespace Dorlevel.DAL.Core.Inventory
 	/// <b>RecordDef Name : </b> STOKFIAT
 	/// </summary>
 	[System.Serializable]
-	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.NetOpenX, 0, "STOKFIAT", "STOKFIAT", new int[] { 0})]
+	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STOKFIAT", "STOKFIAT", new int[] { 0})]
 	public class StokFiatDAL : Dorlevel.DAL.Core.Inventory.TblStokFiatDAL
 	{
 		#region Expressions

@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Inventory
 	/// <b>RecordDef Name : </b> TBLSTOKPH
 	/// </summary>
 	[System.Serializable]
-	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.NetOpenX, 0, "TBLSTOKPH", "TBLSTOKPH", new int[] { 0,1,2,4,32})]
+	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLSTOKPH", "TBLSTOKPH", new int[] { 0,1,2,4,32})]
 	public abstract class TblStokPHDAL : Dorlevel.Database.DAL.NECODALRoot
 	{
 		#region Public Properties
@@ -448,7 +448,7 @@ namespace Dorlevel.DAL.Core.Inventory
 	/// <b>RecordDef Name : </b> STOKPH
 	/// </summary>
 	[System.Serializable]
-	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.NetOpenX, 0, "STOKPH", "STOKPH", new int[] { 0,1,2,4,32})]
+	[Dorlevel.Database.DAL.NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STOKPH", "STOKPH", new int[] { 0,1,2,4,32})]
 	public class StokPHDAL : Dorlevel.DAL.Core.Inventory.TblStokPHDAL
 	{
 	}

@@ -5,7 +5,7 @@ using Dorlevel.Database.DAL;
 namespace Dorlevel.DAL.Core.Inventory
 {
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Inventory, 0, "STHAR_EKR", "STHAR_EKR", new int[] { 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STHAR_EKR", "STHAR_EKR", new int[] { 1020 })]
     public class UIStHarEkrDAL : StHarEkrDAL
     {
         // Unlike the inherited calculated fields, Balance has a setter, so a value can be written

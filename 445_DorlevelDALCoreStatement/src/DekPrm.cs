@@ -1,8 +1,8 @@
 using System;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core;
 
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Statement
     /// columns use field numbers 1 to 4.
     /// </summary>
     [Serializable]
-	[NECODALClass(Packages.PackageType.Dorlevel, 0, "TBLDEKPRM", "TBLDEKPRM", new int[] { 1011 })]
+	[NECODALClass(Packages.PackageType.TEMELSET, 0, "TBLDEKPRM", "TBLDEKPRM", new int[] { 1011 })]
 	[RCDesc(0, "TBLDEKPRM")]
 	public abstract class TblDekPrmDAL : NECODALRoot, IEntityStdColumn
 	{
@@ -101,7 +101,7 @@ namespace Dorlevel.DAL.Core.Statement
     /// </summary>
     [Serializable]
 	[RCDesc(0, "DEKPRM")]
-    [NECODALClass(Packages.PackageType.Dorlevel, 0, "DEKPRM", "DEKPRM", new int[] { 1011 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "DEKPRM", "DEKPRM", new int[] { 1011 })]
     public class DekPrmDAL : TblDekPrmDAL
     {
         #region Constructor

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Statement
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Statement
 	/// TBLDEKOPRM, with the same key index 0.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Statement,0,"DEKOPRM","DEKOPRM", new int[] {0})]
+	[NECODALClass(PackageType.TEMELSET,0,"DEKOPRM","DEKOPRM", new int[] {0})]
 	[RCDesc(0,"DEKOPRM")]
 	 public class DekoPrmDAL : TblDekoPrmDAL
 	{

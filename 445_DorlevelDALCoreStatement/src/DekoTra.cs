@@ -1,9 +1,10 @@
 using System;
 using Dorlevel.DAL.Common;
+using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Statement
 {
@@ -13,7 +14,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0, "Table of Voucher Transaction")]
 	[NECODALClass(
-		Packages.PackageType.Dorlevel,
+		Packages.PackageType.TEMELSET,
 		0,
 		"TBLDEKOTRA",
 		"TBLDEKOTRA",
@@ -667,7 +668,7 @@ namespace Dorlevel.DAL.Core.Statement
     [Serializable]
     [RCDesc(0, "View of Voucher Transaction")]
     [NECODALClass(
-        Packages.PackageType.Dorlevel,
+        Packages.PackageType.TEMELSET,
         0,
         "DEKOTRA",
         "DEKOTRA",

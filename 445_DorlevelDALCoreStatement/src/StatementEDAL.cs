@@ -12,10 +12,10 @@ namespace Dorlevel.DAL.Core.Statement
         /// The id in this attribute must match the one passed to GetId. One header holds many
         /// items.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.None, DataCardinality.Many)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public UIDekoTraDAL StatementItem
         {
-            get { return GetFieldObjectValue<UIDekoTraDAL>(NECOExtendedDALProperty.GetId(1)); }
+            get { return GetFieldObjectValue<UIDekoTraDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }
         }
     }
 }

@@ -3,7 +3,7 @@ using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Statement
 {
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Statement
 	 /// </summary>
 	[Serializable]
 	[RCDesc(0,"TBLDEKSERIDAL")]
-	[NECODALClass(PackageType.Statement,0,"TBLDEKSERI","TBLDEKSERI", new int[] {0})]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDEKSERI","TBLDEKSERI", new int[] {0})]
 	 public class TblDekSeriDAL : NECODALRoot
 	{
 
@@ -69,7 +69,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0,"DEKSERIDAL")]
 	
-	[NECODALClass(PackageType.Statement,0,"DEKSERI","DEKSERI", new int[] {0})]
+	[NECODALClass(PackageType.TEMELSET,0,"DEKSERI","DEKSERI", new int[] {0})]
 	 public class DekSeriDAL : TblDekSeriDAL
 	{
 	}

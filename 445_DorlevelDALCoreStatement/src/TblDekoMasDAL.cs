@@ -2,10 +2,10 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;
 using System.Runtime.InteropServices;
@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0,"Table of Voucher Master")]
 	
-	[NECODALClass(PackageType.Statement,0,"TBLDEKOMAS","TBLDEKOMAS", new int[]{1020})]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDEKOMAS","TBLDEKOMAS", new int[]{1020})]
 	 public class TblDekoMasDAL : NECODALRoot, IBranchStdColumn
 	{
 	#region fields
@@ -191,7 +191,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Guid("E2EF4954-7271-425b-A012-ACF9CB7E73EB")]
 	[Serializable]
 	[RCDesc(0,"View of Voucher Master")]
-	[NECODALClass(PackageType.Statement, 0,"DEKOMAS", "DEKOMAS", new int[] {1020})]
+	[NECODALClass(PackageType.TEMELSET, 0,"DEKOMAS", "DEKOMAS", new int[] {1020})]
 	 public class DekoMasDAL : TblDekoMasDAL
 	{
 
@@ -209,7 +209,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0,"UI View of Voucher Master")]
 	
-	[NECODALClass(PackageType.Statement, 0,"DEKOMAS", "DEKOMAS", new int[] {1020})]
+	[NECODALClass(PackageType.TEMELSET, 0,"DEKOMAS", "DEKOMAS", new int[] {1020})]
 	public class UIDekoMasDAL : DekoMasDAL
 	{
 		// There is no setter. The text comes from runtime column 100.

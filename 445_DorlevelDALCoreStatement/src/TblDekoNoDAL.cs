@@ -2,8 +2,8 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Statement
 {
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0,"TBLDEKONO")]
 	
-	[NECODALClass(PackageType.Statement,0,"TBLDEKONO","TBLDEKONO", new int[] {1})]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDEKONO","TBLDEKONO", new int[] {1})]
 	 public abstract class TblDekoNoDAL : NECODALRoot, IBranchStdColumn
 	{
 
@@ -55,7 +55,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0,"DEKONODAL")]
 	
-	[NECODALClass(PackageType.Statement,0,"DEKONO","DEKONO", new int[] {1})]
+	[NECODALClass(PackageType.TEMELSET,0,"DEKONO","DEKONO", new int[] {1})]
 	 public class DekoNoDAL : TblDekoNoDAL
 	{
 	}

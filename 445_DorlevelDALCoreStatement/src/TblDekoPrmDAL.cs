@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
 
@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.Statement
 	[Serializable]
 	[RCDesc(0,"TBLDEKOPRM")]
 	
-	[NECODALClass(PackageType.Statement,0,"TBLDEKOPRM","TBLDEKOPRM", new int[] {0})]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDEKOPRM","TBLDEKOPRM", new int[] {0})]
 	 public abstract class TblDekoPrmDAL : NECODALRoot, IInsertUpdateStdColumn
 	{
 

@@ -8,8 +8,8 @@ namespace Dorlevel.DAL.Core.Statement
 {
     [System.Serializable]
     [Dorlevel.Core.RCDesc(0, "UI View of Voucher Transaction")]
-    [NECODALClassAttribute(PackageType.Core,
-    SystemLevel.Merge, "DEKOTRAEKR", "DEKOTRAEKR", 2, 3, 4)]
+    [NECODALClassAttribute(PackageType.TEMELSET,
+    0, "DEKOTRAEKR", "DEKOTRAEKR", 2, 3, 4)]
     [Guid("08B78E5D-B33E-473e-A7EF-20A3EB363A5E")]
     public class UIDekoTraDAL : DekoTraDAL
     {
@@ -23,7 +23,7 @@ namespace Dorlevel.DAL.Core.Statement
             {
                 switch (base.RowState)
                 {
-                    case System.Data.DataRowState.Added: return Database.RowState.Added;
+                    case System.Data.DataRowState.Added: return Database.RowState.Inserted;
                     case System.Data.DataRowState.Deleted: return Database.RowState.Deleted;
                     case System.Data.DataRowState.Modified: return Database.RowState.Modified;
                     default: return Database.RowState.Unchanged;

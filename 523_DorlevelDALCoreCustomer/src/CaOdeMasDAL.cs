@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
 using Dorlevel.Database;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -10,8 +10,8 @@ namespace Dorlevel.DAL.Core.Customer
     /// Adds no members; the attributes alone register this type for CAODEMAS over TblCaOdeMasDAL.
     /// </summary>
     [Serializable]
-    [RCDescAttribute((int)NAMEID.CAODEMAS, "CAODEMAS")]
-    [NECODALClass(PackageType.CorePackage, TableNameID.CAODEMAS, "CAODEMAS", "CAODEMAS",(int)PrimaryKeys.DataCardId2RowNumber)]
+    [RCDescAttribute(0, "CAODEMAS")]
+    [NECODALClass(PackageType.TEMELSET, 0, "CAODEMAS", "CAODEMAS", 0)]
 
     public class CaOdeMasDAL : TblCaOdeMasDAL
     {

@@ -1,14 +1,14 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
 using Dorlevel.Database;
 
 namespace Dorlevel.DAL.Core.Customer
 {
     [Serializable]
-    [NECODALClass(PackageType.CorePackage, TableNameID.CASABIT,
-        "CASABIT", "CASABIT", (int)PrimaryKeys.DataCardId2RowNumber)]
+    [NECODALClass(PackageType.TEMELSET, 0,
+        "CASABIT", "CASABIT", 2)]
 
     public class CaSabitExtendDAL : TblCaSabitExtendDAL
     {

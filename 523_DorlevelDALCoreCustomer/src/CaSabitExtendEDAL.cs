@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
 
@@ -14,7 +13,7 @@ namespace Dorlevel.DAL.Core.Customer
         /// allow for it being absent. The number in the attribute must match the GetId(1) call in
         /// the getter.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.ZeroOrOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
         public CASABITEKDAL Supplemental
         {
             get { return GetFieldObjectValue<CASABITEKDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }
@@ -24,7 +23,7 @@ namespace Dorlevel.DAL.Core.Customer
         /// Extended property 2 follows the same one-to-zero-or-one rule and is read through
         /// GetId(2).
         /// </summary>
-        [NECOExtendedDALProperty(2, DataCardinality.One, DataCardinality.ZeroOrOne)]
+        [NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Single)]
         public CariMektupDAL CustomerInfo
         {
             get { return GetFieldObjectValue<CariMektupDAL>(NECOExtendedDALPropertyAttribute.GetId(2)); }

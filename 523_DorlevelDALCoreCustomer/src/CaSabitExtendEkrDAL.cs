@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
 using Dorlevel.Database;
 using Dorlevel.Core.UI;
 
@@ -13,8 +13,8 @@ namespace Dorlevel.DAL.Core.Customer
     /// a load.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.CorePackage, TableNameID.CASABITEKR,
-        "CASABITEKR", "CASABITEKR", (int)PrimaryKeys.DataCardId2RowNumber)]
+    [NECODALClass(PackageType.TEMELSET, 0,
+        "CASABITEKR", "CASABITEKR", 2)]
     public class CaSabitExtendEkrDAL : CaSabitExtendDAL
     {
         /// <summary>
@@ -124,8 +124,8 @@ namespace Dorlevel.DAL.Core.Customer
     /// CARI_KOD.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.CorePackage, TableNameID.CASABITEKR,
-        "CASABITEKR", "CASABITEKR", (int)PrimaryKeys.DataCardId2RowNumber)]
+    [NECODALClass(PackageType.TEMELSET, 0,
+        "CASABITEKR", "CASABITEKR", 2)]
     public class UICaSabitExtendEkrDAL : CaSabitExtendEkrDAL
     {
         /// <summary>

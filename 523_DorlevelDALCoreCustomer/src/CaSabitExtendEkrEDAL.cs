@@ -1,9 +1,7 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.Service;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -14,13 +12,13 @@ namespace Dorlevel.DAL.Core.Customer
     [Serializable]
     public class CaSabitExtendEkrEDAL : CaSabitExtendEkrDAL
     {
-        [NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.ZeroOrOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
         public CaSabitEkEkrDAL Supplemental
         {
             get { return GetFieldObjectValue<CaSabitEkEkrDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }
         }
 
-        [NECOExtendedDALProperty(2, DataCardinality.One, DataCardinality.ZeroOrOne)]
+        [NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Single)]
         public CariMektupDAL CustomerInfo
         {
             get { return GetFieldObjectValue<CariMektupDAL>(NECOExtendedDALPropertyAttribute.GetId(2)); }

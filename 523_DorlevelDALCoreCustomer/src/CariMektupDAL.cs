@@ -2,7 +2,6 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.XmlMapping;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -10,7 +9,7 @@ namespace Dorlevel.DAL.Core.Customer
 	/// Data Access Layer for CARIMEKTUP table
 	/// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.Core, 0, "CARIMEKTUP", "CARIMEKTUP", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "CARIMEKTUP", "CARIMEKTUP", new int[] { 0 })]
     [RCDesc(0, "CARIMEKTUP")]
     public class CariMektupDAL: TblCariMektupDAL
     {

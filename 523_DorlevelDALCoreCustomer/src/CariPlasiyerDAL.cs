@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
 using Dorlevel.Database;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -11,9 +11,9 @@ namespace Dorlevel.DAL.Core.Customer
     /// from TBLCARIPLASIYER.
     /// </summary>
     [Serializable]
-    [RCDescAttribute((int)NAMEID.CARIPLASIYER, "CARIPLASIYER")]
-    [NECODALClass(PackageType.CorePackage, TableNameID.CARIPLASIYER,
-        "CARIPLASIYER", "CARIPLASIYER", (int)PrimaryKeys.DataCardId1RowNumber)]
+    [RCDescAttribute(0, "CARIPLASIYER")]
+    [NECODALClass(PackageType.TEMELSET, 0,
+        "CARIPLASIYER", "CARIPLASIYER", (int)CARI_PLASIYER_COLUMN.PLASIYER_KODU)]
     public class CariPlasiyerDAL : TblCariPlasiyerDAL
     {
     }

@@ -6,7 +6,7 @@ using Dorlevel.Database;
 namespace Dorlevel.DAL.Core.Customer
 {
     [Serializable]
-    [RCDesc((int)NAMEID.LZSER_NAMEID_NEXTNUMBER, "Customer Transaction Cancelation")]
+    [RCDesc(0, "Customer Transaction Cancelation")]
     public class CustomerTransCancelID : NECOInputData
     {
         /// <summary>

@@ -2,13 +2,11 @@ using System;
 
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using Dorlevel.Exceptions;
-using Dorlevel.Globalization;
-using Dorlevel.Logger;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.Common;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -18,7 +16,7 @@ namespace Dorlevel.DAL.Core.Customer
 	/// get and set calls, and both must stay equal, or the attribute names one column while the
 	/// accessors touch another.
 	/// </summary>
-	[NECODALClass(PackageType.A4N, 0, "TBLCAODEMAS", "TBLCAODEMAS", 
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLCAODEMAS", "TBLCAODEMAS", 
 		new int[] { 0 })]
 	[RCDesc(0, "TBLCAODEMAS")]
 	[Serializable]

@@ -1,10 +1,9 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Common.TsCommonDALDefs;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.Customer;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -15,8 +14,8 @@ namespace Dorlevel.DAL.Core.Customer
     /// branch and entity-branch values are not forced on this type.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.CorePackage, TableNameID.CASABIT,
-        "CASABIT", "CASABIT", (int)PrimaryKeys.DataCardId2RowNumber)]
+    [NECODALClass(PackageType.TEMELSET, 0,
+        "CASABIT", "CASABIT", 2)]
     [DontForceSystemFieldValue(typeof(IEntityStdColumn))]
     [DontForceSystemFieldValue(typeof(IBranchEntityStdColumns))]
     [DontForceSystemFieldValue(typeof(IBranchStdColumn))]

@@ -1,11 +1,9 @@
 using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Core.Validation;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.XmlMapping;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -14,7 +12,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// This DAL class is designed to be abstract, for using its properties and methods use CariMektupDAL class instead.
     /// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.Core, 0, "TBLCARIMEKTUP", "TBLCARIMEKTUP", new int[] { 0 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "TBLCARIMEKTUP", "TBLCARIMEKTUP", new int[] { 0 })]
     [RCDesc(0, "TBLCARIMEKTUP")]
     public abstract class TblCariMektupDAL : NECODALRoot
     {

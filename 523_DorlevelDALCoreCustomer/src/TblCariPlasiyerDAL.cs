@@ -1,11 +1,10 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.SQL;
 using Dorlevel.Database.DAL;
+using Dorlevel.Packages;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Common.TsCommonDALDefs;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -16,9 +15,9 @@ namespace Dorlevel.DAL.Core.Customer
     /// out here.
     /// </summary>
     [Serializable]
-    [RCDescAttribute((int)NAMEID.TBLCARIPLASIYER, "TBLCARIPLASIYER")]
-    [NECODALClass(PackageType.CorePackage, TableNameID.TBLCARIPLASIYER,
-        "TBLCARIPLASIYER", "TBLCARIPLASIYER", (int)PrimaryKeys.DataCardId1RowNumber)]
+    [RCDescAttribute(0, "TBLCARIPLASIYER")]
+    [NECODALClass(PackageType.TEMELSET, 0,
+        "TBLCARIPLASIYER", "TBLCARIPLASIYER", (int)CARI_PLASIYER_COLUMN.PLASIYER_KODU)]
     public class TblCariPlasiyerDAL : NECODALRoot, Database.DAL.DALIUStdColumn.IInsertUpdateStdColumn,
          IBranchEntityStdColumns, IBranchStdColumn,IEntityStdColumn
     {

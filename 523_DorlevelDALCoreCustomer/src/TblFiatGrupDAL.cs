@@ -5,6 +5,7 @@
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
     using Dorlevel.DAL.Core.Common;
+    using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
     using Dorlevel.Packages;
 
     #endregion
@@ -13,23 +14,23 @@
     {
         /// <summary>
         /// Price group table. KeyFields lists only FGRUP, so GroupCode is the only column this
-        /// mapping uses as the key. The branch and entity columns come from TKCommon.
+        /// mapping uses as the key. The branch and entity columns come from TSCommonDALFields.
         /// </summary>
         [Serializable]
-        [NECODALClass(PackageType.Core, RC = "TBLFIATGRUP", Table = "TBLFIATGRUP", KeyFields = new int[] { Field.FGRUP })]
-        [RCDesc("TBLFIATGRUP")]
-        public class TblFiatGrupDAL : NECODALRoot, IBranchEntityStdColumns
+        [NECODALClass(PackageType.TEMELSET, 0, "TBLFIATGRUP", "TBLFIATGRUP", Field.FGRUP)]
+        [RCDesc(0, "TBLFIATGRUP")]
+        public partial class TblFiatGrupDAL : NECODALRoot, IBranchEntityStdColumns
         {
             #region GetterSetter
 
-            [NECODALProperty(Field.FGRUP)]
+            [NECODALProperty(Field.FGRUP, "FGRUP")]
             public string GroupCode
             {
                 get { return base.GetFieldStringValue(Field.FGRUP); }
                 set { base.SetFieldValue(Field.FGRUP, value); }
             }
 
-            [NECODALProperty(Field.GACIKLAMA)]
+            [NECODALProperty(Field.GACIKLAMA, "GACIKLAMA")]
             public string Description
             {
                 get { return base.GetFieldStringValue(Field.GACIKLAMA); }
@@ -47,15 +48,15 @@
             [Branch]
             public int BranchId
             {
-                get { return base.GetFieldIntegerValue(TKCommon.Field.BranchId); }
-                set { base.SetFieldValue(TKCommon.Field.BranchId, value); }
+                get { return base.GetFieldIntegerValue(BRANCH_COL_ID); }
+                set { base.SetFieldValue(BRANCH_COL_ID, value); }
             }
 
             [Entity]
             public int EntityId
             {
-                get { return base.GetFieldIntegerValue(TKCommon.Field.EntityId); }
-                set { base.SetFieldValue(TKCommon.Field.EntityId, value); }
+                get { return base.GetFieldIntegerValue(ENTITY_COL_ID); }
+                set { base.SetFieldValue(ENTITY_COL_ID, value); }
             }
 
             #endregion
@@ -66,8 +67,8 @@
         /// FIATGRUP table. Only the class attributes differ.
         /// </summary>
         [Serializable]
-        [RCDesc("FIATGRUP")]
-        [NECODALClass(PackageType.Core, RC = "FIATGRUP", Table = "FIATGRUP", KeyFields = new int[] { Field.FGRUP })]
+        [RCDesc(0, "FIATGRUP")]
+        [NECODALClass(PackageType.TEMELSET, 0, "FIATGRUP", "FIATGRUP", Field.FGRUP)]
         public class FiatGrupDAL : TblFiatGrupDAL
         {
 

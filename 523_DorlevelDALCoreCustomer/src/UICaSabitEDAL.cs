@@ -1,9 +1,7 @@
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Core.Validation;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.XmlMapping;
 
 
 namespace Dorlevel.DAL.Core.Customer

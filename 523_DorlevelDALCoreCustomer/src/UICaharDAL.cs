@@ -1,11 +1,8 @@
 using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.XmlMapping;
-using Dorlevel.Client;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Validation;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -14,7 +11,7 @@ namespace Dorlevel.DAL.Core.Customer
 	/// UI Data Access Layer class for CAHAR
 	/// </summary>
     [Serializable]
-    [NECODALClass(Packages.PackageType.Core, 0, "DAL class for CAHAR", "CAHAREKR", new int[] { 23 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "DAL class for CAHAR", "CAHAREKR", new int[] { 23 })]
     public class UICaharDAL : CaharExtendedDAL
     {
         #region UI Expressions

@@ -1,10 +1,8 @@
 using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Core.Validation;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.XmlMapping;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -14,7 +12,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// </summary>
     [Serializable]
     [RCDesc(0, "CariEmailDAL")]
-    [NECODALClass(Packages.PackageType.Core, 0, "CARIEMAIL", "CARIEMAIL", new int[] { 1020 })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "CARIEMAIL", "CARIEMAIL", new int[] { 1020 })]
     public class UICariEmailDAL : CariEmailDAL
     {
         #region UI Expressions

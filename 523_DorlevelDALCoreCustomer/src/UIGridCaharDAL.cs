@@ -4,8 +4,6 @@
     using Dorlevel.Database.DAL;
     using Dorlevel.Packages;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.Database.Query.FieldExpression;
-    using Dorlevel.Database.Query.Interface;
 
     #endregion
 

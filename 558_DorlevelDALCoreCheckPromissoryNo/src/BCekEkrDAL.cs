@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Concrete entity for table BCEKEKR. All its columns come from UICekSenExtendedDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.S, 0, "BCEKEKR", "BCEKEKR", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BCEKEKR", "BCEKEKR", 1)]
     [RCDesc(0, "BCEKEKR")]
     public class BCekEkrDAL : UICekSenExtendedDAL
     {

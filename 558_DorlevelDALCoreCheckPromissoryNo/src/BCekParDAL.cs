@@ -4,10 +4,7 @@ using Dorlevel.Packages;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.Database.Query;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -15,8 +12,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Concrete type for BCEKPAR. Its number array matches the one on its abstract base.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BCEKPAR", "BCEKPAR", new int[] { 1011 })]
-    [RCDesc("BCEKPARDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BCEKPAR", "BCEKPAR", new int[] { 1011 })]
+    [RCDesc(0, "BCEKPARDAL")]
     public class BCekParDAL : TBLBCEKPARDAL
     {
     }

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// and 1 must match the attributes.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BCEKVERILKOD", "BCEKVERILKOD", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BCEKVERILKOD", "BCEKVERILKOD", 0)]
     [RCDesc(0, "BCEKVERILKOD")]
     public class BCekVerilKodDAL : NECODALRoot 
     {

@@ -11,8 +11,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// array.
     /// </summary>
     [Serializable]
-    [RCDesc("BSENEKR")]
-    [NECODALClass(PackageType.Core, 0, "BSENEKR", "BSENEKR", new int[] { 1 })]
+    [RCDesc(0, "BSENEKR")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSENEKR", "BSENEKR", new int[] { 1 })]
     public class BSenEkrDAL : UICekSenExtendedDAL
     {
     }

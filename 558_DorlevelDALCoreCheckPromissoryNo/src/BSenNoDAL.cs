@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// </summary>
     [Serializable]
     [RCDesc(0, "BSENNODAL")]
-    [NECODALClass(PackageType.S, 0, "BSENNO", "BSENNO", 1010)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSENNO", "BSENNO", 1010)]
     public class BSenNoDAL : CekSenNoBaseDAL
     {
     }

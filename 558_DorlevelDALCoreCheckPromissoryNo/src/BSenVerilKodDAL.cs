@@ -2,14 +2,9 @@ using System;
 
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
-using Dorlevel.Database.Connection;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Query;
 using Dorlevel.Core;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.DAL.Core.Caris.UI;
-using Dorlevel.DAL.Core.Common.UI;
 
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
@@ -19,8 +14,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// column changes.
     /// </summary>
     [Serializable]
-    [RCDesc("BSENVERILKOD")]
-    [NECODALClass(PackageType.Core, 0, "BSENVERILKOD", "BSENVERILKOD", new int[]{0})]
+    [RCDesc(0, "BSENVERILKOD")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSENVERILKOD", "BSENVERILKOD", new int[]{0})]
     public class BSenVerilKodDAL : NECODALRoot
     {
         // The indexes 0 and 1 in the attributes must match those used in the getters and setters.

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         /// <summary>
         /// Items holds the slip's rows of type gtDAL, zero or more per slip.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.ZeroToMany, DataCardinality.One)]
-        public gtDAL Items { get { return GetFieldObjectValue<gtDAL>(NECOExtendedDALProperty.GetId(1)); } }
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
+        public gtDAL Items { get { return GetFieldObjectValue<gtDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); } }
     }
 }

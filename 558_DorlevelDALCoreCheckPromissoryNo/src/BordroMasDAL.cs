@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
     [Serializable]
     [RCDesc(0, "BORDROMAS")]
-    [NECODALClass(PackageType.Core, 0, "BORDROMAS", "BORDROMAS", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMAS", "BORDROMAS", 1010, 1, 2, 20)]
     public class BordroMasDAL : TblBordroMasDAL
     {
     }
@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// </summary>
     [Serializable]
     [RCDesc(0, "UIBordroMas")]
-    [NECODALClass(PackageType.Core, 0, "BORDROMAS", "BORDROMAS", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMAS", "BORDROMAS", 1010, 1, 2, 20)]
     public class UIBordroMasDAL : BordroMasDAL
     {
         /// <summary>

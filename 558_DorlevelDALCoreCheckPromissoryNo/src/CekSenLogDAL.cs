@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// TblCekSenLogDAL.
     /// </summary>
     [RCDesc(0, "CEKSENLOG")]
-    [NECODALClass(PackageType.S, 0, "CEKSENLOG", "CEKSENLOG", 6)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CEKSENLOG", "CEKSENLOG", 6)]
     [Serializable]
     public class CekSenLogDAL : TblCekSenLogDAL
     {
@@ -25,7 +25,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// columns. Their ids start at 50, clear of the 0 to 18 used by the base class.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.S, 0, "CEKSENLOG", "CEKSENLOG", 6)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CEKSENLOG", "CEKSENLOG", 6)]
     [RCDesc(0, "CEKSENLOG")]
     public class UICekSenLogDAL : CekSenLogDAL
     {

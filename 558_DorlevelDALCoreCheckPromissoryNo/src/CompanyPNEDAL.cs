@@ -2,12 +2,7 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Connection;
-using Dorlevel.Database.Query;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.DAL.Core.Common.UI;
-using Dorlevel.DAL.Core.Caris.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -26,7 +21,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     public class CompanyPNoteEDAL : UIBSenExtendedDAL
     {
         [NECOExtendedDALProperty(1,
-            DataCardinality.One, DataCardinality.Many)]
+            DataCardinality.Single, DataCardinality.Multiple)]
         public UICekSenLogDAL Logs
         {
             get

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         /// <summary>
         /// Extended property 1 links zero or more log rows to one note record.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.ZeroToMany, DataCardinality.One)]
-        public UICekSenLogDAL Logs { get { return GetFieldObjectValue<UICekSenLogDAL>(NECOExtendedDALProperty.GetId(1)); } }
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
+        public UICekSenLogDAL Logs { get { return GetFieldObjectValue<UICekSenLogDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); } }
     }
 }

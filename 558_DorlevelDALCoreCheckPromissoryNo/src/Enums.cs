@@ -76,10 +76,10 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         {
             // The four module values this type lists. A ModuleType member that can be stored in
             // MODULNO but is missing here is not among them.
-            yield return (short)ModuleType.ReceivedChecks_PromissoryNotes;
-            yield return (short)ModuleType.IssuedChecks;
-            yield return (short)ModuleType.SlipType2;
-            yield return (short)ModuleType.SlipType3; 
+            yield return (short)ModuleType.CustomerCheck;
+            yield return (short)ModuleType.CustomerPNote;
+            yield return (short)ModuleType.CompanyCheck;
+            yield return (short)ModuleType.CompanyPNote; 
         }
     }
 
@@ -153,8 +153,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         protected override IEnumerable<char> GetEnumValues()
         {
             // Only two slip types are listed; any other BORDROTIP character is outside this list.
-            yield return (char)SlipType.CollectionSlip;
-            yield return (char)SlipType.FinanceExp;
+            yield return (char)SlipType.Received;
+            yield return (char)SlipType.Issued;
         }
     }
 }

@@ -4,9 +4,7 @@ using System.Runtime.InteropServices;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Connection;
 
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -16,7 +14,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// the key string is what gets stored, not the property name.
     /// </summary>
     [Serializable]
-    [RCDesc("Bounced Protested Commob Data")]
+    [RCDesc(0, "Bounced Protested Commob Data")]
     [Guid("66E18BCC-DF36-47c2-9600-B5ECA06D27D9")]
     [ComVisible(true)]
     public abstract class IFDOfBouncedProtested : NECOInputData
@@ -271,7 +269,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// the source (supplier or bank) and the kind (cheque or note) are told apart by type alone.
     /// </summary>
     [Serializable]
-    [RCDesc("Bounced Check From Supplier Data")]
+    [RCDesc(0, "Bounced Check From Supplier Data")]
     [Guid("49A5E36B-12B9-4b3f-BC06-04C172CAD479")]
     [ComVisible(true)]
     public class IFDOfBouncedCheckFromSupplier : IFDOfBouncedProtested
@@ -279,7 +277,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     }
 
     [Serializable]
-    [RCDesc("Protested PNote From Supplier Data")]
+    [RCDesc(0, "Protested PNote From Supplier Data")]
     [Guid("9F844B2F-D590-4385-90A3-DE5E8D1413B9")]
     [ComVisible(true)]
     public class IFDOfProtestedPNoteFromSupplier : IFDOfBouncedProtested
@@ -287,7 +285,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     }
 
     [Serializable]
-    [RCDesc("Bounced Check From Bank Data")]
+    [RCDesc(0, "Bounced Check From Bank Data")]
     [Guid("4349D4B2-E097-4d0a-A7C5-698A7D71E3DE")]
     [ComVisible(true)]
     public class IFDOfBouncedCheckFromBank : IFDOfBouncedProtested
@@ -295,7 +293,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     }
 
     [Serializable]
-    [RCDesc("Protested PNote From Bank Data")]
+    [RCDesc(0, "Protested PNote From Bank Data")]
     [Guid("3A31AF7C-1A6E-41c7-A590-F65E042FB207")]
     [ComVisible(true)]
     public class IFDOfProtestedPNoteFromBank : IFDOfBouncedProtested

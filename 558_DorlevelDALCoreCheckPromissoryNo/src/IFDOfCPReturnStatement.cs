@@ -3,10 +3,8 @@ using System.Runtime.InteropServices;
 
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Data;
 using Dorlevel.Database.DAL;
 
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -17,7 +15,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     [Serializable()]
     [Guid("8C66F83E-C6B1-4875-AC12-0C7DBF214EC5")]
     [ComVisible(true)]
-    [RCDesc("Check/P.Note Return Statement Data")]
+    [RCDesc(0, "Check/P.Note Return Statement Data")]
     public class IFDOfCPReturnStatement : NECOInputData
     {
     }

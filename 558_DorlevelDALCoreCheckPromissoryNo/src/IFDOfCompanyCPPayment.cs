@@ -4,9 +4,7 @@ using System.Runtime.InteropServices;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Connection;
 
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -15,7 +13,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// class is concrete and is used directly.
     /// </summary>
     [Serializable]
-    [RCDesc("Company Check-PNotes Payment Common Data")]
+    [RCDesc(0, "Company Check-PNotes Payment Common Data")]
     [Guid("25A28757-985C-4da4-87AD-B4BDE44A72F9")]
     [ComVisible(true)]
     public class IFDOfCompanyCPPayment : NECOInputData

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// <summary>
     /// Adds no members; binds UICekSenExtendedDAL fields to MCEKEKR.
     /// </summary>
-    [NECODALClass(PackageType.Core, 0, "MCEKEKR", "MCEKEKR", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MCEKEKR", "MCEKEKR", 1)]
     [RCDesc(0, "MCEKEKR")]
     [Serializable]
     public class MCekEkrDAL : UICekSenExtendedDAL

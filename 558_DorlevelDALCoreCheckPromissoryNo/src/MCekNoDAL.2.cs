@@ -3,13 +3,8 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Database.Query;
-using Dorlevel.Database.Connection;
 using Dorlevel.Database.DAL;
 
-using Dorlevel.DAL.Core.Caris.UI;
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.DAL.Core.Common.UI;
 using System.Runtime.Serialization;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
@@ -36,8 +31,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Adds nothing to its base. The attribute alone ties it to BCEKNO.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BCEKNO", "BCEKNO", new int[] { 1010 })]
-    [RCDesc("BCEKNODAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BCEKNO", "BCEKNO", new int[] { 1010 })]
+    [RCDesc(0, "BCEKNODAL")]
     public class BCekNoDAL : CekSenNoBaseDAL
     {
     }

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// <summary>
     /// Adds no fields; all columns come from TblCekSenParBaseDAL.
     /// </summary>
-    [NECODALClass(PackageType.Core, 0, "MCEKPAR", "MCEKPAR", 1011)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MCEKPAR", "MCEKPAR", 1011)]
     [RCDesc(0, "MCEKPARDAL")]
     [Serializable]
     public class MCekParDAL : TBLMCEKPARDAL

@@ -6,7 +6,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
     [Serializable]
     [RCDesc(0, "MCEKVERILKOD")]
-    [NECODALClass(PackageType.Core, 0, "MCEKVERILKOD", "MCEKVERILKOD", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MCEKVERILKOD", "MCEKVERILKOD", 0)]
     public class MCekVerilKodDAL : NECODALRoot
     {
         /// <summary>

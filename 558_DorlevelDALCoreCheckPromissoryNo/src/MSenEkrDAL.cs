@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Concrete entity for table MSENEKR. All its columns come from UICekSenExtendedDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.S, 0, "MSENEKR", "MSENEKR", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MSENEKR", "MSENEKR", 1)]
     [RCDesc(0, "MSENEKR")]
     public class MSenEkrDAL : UICekSenExtendedDAL
     {

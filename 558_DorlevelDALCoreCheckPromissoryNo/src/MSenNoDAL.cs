@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     [Serializable]
     [RCDesc(0, "MSENNODAL")]
 
-    [NECODALClass(PackageType.Core, 0, "MSENNO", "MSENNO", 1010)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MSENNO", "MSENNO", 1010)]
     public class MSenNoDAL : CekSenNoBaseDAL
     {
     }

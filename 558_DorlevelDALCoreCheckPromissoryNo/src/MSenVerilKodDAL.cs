@@ -2,14 +2,9 @@ using System;
 
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
-using Dorlevel.Database.Connection;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Query;
 using Dorlevel.Core;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.DAL.Core.Caris.UI;
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -17,8 +12,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Maps issued-to codes to names. The table name is given twice in the class attribute.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "MSENVERILKOD", "MSENVERILKOD", new int[]{0})]
-    [RCDesc("MSENVERILKOD")]
+    [NECODALClass(PackageType.TEMELSET, 0, "MSENVERILKOD", "MSENVERILKOD", new int[]{0})]
+    [RCDesc(0, "MSENVERILKOD")]
     public class MSenVerilKodDAL : NECODALRoot
     {
         // Field index 0 here must match the index passed to GetFieldStringValue and SetFieldValue

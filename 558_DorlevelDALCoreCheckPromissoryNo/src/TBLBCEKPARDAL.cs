@@ -1,14 +1,10 @@
 using System;
 
-using Dorlevel.Database.Connection;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.Database.Query;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -17,8 +13,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// attribute.
     /// </summary>
     [Serializable]
-    [RCDesc("TBLBCEKPARDAL")]
-    [NECODALClass(PackageType.Core, 0, "TBLBCEKPAR", "TBLBCEKPAR", new int[] { 1011 })]
+    [RCDesc(0, "TBLBCEKPARDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBCEKPAR", "TBLBCEKPAR", new int[] { 1011 })]
     public abstract class TBLBCEKPARDAL : TblCekSenParBaseDAL
     {
     }

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Abstract. BSenParDAL below is the concrete class and binds to BSENPAR.
     /// </summary>
     [RCDesc(0, "TBLBSENPARDAL")]
-    [NECODALClass(PackageType.S, 0, "TBLBSENPAR", "TBLBSENPAR", 1011)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBSENPAR", "TBLBSENPAR", 1011)]
     [Serializable]
     public abstract class TBLBSENPARDAL : TblCekSenParBaseDAL
     {
@@ -20,7 +20,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// The last class argument, 1011, equals the EntityId field id in TblCekSenParBaseDAL.
     /// </summary>
     [RCDesc(0, "BSENPARDAL")]
-    [NECODALClass(PackageType.S, 0, "BSENPAR", "BSENPAR", 1011)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSENPAR", "BSENPAR", 1011)]
     [Serializable]
     public class BSenParDAL : TBLBSENPARDAL
     {

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// <summary>
     /// Abstract; MCekParDAL supplies the concrete class for MCEKPAR.
     /// </summary>
-    [NECODALClass(PackageType.Core, 0, "TBLMCEKPAR", "TBLMCEKPAR", 1011)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMCEKPAR", "TBLMCEKPAR", 1011)]
     [RCDesc(0, "TBLMCEKPARDAL")]
     [Serializable]
     public abstract class TBLMCEKPARDAL : TblCekSenParBaseDAL

@@ -1,15 +1,11 @@
 using System;
 
-using Dorlevel.Database.Connection;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.Database.Query;
 using Dorlevel.Core;
 
-using Dorlevel.DAL.Core.Common.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -18,8 +14,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// attribute.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "TBLMSENPAR", "TBLMSENPAR",new int[]{ 1011 })]
-    [RCDesc("TBLMSENPARDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMSENPAR", "TBLMSENPAR",new int[]{ 1011 })]
+    [RCDesc(0, "TBLMSENPARDAL")]
     public abstract class TBLMSENPARDAL : TblCekSenParBaseDAL
     {
        

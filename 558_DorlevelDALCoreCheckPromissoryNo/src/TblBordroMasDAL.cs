@@ -1,5 +1,5 @@
 using System;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
     [Serializable]
     [RCDesc(0, "TBLBORDROMAS")]
-    [NECODALClass(PackageType.Core, 0, "TBLBORDROMAS", "TBLBORDROMAS", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBORDROMAS", "TBLBORDROMAS", 1010, 1, 2, 20)]
     public abstract class TblBordroMasDAL : NECODALRoot, IBranchStdColumn, IDALSystemFields
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     ///</summary>    
     [Serializable]
     [RCDesc(0, "TBLCEKSENLOG")]
-    [NECODALClass(PackageType.S, 0, "TBLCEKSENLOG", "TBLCEKSENLOG", 6)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCEKSENLOG", "TBLCEKSENLOG", 6)]
     public abstract class TblCekSenLogDAL : NECODALRoot
     {
         /// <summary>Column Name: TURU    </summary>

@@ -1,8 +1,8 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {

@@ -1,5 +1,6 @@
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
+    using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Database.DAL;
     using Dorlevel.Packages;
@@ -9,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Uses the same table and class arguments as BCekEkrDAL and adds two image-button columns.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.S, 0, "BCEKEKR", "BCEKEKR", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BCEKEKR", "BCEKEKR", 1)]
     [RCDesc(0, "BCEKEKR")]
     public class UIBCekExtendedDAL : BCekEkrDAL
     {
@@ -17,7 +18,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         /// 0x5c and 0x5d are 92 and 93, above the ids 70 to 84 of UICekSenExtendedDAL. Each button
         /// passes SC_NO, and the property itself always returns an empty string.
         /// </summary>
-        [ImgButtonExpression(0x5c, "ReturnCheck", "'NImages/go.png'", "'RETURNCHECK'", new string[] { "SC_NO" })]
+        [ImgButtonExpression(0x5c, "ReturnCheck", "'NImages/go.png'", "'RETURNCHECK'", "SC_NO")]
         public string ReturnCheck
         {
             get
@@ -26,7 +27,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
             }
         }
 
-        [ImgButtonExpression(0x5d, "CheckPayment", "'NImages/CPN/cek_kucuk.png'", "'CHECKPAYMENT'", new string[] { "SC_NO" })]
+        [ImgButtonExpression(0x5d, "CheckPayment", "'NImages/CPN/cek_kucuk.png'", "'CHECKPAYMENT'", "SC_NO")]
         public string CheckPayment
         {
             get

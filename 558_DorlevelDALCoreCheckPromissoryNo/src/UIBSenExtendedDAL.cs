@@ -4,12 +4,7 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Connection;
-using Dorlevel.Database.Query;
 
-using Dorlevel.DAL.Core.Util.UI;
-using Dorlevel.DAL.Core.Common.UI;
-using Dorlevel.DAL.Core.Caris.UI;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
@@ -17,8 +12,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Maps the same BSENEKR table as its base and adds only row buttons.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BSENEKR", "BSENEKR", new int[] { 1 })]
-    [RCDesc("BSENEKR")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSENEKR", "BSENEKR", new int[] { 1 })]
+    [RCDesc(0, "BSENEKR")]
     public class UIBSenExtendedDAL : BSenEkrDAL
     {
         // Both getters always return an empty string. The attribute carries the image, the command

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Adds no members; binds the issued-slip fields to BORDROMASBCEKVER.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BORDROMASBCEKVER", "BORDROMASBCEKVER", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMASBCEKVER", "BORDROMASBCEKVER", 1010, 1, 2, 20)]
     [RCDesc(0, "BORDROMASBCEKVER")]
     public class UIBordroMasBcekIssuedDAL : UIBordroMasIssuedDAL
     {

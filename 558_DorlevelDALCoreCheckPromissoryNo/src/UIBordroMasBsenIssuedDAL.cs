@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Adds no members; binds the issued-slip fields to BORDROMASBSENVER.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BORDROMASBSENVER", "BORDROMASBSENVER", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMASBSENVER", "BORDROMASBSENVER", 1010, 1, 2, 20)]
     [RCDesc(0, "BORDROMASBSENVER")]
     public class UIBordroMasBsenIssuedDAL : UIBordroMasIssuedDAL
     {

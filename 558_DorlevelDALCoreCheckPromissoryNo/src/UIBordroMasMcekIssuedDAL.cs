@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// </summary>
     [Serializable]
     [RCDesc(0, "BORDROMASMCEKVER")]
-    [NECODALClass(PackageType.Core, 0, "BORDROMASMCEKVER", "BORDROMASMCEKVER", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMASMCEKVER", "BORDROMASMCEKVER", 1010, 1, 2, 20)]
     public class UIBordroMasMcekIssuedDAL : UIBordroMasIssuedDAL
     {
     }

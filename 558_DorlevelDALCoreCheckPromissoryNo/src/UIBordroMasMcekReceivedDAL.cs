@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Adds no members; binds the received-slip fields to BORDROMASMCEKAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BORDROMASMCEKAL", "BORDROMASMCEKAL", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMASMCEKAL", "BORDROMASMCEKAL", 1010, 1, 2, 20)]
     [RCDesc(0, "BORDROMASMCEKAL")]
     public class UIBordroMasMcekReceivedDAL : UIBordroMasReceivedDAL
     {

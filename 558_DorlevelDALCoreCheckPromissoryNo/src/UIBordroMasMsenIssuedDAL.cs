@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Adds no members; binds the issued-slip fields to BORDROMASMSENVER.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Core, 0, "BORDROMASMSENVER", "BORDROMASMSENVER", 1010, 1, 2, 20)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BORDROMASMSENVER", "BORDROMASMSENVER", 1010, 1, 2, 20)]
     [RCDesc(0, "BORDROMASMSENVER")]
     public class UIBordroMasMsenIssuedDAL : UIBordroMasIssuedDAL
     {

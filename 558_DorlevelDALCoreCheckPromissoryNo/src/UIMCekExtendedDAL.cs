@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Shares MCEKEKR with its base. The three getters always return empty strings; image, action
     /// key and SC_NO column are set by attribute indexes 93 to 95.
     /// </summary>
-    [NECODALClass(PackageType.Core, 0, "MCEKEKR", "MCEKEKR", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MCEKEKR", "MCEKEKR", 1)]
     [RCDesc(0, "MCEKEKR")]
     [Serializable]
     public class UIMCekExtendedDAL : MCekEkrDAL

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
     [Serializable]
     [RCDesc(0, "MSENEKR")]
-    [NECODALClass(PackageType.Core, 0, "MSENEKR", "MSENEKR", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "MSENEKR", "MSENEKR", 1)]
     public class UIMSenExtendedDAL : MSenEkrDAL
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 
 namespace Dorlevel.DAL.Core.CostAccounting

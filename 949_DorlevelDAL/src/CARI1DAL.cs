@@ -10,7 +10,7 @@ namespace Dorlevel.DAL
     /// flagged as a key field.
     /// </summary>
     [RCDesc(0, "CARI1")]
-    [NECODALClass(PackageType.packagetypenetsistemel, 0, "CARI1", "CARI1")]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARI1", "CARI1")]
     [Serializable()]
     public class CARI1DAL : NECODALRoot
     {

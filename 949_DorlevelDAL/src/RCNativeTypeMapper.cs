@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.COM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Common;
 

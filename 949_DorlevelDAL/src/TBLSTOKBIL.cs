@@ -11,7 +11,7 @@ namespace Dorlevel.DAL
 	/// </summary>
 	[Dorlevel.Core.RCDescAttribute(0, "TBLSTOKBIL")]
 	[Serializable()]
-	[NECODALClass(Dorlevel.Packages.PackageType.LOGO, 0, "TBLSTOKBIL", "TBLSTOKBIL", new int[] {0})]
+	[NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLSTOKBIL", "TBLSTOKBIL", new int[] {0})]
 	public class TBLSTOKBIL : NECODALRoot
 	{
 		
@@ -39,7 +39,7 @@ namespace Dorlevel.DAL
 	/// </summary>
 	[Dorlevel.Core.RCDescAttribute(0, "STOKBIL")]
 	[Serializable()]
-	[NECODALClass(Dorlevel.Packages.PackageType.LOGO, 0, "STOKBIL", "STOKBIL", new int[] {0})]
+	[NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STOKBIL", "STOKBIL", new int[] {0})]
 	public class STOKBIL : TBLSTOKBIL
 	{
 		

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Cash.Reports.Common;
 

@@ -83,7 +83,7 @@ namespace Dorlevel.ReportingService
                 // fifth resource is passed separately from the four key/value pairs.
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("FilterGroup",
                                      (Array)new String[] { "File", "Printer", "Report", "Scale" }, 
-                                     (Array)new String[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3] },
+                                     (Array)new String[] { fvalues[0], fvalues[1], fvalues[3], fvalues[2] },
                                      fvalues[4]);                
             } return string.Empty;
         }

@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.Core.Util;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 

@@ -41,15 +41,15 @@
             /// Begin and end transaction types are kept under separate keys, and their order is not
             /// checked here.
             /// </summary>
-            public Common.CustomerTransactionType BeginTraType
+            public CustomerTransactionType BeginTraType
             {
-                get { return base.GetValue<Common.CustomerTransactionType>("BeginTraType"); }
-                set { base.SetValue<Common.CustomerTransactionType>("BeginTraType", value); }
+                get { return base.GetValue<CustomerTransactionType>("BeginTraType"); }
+                set { base.SetValue<CustomerTransactionType>("BeginTraType", value); }
             }
-            public Common.CustomerTransactionType EndTraType
+            public CustomerTransactionType EndTraType
             {
-                get { return base.GetValue<Common.CustomerTransactionType>("EndTraType"); }
-                set { base.SetValue<Common.CustomerTransactionType>("EndTraType", value); }
+                get { return base.GetValue<CustomerTransactionType>("EndTraType"); }
+                set { base.SetValue<CustomerTransactionType>("EndTraType", value); }
             }
 
             public bool ReportWithSummary

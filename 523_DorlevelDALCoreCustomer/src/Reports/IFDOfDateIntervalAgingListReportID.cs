@@ -1,8 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.Core.Util;
-using Dorlevel.Core.Validation;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 using Dorlevel.DAL.Core.Common;
 

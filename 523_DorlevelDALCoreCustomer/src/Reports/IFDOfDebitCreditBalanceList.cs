@@ -59,15 +59,15 @@
             /// BeginTraType and EndTraType are the two ends of a CustomerTransactionType range,
             /// each stored under its own key.
             /// </summary>
-            public Common.CustomerTransactionType BeginTraType
+            public CustomerTransactionType BeginTraType
             {
-                get { return base.GetValue<Common.CustomerTransactionType>("BeginTraType"); }
-                set { base.SetValue<Common.CustomerTransactionType>("BeginTraType", value); }
+                get { return base.GetValue<CustomerTransactionType>("BeginTraType"); }
+                set { base.SetValue<CustomerTransactionType>("BeginTraType", value); }
             }
-            public Common.CustomerTransactionType EndTraType
+            public CustomerTransactionType EndTraType
             {
-                get { return base.GetValue<Common.CustomerTransactionType>("EndTraType"); }
-                set { base.SetValue<Common.CustomerTransactionType>("EndTraType", value); }
+                get { return base.GetValue<CustomerTransactionType>("EndTraType"); }
+                set { base.SetValue<CustomerTransactionType>("EndTraType", value); }
             }
             public bool IncludeZeroBalanced
             {

@@ -3,7 +3,6 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
 
-using Dorlevel.DAL.Core.Common.UI;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes.Reports

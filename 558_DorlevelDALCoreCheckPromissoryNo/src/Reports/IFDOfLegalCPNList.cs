@@ -7,9 +7,7 @@ using Dorlevel.Database.DAL;
 
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.UI;
 
-using Dorlevel.DAL.Core.Common.Reports;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes.Reports
 {
@@ -18,7 +16,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes.Reports
     /// cheque list filter, so it has none of the number, due-date or state bounds.
     /// </summary>
     [Serializable()]
-    [RCDesc("Legal CPN List filter input data")]
+    [RCDesc(0, "Legal CPN List filter input data")]
     public class IFDOfLegalCPNList : TSInputFilterData
     {
         /// <summary>

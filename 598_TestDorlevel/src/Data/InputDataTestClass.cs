@@ -103,9 +103,9 @@ namespace Test.Dorlevel.Data
       IFDOfInvTransactionList inputValues = new IFDOfInvTransactionList();
       inputValues.TransactionList.BeginDate = DateCoreLib.BeginOfYear;
       inputValues.TransactionList.EndDate = DateCoreLib.EndOfYear;
-      inputValues.TransactionList.IncludeBeginType = InventoryTransactionType.Devir;
-      inputValues.TransactionList.IncludeEndType = InventoryTransactionType.EFTRA;
-      inputValues.TransactionList.MeasurementUnit = MeasurementUnit.Primary;
+      inputValues.TransactionList.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+      inputValues.TransactionList.IncludeEndType = InventoryTransactionType.DamageReturn;
+      inputValues.TransactionList.MeasurementUnit = MeasurementUnit.Unit1;
       inputValues.TransactionList.CalculateWithCostPrice = true;
 
       MemoryStream ms = new MemoryStream();

@@ -3,6 +3,10 @@ using NUnit.Framework;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Inventory;
+using Field = Dorlevel.Database.Field;
+using RCScalar = Dorlevel.Database.RCScalar;
+using RCCommand = Dorlevel.Database.RCCommand;
+using RCDBConnection = Dorlevel.Database.RCDBConnection;
 
 namespace Test.Dorlevel.Database
 {

@@ -1,5 +1,6 @@
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
+using Dorlevel.Packages;
 
 namespace Test.Dorlevel.Database
 {

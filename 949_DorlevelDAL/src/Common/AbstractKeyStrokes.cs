@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Metadata;
-using Dorlevel.Database.Metadata.Providers;
 
 namespace Dorlevel.DAL.Common
 {

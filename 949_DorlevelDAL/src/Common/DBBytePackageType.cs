@@ -52,24 +52,18 @@ namespace Dorlevel.DAL.Common
         {
             switch (value)
             {
-                case PackageType.Temelset:
+                case PackageType.TEMELSET:
                     return TEMELSET_BYTE;
                 case PackageType.Demirbas:
                     return DEMIRBAS_BYTE;
                 case PackageType.Personel:
                     return PERSONEL_BYTE;
-                case PackageType.BusinessManagement:
+                case PackageType.Isletme:
                     return ISLETME_BYTE;
-                case PackageType.NetsDesktopIntegration:
+                case PackageType.NDI:
                     return NDI_BYTE;
-                case PackageType.Dorlevel:
+                case PackageType.ptDorlevelCustom:
                     return DORLEVEL_CUSTOM_BYTE;
-                case PackageType.PartnerCustom:
-                    return PARTNER_CUSTOM_BYTE;
-                case PackageType.CompanyCustom:
-                    return COMPANY_CUSTOM_BYTE;
-                case PackageType.Common:
-                    return COMMON_BYTE;
                 default:
                     return NONE_BYTE;
             }
@@ -82,21 +76,24 @@ namespace Dorlevel.DAL.Common
 
 
         /// <summary>
-        /// Lists all ten codes, 0 to 9, including NONE_BYTE. A new constant must be added here as
-        /// well as to the switch.
+        /// One code per PackageType member, in the enum's value order (DBEnum pairs them by
+        /// position). Members without a code of their own get NONE_BYTE, as in the switch; the
+        /// partner, company and common codes (7 to 9) have no member and read back as NONE.
         /// </summary>
         protected override IEnumerable<byte> GetEnumValues()
         {
-            yield return NONE_BYTE;
-            yield return TEMELSET_BYTE;
-            yield return DEMIRBAS_BYTE;
-            yield return PERSONEL_BYTE;
-            yield return ISLETME_BYTE;
-            yield return NDI_BYTE;
-            yield return DORLEVEL_CUSTOM_BYTE;
-            yield return PARTNER_CUSTOM_BYTE;
-            yield return COMPANY_CUSTOM_BYTE;
-            yield return COMMON_BYTE;
+            yield return NONE_BYTE;             // NONE
+            yield return TEMELSET_BYTE;         // TEMELSET
+            yield return NONE_BYTE;             // RECONS
+            yield return NONE_BYTE;             // Test
+            yield return NONE_BYTE;             // Base
+            yield return NONE_BYTE;             // Elektro
+            yield return DEMIRBAS_BYTE;         // Demirbas
+            yield return PERSONEL_BYTE;         // Personel
+            yield return ISLETME_BYTE;          // Isletme
+            yield return NONE_BYTE;             // Efes
+            yield return DORLEVEL_CUSTOM_BYTE;  // ptDorlevelCustom
+            yield return NDI_BYTE;              // NDI
         }
     }
 

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Common
     /// Represents the e-mail header settings record
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "EMAILBASLIK", "EMAILBASLIK", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "EMAILBASLIK", "EMAILBASLIK", new int[] { 0 })]
     [RCDesc(0, "EMAILBASLIK")]
     public class EMAILBASLIKDAL : NECODALRoot
     {

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Common
     /// field and no sequence. Audit fields use the shared ids 1000 to 1003.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.KENDIURUN, 0, "ILCESABIT", "ILCESABIT", new int[] { 0, 1, 2 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "ILCESABIT", "ILCESABIT", new int[] { 0, 1, 2 })]
     [RCDesc(0, "ILCESABIT")]
     public class IlceSabitDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
     {

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Common
 	/// Currency rate row of the KUR table.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Common, 0, "KUR", "KUR", new int[]
+	[NECODALClass(PackageType.TEMELSET, 0, "KUR", "KUR", new int[]
 	{
 		0
 	})]

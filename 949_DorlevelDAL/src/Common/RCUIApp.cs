@@ -6,16 +6,9 @@ namespace Dorlevel.DAL.Common
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.DAL.Common.Base;
     using Dorlevel.DAL.Common.Attachment;
     using Dorlevel.Database;
-    using Dorlevel.UI;
     using Dorlevel.Packages;
-    using Dorlevel.Database.Utility;
-    using Dorlevel.Database.DynQuery;
-    using Dorlevel.Database.Constraint;
-    using Dorlevel.Core.Services;
-    using Dorlevel.Core.Services.RCPClientProxy;
     using Dorlevel.DAL.Common.RCP;
     #region enums
 

@@ -1,12 +1,6 @@
 using System;
 using Dorlevel.Database;
-using Dorlevel.Database.DataAccess;
-using Dorlevel.Database.SQLClauses;
-using Dorlevel.Database.SQLClauses.EntityDefault.Sql;
-using Dorlevel.Database.LNOC;
-using Dorlevel.Database.RCMTable;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLClauses.EntityDefault.Expressions;
 using System.Runtime.Serialization;
 using Dorlevel.Data;
 using Dorlevel.Core;

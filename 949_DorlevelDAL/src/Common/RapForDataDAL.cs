@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Common
     /// <summary>
     /// Maps the RAPFORDATA table, which holds stored report layouts, in the RP package.
     /// </summary>
-    [Serializable, RCDesc(0, "RapForDataDAL"), NECODALClass(PackageType.RP, ModuleType.Any, "RAPFORDATA", "RAPFORDATA", 0)]
+    [Serializable, RCDesc(0, "RapForDataDAL"), NECODALClass(PackageType.TEMELSET, 0, "RAPFORDATA", "RAPFORDATA", 0)]
     public class RapForDataDAL : NECODALRoot
     {
         /// <summary>

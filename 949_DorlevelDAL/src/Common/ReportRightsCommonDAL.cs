@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Common
     /// byte, and each has a YesNo property over it.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.UICenter, 0, "REPORTRIGHTS", "REPORTRIGHTS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "REPORTRIGHTS", "REPORTRIGHTS", new int[] { 0 })]
     public class ReportRightsCommonDAL : ReportingBaseDAL
     {
         [NECODALProperty(8, "CANDELETE")]

@@ -123,13 +123,13 @@ namespace Dorlevel.DAL.Common
     /// Both reporting classes share the same class attribute and description, REPORTING with 0.
     /// They differ only in their base table class.
     /// </summary>
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.REPORTING, 0, "REPORTING", "REPORTING", 0)]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "REPORTING", "REPORTING", 0)]
     [Dorlevel.Core.RCDesc(0, "REPORTING")]
     public class ReportingCommonDAL :TBLReportingCommonDAL
     {
     }
 
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.REPORTING, 0, "REPORTING", "REPORTING", 0)]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "REPORTING", "REPORTING", 0)]
     [Dorlevel.Core.RCDesc(0, "REPORTING")]
     public class ReportingContentCommonDAL : TBLReportingContentCommonDAL
     {

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Common
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "SEHIRSABIT")]
-    [NECODALClass(PackageType.Common, 0, "SEHIRSABIT", "SEHIRSABIT", new int[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "SEHIRSABIT", "SEHIRSABIT", new int[] { 0, 1 })]
 	public class SehirSabitDAL: NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn
 	{
 		// Country code and province code (fields 0 and 1) are the pair in the class attribute's

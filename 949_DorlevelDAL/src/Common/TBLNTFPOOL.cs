@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 
 
@@ -204,7 +204,7 @@ namespace Dorlevel.DAL.Common
     {
         #region Proterties
 
-        [NECODALProperty(0, "MSGID", isKeyField: true)]
+        [NECODALProperty(0, "MSGID")]
         public int MSGID
         {
             get { return GetFieldIntegerValue(0); }
@@ -257,14 +257,14 @@ namespace Dorlevel.DAL.Common
         /// Sent and read times use NECODALDateProperty, while the spare date columns 16 and 17 use
         /// plain NECODALProperty.
         /// </summary>
-        [NECODALDateProperty(7, "SENT_DATETIME")]
+        [NECODALDateProperty(7, "SENT_DATETIME", DateTimeFormat.DateTime)]
         public DateTime SENT_DATETIME
         {
             get { return GetFieldDateValue(7); }
             set { SetFieldValue(7, value); }
         }
 
-        [NECODALDateProperty(8, "READ_DATETIME")]
+        [NECODALDateProperty(8, "READ_DATETIME", DateTimeFormat.DateTime)]
         public DateTime READ_DATETIME
         {
             get { return GetFieldDateValue(8); }

@@ -3,15 +3,13 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
-using Dorlevel.Core.Expressions;
 using Dorlevel.Database.DAL;
-using Dorlevel.Core.FormExpr;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Common
 {
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "LogonDetails for Dorlevel Visa Security", "TBLNVSLOGONDETAILS", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "LogonDetails for Dorlevel Visa Security", "TBLNVSLOGONDETAILS", 1)]
     public class TblNVSLogonDetailsDAL:NECODALRoot
     {
         [NECODALProperty(0, "PARENTID")]

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Common
     /// names reach the same columns.
     /// </summary>
     [RCDesc(0, "RCAJMPOOL")]
-    [NECODALClass(PackageType.packagetypecommon, 0, "RCAJMPOOL", "TBLRCAJMPOOL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCAJMPOOL", "TBLRCAJMPOOL", 0)]
     public class RCAJMPOOL : TBLRCAJMPOOL
     {
     }
@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Common
     /// Job queue row. JOBID is the key, and the attribute names TBLRCAJMPOOL_SEQ as the table
     /// sequence.
     /// </summary>
-    [NECODALClass(PackageType.packagetypecommon, 0, "TBLRCAJMPOOL", "TBLRCAJMPOOL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLRCAJMPOOL", "TBLRCAJMPOOL", 0)]
     [RCDesc(0, "TBLRCAJMPOOL")]
     [TableSequenceName("TBLRCAJMPOOL_SEQ")]
     [Serializable()]
@@ -28,7 +28,7 @@ namespace Dorlevel.DAL.Common
 
         #region Properties
 
-        [NECODALProperty(0, "JOBID", isKeyField: true)]
+        [NECODALProperty(0, "JOBID")]
         public int JOBID
         {
             get { return GetFieldIntegerValue(0); }

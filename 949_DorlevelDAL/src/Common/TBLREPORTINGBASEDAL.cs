@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Common
     /// Represents the basic data access layer for REPORTING table
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(PackageType.COM, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
     [TableSequenceNameAttribute("TBLREPORTING_SEQ")]
     public class TBLReportingBaseDAL : NECODALRoot
     {

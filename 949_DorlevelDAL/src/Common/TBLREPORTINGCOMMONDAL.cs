@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Common
     /// TBLREPORTING RAPOR
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(PackageType.COM, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
     public class TBLReportingCommonDAL : TBLReportingBaseDAL, 
         DALStdColumns.IInsertUpdateStdColumn
     {

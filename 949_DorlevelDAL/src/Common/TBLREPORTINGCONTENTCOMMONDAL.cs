@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Common
     /// TBLREPORTING
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(PackageType.COM, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
     public class TBLReportingContentCommonDAL : TBLReportingCommonDAL
     {
         #region DAL Properties

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Common
 	/// TBLReportSharingCommonDAL    
 	/// </summary>
 	[RCDesc(0,"TBLREPORTSHARING")]
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Core,0,"TBLReportSharingCommonDAL","TBLREPORTSHARING",new int[1]{0})]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET,0,"TBLReportSharingCommonDAL","TBLREPORTSHARING",new int[1]{0})]
 	[Serializable ()]
 	public class TBLReportSharingCommonDAL:NECODALRoot 
 	{

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Common
     /// This class belongs to the UICenter package, unlike the TableServer classes, and maps to
     /// TBLNVSCOMPANYMAS.
     /// </summary>
-    [NECODALClass(PackageType.UICenter, 0, "CompanyMas table for Dorlevel Visa Security", "TBLNVSCOMPANYMAS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CompanyMas table for Dorlevel Visa Security", "TBLNVSCOMPANYMAS", new int[] { 0 })]
     public class TblNVSCompanyMasDAL : NECODALRoot
     {
         [NECODALProperty(0, "COMPANYMASID", true)]

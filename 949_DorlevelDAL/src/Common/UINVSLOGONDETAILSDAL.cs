@@ -3,9 +3,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
-using Dorlevel.Core.Expressions;
 using Dorlevel.Database.DAL;
-using Dorlevel.Core.FormExpr;
 
 namespace Dorlevel.DAL.Common
 {
@@ -14,7 +12,7 @@ namespace Dorlevel.DAL.Common
     /// and 103, above the base's 0 to 10.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "LogonDetails for Dorlevel Visa Security", "TBLNVSLOGONDETAILS", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "LogonDetails for Dorlevel Visa Security", "TBLNVSLOGONDETAILS", 1)]
     public class UINVSLogonDetailsDAL: TblNVSLogonDetailsDAL
     {
         [RTMColumnExpression(102, "PACKTYPEASSTRING")]

@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Common
 {
@@ -11,8 +11,8 @@ namespace Dorlevel.DAL.Common
     /// but no branch or entity column.
     /// </summary>
     [Serializable]
-    [NECODALClass(Package.SISTEM, DALClassType.Root, Table.ULKESABIT, Table.ULKESABIT, 0)]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, Dorlevel.DB.ResourceDB.ULKESABIT)]
+    [NECODALClass(PackageType.TEMELSET, 0, "ULKESABIT", "ULKESABIT", 0)]
+    [RCDesc(0, "ULKESABIT")]
     public class UlkeSabitDAL : NECODALRoot, IInsertUpdateStdColumn    
     {
         #region Prop
@@ -144,29 +144,29 @@ namespace Dorlevel.DAL.Common
         [InsertDateTime]
         public DateTime InsertDateTime
         {
-            get { return GetFieldDateValue(__COL_INSERT_DATE_TIME); }
-            set { SetFieldValue(__COL_INSERT_DATE_TIME, value); }
+            get { return GetFieldDateValue(INSERT_DATE_COL_ID); }
+            set { SetFieldValue(INSERT_DATE_COL_ID, value); }
         }
 
         [InsertUser]
         public string InsertOwner
         {
-            get { return GetFieldStringValue(__COL_INSERT_OWNER); }
-            set { SetFieldValue(__COL_INSERT_OWNER, value); }
+            get { return GetFieldStringValue(INSERT_USER_COL_ID); }
+            set { SetFieldValue(INSERT_USER_COL_ID, value); }
         }
 
         [UpdateDateTime]
         public DateTime UpdateDateTime
         {
-            get { return GetFieldDateValue(__COL_UPDATE_DATE_TIME); }
-            set { SetFieldValue(__COL_UPDATE_DATE_TIME, value); }
+            get { return GetFieldDateValue(UPDATE_DATE_COL_ID); }
+            set { SetFieldValue(UPDATE_DATE_COL_ID, value); }
         }
 
         [UpdateUser]
         public string UpdateOwner
         {
-            get { return GetFieldStringValue(__COL_UPDATE_OWNER); }
-            set { SetFieldValue(__COL_UPDATE_OWNER, value); }
+            get { return GetFieldStringValue(UPDATE_USER_COL_ID); }
+            set { SetFieldValue(UPDATE_USER_COL_ID, value); }
         }
         #endregion 
     }

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Customization
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "RCEKFORMTAKVIM")]
-    [NECODALClass(PackageType.Common, 0, "RCEKFORMTAKVIM", "RCEKFORMTAKVIM", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCEKFORMTAKVIM", "RCEKFORMTAKVIM", new int[] { 0 })]
 	public class RCEKFORMTAKVIMDAL:TBLRCEKFORMTAKVIMDAL
 	{
 	}

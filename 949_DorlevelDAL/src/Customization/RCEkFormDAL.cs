@@ -3,9 +3,9 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Database.DAL.CustomForms;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 #endregion
 
 namespace Dorlevel.DAL.Customization
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Customization
     /// </summary>
     [Serializable()]
     [RCDesc(0, "TBLRCEKFORM")]
-    [NECODALClass(PackageType.Customization, 0, "TBLRCEKFORM", "TBLRCEKFORM", new Int32[] { 1020 })]
+    [NECODALClass(PackageType.ptDorlevelCustom, 0, "TBLRCEKFORM", "TBLRCEKFORM", new Int32[] { 1020 })]
     public class TblRCEkFormDAL : RCEkFormListeDAL, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
     {
         /// <summary>
@@ -131,7 +131,7 @@ namespace Dorlevel.DAL.Customization
     /// Entity Type: View
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Customization, 0, "RCEKFORM", "RCEKFORM", new Int32[] { 1020 })]
+    [NECODALClass(PackageType.ptDorlevelCustom, 0, "RCEKFORM", "RCEKFORM", new Int32[] { 1020 })]
     public class RCEkFormDAL : TblRCEkFormDAL
     {
 

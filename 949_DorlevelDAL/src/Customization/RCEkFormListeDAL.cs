@@ -3,8 +3,8 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Common.CommonDALFields;
 #endregion
 
 namespace Dorlevel.DAL.Customization
@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Customization
     /// </summary>
     [Serializable()]
     [RCDesc(0, "RCEKFORMLISTE")]
-    [NECODALClass(PackageType.Customization, 0, "RCEKFORMLISTE", "RCEKFORMLISTE", new Int32[] { 1020 })]
+    [NECODALClass(PackageType.ptDorlevelCustom, 0, "RCEKFORMLISTE", "RCEKFORMLISTE", new Int32[] { 1020 })]
     public class RCEkFormListeDAL : NECODALRoot
     {
         /// <summary>

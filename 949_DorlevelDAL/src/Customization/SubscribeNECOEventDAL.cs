@@ -3,7 +3,6 @@ namespace Dorlevel.DAL.Customization
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.Database.Utility;
     using Dorlevel.Database;
     using Dorlevel.Packages;
 

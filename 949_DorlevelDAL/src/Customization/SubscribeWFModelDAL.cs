@@ -2,8 +2,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database.DAL;
 using Dorlevel.Customization;
-using Dorlevel.Customization.CommandExec;
-using Dorlevel.Customization.IO;
 
 namespace Dorlevel.DAL.Customization
 {

@@ -6,15 +6,14 @@ using Dorlevel.Packages;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Core;
 using Dorlevel.Customization;
-using Dorlevel.Customization.CommandExec;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Customization
 {
     /// <summary>
     /// The trailing numbers match the field indexes of the four PK_FIELD columns below.
     /// </summary>
-    [NECODALClass(PackageType.NECOSCRIPT, 0, "DAL class for NECO event subscription", "NETSISSCRIPT", 1, 2, 3, 4)]
+    [NECODALClass(PackageType.TEMELSET, 0, "DAL class for NECO event subscription", "NETSISSCRIPT", 1, 2, 3, 4)]
     public class SubscriptionBaseDAL : NECODALRoot, IInsertUpdateStdColumn, IDALSystemFields
     {
         #region Consts
@@ -104,11 +103,11 @@ namespace Dorlevel.DAL.Customization
         /// </summary>
         protected virtual int DorlevelPrgBaseNumber { get { return 0; } }
 
-        public CustomizationLevel Division
+        public CustomizationDivisionType Division
         {
             get
             {
-                return (CustomizationLevel)((-1) * (DorlevelPrgBaseNumber - DorlevelProductID));
+                return (CustomizationDivisionType)((-1) * (DorlevelPrgBaseNumber - DorlevelProductID));
             }
             set
             {

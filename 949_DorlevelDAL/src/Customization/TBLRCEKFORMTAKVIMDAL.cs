@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Customization
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "TBLRCEKFORMTAKVIM")]
-    [NECODALClass(PackageType.Common, 0, "TBLRCEKFORMTAKVIM", "TBLRCEKFORMTAKVIM", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLRCEKFORMTAKVIM", "TBLRCEKFORMTAKVIM", new int[] { 0 })]
 	public class TBLRCEKFORMTAKVIMDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn
 	{
 		[NECODALProperty(0, "FORMINCKEYNO")]

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.DataAccessObjects
     /// Columns are mapped by position. Each property's index must match the index in its
     /// NECODALProperty attribute and the one used in its getter and setter.
     /// </summary>
-    [NECODALClass(PackageType.System, 0, "DAL class for NECO event subscription", "NETSISREGISTRY", new int[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "DAL class for NECO event subscription", "NETSISREGISTRY", new int[] { 0, 1 })]
     public class DorlevelRegistryDAL : NECODALRoot
     {
         [NECODALProperty(0, "REGKEY")]

@@ -1,10 +1,8 @@
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Web.UI.Servers.Controls.GridViewCells;
-using TSBasicDataSys;
 
 namespace Dorlevel.DAL.PageDesigner
 {

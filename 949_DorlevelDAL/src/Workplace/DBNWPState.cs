@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.DAL.Common;
-using Dorlevel.VirtualLayer;
 
 namespace Dorlevel.DAL.Workplace
 {

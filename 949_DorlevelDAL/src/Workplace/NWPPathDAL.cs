@@ -237,7 +237,7 @@ namespace Dorlevel.DAL.Workplace
     /// TBLNWPTraBaseDAL.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Database, 0, "UserWorkPath", "UserWorkPath")]
+    [NECODALClass(PackageType.TEMELSET, 0, "UserWorkPath", "UserWorkPath")]
     public class UserWorkPathDAL : NECODALRoot
     {
         [NECODALProperty(0, "PATHKODU", false, true)]

@@ -1,10 +1,8 @@
 namespace Dorlevel.DAL.Workplace
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
-    using Dorlevel.DbObject;
     using Dorlevel.Packages;
 
     /// <summary>
@@ -12,7 +10,7 @@ namespace Dorlevel.DAL.Workplace
     /// slot 0 holds RECID and slot 1 holds DESCRIPTION.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.USER_DEFINED_FORM, DBVersions.TIGER2CMPN116, "TBLEnumNWPState", "TBLEnumNWPState", 0)]
+    [NECODALClass(PackageType.ptDorlevelCustom, 0, "TBLEnumNWPState", "TBLEnumNWPState", 0)]
     public class TBLEnumNWPStateDAL : NECODALRoot
     {
         #region DAL Specific Attributes

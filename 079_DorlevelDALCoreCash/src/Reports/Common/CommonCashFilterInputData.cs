@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;

@@ -22,7 +22,7 @@ namespace Dorlevel.DM.PageDesigner
         }
 
         /// <summary>
-        /// Only PackageType.Neco is registered.
+        /// Only PackageType.TEMELSET is registered.
         /// </summary>
         private static Dictionary<PackageType, Data> packageBasedDataList;
 
@@ -32,7 +32,7 @@ namespace Dorlevel.DM.PageDesigner
         static PDFactory()
         {
             packageBasedDataList = new Dictionary<PackageType, Data>();
-            packageBasedDataList[PackageType.Neco] = new Data
+            packageBasedDataList[PackageType.TEMELSET] = new Data
             {
                 PersonalizedPageDMClassName = Dorlevel.Catalog.Catalogs.DM.Core.PageDesigner.PERSONALIZEDPAGE_DM,
                 PagePermissionDMClassName = Dorlevel.Catalog.Catalogs.DM.Core.PageDesigner.PAGEPERMISSION_DM

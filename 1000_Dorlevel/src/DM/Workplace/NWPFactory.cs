@@ -29,7 +29,7 @@ namespace Dorlevel.DM.Workplace
  				data.PathMasDMClassName = Dorlevel.Catalog.Catalogs.DM.Core.Workplace.PATHDM;
  		 	 	data.PathTraDMClassName = Dorlevel.Catalog.Catalogs.DM.Core.Workplace.PATHTRADM;
  			
-			Register(PackageType.WorkPlaceLib, data);
+			Register(PackageType.TEMELSET, data);
 		}
 		
 		public static INWPMasDM NewNWPMasDM 

@@ -7,6 +7,7 @@ namespace Dorlevel.Database.DAL
     {
         None,
         Date,
-        DateTime
+        DateTime,
+        DateTimeWithMS
     }
 }

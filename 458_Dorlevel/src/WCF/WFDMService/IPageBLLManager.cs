@@ -96,10 +96,10 @@ namespace Dorlevel.WCF.WFDMService
         /// back.
         /// </summary>
         [OperationContract]
-        void SaveGridCustomization(LogonDetail logonDetail, CustomizationLevel level, String gridKey, GridCustomizationData gridData);
+        void SaveGridCustomization(LogonDetail logonDetail, CustomizationDivisionType level, String gridKey, GridCustomizationData gridData);
 
         [OperationContract]
-        GridCustomizationData LoadGridCustomization(LogonDetail logonDetail, CustomizationLevel level, String gridKey);
+        GridCustomizationData LoadGridCustomization(LogonDetail logonDetail, CustomizationDivisionType level, String gridKey);
         #endregion
 
         /// <summary>

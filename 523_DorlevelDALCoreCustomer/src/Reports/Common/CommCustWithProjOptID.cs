@@ -25,6 +25,18 @@ namespace Dorlevel.DAL.Core.Customer.Reports.Common
             set { SetValue("ProjectCode", value); }
         }
 
+        public string ProjectCodeLowerBound
+        {
+            get { return GetValue<string>("ProjectCodeLowerBound"); }
+            set { SetValue("ProjectCodeLowerBound", value); }
+        }
+
+        public string ProjectCodeUpperBound
+        {
+            get { return GetValue<string>("ProjectCodeUpperBound"); }
+            set { SetValue("ProjectCodeUpperBound", value); }
+        }
+
         public string SalesManCodeLowerBound
         {
             get { return GetValue<string>("SalesManCodeLowerBound"); }

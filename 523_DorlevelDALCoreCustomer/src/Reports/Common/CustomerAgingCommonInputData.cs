@@ -4,7 +4,6 @@ using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Core.Validation;
 
 
 namespace Dorlevel.DAL.Core.Customer.Reports.Common

@@ -4,9 +4,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Caris;
-using Dorlevel.DAL.Core.Common.UI;
-using Dorlevel.DAL.Core.Common.Reports;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common
 {
@@ -15,7 +12,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common
     /// filters all derive from it and add at most one field.
     /// </summary>
     [Serializable]
-    [RCDesc("Check Promissory Notes filter input data")]
+    [RCDesc(0, "Check Promissory Notes filter input data")]
     public class CPNFilterInputData : TSInputFilterData
     {        
         /// <summary>

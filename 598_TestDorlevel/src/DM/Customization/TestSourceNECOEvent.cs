@@ -3,11 +3,13 @@ using Dorlevel.NECO;
 
 namespace Test.Dorlevel.DM.Customization
   {
+#if false // repeat of the delegates in TestSubscribeNECOEvent.cs, which are built
   public delegate void OnTestEvent1();
   public delegate void OnTestEvent2(string param);
   public delegate void OnTestEvent3(string param1,int param2);
   public delegate void OnTestEvent4();
 
+#endif
   public class TestSourceNECOEvent : NECORoot
     {
     public event OnTestEvent1 MyEvent1;

@@ -2,7 +2,7 @@ using System;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Forerunner;
 
 namespace Dorlevel.DM.Common

@@ -3,7 +3,6 @@ namespace Dorlevel.DAL.Common.Attachment
     using System;
     using Dorlevel.DAL.Core.Common;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.Editor;
     using Dorlevel.Packages;
     using System.Collections.Generic;
 
@@ -73,7 +72,7 @@ namespace Dorlevel.DAL.Common.Attachment
     /// value stored in TABLOTIPI through GetTableType.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.SYSTEM, DBVersions.TIGER3FEAT15, "TBLEVRAKDAL", "TBLEVRAKDAL", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLEVRAKDAL", "TBLEVRAKDAL", 1)]
     public abstract class TblBaseEvrakHeaderDAL : NECODALRoot
     {
         [NECODALProperty(1, "KAYITNO", true)]
@@ -176,7 +175,7 @@ namespace Dorlevel.DAL.Common.Attachment
     /// Adds the document content as a byte array on top of the header columns.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.SYSTEM, DBVersions.TIGER3FEAT15, "TBLEVRAKDAL", "TBLEVRAKDAL", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLEVRAKDAL", "TBLEVRAKDAL", 1)]
     public abstract class TblBaseEvrakDAL : TblBaseEvrakHeaderDAL
     {
         [NECODALProperty(9, "BILGI")]

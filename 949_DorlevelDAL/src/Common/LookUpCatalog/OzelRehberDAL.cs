@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Common.LookUpCatalog
 	/// <para>ŞİRKET.db / OzelRehber</para>
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.COMMON, CompanyType.PRIMARY, "OZELREHBER", "OZELREHBEREKR", 9, 10, 11)]
+	[NECODALClass(PackageType.TEMELSET, 0, "OZELREHBER", "OZELREHBEREKR", 9, 10, 11)]
 	[RCDesc(0, "OZELREHBEREKR") ]
 	public class OzelRehberDAL : NECODALRoot
 	{

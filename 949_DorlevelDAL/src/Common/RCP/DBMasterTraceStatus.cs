@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Dorlevel.Diagnostics.TraceBeginEndData;
+using static Dorlevel.Diagnostics.TraceBeginEndData;
 
 
 namespace Dorlevel.DAL.Common.RCP

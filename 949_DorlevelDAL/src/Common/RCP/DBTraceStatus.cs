@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Dorlevel.Diagnostics.TraceBeginEndData;
+using static Dorlevel.Diagnostics.TraceBeginEndData;
 
 namespace Dorlevel.DAL.Common.RCP   
 {
@@ -44,19 +44,20 @@ namespace Dorlevel.DAL.Common.RCP
         //DBTraceStatus'dan enum deðerine dönüþüm
         public static explicit operator bool(DBTraceStatus value)
         {
-            // Only Completed converts to true; every other TraceType gives false.
-            return value.EnumValue.Equals(TraceType.Completed);
+            // Only End (the completed trace) converts to true; Begin gives false.
+            return value.EnumValue.Equals(TraceType.End);
         }
         #endregion
 
         #region DBEnum Members
         /// <summary>
-        /// Only the bytes 1 and 0 are known codes.
+        /// Only the bytes 1 and 0 are known codes, paired by position with TraceType: Begin is not
+        /// completed (0), End is completed (1).
         /// </summary>
         protected override IEnumerable<byte> GetEnumValues()
         {
-            yield return COMP_BYTE;
             yield return NOT_COMP_BYTE;
+            yield return COMP_BYTE;
         }
         #endregion
 

@@ -4,14 +4,7 @@ namespace Dorlevel.DAL.Common.RCP
     using System.Diagnostics;
     using System.Runtime.Serialization;
     using Dorlevel.Core;
-    using Dorlevel.Core.Services;
-    using Dorlevel.Core.Services.RCPClientProxy;
     using Dorlevel.Database;
-    using Dorlevel.Database.DynQuery;
-    using Dorlevel.Database.Utility;
-    using Dorlevel.DAL.Core.Session;
-    using Dorlevel.UI;
-    using Dorlevel.Core.Configuration;
 
     /// <summary>
     /// Enum MasterTraceStatus

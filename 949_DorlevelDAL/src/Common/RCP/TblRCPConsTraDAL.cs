@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Common.RCP
   /// </summary>
   [Serializable]
   [RCDesc(0, "TBLRCPCONSTRA")]
-  [NECODALClass(PackageType.NotPackageTables, 0, "TBLRCPCONSTRA", "TBLRCPCONSTRA", new int[] { })]
+  [NECODALClass(PackageType.TEMELSET, 0, "TBLRCPCONSTRA", "TBLRCPCONSTRA", new int[] { })]
   public class TblRCPConsTraDAL : NECODALRoot
   {
     /// <summary>

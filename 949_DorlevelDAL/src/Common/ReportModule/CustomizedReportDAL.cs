@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Common.ReportModule.CustomizedReports;
 using Dorlevel.Core;
 
 namespace Dorlevel.DAL.Common.ReportModule

@@ -6,7 +6,6 @@ namespace Dorlevel.DAL.Common.ReportModule
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.Database.DynQuery;
     #endregion
     #region Enums
 

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Common.UserManagement
     [Serializable, RCDesc(0, "REHKULLANPBaseDAL")]
     public abstract class REHKULLANPBaseDAL : NECODALRoot
     {
-        [NECODALProperty(3, "ISIM_SOYAD", new int[0])]
+        [NECODALProperty(3, "ISIM_SOYAD")]
         public string NameSurname
         {
             get
@@ -28,7 +28,7 @@ namespace Dorlevel.DAL.Common.UserManagement
         /// Held as a string, not a flag type, so whatever text the column holds passes through
         /// without conversion.
         /// </summary>
-        [NECODALProperty(7, "ADMINMI", new int[0])]
+        [NECODALProperty(7, "ADMINMI")]
         public string IsAdmin
         {
             get
@@ -41,7 +41,7 @@ namespace Dorlevel.DAL.Common.UserManagement
             }
         }
 
-        [NECODALProperty(4, "GRUP_KODU", new int[0])]
+        [NECODALProperty(4, "GRUP_KODU")]
         public string GroupCode
         {
             get
@@ -54,7 +54,7 @@ namespace Dorlevel.DAL.Common.UserManagement
             }
         }
 
-        [NECODALProperty(5, "GRUP_ISIM", new int[0])]
+        [NECODALProperty(5, "GRUP_ISIM")]
         public string GroupName
         {
             get
@@ -67,7 +67,7 @@ namespace Dorlevel.DAL.Common.UserManagement
             }
         }
 
-        [NECODALProperty(6, "EMAIL", new int[0])]
+        [NECODALProperty(6, "EMAIL")]
         public string EMail
         {
             get
@@ -83,7 +83,7 @@ namespace Dorlevel.DAL.Common.UserManagement
         /// <summary>
         /// Read as a small int, so values are limited to -32768 to 32767.
         /// </summary>
-        [NECODALProperty(1, "KULLANICI_NO", new int[0])]
+        [NECODALProperty(1, "KULLANICI_NO")]
         public short UserId
         {
             get
@@ -96,7 +96,7 @@ namespace Dorlevel.DAL.Common.UserManagement
             }
         }
 
-        [NECODALProperty(2, "KULLANICI_ISIM", new int[0])]
+        [NECODALProperty(2, "KULLANICI_ISIM")]
         public string UserName
         {
             get

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 
 namespace Dorlevel.DAL.Common.UserManagement
 {
@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Common.UserManagement
 	/// NECODALClass and add a branch column.
 	/// </summary>
 	[Serializable]
-	[RCDesc(RCDescStrTypes.DAL, "UserSelectionKullanPBaseDAL")]
+	[RCDesc(0, "UserSelectionKullanPBaseDAL")]
 	public abstract class UserSelectionKullanPBaseDAL : NECODALRoot
 	{
 		/// <summary>

@@ -18,7 +18,7 @@ namespace Dorlevel.DAL.Core.Accounting
 
         public static implicit operator DBAccountKind(AccountKind value)
         {
-            return (DBAccountKind)DBValues[(int)value];
+            return new DBAccountKind(value);
         }
 
         public static explicit operator AccountKind(DBAccountKind value)
@@ -33,10 +33,8 @@ namespace Dorlevel.DAL.Core.Accounting
 
         protected override IEnumerable<char> GetEnumValues()
         {
-            yield return DBValues[(int)AccountKind.None];
-            yield return DBValues[(int)AccountKind.Attendance];
-            yield return DBValues[(int)AccountKind.General];
-            yield return DBValues[(int)AccountKind.Manual];
+            // Paired by position with None, Ledger, Group, Subsidiary: the members are bit values, not indexes.
+            return DBValues;
         }
     }
 }

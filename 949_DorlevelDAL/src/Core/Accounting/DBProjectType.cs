@@ -26,7 +26,7 @@ namespace Dorlevel.DAL.Core.Accounting
         }
 
         /// <summary>
-        /// 'A' and 'M' follow ProjectType's order, General then Mining. This class has only a Char
+        /// 'A' and 'M' follow ProjectType's order, ptLedger then ptSubsidiary. This class has only a Char
         /// conversion, with none to or from ProjectType.
         /// </summary>
         protected override IEnumerable<char> GetEnumValues()

@@ -192,7 +192,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// The index list { 2 } matches AccountCode's field index, so the two must change together.
     /// </summary>
     [Serializable ]
-    [NECODALClass(PackageType.TS, 0, "TBLMUPLAN", "TBLMUPLAN", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMUPLAN", "TBLMUPLAN", new int[] { 2 })]
     [RCDesc(0, "TBLMUPLAN")]
     public class TblMuPlanBaseDAL: NECODALRoot
     {
@@ -295,7 +295,7 @@ namespace Dorlevel.DAL.Core.Accounting
     [DontForceSystemFieldValue(typeof(TSCommonDALFields.IBranchEntityStdColumns))]
     [DontForceSystemFieldValue(typeof(TSCommonDALFields.IBranchStdColumn))]
     [RCDesc(0, "TBLMUPLAN")]
-    [NECODALClass(PackageType.TS, 0, "TBLMUPLAN", "TBLMUPLAN", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMUPLAN", "TBLMUPLAN", new int[] { 2 })]
     public class TblMuPlanDAL: TblMuPlanBaseDAL, TSCommonDALFields.IBranchEntityStdColumns, TSCommonDALFields.IBranchStdColumn, TSCommonDALFields.IEntityStdColumn, DALIUStdColumn.IInsertUpdateStdColumn
     {
         #region Other Properties
@@ -535,7 +535,7 @@ namespace Dorlevel.DAL.Core.Accounting
     #endregion MuPlanDAL
 
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "MUPLAN", "MUPLAN", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MUPLAN", "MUPLAN", new int[] { 2 })]
     [RCDesc(0, "MUPLAN")]
     public class MuPlanDAL : TblMuPlanDAL
     {
@@ -547,7 +547,7 @@ namespace Dorlevel.DAL.Core.Accounting
         }
     }
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "MUPLANEKR", "MUPLANEKR", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MUPLANEKR", "MUPLANEKR", new int[] { 2 })]
     public class MuPlanEkrDAL : MuPlanDAL
     {
         #region Virtual properties - INDIVIDUAL
@@ -580,14 +580,14 @@ namespace Dorlevel.DAL.Core.Accounting
     /// enum, approval, reserved or standard columns.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "MUPLAN", "MUPLAN", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MUPLAN", "MUPLAN", new int[] { 2 })]
     [RCDesc(0, "MUPLAN")]
     public class MuPlanSearchDAL : TblMuPlanBaseDAL
     {
     }
 
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "MUPLAN", "MUPLAN", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MUPLAN", "MUPLAN", new int[] { 2 })]
     [RCDesc(0, "MUPLAN")]
     public class MuPlanGridDAL : TblMuPlanDAL
     {
@@ -637,7 +637,7 @@ namespace Dorlevel.DAL.Common
     /// no property in this class.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.STANDART, 0, "TBLNDS", "TBLNDS", new int[] { 0, 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLNDS", "TBLNDS", new int[] { 0, 1, 2, 3 })]
     [RCDesc(0, "TBLNDSDAL")]
     public abstract class TblNdsDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn
     {
@@ -796,7 +796,7 @@ namespace Dorlevel.DAL.Core.Common
     /// becomes branch, user, module and program.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "TBLNDS", "TBLNDS", new int[] { 1010, 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLNDS", "TBLNDS", new int[] { 1010, 1, 2, 3 })]
     public abstract class TblNdsTSDAL : TblNdsDAL, TSCommonDALFields.IBranchStdColumn
     {
         [TSCommonDALFields.BranchAttribute()]
@@ -812,7 +812,7 @@ namespace Dorlevel.DAL.Core.Common
     /// fields.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "NDS", "NDS", new int[] { 1010, 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "NDS", "NDS", new int[] { 1010, 1, 2, 3 })]
     public class NdsTSDAL : TblNdsTSDAL
     { }
 
@@ -821,7 +821,7 @@ namespace Dorlevel.DAL.Core.Common
 namespace Dorlevel.DAL.Common
 {
     [Serializable()]
-    [NECODALClass(PackageType.STANDART, 0, "UINDS", "UINDS", new int[] { 0, 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "UINDS", "UINDS", new int[] { 0, 1, 2, 3 })]
     [RCDesc(0, "UINdsDAL")]
     public abstract class UINdsDAL : TblNdsDAL
     {
@@ -845,7 +845,7 @@ namespace Dorlevel.DAL.Common
 namespace Dorlevel.DAL.Core.Common
 {
     [Serializable()]
-    [NECODALClass(PackageType.TS, 0, "UINDS", "UINDS", new int[] { 1010, 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "UINDS", "UINDS", new int[] { 1010, 1, 2, 3 })]
     public class UINdsTSDAL : UINdsDAL, TSCommonDALFields.IBranchStdColumn
     {
         [TSCommonDALFields.BranchAttribute()]

@@ -5,7 +5,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// <summary>
     /// Inherits TBLMUHAREFDAL's fields unchanged and maps them to MUHAREF.
     /// </summary>
-    [NECODALClassAttribute(PackageType.Core, 0, "MUHAREF", "MUHAREF")]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "MUHAREF", "MUHAREF")]
     [System.Serializable]
     public class MUHAREFDAL : TBLMUHAREFDAL
     {

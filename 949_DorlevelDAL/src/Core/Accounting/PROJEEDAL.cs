@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	[Serializable]
 	public class PROJEEDAL : ProjeSCRDAL
 	{
-		[NECOExtendedDALProperty(1, DataCardinality.COMPOSITION, DataCardinality.OPTIONAL_1)] public PROJEEKDAL Additional { get { return GetFieldObjectValue<PROJEEKDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); } }
-		[NECOExtendedDALProperty(2, DataCardinality.AGGREGATION, DataCardinality.OPTIONAL_N)] public ProjeSirketDAL COMPANYS { get { return GetFieldObjectValue<ProjeSirketDAL>(NECOExtendedDALPropertyAttribute.GetId(2)); } }
+		[NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)] public PROJEEKDAL Additional { get { return GetFieldObjectValue<PROJEEKDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); } }
+		[NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Multiple)] public ProjeSirketDAL COMPANYS { get { return GetFieldObjectValue<ProjeSirketDAL>(NECOExtendedDALPropertyAttribute.GetId(2)); } }
 	}
 }

@@ -9,10 +9,10 @@ namespace Dorlevel.DAL.Core.Accounting
     /// Same fields and indices as TBLPROJESIRKET, mapped to PROJESIRKET instead.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Accounting, 0, 
+    [NECODALClass(PackageType.TEMELSET, 0, 
     "PROJESIRKET", 
     "PROJESIRKET", new int[] { 0, 1, 2 })]
-    [RCDesc(CrlTableType.PROJESIRKET, "PROJESIRKET")]
+    [RCDesc(0, "PROJESIRKET")]
     public class PROJESIRKET : TBLPROJESIRKET
     {
 

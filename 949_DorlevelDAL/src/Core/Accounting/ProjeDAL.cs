@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.Accounting
 {
@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// This class handles the structure of view PROJE.
 	/// </summary>
 	[Serializable] 
-	[NECODALClass(PackageType.ENTERPRISE, 0, "PROJE", "PROJE" , 1 )]
+	[NECODALClass(PackageType.TEMELSET, 0, "PROJE", "PROJE" , 1 )]
     [RCDesc(0, "PROJE")]
 	public class ProjeDAL : TBLProjeDAL
 	{

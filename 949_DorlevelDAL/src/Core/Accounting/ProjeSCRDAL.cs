@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// Adds CLC_REFDESC from the PROJE_EKR view as read-only field 25.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(Dorlevel.Packages.PackageType.ENTERPRISE, 0, "PROJE_EKR", "PROJE_EKR", 1)]
+	[NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "PROJE_EKR", "PROJE_EKR", 1)]
 	[Dorlevel.Core.RCDesc(0, "PROJE_EKR")]
 	public class ProjeSCRDAL : ProjeDAL
 	{

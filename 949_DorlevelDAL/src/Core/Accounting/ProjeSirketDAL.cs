@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// Same fields as TblProjeSirketDAL, mapped to PROJESIRKET instead of TBLPROJESIRKET.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "PROJESIRKET", "PROJESIRKET", new int[] { 0, 1, 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "PROJESIRKET", "PROJESIRKET", new int[] { 0, 1, 2 })]
     [Dorlevel.Core.RCDesc(0, "PROJESIRKET")]
     public class ProjeSirketDAL : TblProjeSirketDAL
     {

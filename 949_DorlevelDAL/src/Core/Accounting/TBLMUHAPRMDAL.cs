@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// <summary>
 	/// Defines TBLMUHAPRMDAL class.
 	/// </summary>
-	[NECODALClass(PackageType.Bussines, 0, "TBLMUHAPRM", "TBLMUHAPRM", new int[] { 1011 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLMUHAPRM", "TBLMUHAPRM", new int[] { 1011 })]
 	[RCDesc(0, "TBLMUHAPRM")]
 	[Serializable]
 	public class TBLMUHAPRMDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn,
@@ -502,7 +502,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	/// <summary>
 	///	Defines MUHAPRMDAL class.
 	/// </summary>
-	[NECODALClass(PackageType.Bussines, 0, "MUHAPRM", "MUHAPRM", new int[] { 1011 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "MUHAPRM", "MUHAPRM", new int[] { 1011 })]
 	[RCDesc(0, "MUHAPRM")]
 	[Serializable]
 	public class MUHAPRMDAL : TBLMUHAPRMDAL

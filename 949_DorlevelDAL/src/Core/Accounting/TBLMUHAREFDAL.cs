@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// <summary>
     /// All columns come from TSReportingGroupDAL; only the table name is set here.
     /// </summary>
-    [NECODALClassAttribute(PackageType.Core, 0, "TBLMUHAREF", "TBLMUHAREF")]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLMUHAREF", "TBLMUHAREF")]
     [System.Serializable]
     public class TBLMUHAREFDAL:TSReportingGroupDAL
     {

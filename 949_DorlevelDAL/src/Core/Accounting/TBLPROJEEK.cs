@@ -6,7 +6,7 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.Accounting
 {
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "TBLPROJEEK", "TBLPROJEEK", TableDBArrayIndexes = new int[] { 1 }), RCDesc(0, "TBLPROJEEK")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLPROJEEK", "TBLPROJEEK", new int[] { 1 }), RCDesc(0, "TBLPROJEEK")]
     public class TBLPROJEEKDAL : NECODALRoot
     {
         // Stored with a maximum length of 15 characters.
@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.Accounting
     }
 
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "PROJEEK", "PROJEEK", TableDBArrayIndexes = new int[] { 1 }), RCDesc(0, "PROJEEK")]
+    [NECODALClass(PackageType.TEMELSET, 0, "PROJEEK", "PROJEEK", new int[] { 1 }), RCDesc(0, "PROJEEK")]
     public class PROJEEKDAL : TBLPROJEEKDAL 
     {
     }

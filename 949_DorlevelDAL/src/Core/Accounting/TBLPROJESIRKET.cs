@@ -11,10 +11,10 @@ namespace Dorlevel.DAL.Core.Accounting
     /// attribute names another.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Accounting, 0, 
+    [NECODALClass(PackageType.TEMELSET, 0, 
     "TBLPROJESIRKET", 
     "TBLPROJESIRKET", new int[] { 0, 1, 2 })]
-    [RCDesc(CrlTableType.TBLPROJESIRKET, "TBLPROJESIRKET")]
+    [RCDesc(0, "TBLPROJESIRKET")]
     public class TBLPROJESIRKET : NECODALRoot
     {
         // Field indices run without gaps from 0 to 17, so the next free index is 18.

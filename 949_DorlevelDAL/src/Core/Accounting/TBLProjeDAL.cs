@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Packages;									//PackageType		
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Common;								//DBEnum
 using Dorlevel.Core;										//-RCDesc
 
@@ -15,7 +15,7 @@ namespace Dorlevel.DAL.Core.Accounting
 	//Table = TBLPROJE
 	[Serializable]
 	[RCDesc(0, "TBLPROJE")]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "TBLPROJE", "TBLPROJE", 1)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLPROJE", "TBLPROJE", 1)]
 	public class TBLProjeDAL : NECODALRoot, IEntityStdColumn
 	{
 		/// <summary>

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// (1011) and none of the insert and update audit fields.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "TBLMUGRUP", "TBLMUGRUP", new int[] { 1 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "TBLMUGRUP", "TBLMUGRUP", new int[] { 1 })]
     [RCDesc(0, "TBLMUGRUP")]
     public class TblMuGrupDAL :  NECODALRoot, TSCommonDALFields.IEntityStdColumn
     {
@@ -79,7 +79,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// </summary>
     [Serializable]
     [RCDesc(0, "MUGRUP")]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "MUGRUP", "MUGRUP", new int[] { 1 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "MUGRUP", "MUGRUP", new int[] { 1 })]
     public class MuGrupDAL : TblMuGrupDAL
     {
 

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Accounting
     /// Fields 0–2 (project, database type, database) form the key list.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "TBLPROJESIRKET", "TBLPROJESIRKET", new int[] { 0, 1, 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLPROJESIRKET", "TBLPROJESIRKET", new int[] { 0, 1, 2 })]
     [Dorlevel.Core.RCDesc(0, "TBLPROJESIRKET")]
     public abstract class TblProjeSirketDAL : NECODALRoot
     {

@@ -1,7 +1,5 @@
 using System;
 
-using Dorlevel.SDK.Accounting;
-using Dorlevel.SDK.Contacts;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
@@ -9,7 +7,7 @@ using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Accounting
 {
-    [NECODALClassAttribute(PackageType.Core, 0, "PROJE", "PROJE", 1)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "PROJE", "PROJE", 1)]
     [RCDescAttribute(0, "PROJE")]
     [Serializable]
     public class UIPROJEDAL : ProjeDAL

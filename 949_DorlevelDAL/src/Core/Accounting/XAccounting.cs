@@ -27,6 +27,7 @@ namespace Dorlevel.DAL.Core.Accounting
         None,
     }
     /// <summary>
+#if false // repeat of ProjectType in Accounting.cs, which is built
     /// General is 0 and Mining is 1, the same order in which DBProjectType lists 'A' and 'M'.
     /// </summary>
     public enum ProjectType 
@@ -36,6 +37,7 @@ namespace Dorlevel.DAL.Core.Accounting
     }
 
     /// <summary>
+#endif
     /// <para> Account's Code Group </para>
     /// </summary>
     public enum AccCodeProperty 

@@ -1,8 +1,8 @@
 using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLClauses.EntityDefault.Sql;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using Dorlevel.Packages;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.B2B
 {
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.B2B
     /// the one passed to the accessors.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.RCBase, 0, "B2B_SIPARIS_DURUM", "B2B_SIPARIS_DURUM", 0, 1)]
+    [NECODALClass(PackageType.Base, 0, "B2B_SIPARIS_DURUM", "B2B_SIPARIS_DURUM", 0, 1)]
     public class B2BOrderStatusDAL : NECODALRoot
     {
         [NECODALProperty(0, "SIPARISNO")]

@@ -5,7 +5,7 @@ using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.B2B
 {
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.B2B
     /// B2BSTOKANA Tablosu için DAl class'ý
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.COREPackage, 0, "B2BSTOKANA", "B2BSTOKANA", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "B2BSTOKANA", "B2BSTOKANA", new int[] { 0 })]
     public class B2BSTOKANADAL : STOKANADAL, IInsertUpdateStdColumn
     {
         #region IInsertUpdateStdColumn Members

@@ -1,12 +1,11 @@
 namespace Dorlevel.DAL.Core.B2B
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.Editor;
-    using Dorlevel.DbObject;
     using Dorlevel.DAL.Core.Common;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
     using Dorlevel.Packages;
     #region TblENetKulKisitDAL
 
@@ -15,8 +14,8 @@ namespace Dorlevel.DAL.Core.B2B
     /// passed to GetField/SetField must match the number in its NECODALProperty attribute.
     /// </summary>
     [Serializable()]
-    [RCDesc(UIFormType.LookUp, "TblENetKulKisitDAL")]
-    [NECODALClass(PackageType.B2BMANAGEMENT, DBVersions.TIGER_2, "TblENetKulKisitDAL", "TBLENETKULKISIT")]
+    [RCDesc(0, "TblENetKulKisitDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblENetKulKisitDAL", "TBLENETKULKISIT")]
     public class TblENetKulKisitDAL : NECODALRoot, IBranchStdColumn, IInsertUpdateStdColumn
     {
         /// <summary>
@@ -206,8 +205,8 @@ namespace Dorlevel.DAL.Core.B2B
     /// TBLENETKULKISIT.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.B2BMANAGEMENT, DBVersions.TIGER_2, "ENetKulKisitDAL", "ENETKULKISIT")]
-    [RCDesc(UIFormType.LookUp, "ENetKulKisitDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "ENetKulKisitDAL", "ENETKULKISIT")]
+    [RCDesc(0, "ENetKulKisitDAL")]
     public class ENetKulKisitDAL : TblENetKulKisitDAL
     {
     }

@@ -1,8 +1,7 @@
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DataAccessLayer;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using System;
 

@@ -3,8 +3,8 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Common.CommonDALFields;
 #endregion
 
 namespace Dorlevel.DAL.Core.B2B
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.B2B
     /// Entity Type: TableProper
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "TBLPRGENETPRM", "TBLPRGENETPRM", new int[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLPRGENETPRM", "TBLPRGENETPRM", new int[] { 0, 1 })]
     [RCDescAttribute(0, "E-Dorlevel Parameters Table")]
     public abstract class TblPrgENetPrmDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
     {
@@ -248,7 +248,7 @@ namespace Dorlevel.DAL.Core.B2B
     /// EDorlevel View Type 
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "PRGENETPRM", "PRGENETPRM", new int[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "PRGENETPRM", "PRGENETPRM", new int[] { 0, 1 })]
     [RCDescAttribute(0, "E-Dorlevel Parameters View")]
     public class PrgENetPrmDAL : TblPrgENetPrmDAL
     {

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.Core.Attributes;
 using Dorlevel.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
@@ -13,8 +12,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// use the same index as its attribute.
     /// </summary>
     [Serializable]
-    [RCDesc(RCDescLocVal.Budget, "BUTCEBILESENCONTEXT")]
-    [NECODALClass(NECODALPackage.Budget, NECODALNederaType.MasterRecord, "BUTCEBILESENCONTEXT", "BUTCEBILESENCONTEXT", new int[] { 0 })]
+    [RCDesc(0, "BUTCEBILESENCONTEXT")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILESENCONTEXT", "BUTCEBILESENCONTEXT", new int[] { 0 })]
     public class BudgetComponentInfoDAL : NECODALRoot
     {
         #region NECODALPropertyAttribute Attributes

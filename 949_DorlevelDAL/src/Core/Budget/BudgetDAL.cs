@@ -5,14 +5,13 @@ namespace Dorlevel.DAL.Core.Budget
     using Dorlevel.Database.DAL;
     using Dorlevel.Packages;
     using Dorlevel.Core.Data;
-    using Dorlevel.Core.Data.AbstractBatchJobManagement;
     using DALIUStdColumn = Dorlevel.Database.DAL.DALIUStdColumn;
     using CommonDALFields = Dorlevel.DAL.Common.CommonDALFields;
 
     [Serializable]
     [RCDesc(0, "TBLBUTCEKURTAHMIN")]
     [TableSequenceName("TBLBUTCEKURTAHMIN_SEQ")]
-    [NECODALClass(PackageType.Core, 0, "TBLBUTCEKURTAHMIN", "TBLBUTCEKURTAHMIN", new int[] { 1020 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEKURTAHMIN", "TBLBUTCEKURTAHMIN", new int[] { 1020 })]
     public class TblButceKurTahminDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
     {
         /// <summary>
@@ -350,7 +349,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// </summary>
     [Serializable]
     [RCDesc(0, "BUTCEKURTAHMINEKR")]
-    [NECODALClass(PackageType.Core, 0, "BUTCEKURTAHMINEKR", "BUTCEKURTAHMINEKR", new int[] { 1020 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEKURTAHMINEKR", "BUTCEKURTAHMINEKR", new int[] { 1020 })]
     public class UIButceKurTahminDAL : TblButceKurTahminDAL
     {
         /// <summary>

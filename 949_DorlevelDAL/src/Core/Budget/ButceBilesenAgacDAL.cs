@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "BUTCEBILESENAGAC")]
-    [NECODALClass(PackageType.Budget, 0, "BUTCEBILESENAGAC", "BUTCEBILESENAGAC", new int[] { })]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILESENAGAC", "BUTCEBILESENAGAC", new int[] { })]
 	public class ButceBilesenAgacDAL : NECODALRoot
 	{
 		// Every property in this class has only a getter, so rows are read, never written, through

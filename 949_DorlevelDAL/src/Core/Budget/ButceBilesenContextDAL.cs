@@ -8,12 +8,12 @@ using Dorlevel.DAL.Core.Common;
 namespace Dorlevel.DAL.Core.Budget
 {
     /// <summary>
-    /// A budget component row seen in a budget context. Its key index order is idxBase + 1, and
-    /// UIButceBilesenContextDAL keeps that same order.
+    /// A budget component row seen in a budget context. Its key is BILESEN_ID, and
+    /// UIButceBilesenContextDAL keeps that same key.
     /// </summary>
     [Serializable]
     [RCDesc(0, "BUTCEBILESENCONTEXT")]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CostingManagement, "BUTCEBILESENCONTEXT", "BUTCEBILESENCONTEXT", new int[] { (int)PKeyIndexOrder.idxBase + 1 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "BUTCEBILESENCONTEXT", "BUTCEBILESENCONTEXT", new int[] { (int)BUTCEBILESENCONTEXTEnum.BILESEN_ID })]
     public class ButceBilesenContextDAL : Dorlevel.Database.DAL.NECODALRoot
     {
         // BudgetId, ComponentId, ComponentName, ParentComponentId and Description have no setter.

@@ -1,12 +1,12 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Packages;
 
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Budget
 {
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[TableSequenceName(@"TBLBUTCEDONEMTRA_SEQ")]
-	[NECODALClass(PackageType.Core, 0, @"BUTCEDONEMTRA", "BUTCEDONEMTRA", 1020), RCDesc(RCDescStrTypes.DAL, @"TBLBUTCEDONEMTRA")]
+	[NECODALClass(PackageType.TEMELSET, 0, @"BUTCEDONEMTRA", "BUTCEDONEMTRA", 1020), RCDesc(0, @"TBLBUTCEDONEMTRA")]
 	public class ButceDonemTraBaseDAL : NECODALRoot {
 
 		/// <summary>
@@ -61,7 +61,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// and its subclass carry the insert and update columns.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, @"TBLBUTCEDONEMTRA", "TBLBUTCEDONEMTRA", 1020), RCDesc(RCDescStrTypes.DAL, @"TBLBUTCEDONEMTRA")]
+	[NECODALClass(PackageType.TEMELSET, 0, @"TBLBUTCEDONEMTRA", "TBLBUTCEDONEMTRA", 1020), RCDesc(0, @"TBLBUTCEDONEMTRA")]
 	public class TblButceDonemTraDAL : ButceDonemTraBaseDAL, IInsertUpdateStdColumn
 	{
 		/// <summary>
@@ -313,7 +313,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// Same columns as TblButceDonemTraDAL, bound to the BUTCEDONEMTRA source like the base class.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, @"BUTCEDONEMTRA", "BUTCEDONEMTRA", 1020), RCDesc(RCDescStrTypes.DAL, @"BUTCEDONEMTRA")]
+	[NECODALClass(PackageType.TEMELSET, 0, @"BUTCEDONEMTRA", "BUTCEDONEMTRA", 1020), RCDesc(0, @"BUTCEDONEMTRA")]
 	public class ButceDonemTraDAL : TblButceDonemTraDAL {
 
 	} // Class ButceDonemTraDAL

@@ -10,8 +10,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// values come from the view.
     /// </summary>
     [Serializable]
-    [RCDesc(ViewInfo.BUTCEMASCONTEXTEKR, "BUTCEMASCONTEXTEKR")]
-    [NECODALClass(PackageType.Accounting, 0,
+    [RCDesc(0, "BUTCEMASCONTEXTEKR")]
+    [NECODALClass(PackageType.TEMELSET, 0,
         "BUTCEMASCONTEXTEKR is a view of TBLBUTCEMAS and TBLBUTCEROLTRA", 
         "BUTCEMASCONTEXTEKR", new int[]{1020})]
     public class ButceMasContextEkrDAL : ButceMasDAL

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.DAL.Common;									//DBEnum
-using Dorlevel.DAL.Common.CommonDALFields;					//RecId
+using static Dorlevel.DAL.Common.CommonDALFields;					//RecId
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;					//InsertDateTime InsertUser UpdateDateTime UpdateUser
+using static Dorlevel.Database.DAL.DALIUStdColumn;					//InsertDateTime InsertUser UpdateDateTime UpdateUser
 using Dorlevel.Packages;									//PackageType			
 using Dorlevel.Core; 										//-RCDesc
 using Dorlevel.Core.UI;									//ImgButtonExpression
 using Dorlevel.DAL.Core.Common;							//EntityBranchId EntityBranchIdExpression
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;			//BranchEntity BranchColumnInsertUpdate 
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;			//BranchEntity BranchColumnInsertUpdate 
 
 namespace Dorlevel.DAL.Core.Budget
 {
@@ -182,7 +182,7 @@ namespace Dorlevel.DAL.Core.Budget
 	[Serializable]
 	[DontForceSystemFieldValue(typeof(IEntityStdColumn))]
 	[DontForceSystemFieldValue(typeof(IBranchStdColumn))]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "TBLBUTCEMAS","TBLBUTCEMAS", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEMAS","TBLBUTCEMAS", 1020)]
 	[TableSequenceName("TBLBUTCEMAS_SEQ")]
 	[RCDesc(0, "TBLBUTCEMAS")]
 	public class TblButceMasBaseDAL : NECODALRoot
@@ -221,7 +221,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "TBLBUTCEMAS")]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "TBLBUTCEMAS", "TBLBUTCEMAS", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEMAS", "TBLBUTCEMAS", 1020)]
 	public class TblButceMasDAL : TblButceMasBaseDAL, IBranchEntityStdColumns
 	{
 		[NECODALProperty(6, "REFERANS_BUTCE_ID")]										
@@ -286,12 +286,12 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "BUTCEMAS")]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "BUTCEMAS is a view of TBLBUTCEMAS", "BUTCEMAS", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEMAS is a view of TBLBUTCEMAS", "BUTCEMAS", 1020)]
 	public class ButceMasDAL : TblButceMasDAL
 	{
 	}
 	[Serializable]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "BUTCEMASCONTEXTEKR is a view of TBLBUTCEMAS and TBLBUTCEROLTRA", "BUTCEMASCONTEXTEKR", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEMASCONTEXTEKR is a view of TBLBUTCEMAS and TBLBUTCEROLTRA", "BUTCEMASCONTEXTEKR", 1020)]
 	[RCDesc(0, "BUTCEMASCONTEXTEKR")]
 	public class ButceMasContextDAL : ButceMasDAL
 	{
@@ -303,7 +303,7 @@ namespace Dorlevel.DAL.Core.Budget
 	}
 	[Serializable]
 	[RCDesc(0, "BUTCEMASCONTEXTEKR")]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "BUTCEMASCONTEXTEKR is a view of TBLBUTCEMAS and TBLBUTCEROLTRA", "BUTCEMASCONTEXTEKR", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEMASCONTEXTEKR is a view of TBLBUTCEMAS and TBLBUTCEROLTRA", "BUTCEMASCONTEXTEKR", 1020)]
 	public class UIButceMasContextDAL : ButceMasContextDAL
 	{
 		/// <summary>
@@ -325,7 +325,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// shared budget fields plus the role and display columns below.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "BUTCEBILESENEKR is a view of BUTCEMASCONTEXT and BILESENROL", "BUTCEBILESENEKR", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILESENEKR is a view of BUTCEMASCONTEXT and BILESENROL", "BUTCEBILESENEKR", 1020)]
 	[RCDesc(0, "BUTCEBILESENEKR")]
 	public class UIButceBilesenRolDAL : TblButceMasBaseDAL
 	{
@@ -346,7 +346,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "BUTCEMASEKR")]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "BUTCEMASEKR is a view of TBLBUTCEMAS", "BUTCEMASEKR", 1020)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEMASEKR is a view of TBLBUTCEMAS", "BUTCEMASEKR", 1020)]
 	public class UIButceMasDAL : ButceMasContextDAL
 	{
 		/// <summary>
@@ -365,7 +365,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "BudgetRoleViewDAL")]
-	[NECODALClass(PackageType.ENTERPRISE, 0, "Budget Role Mail DAL", "BudgetRoleViewDAL" )]
+	[NECODALClass(PackageType.TEMELSET, 0, "Budget Role Mail DAL", "BudgetRoleViewDAL" )]
 	public class ButceRollerDAL : NECODALRoot
 	{
 		[NECODALProperty(0, "BUTCE_KODU")]					public	string	BudgetCode	{ get { return GetFieldStringValue(0); } set { SetFieldValue(0, value); } }

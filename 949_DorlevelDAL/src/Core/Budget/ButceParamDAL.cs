@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Budget
@@ -11,8 +11,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// entity column.
     /// </summary>
     [Serializable]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, "BUTCEPARAM")]
-    [NECODALClass(Package.BUTCE, DALClassType.Root, Table.BUTCEPARAM, Table.BUTCEPARAM, __COL_ENTITY)]
+    [RCDesc(0, "BUTCEPARAM")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEPARAM", "BUTCEPARAM", Dorlevel.DAL.Core.Common.TSCommonDALFields.ENTITY_COL_ID)]
     public class ButceParamDAL : TblButceParamDAL
     {
     }

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Budget
@@ -11,8 +11,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// BUTCEROLTRA table.
     /// </summary>
     [Serializable]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, "BUTCEROLTRA")]
-    [NECODALClass(Package.BUTCE, DALClassType.Root, Table.BUTCEROLTRA, Table.BUTCEROLTRA, __COL_INCKEYNO)]
+    [RCDesc(0, "BUTCEROLTRA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEROLTRA", "BUTCEROLTRA", Dorlevel.DAL.Common.CommonDALFields.RECID_COL_ID)]
     public class ButceRolTraDAL : TblButceRolTraDAL  
     {
     }

@@ -34,5 +34,16 @@ namespace Dorlevel.DAL.Core.Budget
             }
 
         }
+
+        // IProviderInfo's data type, kept under "DataType" as ProviderInfoBase keeps it.
+        public void SetDataType(ProviderDataType DataType)
+        {
+            SetValue<ProviderDataType>("DataType", DataType);
+        }
+
+        public ProviderDataType GetDataType()
+        {
+            return GetValue<ProviderDataType>("DataType");
+        }
     }
 }

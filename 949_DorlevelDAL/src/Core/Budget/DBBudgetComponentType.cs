@@ -48,10 +48,10 @@ namespace Dorlevel.DAL.Core.Budget
     	protected override IEnumerable<byte> GetEnumValues()
     	{
     		yield return (byte)BudgetComponentType.None;
-            yield return (byte)BudgetComponentType.Realize;
-            yield return (byte)BudgetComponentType.Predict;
-            yield return (byte)BudgetComponentType.Estimate;
-            yield return (byte)BudgetComponentType.Expect;
+            yield return (byte)BudgetComponentType.Sales;
+            yield return (byte)BudgetComponentType.Production;
+            yield return (byte)BudgetComponentType.Finance;
+            yield return (byte)BudgetComponentType.Other;
     	}
     }
 }

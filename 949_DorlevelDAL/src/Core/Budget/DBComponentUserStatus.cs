@@ -1,4 +1,3 @@
-using Dorlevel.Core.Budget;
 using Dorlevel.DAL.Common;
 using System.Collections.Generic;
 

@@ -1,14 +1,14 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Budget
 {
 	[Serializable]
 	[RCDesc(0, "TBLBUTCEBILESENMAS")]
-	[NECODALClass(PackageType.Core, 0, "TBLBUTCEBILESENMAS", "TBLBUTCEBILESENMAS", new int[]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEBILESENMAS", "TBLBUTCEBILESENMAS", new int[]
 	{
 		1020
 	})]

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// Same layout as TblButceBilesenMasDAL, but mapped to BUTCEBILESENMAS.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, "BUTCEBILESENMAS", "BUTCEBILESENMAS", new int[]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILESENMAS", "BUTCEBILESENMAS", new int[]
 	{
 		1020
 	})]

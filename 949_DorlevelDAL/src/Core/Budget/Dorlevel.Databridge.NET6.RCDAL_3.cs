@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "BUTCEBILESENMASEKR")]
-	[NECODALClass(PackageType.Core, 0, "BUTCEBILESENMASEKR is a view of BUTCEBILESENMASEKR and itself", "BUTCEBILESENMASEKR", new int[]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILESENMASEKR is a view of BUTCEBILESENMASEKR and itself", "BUTCEBILESENMASEKR", new int[]
 	{
 		1020
 	})]

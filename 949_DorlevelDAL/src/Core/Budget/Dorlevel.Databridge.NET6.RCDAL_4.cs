@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "BUTCEBILESENBILGIEKR")]
-	[NECODALClass(PackageType.Core, 0, "BUTCEBILESENBILGIEKR", "BUTCEBILESENBILGIEKR", new int[]
+	[NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILESENBILGIEKR", "BUTCEBILESENBILGIEKR", new int[]
 	{
 		9
 	})]

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Budget
 	/// </summary>
 	[Serializable]
 	[RCDesc(0, "NONE")]
-	[NECODALClass(PackageType.Core, 0, "VIEW FOR ROLE MAIL", "NONE", new int[]
+	[NECODALClass(PackageType.TEMELSET, 0, "VIEW FOR ROLE MAIL", "NONE", new int[]
 	{
 	})]
 	public class UIButceBilesenBilgiRolDAL : NECODALRoot

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
-using Dorlevel.UISys.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;

@@ -4,7 +4,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Budget
 {
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// </summary>
     [Serializable()]
     [TableSequenceName("TBLBUTCEBILANCODEGER_SEQ")] //Sequence alan adý
-    [NECODALClass(PackageType.COREPackage, 0, "TBLBUTCEBILANCODEGER", "TBLBUTCEBILANCODEGER", new int[] { 1020 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEBILANCODEGER", "TBLBUTCEBILANCODEGER", new int[] { 1020 })]
     [RCDesc(0, "TBLBUTCEBILANCODEGER")]
     public class TBLButceBilancoDegerDAL : NECODALRoot, IInsertUpdateStdColumn
     {
@@ -292,7 +292,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// Adds no members; only the registration name differs from TBLBUTCEBILANCODEGER.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.COREPackage, 0, "BUTCEBILANCODEGER", "BUTCEBILANCODEGER", new int[] { 1020 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEBILANCODEGER", "BUTCEBILANCODEGER", new int[] { 1020 })]
     [RCDesc(0, "BUTCEBILANCODEGER")]
     public class ButceBilancoDegerDAL : TBLButceBilancoDegerDAL
     {

@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// DALIUStdColumn attributes.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0,"TBLBUTCENAKITAKIM", "TBLBUTCENAKITAKIM" , new int[]{ 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0,"TBLBUTCENAKITAKIM", "TBLBUTCENAKITAKIM" , new int[]{ 1020 })]
     [RCDesc(0,"TBLBUTCENAKITAKIM")]
     [TableSequenceName("TBLBUTCENAKITAKIM_SEQ")]
     public class TBLButceNakitAkimDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
@@ -381,7 +381,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// the sequence attribute.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "BUTCENAKITAKIM", "BUTCENAKITAKIM", new int[] { 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "BUTCENAKITAKIM", "BUTCENAKITAKIM", new int[] { 1020 })]
     [RCDesc(0, "BUTCENAKITAKIM")]
     public class ButceNakitAkimDAL : TBLButceNakitAkimDAL
     {

@@ -4,8 +4,8 @@ using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common.LookUpCatalog;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.Common;
 
 namespace Dorlevel.DAL.Core.Budget
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLBUTCEODEPLANMAS")]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CostingManagement, "TBLBUTCEODEPLANMAS", "TBLBUTCEODEPLANMAS", new int[] { (int)PKeyIndexOrder.idxBase })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLBUTCEODEPLANMAS", "TBLBUTCEODEPLANMAS", new int[] { (int)TBLBUTCEODEPLANMASEnum.PLAN_KOD })]
     public abstract class TBLButceOdePlanMasBaseDAL : Dorlevel.Database.DAL.NECODALRoot, IInsertUpdateStdColumn, IBranchEntityStdColumns
     {
         // PLAN_KOD allows up to 35 characters and ISIM up to 100, as declared on
@@ -179,7 +179,7 @@ namespace Dorlevel.DAL.Core.Budget
 
     [RCDesc(0, "TBLBUTCEODEPLANMAS")]
     [Serializable]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CostingManagement, "TBLBUTCEODEPLANMAS", "TBLBUTCEODEPLANMAS", new int[] { (int)PKeyIndexOrder.idxBase })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLBUTCEODEPLANMAS", "TBLBUTCEODEPLANMAS", new int[] { (int)TBLBUTCEODEPLANMASEnum.PLAN_KOD })]
     public class TBLButceOdePlanMasDAL : TBLButceOdePlanMasBaseDAL
     {
         // Locked has no storage of its own. It converts KILITLI through DBYesNo in both
@@ -198,7 +198,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// </summary>
     [RCDesc(0, "BUTCEODEPLANMAS")]
     [Serializable]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CostingManagement, "BUTCEODEPLANMAS", "BUTCEODEPLANMAS", new int[] { (int)PKeyIndexOrder.idxBase })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "BUTCEODEPLANMAS", "BUTCEODEPLANMAS", new int[] { (int)TBLBUTCEODEPLANMASEnum.PLAN_KOD })]
     public class ButceOdePlanMasDAL : TBLButceOdePlanMasDAL
     {
         public ButceOdePlanMasDAL()
@@ -208,7 +208,7 @@ namespace Dorlevel.DAL.Core.Budget
 
     [RCDesc(0, "BUTCEODEPLANMAS")]
     [Serializable]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CostingManagement, "BUTCEODEPLANMAS", "BUTCEODEPLANMAS", new int[] { (int)PKeyIndexOrder.idxBase })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "BUTCEODEPLANMAS", "BUTCEODEPLANMAS", new int[] { (int)TBLBUTCEODEPLANMASEnum.PLAN_KOD })]
     public class UIButceOdePlanMasDAL : ButceOdePlanMasDAL
     {
         // Reads field slot 100, the same number given to RTMColumnExpression, so change both

@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// DALIUStdColumn attributes below, the same slots as every other entity here.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "TBLBUTCEODEPLANTRA", "TBLBUTCEODEPLANTRA", new int[] { 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "TBLBUTCEODEPLANTRA", "TBLBUTCEODEPLANTRA", new int[] { 1020 })]
     [RCDesc(0, "TBLBUTCEODEPLANTRA")]
     [TableSequenceName("TBLBUTCEODEPLANTRA_SEQ")]
     public abstract class TBLButceOdePlanTraBaseDAL : NECODALRoot, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// this type maps to the same table and key.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "TBLBUTCEODEPLANTRA", "TBLBUTCEODEPLANTRA", new int[] { 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "TBLBUTCEODEPLANTRA", "TBLBUTCEODEPLANTRA", new int[] { 1020 })]
     [RCDesc(0, "TBLBUTCEODEPLANTRA")]
     public class TBLButceOdePlanTraDAL : TBLButceOdePlanTraBaseDAL
     {

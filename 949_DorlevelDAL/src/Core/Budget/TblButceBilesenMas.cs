@@ -1,8 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 namespace Dorlevel.DAL.Core.Budget
 {
     #region DBComponentStatus
@@ -123,7 +122,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// </summary>
     [RCDesc(0, "TBLBUTCEBILESENMAS")]
 	[TableSequenceName("TBLBUTCEBILESENMAS_SEQ")]
-	[NECODALClass(Dorlevel.Packages.PackageType.Core, 0, "TBLBUTCEBILESENMAS", "TBLBUTCEBILESENMAS", new System.Int32[] {1020} )]
+	[NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLBUTCEBILESENMAS", "TBLBUTCEBILESENMAS", new System.Int32[] {1020} )]
 	[Serializable ()]
     public class TblButceBilesenMasBaseDAL : NECODALRoot
     {

@@ -1,10 +1,8 @@
 using Dorlevel.Core;
-using Dorlevel.Core.Budget;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DataAccessLayer;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using System;
 using System.Runtime.CompilerServices;

@@ -3,10 +3,9 @@ using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Db.Budget;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Budget
 {
@@ -15,8 +14,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// addressed per entity. There is no branch column.
     /// </summary>
     [Serializable]
-    [NECODALClass(Package.BUTCE, DALClassType.Root, Table.TBLBUTCEPARAM, Table.TBLBUTCEPARAM, __COL_ENTITY)]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, Dorlevel.DB.ResourceDB.TBLBUTCEPARAM)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEPARAM", "TBLBUTCEPARAM", ENTITY_COL_ID)]
+    [RCDesc(0, "TBLBUTCEPARAM")]
     public class TblButceParamDAL : NECODALRoot,
         IInsertUpdateStdColumn, IEntityStdColumn
     {
@@ -225,29 +224,29 @@ namespace Dorlevel.DAL.Core.Budget
         [InsertDateTime]
         public DateTime InsertDateTime
         {
-            get { return GetFieldDateValue(__COL_INSERT_DATE_TIME); }
-            set { SetFieldValue(__COL_INSERT_DATE_TIME, value); }
+            get { return GetFieldDateValue(INSERT_DATE_COL_ID); }
+            set { SetFieldValue(INSERT_DATE_COL_ID, value); }
         }
 
         [InsertUser]
         public string InsertOwner
         {
-            get { return GetFieldStringValue(__COL_INSERT_OWNER); }
-            set { SetFieldValue(__COL_INSERT_OWNER, value); }
+            get { return GetFieldStringValue(INSERT_USER_COL_ID); }
+            set { SetFieldValue(INSERT_USER_COL_ID, value); }
         }
 
         [UpdateDateTime]
         public DateTime UpdateDateTime
         {
-            get { return GetFieldDateValue(__COL_UPDATE_DATE_TIME); }
-            set { SetFieldValue(__COL_UPDATE_DATE_TIME, value); }
+            get { return GetFieldDateValue(UPDATE_DATE_COL_ID); }
+            set { SetFieldValue(UPDATE_DATE_COL_ID, value); }
         }
 
         [UpdateUser]
         public string UpdateOwner
         {
-            get { return GetFieldStringValue(__COL_UPDATE_OWNER); }
-            set { SetFieldValue(__COL_UPDATE_OWNER, value); }
+            get { return GetFieldStringValue(UPDATE_USER_COL_ID); }
+            set { SetFieldValue(UPDATE_USER_COL_ID, value); }
         }
 
 
@@ -258,8 +257,8 @@ namespace Dorlevel.DAL.Core.Budget
         [Entity]
         public int EntityId
         {
-            get { return GetFieldIntegerValue(__COL_ENTITY); }
-            set { SetFieldValue(__COL_ENTITY, value); }
+            get { return GetFieldIntegerValue(ENTITY_COL_ID); }
+            set { SetFieldValue(ENTITY_COL_ID, value); }
         }
         #endregion
     }

@@ -1,25 +1,25 @@
 using System;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Budget
 {
     /// <summary>
     /// One row links a budget, a user and a role. It is keyed by INCKEYNO, whose values come from a
-    /// sequence named after the table plus DALSEQUENCE. It carries the insert/update audit columns
+    /// sequence named after the table plus _SEQ. It carries the insert/update audit columns
     /// and a branch column.
     /// </summary>
     [Serializable]
     [DontForceSystemFieldValue(typeof(IBranchStdColumn))]
-    [NECODALClass(Package.BUTCE, DALClassType.Root, Table.TBLBUTCEROLTRA, Table.TBLBUTCEROLTRA, __COL_INCKEYNO)]
-    [TableSequenceName(Table.TBLBUTCEROLTRA + DALSEQUENCE)]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, Dorlevel.DB.ResourceDB.TBLBUTCEROLTRA)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEROLTRA", "TBLBUTCEROLTRA", RECID_COL_ID)]
+    [TableSequenceName("TBLBUTCEROLTRA_SEQ")]
+    [RCDesc(0, "TBLBUTCEROLTRA")]
     public class TblButceRolTraDAL : NECODALRoot,
         IInsertUpdateStdColumn, IBranchStdColumn
     {
@@ -30,8 +30,8 @@ namespace Dorlevel.DAL.Core.Budget
         [RecId("INCKEYNO")]
         public int IncKeyNo
         {
-            get { return GetFieldIntegerValue(__COL_INCKEYNO); }
-            set { SetFieldValue(__COL_INCKEYNO, value); }
+            get { return GetFieldIntegerValue(RECID_COL_ID); }
+            set { SetFieldValue(RECID_COL_ID, value); }
         }
         /// <summary>
         /// Slots 1 to 18 are this class's own columns. Each attribute and its accessors must use
@@ -186,29 +186,29 @@ namespace Dorlevel.DAL.Core.Budget
         [InsertDateTime]
         public DateTime InsertDateTime
         {
-            get { return GetFieldDateValue(__COL_INSERT_DATE_TIME); }
-            set { SetFieldValue(__COL_INSERT_DATE_TIME, value); }
+            get { return GetFieldDateValue(INSERT_DATE_COL_ID); }
+            set { SetFieldValue(INSERT_DATE_COL_ID, value); }
         }
 
         [InsertUser]
         public string InsertOwner
         {
-            get { return GetFieldStringValue(__COL_INSERT_OWNER); }
-            set { SetFieldValue(__COL_INSERT_OWNER, value); }
+            get { return GetFieldStringValue(INSERT_USER_COL_ID); }
+            set { SetFieldValue(INSERT_USER_COL_ID, value); }
         }
 
         [UpdateDateTime]
         public DateTime UpdateDateTime
         {
-            get { return GetFieldDateValue(__COL_UPDATE_DATE_TIME); }
-            set { SetFieldValue(__COL_UPDATE_DATE_TIME, value); }
+            get { return GetFieldDateValue(UPDATE_DATE_COL_ID); }
+            set { SetFieldValue(UPDATE_DATE_COL_ID, value); }
         }
 
         [UpdateUser]
         public string UpdateOwner
         {
-            get { return GetFieldStringValue(__COL_UPDATE_OWNER); }
-            set { SetFieldValue(__COL_UPDATE_OWNER, value); }
+            get { return GetFieldStringValue(UPDATE_USER_COL_ID); }
+            set { SetFieldValue(UPDATE_USER_COL_ID, value); }
         }
 
         /// <summary>
@@ -218,8 +218,8 @@ namespace Dorlevel.DAL.Core.Budget
         [Branch]
         public int BranchId
         {
-            get { return GetFieldIntegerValue(__COL_BRANCH); }
-            set { SetFieldValue(__COL_BRANCH, value); }
+            get { return GetFieldIntegerValue(BRANCH_COL_ID); }
+            set { SetFieldValue(BRANCH_COL_ID, value); }
         }
     }
 }

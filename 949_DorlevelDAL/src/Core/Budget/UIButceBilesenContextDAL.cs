@@ -8,12 +8,12 @@ using Dorlevel.DAL.Core.Common;
 namespace Dorlevel.DAL.Core.Budget
 {
     /// <summary>
-    /// A screen class over the BUTCEBILESENCONTEXTEKR view. It keeps the base key order idxBase +
-    /// 1.
+    /// A screen class over the BUTCEBILESENCONTEXTEKR view. It keeps the base key,
+    /// BILESEN_ID.
     /// </summary>
     [Serializable]
     [RCDesc(0, "BUTCEBILESENCONTEXTEKR")]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.UIControls, "BUTCEBILESENCONTEXTEKR", "BUTCEBILESENCONTEXTEKR", new int[] { (int)PKeyIndexOrder.idxBase + 1 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "BUTCEBILESENCONTEXTEKR", "BUTCEBILESENCONTEXTEKR", new int[] { (int)BUTCEBILESENCONTEXTEnum.BILESEN_ID })]
     public class UIButceBilesenContextDAL : ButceBilesenContextDAL
     {
         // A screen-only column from the view. It has no setter.

@@ -2,8 +2,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Db.Budget;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.Budget
@@ -13,8 +12,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// constant. Slots 100 to 106 hold names for the account and plan codes of the base class.
     /// </summary>
     [Serializable]
-    [NECODALClass(Package.BUTCE, DALClassType.Root, "BUTCEPARAMEKR", "BUTCEPARAMEKR", __COL_ENTITY)]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, "BUTCEPARAMEKR")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEPARAMEKR", "BUTCEPARAMEKR", Dorlevel.DAL.Core.Common.TSCommonDALFields.ENTITY_COL_ID)]
+    [RCDesc(0, "BUTCEPARAMEKR")]
     public class UIButceParamDAL : TblButceParamDAL
     {
         #region property 

@@ -10,8 +10,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// A read-only extension of the role row that adds the role as text, still over BUTCEROLTRA.
     /// </summary>
     [Serializable]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, "BUTCEROLTRA")]
-    [NECODALClass(Package.BUTCE, DALClassType.Root, Table.BUTCEROLTRA, Table.BUTCEROLTRA, __COL_INCKEYNO)]
+    [RCDesc(0, "BUTCEROLTRA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "BUTCEROLTRA", "BUTCEROLTRA", Dorlevel.DAL.Common.CommonDALFields.RECID_COL_ID)]
     public class UIButceRolTraDAL : ButceRolTraDAL  
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Dorlevel.Core;
 namespace Dorlevel.DAL.Core.Budget
 {
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "TBLBUTCEODEPLANTRA", "TBLBUTCEODEPLANTRA", new int[] { 1020 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "TBLBUTCEODEPLANTRA", "TBLBUTCEODEPLANTRA", new int[] { 1020 })]
     [RCDesc(0, "TBLBUTCEODEPLANTRA")]
     public class UITBLButceOdePlanTraDAL : TBLButceOdePlanTraDAL
     {

@@ -1,9 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.OnMemory;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Purchase;
 using Dorlevel.DAL.Core.UserManagement;
 
 namespace Dorlevel.DAL.Core.Budget
@@ -13,7 +11,7 @@ namespace Dorlevel.DAL.Core.Budget
     /// </summary>
     [Serializable]
     [RCDesc(0, "BUTCEROLLER")]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.Administration, "BUTCEROLLER", "BUTCEROLLER", new int[] { })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "BUTCEROLLER", "BUTCEROLLER", new int[] { })]
     public class UserSelectionBudgetRoleDAL : UserSelectionKullanPDAL
     {
         // ROL_ID is kept as the raw byte. UserRole below is only a typed view of this same field.

@@ -2,11 +2,10 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DALUtils;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DALUtils;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Packages;
-using Dorlevel.Web.Display;
 
 
 namespace Dorlevel.DAL.Core.CRM
@@ -17,7 +16,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [RCDesc(0, "TBLCRMADAYURUN")]
     [Serializable]
-    [NECODALClass(PackageType.Database, 0, "TBLCRMADAYURUN", "TBLCRMADAYURUN", new int[] { 0, 1, 22 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMADAYURUN", "TBLCRMADAYURUN", new int[] { 0, 1, 22 })]
     public class AdayFirsatUrunBaseDAL : NECODALRoot, IInsertUpdateStdColumn
     {
         // The attribute index and the index given to GetField*Value and SetFieldValue must be the

@@ -6,8 +6,7 @@ using System.Transactions;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Constants;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 
 namespace Dorlevel.DAL.Core.CRM

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable()]
     [RCDesc(0, "TBLCRMANK")]
-    [NECODALClass(0, (int)Dorlevel.Packages.PackageType.Binary, "TBLCRMANK", "TBLCRMANK", new int[] { 0, 1 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLCRMANK", "TBLCRMANK", new int[] { 0, 1 })]
     public class TBLCRMANKDAL : NECODALRoot, IInsertUpdateStdColumn
     {
         #region Properties
@@ -98,11 +98,11 @@ namespace Dorlevel.DAL.Core.CRM
     }
 
     /// <summary>
-    /// Adds no members. It registers the same fields under CRMANK in the Core package instead of
-    /// Binary, and keeps the 0 and 1 index array.
+    /// Adds no members. It registers the same fields under CRMANK, and keeps the 0 and 1 index
+    /// array.
     /// </summary>
     [Serializable()]
-    [NECODALClass(0, (int)Dorlevel.Packages.PackageType.Core, "CRMANK", "CRMANK", new int[] { 0, 1 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "CRMANK", "CRMANK", new int[] { 0, 1 })]
     public class CRMANKDAL : TBLCRMANKDAL
     {
 

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [NECODALAlterFieldNameClass("KOD", "ADAYKOD")]
-    [NECODALClass(PackageType.Applications, 0, "CRMADAY", "CRMADAY", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMADAY", "CRMADAY", new int[] { 0 })]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMADAY")]
     public class CRMAdayEDAL : CRMAdayFirsatBaseEDAL<CRMAdayUrunDAL>
     {

@@ -1,8 +1,8 @@
 using System;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.DAL.Core.CRM
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Dorlevel süper sınıfının DAL sınıfı.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Aspfrw, 0, "CrmAdayFirsatBaseDAL", "CrmAdayFirsatBaseDAL", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CrmAdayFirsatBaseDAL", "CrmAdayFirsatBaseDAL", 0)]
     public class CrmAdayFirsatBaseDAL
         : CustomFieldDAL, IBranchStdColumn, IInsertUpdateStdColumn
     {

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// The slot comes from NECOExtendedDALPropertyAttribute.GetId(1), matching the 1 in this
         /// attribute, so change both together. Items has no setter.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.OneToN, DataCardinality.OneToOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public T Items
         {
             get { return GetFieldObjectValue<T>(NECOExtendedDALPropertyAttribute.GetId(1)); }

@@ -7,10 +7,10 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
     /// <summary>
-    /// Adds no fields. Only the package type and the name CRMADAYURUN differ from its parent.
+    /// Adds no fields. Only the name CRMADAYURUN differs from its parent.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Applications, 0, "CRMADAYURUN", "CRMADAYURUN", new int[] { 0, 1, 22 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMADAYURUN", "CRMADAYURUN", new int[] { 0, 1, 22 })]
     [RCDesc(0, "CRMADAYURUN")]
     public class CRMAdayUrunDAL : TBLCRMAdayUrunDAL
     {

@@ -3,9 +3,9 @@ namespace Dorlevel.DAL.Core.CRM
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+    using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
     using Dorlevel.Packages;
     using System;
 
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Maps TBLCRMANKGRUP. The id list holds only 0, which is the field id of GroupCode below, so
     /// keep the two in step.
     /// </summary>
-    [NECODALClass(PackageType.Logo, 0, "TBLCRMANKGRUP", "TBLCRMANKGRUP", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMANKGRUP", "TBLCRMANKGRUP", new int[] { 0 })]
     [Serializable, RCDesc(0, "TblCRMAnkGrupDAL")]
     public class TblCRMAnkGrupDAL : NECODALRoot, IBranchEntityStdColumns, IBranchStdColumn, IEntityStdColumn, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IDALSystemFields, IUpdateDateColumn
     {
@@ -144,7 +144,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// <summary>
     /// Same members under the name CRMANKGRUP instead of TBLCRMANKGRUP. It adds nothing of its own.
     /// </summary>
-    [NECODALClass(PackageType.Logo, 0, "CRMANKGRUP", "CRMANKGRUP", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKGRUP", "CRMANKGRUP", new int[] { 0 })]
     [Serializable, RCDesc(0, "CrmAnkGrupDAL")]
     public class CRMAnkGrupDAL : TblCRMAnkGrupDAL
     {

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using Dorlevel.Core;
-using Dorlevel.Core.Daq;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
@@ -69,7 +68,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// TBLCRMANKSABITDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "TBLCRMANKSABIT", "TBLCRMANKSABIT", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMANKSABIT", "TBLCRMANKSABIT", new int[] { 0 })]
     public class TBLCRMANKSABITDAL : NECODALRoot, TSCommonDALFields.IBranchEntityStdColumns, IInsertUpdateStdColumn
     {
         // Indexes 1 and 2 are unused. Every index must be unique across this class and its
@@ -79,8 +78,8 @@ namespace Dorlevel.DAL.Core.CRM
         [NECODALStrProperty(4, "GRUPKODU", 8)] public String GroupCode { get { return GetFieldStringValue(4); } set { SetFieldValue(4, value); } }
         // Begin and end dates use the short date format, so only the date part is meant to be
         // kept.
-        [NECODALDateProperty(5, "BASTARIH", DateTimeFormat.ShortDate)] public DateTime BeginDate { get { return GetFieldDateValue(5); } set { SetFieldValue(5, value); } }
-        [NECODALDateProperty(6, "BITTARIH", DateTimeFormat.ShortDate)] public DateTime EndDate { get { return GetFieldDateValue(6); } set { SetFieldValue(6, value); } }
+        [NECODALDateProperty(5, "BASTARIH", DateTimeFormat.Date)] public DateTime BeginDate { get { return GetFieldDateValue(5); } set { SetFieldValue(5, value); } }
+        [NECODALDateProperty(6, "BITTARIH", DateTimeFormat.Date)] public DateTime EndDate { get { return GetFieldDateValue(6); } set { SetFieldValue(6, value); } }
         [NECODALProperty(7, "ACIKLAMA")] public String Explanation { get { return GetFieldStringValue(7); } set { SetFieldValue(7, value); } }
         // StatusAsChar is the raw DURUM code and Status at index 9 is an enum view of the same
         // column, so setting either one changes both.
@@ -112,7 +111,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMANKSABITDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CRMANKSABIT", "CRMANKSABIT", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSABIT", "CRMANKSABIT", new int[] { 0 })]
     public class CRMANKSABITDAL : TBLCRMANKSABITDAL
     {
     }
@@ -120,7 +119,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// UICRMANKSABITDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CRMANKSABITEKR", "CRMANKSABITEKR", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSABITEKR", "CRMANKSABITEKR", new int[] { 0 })]
     [RCDesc(0, "CRMANKSABITEKR")]
     public class UICRMANKSABITDAL : CRMANKSABITDAL
     {
@@ -138,7 +137,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// UICRMANKSABITKATILIMCIEKRDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CRMANKSABITKATILIMCIEKR", "CRMANKSABITKATILIMCIEKR", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSABITKATILIMCIEKR", "CRMANKSABITKATILIMCIEKR", new int[] { 0 })]
     [RCDesc(0, "CRMANKSABITKATILIMCIEKR")]
     public class UICRMANKSABITKATILIMCIEKRDAL : UICRMANKSABITDAL
     {
@@ -154,7 +153,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// UICRMANKSABITDEFINITIONEKRDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CRMANKSABITKATILIMCIEKR", "CRMANKSABITKATILIMCIEKR", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSABITKATILIMCIEKR", "CRMANKSABITKATILIMCIEKR", new int[] { 0 })]
     [RCDesc(0, "CRMANKSABITKATILIMCIEKR")]
     public class UICRMANKSABITDEFINITIONEKRDAL : UICRMANKSABITKATILIMCIEKRDAL
     {
@@ -165,7 +164,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMAnkSabitOtrBaseDAL   "CRMANKSABITOTR", "CRMANKSABITOTR"
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CRMANKSABITOTR", "CRMANKSABITOTR", new int[] { })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSABITOTR", "CRMANKSABITOTR", new int[] { })]
     [RCDesc(0, "CRMANKSABITOTR")]
     public abstract class CRMAnkSabitOtrBaseDAL : NECODALRoot
     {
@@ -240,7 +239,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMAnkSabitOtrDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CRMANKSABITOTR", "CRMANKSABITOTR", new int[] { })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSABITOTR", "CRMANKSABITOTR", new int[] { })]
     [RCDesc(0, "CRMANKSABITOTR")]
     public class CRMAnkSabitOtrDAL : CRMAnkSabitOtrBaseDAL
     {

@@ -2,7 +2,7 @@ namespace Dorlevel.DAL.Core.CRM
 {
     using System;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Database;
@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// named here.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "CRMCASABIT", "CRMCASABIT", new int[] { 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMCASABIT", "CRMCASABIT", new int[] { 2 })]
     [RCDesc(0, "CRMCASABITDAL")]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMCASABIT")]
     public class CRMCaSabitDAL : TumCasabitDAL
@@ -42,7 +42,7 @@ namespace Dorlevel.DAL.Core.CRM
     [Serializable]
     public sealed class CRMCaSabitEDAL : CRMCaSabitDAL
     {
-        [NECOExtendedDALProperty(1, DataCardinality.ZeroOne, DataCardinality.OneOnly)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
         public TBLCRMCaSabitDAL Custom
         {
             get { return GetFieldObjectValue<TBLCRMCaSabitDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }

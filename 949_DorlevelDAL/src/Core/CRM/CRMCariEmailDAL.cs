@@ -8,7 +8,7 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
 	[Serializable()]
-    [NECODALClass(PackageType.Customer, 0, "CRMCARIEMAIL", "CRMCARIEMAIL", new int[] { 0, 7 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMCARIEMAIL", "CRMCARIEMAIL", new int[] { 0, 7 })]
     [RCDesc(0, "CRMCustomerEmailDAL")]
 	public class CRMCariEmailDAL: TblCariEmailDAL
 	{

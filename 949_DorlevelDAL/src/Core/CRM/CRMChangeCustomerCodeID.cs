@@ -2,7 +2,6 @@ using System;
 using Dorlevel.DAL.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Packages.UI;
 
 namespace Dorlevel.DAL.Core.CRM
 {

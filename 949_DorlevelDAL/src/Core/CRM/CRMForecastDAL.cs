@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.CRM
     #region Dorlevel Visual Designer Generated Code
     [System.Serializable]
     [Dorlevel.Core.RCDescAttribute(0, "TBLCRMFORECAST")]
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "TBLCRMFORECAST", "TBLCRMFORECAST")]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLCRMFORECAST", "TBLCRMFORECAST")]
     public class TBLCRMFORECASTDAL : Dorlevel.Database.DAL.NECODALRoot, Dorlevel.Database.DAL.DALIUStdColumn.IInsertUpdateStdColumn, Dorlevel.Database.DAL.DALIUStdColumn.IInsertStdColumns, Dorlevel.Database.DAL.DALIUStdColumn.IUpdateStdColumns, Dorlevel.Database.DAL.DALIUStdColumn.IUpdateDateColumn, Dorlevel.Database.DAL.IDALSystemFields
     {
         /// <summary>
@@ -481,7 +481,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [System.Serializable]
     [Dorlevel.Core.RCDescAttribute(0, "CRMFORECAST")]
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "CRMFORECAST", "CRMFORECAST")]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "CRMFORECAST", "CRMFORECAST")]
     public class CRMFORECASTDAL : Dorlevel.DAL.Core.CRM.TBLCRMFORECASTDAL
     {
     }
@@ -613,20 +613,20 @@ namespace Dorlevel.DAL.Core.B2B.Reports {
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes {
     [Serializable]
     [RCDesc(0, "TBLBCEK")]
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "TBLBCEK", "TBLBCEK", 1)]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLBCEK", "TBLBCEK", 1)]
     public class TblBCekDAL : TblCekSenBaseDAL {
     }
 }
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes {
     [Serializable]
     [RCDesc(0, "BCEK")]
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "BCEK", "BCEK", 1)]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "BCEK", "BCEK", 1)]
     public class BCekDAL : CekSenBaseDAL {
     }
 }
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes {
     [System.Serializable]
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "BCEK", "BCEK", 1)]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "BCEK", "BCEK", 1)]
     public class UIBCekDAL : UICekSenBaseDAL
     {
     }
@@ -638,7 +638,7 @@ namespace Dorlevel.DAL.Common.RCP {
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLRCPLOGTRA")]
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "TBLRCPLOGTRA", "TBLRCPLOGTRA")]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLRCPLOGTRA", "TBLRCPLOGTRA")]
     public class TblRCPLogTraDAL : Dorlevel.Database.DAL.NECODALRoot {
         [NECODALProperty(0, "RECID", true)]
         public int RECID {
@@ -728,7 +728,7 @@ namespace Dorlevel.DAL.Common.RCP {
     /// Same TBLRCPLOGTRA table as the base class, registered under its own name for display use.
     /// </summary>
     [System.Serializable]
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.Implementation, 0, "UITblRCPLogTraDAL", "TBLRCPLOGTRA", 0)]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "UITblRCPLogTraDAL", "TBLRCPLOGTRA", 0)]
     public class UITblRCPLogTraDAL : TblRCPLogTraDAL {
         /// <summary>
         /// Read-only. Index 88 is a run-time expression column with no setter, so the value comes
@@ -781,7 +781,7 @@ namespace Dorlevel.DAL.Common {
     /// <summary>
     /// DAL class for NETKULDILLERI table.
     /// </summary>
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Customizations, 0,
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0,
                        "DAL class for custom language resources", "NETKULDILLERI", 0, 1, 2)]
     public class NetCustomLangResDAL : NECODALRoot {
         /// <summary>

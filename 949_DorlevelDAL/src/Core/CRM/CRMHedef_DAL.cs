@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
 
@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCRMHEDEF")]
-    [NECODALClass(PackageType.PackageCore, 0, "TBLCRMHEDEF", "TBLCRMHEDEF", new int[] { })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMHEDEF", "TBLCRMHEDEF", new int[] { })]
     public class TBLCRMHedefDAL : NECODALRoot, IInsertUpdateStdColumn
     {
         [NECODALProperty(0, "CRMKULKOD")]
@@ -270,7 +270,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "CRMHEDEF")]
-    [NECODALClass(PackageType.PackageCore, 0, "CRMHEDEF", "CRMHEDEF", new int[] { })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMHEDEF", "CRMHEDEF", new int[] { })]
     public class CRMHedefDAL : TBLCRMHedefDAL
     {
     }

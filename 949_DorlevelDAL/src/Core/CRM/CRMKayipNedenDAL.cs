@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Common;
 using N_Packages = Dorlevel.Packages;
 
@@ -15,7 +15,7 @@ namespace Dorlevel.DAL.Core.CRM
     [Serializable]
     [NECODALAlterFieldNameClassAttribute("GRUP_ISIM", "ACIKLAMA")]
     [NECODALAlterFieldNameClassAttribute("GRUP_KOD", "KAYIPNEDENKOD")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "TBLCRMKAYIPNEDEN", "TBLCRMKAYIPNEDEN", 0)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "TBLCRMKAYIPNEDEN", "TBLCRMKAYIPNEDEN", 0)]
     public class TBLCRMKayipNedenDAL : ReportingGroupDAL, IEntityStdColumn
     {
         [EntityAttribute]
@@ -31,7 +31,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDescAttribute(0, "CRMKAYIPNEDEN")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "CRMKAYIPNEDEN", "CRMKAYIPNEDEN", 0)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "CRMKAYIPNEDEN", "CRMKAYIPNEDEN", 0)]
     public class CRMKayipNedenDAL : TBLCRMKayipNedenDAL
     {
 

@@ -6,15 +6,14 @@ namespace Dorlevel.DAL.Core.CRM
     using Dorlevel.Core.UI;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database;
-    using Dorlevel.Core.Common;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
     using Dorlevel.DAL.Common;
 
 
     /// <summary>
     /// CRMMarketingActivity DTO sınıfı
     /// </summary>
-    [Serializable, NECODALClass(PackageType.TIGER3, 0, "TBLCRMPAZAKTTIP", "TBLCRMPAZAKTTIP", new int[] { 0 })]
+    [Serializable, NECODALClass(PackageType.TEMELSET, 0, "TBLCRMPAZAKTTIP", "TBLCRMPAZAKTTIP", new int[] { 0 })]
     public class CRMMarketingActDAL : NECODALRoot
     {
         /// <summary>

@@ -3,8 +3,8 @@ using Dorlevel.DAL.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCRMPAZAKTTIP")]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CRM_History, "TBLCRMPAZAKTTIP", "TBLCRMPAZAKTTIP", new int[] { (int)PKeyIndexOrder.idxBase })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMPAZAKTTIP", "TBLCRMPAZAKTTIP", new int[] { 0 })]
     public class TBLCRMPAZAKTTIPDAL : NECODALRoot, IInsertUpdateStdColumn, IEntityStdColumn
     {
         /// <summary>
@@ -217,7 +217,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "CRMPAZAKTTIP")]
-    [NECODALClassAttribute(PackageType.Erp, (byte)RCModulesList.CRM_AnaEkranlar, "CRMPAZAKTTIP", "CRMPAZAKTTIP", new int[] { (int)PKeyIndexOrder.idxBase })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMPAZAKTTIP", "CRMPAZAKTTIP", new int[] { 0 })]
     public class CRMPAZAKTTIPDAL : TBLCRMPAZAKTTIPDAL
     {
     }

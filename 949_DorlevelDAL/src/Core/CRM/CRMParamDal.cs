@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Adds no fields. Every column and behaviour comes from TblCRMParamDal.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.General, 0, "CRMParam", "CRMParam", new int[] { 1011 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMParam", "CRMParam", new int[] { 1011 })]
     public class CRMParamDal : TblCRMParamDal
     {
     }

@@ -72,7 +72,7 @@ namespace Dorlevel.DAL.Core.CRM
 
         [Serializable]
         [RCDesc(0, "CRMOPCOUNT")]
-        [NECODALClass(PackageType.Object, 0, "CRMFIRSAT", "CRMFIRSAT", 0)]
+        [NECODALClass(PackageType.TEMELSET, 0, "CRMFIRSAT", "CRMFIRSAT", 0)]
         public class CRMOPCOUNTDAL : SumInfoInnerDAL
         {
             public CRMOPCOUNTDAL(CRMSaleRecordSumInfo SumInfoData):base(SumInfoData) { }
@@ -84,7 +84,7 @@ namespace Dorlevel.DAL.Core.CRM
 
         [Serializable]
         [RCDesc(0, "CRMCANDCOUNT")]
-        [NECODALClass(PackageType.Object, 0, "CRMADAY", "CRMADAY", 0)]
+        [NECODALClass(PackageType.TEMELSET, 0, "CRMADAY", "CRMADAY", 0)]
         public class CRMCANDCOUNTDAL : SumInfoInnerDAL
         {
             public CRMCANDCOUNTDAL(CRMSaleRecordSumInfo SumInfoData):base(SumInfoData) { }
@@ -96,7 +96,7 @@ namespace Dorlevel.DAL.Core.CRM
 
         [Serializable]
         [RCDesc(0, "CRMSATAKTCOUNT")]
-        [NECODALClass(PackageType.Object, 0, "CRMSATAKT", "CRMSATAKT", 0)]
+        [NECODALClass(PackageType.TEMELSET, 0, "CRMSATAKT", "CRMSATAKT", 0)]
         public class CRMSALEACTCOUNTDAL : SumInfoInnerDAL
         {
             public CRMSALEACTCOUNTDAL(CRMSaleRecordSumInfo SumInfoData):base(SumInfoData) { }

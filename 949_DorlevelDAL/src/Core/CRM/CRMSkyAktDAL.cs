@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "CRMSKYAKT")]
-    [NECODALClassAttribute(PackageType.Aspfrw, 0, "CRMSKYAKT", "CRMSKYAKT", 0)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMSKYAKT", "CRMSKYAKT", 0)]
     public class CRMSkyAktDAL
         : TBLCRMSkyAktDAL
     {

@@ -1,13 +1,10 @@
 namespace Dorlevel.DAL.Core.CRM
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.Editor;
     using Dorlevel.Packages;
     using Dorlevel.Core;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.DbObject;
 
     #region TBLCRMSkyGrupDAL
 
@@ -16,7 +13,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// TBLCRMSKYGRUP is used to hold CRMSKY group options.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CRM, DBVersions.TIGER3_PROF1P02, "TBLCRMSKYGRUP", "TBLCRMSKYGRUP", 0), NECODALAlterFieldNameClass("GRUP_ISIM", "ACIKLAMA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSKYGRUP", "TBLCRMSKYGRUP", 0), NECODALAlterFieldNameClass("GRUP_ISIM", "ACIKLAMA")]
     public class TBLCRMSkyGrupDAL : TSReportingGroupDAL
     {
     }
@@ -29,7 +26,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMSKYGRUP is used to hold CRMSKY group options.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CRM, DBVersions.TIGER3_PROF1P02, "CRMSKYGRUP", "CRMSKYGRUP", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMSKYGRUP", "CRMSKYGRUP", new int[] { 0 })]
     public class CRMSkyGrupDAL : TBLCRMSkyGrupDAL
     {
     }
@@ -42,7 +39,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// TBLCRMSKYAKTTIP is used to hold CRMSKY activity type options.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CRM, DBVersions.TIGER3_PROF1P02, "TBLCRMSKYAKTTIP", "TBLCRMSKYAKTTIP", 0), NECODALAlterFieldNameClass("GRUP_ISIM", "ACIKLAMA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSKYAKTTIP", "TBLCRMSKYAKTTIP", 0), NECODALAlterFieldNameClass("GRUP_ISIM", "ACIKLAMA")]
     [NECODALAlterFieldNameClass("GRUP_KOD", "AKTIVITETIPI")]
     public class TBLCRMSkyAktTipDAL : TSReportingGroupDAL
     {
@@ -56,7 +53,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMSKYAKTTIP is used to hold CRMSKY activity type options.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CRM, DBVersions.TIGER3_PROF1P02, "CRMSKYAKTTIP", "CRMSKYAKTTIP", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMSKYAKTTIP", "CRMSKYAKTTIP", new int[] { 0 })]
     public class CRMSkyAktTipDAL : TBLCRMSkyAktTipDAL
     {
     }

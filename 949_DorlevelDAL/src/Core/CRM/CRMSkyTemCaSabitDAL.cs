@@ -3,14 +3,13 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.ToolsLibrary;
 
 namespace Dorlevel.DAL.Core.CRM
 {
 	/// <summary>
 	/// CRMSKYTEMSABIT table information.
 	/// </summary>
-	[Serializable, NECODALClass(PackageType.DBStandart, 0, "CRMSKYTEMSABIT", "CRMSKYTEMSABIT", new int[] { 0 }), RCDesc(0, "CRMSKYTEMSABIT")]
+	[Serializable, NECODALClass(PackageType.TEMELSET, 0, "CRMSKYTEMSABIT", "CRMSKYTEMSABIT", new int[] { 0 }), RCDesc(0, "CRMSKYTEMSABIT")]
     public class CRMSkyTemCaSabitDAL : NECODALRoot
     {
 		#region Fields

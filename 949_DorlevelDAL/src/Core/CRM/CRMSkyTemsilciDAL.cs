@@ -6,13 +6,13 @@ namespace Dorlevel.DAL.Core.CRM
     using Dorlevel.Database;
     using Dorlevel.Core.UI;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
     
     /// <summary>
     /// The key ids are 1010, 0 and 1, which are branch, code type and code. The view and UI
     /// subclasses below repeat the same array, so change all three together.
     /// </summary>
-    [Serializable, NECODALClass(PackageType.TIGER3, 0, "TBLCRMSKYTEMSILCI", "TBLCRMSKYTEMSILCI", new int[] { 1010 , 0 , 1 } )]
+    [Serializable, NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSKYTEMSILCI", "TBLCRMSKYTEMSILCI", new int[] { 1010 , 0 , 1 } )]
     public class TBLCRMSKYTEMSILCIDAL : NECODALRoot, Dorlevel.DAL.Core.Common.TSCommonDALFields.IBranchStdColumn, IInsertUpdateStdColumn
     {
         // Attribute id and accessor id must stay equal, because both the getter and the setter
@@ -229,13 +229,13 @@ namespace Dorlevel.DAL.Core.CRM
     /// Adds no fields. It maps the same properties to the CRMSKYTEMSILCI source with the same key
     /// ids.
     /// </summary>
-    [Serializable, NECODALClass(PackageType.TIGER3, 0, "CRMSKYTEMSILCI", "CRMSKYTEMSILCI", new int[] { 1010, 0, 1 })]
+    [Serializable, NECODALClass(PackageType.TEMELSET, 0, "CRMSKYTEMSILCI", "CRMSKYTEMSILCI", new int[] { 1010, 0, 1 })]
     public class CRMSKYTEMSILCIDAL : TBLCRMSKYTEMSILCIDAL
     {
 
     }
 
-    [Serializable, NECODALClass(PackageType.TIGER3, 0, "UICRMSKYTEMSILCI", "UICRMSKYTEMSILCI", new int[] { 1010, 0, 1 })]
+    [Serializable, NECODALClass(PackageType.TEMELSET, 0, "UICRMSKYTEMSILCI", "UICRMSKYTEMSILCI", new int[] { 1010, 0, 1 })]
     public class UICRMSKYTEMSILCIDAL : CRMSKYTEMSILCIDAL
     {
         // Id 19 is a computed column and is only read here.

@@ -7,10 +7,10 @@ namespace Dorlevel.DAL.Core.CRM
     public class CRMSurveyDefEDAL : TBLCRMANKSABITDAL
     {
         /// <summary>
-        /// Child items with cardinality one to zero or more, marked Immutable. Only a getter is
+        /// Child items with cardinality one to zero or more. Only a getter is
         /// exposed.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.OneToZeroOrMore, DataCardinality.Immutable)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public TBLCRMANKDAL Items { get { return GetFieldObjectValue<TBLCRMANKDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); } }
     }
 }

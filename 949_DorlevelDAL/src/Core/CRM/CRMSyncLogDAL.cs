@@ -4,8 +4,7 @@ using System.Data.Common;
 using Dorlevel.Database.DAL;
 using DorlevelCommonDALFields = Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Constants;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.CRM
@@ -15,7 +14,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCRMEXCHANGELOG")]
-    [NECODALClass(PackageType.CRM, 0, "TBLCRMEXCHANGELOG", "TBLCRMEXCHANGELOG", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMEXCHANGELOG", "TBLCRMEXCHANGELOG", new int[] { 0 })]
     [TableSequenceName("TBLCRMEXCHANGELOG_SEQ")]
     public class TBLCRMSYNCLOGDAL : NECODALRoot, IBranchStdColumn, IDALSystemFields
     {
@@ -101,11 +100,11 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return GetFieldIntegerValue((int)DorlevelCommonDALFields.TSCommonDALConstants.BRANCH_FID);
+                return GetFieldIntegerValue((int)DorlevelCommonDALFields.BRANCH_COL_ID);
             }
             set
             {
-                SetFieldValue((int)DorlevelCommonDALFields.TSCommonDALConstants.BRANCH_FID, value);
+                SetFieldValue((int)DorlevelCommonDALFields.BRANCH_COL_ID, value);
             }
         }
 
@@ -117,7 +116,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "CRMEXCHANGELOG")]
-    [NECODALClass(PackageType.CRM, 0, "CRMEXCHANGELOG", "CRMEXCHANGELOG", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMEXCHANGELOG", "CRMEXCHANGELOG", new int[] { 0 })]
     public class CRMSYNCLOGDAL : TBLCRMSYNCLOGDAL
     {
     }

@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
 /// CRMUrunGrupBaseDAL name.
 /// </summary>
 [Serializable]
-[NECODALClass(PackageType.COREPackage, 0, "CRMUrunGrupBaseDAL", "CRMUrunGrupBaseDAL", new int[] { 0, 1 })]
+[NECODALClass(PackageType.TEMELSET, 0, "CRMUrunGrupBaseDAL", "CRMUrunGrupBaseDAL", new int[] { 0, 1 })]
 [RCDesc(0, "CRMUrunGrupBaseDAL")]
 public class CRMUrunGrupBaseDAL : TBLCRMUrunGrupBaseDAL
 {

@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using N_Packages = Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.CRM
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// to 1003. A new column needs an index that clashes with neither range.
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "TBLCRMUrunGrupDAL", "TBLCRMUrunGrupDAL", 0, 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "TBLCRMUrunGrupDAL", "TBLCRMUrunGrupDAL", 0, 1)]
     public class TBLCRMUrunGrupBaseDAL : NECODALRoot, IInsertUpdateStdColumn
     {
         /// <summary>
@@ -157,13 +157,13 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [NECODALAlterFieldNameClassAttribute("KOD", "ADAYKOD")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "TBLCRMADAYURUNGRUP", "TBLCRMADAYURUNGRUP", 0, 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "TBLCRMADAYURUNGRUP", "TBLCRMADAYURUNGRUP", 0, 1)]
     public class TBLCRMAdayGrupDAL : TBLCRMUrunGrupBaseDAL
     { }
 
     [Serializable]
     [RCDescAttribute(0, "CRMADAYURUNGRUP")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "CRMADAYURUNGRUP", "CRMADAYURUNGRUP", 0, 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "CRMADAYURUNGRUP", "CRMADAYURUNGRUP", 0, 1)]
     public class CRMAdayGrupDAL : TBLCRMAdayGrupDAL
     { }
 }

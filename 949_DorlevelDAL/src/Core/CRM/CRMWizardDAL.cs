@@ -7,7 +7,6 @@ namespace Dorlevel.DAL.Core.CRM
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.Core.Data;
-    using Dorlevel.Core.Data.AbstractBatchJobManagement;
     /// <summary>
     /// Represents the MatchedColumns
     /// </summary>

@@ -139,11 +139,11 @@ namespace Dorlevel.DAL.Core.CRM
     public enum SourceType
     {
         [EnumMember]
-        stField,
+        ColumnMapping,
         [EnumMember]
-        stValue,
+        Mapping,
         [EnumMember]
-        stExpression
+        Expression
     }
     #endregion
     

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// customer classes here do.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "CARICRMDURUM", "CARICRMDURUM", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARICRMDURUM", "CARICRMDURUM", 2)]
     public class CariCRMDurumDAL : UICaSabitDAL
     {
         [NECODALProperty(200, "CARI_KODU", false, true)]
@@ -36,7 +36,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Same CARICRMDURUM source as its base. It only adds the read-only string column.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "CARICRMDURUM", "CARICRMDURUM", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARICRMDURUM", "CARICRMDURUM", 2)]
     public class UICariCRMDurumDAL : CariCRMDurumDAL
     {
         [RTMColumnExpression(300, "SONDURUMASSTRING")]
@@ -51,7 +51,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// again for the CARICRMDURUMALLSEC source.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "CARICRMDURUMALLSEC", "CARICRMDURUMALLSEC", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARICRMDURUMALLSEC", "CARICRMDURUMALLSEC", 2)]
     public class UICariCRMDurumALLSECDAL : CariCRMDurumDAL
     {
         [RTMColumnExpression(300, "SONDURUMASSTRING")]
@@ -66,7 +66,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Adds flag columns 400 to 406 on top of the id 300 string column it inherits.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "CARICRMDURUMSEC", "CARICRMDURUMSEC", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARICRMDURUMSEC", "CARICRMDURUMSEC", 2)]
     public class UICariCRMDurumSECDAL : UICariCRMDurumDAL
     {
         /// <summary>

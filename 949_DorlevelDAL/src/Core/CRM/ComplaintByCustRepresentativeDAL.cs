@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// <summary>  Sum of open and closed support requests by next day's date and by today's date.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.NConnect, 0, "DAL class for complaint management center", "CrmSkySabitEkr", new int[] { })]
+    [NECODALClass(PackageType.TEMELSET, 0, "DAL class for complaint management center", "CrmSkySabitEkr", new int[] { })]
     public class ComplaintByCustRepresentativeDAL : NECODALRoot
     {
         #region props

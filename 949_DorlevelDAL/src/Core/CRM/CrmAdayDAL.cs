@@ -6,10 +6,10 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
     /// <summary>
-    /// Adds no fields. Only the package type and the name CrmAday differ.
+    /// Adds no fields. Only the name CrmAday differs.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Applications, 0, "CrmAday", "CrmAday", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CrmAday", "CrmAday", new int[] { 0 })]
     public class CrmAdayDAL : TblCrmAdayDAL
     {
     }

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Same layout as CrmAdayDAL, registered under the name CRMADAYSEC.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Applications, 0, "CRMADAYSEC", "CRMADAYSEC", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMADAYSEC", "CRMADAYSEC", new int[] { 0 })]
     public class CrmAdaySecDAL : CrmAdayDAL
     {
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 
 namespace Dorlevel.DAL.Core.CRM
@@ -16,10 +16,10 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Survey answers.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.ZeroOrOne, DataCardinality.ZeroOrMore)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public CrmAnkCevapTraDAL Answers
         {
-            // The cardinality is ZeroOrOne to ZeroOrMore, so an answer header may have no answers.
+            // The cardinality is Zero to Multiple, so an answer header may have no answers.
             // Extended property index 1 holds the whole answer set.
             get { return GetFieldObjectValue<CrmAnkCevapTraDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }
         }

@@ -6,7 +6,7 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
     [Serializable]
-    [NECODALClass(PackageType.Database, 0, "CRMANKCEVAPTRA", "CRMANKCEVAPTRA", new int[] { 5 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKCEVAPTRA", "CRMANKCEVAPTRA", new int[] { 5 })]
     [RCDesc(0, "CrmAnkCevapTraDAL")]
     public class CrmAnkCevapTraDAL:TblCrmAnkCevapTraDAL
     {

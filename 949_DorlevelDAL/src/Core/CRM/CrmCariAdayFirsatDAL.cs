@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// index in its attribute, so the index in the getter and setter must match that attribute.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "DAL class for Candidate@Opportunity records of Crm Customer", "CRMCARIADAYFIRSAT", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "DAL class for Candidate@Opportunity records of Crm Customer", "CRMCARIADAYFIRSAT", 2)]
     public class CRMCariAdayFirsatDAL : NECODALRoot
     {
         [NECODALProperty(0, "CARI_KOD")]
@@ -153,7 +153,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// they stay clear of the base fields 0 to 15 and the enum columns 20 and 21.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "Extended DAL of CRMCariAdayFirsatDAL that implements enumerations.", "CRMCARIADAYFIRSAT", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "Extended DAL of CRMCariAdayFirsatDAL that implements enumerations.", "CRMCARIADAYFIRSAT", 2)]
     public class UICRMCariAdayFirsatDAL : CRMCariAdayFirsatDAL
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// Describes the object Etkinlik
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.CORE, 0, "TBLCRMSATAKT", "TBLCRMSATAKT", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSATAKT", "TBLCRMSATAKT", 0)]
 	public class CrmSalesActivityDAL : NECODALRoot
 	{
 		#region Properties

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace Dorlevel.DAL.Core.CRM
 {
+#if false // repeat of WizardDataType in CRM_Enums.cs, which is built
     public enum WizardDataType
     {
         Lead,
@@ -9,6 +10,7 @@ namespace Dorlevel.DAL.Core.CRM
         SalesActivity,
     }
     
+#endif
     public class DBCrmWizardDataType : DAL.Common.DBEnum<WizardDataType, char>
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Ext;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.CRM

@@ -1,13 +1,10 @@
 using System.Data.Common;
 using System.Transactions;
 
-using Dorlevel.Database.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Core.Constants;
-using Dorlevel.DAL.Work.Core;
 using Dorlevel.Core;
 
 namespace Dorlevel.DAL.Core.CRM

@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 
 namespace Dorlevel.DAL.Core.CRM
 {

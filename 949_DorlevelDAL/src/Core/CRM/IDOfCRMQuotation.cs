@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.T2T;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.DAL.Core.CRM

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Web.UI.Servers.Controls.GridViewCells;
 using Dorlevel.Core;
 
 namespace Dorlevel.DAL.Core.CRM

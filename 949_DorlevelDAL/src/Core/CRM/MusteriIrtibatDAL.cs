@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// sınıfa karşılık gelmiş halidir.
 	/// </summary>
 	[Serializable()]
-    [NECODALClass(PackageType.Customer, 0, "MUSTERIIRTIBAT", "MUSTERIIRTIBAT", new int[] { 1020 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MUSTERIIRTIBAT", "MUSTERIIRTIBAT", new int[] { 1020 })]
     [RCDesc(0, "MusteriIrtibatDAL")]
 	public sealed class MusteriIrtibatDAL: TblCariEmailDAL
 	{

@@ -5,6 +5,7 @@ using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.CRM
 {
+#if false // repeat of MyCustomerMode in CRM_Enums.cs, which is built
     public enum MyCustomerMode
     {
         MyCustomer,
@@ -15,6 +16,7 @@ namespace Dorlevel.DAL.Core.CRM
         Search
     }
     
+#endif
     /// <summary>
     /// Each constant equals the underlying value of the enum member in the same position, and the
     /// constants are yielded in that same order. When adding a mode, add it to all three lists

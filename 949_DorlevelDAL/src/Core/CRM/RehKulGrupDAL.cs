@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Key list {1010, 0} is branch plus user, so GroupCode and GroupName are data, not key.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "RehKulGrupDAL", "REHKULGRUP", new int[] { 1010, 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "RehKulGrupDAL", "REHKULGRUP", new int[] { 1010, 0 })]
     [Dorlevel.Core.RCDesc(0, "RehKulGrupDAL")]
     public class RehKulGrupDAL : RehKulGrupBaseDAL, TSCommonDALFields.IBranchStdColumn
     {

@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Pleas don't forget to add package tag "nomodify" while usign this base.
     /// Otherwise,refresh package will override any changes made in this file(That is not desired)
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "TBLCRMANKICERIK", "TBLCRMANKICERIK", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMANKICERIK", "TBLCRMANKICERIK", new int[] { 0 })]
     [Serializable]
     public class TBLCRMANKICERIKDAL : NECODALRoot
                                         , TSCommonDALFields.IBranchEntityStdColumns
@@ -351,7 +351,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// Extended property 1 links one content row to zero or more TBLCRMANKSECENEKDAL rows. It
         /// is read-only, so the items can only come from the row's own field.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.ZeroOrMany)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public TBLCRMANKSECENEKDAL Items
         {
             get
@@ -378,7 +378,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMANKICERIKDAL adds nothing of its own. It maps the TBLCRMANKICERIKDAL slots under the
     /// CRMANKICERIK name.
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "CRMANKICERIK", "CRMANKICERIK", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMANKICERIK", "CRMANKICERIK", new int[] { 0 })]
     [Serializable]
     public class CRMANKICERIKDAL : TBLCRMANKICERIKDAL
     {
@@ -397,7 +397,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// ANKETKODU and ICERIKSIRA are added at slots 40 and 41, above the base range of 0–31. The
     /// class is abstract, so rows are created through CRMAnketIcerikBilgiEDAL.
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "CRMANKETICERIKBILGI ", "CRMANKETICERIKBILGI", new int[] { 40, 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMANKETICERIKBILGI ", "CRMANKETICERIKBILGI", new int[] { 40, 0 })]
     [Dorlevel.Core.RCDescAttribute(0, "CRMANKETICERIKBILGI")] // Object : AnketIcerik
     [Serializable]
     public abstract class CRMAnketIcerikBilgiBaseDAL : CRMANKICERIKDAL
@@ -468,7 +468,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// This repeats the items link from TBLCRMANKICERIKEDAL because the two classes derive
         /// separately. Keep both on extended property 1.
         /// </summary>
-        [NECOExtendedDALPropertyAttribute(1, DataCardinality.One, DataCardinality.ZeroOrMany)]
+        [NECOExtendedDALPropertyAttribute(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public TBLCRMANKSECENEKDAL Items
         {
             get

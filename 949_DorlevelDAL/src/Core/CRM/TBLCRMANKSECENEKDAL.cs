@@ -2,7 +2,7 @@
 using System;
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 #endregion
 
 namespace Dorlevel.DAL.Core.CRM
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Entity Type: TableProper
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "TBLCRMANKSECENEK", "TBLCRMANKSECENEK", new Int32[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMANKSECENEK", "TBLCRMANKSECENEK", new Int32[] { 0, 1 })]
     public class TBLCRMANKSECENEKDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
     {
         /// <summary>
@@ -273,7 +273,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Entity Type: View
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "CRMANKSECENEK", "CRMANKSECENEK", new Int32[] { 0, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKSECENEK", "CRMANKSECENEK", new Int32[] { 0, 1 })]
     public class CRMANKSECENEKDAL : TBLCRMANKSECENEKDAL
     {
 

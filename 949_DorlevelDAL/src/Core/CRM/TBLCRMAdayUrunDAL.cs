@@ -7,12 +7,11 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
     /// <summary>
-    /// Same fields as the base. The alter attribute pairs column KOD with ADAYKOD for this Aux
-    /// package.
+    /// Same fields as the base. The alter attribute pairs column KOD with ADAYKOD.
     /// </summary>
     [Serializable]
     [NECODALAlterFieldNameClass("KOD", "ADAYKOD")]
-    [NECODALClass(PackageType.Aux, 0, "TBLCRMADAYURUN", "TBLCRMADAYURUN", new int[] { 0, 1, 22 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMADAYURUN", "TBLCRMADAYURUN", new int[] { 0, 1, 22 })]
     [RCDesc(0, "TBLCRMADAYURUN")]	
    public class TBLCRMAdayUrunDAL:AdayFirsatUrunBaseDAL
    {

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCRMCASABITDAL")]
-    [NECODALClass(PackageType.TIGER3, 0, "TBLCRMCASABIT", "TBLCRMCASABIT", new int[]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMCASABIT", "TBLCRMCASABIT", new int[]
     {
         100
     })]

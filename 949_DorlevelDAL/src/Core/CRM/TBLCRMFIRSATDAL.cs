@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc( 0, "TBLCRMFIRSAT" )]
-    [NECODALClass( PackageType.BRICSCRM, 0, "TBLCRMFIRSAT", "TBLCRMFIRSAT", new int[] { 0 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "TBLCRMFIRSAT", "TBLCRMFIRSAT", new int[] { 0 } )]
     [NECODALAlterFieldNameClass( "KOD", "FIRSATKOD" )]
     [CustomFieldInfo( "CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMFIRSAT" )]
     public class TBLCRMFIRSATDAL : CrmAdayFirsatBaseDAL
@@ -32,7 +32,7 @@ namespace Dorlevel.DAL.Core.CRM
 
     /// <summary>
     /// This class and CrmFirsatSecDAL use default(PackageType), the enum's zero value, while the
-    /// others here use BRICSCRM.
+    /// others here use TEMELSET.
     /// </summary>
     [Serializable]
     [RCDesc( 0, "CRMFIRSAT" )]

@@ -6,12 +6,12 @@ namespace Dorlevel.DAL.Core.CRM
     using Dorlevel.Core.UI;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
 
     /// <summary>
     /// Key ids are 0 and 1. KOD from the group base is renamed to FIRSATKOD for this table.
     /// </summary>
-    [Serializable, NECODALClass(PackageType.TIGER3, 0, "TBLCRMFIRSATURUNGRUP", "TBLCRMFIRSATURUNGRUP", new int[] { 0, 1 })]
+    [Serializable, NECODALClass(PackageType.TEMELSET, 0, "TBLCRMFIRSATURUNGRUP", "TBLCRMFIRSATURUNGRUP", new int[] { 0, 1 })]
     [NECODALAlterFieldNameClass("KOD", "FIRSATKOD")]
     public class TBLCRMFirsatGrupDAL : TBLCRMUrunGrupBaseDAL
     { }
@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// <summary>
     /// Same key ids, mapped to the CRMFIRSATURUNGRUP source.
     /// </summary>
-    [Serializable, NECODALClass(PackageType.TIGER3, 0, "CRMFIRSATURUNGRUP", "CRMFIRSATURUNGRUP", new int[] { 0, 1 })]
+    [Serializable, NECODALClass(PackageType.TEMELSET, 0, "CRMFIRSATURUNGRUP", "CRMFIRSATURUNGRUP", new int[] { 0, 1 })]
     [RCDesc(0, "CRMFIRSATURUNGRUP")]
     public class CRMFirsatGrupDAL : TBLCRMFirsatGrupDAL
     {}

@@ -7,7 +7,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Packages;
 
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 #endregion using directives
 
@@ -23,7 +23,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// 0–20, the audit columns use 1000–1003 and the branch uses 1010.
     /// </summary>
     [Dorlevel.Core.RCDescAttribute(0, "TBLCRMPAZALTAKT")]
-	[NECODALClassAttribute(PackageType.IS, 0, "TBLCRMPAZALTAKT", "TBLCRMPAZALTAKT", new int[] { 0 })]
+	[NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMPAZALTAKT", "TBLCRMPAZALTAKT", new int[] { 0 })]
 	[Serializable]
     //BURADA DEGISIKLIK YAPACAKSANIZ 1010 CONST OLAN BRANCHID NO DALINDA DEGISTIRMENIZ LAZIM
 	public class TblCrmPazAltAktDAL : NECODALRoot
@@ -325,7 +325,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CrmPazAltAktDAL adds no fields. It maps the same slots under the CRMPAZALTAKT name.
     /// </summary>
     [Dorlevel.Core.RCDescAttribute(0, "CRMPAZALTAKT")]
-    [NECODALClassAttribute(PackageType.IS, 0, "CRMPAZALTAKT", "CRMPAZALTAKT", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMPAZALTAKT", "CRMPAZALTAKT", new int[] { 0 })]
     [Serializable]
     public class CrmPazAltAktDAL : TblCrmPazAltAktDAL
     {
@@ -341,7 +341,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// UICRMPazAltAktDAL adds a read-only owner name on top of the CRMPAZALTAKT columns.
     /// </summary>
     [Dorlevel.Core.RCDescAttribute(0, "UICRMPAZALTAKT")]
-    [NECODALClassAttribute(PackageType.IS, 0, "UICRMPAZALTAKT", "UICRMPAZALTAKT", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "UICRMPAZALTAKT", "UICRMPAZALTAKT", new int[] { 0 })]
     [Serializable]
     public class UICRMPazAltAktDAL : CrmPazAltAktDAL
     {

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// TBLCRMSATAKTTIP tablosu için TBLCRMSATAKTTIP DAL
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(PackageType.CRM, 0, "TBLCRMSATAKTTIP", "TBLCRMSATAKTTIP", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMSATAKTTIP", "TBLCRMSATAKTTIP", new int[] { 0 })]
     [Dorlevel.Core.RCDescAttribute(0, "TBLCRMSATAKTTIP")]
     public class TBLCRMSATAKTTIPDAL : Dorlevel.Database.DAL.NECODALRoot
     {
@@ -253,7 +253,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// CRMSATAKTTIP normal DAL extended calss for CRM
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(PackageType.CRM, 0, "CRMSATAKTTIP", "CRMSATAKTTIP", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMSATAKTTIP", "CRMSATAKTTIP", new int[] { 0 })]
     [Dorlevel.Core.RCDescAttribute(0, "CRMSATAKTTIP")]
     public class CRMSATAKTTIPDAL : TBLCRMSATAKTTIPDAL
     {

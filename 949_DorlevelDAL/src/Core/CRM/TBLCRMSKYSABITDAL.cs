@@ -5,8 +5,7 @@ using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Report.XML;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -16,8 +15,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// for the customer code.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "TBLCRMSKYSABIT" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "TBLCRMSKYSABIT", "TBLCRMSKYSABIT", new int[] { 0 } )]
+    [RCDesc( 0, "TBLCRMSKYSABIT" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "TBLCRMSKYSABIT", "TBLCRMSKYSABIT", new int[] { 0 } )]
     public class TBLCRMSkySabitDAL : NECODALRoot, IBranchStdColumn
     {
         /// <summary>
@@ -357,7 +356,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: INSERT_USER
         /// </summary>
-        [DAL.DALIUStdColumn.InsertUser]
+        [DALIUStdColumn.InsertUser]
         public string InsertOwner
         {
             get { return GetFieldStringValue( 1000 ); }
@@ -367,7 +366,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: INSERT_DATE
         /// </summary>
-        [DAL.DALIUStdColumn.InsertDateTime]
+        [DALIUStdColumn.InsertDateTime]
         public DateTime InsertDateTime
         {
             get { return GetFieldDateValue( 1001 ); }
@@ -377,7 +376,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: UPDATE_USER
         /// </summary>
-        [DAL.DALIUStdColumn.UpdateUser]
+        [DALIUStdColumn.UpdateUser]
         public string UpdateOwner
         {
             get { return GetFieldStringValue( 1002 ); }
@@ -387,7 +386,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: UPDATE_DATE
         /// </summary>
-        [DAL.DALIUStdColumn.UpdateDateTime]
+        [DALIUStdColumn.UpdateDateTime]
         public DateTime UpdateDateTime
         {
             get { return GetFieldDateValue( 1003 ); }
@@ -401,8 +400,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// separate column entries, each resolved through DBComplaintTracingCode.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "CRMSKYSABIT" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "CRMSKYSABIT", "CRMSKYSABIT", new int[] { 0 } )]
+    [RCDesc( 0, "CRMSKYSABIT" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMSKYSABIT", "CRMSKYSABIT", new int[] { 0 } )]
     public class CRMSkySabitDAL : TBLCRMSkySabitDAL
     {
         // Slots 50 to 56 must stay distinct from each other and from the base class slots.
@@ -462,8 +461,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// them.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "CRMSKYSABITEKR" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "CRMSKYSABITEKR", "CRMSKYSABITEKR", new int[] { 0 } )]
+    [RCDesc( 0, "CRMSKYSABITEKR" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMSKYSABITEKR", "CRMSKYSABITEKR", new int[] { 0 } )]
     public class UICRMSkySabitDAL : CRMSkySabitDAL
     {
         /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Accounting;
@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// of the class.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "TBLCRMEXCHANGEMAS", "TBLCRMEXCHANGEMAS", TableDBArrayIndexes = new int[]{0})]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMEXCHANGEMAS", "TBLCRMEXCHANGEMAS", new int[]{0})]
     [RCDesc(0, "TBLCRMEXCHANGEMAS")]
     [TableSequenceNameAttribute("TBLCRMEXCHANGEMAS_SEQ")]
     public class TBLCRMSYNCMASDAL : NECODALRoot, IBranchStdColumn, Database.DAL.DALIUStdColumn.IInsertUpdateStdColumn
@@ -203,7 +203,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// class applies to both tables.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "CRMEXCHANGEMAS", "CRMEXCHANGEMAS", TableDBArrayIndexes = new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMEXCHANGEMAS", "CRMEXCHANGEMAS", new int[] { 0 })]
     [RCDesc(0, "CRMEXCHANGEMAS")]
     public class CRMSYNCMASDAL : TBLCRMSYNCMASDAL
     {

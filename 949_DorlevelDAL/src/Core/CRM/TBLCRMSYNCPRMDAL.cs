@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// 17. The standard columns use slots 1000 to 1003 and 1010 and carry marker attributes instead
 	/// of NECODALPropertyAttribute. Every slot number must be unique within the class.
 	/// </summary>
-	[NECODALClassAttribute(PackageType.Core, 0, "TBLCRMEXCHANGEPRM", "TBLCRMEXCHANGEPRM")]
+	[NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMEXCHANGEPRM", "TBLCRMEXCHANGEPRM")]
     [TableSequenceName("TBLCRMEXCHANGEPRM_SEQ")]
 	[RCDescAttribute(0, "TBLCRMEXCHANGEPRM")]
 	[Serializable]

@@ -2,9 +2,9 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.CRM 
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// change id; new keys come from TBLCRMEXCHANGETRA_SEQ.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, @"TBLCRMEXCHANGETRA", "TBLCRMEXCHANGETRA", 0), RCDesc(RCDescStrTypes.DAL, @"TBLCRMEXCHANGETRA")]
+	[NECODALClass(PackageType.TEMELSET, 0, @"TBLCRMEXCHANGETRA", "TBLCRMEXCHANGETRA", 0), RCDesc(0, @"TBLCRMEXCHANGETRA")]
 	[TableSequenceName("TBLCRMEXCHANGETRA_SEQ")]
 	public class TBLCRMSYNCTRADAL : NECODALRoot, IBranchStdColumn, IInsertUpdateStdColumn 
 	{
@@ -266,7 +266,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// Same fields as TBLCRMSYNCTRADAL, bound to the CRMEXCHANGETRA source named in its attribute.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, @"CRMEXCHANGETRA", "CRMEXCHANGETRA", 0), RCDesc(RCDescStrTypes.DAL, @"CRMEXCHANGETRA")]
+	[NECODALClass(PackageType.TEMELSET, 0, @"CRMEXCHANGETRA", "CRMEXCHANGETRA", 0), RCDesc(0, @"CRMEXCHANGETRA")]
 	public class CRMSYNCTRADAL : TBLCRMSYNCTRADAL {
 
 	} //Class CRMSYNCTRADAL

@@ -1,11 +1,8 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
-using Dorlevel.Packages.DALClasses;
-using Dorlevel.Core.Expressions;
-using Dorlevel.Core.FormExpr;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core.UI;
 
@@ -18,7 +15,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCRMSABLON")]
-    [NECODALClass(PackageType.Temelset, 0, "TBLCRMSABLON", "TBLCRMSABLON", 0, 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSABLON", "TBLCRMSABLON", 0, 1)]
     public class TblCRMSablonDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
     {
         [NECODALProperty(0, "SUBE_KODU")]
@@ -65,7 +62,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Same fields as TblCRMSablonDAL, bound to CRMSABLON instead of TBLCRMSABLON.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Temelset, 0, "CRMSABLON", "CRMSABLON", 0, 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMSABLON", "CRMSABLON", 0, 1)]
     [RCDesc(0, "CRMSABLON")]
     public class CRMSablonDAL : TblCRMSablonDAL
     {

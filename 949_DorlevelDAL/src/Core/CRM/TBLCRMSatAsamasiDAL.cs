@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// inherited GRUP_ISIM and GRUP_KOD names with this table's ACIKLAMA and SATASAMAKOD columns.
 	/// </summary>
 	[Serializable]
-	[NECODALClass( PackageType.BRICSCRM, 0, "TBLCRMSATASAMASI", "TBLCRMSATASAMASI", new int[] { 0 } )]
+	[NECODALClass( PackageType.TEMELSET, 0, "TBLCRMSATASAMASI", "TBLCRMSATASAMASI", new int[] { 0 } )]
     [NECODALAlterFieldNameClass("GRUP_ISIM", "ACIKLAMA")]
     [NECODALAlterFieldNameClass("GRUP_KOD", "SATASAMAKOD")]
     public class TBLCRMSatAsamasiDAL:

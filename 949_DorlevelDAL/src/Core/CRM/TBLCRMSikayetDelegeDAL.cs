@@ -5,8 +5,7 @@ using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Report.XML;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -15,8 +14,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// together the key, so one complaint can have many rows as long as each has its own Order.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "TBLCRMSIKAYETDELEGE" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "TBLCRMSIKAYETDELEGE", "TBLCRMSIKAYETDELEGE", new int[] { 0,1 } )]
+    [RCDesc( 0, "TBLCRMSIKAYETDELEGE" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "TBLCRMSIKAYETDELEGE", "TBLCRMSIKAYETDELEGE", new int[] { 0,1 } )]
     public class TBLCRMSikayetDelegeDAL : NECODALRoot, IBranchStdColumn
     {
         /// <summary>
@@ -98,7 +97,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: INSERT_USER
         /// </summary>
-        [DAL.DALIUStdColumn.InsertUser]
+        [DALIUStdColumn.InsertUser]
         public string InsertOwner
         {
             get { return GetFieldStringValue( 1000 ); }
@@ -108,7 +107,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: INSERT_DATE
         /// </summary>
-        [DAL.DALIUStdColumn.InsertDateTime]
+        [DALIUStdColumn.InsertDateTime]
         public DateTime InsertDateTime
         {
             get { return GetFieldDateValue( 1001 ); }
@@ -118,7 +117,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: UPDATE_USER
         /// </summary>
-        [DAL.DALIUStdColumn.UpdateUser]
+        [DALIUStdColumn.UpdateUser]
         public string UpdateOwner
         {
             get { return GetFieldStringValue( 1002 ); }
@@ -128,7 +127,7 @@ namespace Dorlevel.DAL.Core.CRM
         /// <summary>
         /// Kolon: UPDATE_DATE
         /// </summary>
-        [DAL.DALIUStdColumn.UpdateDateTime]
+        [DALIUStdColumn.UpdateDateTime]
         public DateTime UpdateDateTime
         {
             get { return GetFieldDateValue( 1003 ); }
@@ -142,8 +141,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// Same columns and composite key, bound to CRMSIKAYETDELEGE. It has no members of its own.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "CRMSIKAYETDELEGE" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "CRMSIKAYETDELEGE", "CRMSIKAYETDELEGE", new int[] { 0, 1 } )]
+    [RCDesc( 0, "CRMSIKAYETDELEGE" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMSIKAYETDELEGE", "CRMSIKAYETDELEGE", new int[] { 0, 1 } )]
     public class CRMSikayetDelegeDAL : TBLCRMSikayetDelegeDAL
     {
     }
@@ -153,8 +152,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// the loaded row.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "CRMSKYDELEGEEKR" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "CRMSKYDELEGEEKR", "CRMSKYDELEGEEKR", new int[] { 0, 1 } )]
+    [RCDesc( 0, "CRMSKYDELEGEEKR" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMSKYDELEGEEKR", "CRMSKYDELEGEEKR", new int[] { 0, 1 } )]
     public class UICRMSikayetDelegeDAL : CRMSikayetDelegeDAL
     {
         /// <summary>

@@ -1,8 +1,8 @@
 using System;
 
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCRMSKYAKT")]
-    [NECODALClassAttribute(PackageType.Aspfrw, 0, "TBLCRMSKYAKT", "TBLCRMSKYAKT", 0)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMSKYAKT", "TBLCRMSKYAKT", 0)]
     public class TBLCRMSkyAktDAL
         : NECODALRoot, IBranchStdColumn, IInsertUpdateStdColumn
     {

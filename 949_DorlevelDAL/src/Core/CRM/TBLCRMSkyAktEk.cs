@@ -6,7 +6,7 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "TBLCRMSKYAKTEK", "TBLCRMSKYAKTEK", TableDBArrayIndexes = new int[] { 0 }), 
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSKYAKTEK", "TBLCRMSKYAKTEK", new int[] { 0 }), 
         RCDesc(0, "TBLCRMSKYAKTEK")]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMSKYAKTEK")]
     public class TBLCRMSkyAktEkDAL : CustomFieldDAL
@@ -28,7 +28,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Still points its custom-field info at TBLCRMSKYAKTEK, not at CRMSKYAKTEK.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "CRMSKYAKTEK", "CRMSKYAKTEK", TableDBArrayIndexes = new int[] { 0 }),
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMSKYAKTEK", "CRMSKYAKTEK", new int[] { 0 }),
         RCDesc(0, "CRMSKYAKTEK")]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMSKYAKTEK")]
     public class CRMSkyAktEkDAL : TBLCRMSkyAktEkDAL { }

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// and the audit fields (1000 to 1003).
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "TBLCRMSKYDURUM", "TBLCRMSKYDURUM", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "TBLCRMSKYDURUM", "TBLCRMSKYDURUM", new int[] { 0 })]
     [RCDesc(0, "TBLCRMSKYDURUM")]
     public class TBLCRMSkyDurumDAL : NECODALRoot, TSCommonDALFields.IEntityStdColumn, DALIUStdColumn.IInsertUpdateStdColumn, DALIUStdColumn.IInsertStdColumns, DALIUStdColumn.IUpdateStdColumns, DALIUStdColumn.IUpdateDateColumn, IDALSystemFields
     {
@@ -122,7 +122,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "CRMSKYDURUM")]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0, "CRMSKYDURUM", "CRMSKYDURUM", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0, "CRMSKYDURUM", "CRMSKYDURUM", new int[] { 0 })]
     public class CRMSkyDurumDAL : TBLCRMSkyDurumDAL
     {
 

@@ -6,7 +6,7 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Core.CRM
 {
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "TBLCRMSKYSABITEK", "TBLCRMSKYSABITEK", TableDBArrayIndexes = new int[] { 0 }),
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMSKYSABITEK", "TBLCRMSKYSABITEK", new int[] { 0 }),
         RCDesc(0, "TBLCRMSKYSABITEK")]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMSKYSABITEK")]
     public class TBLCRMSkySabitEkDAL : CustomFieldDAL
@@ -27,7 +27,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Still points its custom-field info at TBLCRMSKYSABITEK, not at CRMSKYSABITEK.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Tiger, 0, "CRMSKYSABITEK", "CRMSKYSABITEK", TableDBArrayIndexes = new int[] { 0 }),
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMSKYSABITEK", "CRMSKYSABITEK", new int[] { 0 }),
         RCDesc(0, "CRMSKYSABITEK")]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMSKYSABITEK")]
     public class CRMSkySabitEkDAL : TBLCRMSkySabitEkDAL { }

@@ -2,11 +2,10 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using System.Data.SqlTypes;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Util;
 
 
 namespace Dorlevel.DAL.Core.CRM
@@ -14,7 +13,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// <summary>
     /// CRM Parametre tablosu temsili sýnýfý
     /// </summary>
-	[Serializable,NECODALClass(PackageType.CRM, 0, "TBLCRMPARAM", "TBLCRMPARAM", 1011)]
+	[Serializable,NECODALClass(PackageType.TEMELSET, 0, "TBLCRMPARAM", "TBLCRMPARAM", 1011)]
 	public class TblCRMParamDal : NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn
 	{
 		# region Kolonlar
@@ -1106,7 +1105,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// as a char. This only compiles because conversions between char and DBYesNo exist.
 			// Unlike the YesNo wrappers, callers get the DBYesNo object itself, not its EnumValue.
 			get { return InternalSequentialActivityCodesForComplaint; }
-			set { InternalSequentialActivityCodesForComplaint = value; }
+			set { InternalSequentialActivityCodesForComplaint = (char)value; }
 		}
 		
 		/// <summary>
@@ -1118,7 +1117,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// Reads and writes field 74 (SKYKODSERIVAR) through the char-to-DBYesNo conversion, so
 			// this and InternalSequentialComplaintCodes always hold the same value.
 			get { return InternalSequentialComplaintCodes; }
-			set { InternalSequentialComplaintCodes = value; }
+			set { InternalSequentialComplaintCodes = (char)value; }
 		}
 		
 		/// <summary>
@@ -1130,7 +1129,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// Field 6 is also public as InternalExternalSalesOrganisation. Both properties reach
 			// the same HARSATORGTAK cell.
 			get { return InternalExternalSalesOrganisation; }
-			set { InternalExternalSalesOrganisation = value; }
+			set { InternalExternalSalesOrganisation = (char)value; }
 		}
 		
 		/// <summary>
@@ -1142,7 +1141,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// Field 7 is also public as InternalQuotaSystem. Both properties reach the same
 			// KOTASISTEMI cell.
 			get { return InternalQuotaSystem; }
-			set { InternalQuotaSystem = value; }
+			set { InternalQuotaSystem = (char)value; }
 		}
 		
 		/// <summary>
@@ -1154,7 +1153,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// Field 88 is also public as InternalCreateSalesActivityFromOrder. Both properties
 			// reach the same SIPSATAKTOLUS cell.
 			get { return InternalCreateSalesActivityFromOrder; }
-			set { InternalCreateSalesActivityFromOrder = value; }
+			set { InternalCreateSalesActivityFromOrder = (char)value; }
 		}
 		
 		/// <summary>
@@ -1166,7 +1165,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// Field 89 is also public as InternalCreateSalesActivityFromQuotation. Both properties
 			// reach the same TEKSATAKTOLUS cell.
 			get { return InternalCreateSalesActivityFromQuotation; }
-			set { InternalCreateSalesActivityFromQuotation = value; }
+			set { InternalCreateSalesActivityFromQuotation = (char)value; }
 		}
 		
 		/// <summary>
@@ -1177,7 +1176,7 @@ namespace Dorlevel.DAL.Core.CRM
 		{
 			// Stored in C_YEDEK1 (field 51). The char converts to and from DBYesNo on each access.
 			get { return InternalSequentialCandidateCodes; }
-			set { InternalSequentialCandidateCodes = value; }
+			set { InternalSequentialCandidateCodes = (char)value; }
 		}
 		
 		/// <summary>
@@ -1187,7 +1186,7 @@ namespace Dorlevel.DAL.Core.CRM
 		public DBYesNo SequentialOpportunityCodes
 		{
 			get { return InternalSequentialOpportunityCodes; }
-			set { InternalSequentialOpportunityCodes = value; }
+			set { InternalSequentialOpportunityCodes = (char)value; }
 		}
 		
 		/// <summary>
@@ -1197,7 +1196,7 @@ namespace Dorlevel.DAL.Core.CRM
 		public DBYesNo SequentialSalesActCodes
 		{
 			get { return InternalSequentialSalesActCodes; }
-			set { InternalSequentialSalesActCodes = value; }
+			set { InternalSequentialSalesActCodes = (char)value; }
 		}
 		
 		/// <summary>
@@ -1207,7 +1206,7 @@ namespace Dorlevel.DAL.Core.CRM
 		public DBYesNo SequentialMarketingActivityCodes
 		{
 			get { return InternalSequentialMarketingActivityCodes; }
-			set { InternalSequentialMarketingActivityCodes = value; }
+			set { InternalSequentialMarketingActivityCodes = (char)value; }
 		}
 
 		/// <summary>
@@ -1220,7 +1219,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// between byte and DBFxConversion, and InternalFxConversionType exposes the same byte
 			// directly.
 			get { return InternalFxConversionType; }
-			set { InternalFxConversionType = value; }
+			set { InternalFxConversionType = (byte)value; }
 		}
 
 		/// <summary>
@@ -1232,7 +1231,7 @@ namespace Dorlevel.DAL.Core.CRM
 			// Stored in CARINCSAHATAN (field 70). CustomerSerialStartVal in field 71 holds the
 			// start value for these codes.
 			get { return InternalSequentialCustomerCodes; }
-			set { InternalSequentialCustomerCodes = value; }
+			set { InternalSequentialCustomerCodes = (char)value; }
 		}
 
 		/// <summary>

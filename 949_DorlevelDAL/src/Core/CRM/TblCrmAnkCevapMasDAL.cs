@@ -4,14 +4,14 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 
 namespace Dorlevel.DAL.Core.CRM
 {
     /// <summary> The TBLCRMANKCEVAPMAS tables class that is used to reach the data in the tblcrmankcevapmas.</summary>
     [RCDesc(0, "TblCrmAnkCevapMasDAL")]
-    [NECODALClass(PackageType.NConnect, 0, "TBLCRMANKCEVAPMAS", "TBLCRMANKCEVAPMAS", new int[] { 5 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMANKCEVAPMAS", "TBLCRMANKCEVAPMAS", new int[] { 5 })]
     [TableSequenceName("ANKETCEVAPMAS_SEQ")]
     [Serializable]
     public class TblCrmAnkCevapMasDAL : NECODALRoot,

@@ -1,6 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using System;
 using Dorlevel.Packages;
 
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [TableSequenceName("ANKETCEVAPTRA_SEQ")]
-    [NECODALClass(PackageType.Database, 0, "TBLCRMANKCEVAPTRA", "TBLCRMANKCEVAPTRA", new int[] { 5 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCRMANKCEVAPTRA", "TBLCRMANKCEVAPTRA", new int[] { 5 })]
     [RCDesc(0, "TblCrmAnkCevapTraDAL")]	
     public class TblCrmAnkCevapTraDAL : NECODALRoot, IInsertUpdateStdColumn
     {

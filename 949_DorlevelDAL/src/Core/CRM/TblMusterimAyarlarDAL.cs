@@ -4,53 +4,18 @@ using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.RBO;
 
-using Dorlevel.Framework.Kernel;
-using Dorlevel.Framework.Systems.Core;
-using Dorlevel.Framework.Systems.ACLSystem;
-using Dorlevel.Framework.Systems.FRMSYSM;
-using Dorlevel.Framework.Systems.TSQuerySys;
-using Dorlevel.Framework.Systems.Common;
-using Dorlevel.Framework.Systems.HelperUI;
-using Dorlevel.Framework.Systems.FRMEXTM;
-using Dorlevel.Framework.Systems.FRMSYSU;
-using Dorlevel.Framework.Systems.DBUTIL;
-using Dorlevel.Framework.Systems.NECO;
-using Dorlevel.Framework.Systems.NECO.Helpers;
-using Dorlevel.Framework.Systems.NECO.New;
-using Dorlevel.Framework.Systems.NECO.Old;
-using Dorlevel.Framework.Systems.NECO.UserList;
-using Dorlevel.Framework.Systems.NECO.Home.Application;
-using Dorlevel.Framework.Systems.Report.ReportViewer;
 using Dorlevel.Core.Data;
-using Dorlevel.Database.Data;
-using Dorlevel.Database.Constraints;
-using Dorlevel.Database.Constraints.IO;
-using Dorlevel.Database.Helpers;
-using Dorlevel.Database.Configuration;
-using Dorlevel.Database.Expressions;
-using Dorlevel.Database.Evaluate;
-using Dorlevel.Database.Query;
-using Dorlevel.Database.Query.IO;
-using Dorlevel.Database.Enums;
-using Dorlevel.Database.Deployment;
-using Dorlevel.Database.DALLib;
-using Dorlevel.Database.BaseDALUtils;
-using Dorlevel.Database.Controls;
-using Dorlevel.Database.Controls.MenusAndNavigation;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Common.CommonColumnMove;
-using Dorlevel.DAL.Core.Common.CommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Core.UI;
-using Dorlevel.Packages.UI;
 
 namespace Dorlevel.DAL.Core.CRM{
 /// <summary>
@@ -58,7 +23,7 @@ namespace Dorlevel.DAL.Core.CRM{
 /// 1000 to 1020, clear of the data indices 0 to 23 used across this hierarchy.
 /// </summary>
 [RCDesc(0,"TBLMUSTERIMAYARLAR")]
-[NECODALClass(PackageType.CRM,0,"TBLMUSTERIMAYARLAR","TBLMUSTERIMAYARLAR",new int[]{1020})]
+[NECODALClass(PackageType.TEMELSET,0,"TBLMUSTERIMAYARLAR","TBLMUSTERIMAYARLAR",new int[]{1020})]
 [Serializable]
 [DontForceSystemFieldValue(typeof(IEntityStdColumn))]
 [DontForceSystemFieldValue(typeof(IBranchStdColumn))]

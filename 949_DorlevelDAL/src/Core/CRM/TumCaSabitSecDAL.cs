@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Adds no fields. It points the TumCasabitDAL mapping at the TUMCASABITSEC source.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "TUMCASABITSEC", "TUMCASABITSEC", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TUMCASABITSEC", "TUMCASABITSEC", 2)]
     public class TumCaSabitSecDAL : TumCasabitDAL
     {
     }

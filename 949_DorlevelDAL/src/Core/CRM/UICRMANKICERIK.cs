@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Collections;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.RC4DManager.RTMDALManager;
-using Dorlevel.RC4DManager.RTLDALManager;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Exception;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Framework.Data.DAL;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -104,14 +100,14 @@ namespace Dorlevel.DAL.Core.CRM
     /// Screen variant that adds the category description at index 33, read-only.
     /// </summary>
     [Serializable()]
-    [NECODALClass(0, (int)Dorlevel.Packages.PackageType.Core, "CRMANKICERIK_EKR", "CRMANKICERIK_EKR", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "CRMANKICERIK_EKR", "CRMANKICERIK_EKR", new int[] { 0 })]
     public class CRMANKICERIKSCR : CRMANKICERIKDAL
     {
         [NECODALProperty(33, "CLC_CATEDESC", false, true)]
         public string CategoryDesc { get { return (string)GetFieldStringValue(33); } }
     }
 
-    [NECODALClass(0, (int)Dorlevel.Packages.PackageType.Core, "CRMANKICERIK", "CRMANKICERIK", new int[] { 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "CRMANKICERIK", "CRMANKICERIK", new int[] { 0 })]
     [Serializable()]
     public class UICRMANKICERIKDAL : CRMANKICERIKDAL
     {

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DALUtils;
-using Dorlevel.Web.Display;
+using static Dorlevel.Database.DALUtils;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Packages;

@@ -1,9 +1,8 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DALUtils;
+using static Dorlevel.Database.DALUtils;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Web.Display;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
 
@@ -16,7 +15,7 @@ namespace Dorlevel.DAL.Core.CRM
     [RCDesc(0, "UICRMADAYURUN")]
     [NECODALAlterFieldNameClass("KOD", "ADAYKOD")]
     [Serializable]
-    [NECODALClass(PackageType.Aux, 0, "UICRMADAYURUN", "UICRMADAYURUN", new int[] { 0, 1, 22 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "UICRMADAYURUN", "UICRMADAYURUN", new int[] { 0, 1, 22 })]
     public class UICRMAdayUrunDAL : UICRMAdayFirsatUrunBaseDAL
     {
     }

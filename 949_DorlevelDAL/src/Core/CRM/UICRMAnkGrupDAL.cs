@@ -7,8 +7,8 @@ namespace Dorlevel.DAL.Core.CRM
     using Dorlevel.Core.UI;
 
     [Serializable]
-    [NECODALClass(PackageType.Logo, 0, "CRMANKGRUP", "CRMANKGRUP", new int[] { 0 })]
-    [RCDesc(RCLangEnum.Turkish, "UICRMAnkGrupDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKGRUP", "CRMANKGRUP", new int[] { 0 })]
+    [RCDesc(0, "UICRMAnkGrupDAL")]
     public class UICRMAnkGrupDAL : CRMAnkGrupDAL
     {
         // The getter always returns empty. The image path and key column come only from the

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// Crm Fatura veri erişim sınıfı.
 	/// </summary>
 	[Serializable()]
-    [NECODALClass(PackageType.Invoice, 0, "CRMFATUIRS", "CRMFATUIRS", new int[] { 1, 2, 3, 202 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMFATUIRS", "CRMFATUIRS", new int[] { 1, 2, 3, 202 })]
 	public class UICRMFatuIrsDAL: UIFatuIrsDAL
 	{
 		// Numbers 200 to 203 stay clear of the inherited fields and of 100 in UIFatuIrsDAL. The

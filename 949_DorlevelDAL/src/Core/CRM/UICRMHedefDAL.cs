@@ -1,13 +1,9 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.RC4DManager.RTMDALManager;
-using Dorlevel.RC4DManager.RTLDALManager;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Exception;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Framework.Data.DAL;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -16,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable()]
     [RCDesc(0, "CRMHEDEF")]
-    [NECODALClass(0, (int)Packages.PackageType.Core, "CRMHEDEF", "CRMHEDEF", new int[] { })]
+    [NECODALClass(Packages.PackageType.TEMELSET, 0, "CRMHEDEF", "CRMHEDEF", new int[] { })]
 
     public class UICRMHedefDAL : CRMHedefDAL
     {

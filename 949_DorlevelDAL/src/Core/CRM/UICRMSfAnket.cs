@@ -1,11 +1,8 @@
 namespace Dorlevel.DAL.Core.CRM
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.Editor;
-    using Dorlevel.DbObject;
     using Dorlevel.Packages;
     using Dorlevel.Core.UI;
 
@@ -15,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// has a setter, so this class never writes them.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CRM, DBVersions.TIGER3_PROF1P02, "CRMANKCEVAPMASEKR", "CRMANKCEVAPMASEKR", 5)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMANKCEVAPMASEKR", "CRMANKCEVAPMASEKR", 5)]
     public class UICrmAnkCevapMasDAL : CrmAnkCevapMasDAL
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc(0, "CRMSKYAKTEKR")]
-    [NECODALClassAttribute(PackageType.Aspfrw, 0, "CRMSKYAKTEKR", "CRMSKYAKTEKR", 0)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMSKYAKTEKR", "CRMSKYAKTEKR", 0)]
     public class UICRMSkyAktDAL
         : CRMSkyAktDAL
     {

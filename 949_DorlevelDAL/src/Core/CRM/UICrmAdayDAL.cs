@@ -4,14 +4,12 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.Activities;
-using Dorlevel.Conductor;
 
 namespace Dorlevel.DAL.Core.CRM
 {
     [Serializable]
     [NECODALAlterFieldNameClass("KOD", "ADAYKOD")]
-    [NECODALClass(PackageType.Aux, 0, "CRMADAYEKR", "CRMADAYEKR", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CRMADAYEKR", "CRMADAYEKR", new int[] { 0 })]
     [RCDesc(0, "UICRMADAY")]
     [CustomFieldInfo("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMADAY")]
     public class UICrmAdayDAL : UICrmAdayFirsatBaseDAL

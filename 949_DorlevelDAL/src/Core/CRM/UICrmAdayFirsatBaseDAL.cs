@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Dorlevel süper sınıfının DAL sınıfı.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Aspfrw, 0, "CrmAdayFirsatExtBaseDAL", "CrmAdayFirsatExtBaseDAL", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "CrmAdayFirsatExtBaseDAL", "CrmAdayFirsatExtBaseDAL", 0)]
     public class UICrmAdayFirsatBaseDAL
         : CrmAdayFirsatBaseDAL
     {

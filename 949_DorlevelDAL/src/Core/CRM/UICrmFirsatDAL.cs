@@ -4,7 +4,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Common;
-using Dorlevel.SDK.Marketing;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -13,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// expressions below use.
     /// </summary>
     [NECODALAlterFieldNameClassAttribute("KOD", "FIRSATKOD")]
-    [NECODALClassAttribute(PackageType.Core, 0, "CRMFIRSATEKR", "CRMFIRSATEKR", 0)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMFIRSATEKR", "CRMFIRSATEKR", 0)]
     [RCDescAttribute(0, "CRMFIRSAT")]
     [CustomFieldInfoAttribute("CRMYENIALAN", "CRMYENIALANDEGER", "CRMYENIALANTABLO", "TBLCRMFIRSAT")]
     [Serializable]
@@ -72,7 +71,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// <summary>
     /// Summary view over CRMFIRSAT with two fields only: status in slot 0 and sale value in slot 1.
     /// </summary>
-    [NECODALClassAttribute(PackageType.All, 0, "CRMFIRSATSALESUMDAL", "CRMFIRSAT", 0)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMFIRSATSALESUMDAL", "CRMFIRSAT", 0)]
     [RCDescAttribute(0, "CRMFIRSATSALESUMDAL")]
     [Serializable]
     public class CRMFIRSATSALESUMDAL : NECODALRoot
@@ -99,7 +98,7 @@ namespace Dorlevel.DAL.Core.CRM
     }
 
     [NECODALAlterFieldNameClassAttribute("KOD", "FIRSATKOD")]
-    [NECODALClassAttribute(PackageType.Core, 0, "CRMFIRSAT", "CRMFIRSAT", 0)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMFIRSAT", "CRMFIRSAT", 0)]
     [Serializable]
     public class CRMFirsatEDAL : CRMAdayFirsatBaseEDAL<CRMFirsatUrunDAL>
     {

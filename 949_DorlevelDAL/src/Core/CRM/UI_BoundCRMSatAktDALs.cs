@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// This record maps TBLCRMSATAKT. The classes below reuse its fields for other sources.
 	/// </summary>
 	[Serializable]
-	[NECODALClassAttribute(PackageType.CRM, CompanyType.PRIMARY, "TBLCRMSATAKT", "TBLCRMSATAKT", 0)]
+	[NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLCRMSATAKT", "TBLCRMSATAKT", 0)]
 	public class TblCRMSatAktDAL : NECODALRoot, DAL.Core.Common.TSCommonDALFields.IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn
 	{
    		[NECODALStrPropertyAttribute(0, "SATAKTKOD", 35)]
@@ -253,21 +253,21 @@ namespace Dorlevel.DAL.Core.CRM
 	/// name through the class attribute.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.CRM, CompanyType.PRIMARY, "CRMSATAKT", "CRMSATAKT", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "CRMSATAKT", "CRMSATAKT", 0)]
 	public class
 	CRMSatAktDAL : TblCRMSatAktDAL
 	{
 	}
 
 	[Serializable]
-	[NECODALClass(PackageType.CRM, CompanyType.PRIMARY, "CRMSATAKTSEC", "CRMSATAKTSEC", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "CRMSATAKTSEC", "CRMSATAKTSEC", 0)]
 	public class
 	CRMSatAktSecDAL : CRMSatAktDAL
 	{
 	}
 
 	[Serializable]
-	[NECODALClass(PackageType.CRM, CompanyType.PRIMARY, "CRMTUMSATAKTSEC", "CRMTUMSATAKTSEC", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "CRMTUMSATAKTSEC", "CRMTUMSATAKTSEC", 0)]
 	public class
 	CRMTumSatAktSecDAL : CRMSatAktSecDAL
 	{
@@ -276,7 +276,7 @@ namespace Dorlevel.DAL.Core.CRM
 		/// variant that exposes field 50 declares its own copy, because it inherits from a separate
 		/// branch of the hierarchy.
 		/// </summary>
-		[NECODALProperty(50, "CLC_READONLY", isClcColumn:true)]
+		[NECODALProperty(50, "CLC_READONLY", false, true)]
 		public byte IsReadonly { get { return GetFieldByteValue(50);} }
 	}
 }
@@ -291,7 +291,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// extra columns start at 100 so they stay clear of the inherited field indexes.
 	/// </summary>
 	[Serializable]
-	[NECODALClassAttribute(PackageType.CRM, CompanyType.PRIMARY, "UICRMSatAktBaseDAL", "UICRMSatAktBaseDAL", 0)]
+	[NECODALClassAttribute(PackageType.TEMELSET, 0, "UICRMSatAktBaseDAL", "UICRMSatAktBaseDAL", 0)]
 	public abstract class
 	UICRMSatAktBaseDAL : CRMSatAktSecDAL
 	{
@@ -319,49 +319,49 @@ namespace Dorlevel.DAL.Core.CRM
 			get { return GetValue<string>(104); }
 		}
 
-		[NECODALProperty(107, "CARI_ISIM", isClcColumn:true)]
+		[NECODALProperty(107, "CARI_ISIM", false, true)]
 		public string CustomerName
 		{
 			get { return GetFieldStringValue(107);} 
 		}
 
-		[NECODALProperty(108, "CLC_CARIADRES", isClcColumn:true)]
+		[NECODALProperty(108, "CLC_CARIADRES", false, true)]
 		public string CustomerAddress
 		{
 			get { return GetFieldStringValue(108);} 
 		}
 
-		[NECODALProperty(109, "CLC_CARIILCE", isClcColumn:true)]
+		[NECODALProperty(109, "CLC_CARIILCE", false, true)]
 		public string CustomerDistrict
 		{
 			get { return GetFieldStringValue(109);} 
 		}
 
-		[NECODALProperty(110, "CLC_CARIIL", isClcColumn:true)]
+		[NECODALProperty(110, "CLC_CARIIL", false, true)]
 		public string CustomerProvince
 		{
 			get { return GetFieldStringValue(110);} 
 		}
 
-		[NECODALProperty(111, "CLC_CARITEL", isClcColumn:true)]
+		[NECODALProperty(111, "CLC_CARITEL", false, true)]
 		public string CustomerPhone
 		{
 			get { return GetFieldStringValue(111);} 
 		}
 
-		[NECODALProperty(112, "CLC_CARIFAX", isClcColumn:true)]
+		[NECODALProperty(112, "CLC_CARIFAX", false, true)]
 		public string CustomerFax
 		{
 			get { return GetFieldStringValue(112);} 
 		}
 
-		[NECODALProperty(113, "TIPACIK", isClcColumn:true)]
+		[NECODALProperty(113, "TIPACIK", false, true)]
 		public string SalesActTypeDescription
 		{
 			get { return GetFieldStringValue(113);} 
 		}
 
-		[NECODALProperty(114, "CLC_KULLANICI_ISIM", isClcColumn:true)]
+		[NECODALProperty(114, "CLC_KULLANICI_ISIM", false, true)]
 		public string CRMUserName
 		{
 			get { return GetFieldStringValue(114);} 
@@ -377,13 +377,13 @@ namespace Dorlevel.DAL.Core.CRM
 			get { return string.Empty;} 
 		}
 
-		[NECODALProperty(116, "CLC_ACIKLAMA", isClcColumn:true)]
+		[NECODALProperty(116, "CLC_ACIKLAMA", false, true)]
 		public string PartialDescription
 		{
 			get { return GetFieldStringValue(116);} 
 		}
 
-		[NECODALProperty(117, "AF_ACIKLAMA", isClcColumn:true)]
+		[NECODALProperty(117, "AF_ACIKLAMA", false, true)]
 		public string LeadOppDesc
 		{
 			get { return GetFieldStringValue(117);} 
@@ -408,18 +408,18 @@ namespace Dorlevel.DAL.Core.CRM
 	}
 
 	[Serializable]
-	[NECODALClassAttribute(PackageType.CRM, CompanyType.PRIMARY, "CRMSATAKTEKR", "CRMSATAKTEKR", 0)]
+	[NECODALClassAttribute(PackageType.TEMELSET, 0, "CRMSATAKTEKR", "CRMSATAKTEKR", 0)]
 	public class
 	UICRMSatAktDAL : UICRMSatAktBaseDAL
 	{
 	}
 
 	[Serializable]
-	[NECODALClass(PackageType.CRM, CompanyType.PRIMARY, "CRMTUMSATAKTEKR", "CRMTUMSATAKTEKR", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "CRMTUMSATAKTEKR", "CRMTUMSATAKTEKR", 0)]
 	public class
 	UICRMTumSatAktDAL : UICRMSatAktBaseDAL
 	{
-		[NECODALProperty(50, "CLC_READONLY", isClcColumn:true)]
+		[NECODALProperty(50, "CLC_READONLY", false, true)]
 		public byte IsReadonly { get { return GetFieldByteValue(50);} }
 	}	
 

@@ -3,6 +3,7 @@ using System;
 
 namespace Dorlevel.DAL.Core.CRM
 {
+#if false // repeat of XStatus in CRM_Enums.cs, which is built
     /// <summary>
     /// DBXStatus lists its chars in this order. Any member other than Active or Inactive converts
     /// to 'U'.
@@ -14,6 +15,7 @@ namespace Dorlevel.DAL.Core.CRM
         Inactive
     };
 
+#endif
     public enum XAppointmentType
     {
         Appointment, 

@@ -3,9 +3,8 @@ using System.Data.SqlTypes;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
-using API = Dorlevel.Core.Data.DataHelper;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -13,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Unlike the other classes here, the index array names field 1 (CRMKULKOD) instead of field 0.
     /// </summary>
     [Serializable]
-    [NECODALClass( PackageType.BRICSCRM, 0, "TBLCRMKULLANP", "TBLCRMKULLANP", new int[] { 1 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "TBLCRMKULLANP", "TBLCRMKULLANP", new int[] { 1 } )]
     public class CRMUsersDAL : NECODALRoot
     {
         [NECODALProperty( 1, "CRMKULKOD" )]
@@ -35,7 +34,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Same table as CRMUsersDAL, with branch and insert/update audit columns but no entity column.
     /// </summary>
     [Serializable]
-    [NECODALClass( PackageType.BRICSCRM, 0, "TBLCRMKULLANP", "TBLCRMKULLANP", new int[] { 1 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "TBLCRMKULLANP", "TBLCRMKULLANP", new int[] { 1 } )]
     public class TblCrmKullanpDAL : CRMUsersDAL, IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn
     {
         // KULLANICI_NO is read as a short here but as an int in TBLCRMPazAktBaseDAL. Values above
@@ -187,7 +186,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// Reads the CRMKULLANP view with all the table's fields.
     /// </summary>
     [Serializable]
-    [NECODALClass( PackageType.BRICSCRM, 0, "CRMKULLANP", "CRMKULLANP", new int[] { 1 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMKULLANP", "CRMKULLANP", new int[] { 1 } )]
     public class CrmKullanpDAL : TblCrmKullanpDAL
     {
     }

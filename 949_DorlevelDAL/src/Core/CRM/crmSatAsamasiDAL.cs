@@ -6,9 +6,7 @@ using Dorlevel.Core.Data;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
-using Dorlevel.Database.UI.Web;
-using Dorlevel.Core.Desktop;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -17,7 +15,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// table fields.
 	/// </summary>
 	[Serializable]
-	[NECODALClass( PackageType.BRICSCRM, 0, "CRMSATASAMASI", "CRMSATASAMASI", new int[] { 0 } )]
+	[NECODALClass( PackageType.TEMELSET, 0, "CRMSATASAMASI", "CRMSATASAMASI", new int[] { 0 } )]
     [RCDesc( 0, "CRMSATASAMASI" )]
 	public class CRMSatAsamasiDAL: TBLCRMSatAsamasiDAL
 	{

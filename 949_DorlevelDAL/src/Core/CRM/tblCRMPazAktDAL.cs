@@ -5,7 +5,6 @@ using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
-using API=Dorlevel.Core.Data.DataHelper;
 
 namespace Dorlevel.DAL.Core.CRM
 {
@@ -13,7 +12,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// Maps the TblCRMPazAkt table and adds only a button column to the shared activity fields.
 	/// </summary>
 	[Serializable]
-	[NECODALClass( PackageType.BRICSCRM, 0, "TblCRMPazAkt", "TblCRMPazAkt", new int[] { 0 } )]
+	[NECODALClass( PackageType.TEMELSET, 0, "TblCRMPazAkt", "TblCRMPazAkt", new int[] { 0 } )]
     [RCDesc( 0, "TblCRMPazAktDAL" )]
     public class TblCRMPazAktDAL : TBLCRMPazAktBaseDAL
 	{
@@ -32,7 +31,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc( 0, "CRMPAZALTAKT" )]
-    [NECODALClass( PackageType.BRICSCRM, 0, "CRMPazAkt", "CRMPazAkt", new int[] { 0 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMPazAkt", "CRMPazAkt", new int[] { 0 } )]
     public class CRMPazAktLUDAL : TBLCRMPazAktBaseDAL
     {
     }
@@ -42,7 +41,7 @@ namespace Dorlevel.DAL.Core.CRM
 	/// </summary>
 	[Serializable]
     [RCDesc( 0, "CRMPAZALTAKT" )]
-    [NECODALClass( PackageType.BRICSCRM, 0, "CRMPazAkt", "CRMPazAkt", new int[] { 0 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "CRMPazAkt", "CRMPazAkt", new int[] { 0 } )]
     public class CRMPazAktDAL : TblCRMPazAktDAL
 	{
 	}
@@ -53,7 +52,7 @@ namespace Dorlevel.DAL.Core.CRM
     /// </summary>
     [Serializable]
     [RCDesc( 0, "UICRMPAZALTAKT" )]
-    [NECODALClass( PackageType.BRICSCRM, 0, "UICRMPAZAKT", "UICRMPAZAKT", new int[] { 0 } )]
+    [NECODALClass( PackageType.TEMELSET, 0, "UICRMPAZAKT", "UICRMPAZAKT", new int[] { 0 } )]
     public class UICRMPazAktDAL : CRMPazAktDAL
     {
         // Columns 100 to 102 return text forms of the three coded columns.

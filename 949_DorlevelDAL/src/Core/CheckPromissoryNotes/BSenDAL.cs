@@ -1,9 +1,8 @@
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Color;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLClauses.EntityDefault.Sql;
+using Dorlevel.Packages;
 using System;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Binds the shared check and note columns to table BSEN through CekSenBaseDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.RCBase, 0, "BSEN", "BSEN", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSEN", "BSEN", 1)]
     [RCDesc(0, "BSEN")]
     public class BSenDAL : CekSenBaseDAL
     {

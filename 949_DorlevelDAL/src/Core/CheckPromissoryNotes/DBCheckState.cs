@@ -47,11 +47,11 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         {
             // The accepted chars come from the same table. Reordering the array changes what
             // stored codes mean without any change to this list.
-            yield return DBValues[(int)CheckState.Blank];
-            yield return DBValues[(int)CheckState.Bank];
-            yield return DBValues[(int)CheckState.Post];
-            yield return DBValues[(int)CheckState.Installment];
-            yield return DBValues[(int)CheckState.Undefined];
+            yield return DBValues[(int)CheckState.Pending];
+            yield return DBValues[(int)CheckState.Paid];
+            yield return DBValues[(int)CheckState.Bounced];
+            yield return DBValues[(int)CheckState.Return];
+            yield return DBValues[(int)CheckState.All];
         }
 
         #endregion

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Same key index 1 as TblMCekDAL, but mapped to MCEK on CekSenBaseDAL.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "MCEK", "MCEK", new int[] { 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MCEK", "MCEK", new int[] { 1 })]
     [Dorlevel.Core.RCDesc(0, "MCEK")]
     public class MCekDAL : CekSenBaseDAL
     {

@@ -1,10 +1,8 @@
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
-    using Dorlevel.DbObject;
     using Dorlevel.Packages;
 
     #region TblMSenDAL
@@ -13,8 +11,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// This class provides a Data Access Layer specific to TBLMSEN.
     /// </summary>
     [Serializable()]
-    [RCDesc(UIFormType.LookUp, "TBLMSEN")]
-    [NECODALClass(PackageType.CHEQUE, DBVersions.TIGER_2_A, "TBLMSEN", "TBLMSEN", 1)]
+    [RCDesc(0, "TBLMSEN")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMSEN", "TBLMSEN", 1)]
     public class TblMSenDAL : TblCekSenBaseDAL
     {
     }
@@ -29,8 +27,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// MSEN.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CHEQUE, DBVersions.TIGER_2_A, "MSEN", "MSEN", 1)]
-    [RCDesc(UIFormType.LookUp, "MSEN")]
+    [NECODALClass(PackageType.TEMELSET, 0, "MSEN", "MSEN", 1)]
+    [RCDesc(0, "MSEN")]
     public class MSenDAL : CekSenBaseDAL
     {
     }
@@ -44,8 +42,8 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Uses the same MSEN binding and version as MSenDAL but is built on UICekSenBaseDAL instead.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.CHEQUE, DBVersions.TIGER_2_A, "MSEN", "MSEN", 1)]
-    [RCDesc(UIFormType.LookUp, "MSEN")]
+    [NECODALClass(PackageType.TEMELSET, 0, "MSEN", "MSEN", 1)]
+    [RCDesc(0, "MSEN")]
     public class UIMSenDAL : UICekSenBaseDAL
     {
     }

@@ -1,13 +1,12 @@
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Color;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLClauses.EntityDefault.Sql;
+using Dorlevel.Packages;
 using System;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.CheckPromissoryNotes
 
@@ -37,10 +36,10 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         }
 
         /// <summary>
-        /// Dates in these groups carry DateTimeFormat.SQLGroupTimeTrim. SalesManDate at index 29 is
+        /// Dates in these groups carry DateTimeFormat.Date. SalesManDate at index 29 is
         /// declared without a format argument.
         /// </summary>
-        [NECODALDateProperty(2, "SC_GIRTRH", DateTimeFormat.SQLGroupTimeTrim)]
+        [NECODALDateProperty(2, "SC_GIRTRH", DateTimeFormat.Date)]
         public DateTime ReceivedDate
         {
             get
@@ -53,7 +52,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
             }
         }
 
-        [NECODALDateProperty(3, "VADETRH", DateTimeFormat.SQLGroupTimeTrim)]
+        [NECODALDateProperty(3, "VADETRH", DateTimeFormat.Date)]
         public DateTime DueDate
         {
             get
@@ -66,7 +65,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
             }
         }
 
-        [NECODALDateProperty(4, "SC_CIKTRH", DateTimeFormat.SQLGroupTimeTrim)]
+        [NECODALDateProperty(4, "SC_CIKTRH", DateTimeFormat.Date)]
         public DateTime IssuedDate
         {
             get
@@ -79,7 +78,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
             }
         }
 
-        [NECODALDateProperty(5, "SC_ODETRH", DateTimeFormat.SQLGroupTimeTrim)]
+        [NECODALDateProperty(5, "SC_ODETRH", DateTimeFormat.Date)]
         public DateTime PaymentDate
         {
             get
@@ -893,7 +892,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Binds this column set to table TBLBSEN and adds no members.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.RCBase, 0, "TBLBSEN", "TBLBSEN", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLBSEN", "TBLBSEN", 1)]
     [RCDesc(0, "TBLBSEN")]
     public class TblBSenDAL : TblCekSenBaseDAL
     {

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Fields come from TblCekSenBaseDAL. This mapping sets table TBLMCEK, keyed on index 1.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "TBLMCEK", "TBLMCEK", new int[] { 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLMCEK", "TBLMCEK", new int[] { 1 })]
     [Dorlevel.Core.RCDesc(0, "TBLMCEK")]
     public class TblMCekDAL : TblCekSenBaseDAL
     {

@@ -1,9 +1,8 @@
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Color;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLClauses.EntityDefault.Sql;
+using Dorlevel.Packages;
 using System;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 
@@ -14,7 +13,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// carries no RCDesc attribute.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.RCBase, 0, "BSEN", "BSEN", 1)]
+    [NECODALClass(PackageType.TEMELSET, 0, "BSEN", "BSEN", 1)]
     public class UIBSenDAL : UICekSenBaseDAL
     {
         public UIBSenDAL()

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
     /// Shares table MCEK and key index 1 with MCekDAL, but is built on UICekSenBaseDAL.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "MCEK", "MCEK", new int[] { 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "MCEK", "MCEK", new int[] { 1 })]
     [Dorlevel.Core.RCDesc(0, "MCEK")]
     public class UIMCekDAL : UICekSenBaseDAL
     {

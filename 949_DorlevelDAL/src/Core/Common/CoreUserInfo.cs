@@ -1,7 +1,5 @@
 using System.Collections;
 using Dorlevel.Database.DAL;
-using Dorlevel.RC4DManager.RTMDALManager;
-using Dorlevel.RC4DManager.RTLDALManager;
 
 namespace Dorlevel.DAL.Core.Common
 {

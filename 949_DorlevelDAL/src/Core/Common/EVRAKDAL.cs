@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "EVRAK")]
-    [NECODALClass(PackageType.Root, 0, "EVRAK", "EVRAK", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "EVRAK", "EVRAK", new int[] { 0 })]
 	public class EVRAKDAL:TBLEVRAKDAL
 	{
 	}

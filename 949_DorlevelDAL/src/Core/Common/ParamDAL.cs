@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Common
     /// TblParamDAL.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.USR_DEFINED, 0,"PARAMVIEW", "PARAMVIEW" , new int[]{ 0 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.ptDorlevelCustom, 0,"PARAMVIEW", "PARAMVIEW" , new int[]{ 0 })]
     [RCDesc(0,"Dorlevel Parameter View")]
     public class ParamDAL : TblParamDAL
     {

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Common
     /// Adds no fields and maps the same layout under the name REPORTCOMMENTS.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Applications, 0, "ReportCommentDAL", "REPORTCOMMENTS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "ReportCommentDAL", "REPORTCOMMENTS", new int[] { 0 })]
     [RCDesc(0, "ReportCommentDAL")]
     public class ReportCommentDAL:TblReportCommentDAL
     {

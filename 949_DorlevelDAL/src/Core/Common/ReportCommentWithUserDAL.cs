@@ -3,13 +3,12 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using System;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALEffects;
 
 
 namespace Dorlevel.DAL.Core.Common
 {
     [Serializable]
-    [NECODALClass(PackageType.Applications, 0, "ReportCommentWithUserDAL", "REPORTCOMMENTWITHUSER", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "ReportCommentWithUserDAL", "REPORTCOMMENTWITHUSER", new int[] { 0 })]
     [RCDesc(0, "ReportCommentWithUserDAL")]
     public class ReportCommentWithUserDAL : ReportCommentDAL
     {

@@ -8,7 +8,7 @@ using Dorlevel.DAL.Common;
 namespace Dorlevel.DAL.Core.Common
 {
     [Serializable]
-    [NECODALClass(PackageType.TableServer, 0, "REPORTRIGHTS", "REPORTRIGHTS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "REPORTRIGHTS", "REPORTRIGHTS", new int[] { 0 })]
     public class ReportRightsTSDAL : ReportRightsCommonDAL, TSCommonDALFields.IBranchStdColumn, IDALSystemFields
     {
         // Field 1010 keeps the branch id apart from the report-rights fields, which are numbered 8

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Common
     /// <summary>
     /// Root class  : TBLREPORTING
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "REPORTING", "REPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "REPORTING", "REPORTING", new int[] { 0 })]
     [RCDescAttribute(0, "REPORTING")]
     public class ReportingContentTSDAL : TBLReportingContentTSDAL
     {

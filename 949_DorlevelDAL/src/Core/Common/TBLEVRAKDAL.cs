@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "TBLEVRAK")]
-    [NECODALClass(PackageType.Root, 0, "TBLEVRAK", "TBLEVRAK", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLEVRAK", "TBLEVRAK", new int[] { 0 })]
 	public class TBLEVRAKDAL: NECODALRoot
 	{
 		// KAYITNO is the only field flagged true in its attribute, and the only one in the class

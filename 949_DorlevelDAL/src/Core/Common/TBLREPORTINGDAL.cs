@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Common
     /// Root class  : TBLREPORTING
     /// </summary>
     [RCDescAttribute(0, "REPORTING")]
-    [NECODALClassAttribute(PackageType.IS, 0, "REPORTING", "REPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "REPORTING", "REPORTING", new int[] { 0 })]
     public class ReportingTSDAL : TBLReportingTSDAL
     {
         // ReportingTSDAL is the IS reporting entity registered as REPORTING. It carries the audit,
@@ -27,7 +27,7 @@ namespace Dorlevel.DAL.Common
     /// Report bilgileri
     /// </summary>
     [RCDescAttribute(0, "REPORTING")]
-    [NECODALClassAttribute(PackageType.COM, 0, "REPORTING", "REPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "REPORTING", "REPORTING", new int[] { 0 })]
     public class ReportingBaseDAL : TBLReportingBaseDAL
     {
         // This COM variant derives straight from the base, so it has no audit, branch or

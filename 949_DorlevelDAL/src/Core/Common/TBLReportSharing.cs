@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 namespace Dorlevel.DAL.Core.Common
 {
 	#region TBLReportSharingTSDAL
@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// TBLReportSharingTSDAL    
 	/// </summary>
 	[RCDesc(0,"TBLReportSharingTSDAL")]
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Core,0,"TBLReportSharingTSDAL","TBLREPORTSHARING",new int[1]{0})]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET,0,"TBLReportSharingTSDAL","TBLREPORTSHARING",new int[1]{0})]
 	[Serializable ()]
 	public class TBLReportSharingTSDAL:Dorlevel.DAL.Common.TBLReportSharingCommonDAL,TSCommonDALFields.IBranchStdColumn,IDALSystemFields
 	{
@@ -32,7 +32,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// ReportSharingTSDAL    
 	/// </summary>
 	[RCDesc(0,"ReportSharingTSDAL")]
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Core,0,"ReportSharingTSDAL","REPORTSHARING",new int[1]{0})]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET,0,"ReportSharingTSDAL","REPORTSHARING",new int[1]{0})]
 	[Serializable ()]
 	public class ReportSharingTSDAL:TBLReportSharingTSDAL
 	{

@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Common
     /// TBLREPORTING
     /// Son struct dosyasi kullanildigina dikkat ediniz
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
     [Serializable]
     public class TBLReportingContentTSDAL : TBLReportingContentCommonDAL,
         TSCommonDALFields.IBranchStdColumn

@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.Common
     /// Son struct dosyasi kullanildigina dikkat ediniz
     /// </summary>
     [Serializable]
-    [NECODALClassAttribute(PackageType.IS, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLREPORTING", "TBLREPORTING", new int[] { 0 })]
     public class TBLReportingTSDAL : TBLReportingCommonDAL,
         TSCommonDALFields.IBranchStdColumn
     {

@@ -1,7 +1,6 @@
 #region using directives
 using System;
 using Dorlevel.Core;
-using Dorlevel.Core.Basic;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL;

@@ -4,20 +4,20 @@ namespace Dorlevel.DAL.Core.Common
     using System.Data.Common;
 	using Dorlevel.Database;
 	using Dorlevel.Database.DAL;
-	using Dorlevel.Database.DAL.DALIUStdColumn;
+	using static Dorlevel.Database.DAL.DALIUStdColumn;
 	using Dorlevel.DAL.Common;
 	using Dorlevel.Packages;
 	using Dorlevel.Core.UI;
 	using Dorlevel.Core;
-    using TSCommonDALFields;
+    using static TSCommonDALFields;
 
 	/// <summary>
 	/// Abstract base for the columns that the table class and the BELGESABLON grid classes share.
 	/// Template data and its version are mapped only in TblBelgeSablonDAL and the classes derived
 	/// from it.
 	/// </summary>
-	[NECODALClass(PackageType.RMCommon, (byte)0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
-	[RCDesc(RDV.TBLO, "TBLBELGESABLON")]
+	[NECODALClass(PackageType.TEMELSET, (byte)0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
+	[RCDesc(0, "TBLBELGESABLON")]
 	[TableSequenceName("TBLBELGESABLON_SEQ")]
 	[Serializable]
 	public abstract class TblBelgeSablonBaseDAL: NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn
@@ -315,8 +315,8 @@ namespace Dorlevel.DAL.Core.Common
 		}
 	}
 
-	[NECODALClass(PackageType.RMCommon, (byte)0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
-	[RCDesc(RDV.TBLO, "TBLBELGESABLON")]
+	[NECODALClass(PackageType.TEMELSET, (byte)0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
+	[RCDesc(0, "TBLBELGESABLON")]
 	[Serializable]
     public class TblBelgeSablonDAL : TblBelgeSablonBaseDAL
     {
@@ -376,8 +376,8 @@ namespace Dorlevel.DAL.Core.Common
 	/// <summary>
 	/// DAL class for BELGESABLON
 	/// </summary>
-	[NECODALClass(PackageType.RMCommon, (byte)0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
-	[RCDesc(RDV.TBLO, "BELGESABLON")]
+	[NECODALClass(PackageType.TEMELSET, (byte)0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
+	[RCDesc(0, "BELGESABLON")]
 	[Serializable]
 	public class UIBelgeSablonDAL : TblBelgeSablonBaseDAL
 	{
@@ -397,8 +397,8 @@ namespace Dorlevel.DAL.Core.Common
 	/// <summary>
 	/// DAL class for table BELGESABLON
 	/// </summary>
-	[NECODALClass(PackageType.RMCommon, (byte)0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
-	[RCDesc(RDV.TBLO, "BELGESABLON")]
+	[NECODALClass(PackageType.TEMELSET, (byte)0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
+	[RCDesc(0, "BELGESABLON")]
 	[Serializable]
 	public class BelgeSablonDAL : TblBelgeSablonDAL
 	{

@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// </summary>
 	[RCDesc(0, "Dorlevel Parameter Table")]
 	[Serializable]
-	[NECODALClass(PackageType.CORE, 0, "TBLPARAM", "TBLPARAM", 0)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLPARAM", "TBLPARAM", 0)]
 	public abstract class TblParamDAL : NECODALRoot
 	{
 

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Common
 {
     [Serializable]
     [RCDesc(0, "TblReportCommentDAL")]
-    [NECODALClass(PackageType.Aux, 0, "TblReportCommentDAL", "TBLREPORTCOMMENTS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblReportCommentDAL", "TBLREPORTCOMMENTS", new int[] { 0 })]
     public class TblReportCommentDAL : BaseReportCommentDAL, TSCommonDALFields.IBranchStdColumn
     {
         // Branch uses slot 1010, past the audit slots 1000 to 1003, so it cannot collide with

@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Common
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLSUBELER")]
-    [NECODALClassAttribute(PackageType.Global, ModuleType.Any, "TBLSUBELER", "TBLSUBELER", 1010)]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLSUBELER", "TBLSUBELER", 1010)]
     public class TblSubelerDAL : NECODALRoot, TSCommonDALFields.IBranchEntityStdColumns, TSCommonDALFields.IBranchStdColumn, TSCommonDALFields.IEntityStdColumn, IDALSystemFields
     {
         [NECODALStrProperty(0, "UNVAN", 150)]

@@ -1,9 +1,9 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 namespace Dorlevel.DAL.Core.Customer
 {
 	#region DBAddressType
@@ -89,7 +89,7 @@ namespace Dorlevel.DAL.Core.Customer
 	/// Dorlevel.DAL.Core.Customer
 	/// TBLCASABITEKDAL    
 	/// </summary>
-	[NECODALClassAttribute(Dorlevel.Packages.PackageType.Core,0,"TBLCASABITEK","TBLCASABITEK",new int[1]{0})]
+	[NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET,0,"TBLCASABITEK","TBLCASABITEK",new int[1]{0})]
 	[Serializable ()]
 	public class TBLCASABITEKDAL:NECODALRoot,IInsertUpdateStdColumn,IUpdateDateColumn,IDALSystemFields
 	{
@@ -333,7 +333,7 @@ namespace Dorlevel.DAL.Core.Customer
 		// Index 36 is an expression over L_YEDEK1, not a second stored column; changing the column
 		// name here and at index 33 must be done together.
 		[EnumColExpressionAttribute(36, "AdressTypeEnum", "L_YEDEK1", typeof(Dorlevel.DAL.Core.Customer.DBAddressType))]
-		public Dorlevel.DAL.Common.AdressTypes AdressTypeEnum
+		public Dorlevel.DAL.Core.Customer.AdressTypes AdressTypeEnum
 		{
 			// A new wrapper is built from the current int on every read; nothing is cached.
 			get { return new Dorlevel.DAL.Core.Customer.DBAddressType(AddressType).EnumValue; }
@@ -391,7 +391,7 @@ namespace Dorlevel.DAL.Core.Customer
 	/// Dorlevel.DAL.Core.Customer
 	/// CASABITEKDAL    
 	/// </summary>
-    [NECODALClassAttribute(Dorlevel.Packages.PackageType.Core,0,"CASABITEK","CASABITEK",new int[1]{0})]
+    [NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET,0,"CASABITEK","CASABITEK",new int[1]{0})]
 	[Serializable ()]
 	public class CASABITEKDAL:TBLCASABITEKDAL
 	{

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// <summary>
     /// Takes TblCaSabitDAL's columns, bound to CASABIT instead of TBLCASABIT.
     /// </summary>
-    [NECODALClass(Dorlevel.Packages.PackageType.ERP, 0, "CASABIT", "CASABIT", 2)]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "CASABIT", "CASABIT", 2)]
     [Serializable()]
     public class CaSabitDAL : TblCaSabitDAL
     {

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Customer
         /// <summary>
         /// <![CDATA[Tüm Carisabit tablosuna ek olarak "Casabit Ek" tablosundaki alanlarý içerisinde barýndýrýr.]]>
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.Optional, DataCardinality.OptionalOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
         public CASABITEKDAL Supplemental
         {
             get

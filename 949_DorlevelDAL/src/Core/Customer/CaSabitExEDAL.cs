@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Customer
 		/// <summary>
 		/// The 1 here and the 1 in GetId(1) must match. The property has no setter.
 		/// </summary>
-		[NECOExtendedDALProperty(1, DataCardinality.ZeroOrOne, DataCardinality.One)]
+		[NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
 		public CASABITEKDAL Supplemental { 
 			get { 
 				return base.GetFieldObjectValue<CASABITEKDAL>(NECOExtendedDALPropertyAttribute.GetId(1));

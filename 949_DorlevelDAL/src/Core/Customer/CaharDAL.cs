@@ -1,11 +1,10 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Constants;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -13,7 +12,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// CAHAR normal DAL extended calss for Customer
     /// </summary>
     [Serializable]
-	[NECODALClass(PackageType.Enterprise, 0, "DAL class for CAHAR", "CAHAR", new int[]{ 23 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "DAL class for CAHAR", "CAHAR", new int[]{ 23 })]
 	public class CaharDAL : TblCaharDAL
 	{
        
@@ -23,7 +22,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// CAHAR extended DAL extended calss for Customer
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Enterprise, 0, "Extended DAL class for CAHAR", "CAHAR", new int[] { 23 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "Extended DAL class for CAHAR", "CAHAR", new int[] { 23 })]
     public class CaharExtendedDAL : CaharDAL
     {
         #region Properties

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// class attribute lists no field.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Enterprise, 0, "DAL class for CRM Sales Automation Records-Summary Invoice Sum", "TBLCAHAR", new int[] { })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "DAL class for CRM Sales Automation Records-Summary Invoice Sum", "TBLCAHAR", new int[] { })]
     public class CaharInvoiceSumDAL : NECODALRoot
     {
         #region Properties

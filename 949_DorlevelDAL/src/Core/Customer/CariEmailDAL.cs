@@ -2,10 +2,9 @@ using System;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
-using Dorlevel.Database.DAL.Linking;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.Workplace;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -16,7 +15,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// </summary>
     [Serializable()]
     [RCDesc(0, "CariEmailDAL")]
-    [NECODALClass(PackageType.Core, 0, "CARIEMAIL", "CARIEMAIL", new Int32[] { 0, 7 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARIEMAIL", "CARIEMAIL", new Int32[] { 0, 7 })]
     public class CariEmailDAL : TblCariEmailDAL
     {
 

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// CustomerGroupDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "CAGRUP", "CAGRUP", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CAGRUP", "CAGRUP", new int[] { 0 })]
     public class CustomerGroupDAL : TBLCustomerGroupDAL
     {
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.DAL.Common;
-using Dorlevel.Engine.BModuleCommon;
 
 namespace Dorlevel.DAL.Core.Customer
 {

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// CARI_KOD.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TIGER3, 0, "FATTESCARIREHBER", "FATTESCARIREHBER", 2)]
+    [NECODALClass(PackageType.TEMELSET, 0, "FATTESCARIREHBER", "FATTESCARIREHBER", 2)]
     public class FATTESCARIREHBERDAL : NECODALRoot
     {
         /// <summary>

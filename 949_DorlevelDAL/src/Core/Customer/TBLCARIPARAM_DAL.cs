@@ -1,10 +1,10 @@
 using System;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 using Dorlevel.Core;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// </summary>
     [Serializable]
     [RCDesc(0, "TBLCARIPARAM")]
-    [NECODALClass(PackageType.PackageCore, 0, "TBLCARIPARAM", "TBLCARIPARAM", new int[] { 1011 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCARIPARAM", "TBLCARIPARAM", new int[] { 1011 })]
     public class TBLCARIPARAMDAL : NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn
     {
         // Holds the raw char of GRUP_ISIMG. Callers use GroupName, which converts it through
@@ -590,7 +590,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// entity id 1011.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.PackageCore, 0, "CARIPARAM", "CARIPARAM", new int[] { 1011 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "CARIPARAM", "CARIPARAM", new int[] { 1011 })]
     public class CARIPARAMDAL : TBLCARIPARAMDAL
     {
     }

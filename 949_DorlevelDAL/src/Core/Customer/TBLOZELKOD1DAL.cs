@@ -4,13 +4,13 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using N_Packages = Dorlevel.Packages;
 
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Customer
 {
     [Serializable]
     [RCDescAttribute(0, "TBLOZELKOD1")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "TBLOZELKOD1", "TBLOZELKOD1", 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "TBLOZELKOD1", "TBLOZELKOD1", 1)]
     public class TBLOZELKOD1DAL : NECODALRoot, IEntityStdColumn
     {
         [NECODALProperty(1, "OZELKOD")]
@@ -59,7 +59,7 @@ namespace Dorlevel.DAL.Core.Customer
 
     [Serializable]
     [RCDescAttribute(0, "OZELKOD1")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "OZELKOD1", "OZELKOD1", 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "OZELKOD1", "OZELKOD1", 1)]
     public class OZELKOD1 : TBLOZELKOD1DAL
     {
 

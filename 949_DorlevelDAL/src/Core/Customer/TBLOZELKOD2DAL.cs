@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using N_Packages = Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// </summary>
     [Serializable]
     [RCDescAttribute(0, "TBLOZELKOD2")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "TBLOZELKOD2", "TBLOZELKOD2", 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "TBLOZELKOD2", "TBLOZELKOD2", 1)]
     public class TBLOZELKOD2DAL : NECODALRoot, IEntityStdColumn
     {
         [NECODALProperty(1, "OZELKOD")]
@@ -60,7 +60,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// </summary>
     [Serializable]
     [RCDescAttribute(0, "OZELKOD2")]
-    [NECODALClassAttribute(N_Packages.PackageType.NeBULUT, 0, "OZELKOD2", "OZELKOD2", 1)]
+    [NECODALClassAttribute(N_Packages.PackageType.TEMELSET, 0, "OZELKOD2", "OZELKOD2", 1)]
     public class OZELKOD2 : TBLOZELKOD2DAL
     {
         

@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// needs an id not taken here.
     /// </summary>
     [NoLoadCustomFieldInfo()]
-    [NECODALClass(Dorlevel.Packages.PackageType.ERP, 0, "TBLCASABIT", "TBLCASABIT", 2)]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLCASABIT", "TBLCASABIT", 2)]
     [Serializable()]
     public class TblCaSabitDAL : CustomFieldDAL, TSCommonDALFields.IBranchEntityStdColumns, DALIUStdColumn.IInsertUpdateStdColumn
     {

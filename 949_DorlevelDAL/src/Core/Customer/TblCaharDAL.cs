@@ -1,11 +1,10 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Constants;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Customer
 {
@@ -16,7 +15,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// INC_KEY_NUMBER also flags with true.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Enterprise, 0, "DAL class for TBLCAHAR", "TBLCAHAR", new int[]{ 23 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "DAL class for TBLCAHAR", "TBLCAHAR", new int[]{ 23 })]
     public class TblCaharDAL : NECODALRoot, IBranchStdColumn, IUpdateDateColumn, IDALSystemFields
     {
         #region Default Properties

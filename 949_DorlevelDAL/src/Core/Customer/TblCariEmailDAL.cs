@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Customer
@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Customer
 	/// </summary>
 	[Serializable()]
     [RCDesc(0, "TBLCARIEMAIL")]
-    [NECODALClass(PackageType.Customer, 0, "TBLCARIEMAIL", "TBLCARIEMAIL", new int[] { 0, 7 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCARIEMAIL", "TBLCARIEMAIL", new int[] { 0, 7 })]
 	public class TblCariEmailDAL: NECODALRoot,Dorlevel.DAL.Common.CommonDALFields.IRecIdStdColumn,DALIUStdColumn.IInsertUpdateStdColumn
 	{
 		// RECID is at 1020, in the standard-column range, and comes with IRecIdStdColumn.

@@ -6,8 +6,8 @@ namespace Dorlevel.DAL.Core.Customer
     using Dorlevel.Packages;
     
     [Serializable]
-    [RCDesc(RCLangEnum.Turkish, "TblCariGorunurlukDAL")]
-    [NECODALClass(PackageType.Logo, 0, "TBLCARIGORUNURLUK", "TBLCARIGORUNURLUK", new int[] { 1 })]
+    [RCDesc(0, "TblCariGorunurlukDAL")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCARIGORUNURLUK", "TBLCARIGORUNURLUK", new int[] { 1 })]
     public class TblCariGorunurlukDAL : NECODALRoot
     {
         // Declared length 15. The setter passes the value on without checking or cutting it. Id 1

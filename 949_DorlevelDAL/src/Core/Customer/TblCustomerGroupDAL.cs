@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// TBLCustomerGroupDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "TBLCAGRUP", "TBLCAGRUP", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLCAGRUP", "TBLCAGRUP", new int[] { 0 })]
     public class TBLCustomerGroupDAL : TSReportingGroupDAL
     {
     }

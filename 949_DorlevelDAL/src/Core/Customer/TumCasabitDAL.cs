@@ -6,7 +6,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// <summary>
     /// Takes all columns of TblCaSabitDAL, bound to TUMCASABIT instead.
     /// </summary>
-    [NECODALClass(Dorlevel.Packages.PackageType.ERP, 0, "TUMCASABIT", "TUMCASABIT", 2)]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TUMCASABIT", "TUMCASABIT", 2)]
     [Serializable()]
     public class TumCasabitDAL : TblCaSabitDAL
     {

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Customer
     /// <summary>
     /// Binds TUMCASABIT like its base and adds columns used only in lists.
     /// </summary>
-    [NECODALClass(Dorlevel.Packages.PackageType.ERP, 0, "TUMCASABIT", "TUMCASABIT", 2)]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TUMCASABIT", "TUMCASABIT", 2)]
     [Serializable()]
     public class UICaSabitDAL : TumCasabitDAL
     {

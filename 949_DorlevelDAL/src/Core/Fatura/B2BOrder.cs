@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Fatura
     /// attribute are the branch code, type, number and date.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Common, 0, "SIPANA", "SIPANA",
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "SIPANA", "SIPANA",
         0, 1, 2, 3)]
     [RCDesc(0, "SIPANA")]
     public class B2BOrder : NECODALRoot

@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Inventory.
     /// </summary>
     [Serializable]
-    [RCDesc (CrlTableType.TBLCASABIT, "Common inventory filter input data")]
+    [RCDesc (0, "Common inventory filter input data")]
     public class CommonInventoryInputFilterData : TSInputFilterData {
 
         #region class members

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.Core.Attributes;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Inventory;
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Filter input for the inventory transaction listing. The options are not on this class but on
     /// the TransactionList inner object.
     /// </summary>
-    [RCDesc(RCDescLocVal.CommonInvMgmt, "Inventory transaction list input data")]
+    [RCDesc(0, "Inventory transaction list input data")]
     public class IFDOfInvTransactionList : CommonInventoryInputFilterData
     {
         private InvTranListClass fInvTraListClass;

@@ -1,13 +1,12 @@
 namespace Dorlevel.DAL.Core.Inventory
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Core;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
     using Dorlevel.Packages;
-    using Dorlevel.DbObject;
     using Dorlevel.DAL.Core.Common;
+    using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
     #region SSatiracDAL
 
@@ -15,7 +14,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// This class provides a Data Access Layer specific to TBLSSATIRAC.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.PURCHASESALE, DBVersions.TIGER2P1_8_05, "SSATIRAC", "TBLSSATIRAC",
+    [NECODALClass(PackageType.TEMELSET, 0, "SSATIRAC", "TBLSSATIRAC",
     1010, 0, 1, 2, 3)]
     public class SSatiracDAL : NECODALRoot, IBranchStdColumn
     {

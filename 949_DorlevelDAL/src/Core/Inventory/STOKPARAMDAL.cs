@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// </summary>
     [Serializable()]
     [RCDesc(0, "STOKPARAM")]
-    [NECODALClass(PackageType.INVENTORY, 0, "STOKPARAM", "STOKPARAM", 1011)]
+    [NECODALClass(PackageType.TEMELSET, 0, "STOKPARAM", "STOKPARAM", 1011)]
 
     public class STOKPARAMDAL : TBLSTOKPARAMDAL
     {

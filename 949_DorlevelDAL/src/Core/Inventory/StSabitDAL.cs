@@ -3,7 +3,6 @@ using System.Data.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
-using Dorlevel.Core.Daq;
 
 namespace Dorlevel.DAL.Core.Inventory
 {
@@ -11,7 +10,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// StSabitDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "StSabitDAL", "StSabit", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "StSabitDAL", "StSabit", new int[] { 0 })]
     public class StSabitDAL : TblStSabitDAL
     {
         public StSabitDAL() : base() { }
@@ -21,7 +20,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// StSabitExtDAL
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Inventory, 0, "StSabitDAL", "StSabitDAL", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "StSabitDAL", "StSabitDAL", new int[] { 0 })]
     public class StSabitExtDAL : StSabitDAL
     {
         public StSabitExtDAL() : base() { }

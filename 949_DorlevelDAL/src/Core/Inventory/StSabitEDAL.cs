@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Inventory
         /// cardinality are One. The property is read-only, so the linked record cannot be swapped
         /// out through it.
         /// </summary>
-        [NECOExtendedDALProperty(1, minCardinality: DataCardinality.One, maxCardinality: DataCardinality.One)]
+        [NECOExtendedDALProperty(1, minCardinal: DataCardinality.Single, maxCardinal: DataCardinality.Single)]
         public TblStSabitEkDAL Supplemental
         {
             get

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Inventory {
     /// read them but never set them.
     /// </summary>
     [System.Serializable()]
-    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TIGER3, 0, "STSABITEKEKR", "STSABITEKEKR", 0)]
+    [Dorlevel.Database.DAL.NECODALClassAttribute(Dorlevel.Packages.PackageType.TEMELSET, 0, "STSABITEKEKR", "STSABITEKEKR", 0)]
     public class StSabitEkEkrDAL : StSabitEkDAL {
         
         /// <summary>

@@ -5,8 +5,7 @@ using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Report.XML;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.Inventory
 {
@@ -16,8 +15,8 @@ namespace Dorlevel.DAL.Core.Inventory
     /// writes land in another column.
     /// </summary>
     [Serializable]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "TBLSTOKDP", "TBLSTOKDP", new int[] { 0 } )]
-    [RCDesc( TendCoreErrors.First, "TBLSTOKDP" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "TBLSTOKDP", "TBLSTOKDP", new int[] { 0 } )]
+    [RCDesc( 0, "TBLSTOKDP" )]
     public class TBLSTOKDPDAL : NECODALRoot, IBranchStdColumn
     {
         /// <summary>
@@ -179,7 +178,7 @@ namespace Dorlevel.DAL.Core.Inventory
         /// <summary>
         /// Kolon: INSERT_DATE
         /// </summary>
-        [DAL.DALIUStdColumn.InsertDateTime]
+        [Database.DAL.DALIUStdColumn.InsertDateTime]
         public DateTime InsertDateTime
         {
             // The audit columns use the same slot numbers, 1000 to 1003, in every class in these
@@ -191,7 +190,7 @@ namespace Dorlevel.DAL.Core.Inventory
         /// <summary>
         /// Kolon: INSERT_USER
         /// </summary>
-        [DAL.DALIUStdColumn.InsertUser]
+        [Database.DAL.DALIUStdColumn.InsertUser]
         public string InsertOwner
         {
             get { return GetFieldStringValue( 1000 ); }
@@ -201,7 +200,7 @@ namespace Dorlevel.DAL.Core.Inventory
         /// <summary>
         /// Kolon: UPDATE_DATE
         /// </summary>
-        [DAL.DALIUStdColumn.UpdateDateTime]
+        [Database.DAL.DALIUStdColumn.UpdateDateTime]
         public DateTime UpdateDateTime
         {
             get { return GetFieldDateValue( 1003 ); }
@@ -211,7 +210,7 @@ namespace Dorlevel.DAL.Core.Inventory
         /// <summary>
         /// Kolon: UPDATE_USER
         /// </summary>
-        [DAL.DALIUStdColumn.UpdateUser]
+        [Database.DAL.DALIUStdColumn.UpdateUser]
         public string UpdateOwner
         {
             get { return GetFieldStringValue( 1002 ); }
@@ -226,8 +225,8 @@ namespace Dorlevel.DAL.Core.Inventory
     /// change belongs in the base class.
     /// </summary>
     [Serializable]
-    [RCDesc( TendCoreErrors.First, "STOKDP" )]
-    [NECODALClass( PackageType.Core, TendCoreErrors.First, "STOKDP", "STOKDP", new int[] { 0 } )]
+    [RCDesc( 0, "STOKDP" )]
+    [NECODALClass( PackageType.TEMELSET, 0, "STOKDP", "STOKDP", new int[] { 0 } )]
     public class STOKDPDAL : TBLSTOKDPDAL
     {
     }

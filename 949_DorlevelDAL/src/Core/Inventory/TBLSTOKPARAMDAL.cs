@@ -5,8 +5,8 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Inventory
 {
@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// This class is related with database objects TBLSTOKPARAM.
     /// </summary>
     [Serializable()]
-	[NECODALClass(PackageType.INVENTORY, 0, "TBLSTOKPARAM", "TBLSTOKPARAM", 1011)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLSTOKPARAM", "TBLSTOKPARAM", 1011)]
 	[RCDesc(0, "TBLSTOKPARAM")]
 	public class TBLSTOKPARAMDAL : NECODALRoot, IEntityStdColumn, IInsertUpdateStdColumn
 	{

@@ -1,13 +1,10 @@
 namespace Dorlevel.DAL.Core.Inventory
 {
     using System;
-    using Dorlevel.Attributes;
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.Editor;
-    using Dorlevel.DbObject;
     using Dorlevel.DAL.Core.Common;
     using Dorlevel.Packages;
 
@@ -17,7 +14,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// table name in the attribute.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.INVENTORY, DBVersions.TIGER2_3, "STOKANA", "STOKANA", 0, 47)]
+    [NECODALClass(PackageType.TEMELSET, 0, "STOKANA", "STOKANA", 0, 47)]
     public class STOKANADAL : STOKANABASEDAL
     {
     }
@@ -28,7 +25,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Uses the same STOKANA binding and adds a button column in slot 300.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.INVENTORY, DBVersions.TIGER2_3, "STOKANA", "STOKANA", 0, 47)]
+    [NECODALClass(PackageType.TEMELSET, 0, "STOKANA", "STOKANA", 0, 47)]
     public class UISTOKANADAL : STOKANADAL
     {
         /// <summary>
@@ -49,7 +46,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// This class provides a Data Access Layer specific to STTUMDETAY.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.INVENTORY, DBVersions.TIGER2_5, "STTUMDETAY", "STTUMDETAY", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "STTUMDETAY", "STTUMDETAY", 0)]
     public class STTUMDETAYDAL : STOKANADAL
     {
         #region DAL Specific Attributes

@@ -6,8 +6,8 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Inventory
 {
@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// name is a literal, and branch and entity columns come through IBranchEntityStdColumns.
     /// </summary>
     [Serializable]
-    [NECODALClass(Package.STOK, DALClassType.Root, "TblStSabit", "TblStSabit", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblStSabit", "TblStSabit", 0)]
     public class TblStSabitDAL : NECODALRoot, IBranchEntityStdColumns
     {
         #region Fields
@@ -71,15 +71,15 @@ namespace Dorlevel.DAL.Core.Inventory
         [Branch]
         public int BranchId
         {
-            get { return GetFieldIntegerValue(__COL_BRANCH); }
-            set { SetFieldValue(__COL_BRANCH, value); }
+            get { return GetFieldIntegerValue(BRANCH_COL_ID); }
+            set { SetFieldValue(BRANCH_COL_ID, value); }
         }
 
         [Entity]
         public int EntityId
         {
-            get { return GetFieldIntegerValue(__COL_ENTITY); }
-            set { SetFieldValue(__COL_ENTITY, value); }
+            get { return GetFieldIntegerValue(ENTITY_COL_ID); }
+            set { SetFieldValue(ENTITY_COL_ID, value); }
         }
 
         /// <summary>

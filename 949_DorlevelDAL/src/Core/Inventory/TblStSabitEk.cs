@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Key as : [Code] , 
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "TBLSTSABITEK", "TBLSTSABITEK", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLSTSABITEK", "TBLSTSABITEK", new int[] { 0 })]
     public class TblStSabitEkDAL : NECODALRoot,
         DALIUStdColumn.IInsertUpdateStdColumn,
         DALIUStdColumn.IInsertStdColumns,
@@ -618,7 +618,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// Key as : [Code] , 
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Standard, 0, "STSABITEK", "STSABITEK", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "STSABITEK", "STSABITEK", new int[] { 0 })]
     public class StSabitEkDAL : TblStSabitEkDAL
     {
     }

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Inventory
 {
@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// </summary>
     [Dorlevel.Core.RCDescAttribute(0, "TBLSTOKPARAM")]
     [Serializable()]
-    [NECODALClass(Dorlevel.Packages.PackageType.CORE, 0, "TBLSTOKPARAM", "TBLSTOKPARAM", new int[] { 1011 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLSTOKPARAM", "TBLSTOKPARAM", new int[] { 1011 })]
     public class TBLSTOKPARAM : NECODALRoot, TSCommonDALFields.IEntityStdColumn, IInsertUpdateStdColumn
     {
 
@@ -330,7 +330,7 @@ namespace Dorlevel.DAL.Core.Inventory
     /// </summary>
     [Dorlevel.Core.RCDescAttribute(0, "STOKPARAM")]
     [Serializable()]
-    [NECODALClass(Dorlevel.Packages.PackageType.CORE, 0, "STOKPARAM", "STOKPARAM", new int[] { })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "STOKPARAM", "STOKPARAM", new int[] { })]
     public class STOKPARAM : TBLSTOKPARAM
     {
 

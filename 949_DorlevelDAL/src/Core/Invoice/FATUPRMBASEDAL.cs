@@ -2,11 +2,11 @@ namespace Dorlevel.DAL.Core.Invoice
 {
     using Dorlevel.Core;
 	using Dorlevel.Database.DAL;
-	using Dorlevel.Database.DAL.DALIUStdColumn;
+	using static Dorlevel.Database.DAL.DALIUStdColumn;
 	using Dorlevel.DAL.Common;
     using System;
     using System.Runtime.CompilerServices;
-    using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+    using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
     /// <summary>
     /// Typed view over one row of invoice-entry settings. Each mapped property must use the same

@@ -2,9 +2,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
-using Dorlevel.DAL.Core.Constants;
-using Dorlevel.DAL.Work.Enums;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 
 namespace Dorlevel.DAL.Core.Invoice
@@ -14,7 +12,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// TBLFATUSERI tablosu için TBLFATUSERI DAL
     /// </summary>        
     [Serializable]
-    [NECODALClass(PackageType.Enterprise, 0, "TBLFATUSERI", "TBLFATUSERI", new int[] { TSCommonDALConstants.BRANCH_FID, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLFATUSERI", "TBLFATUSERI", new int[] { BRANCH_COL_ID, 1 })]
     [RCDesc(0, "TBLFATUSERI")]
     public class TBLFATUSERI : NECODALRoot, IBranchStdColumn, IDALSystemFields
     {
@@ -52,7 +50,7 @@ namespace Dorlevel.DAL.Core.Invoice
 
         #region Interface Properties
         // This uses the literal 1010, while the class attribute uses
-        // TSCommonDALConstants.BRANCH_FID. Both must name the same field, or the listed branch
+        // TSCommonDALFields.BRANCH_COL_ID. Both must name the same field, or the listed branch
         // field and this property drift apart.
         [Branch]
         public int BranchId
@@ -73,7 +71,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// FATUSERI normal DAL extended calss for Invoice
     /// </summary>        
     [Serializable]
-    [NECODALClass(PackageType.Enterprise, 0, "FATUSERI", "FATUSERI", new int[] { TSCommonDALConstants.BRANCH_FID, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "FATUSERI", "FATUSERI", new int[] { BRANCH_COL_ID, 1 })]
     [RCDesc(0, "FATUSERI")]
     public class FATUSERI : TBLFATUSERI
     {

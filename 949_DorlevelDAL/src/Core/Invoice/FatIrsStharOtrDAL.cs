@@ -1,6 +1,4 @@
 using System;
-using Dorlevel.Runtime.DataAccessLayer;
-using Dorlevel.DB;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
@@ -8,7 +6,7 @@ using Dorlevel.DAL.Common;
 namespace Dorlevel.DAL.Core.Invoice
 {
     [Serializable()]
-    [NECODALClassAttribute(Packages.PackageType.Core, 0, "FATIRSSTHAROTR", "FATIRSSTHAROTR")]
+    [NECODALClassAttribute(Packages.PackageType.TEMELSET, 0, "FATIRSSTHAROTR", "FATIRSSTHAROTR")]
     [RCDescAttribute(0, "FATIRSSTHAROTR")]
     public class FatIrsStharOtrDAL : NECODALRoot, DAL.Core.Common.TSCommonDALFields.IBranchStdColumn, IDALSystemFields
     {

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 
 namespace Dorlevel.DAL.Core.Invoice
@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// FATUEK table DAL class.
     /// </summary>
     [Guid("4CB82C30-4EC0-4938-9769-0907877AB008")]
-    [NECODALClass(PackageType.NConnect, 0, "FATUEK", "TBLFATUEK", new int[] { 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "FATUEK", "TBLFATUEK", new int[] { 1, 2, 3 })]
     [Serializable]
     public class FatuEkDAL : NECODALRoot,
         IBranchStdColumn,

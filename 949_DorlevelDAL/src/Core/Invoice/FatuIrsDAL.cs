@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// </summary>
 	[Serializable()]
 	[Guid("38E6CFAB-1E7A-4E02-80E7-00F4C3741DA1")]
-    [NECODALClass(PackageType.Invoice, 0, "TBLFATUIRS", "TBLFATUIRS", new int[] { 1, 2, 3 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLFATUIRS", "TBLFATUIRS", new int[] { 1, 2, 3 })]
 	public class TBLFatuIrsDAL:TBLFatuIrsBaseDAL
 	{
 	}
@@ -21,7 +21,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// </summary>
 	[Serializable()]
 	[Guid("2698E98F-B407-4218-BA89-FB5477159431")]
-	[NECODALClass(PackageType.Invoice, 0, "FATUIRS", "FATUIRS", new int[] { 1, 2, 3 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "FATUIRS", "FATUIRS", new int[] { 1, 2, 3 })]
 	public class FatuIrsDAL:TBLFatuIrsDAL
 	{
 
@@ -32,7 +32,7 @@ namespace Dorlevel.DAL.Core.Invoice
 	/// </summary>
 	[Serializable()]
 	[Guid("5052CDF5-B783-4F4D-9034-C90B63FE6D1F")]
-	[NECODALClass(PackageType.Invoice, 0, "FATUIRS", "FATUIRS", new int[] { 1, 2, 3 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "FATUIRS", "FATUIRS", new int[] { 1, 2, 3 })]
 	public class UIFatuIrsDAL:FatuIrsDAL
 	{
 		// Computed, read-only column at 100, above the invoice table's fields. The CRM subclass

@@ -18,7 +18,7 @@ namespace Dorlevel.DAL.Core.Invoice
     {
         #region props
         /// <summary>Child access to tblfatuek.</summary> 
-        [NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.ZeroOrOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Single)]
         public FatuEkDAL Supplemental
         {
             // The cardinality is One to ZeroOrOne, so an invoice need not have a supplemental
@@ -27,7 +27,7 @@ namespace Dorlevel.DAL.Core.Invoice
         }
 
         /// <summary>Invoice items</summary>
-        [NECOExtendedDALProperty(2, DataCardinality.ZeroOrOne, DataCardinality.ZeroOrMore)]
+        [NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Multiple)]
         public StHarEDAL Items
         {
             // Lines are ZeroOrMore, so an invoice may have no items at all. Extended property

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Invoice
         /// Read-only. The number passed to GetId must match the attribute's first argument: 2 here,
         /// and 1 for Supplemental.
         /// </summary>
-        [NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Many)]
+        [NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Multiple)]
         public SipatraEDAL Items
         {
             get
@@ -20,7 +20,7 @@ namespace Dorlevel.DAL.Core.Invoice
             }
         }
 
-        [NECOExtendedDALProperty(1, DataCardinality.One, DataCardinality.One)]
+        [NECOExtendedDALProperty(1, DataCardinality.Single, DataCardinality.Single)]
         public FatuEkDAL Supplemental
         {
             get

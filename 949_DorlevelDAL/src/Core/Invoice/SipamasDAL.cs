@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// <summary>
     /// Repeats the mapping of TBLSipamasDAL unchanged and adds no members.
     /// </summary>
-    [NECODALClass(PackageType.Logo, 0, "SIPAMAS", "TBLSIPAMAS", new int[] { 1, 2, 3 }), Serializable]
+    [NECODALClass(PackageType.TEMELSET, 0, "SIPAMAS", "TBLSIPAMAS", new int[] { 1, 2, 3 }), Serializable]
     public class SipamasDAL : TBLSipamasDAL
     {
     }

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// Class representing the data access layer of an order.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.CORE, 0, "SIPATRA", "SIPATRA", 1020)]
+    [NECODALClass(PackageType.TEMELSET, 0, "SIPATRA", "SIPATRA", 1020)]
     public class SipatraDAL : TBLSipatraDAL
     {
     }

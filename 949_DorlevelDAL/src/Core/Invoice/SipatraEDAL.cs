@@ -17,16 +17,16 @@ namespace Dorlevel.DAL.Core.Invoice
     {
         /// <summary>
         /// Items and Serials have no setters. Their objects come from the field store under the
-        /// extended id from GetId, not a plain slot index. Items is declared MANY and Serials
-        /// MULTIPLE.
+        /// extended id from GetId, not a plain slot index. Items and Serials are both declared
+        /// Zero to Multiple.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.NONE, DataCardinality.MANY)]
+        [NECOExtendedDALProperty(1, DataCardinality.Zero, DataCardinality.Multiple)]
         public SSatiracDAL Items
         {
             get { return base.GetFieldObjectValue<SSatiracDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }
         }
 
-        [NECOExtendedDALProperty(2, DataCardinality.NONE, DataCardinality.MULTIPLE)]
+        [NECOExtendedDALProperty(2, DataCardinality.Zero, DataCardinality.Multiple)]
         public SERITRADAL Serials
         {
             get { return base.GetFieldObjectValue<SERITRADAL>(NECOExtendedDALPropertyAttribute.GetId(2)); }

@@ -1,8 +1,7 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.CARI;
 using Dorlevel.Core;
 
 namespace Dorlevel.DAL.Core.Invoice
@@ -22,7 +21,7 @@ namespace Dorlevel.DAL.Core.Invoice
     }
 
     [RCDesc(0, "TBLAFATUPRM")]
-    [NECODALClass(Dorlevel.Packages.PackageType.Core, 0, "TBLAFATUPRM", "TBLAFATUPRM", new Int32[] { 1010 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TBLAFATUPRM", "TBLAFATUPRM", new Int32[] { 1010 })]
 
     public class TBLAFATUPRM : TBLAFATUPRMBASEDAL
 
@@ -34,7 +33,7 @@ namespace Dorlevel.DAL.Core.Invoice
     }
 
     [RCDesc(0, "AFATUPRM")]
-    [NECODALClass(Dorlevel.Packages.PackageType.Core, 0, "AFATUPRM", "AFATUPRM", new Int32[] { 1010 })]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "AFATUPRM", "AFATUPRM", new Int32[] { 1010 })]
 
     public class AFATUPRM : TBLAFATUPRM
 

@@ -2,10 +2,10 @@ namespace Dorlevel.DAL.Core.Invoice
 {
     using Dorlevel.Core;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.DALIUStdColumn;
+    using static Dorlevel.Database.DAL.DALIUStdColumn;
     using Dorlevel.DAL.Common;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+    using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
     using System;
     using System.Runtime.InteropServices;
 

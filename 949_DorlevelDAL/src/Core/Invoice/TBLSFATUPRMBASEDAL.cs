@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// Both registrations here list 1010, the field slot that the other entities in this code use
     /// for BranchId.
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "TBLSFATUPRM", "TBLSFATUPRM", new int[] { 1010 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "TBLSFATUPRM", "TBLSFATUPRM", new int[] { 1010 })]
     [Dorlevel.Core.RCDescAttribute(0, "TBLSFATUPRM")]
     public class TBLSFATUPRM : TBLSFATUPRMBASEDAL
     {
@@ -29,7 +29,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// <summary>
     /// SFATUPRM inherits every field from TBLSFATUPRM and only registers it under its own name.
     /// </summary>
-    [NECODALClassAttribute(PackageType.IS, 0, "SFATUPRM", "SFATUPRM", new int[] { 1010 })]
+    [NECODALClassAttribute(PackageType.TEMELSET, 0, "SFATUPRM", "SFATUPRM", new int[] { 1010 })]
     [Dorlevel.Core.RCDescAttribute(0, "SFATUPRM")]
     public class SFATUPRM : TBLSFATUPRM
     {

@@ -7,7 +7,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// <summary>
     /// Maps SIPAMAS. Ids 1, 2 and 3 are UseType, DocumentNumber and CustomerId.
     /// </summary>
-    [NECODALClass(PackageType.Logo, 0, "SIPAMAS", "TBLSIPAMAS", new int[] { 1, 2, 3 }), Serializable]
+    [NECODALClass(PackageType.TEMELSET, 0, "SIPAMAS", "TBLSIPAMAS", new int[] { 1, 2, 3 }), Serializable]
     public class TBLSipamasDAL : TBLFatuIrsBaseDAL
     {
     }

@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// Class representing a Sipatra.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.CORE, 0, "TBLSIPATRA", "TBLSIPATRA", 1020)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLSIPATRA", "TBLSIPATRA", 1020)]
     [TableSequenceName("SIPATRA_SEQ")]
     public class TBLSipatraDAL : TBLStHarBaseDAL
     {

@@ -4,7 +4,7 @@ namespace Dorlevel.DAL.Core.Invoice
     using Dorlevel.Packages;
     using System;
 
-    [NECODALClass(PackageType.Logo, 0, "SIPAMAS", "TBLSIPAMAS", new int[] { 1, 2, 3 }), Serializable]
+    [NECODALClass(PackageType.TEMELSET, 0, "SIPAMAS", "TBLSIPAMAS", new int[] { 1, 2, 3 }), Serializable]
     public class UISipamasDAL : SipamasDAL
     {
         // Read-only. Id 100 is above every base column id and below the virtual 150.

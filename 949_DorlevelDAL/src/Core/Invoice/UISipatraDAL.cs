@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.Invoice
     /// Class representing a Sipatra.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.CORE, 0, "UISIPATRA", "UISIPATRA", 1020)]
+    [NECODALClass(PackageType.TEMELSET, 0, "UISIPATRA", "UISIPATRA", 1020)]
     public class UISipatraDAL : SipatraDAL
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Dorlevel.DAL.Core.PageDesigner
     /// Binds the same inherited fields to PersonalizedPage.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Temelset, 0, "PersonalizedPage", "PersonalizedPage", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "PersonalizedPage", "PersonalizedPage", 0)]
     public class PersonalizedPageDAL : TblPersonalizedPageDAL
     {
     }

@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 
 namespace Dorlevel.DAL.Core.PageDesigner
 {
@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Core.PageDesigner
     /// 1010.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Common, 0, "TblPagePermission", "TblPagePermission", 0, 1, 1010)]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "TblPagePermission", "TblPagePermission", 0, 1, 1010)]
     public class TblPagePermissionDAL : TblPagePermissionBASEDAL, IBranchStdColumn, IDALSystemFields
     {
         [Branch]
@@ -25,7 +25,7 @@ namespace Dorlevel.DAL.Core.PageDesigner
     /// Adds no fields. It maps the same columns under the PagePermission name.
     /// </summary>
     [Serializable]
-    [NECODALClass(Dorlevel.Packages.PackageType.Common, 0, "PagePermission", "PagePermission", 0, 1, 1010)]
+    [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "PagePermission", "PagePermission", 0, 1, 1010)]
     public class PagePermissionDAL : TblPagePermissionDAL
     {
     }

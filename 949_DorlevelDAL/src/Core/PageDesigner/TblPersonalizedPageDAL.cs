@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.PageDesigner
     /// Binds the base fields to table TblPersonalizedPage and adds nothing.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Temelset, 0, "TblPersonalizedPage", "TblPersonalizedPage", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblPersonalizedPage", "TblPersonalizedPage", 0)]
     public class TblPersonalizedPageDAL : TblPersonalizedPageBASEDAL
     {
     }

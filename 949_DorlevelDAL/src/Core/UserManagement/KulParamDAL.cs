@@ -3,7 +3,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.ToolsLibrary;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.DAL.Core.UserManagement
@@ -11,7 +10,7 @@ namespace Dorlevel.DAL.Core.UserManagement
 	/// <summary>
 	/// KULPARAM table information.
 	/// </summary>
-	[Serializable, NECODALClass(PackageType.DBStandart, 0, "KULPARAM", "KULPARAM", new int[] { 1010 }), RCDesc(0, "KULPARAM")]
+	[Serializable, NECODALClass(PackageType.TEMELSET, 0, "KULPARAM", "KULPARAM", new int[] { 1010 }), RCDesc(0, "KULPARAM")]
     public class KulParamDAL : TBLKulParamDAL
 	{
 		#region Fields

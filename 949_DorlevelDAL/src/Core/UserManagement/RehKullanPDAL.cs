@@ -1,9 +1,9 @@
 using System;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common.UserManagement;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 
 
@@ -13,8 +13,8 @@ namespace Dorlevel.DAL.Core.UserManagement
 	/// Same branch arrangement as UserSelectionKullanPDAL, over the REHKULLANP source.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, "RehKullanPDAL", @"REHKULLANP", 1010, 1)] //1000 --> SYSTEMFIELDS (KEYNO ve standart sistem alanları), 1010 --> ŞUBE KAYDI OLMASI DURUMU
-	[RCDesc(RCDescStrTypes.DAL, "RehKullanPDAL")]
+	[NECODALClass(PackageType.TEMELSET, 0, "RehKullanPDAL", @"REHKULLANP", 1010, 1)] //1000 --> SYSTEMFIELDS (KEYNO ve standart sistem alanları), 1010 --> ŞUBE KAYDI OLMASI DURUMU
+	[RCDesc(0, "RehKullanPDAL")]
 	public class RehKullanPDAL : REHKULLANPBaseDAL, IBranchStdColumn
 	{
 		/// <summary>

@@ -4,13 +4,13 @@ using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common.UserManagement;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Core.Common;
 
 namespace Dorlevel.DAL.Core.UserManagement
 {
     [Serializable]
-    [NECODALClass(PackageType.PackageCore, 0, "TBLKullanPDAL", "TBLKULLANP", new int[] { 1010, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLKullanPDAL", "TBLKULLANP", new int[] { 1010, 1 })]
     [RCDesc(0, "TBLKullanPDAL")]
     public class TBLKullanPDAL : TBLKULLANPBaseDAL, IBranchStdColumn
     {
@@ -33,7 +33,7 @@ namespace Dorlevel.DAL.Core.UserManagement
     /// Inherits every mapping and only binds it to KULLANP instead of TBLKULLANP.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.PackageCore, 0, "KULLANP", "KULLANP", new int[] { 1010, 1 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "KULLANP", "KULLANP", new int[] { 1010, 1 })]
     [RCDesc(0, "KULLANP")]
     public class KullanPDAL : TBLKullanPDAL
     { }

@@ -1,17 +1,17 @@
 using System;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common.UserManagement;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Packages;
 
 
 namespace Dorlevel.DAL.Core.UserManagement
 {
 	[Serializable]
-	[NECODALClass(PackageType.Core, 0, "UserSelectionKullanPDAL", @"USERSELECTIONKULLANP", 1010, 1)] //1000 --> SYSTEMFIELDS (KEYNO ve standart sistem alanları), 1010 --> ŞUBE KAYDI OLMASI DURUMU
-	[RCDesc(RCDescStrTypes.DAL, "UserSelectionKullanPDAL")]
+	[NECODALClass(PackageType.TEMELSET, 0, "UserSelectionKullanPDAL", @"USERSELECTIONKULLANP", 1010, 1)] //1000 --> SYSTEMFIELDS (KEYNO ve standart sistem alanları), 1010 --> ŞUBE KAYDI OLMASI DURUMU
+	[RCDesc(0, "UserSelectionKullanPDAL")]
 	public class UserSelectionKullanPDAL : UserSelectionKullanPBaseDAL, IBranchStdColumn
 	{
 		/// <summary>

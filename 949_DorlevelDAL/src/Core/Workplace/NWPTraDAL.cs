@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Workplace
     /// <summary>
     /// Adds BranchId on top of the base columns. It is stored under column id 1010, not an ordinal.
     /// </summary>
-    [NECODALClass(PackageType.Module, 0, "TBLNWPTra", "TBLNWPTra", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLNWPTra", "TBLNWPTra", 0)]
     [Serializable()]
     public class TBLNWPTraDAL : DAL.Workplace.TBLNWPTraBaseDAL, 
         TSCommonDALFields.IBranchStdColumn
@@ -33,7 +33,7 @@ namespace Dorlevel.DAL.Core.Workplace
     /// <summary>
     /// Adds no members. It only maps the same layout under the NWPTra name.
     /// </summary>
-    [NECODALClass(PackageType.Module, 0, "NWPTra", "NWPTra", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "NWPTra", "NWPTra", 0)]
     [Serializable()]
     public class NWPTraDAL : TBLNWPTraDAL
     { }

@@ -8,7 +8,7 @@ using Dorlevel.DAL.Workplace;
 namespace Dorlevel.DAL.Core.Workplace
 {
   [Serializable]
-  [NECODALClass(PackageType.NotPackageTables, 0, "TBLNWPMas", "TBLNWPMas", new int[] { 1010, 0 })]
+  [NECODALClass(PackageType.TEMELSET, 0, "TBLNWPMas", "TBLNWPMas", new int[] { 1010, 0 })]
   public class TBLNWPMasDAL : TBLNWPMasBaseDAL, TSCommonDALFields.IBranchStdColumn, IDALSystemFields
   {
     // Field index 1010 is the branch column and also appears in the class attribute's index list,
@@ -25,7 +25,7 @@ namespace Dorlevel.DAL.Core.Workplace
   /// Same mapping and branch binding as TBLNWPMasDAL, only against the NWPMas name.
   /// </summary>
   [Serializable]
-  [NECODALClass(PackageType.NotPackageTables, 0, "NWPMas", "NWPMas", new int[] { 1010, 0 })]
+  [NECODALClass(PackageType.TEMELSET, 0, "NWPMas", "NWPMas", new int[] { 1010, 0 })]
   public class NWPMasDAL : TBLNWPMasDAL
   {
   }

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Workplace
 		/// <summary>
 		/// Defines TblWorkPathDAL class.
 		/// </summary>
-		[NECODALClass(PackageType.Bussines, 0, "TblWorkPath", "TblWorkPath", new int[]{1010, 0})]
+		[NECODALClass(PackageType.TEMELSET, 0, "TblWorkPath", "TblWorkPath", new int[]{1010, 0})]
 		[Serializable]
 		public class TblWorkPathDAL : Dorlevel.DAL.Workplace.TblWorkPathBaseDAL, TSCommonDALFields.IBranchStdColumn
 		{
@@ -30,7 +30,7 @@ namespace Dorlevel.DAL.Core.Workplace
 	/// <summary>
 	///	Defines WorkPathDAL class.
 	/// </summary>
-	[NECODALClass(PackageType.Bussines, 0, "WorkPath", "WorkPath", new int[]{1010, 0})]
+	[NECODALClass(PackageType.TEMELSET, 0, "WorkPath", "WorkPath", new int[]{1010, 0})]
 	[Serializable]
 	public class WorkPathDAL : TblWorkPathDAL
 	{

@@ -1,10 +1,10 @@
 using System;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.DAL.Workplace;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 
 namespace Dorlevel.DAL.Core.Workplace
 {
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Workplace
     /// this class. WorkPathTraDAL repeats the same list, so any change must be made in both.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "TblWorkPathTra", "TblWorkPathTra", new Int32[] { 1010, 0, 2})]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblWorkPathTra", "TblWorkPathTra", new Int32[] { 1010, 0, 2})]
     public class TblWorkPathTraDAL : TblWorkPathTraBaseDAL, IBranchStdColumn, IDALSystemFields
 
     {
@@ -31,7 +31,7 @@ namespace Dorlevel.DAL.Core.Workplace
         }
     }
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "WorkPathTra", "WorkPathTra", new Int32[] { 1010, 0, 2 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "WorkPathTra", "WorkPathTra", new Int32[] { 1010, 0, 2 })]
     public class WorkPathTraDAL : TblWorkPathTraDAL
 
     {

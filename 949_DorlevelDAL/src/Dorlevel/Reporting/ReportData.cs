@@ -2,11 +2,6 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLClauses;
-using Dorlevel.Database.SQLClauses.EntityDefault.Expressions;
-using Dorlevel.Database.SQLClauses.EntityDefault.Sql;
-using Dorlevel.Database.Mapping;
-using Dorlevel.Database.Reporting;
 using Dorlevel.Packages;
 
 namespace Dorlevel.Reporting

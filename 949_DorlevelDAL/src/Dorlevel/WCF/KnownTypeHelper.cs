@@ -268,12 +268,20 @@ namespace Dorlevel.WCF
                         fList.Add(typeof(ColumnData[]));
 
 						// Tüm [DataContract] atribute sahip olanlar Known Type List'e ekleniyor
-						foreach (Type type in Assembly.GetExecutingAssembly().GetTypes())
+						// Under Mono the classes built on Windows Workflow Foundation 3 (and their attributes) do not load; the scan
+						// goes on with the types that do.
+						Type[] lTypes;
+						try { lTypes = Assembly.GetExecutingAssembly().GetTypes(); }
+						catch (ReflectionTypeLoadException e) { lTypes = e.Types.Where(p => p != null).ToArray(); }
+						foreach (Type type in lTypes)
 						{
 							// Only types carrying DataContractAttribute are added.
 							// GetExecutingAssembly is the assembly that contains this class, so
 							// moving the class changes which types this scan finds.
-							if (RCCoreLib.GetAttributes(type, typeof(DataContractAttribute), true).ValidArray())
+							bool lIsContract;
+							try { lIsContract = RCCoreLib.GetAttributes(type, typeof(DataContractAttribute), true).ValidArray(); }
+							catch (TypeLoadException) { lIsContract = false; }
+							if (lIsContract)
 							{
 								fList.Add(type);
 							}
@@ -281,7 +289,7 @@ namespace Dorlevel.WCF
 
                         // Only assemblies already loaded into the AppDomain are searched. The
                         // first one whose full name starts with "rcsystem", in any case, is used.
-                        Assembly asm = AppDomain.CurrentDomain.GetAssemblies().Where(p => p.FullName.StartsWith("rcsystem", StringComparison.InvariantCultureIgnoreCase)).First();
+                        Assembly asm = AppDomain.CurrentDomain.GetAssemblies().Where(p => p.FullName.StartsWith("rcsystem", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
 
                         if (asm.Assigned())
                         {

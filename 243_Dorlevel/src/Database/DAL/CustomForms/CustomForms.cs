@@ -67,7 +67,9 @@ namespace Dorlevel.Database.DAL.CustomForms
         [EnumMember]
         BEFOREUPDATE,
         [EnumMember]
-        AFTERUPDATE
+        AFTERUPDATE,
+        [EnumMember]
+        QueryGuidString
     }
     [Serializable]
     [DataContract]

@@ -2,7 +2,7 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Common.CommonDALFields;
+using static Dorlevel.DAL.Common.CommonDALFields;
 using System.Runtime.Serialization;
 using System.Data;
 using System.Runtime.InteropServices;

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Core.Messaging;
 
 namespace Dorlevel.DAL.Core.B2B.Reports
 {

@@ -1,5 +1,4 @@
 using System;
-using RCLib.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Customer;
 

@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// This adds no fields. It only binds the inherited columns to RCPMAS.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TableServer, 0, "RCPMasDAL", "RCPMAS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCPMasDAL", "RCPMAS", new int[] { 0 })]
     [RCDesc(0, "RCPMasDAL")]
     public class RCPMasDAL : TblRCPMasDAL
     {

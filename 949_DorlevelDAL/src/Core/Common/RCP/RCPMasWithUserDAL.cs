@@ -12,7 +12,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// The columns are the same as RCPMasDAL's, bound to RCPMASWITHUSER instead.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TableServer, 0, "RCPMasWithUserDAL", "RCPMASWITHUSER", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCPMasWithUserDAL", "RCPMASWITHUSER", new int[] { 0 })]
     [RCDesc(0, "RCPMasWithUserDAL")]
     public class RCPMasWithUserDAL : RCPMasDAL
     {

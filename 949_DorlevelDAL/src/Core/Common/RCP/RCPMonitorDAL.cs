@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// Maps one trace log row of the RCPMONITOR table.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "RCPMonitorDAL", "RCPMONITOR", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCPMonitorDAL", "RCPMONITOR", 0)]
     [RCDesc(0, "RCPMonitorDAL")]
     public class RCPMonitorDAL : NECODALRoot
     {
@@ -115,7 +115,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     }
 
     [Serializable]
-    [NECODALClass(PackageType.Common, 0, "UIRCPMonitorDAL", "RCPMONITOR", 0)]
+    [NECODALClass(PackageType.TEMELSET, 0, "UIRCPMonitorDAL", "RCPMONITOR", 0)]
     public class UIRCPMonitorDAL : RCPMonitorDAL
     {
         /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
-using TSCommonDALFields;
+using static Dorlevel.DAL.Core.Common.TSCommonDALFields;
 using Dorlevel.Database;
 using Dorlevel.DAL.Common.RCP;
 using Dorlevel.Packages;
@@ -13,7 +13,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// apart from the base indexes 0 to 3.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.HTML, 0, "TblRCPConsUserTraDAL", "TBLRCPCONSUSERTRA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblRCPConsUserTraDAL", "TBLRCPCONSUSERTRA")]
     [RCDesc(0, "TblRCPConsUserTraDAL")]
     public class TblRCPConsUserTraDAL : BaseRCPConsUserTraDAL, IBranchStdColumn
     {
@@ -27,7 +27,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// </summary>
     [Serializable]
     [RCDesc(0, "RCPConsUserTraDAL")]
-    [NECODALClass(PackageType.HTML, 0, "RCPConsUserTraDAL", "RCPCONSUSERTRA")]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCPConsUserTraDAL", "RCPCONSUSERTRA")]
     public class RCPConsUserTraDAL : TblRCPConsUserTraDAL
     {
     }
@@ -36,7 +36,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// Adds user name and full name at indexes 100 and 101, mapped to RCPCONSUSERTRAWITHUSER.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.HTML, 0, "RCPConsUserTraWithUserDAL", "RCPCONSUSERTRAWITHUSER")]
+    [NECODALClass(PackageType.TEMELSET, 0, "RCPConsUserTraWithUserDAL", "RCPCONSUSERTRAWITHUSER")]
     [RCDesc(0, "RCPConsUserTraWithUserDAL")]
     public class RCPConsUserTraWithUserDAL : RCPConsUserTraDAL
     {

@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.Common.RCP
     /// ReportRightsTSDAL uses.
     /// </summary>
     [Serializable]
-    [NECODALClass(PackageType.TableServer, 0, "TblRCPMasDAL", "TBLRCPMAS", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "TblRCPMasDAL", "TBLRCPMAS", new int[] { 0 })]
     [RCDesc(0, "TblRCPMasDAL")]
     public class TblRCPMasDAL : BaseRCPMasDAL, TSCommonDALFields.IBranchStdColumn, IDALSystemFields
     {

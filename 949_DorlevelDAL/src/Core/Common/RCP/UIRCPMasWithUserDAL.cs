@@ -11,7 +11,7 @@ using Dorlevel.Core.UI;
 namespace Dorlevel.DAL.Core.Common.RCP
 {
     [Serializable]
-    [NECODALClass(PackageType.TableServer, 0, "UIRCPMasWithUserDAL", "RCPMASWITHUSER", new int[] { 0 })]
+    [NECODALClass(PackageType.TEMELSET, 0, "UIRCPMasWithUserDAL", "RCPMASWITHUSER", new int[] { 0 })]
     public class UIRCPMasWithUserDAL : RCPMasWithUserDAL
     {
         [RTMColumnExpression(88, "TRACESTATUSASSTRING")]

@@ -1,4 +1,3 @@
-using Dorlevel.Databases.Common.Definition;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.DAL;
@@ -97,6 +96,14 @@ namespace Dorlevel.Database.DAL
         public interface IUpdateStdColumns : IUpdateDateColumn
         {
             string UpdateOwner { get; set; }
+        }
+
+        /// <summary>
+        /// Kaydı açan ve güncelleyen kullanıcı ve tarihler
+        /// </summary>
+        [AddStandartFieldForPOP(typeof(DALIUStdColumn))]
+        public interface IInsertUpdateStdColumn : IInsertStdColumns, IUpdateStdColumns
+        {
         }
 
         #region Private

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Core.Messaging;
 
 namespace Dorlevel.DAL.Core.Customer.Reports.Common
 {
@@ -10,7 +9,7 @@ namespace Dorlevel.DAL.Core.Customer.Reports.Common
     /// its own name, and the getter and setter must use the same key.
     /// </summary>
     [Serializable]
-    [RCDesc(Dorlevel.DB.ResourceDB.MODULE, Resource.CUSTCODEMODIFICDID)]
+    [RCDesc(0, "CUSTCODEMODIFICDID")]
     public class CustCodeModificationID : NECOInputData
     {
         public string OldCustomerCode

@@ -1,0 +1,77 @@
+namespace Dorlevel.DAL.Core.Cash
+{
+    public partial class TblKasaDAL
+    {
+        /// <summary>
+        /// Field indexes of TBLKASA and of the virtual fields its list classes add. The audit and
+        /// branch columns keep their fixed ids (1000 to 1003, 1010), so these stay below them.
+        /// </summary>
+        public enum FieldNames
+        {
+            MasterCode,
+            Date,
+            VoucherNo,
+            IO,
+            Type,
+            Description,
+            Amount,
+            CustomerLedgerCode,
+            Code,
+            FXValue,
+            ExchangeRate,
+            SalesmanCode,
+            PaymentType,
+            UpdateCode,
+            Time,
+            UserID,
+            Sequence,
+            CreditCardNo,
+            TaxRate,
+            TaxIncluded,
+            Reserved1,
+            Reserved2,
+            Reserved3,
+            FxVatAmount,
+            VatAmount,
+            Reserved6,
+            Reserved7,
+            Reserved8,
+            Reserved9,
+            Reserved10,
+            ProjectCode,
+            ConfirmationType,
+            ConfirmationNumber,
+            Source,
+            EntegRefKey,
+            KRTSOZMASINCKEYNO,
+            Installment,
+            Valid,
+            BFormCustomerCode,
+            ReferenceCode,
+            TaxableAmount,
+            TaxableFxAmount,
+            CustomInfo,
+            IOAsString,
+            CariMuhAsString,
+            CashReceiptTypeAsString,
+            ProjectDescription,
+            SalesManDescription,
+            ReferenceDescription,
+            CodeDescription,
+            BFormCustomerName,
+            Quantity,
+            DOPRINT,
+            CRepCode,
+            CRepCode2,
+            IntegExplanation,
+            CurAccExplanation,
+            CurAccEffDate,
+            SCNO_MCek,
+            SCNO_BCek,
+            SCNO_MSen,
+            SCNO_BSen,
+            FxRatioDiff,
+            VatAccountCode
+        }
+    }
+}
