@@ -1,4 +1,3 @@
-using RuleCentral.BLL.Validation;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Permissions;

@@ -1,23 +1,11 @@
-using Dorlevel.BLL.CodeCollection.Core.Order;
 using Dorlevel.BLL.Core.Inventory;
-using Dorlevel.BLL.Core.Base;
 using Dorlevel.BLL.Core.Invoice;
-using Dorlevel.BLL.Core.ReportPrint;
-using Dorlevel.DAL.Core.Base;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.DAL.SubDefinition.SubInventory;
-using Dorlevel.MiniObject;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dorlevel.Database;
-using RuleCentral.BLL.Validation;
-using Dorlevel.Security.Core;
-using LNG;
-using Dorlevel.BLL.CodeCollection.Core;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.BLL.Core.Order;
-using Dorlevel.BLL.Utilities;
 using Dorlevel.BLL.Core.B2B;
 using Dorlevel.NECO;
 

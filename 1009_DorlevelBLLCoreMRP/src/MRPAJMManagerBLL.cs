@@ -3,22 +3,11 @@ using System.Collections.Generic;
 using System.Text;
 using Dorlevel.DAL.Core.MRP;
 using Dorlevel.DAL.Common;
-using Dorlevel.NC.MRP.BLL;
-using Dorlevel.NC.BLL;
 using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.WCF;
-using Dorlevel.Proxy.MRP;
-using Dorlevel.MRP.MRPProcess.BLL;
-using Dorlevel.WCF.Pipeline;
-using Dorlevel.Attributes;
-using Dorlevel.DAL.Core.NLS;
-using Dorlevel.Proxy.NLS;
 using Dorlevel.Proxy.AJM;
-using Dorlevel.WCF.Common;
-using Dorlevel.FX;
 using System.ServiceModel;
-using Dorlevel.NC.Validation;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
 
@@ -40,7 +29,7 @@ namespace Dorlevel.BLL.Core.MRP
         /// </summary>
         public AJMStatus DelegateMRPProcess(IDOfMRPProcessAJM inputData)
         {
-            AJMStatus ajmStatus = AJMStatus.AJMExecute_Succeeded;
+            AJMStatus ajmStatus = AJMStatus.asOK;
 
             int? AJMId = null;
 
@@ -48,22 +37,22 @@ namespace Dorlevel.BLL.Core.MRP
             {
                 switch (inputData.ScheduleType)
                 {
-                    case AJMScheduleType.Once:
+                    case AJMScheduleType.astOnce:
                         {
                             ajmStatus = ajmF.Channel.DelegateJOBOnce(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurOnce, out AJMId);
                         }
                         break;
-                    case AJMScheduleType.Daily:
+                    case AJMScheduleType.astDaily:
                         {
                             ajmStatus = ajmF.Channel.DelegateJOBDaily(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurDaily, out AJMId);
                         }
                         break;
-                    case AJMScheduleType.Weekly:
+                    case AJMScheduleType.astWeekly:
                         {
                             ajmStatus = ajmF.Channel.DelegateJOBWeekly(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurWeekly, out AJMId);
                         }
                         break;
-                    case AJMScheduleType.Monthly:
+                    case AJMScheduleType.astMonthly:
                         {
                             ajmStatus = ajmF.Channel.DelegateJOBMonthly(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurMonthly, out AJMId);
                         }
@@ -138,22 +127,22 @@ namespace Dorlevel.BLL.Core.MRP
                 // unknown StartDateType leaves StartDate as the parameter object set it.
                 switch (AJMData.MaterialRequirementPlanningParams.StartDateType)
                 {
-                    case StartDateType.Constant:
+                    case StartDateType.ConstantDate:
                         MRPParams.StartDate = AJMData.MaterialRequirementPlanningParams.ConstantStartDate;
                         break;
-                    case StartDateType.CurrentDay:
+                    case StartDateType.ProcessTime:
                         MRPParams.StartDate = DateTime.Now.Date;
                         break;
-                    case StartDateType.CurrentWeek:
+                    case StartDateType.ProcessTimeFirstDayofWeek:
                         // DayOfWeek counts Sunday as 0, so the week starts on Sunday. On a
                         // Wednesday (3) this steps back 3 days; on a Sunday it stays on that day.
                         MRPParams.StartDate = DateTime.Now.Date.AddDays(-1 * Convert.ToInt32(DateTime.Now.Date.DayOfWeek));
 
                         break;
-                    case StartDateType.CurrentMonth:
+                    case StartDateType.ProcessTimeFirstDayofMonth:
                         MRPParams.StartDate = new DateTime(DateTime.Now.Date.Year, DateTime.Now.Date.Month, 1);
                         break;
-                    case StartDateType.CurrentYear:
+                    case StartDateType.ProcessTimeFirstDayofYear:
                         MRPParams.StartDate = new DateTime(DateTime.Now.Date.Year, 1, 1);
                         break;
                     default:
@@ -227,19 +216,19 @@ namespace Dorlevel.BLL.Core.MRP
                 // Same start-date rules as the MRP step. A CurrentWeek start goes back to Sunday.
                 switch (AJMData.RequirementPlanGenerationParams.StartDateType)
                 {
-                    case StartDateType.Constant:
+                    case StartDateType.ConstantDate:
                         PlanGenerationParameters.StartDate = AJMData.RequirementPlanGenerationParams.ConstantStartDate;
                         break;
-                    case StartDateType.CurrentDay:
+                    case StartDateType.ProcessTime:
                         PlanGenerationParameters.StartDate = DateTime.Now.Date;
                         break;
-                    case StartDateType.CurrentWeek:
+                    case StartDateType.ProcessTimeFirstDayofWeek:
                         PlanGenerationParameters.StartDate = DateTime.Now.Date.AddDays(-1 * Convert.ToInt32(DateTime.Now.Date.DayOfWeek));
                         break;
-                    case StartDateType.CurrentMonth:
+                    case StartDateType.ProcessTimeFirstDayofMonth:
                         PlanGenerationParameters.StartDate = new DateTime(DateTime.Now.Date.Year, DateTime.Now.Date.Month, 1);
                         break;
-                    case StartDateType.CurrentYear:
+                    case StartDateType.ProcessTimeFirstDayofYear:
                         PlanGenerationParameters.StartDate = new DateTime(DateTime.Now.Date.Year, 1, 1);
                         break;
                     default:
@@ -348,11 +337,11 @@ namespace Dorlevel.BLL.Core.MRP
 
                 RCMsgTypes msgTypeList = new RCMsgTypes
                 {
-                    RCMsgType.InApp
+                    RCMsgType.rcmtHTML
                 };
                 NtfMessage ntfMsg = new NtfMessage(Title, MessageBody, msgTypeList);
-                ntfMsg.MsgCategoryList.Add(RCMsgCategory.MrpCategory);
-                ntfMsg.MsgStatusEnum = RCMsgStatus.Active;
+                ntfMsg.MsgCategoryList.Add(RCMsgCategory.mcBusiness);
+                ntfMsg.MsgStatusEnum = RCMsgStatus.rcnsUnread;
 
                 int[] errorVal = null;
                 string ErrorText = null;
@@ -446,7 +435,7 @@ namespace Dorlevel.BLL.Core.MRP
                 // Sent only when all enabled steps completed without an exception.
                 SendMRPTaskFinishedMessage();
 
-                return AJMStatus.AJMExecute_Succeeded;
+                return AJMStatus.asOK;
             }
             catch (Exception ex)
             {
@@ -454,7 +443,7 @@ namespace Dorlevel.BLL.Core.MRP
 
                 SendErrorMessage(ex.Message);
 
-                return AJMStatus.AJMExecute_Failed;
+                return AJMStatus.asERROR;
             }
         }
 

@@ -1,16 +1,11 @@
 using System;
 using MRPXBLL;
-using Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.MRP;
-using Dorlevel.Data.DAL;
 using Dorlevel.Database;
 using Dorlevel.Exceptions;
 using Dorlevel.Forerunner;
-using Dorlevel.MRP.MRPProcess.BLL;
-using Dorlevel.NC.BLL;
-using Dorlevel.ValueObjects;
 using Dorlevel.WCF;
 
 namespace Dorlevel.BLL.Core.MRP
@@ -48,7 +43,7 @@ namespace Dorlevel.BLL.Core.MRP
         {
             // Overrides the caller's FormerOrders. It is true only for sales-order products with
             // DateBeforeStart set, meaning any value other than DateTime.MinValue.
-            PlanGenerationParameters.FormerOrders = PlanGenerationParameters.ProductType == ProductType.SalesOrder && PlanGenerationParameters.DateBeforeStart != DateTime.MinValue ? true : false;
+            PlanGenerationParameters.FormerOrders = PlanGenerationParameters.ProductType == ProductType.OrderBalancedProducts && PlanGenerationParameters.DateBeforeStart != DateTime.MinValue ? true : false;
 
             using (RCCOMObject<MRPXBusinessClass> mrpXBL = new RCCOMObject<MRPXBusinessClass>())
             {

@@ -1,7 +1,6 @@
 namespace Dorlevel.DM.Core.CostAccounting
 {
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DB;
     using Dorlevel.DAL.Core.CostAccounting;
 
     /// <summary>

@@ -202,6 +202,18 @@ namespace Dorlevel.Database
             return new RCDBNull(field, value).ToString();
         }
 
+        /// <summary>
+        /// Sets every NULL cell of the table's numeric columns to 0; other columns are left as they are.
+        /// </summary>
+        public static void fillNULLTo0(DataTable dt)
+        {
+            foreach (DataColumn dc in dt.Columns)
+                if (dc.DataType.IsPrimitive || dc.DataType == typeof(Decimal))
+                    foreach (DataRow dr in dt.Rows)
+                        if (dr.IsNull(dc))
+                            dr[dc] = Convert.ChangeType(0, dc.DataType);
+        }
+
         public static String Param
         {
             get

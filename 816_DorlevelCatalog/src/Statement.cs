@@ -54,6 +54,8 @@ namespace Dorlevel.Catalog
                     {
                         get { return Catalogs.GetString("$NBLL.Core.Budget.BudgetScriptValidator$RCB"); }
                     }
+                    public static string BUDGET_REPORT_AJMMANAGER { get { return Catalogs.GetString("$NBLL.Core.Budget.BudgetReportAJMManager$RCB"); } }
+                    public static string BUDGET_REV_CLOSE_AJMMANAGER { get { return Catalogs.GetString("$NBLL.Core.Budget.BudgetRevisionClosingAJMManager$RCB"); } }
                 }
 
                 public static string CORE_LOGIN

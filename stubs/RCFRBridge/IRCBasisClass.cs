@@ -88,5 +88,6 @@ namespace RCFRBridge
     {
         sbyte AccCodeLevelCount { get; }
         bool FixAccCodeLevel { get; }
+        sbyte get_Levels(sbyte Index);
     }
 }

@@ -34,7 +34,7 @@ namespace Dorlevel.Core.UI.CustomForms
              return localNECOPOPS;
          }
 
-         public override string BusinessObjectTypeName { get { return Common.CUSTOMFORM_GENERIC_DM; } }
+         public override string BusinessObjectTypeName { get { return Catalogs.DM.Common.CUSTOMFORM_GENERIC_DM; } }
 
          public override LanguageResource Caption { get { return null; } }
 

@@ -21,9 +21,11 @@ namespace Dorlevel.Core
 
         public void Dispose()
         {            
-            // Releases the COM reference now instead of at finalization. Dispose must run exactly
-            // once per instance to keep the memory pressure balanced.
-            Marshal.ReleaseComObject(this.fT);
+            // Releases the COM reference now instead of at finalization (a managed stand-in of the
+            // library holds none). Dispose must run exactly once per instance to keep the memory
+            // pressure balanced.
+            if (Marshal.IsComObject(this.fT))
+                Marshal.ReleaseComObject(this.fT);
             this.fT = default(T);
             GC.SuppressFinalize(this); 
             GC.RemoveMemoryPressure(AVG_UNMANAGED_MEMSIZE);    // Remove back the pressure

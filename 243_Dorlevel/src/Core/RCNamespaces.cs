@@ -398,7 +398,11 @@ namespace Dorlevel.Core.Data
         [EnumMember]
         astOnce, 
         [EnumMember]
-        astRCSysEvent
+        astRCSysEvent,
+        [EnumMember]
+        astNow,
+        [EnumMember]
+        astCronExpression
     }
     #endregion
 

@@ -126,6 +126,8 @@ namespace Dorlevel.Database
       get { return String.Join("_", new string[] { Package.ToString(), FDatabaseName }); }
     }
 
+    public const string SESSION_BASED_CACHE_KEY = "PackageSegmentInformationKey";
+
     /// <summary>
     /// Gives "&lt;package&gt;_&lt;db&gt;_&lt;segment&gt;". With no segment value this ends in "_",
     /// e.g. "&lt;package&gt;_DB1_".

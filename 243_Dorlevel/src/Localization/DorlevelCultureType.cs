@@ -12,6 +12,9 @@ namespace Dorlevel.Localization
         Farsi = 4,
         Azerbaijan = 5,
         Ukraine = 6,
-        frFR = 7
+        frFR = 7,
+        ArabicSA = 8,
+        CultureNeutral = 9,
+        InvariantCulture = 10
     }
 }

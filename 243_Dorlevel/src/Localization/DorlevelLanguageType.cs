@@ -14,6 +14,7 @@ namespace Dorlevel.Localization
         nltDutch = 6,
         nltItalian = 7,
         nltSpain = 8,
-        German = 9
+        German = 9,
+        Arabic = 10
     }
 }

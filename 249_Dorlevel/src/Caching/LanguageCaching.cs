@@ -39,7 +39,7 @@ namespace Dorlevel.Caching
             }
             public void Dispose()
             {
-                if (Core.RCCoreLib.Assigned(flangservice))
+                if (Core.RCCoreLib.Assigned(flangservice) && System.Runtime.InteropServices.Marshal.IsComObject(flangservice))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(flangservice);
 
                 GC.SuppressFinalize(this);

@@ -13,8 +13,8 @@ using NUnit.Framework;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.DM.Invoice;
-using Dorlevel.DAL.Invoice;
+using Dorlevel.DM.Core.Invoice;
+using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Core.Inventory;
 
 namespace Test.Dorlevel.Database
@@ -31,7 +31,7 @@ namespace Test.Dorlevel.Database
         public void InvoiceEDMBasicTest()
         {
             // son on fatura listesine bak
-            using (FaturaEDM dm = new FaturaEDM())
+            using (InvoiceEDM dm = new InvoiceEDM())
             {
                 InvoiceEDAL dal = null;
                 dal = dm.fillByPKValues('1', "000000000000036", "00001");
@@ -129,7 +129,7 @@ namespace Test.Dorlevel.Database
         [Test]
         public void SerializeEDAL()
         {
-            using (FaturaEDM dm = new FaturaEDM())
+            using (InvoiceEDM dm = new InvoiceEDM())
             {
                 InvoiceEDAL dal = dm.GetTopTenInvoice();
                 Assert.IsNotNull(dal);
@@ -146,7 +146,7 @@ namespace Test.Dorlevel.Database
         [Test]
         public void NavigateExtendedDAL()
         {
-            using (FaturaEDM dm = new FaturaEDM())
+            using (InvoiceEDM dm = new InvoiceEDM())
             {
                 InvoiceEDAL dal = dm.getLast();
                 Assert.IsNotNull(dal);
@@ -158,7 +158,7 @@ namespace Test.Dorlevel.Database
         [Test]
         public void SerializeEDALWithDataTable()
         {
-            using (FaturaEDM dm = new FaturaEDM())
+            using (InvoiceEDM dm = new InvoiceEDM())
             {
                 InvoiceEDAL dal = dm.GetTopTenInvoice();
                 Assert.IsNotNull(dal);
@@ -201,14 +201,14 @@ namespace Test.Dorlevel.Database
         [Test]
         public void InvoiceEDMDelete()
         {
-            using (FaturaEDM dm = new FaturaEDM())
+            using (InvoiceEDM dm = new InvoiceEDM())
             {
                 InvoiceEDAL dal = null;
                 // Removes live data for this key.
                 dal = dm.fillByPKValues('1', "000000000000001", "00001");
                 Assert.IsNotNull(dal);
 
-                dm.DeleteByParentKey(dal);
+                dm.Delete(dal);
 
             }
         }
@@ -216,7 +216,7 @@ namespace Test.Dorlevel.Database
          [Test]
         public void InvoiceEDMInsert()
         {
-            using (FaturaEDM dm = new FaturaEDM())
+            using (InvoiceEDM dm = new InvoiceEDM())
             {
                 InvoiceEDAL dal = null;
                 // The invoice with this key must exist when this test runs.
@@ -227,14 +227,14 @@ namespace Test.Dorlevel.Database
                 // the document number and "00001" repeat the parent key used above.
                 dal.Items.StartNewRecord();
                 dal.Items.Code = "002";
-                dal.Items.DocumentNumber = "000000000000001";
-                dal.Items.DocumentType = '1';
-                dal.Items.Description = "00001";
+                dal.Items.DocumentNo = "000000000000001";
+                dal.Items.DocumentType = "1";
+                dal.Items.Sthar_Description = "00001";
                 // A fixed id, so running the test again inserts a row with the same RecordId.
                 dal.Items.RecordId = 333;
                 dal.Items.CommitNewRecord();
 
-                dm.InsertByParentKey(dal);
+                dm.Insert(dal);
 
             }
         }

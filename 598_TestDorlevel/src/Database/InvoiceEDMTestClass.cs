@@ -1,6 +1,6 @@
 using System;
-using Dorlevel.DM.Invoice;
-using Dorlevel.DAL.Invoice;
+using Dorlevel.DM.Core.Invoice;
+using Dorlevel.DAL.Core.Invoice;
 using NUnit;
 using NUnit.Framework;
 
@@ -16,7 +16,7 @@ namespace Test.Dorlevel.Database
     {
       using (FatuIrsDM dm = new FatuIrsDM())
       {
-        using (FaturaEDM dmEdm = new FaturaEDM())
+        using (InvoiceEDM dmEdm = new InvoiceEDM())
         {
           FatuIrsDAL dal = dm.getFirst();
           InvoiceEDAL dalEdm = dmEdm.getFirst();
@@ -41,7 +41,7 @@ namespace Test.Dorlevel.Database
     {
       using (FatuIrsDM dm = new FatuIrsDM())
       {
-        using (FaturaEDM dmEdm = new FaturaEDM())
+        using (InvoiceEDM dmEdm = new InvoiceEDM())
         {
           FatuIrsDAL dal = dm.getLast();
           InvoiceEDAL dalEdm = dmEdm.getLast();
@@ -89,7 +89,7 @@ namespace Test.Dorlevel.Database
     {
       using (FatuIrsDM dm = new FatuIrsDM())
       {
-        using (FaturaEDM dmEdm = new FaturaEDM())
+        using (InvoiceEDM dmEdm = new InvoiceEDM())
         {
           FatuIrsDAL dal = dm.getFirst();
           InvoiceEDAL dalEdm = dmEdm.getFirst();
@@ -122,10 +122,10 @@ namespace Test.Dorlevel.Database
     {
       using (FatuIrsDM dm = new FatuIrsDM())
       {
-        using (FaturaEDM dmEdm = new FaturaEDM())
+        using (InvoiceEDM dmEdm = new InvoiceEDM())
         {
-          FatuIrsDAL dal = dm.Last();
-          InvoiceEDAL dalEdm = dmEdm.Last();
+          FatuIrsDAL dal = dm.getLast();
+          InvoiceEDAL dalEdm = dmEdm.getLast();
 
           CheckRecords(dal, dalEdm);
         }// using

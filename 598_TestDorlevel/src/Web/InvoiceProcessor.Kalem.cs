@@ -4,7 +4,7 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.DAL.Invoice;
+using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.NECO;
 
 namespace Test.Dorlevel.Web
@@ -99,6 +99,11 @@ namespace Test.Dorlevel.Web
                 Add(kalem);
 
                 return kalem;
+            }
+
+            protected override NECODALRoot DoGetDALRoot()
+            {
+                return fStHarEDAL;
             }
 
             public Kalemler(StHarEDAL stHarEDAL)

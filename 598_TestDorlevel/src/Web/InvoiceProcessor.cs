@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.DAL.Invoice;
+using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.NECO;
 
 namespace Test.Dorlevel.Web
@@ -26,7 +26,12 @@ namespace Test.Dorlevel.Web
         {
             private Kalemler fKalemler;
 
-            public char UseType
+            public InvoiceEDAL Data
+            {
+                get { return fData; }
+            }
+
+            public string UseType
             {
                 get { return Data.UseType; }
                 set
@@ -105,7 +110,7 @@ namespace Test.Dorlevel.Web
             /// "TBLSTHAR" sends SetData calls for invoice items to the Kalemler list and ignores
             /// parentKey. Any other member name goes to the base lookup.
             /// </summary>
-            protected override object GetMemberObject(string memberName, object[] parentKey)
+            protected override object GetMemberObject(string memberName, object[] parentKey, System.Collections.Hashtable membersInfo)
             {
                 switch (memberName)
                 {
@@ -113,8 +118,13 @@ namespace Test.Dorlevel.Web
                         return Kalemler;
                    
                     default:
-                        return base.GetMemberObject(memberName, parentKey);
+                        return base.GetMemberObject(memberName, parentKey, membersInfo);
                 }
+            }
+
+            protected override InvoiceEDAL GetNewEDAL()
+            {
+                return new InvoiceEDAL();
             }
         }
     }

@@ -3,8 +3,8 @@
 using System.Collections;
 using System.Data;
 using Dorlevel.Database;
-using Dorlevel.DAL.Invoice;
-using Dorlevel.DM.Invoice;
+using Dorlevel.DAL.Core.Invoice;
+using Dorlevel.DM.Core.Invoice;
 using Dorlevel.NECO;
 using NUnit.Framework;
 using Test.Dorlevel.Database;
@@ -30,7 +30,7 @@ namespace Test.Dorlevel.Web
                     h.Add("MemberName", "TBLSTHAR");
                     h.Add("RowState", RowState.Inserted);
                     h.Add("ParentKey", null);
-                    p.SetData(h);
+                    ((IDALProcessor)p).SetData(h);
                 }
 
                 // UPDATE
@@ -39,7 +39,7 @@ namespace Test.Dorlevel.Web
                     InvoiceEDAL hh = null;
 
                     // data table i almak icin
-                    using (var f = new FaturaEDM())
+                    using (var f = new InvoiceEDM())
                     {
                         // Loads an existing invoice by key, so this test depends on that record
                         // being in the database.
@@ -54,7 +54,7 @@ namespace Test.Dorlevel.Web
                     h.Add("ParentKey", null);
 
                     // henüz update olsun diye data da bir degisiklik yapmadım.
-                    p.SetData(h);
+                    ((IDALProcessor)p).SetData(h);
                 }
                 InvoiceEDAL s = p.Data;
             }

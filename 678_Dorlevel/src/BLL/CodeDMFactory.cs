@@ -187,7 +187,7 @@ namespace Dorlevel.BLL
             object typeName = fList[codeKey];
             // An unknown key returns string.Empty rather than null, so callers test for an empty
             // result.
-            if (!Core.RCCoreLib.Assigned(typeName))
+            if (!Dorlevel.Core.RCCoreLib.Assigned(typeName))
                 return string.Empty;
 
             // The stored value comes from the DM catalog, and its string form is the name that

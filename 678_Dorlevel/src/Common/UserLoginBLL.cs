@@ -1,5 +1,4 @@
 using Dorlevel.NECO;
-using Dorlevel.NECO.Messages;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core;
 using Dorlevel.Database;

@@ -29,8 +29,8 @@ namespace Dorlevel.Common
 		public static readonly Dictionary<UserSettingType, string> UserSettingKeyTitles =
 			new Dictionary<UserSettingType, string>
 		    	{
-		    		{UserSettingType.KeyboardSettings, KEYSETTINGS_TITLE},
-		    		{UserSettingType.PageSettings, PAGEVIEWSETTINGS_TITLE}
+		    		{UserSettingType.usrShortcutKey, KEYSETTINGS_TITLE},
+		    		{UserSettingType.usrPageView, PAGEVIEWSETTINGS_TITLE}
 		    	};
 
         #endregion
@@ -79,9 +79,9 @@ namespace Dorlevel.Common
             // Any type other than keyboard or page settings gets null.
             switch (usrSetType)
             {
-                case UserSettingType.KeyboardSettings:
+                case UserSettingType.usrShortcutKey:
                     return new ShortcutKeySettings(true);
-                case UserSettingType.PageSettings:
+                case UserSettingType.usrPageView:
                     return new PageViewSettings(true);
                 default:
                     return null;
@@ -111,12 +111,12 @@ namespace Dorlevel.Common
 				    // Kullanıcı ayar tipi
 				    switch (usrSetType)
 				    {
-						case UserSettingType.KeyboardSettings:
+						case UserSettingType.usrShortcutKey:
 							// If the stored value is of another type, "as" leaves null and the
 							// default is used below.
 							rcUsrSet = Core.Serialization.RCSerialization.DeSerializeObject(null, rcUsrSetStr) as ShortcutKeySettings;
 							break;
-						case UserSettingType.PageSettings:
+						case UserSettingType.usrPageView:
 						    rcUsrSet = Core.Serialization.RCSerialization.DeSerializeObject(null, rcUsrSetStr) as PageViewSettings;
 						    break;
                     }
@@ -167,7 +167,7 @@ namespace Dorlevel.Common
         /// <param name="level">Kök node</param>
         /// <param name="gridKey">Grid'in anahtarı</param>
         /// <param name="gridData">Kolon özellikleri</param>
-        public static void SaveGridCustomization(LogonDetail logonDetail, Customization.CustomizationLevel level, 
+        public static void SaveGridCustomization(LogonDetail logonDetail, Customization.CustomizationDivisionType level, 
 			string gridKey, GridCustomizationData gridData)
         {
             using (ClientDBSession.CheckClientDBSession(logonDetail, true))
@@ -189,7 +189,7 @@ namespace Dorlevel.Common
         /// <param name="level">Kök node</param>
         /// <param name="gridKey">Grid'in anahtarı</param>
         /// <returns>Kolon özellikleri</returns>
-        public static GridCustomizationData LoadGridCustomization(LogonDetail logonDetail, Customization.CustomizationLevel level, string gridKey)
+        public static GridCustomizationData LoadGridCustomization(LogonDetail logonDetail, Customization.CustomizationDivisionType level, string gridKey)
         {
             using (ClientDBSession.CheckClientDBSession(logonDetail, true))
             {

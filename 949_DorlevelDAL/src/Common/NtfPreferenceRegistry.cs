@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Dorlevel.DAL.Common
@@ -24,5 +25,36 @@ namespace Dorlevel.DAL.Common
         public int MessageCount = -1;
         [DataMember]
         public int TimeInterval;
+
+        /// <summary>
+        /// MessageStatus as one bit mask (the form the settings store keeps).
+        /// </summary>
+        public int IntMessageStatus
+        {
+            get { return MessageStatus.Aggregate(0, (mask, item) => mask | (int)item); }
+            set { MessageStatus = Enum.GetValues(typeof(RCMsgStatus)).Cast<RCMsgStatus>().Where(item => (value & (int)item) != 0).ToList(); }
+        }
+
+        /// <summary>
+        /// MessageCategory as one bit mask (the form the settings store keeps).
+        /// </summary>
+        public int IntMessageCategory
+        {
+            get { return MessageCategory.Aggregate(0, (mask, item) => mask | (int)item); }
+            set { MessageCategory = Enum.GetValues(typeof(RCMsgCategory)).Cast<RCMsgCategory>().Where(item => (value & (int)item) != 0).ToList(); }
+        }
+
+        /// <summary>
+        /// A stored number that names no sort order gives None.
+        /// </summary>
+        public static RCNtfSortByDate ConvertToEnumSortByDate(int value)
+        {
+            return Enum.IsDefined(typeof(RCNtfSortByDate), value) ? (RCNtfSortByDate)value : RCNtfSortByDate.None;
+        }
+
+        public static int ConvertToIntSortByDate(RCNtfSortByDate value)
+        {
+            return (int)value;
+        }
     }
 }

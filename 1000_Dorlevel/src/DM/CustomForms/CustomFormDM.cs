@@ -59,7 +59,7 @@ namespace Dorlevel.DM.CustomForms
         {
             base.DoAfterPost(dalObject);
 
-            if (Core.RCCoreLib.Assigned(this.CustomForm.MailView))
+            if (Dorlevel.Core.RCCoreLib.Assigned(this.CustomForm.MailView))
             {
                 BLL.Common.CustomFormBLL.SendMail(dalObject, CustomForm);
             }

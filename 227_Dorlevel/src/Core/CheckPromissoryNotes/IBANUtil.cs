@@ -3,7 +3,6 @@ namespace Dorlevel.Core.CheckPromissoryNotes
     using System.Collections;
 
     using Dorlevel.Core;
-    using Dorlevel.CL;
 
     public class IBANUtil
     {

@@ -938,7 +938,7 @@ namespace Dorlevel.Database.SQLQuery
         {
             return " And ";
         }
-        public SQLAndGroup(SQLFilter[] filters)
+        public SQLAndGroup(params SQLFilter[] filters)
             : base(filters) { }
         public SQLAndGroup()
             : base() { }
@@ -952,7 +952,7 @@ namespace Dorlevel.Database.SQLQuery
         {
             return " Or ";
         }
-        public SQLOrGroup(SQLFilter[] filters)
+        public SQLOrGroup(params SQLFilter[] filters)
             : base(filters) {}
         public SQLOrGroup()
             : base() {}

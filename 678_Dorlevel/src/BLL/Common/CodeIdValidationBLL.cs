@@ -1,5 +1,4 @@
 using System;
-using RCInterfaces = Dorlevel.Interfaces;
 using RCDMCommon = Dorlevel.DM.Common;
 using RCDMCommonUtil = Dorlevel.Database.DAL;
 using Dorlevel.Core;

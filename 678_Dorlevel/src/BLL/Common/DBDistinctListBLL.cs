@@ -1,15 +1,12 @@
 using System;
 using System.Collections;
 using System.Data;
-using RCInterfaces = Dorlevel.Interfaces;
 using Dorlevel.DM.Common;
 using Dorlevel.DM.Core.Common;
-using RCDALVersionInfo = Dorlevel.DAL.Common.TblVersionInfoDAL;
 using Dorlevel.BLL.ROP;
 using Dorlevel.DAL.Common;
 using Dorlevel.DM.Core.UserManagement;
 using Dorlevel.Database.DAL;
-using Dorlevel.DM.CRM;
 using Dorlevel.Database;
 using Dorlevel.Core;
 
@@ -47,7 +44,7 @@ namespace Dorlevel.BLL.Common
             {
                 // The type name is resolved at run time. If the instance does not implement
                 // INECOPersistReadOnly, the cast yields null and the method returns null.
-                using (INECOPersistReadOnly inputDM = Core.TypeCaching.CreateInstance(dmTypeName) as INECOPersistReadOnly)
+                using (INECOPersistReadOnly inputDM = Dorlevel.Core.TypeCaching.CreateInstance(dmTypeName) as INECOPersistReadOnly)
                 {
                     if (!RCCoreLib.Assigned(inputDM)) return null;
 

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.DAL.Core;
+using static Dorlevel.Catalog.Catalogs.DAL.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common.ReportModule;
 using Dorlevel.DM.Common;
@@ -12,25 +12,10 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.RCDBConnection;
 using Dorlevel.BLL.ROP;
-using Dorlevel.Database.Enums;
-using Dorlevel.ROP;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.RCReader;
 using Dorlevel.BLL;
-using Dorlevel.Packages.Dictionary;
-using Dorlevel.Database.DataDictionary;
-using Dorlevel.Database.DataDictionary.DBStructure;
 using Dorlevel.Packages.Globals;
-using Dorlevel.BLL.ComponentBLL;
-using Dorlevel.BLL.PackageInformationBLL;
-using Dorlevel.BLL.ValidationsBLL;
-using Dorlevel.Packages.ExceptionOptions;
-using Dorlevel.ExceptionOptions.DorlevelExceptions;
-using Dorlevel.BLL.Item_Order_Information;
-using Dorlevel.BLL.ItemSharedMethods;
-using Dorlevel.BLL.CU_CA;
-using Dorlevel.Report.Viewer;
-using Dorlevel.BLL.Common.DefinitionDesigner;
 namespace Dorlevel.BLL.Common
 {
     /// <summary>
@@ -59,7 +44,7 @@ namespace Dorlevel.BLL.Common
                     // MS SQL lists views from SYSOBJECTS in name order. Other databases read
                     // ALL_VIEWS for the logon's database name, with quotes doubled, and come back
                     // in no set order.
-                    if(RCGlobals.Current.CurrentDB.DType == DataBaseType.MS_SQL)
+                    if(RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                         cmd.CommandText = "SELECT NAME FROM SYSOBJECTS WHERE XTYPE='V' ORDER BY NAME";
                     else
                         cmd.CommandText = "SELECT VIEW_NAME NAME FROM ALL_VIEWS WHERE OWNER = '" + (LogonDetail.currentLogonDetail.DatabaseName ?? string.Empty).Replace("'", "''") + "'";
@@ -403,12 +388,12 @@ namespace Dorlevel.BLL.Common
             report = ROPCache.GetObject(uniqueObjectId) as RMReport;
 
             string[] strData = data.Split(';');
-            RMFunctionType funcType = RMFunctionType.Date;
+            RMFunctionType funcType = RMFunctionType.ExecutionTime;
             
             switch(strData[3])
             {
-                case "1": funcType = RMFunctionType.Date; break;
-                case "2": funcType = RMFunctionType.DateTime; break;
+                case "1": funcType = RMFunctionType.ExecutionTime; break;
+                case "2": funcType = RMFunctionType.ExecutionTime; break;
             }
 
             RMFunctionField funcField = new RMFunctionField();
@@ -827,12 +812,12 @@ namespace Dorlevel.BLL.Common
                 }
                 i++;
             }
-            RMFooterExpressionFunction ex = RMFooterExpressionFunction.Summary;
+            RMFooterExpressionFunction ex = RMFooterExpressionFunction.Sum;
             switch (System.Convert.ToInt32(strData[3]))
             {
-                case 1: ex = RMFooterExpressionFunction.Summary; break;
+                case 1: ex = RMFooterExpressionFunction.Sum; break;
                 case 2: ex = RMFooterExpressionFunction.Count; break;
-                case 3: ex = RMFooterExpressionFunction.Average; break;
+                case 3: ex = RMFooterExpressionFunction.Avg; break;
                 case 4: ex = RMFooterExpressionFunction.Min; break;
                 case 5: ex = RMFooterExpressionFunction.Max; break;
                 case 6: ex = RMFooterExpressionFunction.DistinctCount; break;

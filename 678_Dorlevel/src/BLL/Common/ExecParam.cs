@@ -1,12 +1,7 @@
 using System;
 using Dorlevel.Catalog;
-using Dorlevel.Core.Reporting;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Core;
-using Dorlevel.FileBased.Common.Inventory.Voucher;
-using Dorlevel.DAL.Core.Inventory.Voucher;
-using Dorlevel.ExcelBridge;
-using Dorlevel.Core.RCConstant;
 using Dorlevel.Forerunner;
 using Dorlevel.Database;
 using Dorlevel.BLL.Common;

@@ -4,7 +4,6 @@ using Dorlevel.BLL;
 using Dorlevel.BLL.Common;
 using Dorlevel.DM.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.MCoreLib.Resource;
 
 namespace Dorlevel.BLL.Common
 {

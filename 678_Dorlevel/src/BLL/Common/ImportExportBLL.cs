@@ -1,5 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
+using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
@@ -398,7 +399,7 @@ namespace Dorlevel.BLL.Common
             }
             else
             {
-                idOfImp.PackageType = PackageType.RCCore;
+                idOfImp.PackageType = PackageType.TEMELSET;
             }
 
             if (RCCoreLib.Assigned(expItem.ModuleID))

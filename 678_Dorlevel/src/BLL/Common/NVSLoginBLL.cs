@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Dorlevel.BLL.Local;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Local;
 using Dorlevel.DM.Common;
-using Dorlevel.MCoreLib.Resource;
-using Dorlevel.Services.Common;
 using Microsoft.Win32;
-using Dorlevel.Database.LocalDBQuery;
 
 namespace Dorlevel.BLL.Common
 {

@@ -188,9 +188,9 @@ namespace Dorlevel.BLL.Common
             {
                 case Localization.DorlevelCultureType.CultureNeutral :
                     return LanguageContext.GetResource(new LanguageResource(3697));
-                case Localization.DorlevelCultureType.TurkishTurk :
+                case Localization.DorlevelCultureType.nctTurkey :
                     return LanguageContext.GetResource(new LanguageResource(3698));
-                case Localization.DorlevelCultureType.EnglishUS :
+                case Localization.DorlevelCultureType.English :
                     return LanguageContext.GetResource(new LanguageResource(3699));
                 case Localization.DorlevelCultureType.EnglishGB :
                     return LanguageContext.GetResource(new LanguageResource(3700));
@@ -207,15 +207,15 @@ namespace Dorlevel.BLL.Common
         {
             switch (RCGlobals.Current.CurrentSession.Language)
             {
-                case Localization.DorlevelLanguageType.English :
+                case Localization.DorlevelLanguageType.nltEN :
                     return LanguageContext.GetResource(new LanguageResource(2252));
-                case Localization.DorlevelLanguageType.French :
+                case Localization.DorlevelLanguageType.nltFrench :
                     return LanguageContext.GetResource(new LanguageResource(1737));
                 case Localization.DorlevelLanguageType.German :
                     return LanguageContext.GetResource(new LanguageResource(1738));
                 case Localization.DorlevelLanguageType.Arabic :
                     return LanguageContext.GetResource(new LanguageResource(2251));
-                case Localization.DorlevelLanguageType.Turkish :
+                case Localization.DorlevelLanguageType.nltTR :
                     return LanguageContext.GetResource(new LanguageResource(1736));
                 default:
                     return string.Empty;

@@ -1,5 +1,4 @@
 using Dorlevel.BLL.Common;
-using Dorlevel.BusinessLayer;
 using Dorlevel.DAL.Common.ReportModule;
 using Dorlevel.NECO;
 

@@ -1,12 +1,9 @@
-using Dorlevel.Catalog.Catalogs.Core;
-using Dorlevel.Catalog.Catalogs.Core.Reports;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DM.Common;
 using Dorlevel.Database.SQLQuery; 
 using Dorlevel.DAL.Common.ReportModule;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLQuery.Constant;
 using Dorlevel.Database;
 using System;
 using System.Collections.Generic;
@@ -463,7 +460,7 @@ namespace Dorlevel.BLL.Common
                 if (printTimeStamp == true)
                 {
                     RMFunctionField fieldTimeStamp = new RMFunctionField();
-                    fieldTimeStamp.FunctionType = RMFunctionType.DateTime;
+                    fieldTimeStamp.FunctionType = RMFunctionType.ExecutionTime;
                     fieldTimeStamp.Name = "txtExcFld";
                     fieldTimeStamp.Top = 0;
                     fieldTimeStamp.Left = 445;
@@ -635,34 +632,34 @@ namespace Dorlevel.BLL.Common
         /// </summary>
         private SQLFilter GetSQLFilter(string columnName, int operatorValue, string value1, string value2)
         {
-            // The operator code comes from the file. Unknown codes fall back to EqualsTo on
+            // The operator code comes from the file. Unknown codes fall back to Equal on
             // value1. Code 5 is the only one that uses value2, and it returns an And group of two
             // conditions.
             switch (operatorValue)
             {
                 case 0:
-                    return new SQLCondition(columnName, SQLOperator.EqualsTo, value1);
+                    return new SQLCondition(columnName, SQLOperator.Equal, value1);
                 case 1:
-                    return new SQLCondition(columnName, SQLOperator.NotEqualsTo, value1);
+                    return new SQLCondition(columnName, SQLOperator.NotEqual, value1);
                 case 2:
-                    return new SQLCondition(columnName, SQLOperator.GreaterThanOrEqual, value1);
+                    return new SQLCondition(columnName, SQLOperator.GreatOrEqual, value1);
                 case 3:
-                    return new SQLCondition(columnName, SQLOperator.GreaterThan, value1);
+                    return new SQLCondition(columnName, SQLOperator.Great, value1);
                 case 4:
-                    return new SQLCondition(columnName, SQLOperator.LessThanOrEqual, value1);
+                    return new SQLCondition(columnName, SQLOperator.LessOrEqual, value1);
                 case 5:
                     SQLAndGroup andGroup = new SQLAndGroup();
-                    andGroup.Filters.Add(new SQLCondition(columnName, SQLOperator.LessThanOrEqual, value1));
-                    andGroup.Filters.Add(new SQLCondition(columnName, SQLOperator.GreaterThanOrEqual, value2));
+                    andGroup.Filters.Add(new SQLCondition(columnName, SQLOperator.LessOrEqual, value1));
+                    andGroup.Filters.Add(new SQLCondition(columnName, SQLOperator.GreatOrEqual, value2));
                     return andGroup;
                 case 6:
                     return new SQLCondition(columnName, SQLOperator.Like, value1);
                 case 7:
-                    return new SQLCondition(columnName, SQLOperator.LessThan, value1);
+                    return new SQLCondition(columnName, SQLOperator.Less, value1);
                 case 8:
                     return new SQLCondition(columnName, SQLOperator.NotLike, value1);
                 default:
-                    return new SQLCondition(columnName, SQLOperator.EqualsTo, value1);
+                    return new SQLCondition(columnName, SQLOperator.Equal, value1);
             }
         }
     }

@@ -1,5 +1,4 @@
 using Dorlevel.Core; 
-using Dorlevel.Core.Expression;
 using Dorlevel.DAL.Common.ReportModule;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;

@@ -1,6 +1,4 @@
-using Dorlevel.Core.Theme;
 using Dorlevel.Database;
-using Dorlevel.Database.LoginInfo;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 

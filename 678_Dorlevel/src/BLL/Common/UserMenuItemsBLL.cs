@@ -1,3 +1,4 @@
+using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.NECO;
 using Dorlevel.Database;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using RCInterfaces = Dorlevel.Interfaces;
 using RCDALROP = Dorlevel.DAL.Common;
 using RCDMROP = Dorlevel.DM.ROP;
-using RCDMSQL = Dorlevel.Database.DAL.SQLStmtDM;
 using RCDMCommon = Dorlevel.DM.Common;
 using RCBLLCommon = Dorlevel.BLL.Common;
 

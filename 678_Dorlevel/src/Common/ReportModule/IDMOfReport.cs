@@ -1,9 +1,7 @@
-using Dorlevel.Catalog.Catalogs.Core;
 using Dorlevel.Core;
 using Dorlevel.IDM;
 using Dorlevel.NECO;
 using Dorlevel.Database.DAL;
-using Dorlevel.Core.Report;
 using Dorlevel.DAL.Common.ReportModule;
 
 namespace Dorlevel.Common.ReportModule

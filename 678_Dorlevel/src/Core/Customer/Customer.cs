@@ -6,7 +6,6 @@ using Dorlevel.NECO;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Resource.Common;
-using Dorlevel.Migration;
 
 namespace Dorlevel.Core.Customer
 {

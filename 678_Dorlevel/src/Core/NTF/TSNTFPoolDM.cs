@@ -7,9 +7,7 @@ using Dorlevel.DM.Core.UserManagement;
 using Dorlevel.Core.NTF;
 using Dorlevel.Database;
 using Dorlevel.Catalog;
-using Dorlevel.Database.DMLogic;
 using Dorlevel.Database.DAL;
-using Dorlevel.Packages.Database.DMLogic;
 using Dorlevel.DAL.Core.NTF;
 using Dorlevel.DM.Common;
 using Dorlevel.DAL.Common;
@@ -17,10 +15,7 @@ using System.Data;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.Packages.Catalogs;
 using Dorlevel.Database.SQLQuery;
-using PluginInterfaces.DorlevelNotifier;
-using Dorlevel.DAL.Core.SKYSabit;
 
 namespace Dorlevel.Core.NTF
 {

@@ -3,7 +3,6 @@ namespace Dorlevel.Core.RCP
     using Dorlevel.DAL.Common.RCP;
     using Dorlevel.DM.Common.RCP;
     using Dorlevel.DM.Core.RCP;
-    using Dorlevel.Framework.InternalLibrary;
     using System;
 
     public static class RCPDMFactory

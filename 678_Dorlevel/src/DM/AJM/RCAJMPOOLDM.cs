@@ -155,7 +155,7 @@ namespace Dorlevel.DM.AJM
             {
 
                 dbCommand.CommandText = "Delete from " + TableName() + " where jobid = " + RCDBCoreLib.GetParam("id");
-                RCCommand.IRCDBCommand com = dbCommand as RCCommand.IRCDBCommand;
+                Database.RCCommand.IRCDBCommand com = dbCommand as Database.RCCommand.IRCDBCommand;
                 com.AddParameter("id", DBTypeConvert.FromType(typeof(string)), jobid.ToString());
 
                 dbCommand.ExecuteNonQuery();

@@ -3,7 +3,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DM.Common;
 using Dorlevel.DAL.Common.RCP;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLQuery.Infrastructure;
 
 
 namespace Dorlevel.DM.Common

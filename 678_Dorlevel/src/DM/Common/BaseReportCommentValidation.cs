@@ -2,7 +2,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database;
 using Dorlevel.Database.RCDBConnection;
 using Dorlevel.DM.Core.Common;
-using Dorlevel.Database.LinqFramework;
 using System;
 using Dorlevel.Packages.Globals;
 using Dorlevel.DAL.Common;

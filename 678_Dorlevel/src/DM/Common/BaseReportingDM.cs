@@ -5,11 +5,9 @@ using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
-using Dorlevel.BLL.Core.Report;
 using Dorlevel.DAL;
 using Dorlevel.Core;
 using Dorlevel.Forerunner;
-using Dorlevel.Database.DAL.DataAccessBlocks;
 using Dorlevel.Workflow;
 
 namespace Dorlevel.DM.Common
@@ -30,7 +28,7 @@ namespace Dorlevel.DM.Common
         {
             using (SelectQueryBuilder qb = GetNewSelectQueryBuilder(true))
             {                
-                qb.AddFilter(new SQLCondition("FLAG", SQLOperator.EQUAL, Status));
+                qb.AddFilter(new SQLCondition("FLAG", SQLOperator.Equal, Status));
                 return FillBySelectQueryBuilder(qb);
             }
         }
@@ -43,7 +41,7 @@ namespace Dorlevel.DM.Common
         protected override void DoApplyFilterForSelectBuilder(SelectQueryBuilder sqb)
         {
             base.DoApplyFilterForSelectBuilder(sqb);
-            sqb.AddFilter(new SQLCondition("USERID", SQLOperator.EQUAL, Dorlevel.Packages.Globals.RCGlobals.Current.CurrentUser.UId));
+            sqb.AddFilter(new SQLCondition("USERID", SQLOperator.Equal, Dorlevel.Packages.Globals.RCGlobals.Current.CurrentUser.UId));
         }
         #endregion
         #region abstract methods
@@ -60,11 +58,18 @@ namespace Dorlevel.DM.Common
 
         public gtRDAL GetCompletedReports()
         {
-            return GetReportsByStatus(ReportStatus.COMPLETED);
+            return GetReportsByStatus(ReportStatus.Complete);
         }
         public gtRDAL GetIncompletedReports()
         {
-            return GetReportsByStatus(ReportStatus.INCOMPLETED);
+            return GetReportsByStatus(ReportStatus.Incomplete);
+        }
+        /// <summary>
+        /// The current user's report with this id (the USERID filter applies), or null.
+        /// </summary>
+        public gtRDAL GetActiveReport(int ReportId)
+        {
+            return getsByPKValues(ReportId);
         }
         public gtRDAL GetAllReports()
         {

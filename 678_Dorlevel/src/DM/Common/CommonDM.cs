@@ -1,11 +1,9 @@
 using System.Data;
 
 using Dorlevel.DAL.Common;
-using Dorlevel.Database.DataAccess;
 using Dorlevel.DM;
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Core.Rules.Common;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;

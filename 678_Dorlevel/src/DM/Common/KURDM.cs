@@ -2,21 +2,17 @@ using System;
 using System.Linq;
 using System.Text;
 
-using Dorlevel.DMT.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.WCF;
 using Dorlevel.Database.RCCommand;
 using System.Data;
 using Dorlevel.Database;
-using Dorlevel.Database.LoginInfo;
+using Dorlevel.Database.DAL;
 using Dorlevel.Forerunner;
 using Dorlevel.Core;
 using RCFRBridge;
-using Dorlevel.Core.SysException;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.BLL.Core.WF;
-using Dorlevel.Database.AppWF;
 using RCDBCore = Dorlevel.Database;
 
 namespace Dorlevel.DM.Common
@@ -135,7 +131,7 @@ namespace Dorlevel.DM.Common
             {
                 using (Dorlevel.Database.SQLQuery.SelectQueryBuilder queryBuilder = this.GetNewSelectQueryBuilder(true))
                 {
-                    queryBuilder.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("SIRA", Dorlevel.Database.SQLQuery.SQLOperator.Equals, FXType));
+                    queryBuilder.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("SIRA", Dorlevel.Database.SQLQuery.SQLOperator.Equal, FXType));
 
                     return FillBySelectQueryBuilder(queryBuilder).FxName;
                 }

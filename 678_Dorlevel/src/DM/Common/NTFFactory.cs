@@ -37,14 +37,14 @@ namespace Dorlevel.DM.Common
         }
 
         /// <summary>
-        /// Only NECORC is registered here, so any other current package raises the error in
+        /// Only TEMELSET is registered here, so any other current package raises the error in
         /// GetData.
         /// </summary>
         static NTFFactory()
         {
             Data data = new Data();
             data.NTFDMClassName = Dorlevel.Catalog.Catalogs.DM.Core.NTF.NTFDM;
-            Register(PackageType.NECORC, data);
+            Register(PackageType.TEMELSET, data);
         }
 
         public static INTFCommands NewNTFDM

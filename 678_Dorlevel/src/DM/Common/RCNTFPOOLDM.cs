@@ -6,21 +6,17 @@ using Dorlevel.DM.Common;
 using Dorlevel.Core.NTF;
 using System.Collections.Specialized;
 using Dorlevel.Core;
-using PluginInterfaces.DorlevelNotifier;
 using Dorlevel.NECO;
 using System.Data;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Packages.Catalogs;
 using Dorlevel.DM.Core.UserManagement;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DMLogic;
 using Dorlevel.BLL.Common;
 using RCFRBridge;
 using Dorlevel.Forerunner;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCDBAccess;
 
 namespace Dorlevel.DM.Common
 {
@@ -220,7 +216,7 @@ namespace Dorlevel.DM.Common
                 // string once the WHERE is complete.
                 if (filter.SortByDate != RCNtfSortByDate.None)
                 {
-                    if (filter.SortByDate == RCNtfSortByDate.Ascending)
+                    if (filter.SortByDate == RCNtfSortByDate.Asc)
                     {
                         critStr += " ORDER BY SENT_DATETIME ASC";
                     }
@@ -265,6 +261,88 @@ namespace Dorlevel.DM.Common
         {
             return "Select * from KULLANP " +
                     "Where KULLANICI_NO in (" + string.Join(",", recipientIDs.Select(p => p.ToString()).ToArray()) + ")";
+        }
+
+        /// <summary>
+        /// Stores the message for one recipient as unread and returns its new MSGID.
+        /// </summary>
+        public int WriteMessage(NtfMessage message, short recipientID)
+        {
+            T dal = PrepareNewDAL();
+            dal.MSGTITLE = message.MsgTitle;
+            dal.MSGBODY = message.MsgBody;
+            dal.MSGTYPE = message.MsgTypetoByte();
+            dal.MSGSTATUS = (byte)RCMsgStatus.rcnsUnread;
+            // No flag is stored as 0, the value DALRectoMessage reads back as null.
+            dal.MSGFLAG = message.MsgFlag.HasValue ? (byte)message.MsgFlag.Value : (byte)0;
+            dal.MSGCATEGORY = NtfMessage.MsgCategoriestoInt32(message.MsgCategoryList);
+            dal.SENT_DATETIME = message.SentDateTime;
+            dal.READ_DATETIME = message.ReadDateTime;
+            dal.RECIPIENT_USERID = recipientID;
+            dal.CommitNewRecord();
+            Insert(dal);
+            return dal.MSGID;
+        }
+
+        /// <summary>
+        /// The recipient's messages that match the filter, in the filter's date order.
+        /// </summary>
+        public MessageDataList ReadMessages(int ID, NTFFilter filter)
+        {
+            MessageDataList list = new MessageDataList();
+            T dal = BuildDALfromFilter(ID, filter);
+            if (RCCoreLib.Assigned(dal))
+            {
+                dal.MoveFirst();
+                while (!dal.EOF)
+                {
+                    list.Add(DALRectoMessage(dal));
+                    dal.MoveNext();
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Sets the status of the recipient's messages that match the filter. Marking them read
+        /// also stamps READ_DATETIME.
+        /// </summary>
+        public void UpdateStatus(int ID, NTFFilter filter, RCMsgStatus status)
+        {
+            T dal = BuildDALfromFilter(ID, filter);
+            if (!RCCoreLib.Assigned(dal) || dal.IsEmpty) return;
+            dal.MoveFirst();
+            while (!dal.EOF)
+            {
+                dal.MSGSTATUS = (byte)status;
+                if (status == RCMsgStatus.rcnsRead)
+                    dal.READ_DATETIME = DateTime.Now;
+                dal.MoveNext();
+            }
+            Update(new T[] { dal });
+        }
+
+        public void UpdateCategory(int ID, NTFFilter filter, RCMsgCategories category)
+        {
+            T dal = BuildDALfromFilter(ID, filter);
+            if (!RCCoreLib.Assigned(dal) || dal.IsEmpty) return;
+            dal.MoveFirst();
+            while (!dal.EOF)
+            {
+                dal.MSGCATEGORY = NtfMessage.MsgCategoriestoInt32(category);
+                dal.MoveNext();
+            }
+            Update(new T[] { dal });
+        }
+
+        /// <summary>
+        /// Removes the recipient's messages that match the filter from the pool.
+        /// </summary>
+        public void DeleteMessages(int ID, NTFFilter filter)
+        {
+            T dal = BuildDALfromFilter(ID, filter);
+            if (!RCCoreLib.Assigned(dal) || dal.IsEmpty) return;
+            Delete(new T[] { dal });
         }
 
         public string[] GetSmtpValues(Dorlevel.Database.LogonDetail LD)

@@ -4,7 +4,7 @@ using Dorlevel.Packages.Globals;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs;
+using Dorlevel.Catalog;
 
 namespace Dorlevel.DM.Common
 {
@@ -15,12 +15,12 @@ namespace Dorlevel.DM.Common
     public static class ReportingFactory
     {
         /// <summary>
-        /// Only Ufrs is registered. For any other package type, the dictionary indexer in the
+        /// Only TEMELSET is registered. For any other package type, the dictionary indexer in the
         /// properties throws KeyNotFoundException.
         /// </summary>
         static ReportingFactory()
         {
-            addDictionary(PackageType.Ufrs, new PackageData
+            addDictionary(PackageType.TEMELSET, new PackageData
                               {
                                   ReportingContentDMClassName = Catalogs.DM.Core.Common.REPORTINGCONTENTTS_DM,
                                   ReportingOperationDMClassName = Catalogs.DM.Core.Common.REPORTINGTS_DM,

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 
 using Dorlevel.Core;
-using Dorlevel.Core.Date.DAL;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.RCBroker;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core.ObjectsRelationMapping;
@@ -30,6 +28,26 @@ namespace Dorlevel.DM.Common
                 sqB.AddFilter(new SQLCondition("GRUP_KOD", SQLOperator.Equal, groupCode));
                 return FillBySelectQueryBuilder(sqB);
             }
+        }
+
+        /// <summary>
+        /// True when a group with this code is already registered.
+        /// </summary>
+        public bool CodeExists(string groupCode)
+        {
+            return !GetReportingGroup(groupCode).IsEmpty;
+        }
+
+        /// <summary>
+        /// Registers the code as a new group (codes typed on a card are added to their group list
+        /// this way).
+        /// </summary>
+        public void RegisterCode(string groupCode)
+        {
+            T dal = PrepareNewDAL();
+            dal.Code = groupCode;
+            dal.CommitNewRecord();
+            Insert(dal);
         }
 
         public ReportingGroupDM() : base() { }

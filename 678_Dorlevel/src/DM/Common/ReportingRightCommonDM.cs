@@ -11,7 +11,6 @@ using Dorlevel.DM.Core.UserManagement;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Workflow;
 using Dorlevel.Core;
-using Dorlevel.Core.RCMessages;
 namespace Dorlevel.DM.Common
 {
     /// <summary>

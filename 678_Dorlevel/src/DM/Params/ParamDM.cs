@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Catalog;
-using Dorlevel.Database.DMLogic;
 using Dorlevel.Database.SQLQuery;
 using System.Collections.Generic;
 using System.Text;

@@ -1,5 +1,4 @@
 using Dorlevel.BLL.Core.Inventory;
-using Dorlevel.UI.Core.Common;
 using System.ServiceModel;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Inventory;

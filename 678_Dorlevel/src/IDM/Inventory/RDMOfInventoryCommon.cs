@@ -3,8 +3,6 @@ using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.Date;
-using Dorlevel.Core.RCCoreUtils;
-using Dorlevel.Core.Logging;
 
 namespace Dorlevel.IDM.Inventory
 {

@@ -32,6 +32,11 @@ namespace Dorlevel.DAL.Common.RCP
     public enum ServiceType
     {
         /// <summary>
+        /// No service
+        /// </summary>
+        [EnumMember]
+        None = 0,
+        /// <summary>
         /// The data center
         /// </summary>
         [EnumMember]

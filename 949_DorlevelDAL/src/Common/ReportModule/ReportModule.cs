@@ -23,7 +23,13 @@ namespace Dorlevel.DAL.Common.ReportModule
         [EnumMember]
         Min = 5,
         [EnumMember]
-        Sum = 6
+        Sum = 6,
+        [EnumMember]
+        DistinctCount = 7,
+        [EnumMember]
+        Sample = 8,
+        [EnumMember]
+        ShowFromFields = 9
     }
 
     /// <summary>
@@ -45,7 +51,9 @@ namespace Dorlevel.DAL.Common.ReportModule
     public enum RMParameter
     {
         [EnumMember]
-        CompanyName
+        CompanyName,
+        [EnumMember]
+        ReportDate
     }
 
     [Serializable, DataContract]

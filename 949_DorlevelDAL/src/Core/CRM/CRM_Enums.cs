@@ -71,7 +71,9 @@ namespace Dorlevel.DAL.Core.CRM
         [EnumMember]
         Month,
         [EnumMember]
-        Period
+        Period,
+        [EnumMember]
+        Year
     }
     #endregion    
 

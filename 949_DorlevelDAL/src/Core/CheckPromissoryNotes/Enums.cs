@@ -58,7 +58,9 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         [EnumMember]
         DueDate,
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        ClientCode
     }
     #endregion
 

@@ -80,7 +80,9 @@ namespace Dorlevel.DAL.Core.Common
         [EnumMember]
         MonthlyWeightedAvg,
         [EnumMember]
-        LastReceiptPrice
+        LastReceiptPrice,
+        [EnumMember]
+        None
     }
     #endregion
 

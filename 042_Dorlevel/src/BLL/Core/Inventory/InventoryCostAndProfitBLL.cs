@@ -4,10 +4,8 @@ using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.Core;
-using Dorlevel.Core.PublicDataExpress;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.ConvertMethods;
 using Dorlevel.NECO;
 using Dorlevel.Forerunner;
 

@@ -7,9 +7,6 @@ using Dorlevel.DM.Core.Common;
 using Dorlevel.BLL.Core.Common;
 using Dorlevel.DM.Core.Inventory;
 using Dorlevel.BLL.Core.Inventory;
-using Dorlevel.DM.NecoCommon;
-using Dorlevel.Core.Localization;
-using Dorlevel.BLL.NecoCommon;
 using Dorlevel.Forerunner;
 using Dorlevel.DAL.Core.Inventory;
 using System.Data;
@@ -19,10 +16,7 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Core.Inventory.Operations;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DM.Core.Inventory.Operations;
-using negs = Dorlevel.Hub.Globalization.GlobalizationService;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.RCBridge.Common;
 using RCFRBridge;
 using Dorlevel.Packages.Globals;
 
@@ -172,7 +166,7 @@ namespace Dorlevel.BLL.Core.Inventory
             // chosen ALIS_FIAT column. A failed first step skips the copy and returns false.
             switch (gPriceType)
             {
-                case GeneratePriceType.GeneratePricesDueToLastPurcPrice:
+                case GeneratePriceType.LastPurcPrice:
                     {
                         // incSegment is not used by this staging step or by the copy for this
                         // mode; the current segment is always applied.
@@ -186,7 +180,7 @@ namespace Dorlevel.BLL.Core.Inventory
                         else
                         { return false; }
                     }
-                case GeneratePriceType.GeneratePricesDueToMaxPurcPrice:
+                case GeneratePriceType.MaxPurcPrice:
                     {
                         if (UpdateDueToMaxPurcPrice(itemFilter, incOpeningTrans, incWhTransfer, incWayBills, incReturns))
                         {
@@ -198,7 +192,7 @@ namespace Dorlevel.BLL.Core.Inventory
                         else
                         { return false; }
                     }
-                case GeneratePriceType.GeneratePricesDueToLastPurcPriceAndDate:
+                case GeneratePriceType.LastPurcAndDate:
                     {
                         if (UpdateDueToLastPurcPriceAndDate(itemFilter, incOpeningTrans, incWhTransfer, incWayBills, incReturns, incSegment))
                         {
@@ -606,22 +600,22 @@ namespace Dorlevel.BLL.Core.Inventory
                     // one.
                     switch (purPriceType)
                     {
-                        case PurchasePriceType.PurcPrice_1:
+                        case PurchasePriceType.FirstPurcPrice:
                             {
                                 _command.CommandText += "ALIS_FIAT1";
                                 break;
                             }
-                        case PurchasePriceType.PurcPrice_2:
+                        case PurchasePriceType.SecondPurcPrice:
                             {
                                 _command.CommandText += "ALIS_FIAT2";
                                 break;
                             }
-                        case PurchasePriceType.PurcPrice_3:
+                        case PurchasePriceType.ThirdPurcPrice:
                             {
                                 _command.CommandText += "ALIS_FIAT3";
                                 break;
                             }
-                        case PurchasePriceType.PurcPrice_4:
+                        case PurchasePriceType.FourthPurcPrice:
                             {
                                 _command.CommandText += "ALIS_FIAT4";
                                 break;
@@ -637,7 +631,7 @@ namespace Dorlevel.BLL.Core.Inventory
                     // Both the last and the highest modes stage their result in
                     // STOKPH.SON_GIR_NET_FIAT, so they share this source. The net price is copied,
                     // not the gross SON_GIR_BR_FIAT.
-                    if (genPriceType == GeneratePriceType.GeneratePricesDueToLastPurcPrice || genPriceType == GeneratePriceType.GeneratePricesDueToMaxPurcPrice)
+                    if (genPriceType == GeneratePriceType.LastPurcPrice || genPriceType == GeneratePriceType.MaxPurcPrice)
                     {
                         _command.CommandText += "=(SELECT SON_GIR_NET_FIAT FROM STOKPH WHERE ( ";
                         _command.CommandText += "SUBE_KODU =" + RCGlobals.Current.CurrentDB.DBSegmentValue.ToString() + ")";
@@ -647,7 +641,7 @@ namespace Dorlevel.BLL.Core.Inventory
                         _command.CommandText += " AND STOKPH.STOK_KODU = STSABIT.STOK_KODU)";
 
                     }
-                    else if (genPriceType == GeneratePriceType.GeneratePricesDueToLastPurcPriceAndDate)
+                    else if (genPriceType == GeneratePriceType.LastPurcAndDate)
                     {
                         _command.CommandText += "=(SELECT SON_SATAL_FIAT FROM STSABITEK ";
                         _command.CommandText += "WHERE STOK_KODU = (SELECT STOK_KODU FROM STOKPH ";

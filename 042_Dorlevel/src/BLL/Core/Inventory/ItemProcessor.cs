@@ -163,7 +163,7 @@ namespace Dorlevel.BLL.Core.Inventory
 
         // Note record for this item, created on first use in the same way as SupplementalDAL.
         // Reading ItemInfo on an item with no note adds and commits a note row.
-        protected StokBilDAL ItemInfoDAL
+        protected Dorlevel.DAL.STOKBIL ItemInfoDAL
         {
             get
             {
@@ -172,7 +172,7 @@ namespace Dorlevel.BLL.Core.Inventory
                 if (DataDAL.ItemInfo.IsEmpty)
                 {
                     DataDAL.ItemInfo.StartNewRecord();
-                    ((TblStokBilDAL)DataDAL.ItemInfo).ItemCode = ItemCode;
+                    ((Dorlevel.DAL.TBLSTOKBIL)DataDAL.ItemInfo).ItemCode = ItemCode;
                     DataDAL.ItemInfo.CommitNewRecord();
                 }
                 return DataDAL.ItemInfo;

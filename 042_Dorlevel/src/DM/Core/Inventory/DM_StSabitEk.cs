@@ -1,8 +1,5 @@
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DataSec;
-using Dorlevel.Core.Language;
-using Dorlevel.Core.Messages;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Inventory;

@@ -1,5 +1,4 @@
 using Dorlevel.Database;
-using Dorlevel.Database.Parameters;
 using Dorlevel.Forerunner;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Database.DAL;

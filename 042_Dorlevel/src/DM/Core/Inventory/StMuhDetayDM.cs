@@ -4,16 +4,12 @@ using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Inventory;
 
 using Dorlevel.Database;
-using Dorlevel.Database.MyExceptions;
-using Dorlevel.Database.DALOr;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.ConvertMethods;
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.DM.Core.Inventory;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicParams;
 
 namespace Dorlevel.DM.Core.Inventory
 {

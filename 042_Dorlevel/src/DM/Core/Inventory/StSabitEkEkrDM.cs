@@ -1,10 +1,6 @@
 using System;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Misc;
-using Dorlevel.Database.DataSec;
-using Dorlevel.Core.Language;
-using Dorlevel.Core.Messages;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Inventory;

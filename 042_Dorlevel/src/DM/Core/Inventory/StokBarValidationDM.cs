@@ -7,16 +7,10 @@ using Dorlevel.DM.Core.Inventory;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.ConvertMethods;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.DALOr;
-using Dorlevel.Database.MyExceptions;
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicParams;
-using Dorlevel.Core.PublicDataExpress;
-using Dorlevel.Core.Calculation;
 
 
 namespace Dorlevel.DM.Core.Inventory

@@ -16,7 +16,7 @@ namespace Dorlevel.DM.Core.Inventory
         {
             using (SelectQueryBuilder selectQueryBuilder = GetNewSelectQueryBuilder(true))
             {
-                selectQueryBuilder.AddFilter(new SQLCondition("STOKKODU", SQLOperator.Equals, itemCode));
+                selectQueryBuilder.AddFilter(new SQLCondition("STOKKODU", SQLOperator.Equal, itemCode));
                 return FillBySelectQueryBuilder(selectQueryBuilder);
             }
         }

@@ -8,19 +8,11 @@ using System.ServiceModel;
 
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.MyExceptions;
-using Dorlevel.Database.ConvertMethods;
-using Dorlevel.Database.BatchDataBase;
 using Dorlevel.Database.DAL;
 
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicParams;
-using Dorlevel.Core.Globalization;
-using Dorlevel.Core.PublicDataExpress;
-using Dorlevel.Core.Bridge;
-using Dorlevel.Core.Bridge.FormDesignerData.DataBased;
 
 using Dorlevel.DAL.Core.Inventory;
 
@@ -42,12 +34,12 @@ namespace Dorlevel.DM.Core.Inventory
 			// code gives an empty list.
 			using (SelectQueryBuilder builder = GetNewSelectQueryBuilder(false))
 			{ // creates a new SelectQueryBuilder for the get-operation 
-				builder.AddFilter(new SQLCondition("KOD", SQLOperator.Equals, itemCode));
+				builder.AddFilter(new SQLCondition("KOD", SQLOperator.Equal, itemCode));
 				// Only rows whose TIP is "S" are read. Rows of any other type are never returned.
-				builder.AddFilter(new SQLCondition("TIP", SQLOperator.Equals, "S"));
+				builder.AddFilter(new SQLCondition("TIP", SQLOperator.Equal, "S"));
 				// The sort column is looked up from the ScaleUnit property, so it follows the
 				// column mapping rather than a fixed name.
-				builder.AddColumnSort(GetColumnByProp("ScaleUnit"), SQLSortType.ASC);
+				builder.AddColumnSort(GetColumnByProp("ScaleUnit"), SQLSortType.Ascending);
 
 				return FillBySelectQueryBuilder(builder);  // executes the select-operation
 			}
@@ -62,9 +54,9 @@ namespace Dorlevel.DM.Core.Inventory
 			// Finds a single unit of an item by its unit code, again limited to TIP "S" rows.
 			using (SelectQueryBuilder builder = GetNewSelectQueryBuilder(false))
 			{ // creates a new SelectQueryBuilder for the get-operation 
-				builder.AddFilter(new SQLCondition("KOD", SQLOperator.Equals, itemCode));
-				builder.AddFilter(new SQLCondition("OLCUBIRIMI", SQLOperator.Equals, unitCode));
-				builder.AddFilter(new SQLCondition("TIP", SQLOperator.Equals, "S"));
+				builder.AddFilter(new SQLCondition("KOD", SQLOperator.Equal, itemCode));
+				builder.AddFilter(new SQLCondition("OLCUBIRIMI", SQLOperator.Equal, unitCode));
+				builder.AddFilter(new SQLCondition("TIP", SQLOperator.Equal, "S"));
 
 				return FillBySelectQueryBuilder(builder);  // executes the select-operation
 			}

@@ -8,19 +8,11 @@ using System.ServiceModel;
 
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.MyExceptions;
-using Dorlevel.Database.ConvertMethods;
-using Dorlevel.Database.BatchDataBase;
 using Dorlevel.Database.DAL;
 
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicParams;
-using Dorlevel.Core.Globalization;
-using Dorlevel.Core.PublicDataExpress;
-using Dorlevel.Core.Bridge;
-using Dorlevel.Core.Bridge.FormDesignerData.DataBased;
 
 using Dorlevel.DAL.Core.Inventory;
 

@@ -63,7 +63,7 @@ namespace Dorlevel.DM.Core.Inventory
           
              // In the sales package the entity and branch are fixed to 1 and 0 on every post,
              // replacing whatever InitEntityBranch set for a new record.
-             if(RCGlobals.Current.CurrentPack.PMajorType == Packages.PackageMajorVersionType.SALES) {
+             if(RCGlobals.Current.CurrentPack.PMajorType == Packages.PackageMajorVersionType.pmvtLowest) {
 				dalObject.EntityId = 1;
 				dalObject.BranchId = 0;
 			}
@@ -215,6 +215,39 @@ namespace Dorlevel.DM.Core.Inventory
             // Only 'E' counts as locked, in line with the 'E'/'H' values DoBeforePost leaves in
             // Lock.
             return (itemInfo.Lock == 'E');
+        }
+
+        /// <summary>
+        /// True when an item carries the barcode in BARKOD1 to 3. A given unit must be the unit of
+        /// that barcode (OLCU_BR1 to 3). With searchBarcodeTable the extra barcodes of TBLSTOKBAR,
+        /// which name no unit, count too.
+        /// </summary>
+        public bool CheckBarcode(string unitCode, string barcode, bool searchBarcodeTable)
+        {
+            bool withUnit = RCCoreLib.Assigned(unitCode);
+            using (IRCDBCommand dBCommand = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                string sql = "SELECT COUNT(*) FROM TBLSTSABIT WHERE ";
+                for (int i = 1; i <= 3; i++)
+                {
+                    sql += (i > 1 ? " OR " : "") + "(BARKOD" + i + " = " + RCDBCoreLib.GetParam("BARKOD" + i);
+                    sql += (withUnit ? " AND OLCU_BR" + i + " = " + RCDBCoreLib.GetParam("BIRIM" + i) : "") + ")";
+                    dBCommand.AddParameter("BARKOD" + i, DbType.String, barcode);
+                    if (withUnit)
+                        dBCommand.AddParameter("BIRIM" + i, DbType.String, unitCode);
+                }
+                dBCommand.CommandText = sql;
+                if (Convert.ToInt32(dBCommand.ExecuteScalar()) > 0)
+                    return true;
+            }
+            if (!searchBarcodeTable)
+                return false;
+            using (IRCDBCommand dBCommand = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                dBCommand.CommandText = "SELECT COUNT(*) FROM TBLSTOKBAR WHERE BARKOD = " + RCDBCoreLib.GetParam("BARKOD");
+                dBCommand.AddParameter("BARKOD", DbType.String, barcode);
+                return Convert.ToInt32(dBCommand.ExecuteScalar()) > 0;
+            }
         }
 
         public double GetPrivateTaxValueDenominator()

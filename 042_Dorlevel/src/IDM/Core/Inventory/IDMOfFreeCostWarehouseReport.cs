@@ -3,16 +3,11 @@ using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory.Reports;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicDataExpress;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.IDM.Core.Sales;
-using Dorlevel.Database.DALOr;
-using Dorlevel.Database.ConvertMethods;
 
 using Dorlevel.Core.Date;
-using Dorlevel.Core.Calculation;
 using Dorlevel.NECO;
 using Dorlevel.Catalog;
 using Dorlevel.IDM.Core.Common;
@@ -51,8 +46,8 @@ namespace Dorlevel.IDM.Core.Inventory
 			inputData.WarehouseCode = 0;
 			inputData.DateLowerBound = DateCoreLib.BeginOfYear;
 			inputData.DateUpperBound = DateCoreLib.EndOfYear;
-			inputData.SalesAccount = SalesAccountType.DirektSatislar;
-			inputData.PurchaseAccount = SalesAccountType.DirektAlislar;
+			inputData.SalesAccount = SalesAccountType.SalesAccount;
+			inputData.PurchaseAccount = SalesAccountType.PurchaseAccount;
 			inputData.PrintItemsWithTransactions = true;
 			inputData.IncludeItemsWithZeroOnhand = true;
 
@@ -60,7 +55,7 @@ namespace Dorlevel.IDM.Core.Inventory
 
 			// The service client is disposed when the block ends, after the parameter has been
 			// read.
-			using (RCServiceFactory<WFDMService.IPageBLLManager> bllClient = WFDMService.BllServiceFactory.CreateInstance<WFDMService.IPageBLLManager>())
+			using (RCServiceFactory<WCF.WFDMService.IPageBLLManager> bllClient = WCF.WFDMService.BllServiceFactory.CreateInstance<WCF.WFDMService.IPageBLLManager>())
 			{
 				// The parameter is requested once for the null check and again for the cast. If
 				// the returned object is not a STOKPARAMDAL, the as cast leaves TblStokParam null.
@@ -78,16 +73,16 @@ namespace Dorlevel.IDM.Core.Inventory
 				// or Average maps to CostingType.None.
 				switch (TblStokParam.ReservedChar3)
 				{
-					case CostEvalMethod.LIFO:
-						inputData.CostingType = CostingType.LIFO;
+					case CostEvalMethod.Lifo:
+						inputData.CostingType = CostingType.LIFOCost;
 						break;
 
-					case CostEvalMethod.FIFO:
-						inputData.CostingType = CostingType.FIFO;
+					case CostEvalMethod.Fifo:
+						inputData.CostingType = CostingType.FIFOCost;
 						break;
 
-					case CostEvalMethod.Average:
-						inputData.CostingType = CostingType.Average;
+					case CostEvalMethod.Weighted:
+						inputData.CostingType = CostingType.WeightedAverage;
 						break;
 
 					default:

@@ -1,6 +1,6 @@
 using Dorlevel.Database.DAL;
 using Dorlevel.Core.Date;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
@@ -30,8 +30,8 @@ namespace Dorlevel.IDM.Core.Inventory
         {
             inputData.TraLowerDate = DateCoreLib.BeginOfYear;
             inputData.TraUpperDate = DateCoreLib.EndOfYear;
-            inputData.IncludeBeginType = InventoryTransactionType.Buy;
-            inputData.IncludeEndType = InventoryTransactionType.Inventorycheck;
+            inputData.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+            inputData.IncludeEndType = InventoryTransactionType.DamageReturn;
             inputData.WarehouseCode = "0";
             // Zero-balance items are listed, but only those with transactions in the range.
             inputData.IncludeZeroBalance = true;

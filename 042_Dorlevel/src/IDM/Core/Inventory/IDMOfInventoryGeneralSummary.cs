@@ -1,20 +1,14 @@
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.Core.PublicDataExpress;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.IDM.Core.Sales;
-using Dorlevel.Database.DALOr;
-using Dorlevel.Database.ConvertMethods;
 using Dorlevel.Core.Date;
-using Dorlevel.Core.Calculation;
 
 using Dorlevel.NECO;
 using Dorlevel.Catalog;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.Database.BatchDataBase;
 
 namespace Dorlevel.IDM.Core.Inventory
 {
@@ -40,8 +34,8 @@ namespace Dorlevel.IDM.Core.Inventory
 		protected override void DoSetDefaultValues(IFDOfInventoryGeneralSummary inputData)
 		{
 			// No default date range is set here, unlike the transaction summary and list.
-			inputData.IncludeBeginType = InventoryTransactionType.DevirIncMik;
-			inputData.IncludeEndType = InventoryTransactionType.DevirCikMik;
+			inputData.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+			inputData.IncludeEndType = InventoryTransactionType.DamageReturn;
 			// WarehouseCode is a string here, so the default is "0".
 			inputData.WarehouseCode = "0";
 			// Dizayn Ayarlari

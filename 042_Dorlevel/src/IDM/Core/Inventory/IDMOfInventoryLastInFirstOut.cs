@@ -1,5 +1,5 @@
 using System;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.Core;
 

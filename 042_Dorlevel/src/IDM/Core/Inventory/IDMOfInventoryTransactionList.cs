@@ -1,15 +1,11 @@
 using Dorlevel.DAL.Core.Inventory.Reports;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicDataExpress;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DALOr;
-using Dorlevel.Database.ConvertMethods;
 
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Core.Calculation;
 using Dorlevel.Core.Date;
 using Dorlevel.NECO;
 using Dorlevel.Catalog;
@@ -42,10 +38,10 @@ namespace Dorlevel.IDM.Core.Inventory
 			inputData.WarehouseCode = "0";
 			inputData.TraLowerDate = DateCoreLib.BeginOfYear;
 			inputData.TraUpperDate = DateCoreLib.EndOfYear;
-			inputData.IncludeBeginType = InventoryTransactionType.DevirIncMik;
-			inputData.IncludeEndType = InventoryTransactionType.DevirCikMik;
+			inputData.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+			inputData.IncludeEndType = InventoryTransactionType.DamageReturn;
 			// Quantities default to the reference unit, with values computed from cost price.
-			inputData.MeasurementUnit = MeasurementUnit.Reference;
+			inputData.MeasurementUnit = MeasurementUnit.Unit1;
 			inputData.CalculateWithCostPrice = true;
 
 			// Dizayn Ayarlari
@@ -53,7 +49,7 @@ namespace Dorlevel.IDM.Core.Inventory
 			inputData.Printer.PrintPageNumber = true;
 			inputData.Printer.PrintTimeStamp = true;
 			// This is the only report here that also sets portrait orientation.
-			inputData.Printer.Orientation = PrinterOrientation.PortRait;
+			inputData.Printer.Orientation = PrinterOrientation.Portrait;
 		}
 	}
 }

@@ -1,8 +1,7 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Inventory.Reports;
-using Dorlevel.Core.Inventory;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
 
@@ -29,8 +28,8 @@ namespace Dorlevel.IDM.Core.Inventory
         /// </summary>
         protected override void DoSetDefaultValues(IFDOfInventoryTransactionMonthlySummary inputData)
         {
-            inputData.IncludeBeginType = InventoryTransactionType.Buy;
-            inputData.IncludeEndType = InventoryTransactionType.Inventorycheck;
+            inputData.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+            inputData.IncludeEndType = InventoryTransactionType.DamageReturn;
             inputData.BeginMonth = 1;
             inputData.EndMonth = 12;
             inputData.WarehouseCode = "0";

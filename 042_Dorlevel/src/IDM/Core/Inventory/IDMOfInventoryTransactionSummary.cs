@@ -2,14 +2,10 @@ using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Inventory.Reports;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicDataExpress;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DALOr;
-using Dorlevel.Database.ConvertMethods;
 
-using Dorlevel.Core.Calculation;
 using Dorlevel.Core.Date;
 using Dorlevel.NECO;
 using Dorlevel.Catalog;
@@ -41,8 +37,8 @@ namespace Dorlevel.IDM.Core.Inventory
 			// The default period runs from DateCoreLib's start of year to its end of year.
 			inputData.TraLowerDate = DateCoreLib.BeginOfYear;
 			inputData.TraUpperDate = DateCoreLib.EndOfYear;
-			inputData.IncludeBeginType = InventoryTransactionType.DevirIncMik;
-			inputData.IncludeEndType = InventoryTransactionType.DevirCikMik;
+			inputData.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+			inputData.IncludeEndType = InventoryTransactionType.DamageReturn;
 			// In this input WarehouseCode is a string, so the default is the text "0", not the
 			// number.
 			inputData.WarehouseCode = "0";

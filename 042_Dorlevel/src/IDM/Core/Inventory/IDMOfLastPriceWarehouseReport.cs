@@ -1,15 +1,10 @@
 using Dorlevel.DAL.Core.Inventory.Reports;
 
 using Dorlevel.Core;
-using Dorlevel.Core.PublicDataExpress;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.IDM.Core.Sales;
-using Dorlevel.Database.DALOr;
-using Dorlevel.Database.ConvertMethods;
 using Dorlevel.Core.Date;
-using Dorlevel.Core.Calculation;
 
 using Dorlevel.NECO;
 using Dorlevel.Catalog;

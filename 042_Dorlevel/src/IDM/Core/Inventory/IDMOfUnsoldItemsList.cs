@@ -1,5 +1,5 @@
 using System;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.CustomAttributes;
 using Dorlevel.Database;

@@ -13,11 +13,9 @@ namespace Dorlevel.BLL.Core.RQ
     using Dorlevel.DAL.Core.RQ;
     using Dorlevel.Forerunner;
     using Dorlevel.Resource.Common;
-    using Dorlevel.Utility.IO;
     using Dorlevel.NECO;
 
     using LogisticsXBLL;
-    using NECOCatalog;
 
     using Catalogs = Dorlevel.Catalog.Catalogs;
 

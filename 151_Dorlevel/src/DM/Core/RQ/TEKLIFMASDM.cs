@@ -9,12 +9,9 @@ namespace Dorlevel.DM.Core.RQ
     using Dorlevel.DAL.Core.Invoice;
     using Dorlevel.Database.RCCommand;
     using Dorlevel.Core;
-    using Dorlevel.BLL.Core.Inventory.Params;
     using Dorlevel.BLL.Core.RQ.Common;
-    using Dorlevel.DM.Core.RQ.Common;
     using Dorlevel.Database;
     using Dorlevel.DAL.Core.CRM;
-    using Dorlevel.WCF.RCServiceCommon;
     using Dorlevel.WCF.WFDMService;
     using Dorlevel.WCF;
 
@@ -78,7 +75,7 @@ namespace Dorlevel.DM.Core.RQ
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT * FROM ");
-            if (DocumentType == InvoiceUseType.PurchaseRequest || DocumentType == InvoiceUseType.OfferRequest)
+            if (DocumentType == InvoiceUseType.iutPurchaseRequisition || DocumentType == InvoiceUseType.iutCustomerInquiry)
                 sb.Append("TALEPTRAOTR ");
             else
                 sb.Append("TEKLIFTRAOTR ");
@@ -105,7 +102,7 @@ namespace Dorlevel.DM.Core.RQ
         if (RCCoreLib.Assigned(theOrderedCRMQuotationCheckParams)
          && RCCoreLib.Assigned(theOrderedCRMQuotationCheckParams.AdditionalFieldForQuotationOrderInvoice))
         {
-          string opprType = qtype == CRMQuotationType.Potential ? "A-" + candOppCode : "F-" + candOppCode;
+          string opprType = qtype == CRMQuotationType.CandidateQuotation ? "A-" + candOppCode : "F-" + candOppCode;
           //Fırsat referans koduna ait sipariş oluşturulmuş teklifler arasinda;
           //servise gönderilen carinin ait teklifler aranır. Verilen limiti aşan belge numaları döndürülür
           StringBuilder sb = new StringBuilder();

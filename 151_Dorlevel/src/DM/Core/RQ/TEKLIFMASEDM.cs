@@ -31,7 +31,7 @@ namespace Dorlevel.DM.Core.RQ
                                             new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["STHAR_FTIRSIP"],
                                                                DALMetaData.Items.GetInternalDataTable().Columns["FISNO"],
                                                                DALMetaData.Items.GetInternalDataTable().Columns["STHAR_ACIKLAMA"] },
-                                            DataCardinality.OneToOne);
+                                            DataCardinality.Single);
 
             yield return new RCDataRelation(new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["FISNO"],
                                                                DALMetaData.Items.GetInternalDataTable().Columns["STHAR_ACIKLAMA"],
@@ -41,11 +41,11 @@ namespace Dorlevel.DM.Core.RQ
                                                                DALMetaData.Items.Items.GetInternalDataTable().Columns["CKOD"],
                                                                DALMetaData.Items.Items.GetInternalDataTable().Columns["BGTIP"],
                                                                DALMetaData.Items.Items.GetInternalDataTable().Columns["SIRANO"] },
-                                            DataCardinality.OneToOne);
+                                            DataCardinality.Single);
 
             yield return new RCDataRelation(new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["INCKEYNO"] },
                                             new DataColumn[] { DALMetaData.Items.Serials.GetInternalDataTable().Columns["STRA_INC"] },
-                                            DataCardinality.OneToOne);
+                                            DataCardinality.Single);
 
         }
     }

@@ -6,15 +6,10 @@ namespace Dorlevel.DM.Core.RQ
     using Dorlevel.Database.DAL;
     using Dorlevel.DAL.Core.RQ;
     using Dorlevel.BLL.Core.RQ;
-    using Dorlevel.DAL.Alerts.System;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.DAL.Library.Dynamic.util;
     using Dorlevel.DM.Core.Inventory;
     using Dorlevel.DAL.Core.Inventory;
-  using Dorlevel.DM.Core.RQ.Common;
   using Dorlevel.DAL.Core.Invoice;
-  using Dorlevel.DM.Core.Inventory.Common;
-  using Dorlevel.DM.Core.Inventory.Serial;
 
     public class TEKLIFMASValidation : DALBaseValidation<TEKLIFMASDAL>
     {

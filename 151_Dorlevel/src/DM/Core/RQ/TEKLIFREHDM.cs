@@ -2,9 +2,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.RQ;
 using Dorlevel.DM.Core.Inventory;
-using Dorlevel.DM.Core.Inventory.Common;
-using Dorlevel.DM.Core.RQ.Common;
-using Dorlevel.DM.Core.Inventory.Serial;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Database.RCCommand;
 

@@ -7,20 +7,11 @@ namespace Dorlevel.DM.Core.RQ
     using Dorlevel.Database.DAL;
     using Dorlevel.DAL.Core.RQ;
     using Dorlevel.BLL.Core.RQ;
-    using Dorlevel.DAL.Alerts.System;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.DAL.Library.Dynamic.util;
     using Dorlevel.DM.Core.Inventory;
     using Dorlevel.DAL.Core.Inventory;
     using Dorlevel.DAL.Core.Invoice;
-    using Dorlevel.DM.Core.Library.Util;
-    using Dorlevel.DAL.Library.Dynamic;
-    using Dorlevel.Core.Library;
     using Dorlevel.Database.RCCommand;
-  using Dorlevel.DAL.Alerts.DataObject;
-  using Dorlevel.DM.Core.Inventory.Common;
-  using Dorlevel.DM.Core.RQ.Common;
-  using Dorlevel.DAL.Core.Inventory.Params;
 
     public class TEKLIFTRAValidation : DALBaseValidation<TEKLIFTRAEDAL>
     {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Reflection;
 
-using Dorlevel.CL;
 
 using Dorlevel.Data;
 

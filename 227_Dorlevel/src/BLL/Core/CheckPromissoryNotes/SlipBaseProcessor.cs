@@ -381,7 +381,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
             // value is silently ignored.
             set
             {
-                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Verildi).ObjectValue)
+                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Issued).ObjectValue)
                 {
                     SetBLLListValues(value, "IssuedToCode");
                 }
@@ -395,7 +395,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
         {
             set
             {
-                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Verildi).ObjectValue)
+                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Issued).ObjectValue)
                 {
                     SetBLLListValues(value, "IssuedDate");
                 }
@@ -411,7 +411,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
             // setter below follows it too.
             set
             {
-                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Alindi).ObjectValue)
+                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Received).ObjectValue)
                 {
                     SetBLLListValues(value, "ReceivedDate");
                 }
@@ -425,7 +425,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
         {
             set
             {
-                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Alindi).ObjectValue)
+                if (SlipType == new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Received).ObjectValue)
                 {
                     SetBLLListValues(value, "ReceivedFrom");
                 }

@@ -1,6 +1,5 @@
 namespace Dorlevel.BLL.Core.CheckPromissoryNotes
 {
-    using Dorlevel.CL;
 
     using Dorlevel.Core;
 

@@ -28,7 +28,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
         #region SlipType
         public override char SlipType
         {
-            get { return new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.IssuedCompany).ObjectValue; }
+            get { return new DBSlipType(Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Issued).ObjectValue; }
         }
         #endregion
 

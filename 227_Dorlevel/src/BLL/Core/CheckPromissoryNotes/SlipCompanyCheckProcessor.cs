@@ -1,4 +1,3 @@
-using Dorlevel.Business.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.NECO;
@@ -101,7 +100,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
             {
                 // Check slips report the check module, while the promissory-note base reports the
                 // promissory-note module.
-                return new DBModuleType(ModuleType.SlipCheck).ObjectValue;
+                return new DBModuleType(ModuleType.CompanyCheck).ObjectValue;
             }
         }
 
@@ -306,7 +305,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
             {
                 // Promissory-note slips report the promissory-note module rather than the check
                 // module.
-                return new DBModuleType(ModuleType.SlipPromNote).ObjectValue;
+                return new DBModuleType(ModuleType.CompanyPNote).ObjectValue;
             }
         }
 

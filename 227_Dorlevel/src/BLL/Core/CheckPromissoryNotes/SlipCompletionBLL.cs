@@ -4,7 +4,6 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
     using System.Reflection;
     using System.Linq;
 
-    using Dorlevel.CL;
 
     using Dorlevel.Data;
 

@@ -32,7 +32,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
 				{
 					// Only PlaceCode differs from the giro and guarantee kinds; the other two
 					// fields match.
-					lDalObject.Items.PlaceCode = PlaceType.COLLECTION;
+					lDalObject.Items.PlaceCode = PlaceType.Collection;
 					lDalObject.Items.SC_VERYCM = 'E';
 					lDalObject.Items.ReceivedPlace = 2;
 				}

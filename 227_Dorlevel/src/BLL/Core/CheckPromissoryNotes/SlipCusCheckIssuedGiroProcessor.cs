@@ -32,7 +32,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
 				{
 					// SC_VERYCM and ReceivedPlace get the same values as in the collection and
 					// guarantee kinds. Only PlaceCode tells them apart.
-					lDalObject.Items.PlaceCode = PlaceType.CUSTOMER_GIRO;
+					lDalObject.Items.PlaceCode = PlaceType.Giro;
 					lDalObject.Items.SC_VERYCM = 'E';
 					lDalObject.Items.ReceivedPlace = 2;
 				}

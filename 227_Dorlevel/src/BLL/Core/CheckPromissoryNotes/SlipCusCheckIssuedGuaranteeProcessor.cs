@@ -32,7 +32,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
                 {
                     // PlaceCode is the only field that separates this kind from giro and
                     // collection.
-                    lDalObject.Items.PlaceCode = PlaceType.GUARANTEE;
+                    lDalObject.Items.PlaceCode = PlaceType.Guarantee;
                     lDalObject.Items.SC_VERYCM = 'E';
                     lDalObject.Items.ReceivedPlace = 2;
                 }

@@ -1,4 +1,3 @@
-using Dorlevel.Business.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.Database.DAL;
@@ -50,7 +49,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
                 if (result.Items.CurrentRow.RowState != System.Data.DataRowState.Deleted)
                 {
                     //VERİ ATAMALARI
-                    result.Items.PlaceCode = PlaceType.CusGiro; //Yeri = Giroda
+                    result.Items.PlaceCode = PlaceType.Giro; //Yeri = Giroda
                     result.Items.SC_VERYCM = 'E';               //Doğrulama sonrası giriş yeri
                     result.Items.ReceivedPlace = 2;             //Müşteri Çek - Senet
                 }
@@ -106,7 +105,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
                 if (result.Items.CurrentRow.RowState != System.Data.DataRowState.Deleted)
                 {
                     //VERİ ATAMALARI
-                    result.Items.PlaceCode = PlaceType.BankBooty; //Yeri = Bankaya verildi
+                    result.Items.PlaceCode = PlaceType.Collection; //Yeri = Bankaya verildi
                     result.Items.SC_VERYCM = 'E';               //Doğrulama sonrası giriş yeri
                     result.Items.ReceivedPlace = 2;             //Müşteri Çek - Senet
                 }

@@ -93,7 +93,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
             // base constructor reads it.
             get
             {
-                return new DBModuleType(ModuleType.MusteriCekiSenedi).ObjectValue;
+                return new DBModuleType(ModuleType.CustomerCheck).ObjectValue;
             }
         }
 

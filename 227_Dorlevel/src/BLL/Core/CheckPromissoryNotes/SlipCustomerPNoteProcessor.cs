@@ -87,7 +87,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
 
         public override Int16 ModuleNo
         {
-            get { return new DBModuleType(ModuleType.B2B).ObjectValue; }
+            get { return new DBModuleType(ModuleType.CustomerPNote).ObjectValue; }
         }
 
         protected override object GetItemBLLList()

@@ -586,13 +586,13 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
                 Add(new SlipItem<gtItemDAL>(fItem, row));
         }
         /// <summary>
-        /// The record is filled by PrepareInsertItem between start and commit. Only the committed
+        /// The record gets the PrepareNewItem defaults between start and commit. Only the committed
         /// row is wrapped and appended, so it takes the last list position.
         /// </summary>
         private SlipItem<gtItemDAL> AddSlipItem()
         {
             fItem.StartNewRecord();
-            PrepareInsertItem();
+            PrepareNewItem();
             fItem.CommitNewRecord();
             SlipItem<gtItemDAL> item = new SlipItem<gtItemDAL>(fItem, fItem.CurrentRow);
             Add(item);

@@ -30,5 +30,13 @@ namespace Dorlevel.Core.CheckPromissoryNotes.DM
     public abstract class CekSenNoBaseDM<gtDAL> : TblCekSenNoBaseDM<gtDAL>
         where gtDAL : Dorlevel.DAL.Core.CheckPromissoryNotes.CekSenNoBaseDAL
     {
+        /// <summary>
+        /// Reads the numbering row of the logon branch (the table is keyed by branch). It holds the
+        /// next item, received-slip and issued-slip numbers to hand out.
+        /// </summary>
+        public gtDAL GetLastItemNoDAL()
+        {
+            return fillByPKValues(Convert.ToInt32(Dorlevel.Database.LogonDetail.currentLogonDetail.PackageSegmentValue));
+        }
     }
 }

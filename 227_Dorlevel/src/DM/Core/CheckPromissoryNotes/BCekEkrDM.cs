@@ -1,13 +1,11 @@
 using Dorlevel.Configuration;
 using Dorlevel.Database;
-using Dorlevel.Database.Metadata.LanguageResource;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DataAccess;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
+using Dorlevel.Core.CheckPromissoryNotes.DM;
 using Dorlevel.Core;
 using Dorlevel.Forerunner;
 using System;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Metadata.LanguageResource;
 using Dorlevel.Database.SQLQuery;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes

@@ -1,8 +1,6 @@
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {
-    using Dorlevel.CL;
     using Dorlevel.DAL.Core.CheckPromissoryNotes;
-    using Dorlevel.DAL.Core.SQLQuery.CheckPromissoryNotes;
 
     using Database.DAL;
     using Database.SQLQuery;

@@ -16,7 +16,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
 			get
 			{
 				return new List<PlaceType>
-				{ PlaceType.Bank, PlaceType.Collection};
+				{ PlaceType.Guarantee, PlaceType.Collection};
 			}
 		}
 	}

@@ -4,11 +4,9 @@ using System.Data;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Metadata.LanguageResource;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Metadata.LanguageResource;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {

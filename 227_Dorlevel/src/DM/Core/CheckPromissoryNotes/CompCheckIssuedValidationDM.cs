@@ -11,7 +11,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
     {
         protected override SlipType DMSlipType
         {
-            get { return SlipType.Send; }
+            get { return SlipType.Issued; }
         }
 
         protected override ModuleType DMModuleType

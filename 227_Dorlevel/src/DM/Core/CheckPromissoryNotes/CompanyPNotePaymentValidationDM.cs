@@ -11,7 +11,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
     {
         protected override PlaceType ItemPlaceType
         {
-            get { return PlaceType.Supplier; }
+            get { return PlaceType.Giro; }
         }
     }
 }

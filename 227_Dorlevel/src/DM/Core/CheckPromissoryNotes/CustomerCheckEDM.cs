@@ -20,10 +20,10 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             DataColumn[] masterColumns = new DataColumn[]
             {
-                DALMetaData.GetInternalDataTable().Columns[Dorlevel.Metadata.Core.CheckPromissoryNotes.SC_NO.columnName]
+                DALMetaData.GetInternalDataTable().Columns["SC_NO"]
             };
             DataColumn[] logTraColumns = new DataColumn[]{
-                DALMetaData.Logs.GetInternalDataTable().Columns[Dorlevel.Metadata.Core.CheckPromissoryNotes.SC_NO.columnName]
+                DALMetaData.Logs.GetInternalDataTable().Columns["SC_NO"]
             };
 
             // The master and log column arrays are paired by position, so both must list their
@@ -35,9 +35,9 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             base.DoApplyFilterForSelectBuilder(sqb);
             // The base filter is applied first, and this adds a narrower condition: only log rows
-            // whose TURU equals CheckType.CekGettirme.
+            // whose TURU equals LogModuleType.CustomerCheck.
             sqb.AddFilter(new SQLCondition(DALMetaData.Logs.GetInternalDataTable().Columns["TURU"],
-                SQLOperator.Equal, (byte)CheckType.CekGettirme));
+                SQLOperator.Equal, (byte)LogModuleType.CustomerCheck));
         }
         #endregion
 

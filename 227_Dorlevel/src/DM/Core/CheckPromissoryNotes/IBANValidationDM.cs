@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database.DAL;
 
-using dradio = Dorlevel.Database.DAL.DALRuntimeLibrary;
 using Dorlevel.Core.CheckPromissoryNotes;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes

@@ -5,16 +5,10 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.SQLQuery;
-using dradio = Dorlevel.Database.DAL.DALRuntimeLibrary;
 using Dorlevel.Core;
-using Dorlevel.Framework.CollectionImp;
-using Dorlevel.Framework.WorkflowImp;
-using Dorlevel.WorkFlow.Core.CheckPromissoryNotes;
-using Dorlevel.Framework.Profile;
 using Dorlevel.DM.Core.Common;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Packages;
-using RCCompanyBusiness;
 
 using FinanceXBLL;
 using Dorlevel.Forerunner;

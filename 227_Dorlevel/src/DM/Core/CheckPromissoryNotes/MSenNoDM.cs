@@ -1,10 +1,8 @@
 using Dorlevel.Database;
-using Dorlevel.Database.DALMetadata;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core.CheckPromissoryNotes.DM;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Metadata.LanguageResource;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {

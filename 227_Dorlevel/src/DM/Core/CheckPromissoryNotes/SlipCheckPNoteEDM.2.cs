@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
+using Dorlevel.Core.CheckPromissoryNotes.DM;
 using Dorlevel.Database.DAL;
 using System.Data;
 using Dorlevel.Database.SQLQuery;
@@ -14,7 +15,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         #region Abstract member
         protected override ModuleType DMModuleType { get { return ModuleType.CustomerCheck; } }
 
-        protected override SlipType DMSlipType { get { return SlipType.ReceivedSlip; } }
+        protected override SlipType DMSlipType { get { return SlipType.Received; } }
 
         protected override DALBaseValidation<BordroMasMCekEDAL> GetDALValidationInstance()
         {
@@ -46,7 +47,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             // issued slips through SC_VERB_NO.
             DataColumn[] pCol = new DataColumn[] { DALMetaData.GetInternalDataTable().Columns["BORDRONO"] };
             DataColumn[] ekCol = new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["SC_ALB_NO"] };
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.OneToMany);   //BORDRONO -> SC_ALB_NO
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Multiple);   //BORDRONO -> SC_ALB_NO
         }
     }
     //CKNET-524
@@ -143,7 +144,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         #region Abstract member
         protected override ModuleType DMModuleType { get { return ModuleType.CustomerCheck; } }
 
-        protected override SlipType DMSlipType { get { return SlipType.IssuedSlip; } }
+        protected override SlipType DMSlipType { get { return SlipType.Issued; } }
 
         protected override DALBaseValidation<BordroMasMCekEDAL> GetDALValidationInstance()
         {
@@ -173,7 +174,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             DataColumn[] pCol = new DataColumn[] { DALMetaData.GetInternalDataTable().Columns["BORDRONO"] };
             DataColumn[] ekCol = new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["SC_VERB_NO"] };
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.OneToMany);   //BORDRONO -> SC_VERB_NO
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Multiple);   //BORDRONO -> SC_VERB_NO
         }
 
         /// <summary>
@@ -235,9 +236,9 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
     public class SlipMasCusPNoteReceivedEDM : SlipCheckPNoteEDM<BordroMasMSenEDAL>
     {
         #region Abstract member
-        protected override ModuleType DMModuleType { get { return ModuleType.CustomerPromissoryNote; } }
+        protected override ModuleType DMModuleType { get { return ModuleType.CustomerPNote; } }
 
-        protected override SlipType DMSlipType { get { return SlipType.ReceivedSlip; } }
+        protected override SlipType DMSlipType { get { return SlipType.Received; } }
 
         protected override DALBaseValidation<BordroMasMSenEDAL> GetDALValidationInstance()
         {
@@ -267,7 +268,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             DataColumn[] pCol = new DataColumn[] { DALMetaData.GetInternalDataTable().Columns["BORDRONO"] };
             DataColumn[] ekCol = new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["SC_ALB_NO"] };
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.OneToMany);   //BORDRONO -> SC_ALB_NO
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Multiple);   //BORDRONO -> SC_ALB_NO
         }
     }
     //CKNET-524
@@ -310,7 +311,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             {
                 using (var emEDM = new SlipMasCusPNoteIssuedEDM())
                 {
-                    emEDM.UpdateDeletedItems(ModuleType.CustomerPromissoryNote, lstDeleted);
+                    emEDM.UpdateDeletedItems(ModuleType.CustomerPNote, lstDeleted);
                 }
             }
         }
@@ -359,9 +360,9 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
     public class SlipMasCusPNoteIssuedEDM : SlipCheckPNoteEDM<BordroMasMSenEDAL>
     {
         #region Abstract member
-        protected override ModuleType DMModuleType { get { return ModuleType.CustomerPromissoryNote; } }
+        protected override ModuleType DMModuleType { get { return ModuleType.CustomerPNote; } }
 
-        protected override SlipType DMSlipType { get { return SlipType.IssuedSlip; } }
+        protected override SlipType DMSlipType { get { return SlipType.Issued; } }
 
         protected override DALBaseValidation<BordroMasMSenEDAL> GetDALValidationInstance()
         {
@@ -388,7 +389,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             DataColumn[] pCol = new DataColumn[] { DALMetaData.GetInternalDataTable().Columns["BORDRONO"] };
             DataColumn[] ekCol = new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["SC_VERB_NO"] };
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.OneToMany);   //BORDRONO -> SC_VERB_NO
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Multiple);   //BORDRONO -> SC_VERB_NO
         }
 
 
@@ -462,7 +463,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
 
         protected override SlipType DMSlipType
         {
-            get { return SlipType.IssuedSlip; }
+            get { return SlipType.Issued; }
         }
 
         protected override DALBaseValidation<BordroMasBCekEDAL> GetDALValidationInstance()
@@ -493,7 +494,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             DataColumn[] pCol = new DataColumn[] { DALMetaData.GetInternalDataTable().Columns["BORDRONO"] };
             DataColumn[] ekCol = new DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["SC_VERB_NO"] };
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.OneToMany);   //BORDRONO -> SC_VERB_NO
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Multiple);   //BORDRONO -> SC_VERB_NO
         }
     }
     #endregion BCekEDM

@@ -7,7 +7,6 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 
-using dradio = Dorlevel.Database.DAL.DALRuntimeLibrary;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {
@@ -42,6 +41,24 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
                  new DBSlipType(DMSlipType).ObjectValue, slipNo, new DBModuleType(DMModuleType).ObjectValue);
         }
         /// <summary>
+        /// True when the branch already has a slip with this number, type and module.
+        /// </summary>
+        protected bool SlipExists(short branchId, char slipType, string slipNo, short moduleNo)
+        {
+            using (IRCDBCommand cmd = this.DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                cmd.CommandText = string.Format(@"SELECT COUNT(*) FROM {0} WHERE SUBE_KODU={1} AND BORDRONO={2} AND BORDROTIP={3} AND MODULNO={4}",
+                    this.DALMetaData.TableName, RCDBCoreLib.GetParam("BRANCH"), RCDBCoreLib.GetParam("SLIPNO"),
+                    RCDBCoreLib.GetParam("SLIPTYPE"), RCDBCoreLib.GetParam("MODULENO"));
+                cmd.AddParameter("BRANCH", System.Data.DbType.Int16, branchId);
+                cmd.AddParameter("SLIPNO", System.Data.DbType.String, slipNo);
+                cmd.AddParameter("SLIPTYPE", System.Data.DbType.String, slipType);
+                cmd.AddParameter("MODULENO", System.Data.DbType.Int16, moduleNo);
+                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+            }
+        }
+
+        /// <summary>
         /// 
         /// </summary>
         /// <param name="deletedItems"></param>
@@ -69,7 +86,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         public void UpdateDeletedItems(ModuleType mdlType, List<string> deletedItems)
         {
             // Every module other than CustomerSupplierChecks updates MSEN.
-            string tableName = (mdlType == ModuleType.CustomerSupplierChecks) ? "MCEK" : "MSEN";
+            string tableName = (mdlType == ModuleType.CustomerCheck) ? "MCEK" : "MSEN";
             using (IRCDBCommand cmd = this.DBConnection.CreateCommand() as IRCDBCommand)
             {
                 string[] paramNames = new string[deletedItems.Count];

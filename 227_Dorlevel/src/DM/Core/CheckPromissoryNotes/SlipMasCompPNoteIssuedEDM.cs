@@ -66,7 +66,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             get
             {
-                return ModuleType.VerilenCekSenet;
+                return ModuleType.CompanyPNote;
             }
         }
 
@@ -74,7 +74,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
         {
             get 
             { 
-                return SlipType.Verildi;
+                return SlipType.Issued;
             }
         }
 
@@ -108,7 +108,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             System.Data.DataColumn[] ekCol = new System.Data.DataColumn[] { DALMetaData.Items.GetInternalDataTable().Columns["SC_VERB_NO"] };
             // One header row links to many item rows. The header's BORDRONO matches the items'
             // SC_VERB_NO, not an item column of the same name.
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.One2Many);
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Multiple);
         }
     }
 }

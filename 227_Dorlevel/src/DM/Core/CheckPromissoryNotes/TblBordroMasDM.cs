@@ -6,7 +6,6 @@ using Dorlevel.Database;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
-using dradio = Dorlevel.Database.DAL.DALRuntimeLibrary;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
@@ -95,7 +94,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             if (dc.ColumnName.Equals("SlipTypeAsString", StringComparison.InvariantCultureIgnoreCase))
             {
                 string key = "BORDROTIP";
-                int[] states = { (int)SlipType.Giris, (int)SlipType.Cikis };
+                int[] states = { (int)SlipType.Received, (int)SlipType.Issued };
                 // Giris pairs with values[0] and Cikis with values[1]. The states array and the
                 // caption array must stay the same length and in the same order.
                 return RTMColumnExpressionAttribute.GetKeyValueExpression(key, states, new string[]{values[0],values[1]}, values[0]); 

@@ -3,7 +3,6 @@ using Dorlevel.Packages.Globals;
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
 
-using dradio = Dorlevel.Database.DAL.DALRuntimeLibrary;
 
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {
@@ -29,7 +28,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             // branch was entered.
             base.DoBeforePost(dalObject);
             // if lc then 
-            if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.LC)
+            if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtLowest)
                 dalObject.BranchId = 0;
         }
         /// <summary>
@@ -41,7 +40,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             base.DoBeforeUpdate(dalObject);
             // Every update resets the flag to H, so a completed slip goes back to not completed
             // whenever it is saved again.
-            dalObject.SlipCompletedEnum = Dorlevel.DAL.Common.YesNo.H;
+            dalObject.SlipCompletedEnum = Dorlevel.DAL.Common.YesNo.No;
         }
 
     }

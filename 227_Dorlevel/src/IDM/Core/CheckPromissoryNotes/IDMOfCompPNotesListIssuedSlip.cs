@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -39,8 +39,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 
         protected override void DoSetDefaultValues(IFDOfPNotesListGeneral inputData)
         {
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             // Only notes due in the current calendar year fall inside the default range.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.DueDateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -37,8 +37,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 
         protected override void DoSetDefaultValues(IFDOfCheckListGeneral inputData)
         {
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             // The lower bound is 1 January of the current year at midnight. The upper bound is 31
             // December at midnight, so both carry a zero time of day.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -40,8 +40,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 
         protected override void DoSetDefaultValues(IFDOfCheckListAtCollection inputData)
         {
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             // BaseDate is today's date with a zero time of day. It is set apart from the due-date
             // range.
             inputData.BaseDate = DateTime.Today;

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -35,10 +35,10 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         {
             // Unlike the other reports here, this one starts on bounced cheques rather than
             // portfolio ones.
-            inputData.State = CheckState.BOUNCED;
+            inputData.State = CheckState.Bounced;
             // Bounced cheques are grouped by customer by default. Every other report in this set
             // defaults to date order.
-            inputData.Order = OrderType.BYCUSTOMER;
+            inputData.Order = OrderType.ClientCode;
             // The range still spans only the current calendar year. Bounced cheques due in earlier
             // years are outside the default filter.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

@@ -16,8 +16,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 
 		protected override void DoSetDefaultValues(Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.IFDOfDetailCheckList inputData)
 		{
-			// By default the list filters on the DeCharge state and is ordered by due date.
-			inputData.State = (Dorlevel.DAL.Core.CheckPromissoryNotes.CheckState.DeCharge);
+			// By default the list filters on the Pending state and is ordered by due date.
+			inputData.State = (Dorlevel.DAL.Core.CheckPromissoryNotes.CheckState.Pending);
 			inputData.Order = (Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DueDate);
 			// The due date range covers the whole current calendar year. Run on any day of a year,
 			// it spans 1 January to 31 December of that year.

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -37,8 +37,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 
         protected override void DoSetDefaultValues(IFDOfCheckListGeneral inputData)
         {
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             // The due dates span the current calendar year from DateTime.Today. A run in year Y
             // covers 1 January Y through 31 December Y.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -38,8 +38,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 
         protected override void DoSetDefaultValues(IFDOfCheckListGeneral inputData)
         {
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             // The bounds come from the year of the local date when the defaults are set. Notes due
             // outside that year are filtered out until the range is widened.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

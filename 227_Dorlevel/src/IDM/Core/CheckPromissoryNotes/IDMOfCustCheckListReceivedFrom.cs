@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -37,8 +37,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         {
             // Portfolio state and date order match most sibling reports. The bounced-cheque report
             // is the one that differs.
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             // The upper bound is built from the same year as the lower bound. This gives a
             // one-year window from January to December.

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Metadata;
 
 namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 {
@@ -42,10 +41,10 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         /// <param name="inputData"></param>
         protected override void DoSetDefaultValues(IFDOfPNotesListGeneral inputData)
         {
-            // By default this list opens on entered (Girilmis) notes, grouped by client code and
+            // By default this list opens on entered (Pending) notes, grouped by client code and
             // then sorted by due date.
-            inputData.State = CheckState.Girilmis;
-            inputData.Order = OrderType.ClientCode_DueDate;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.ClientCode;
             // The default due-date range is the whole current calendar year, taken from
             // DateTime.Today each time defaults are set.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

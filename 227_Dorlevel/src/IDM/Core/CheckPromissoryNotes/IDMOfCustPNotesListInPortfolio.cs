@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -41,8 +41,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         {
             // PORTFOLIO matches the report's purpose. Changing the state here would make the
             // default output disagree with the caption.
-            inputData.State = CheckState.PORTFOLIO;
-            inputData.Order = OrderType.BYDATE;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.DueDate;
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.DueDateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);
             inputData.Printer.PrintCompanyName = true;

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Metadata;
 
 namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 {
@@ -42,9 +41,9 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         /// <param name="inputData"></param>
         protected override void DoSetDefaultValues(IFDOfPNotesListGeneral inputData)
         {
-            // Defaults: entered (Girilmis) notes, sorted by client code and then by due date.
-            inputData.State = CheckState.Girilmis;
-            inputData.Order = OrderType.ClientCode_DueDate;
+            // Defaults: entered (Pending) notes, sorted by client code and then by due date.
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.ClientCode;
             // The due-date bounds span the calendar year containing DateTime.Today.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.DueDateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);

@@ -2,8 +2,6 @@ using System;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Metadata;
-using dradio = Dorlevel.Database.DAL.DALRuntimeLibrary;
 
 namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 {
@@ -44,10 +42,10 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         /// <param name="inputData"></param>
         protected override void DoSetDefaultValues(IFDOfPNotesListGeneral inputData)
         {
-            // Unlike the other customer note lists, this one defaults to CheckState.Onay sorted by
-            // date, not Girilmis sorted by client code then due date.
-            inputData.State = CheckState.Onay;
-            inputData.Order = OrderType.Date;
+            // Unlike the other customer note lists, this one defaults to CheckState.Bounced sorted by
+            // due date, not Pending sorted by client code then due date.
+            inputData.State = CheckState.Bounced;
+            inputData.Order = OrderType.DueDate;
             // By default the due dates cover 1 January to 31 December of the year DateTime.Today
             // falls in, so the range moves when the year changes.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Metadata;
 
 namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 {
@@ -42,10 +41,10 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         /// <param name="inputData"></param>
         protected override void DoSetDefaultValues(IFDOfPNotesListGeneral inputData)
         {
-            // The defaults match the actual-debtor list: Girilmis state, sorted by client code and
+            // The defaults match the actual-debtor list: Pending state, sorted by client code and
             // then due date.
-            inputData.State = CheckState.Girilmis;
-            inputData.Order = OrderType.ClientCode_DueDate;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.ClientCode;
             // The range runs from 1 January to 31 December of today's year, so last year's notes
             // are outside the default filter.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Metadata;
 
 namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 {
@@ -44,8 +43,8 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
         {
             // Defaults: Girilmis state, sorted by client code and then due date, the same as the
             // other non-protested lists.
-            inputData.State = CheckState.Girilmis;
-            inputData.Order = OrderType.ClientCode_DueDate;
+            inputData.State = CheckState.Pending;
+            inputData.Order = OrderType.ClientCode;
             // The default window is 1 January to 31 December of the current year and is recomputed
             // from DateTime.Today.
             inputData.DueDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);

@@ -22,7 +22,7 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 			inputData.PrintDateLowerBound = Dorlevel.Core.Date.DateCoreLib.BeginOfMonth(System.Convert.ToByte(System.DateTime.Today.Month));
 			inputData.PrintDateUpperBound = Dorlevel.Core.Date.DateCoreLib.BeginOfMonth(System.Convert.ToByte(System.DateTime.Today.Month));
 			// The default output is a list.
-			inputData.PrintingType = (Dorlevel.DAL.Core.CheckPromissoryNotes.PrintingType.List);
+			inputData.PrintingType = (Dorlevel.DAL.Core.CheckPromissoryNotes.PrintingType.TestPrint);
 			// The chart of accounts lookup is off only when PackageLib.IsPrgNetLite is true.
 			inputData.LookForChartOfAccounts = Dorlevel.Packages.PackageLib.IsPrgNetLite ? false : true;
 			// Company name, page number and time stamp are printed by default.

@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.Database.DAL.Data;
 
 
 namespace Dorlevel.DM.Core.Customer

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Dorlevel.Database.DAL;
+using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Customer;
 
 namespace Dorlevel.DM.Core.Customer
@@ -41,14 +42,14 @@ namespace Dorlevel.DM.Core.Customer
 		/// Both relations use the main table's CARI_KOD as parent column, so both child tables must
 		/// expose a CARI_KOD column as well.
 		/// </summary>
-		protected override IEnumerable<SQLQuery.RCDataRelation> DoGetRelationList()
+		protected override IEnumerable<RCDataRelation> DoGetRelationList()
 		{
 			var pCol = new System.Data.DataColumn[1] { DALMetaData.GetInternalDataTable().Columns["CARI_KOD"] };
 			var ekCol = new System.Data.DataColumn[1] { DALMetaData.Supplemental.GetInternalDataTable().Columns["CARI_KOD"] };
             var mektupCol = new System.Data.DataColumn[1] { DALMetaData.CustomerInfo.GetInternalDataTable().Columns["CARI_KOD"] };
 
-			yield return new SQLQuery.RCDataRelation(pCol, ekCol);
-            yield return new SQLQuery.RCDataRelation(pCol, mektupCol);
+			yield return new RCDataRelation(pCol, ekCol);
+            yield return new RCDataRelation(pCol, mektupCol);
 		}
 		#endregion //Protected Methods
 	}
@@ -65,14 +66,14 @@ namespace Dorlevel.DM.Core.Customer
 		#endregion
 
 		#region Protected Methods
-		protected override IEnumerable<SQLQuery.RCDataRelation> DoGetRelationList()
+		protected override IEnumerable<RCDataRelation> DoGetRelationList()
 		{
 			var pCol = new System.Data.DataColumn[1] { DALMetaData.GetInternalDataTable().Columns["CARI_KOD"] };
 			var ekCol = new System.Data.DataColumn[1] { DALMetaData.Supplemental.GetInternalDataTable().Columns["CARI_KOD"] };
             var mektupCol = new System.Data.DataColumn[1] { DALMetaData.CustomerInfo.GetInternalDataTable().Columns["CARI_KOD"] };
 
-			yield return new SQLQuery.RCDataRelation(pCol, ekCol);
-            yield return new SQLQuery.RCDataRelation(pCol, mektupCol);
+			yield return new RCDataRelation(pCol, ekCol);
+            yield return new RCDataRelation(pCol, mektupCol);
 		}
 		#endregion //Protected Methods
 	}

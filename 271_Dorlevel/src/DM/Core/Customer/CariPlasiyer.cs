@@ -2,7 +2,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;

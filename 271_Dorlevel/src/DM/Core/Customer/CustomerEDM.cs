@@ -7,9 +7,8 @@ using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.IDM.Core.Customer;
-using Dorlevel.Databases.DAL;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
@@ -151,14 +150,14 @@ namespace Dorlevel.DM.Core.Customer
 		#endregion
 
 		#region Protected Methods
-		protected override IEnumerable<SQLQuery.RCDataRelation> DoGetRelationList()
+		protected override IEnumerable<RCDataRelation> DoGetRelationList()
 		{
 			var pCol = new System.Data.DataColumn[1] { DALMetaData.GetInternalDataTable().Columns["CARI_KOD"] };
 			var ekCol = new System.Data.DataColumn[1] { DALMetaData.Supplemental.GetInternalDataTable().Columns["CARI_KOD"] };
             var mektupCol = new System.Data.DataColumn[1] { DALMetaData.CustomerInfo.GetInternalDataTable().Columns["CARI_KOD"] };
 
-			yield return new SQLQuery.RCDataRelation(pCol, ekCol);
-            yield return new SQLQuery.RCDataRelation(pCol, mektupCol);
+			yield return new RCDataRelation(pCol, ekCol);
+            yield return new RCDataRelation(pCol, mektupCol);
 		}
 		#endregion //Protected Methods
 

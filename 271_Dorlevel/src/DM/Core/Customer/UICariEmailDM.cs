@@ -7,7 +7,7 @@ using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.DM.Core.Customer
 {
@@ -15,8 +15,8 @@ namespace Dorlevel.DM.Core.Customer
     {
         #region Protected Methods
         /// <summary>
-        /// Filled by DoBeginSetColumnRTMExpression, with the XFELSE text at index 0 and the XTRUE
-        /// text at index 1.
+        /// Filled by DoBeginSetColumnRTMExpression, with the Yes text at index 0 (AKTIF true) and the
+        /// No text at index 1.
         /// </summary>
         private string[] values;
         /// <summary>
@@ -29,8 +29,8 @@ namespace Dorlevel.DM.Core.Customer
 
             // Access etmeden önce çekerek Performans sağlanıyor.
             var resxs = new List<LanguageResource>();
-            resxs.Add(new LanguageResource((int)ModuleEnum.Common, (int)CommonResxData.XFELSE));
-            resxs.Add(new LanguageResource((int)ModuleEnum.Common, (int)CommonResxData.XTRUE));
+            resxs.Add(new LanguageResource(LanguageResourceEnum.RCComponent.True));
+            resxs.Add(new LanguageResource(LanguageResourceEnum.RCComponent.False));
             values = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resxs);
         }
 
@@ -38,7 +38,7 @@ namespace Dorlevel.DM.Core.Customer
         {
             // This relies on values having been filled by DoBeginSetColumnRTMExpression. The
             // column name match ignores case.
-            if (dc.ColumnName.Equals(TblActiveAsStringAttribute.ConstColName, StringComparison.InvariantCultureIgnoreCase))
+            if (dc.ColumnName.Equals("ActiveAsString", StringComparison.InvariantCultureIgnoreCase))
             {
                 return RTMColumnExpressionAttribute.GetKeyValueExpression(
                                                                             "AKTIF", 

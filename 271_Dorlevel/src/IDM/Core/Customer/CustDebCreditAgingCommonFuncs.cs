@@ -1,7 +1,5 @@
 using System;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.Database.BLL;
-using Dorlevel.RDM.Core.Customer;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.Catalog;
@@ -29,7 +27,7 @@ namespace Dorlevel.IDM.Core.Customer
                         inputData.LimitDate = DateCoreLib.EndOfYear;
                         inputData.DayInYear = 365;
                         Dorlevel.DAL.Core.Customer.CARIPARAMDAL paraminfo = null;
-                        inputData.FXType = (byte)FXRateType.CSHCrRt;
+                        inputData.FXType = (byte)Dorlevel.DAL.Core.Accounting.FXType.MainCurrency;
                         // The using block disposes the service client once the parameter record
                         // has been read. The record is cast to CARIPARAMDAL, and its Interest
                         // value becomes the monthly rate.

@@ -1,6 +1,4 @@
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.Database.BLL;
-using Dorlevel.RDM.Core.Customer;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.Catalog;
@@ -30,7 +28,7 @@ namespace Dorlevel.IDM.Core.Customer
                         inputData.IncludeUnderdueRecords = true;
                         inputData.CariBakiyeBak = true;
                         // The rate type is stored as a byte, so the enum value is narrowed.
-                        inputData.FXType = (byte)FXRateType.CSHCrRt;
+                        inputData.FXType = (byte)Dorlevel.DAL.Core.Accounting.FXType.MainCurrency;
                         inputData.PrintCustomerSubCodes = false;
                         inputData.GroupingOnProjectCode = false;
 

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.Date;
 using Dorlevel.DAL.Core.Customer.Reports;
@@ -14,7 +14,7 @@ namespace Dorlevel.IDM.Core.Customer
 		#region Public Methods
 		protected override LanguageResource DoGetReportCaptionLangRes()
 		{
-			return new LanguageResource((int)ModuleEnum.Customers, (int)CustomersResxData.Reports.REPORT_OF_DATE_INTERVAL_SUMMARY_REPORT);
+			return new LanguageResource(5, 182);
 		}
 
 		public override string ReportClassName
@@ -31,11 +31,11 @@ namespace Dorlevel.IDM.Core.Customer
 			inputData.LimitDate = DateCoreLib.EndOfYear;
 			inputData.IncludeOpeningTransactions = true;
 
-			// Branch transactions are switched on only when CAUsageType is catFinanceAccItem;
+			// Branch transactions are switched on only when CAUsageType is frcaubranch;
 			// otherwise IncludeBranchTrans is left as it was.
 			using (FrBridgeGlobal fg = new FrBridgeGlobal(false))
 			{
-				if ((fg.RCBasisClass as IGV).CAUsageType == TFRCAUsageType.catFinanceAccItem)
+				if ((fg.RCBasisClass as IGV).CAUsageType == TFRCAUsageType.frcaubranch)
 				{
 					inputData.IncludeBranchTrans = true;
 				}

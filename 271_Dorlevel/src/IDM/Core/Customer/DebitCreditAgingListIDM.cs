@@ -1,12 +1,9 @@
 using Dorlevel.Core;
-using Dorlevel.Database.BLL;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.RDM.Core.Customer;
-using Dorlevel.Invoke.Core.Customer;
 using Dorlevel.Catalog;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Database;

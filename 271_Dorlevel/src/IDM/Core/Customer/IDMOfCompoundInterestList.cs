@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core;
-using Dorlevel.Catalog.Catalogs.Report;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.Date;
 using Dorlevel.DAL.Core.Common;
@@ -24,8 +24,8 @@ namespace Dorlevel.IDM.Core.Customer
         protected override LanguageResource DoGetReportCaptionLangRes()
 		{
 			return new LanguageResource(
-					(int)ModuleEnum.Customers,
-					(int)CustomersResxData.Reports.REPORT_OF_COMPOUND_INTEREST_LIST);
+					5,
+					601);
 		}
 
         public override string ReportClassName

@@ -1,12 +1,9 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Database.BLL;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.RDM.Core.Customer;
-using Dorlevel.Invoke.Core.Customer;
 using Dorlevel.Catalog;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Database;
@@ -32,8 +29,8 @@ namespace Dorlevel.IDM.Core.Customer
 
                 protected override void DoSetDefaultValues(IFDOfCustomerTransactionList inputData)
                 {
-                        inputData.BeginTraType = CustomerTransactionType.None;
-                        inputData.EndTraType = CustomerTransactionType.Others;
+                        inputData.BeginTraType = CustomerTransactionType.TransferFromOldYear;
+                        inputData.EndTraType = CustomerTransactionType.Miscellaneous;
                         // Aging is listed by due date, the same default the aging reports use.
                         inputData.AgingListingType = DateTypeKV.DueDate;
                         // The range is taken from DateTime.Today's year and runs from 1 January to

@@ -38,8 +38,8 @@ namespace Dorlevel.IDM.Core.Customer
                         // Months 1 through 12 of the chosen Year cover the full year.
                         inputData.BeginMonth = 1;
                         inputData.EndMonth = 12;
-                        inputData.BeginTraType = CustomerTransactionType.None;
-                        inputData.EndTraType = CustomerTransactionType.Others;
+                        inputData.BeginTraType = CustomerTransactionType.TransferFromOldYear;
+                        inputData.EndTraType = CustomerTransactionType.Miscellaneous;
                         // This uses DateTime.Now where the other reports use DateTime.Today. Both
                         // give the same year at any moment.
                         inputData.Year = DateTime.Now.Year;

@@ -1,8 +1,6 @@
 using System;
 
-using Dorlevel.Database.BLL;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.RDM.Core.Customer;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.Catalog;
@@ -37,8 +35,8 @@ namespace Dorlevel.IDM.Core.Customer
                         inputData.TraUpperDate = new DateTime(DateTime.Today.Year, 12, 31);
                         // The type range runs from None up to Others, the widest span these
                         // defaults use in every transaction report.
-                        inputData.BeginTraType = CustomerTransactionType.None;
-                        inputData.EndTraType = CustomerTransactionType.Others;
+                        inputData.BeginTraType = CustomerTransactionType.TransferFromOldYear;
+                        inputData.EndTraType = CustomerTransactionType.Miscellaneous;
                         inputData.ReportWithSummary = false;
 
                         inputData.Printer.PrintCompanyName = true;

@@ -1,6 +1,6 @@
 using System;
-using Dorlevel.Catalog.Catalogs.DM.Core;
-using Dorlevel.Catalog.Catalogs.Report;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Customer.Reports;
@@ -25,8 +25,8 @@ namespace Dorlevel.IDM.Core.Customer
 		protected override LanguageResource DoGetReportCaptionLangRes()
 		{
 			return new LanguageResource(
-					(int)ModuleEnum.Customers,
-					(int)CustomersResxData.Reports.REPORT_OF_CUSTOMER_DEBIT_CREDIT_BALANCE_LIST);
+					5,
+					168);
 		}
 		#endregion //DoGetReportCaptionLangRes
 

@@ -1,12 +1,12 @@
 using System;
-using Dorlevel.Catalog.Catalogs.Report;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.WCF;
 using Dorlevel.Database;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Catalog;
@@ -26,8 +26,8 @@ namespace Dorlevel.IDM.Core.Customer
 		protected override LanguageResource DoGetReportCaptionLangRes()
 		{
 			return new LanguageResource(
-					(int)ModuleEnum.Customers,
-					(int)CustomersResxData.Reports.REPORT_OF_INVOICE_BASED_INTEREST_LIST);
+					5,
+					549);
 		}
 		#endregion //DoGetReportCaptionLangRes
 
@@ -45,10 +45,10 @@ namespace Dorlevel.IDM.Core.Customer
 		/// </summary>
 		protected override void DoSetDefaultValues(IFDOfInvoiceBasedInterestList inputData)
 		{
-			inputData.AgingListingType = DateTypeKV.TransactionDate;
+			inputData.AgingListingType = DateTypeKV.RecordDate;
 			inputData.BasedOperation = DebitCredit.Debit;
-			inputData.CorrespondingAccountsBaseDateType = DateTypeKV.MaturityDate;
-			inputData.InvoiceSituation = InvoiceSituationType.ActiveInvoices;
+			inputData.CorrespondingAccountsBaseDateType = DateTypeKV.DueDate;
+			inputData.InvoiceSituation = InvoiceSituationType.Unpaid;
 			CARIPARAMDAL carip = null;
 			using (RCServiceFactory<IPageBLLManager> sf = BllServiceFactory.CreateInstance<IPageBLLManager>())
 			{

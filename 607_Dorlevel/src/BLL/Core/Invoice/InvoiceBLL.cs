@@ -3,7 +3,6 @@ using Dorlevel.BLL.ROP;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Database.DAL;
 using Dorlevel.NECO;
-using Dorlevel.BLL.ROP.ROPServerProvider;
 using Dorlevel.Core;
 
 namespace Dorlevel.BLL.Core.Invoice

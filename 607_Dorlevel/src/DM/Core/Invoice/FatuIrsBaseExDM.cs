@@ -1,6 +1,5 @@
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Core.Messaging;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.NECO;

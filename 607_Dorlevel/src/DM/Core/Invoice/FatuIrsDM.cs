@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Core.Messaging;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.NECO;
@@ -15,11 +14,11 @@ using Dorlevel.BLL.Core.Invoice.Common;
 
 namespace Dorlevel.DM.Core.Invoice
 {
-    public partial class FatuIrsDM : FatuIrsBaseExDM<TBLFatuIrsDAL>
+    public partial class FatuIrsDM : FatuIrsBaseExDM<FatuIrsDAL>
     {
-        protected override DALBaseValidation<TBLFatuIrsDAL> GetDALValidationInstance()
+        protected override DALBaseValidation<FatuIrsDAL> GetDALValidationInstance()
         {
-            return new FatuIrsValidation<TBLFatuIrsDAL>();
+            return new FatuIrsValidation<FatuIrsDAL>();
         }
 
         #region Custom
@@ -62,7 +61,7 @@ namespace Dorlevel.DM.Core.Invoice
             StringBuilder sbQuery = new StringBuilder();
 
             sbQuery.Append("SELECT NUMARA FROM FATUNO WHERE TIP = '" + InvoiceCommonBLL.TypeToString(DocumentType) + "'");
-            if (Assigned(docSerial))
+            if (RCCoreLib.Assigned(docSerial))
             {
                 sbQuery.Append(" AND SERI = '" + docSerial + "'");
             }
@@ -78,7 +77,7 @@ namespace Dorlevel.DM.Core.Invoice
                 result = dt.Rows[0]["NUMARA"].ToString();
             }
 
-            if (NotAssigned(result))
+            if (RCCoreLib.NotAssigned(result))
             {
                 return GetDocNumber(ld, DocumentType);
             }
@@ -179,6 +178,20 @@ namespace Dorlevel.DM.Core.Invoice
             return result;
         }
         
+        /// <summary>
+        /// Sales types read the sales invoice parameters, the others the purchase ones; serial
+        /// numbering is on when FATURADA_SERI_VARMI is "E".
+        /// </summary>
+        private bool UseSerial(LogonDetail ld, InvoiceUseType type)
+        {
+            string catalogName = InvoiceCommonBLL.IsSalesType(type) ? Dorlevel.Catalog.Catalogs.DM.Core.Invoice.INVOICE_SFATUPRM : Dorlevel.Catalog.Catalogs.DM.Core.Invoice.INVOICE_AFATUPRM;
+            using (var bllFact = Dorlevel.WCF.WFDMService.BllServiceFactory.CreateInstance<Dorlevel.WCF.WFDMService.IPageBLLManager>())
+            {
+                FATUPRMBASEDAL param = bllFact.Channel.GetModuleParameter(ld, catalogName) as FATUPRMBASEDAL;
+                return RCCoreLib.Assigned(param) && param.UseSerial == "E";
+            }
+        }
+
         private string Reverse(string st)
         {
             char[] arr = st.ToCharArray();

@@ -1,10 +1,7 @@
 using Dorlevel.Database;
-using Dorlevel.Database.Data;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Transaction;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
-using Dorlevel.Core.Messaging;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.BLL.Core.Invoice.Common;
 using System.Dynamic;

@@ -89,7 +89,7 @@ namespace Dorlevel.DM.Core.Invoice
                 {
                     StringBuilder sql = new StringBuilder("SELECT ");
                     // The placeholder names here must match the AddParameter names below.
-                    sql.Append("KURBUL" + "( " + RCDBCoreLib.GetParam("FXType") + "," + RCDBCoreLib.GetParam("XDate") + "," + RCDBCoreLib.GetParam("Conv") + "," + RCDBCoreLib.GetParam("Opt") + ")");
+                    sql.Append("KURBUL" + "( " + Dorlevel.Database.RCDBCoreLib.GetParam("FXType") + "," + Dorlevel.Database.RCDBCoreLib.GetParam("XDate") + "," + Dorlevel.Database.RCDBCoreLib.GetParam("Conv") + "," + Dorlevel.Database.RCDBCoreLib.GetParam("Opt") + ")");
                     sql.Append("AS KUR FROM DUAL");
 
                     cmd.AddParameter("FXType", DbType.Byte, FXType);
@@ -218,8 +218,8 @@ namespace Dorlevel.DM.Core.Invoice
             List<BasicDBParameter> pl = new List<BasicDBParameter>();
             pl.Add(new BasicDBParameter() { Name = "EXPORTREFNO", Value = ExportRefNumber, NativeType = typeof(string) });
             pl.Add(new BasicDBParameter() { Name = "CARI_KODU", Value = CustomerCode, NativeType = typeof(string) });
-            // TIPI is bound to InvoiceType.Order.
-            pl.Add(new BasicDBParameter() { Name = "TIPI", Value = Dorlevel.DAL.Core.Invoice.InvoiceType.Order, NativeType = typeof(byte) });
+            // TIPI is bound to InvoiceType.ExportImport.
+            pl.Add(new BasicDBParameter() { Name = "TIPI", Value = Dorlevel.DAL.Core.Invoice.InvoiceType.ExportImport, NativeType = typeof(byte) });
 
             return this.Fill(sql.ToString(), pl.ToArray());
 
@@ -238,7 +238,7 @@ namespace Dorlevel.DM.Core.Invoice
 			
 			List<BasicDBParameter> pl = new List<BasicDBParameter>();
             pl.Add(new BasicDBParameter() { Name = "EXPORTREFNO", Value = ExportRefNumber, NativeType = typeof(string) });
-            pl.Add(new BasicDBParameter() { Name = "TIPI", Value = Dorlevel.DAL.Core.Invoice.InvoiceType.Order, NativeType = typeof(byte) });
+            pl.Add(new BasicDBParameter() { Name = "TIPI", Value = Dorlevel.DAL.Core.Invoice.InvoiceType.ExportImport, NativeType = typeof(byte) });
 			pl.Add(new BasicDBParameter() { Name = "FTIRSIP", Value = 3, NativeType = typeof(byte) });
 			
             return this.Fill(sql.ToString(), pl.ToArray());

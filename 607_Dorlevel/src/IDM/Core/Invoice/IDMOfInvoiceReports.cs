@@ -2,7 +2,6 @@ using Dorlevel.Database;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.Core.Messaging;
 using Dorlevel.BLL.Core.Invoice.Common;
 using Dorlevel.Catalog;
 

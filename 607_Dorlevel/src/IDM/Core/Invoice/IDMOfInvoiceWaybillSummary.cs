@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Core.Messaging;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.NECO;
@@ -30,7 +29,7 @@ namespace Dorlevel.IDM.Core.Invoice
             inputData.DateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.DateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);
             inputData.Type = "H";
-            inputData.DocumentType = InvoiceCommonBLL.TypeToString(InvoiceUseType.SalesInvoice);
+            inputData.DocumentType = InvoiceCommonBLL.TypeToString(InvoiceUseType.iutSaleInvoice);
         }
     }
 }

@@ -30,25 +30,25 @@ namespace Dorlevel.DM.Core.Cash
         }
 
         /// <summary>
-        /// Fund and Expense share CO_Fund, and any unmatched type falls back to CO_Cash.
+        /// Transfer and Misc share CO_Fund, and any unmatched type falls back to CO_Cash.
         /// </summary>
         private TCashOperation GetCashOperation(KasaDAL DalObject)
         {
             switch (
                 new DBCashReceiptType(DalObject.Type).EnumValue)
             {
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.Cash:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.CurAcc:
                     return TCashOperation.CO_Cash;
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.Chek:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.ChecNote:
                     return TCashOperation.CO_Cheque;
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.Creditcard:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.Loan:
                     return TCashOperation.CO_Creditcard;
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.Fund:
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.Expense:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.Transfer:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.Misc:
                     return TCashOperation.CO_Fund;
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.ChequeKeeping:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.PromNote:
                     return TCashOperation.CO_ChequeKeep;
-                case Dorlevel.DAL.Core.Cash.CashReceiptType.Recipe:
+                case Dorlevel.DAL.Core.Cash.CashReceiptType.Invoice:
                     return TCashOperation.CO_Fiche;
                 case Dorlevel.DAL.Core.Cash.CashReceiptType.Bank:
                     return TCashOperation.CO_BankMove;

@@ -25,9 +25,9 @@ namespace Dorlevel.DM.Core.Cash
             // With the closing date set to today, entries dated today fall on or before
             // KSSONDEV_D. They are left out of the desk's balance.
             persistObject.CashLastClosedDate = DateTime.Now.Date;
-            persistObject.PrintReceiptForCash = new DBPrintType(PrintType.NULL).ObjectValue;
-            persistObject.CashBookPrintType = new DBPrint(Print.NULL).ObjectValue;
-            persistObject.WithFX = new DBYesNo(YesNo.NULL).ObjectValue;
+            persistObject.PrintReceiptForCash = new DBPrintType(PrintType.DoNotPrint).ObjectValue;
+            persistObject.CashBookPrintType = new DBPrint(Print.SinglePage).ObjectValue;
+            persistObject.WithFX = new DBYesNo(YesNo.No).ObjectValue;
             persistObject.CashLastClosedFXAmount = 0;
 
         }

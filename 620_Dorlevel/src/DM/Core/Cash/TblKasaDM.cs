@@ -258,11 +258,11 @@ namespace Dorlevel.DM.Core.Cash
             System.Text.StringBuilder strBuilderQuery = new StringBuilder();
 
             // Only the 10 oldest pending days are returned, paged in each database's own dialect.
-            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType == Dorlevel.Database.DataBaseType.MS2005)
+            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType == Dorlevel.Database.DataBaseType.MSSQL)
             {
                 strBuilderQuery.AppendLine(string.Format("SELECT TOP 10 * FROM ({0}) RESULTDATA ORDER BY TARIH ASC" ,strBuilder.ToString()  ));
             }
-            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType == Dorlevel.Database.DataBaseType.ORACLE)
+            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType == Dorlevel.Database.DataBaseType.Oracle)
             {
                 // The ordering sits inside the subquery because Oracle assigns ROWNUM before an
                 // outer ORDER BY would apply.

@@ -37,12 +37,12 @@ namespace Dorlevel.DM.Core.Cash
         {
             base.DoBeforePost(dalObject);
 
-            // Sequence 0 marks a receipt that has not been numbered yet. Cheque-keeping receipts
+            // Sequence 0 marks a receipt that has not been numbered yet. Promissory note receipts
             // never get a number from KasaNumDM.
             if (dalObject.Sequence == 0)
             {
                 if (!RCCoreLib.isInList(new DBCashReceiptType(dalObject.Type).EnumValue,
-                    CashReceiptType.ChequeKeeping))
+                    CashReceiptType.PromNote))
                 {
                     using (var tSetup = new KasaNumDM())
                     {

@@ -213,5 +213,16 @@ namespace Dorlevel.DM.Core.Cash
                 return FillBySelectQueryBuilder(sqb);
             }
         }
+
+        /// <summary>
+        /// True when a cash desk with this code exists; an empty code gives false.
+        /// </summary>
+        public bool CheckCodeIdValue(string codeValue)
+        {
+            if (codeValue == string.Empty)
+                return false;
+
+            return !fillByPKValues(codeValue).IsEmpty;
+        }
     }
 }

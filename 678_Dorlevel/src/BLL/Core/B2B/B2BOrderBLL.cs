@@ -7,44 +7,29 @@ using System.Data.SqlClient;
 
 using Dorlevel.NECO;
 using Dorlevel.Database;
-using Dorlevel.Database.Entities;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.Locator;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCDBConnection;
 
 using Dorlevel.Core;
-using Dorlevel.Core.Resources.Exceptions;
-using Dorlevel.Core.VirtualProperties;
 
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 
-using Dorlevel.BLL.Core.Security;
 using Dorlevel.BLL.Core.Invoice;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.BLL.Core.B2B.Common;
 using Dorlevel.BLL.ROP;
 
 using System.Data.OleDb;
-using Dorlevel.MsSql.Enums;
 using System.Data.SqlTypes;
 using Dorlevel.Forerunner;
 using Dorlevel.Proxy.NTF;
 using Dorlevel.DAL.EMail;
-using Dorlevel.Database.XConstra;
 
-using RReport = Dorlevel.DAL.Core.B2B.Report.ReportDefinition;
-using RField = Dorlevel.DAL.Core.B2B.Report.FieldItem;
-using RResult = Dorlevel.DAL.Core.B2B.Report.Result;
-using RPager = Dorlevel.DAL.Core.B2B.Report.Pager;
-using RParam = Dorlevel.DAL.Core.B2B.Report.Param;
-using RComplexCondition = Dorlevel.DAL.Core.B2B.Report.ComplexCondition;
-using Dorlevel.BLL.Application;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
 using Dorlevel.DM.ROP;
 using Dorlevel.Resource.Common;
-using Dorlevel.DAL.Core.B2B.Common;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.Database.RCCommand;
 
@@ -430,7 +415,7 @@ namespace Dorlevel.BLL.Core.B2B
                         childColumns.Add(GetDataColumnByName(fChildRelFields[i]));
                     }
 
-                    queryBuilder.AddRelation(parentColumns.ToArray(), childColumns.ToArray(), DataCardinality.OneToMany);
+                    queryBuilder.AddRelation(parentColumns.ToArray(), childColumns.ToArray(), DataCardinality.Multiple);
                     queryBuilder.XDALPSupport = true;
 
                     using (IDbCommand command = DBConnection.CreateCommand())
@@ -502,7 +487,7 @@ namespace Dorlevel.BLL.Core.B2B
             //eğer cache'te yok ise sıfırdan oluştur.
             if (RCCoreLib.NotAssigned(returnValue))
             {
-                ROPCache.CreateObject(EROPObjects.ORDER_PROCESSOR, TimeSpan.FromMinutes(1), multiBusinessKey, null, out guid);
+                ROPCache.CreateObject(ORDER_PROCESSOR, TimeSpan.FromMinutes(1), multiBusinessKey, null, out guid);
                 returnValue = guid.ToString();
             }
 
@@ -513,7 +498,7 @@ namespace Dorlevel.BLL.Core.B2B
         {
             string multiBusinessKey = businessKey + "_" + MODULE_ID + "_" + ORDER_PROGRAM_ID;
             Guid guid;
-            OrderProcessor orderProc = ROPCache.CreateObject(EROPObjects.ORDER_PROCESSOR, TimeSpan.FromMinutes(1), multiBusinessKey, null, out guid) as OrderProcessor;
+            OrderProcessor orderProc = ROPCache.CreateObject(ORDER_PROCESSOR, TimeSpan.FromMinutes(1), multiBusinessKey, null, out guid) as OrderProcessor;
             orderProc.fData = ordEDAL;
             return guid;
         }
@@ -522,7 +507,7 @@ namespace Dorlevel.BLL.Core.B2B
         {
             string multiBusinessKey = businessKey + "_" + MODULE_ID + "_" + ORDER_PROGRAM_ID;
             Guid guid;
-            OrderProcessor orderProc = ROPCache.CreateObject(EROPObjects.ORDER_PROCESSOR, TimeSpan.FromMinutes(1), multiBusinessKey, Description, out guid) as OrderProcessor;
+            OrderProcessor orderProc = ROPCache.CreateObject(ORDER_PROCESSOR, TimeSpan.FromMinutes(1), multiBusinessKey, Description, out guid) as OrderProcessor;
             orderProc.fData = ordEDAL;
             return guid;
         }
@@ -573,7 +558,7 @@ namespace Dorlevel.BLL.Core.B2B
             SQLColumnSort[] masterSorting = null;
             if (FromOrderTakip && !RCCoreLib.ValidArray(masterViewOrder))
             {
-                masterSorting = new SQLColumnSort[] { new SQLColumnSort("FATIRS_NO") { SortType = SQLSortType.Desc } };
+                masterSorting = new SQLColumnSort[] { new SQLColumnSort("FATIRS_NO") { SortType = SQLSortType.Descending } };
             }
             else
             {
@@ -582,7 +567,7 @@ namespace Dorlevel.BLL.Core.B2B
             SQLColumnSort[] detailSorting = null;
             if (FromDetailTakip && !RCCoreLib.ValidArray(detailViewOrder))
             {
-                detailSorting = new SQLColumnSort[] { new SQLColumnSort("STOK_ADI") { SortType = SQLSortType.Asc } };
+                detailSorting = new SQLColumnSort[] { new SQLColumnSort("STOK_ADI") { SortType = SQLSortType.Ascending } };
             }
             else
             {

@@ -133,7 +133,7 @@ namespace Dorlevel.BLL.Core.Budget
         {
             // Cash asset components post the same unsigned value to both the cash account and the
             // account code. All other usages post only when a balance sheet account code is set.
-            if (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.NakitVarliklar)
+            if (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseAccountCashAccount)
             {
                 AddtoBalanceTable(FInfoDAL.ComponentId, FInfoDAL.CashAccCode, Value);
                 AddtoBalanceTable(FInfoDAL.ComponentId, FInfoDAL.AccountCode, Value);
@@ -144,19 +144,19 @@ namespace Dorlevel.BLL.Core.Budget
                 {
                     switch (FInfoDAL.AccountCodeUsage)
                     {
-                        case ComponentAccountCodeUsage.Aktif_Borc_Senet_Hesabi:
-                        case ComponentAccountCodeUsage.Aktif_Gecici_Hesap:
+                        case ComponentAccountCodeUsage.UseIncomeExpenseBSheetCode:
+                        case ComponentAccountCodeUsage.UseOnlyBSheetCode:
                             // Negated when an expense is booked to an asset account, or income to
                             // a liability account.
-                            if ((FInfoDAL.ComponentAccountType == AccountType.Gider && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Aktif) ||
-                                (FInfoDAL.ComponentAccountType == AccountType.Gelir && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Pasif))
+                            if ((FInfoDAL.ComponentAccountType == AccountType.Expense && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Asset) ||
+                                (FInfoDAL.ComponentAccountType == AccountType.Income && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Liability))
                             {
                                 Value = -1 * Value;
                             }
                             break;
-                        case ComponentAccountCodeUsage.Pasif_Borc_Senet_Hesabi:
-                            if ((FInfoDAL.ComponentAccountType == AccountType.Aktif && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Aktif) ||
-                               (FInfoDAL.ComponentAccountType == AccountType.Pasif && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Pasif))
+                        case ComponentAccountCodeUsage.UseAll:
+                            if ((FInfoDAL.ComponentAccountType == AccountType.Asset && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Asset) ||
+                               (FInfoDAL.ComponentAccountType == AccountType.Liability && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Liability))
                             {
                                 Value = -1 * Value;
                             }
@@ -183,9 +183,9 @@ namespace Dorlevel.BLL.Core.Budget
             {
                 // This condition must stay identical to the one in AddtoCashFlowTable, so that the
                 // cash account balance and the cash flow carry the same sign.
-                if ((FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Aktif_Borc_Senet_Hesabi && FInfoDAL.ComponentAccountType == AccountType.Gider) ||
-                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Pasif_Borc_Senet_Hesabi && FInfoDAL.ComponentAccountType == AccountType.Aktif) ||
-                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Pasif_Gecici_Hesap && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Pasif)
+                if ((FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseIncomeExpenseBSheetCode && FInfoDAL.ComponentAccountType == AccountType.Expense) ||
+                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseAll && FInfoDAL.ComponentAccountType == AccountType.Asset) ||
+                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseBalanceSheetCode && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Liability)
                     )
                 {
                     TermValue = -1 * TermValue;
@@ -303,7 +303,7 @@ namespace Dorlevel.BLL.Core.Budget
         {
             // Liability and expense taxes are stored negative, so in ProcessTaxValues they go to
             // the balance sheet and not to the cash flow.
-            if (FInfoDAL.ComponentAccountType == AccountType.Pasif || FInfoDAL.ComponentAccountType == AccountType.Gider)
+            if (FInfoDAL.ComponentAccountType == AccountType.Liability || FInfoDAL.ComponentAccountType == AccountType.Expense)
             {
                 TermValue = -1 * TermValue;
             }
@@ -345,9 +345,9 @@ namespace Dorlevel.BLL.Core.Budget
                 string CashTableKey = GetCashTableKey(FInfoDAL, TermInd);
                 // Same sign rule as in AddCashAcctoBalanceTable. A change to one must be made in
                 // both.
-                if ((FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Aktif_Borc_Senet_Hesabi && FInfoDAL.ComponentAccountType == AccountType.Gider) ||
-                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Pasif_Borc_Senet_Hesabi && FInfoDAL.ComponentAccountType == AccountType.Aktif) ||
-                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Pasif_Gecici_Hesap && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Pasif)
+                if ((FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseIncomeExpenseBSheetCode && FInfoDAL.ComponentAccountType == AccountType.Expense) ||
+                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseAll && FInfoDAL.ComponentAccountType == AccountType.Asset) ||
+                    (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseBalanceSheetCode && FInfoDAL.BalanceSheetCodeAccountType == AccountType.Liability)
                     )
                 {
                     TermValue = -1 * TermValue;
@@ -479,22 +479,22 @@ namespace Dorlevel.BLL.Core.Budget
                 {
                     // An installment type not listed here keeps the previous offset, or -1 for the
                     // first row.
-                    case InstallmentType.ıtPeşin:
+                    case InstallmentType.Cash:
                         OdeInd = 0;
                         break;
-                    case InstallmentType.ıtGun:
+                    case InstallmentType.Day:
                         // The offset is the term number of the shifted date minus the term number
                         // of the start date. A date after the last term yields a number one past
                         // the last term.
                         OdeInd = GetTermNumber(ldt.AddDays(lOdeInfo.InstallmentLength)) - beginfound;
                         break;
-                    case InstallmentType.ıtHafta:
+                    case InstallmentType.Week:
                         OdeInd = GetTermNumber(ldt.AddDays(7 * lOdeInfo.InstallmentLength)) - beginfound;
                         break;
-                    case InstallmentType.ıtAy:
+                    case InstallmentType.Month:
                         OdeInd = GetTermNumber(ldt.AddMonths(lOdeInfo.InstallmentLength)) - beginfound;
                         break;
-                    case InstallmentType.ıtTarih:
+                    case InstallmentType.Quarter:
                         // For this type, each length unit counts as three months.
                         OdeInd = GetTermNumber(ldt.AddMonths(3 * lOdeInfo.InstallmentLength)) - beginfound;
                         break;
@@ -530,18 +530,18 @@ namespace Dorlevel.BLL.Core.Budget
                 {
                     switch (FInfoDAL.AccountCodeUsage)
                     {
-                        case ComponentAccountCodeUsage.Gecici_Hesap:
-                        case ComponentAccountCodeUsage.NakitVarliklar:
-                        case ComponentAccountCodeUsage.Pasif_Borc_Senet_Hesabi:
+                        case ComponentAccountCodeUsage.UseOnlyAccountCode:
+                        case ComponentAccountCodeUsage.UseAccountCashAccount:
+                        case ComponentAccountCodeUsage.UseAll:
                             AddtoBalanceTable(FInfoDAL.ComponentId, FInfoDAL.AccountCode, FInfoDAL.PlannedAmount);
                             break;
-                        case ComponentAccountCodeUsage.Vergi_Hesaplama_Yok:
+                        case ComponentAccountCodeUsage.UseCashAccount:
                             AddtoBalanceTable(FInfoDAL.ComponentId, FInfoDAL.CashAccCode, FInfoDAL.PlannedAmount);
                             // An index of -1 gives the cash key the term "0", so this amount is
                             // not tied to any term.
                             AddtoCashFlowTable(FInfoDAL, -1, FInfoDAL.PlannedAmount);
                             break;
-                        case ComponentAccountCodeUsage.Pasif_Gecici_Hesap:
+                        case ComponentAccountCodeUsage.UseBalanceSheetCode:
                             AddtoBalanceTable(FInfoDAL.ComponentId, FInfoDAL.BalanceSheetAccCode, FInfoDAL.PlannedAmount);
                             Installments = GetPayments(FInfoDAL.ComponentId, 0);
                             FTermDAL.MoveFirst();
@@ -647,7 +647,7 @@ namespace Dorlevel.BLL.Core.Budget
             {
                 // The untaxed planned amount goes to the account code in addition to the
                 // installment or component postings below.
-                if (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.Pasif_Borc_Senet_Hesabi)
+                if (FInfoDAL.AccountCodeUsage == ComponentAccountCodeUsage.UseAll)
                 {
                     AddtoBalanceTable(FInfoDAL.ComponentId, FInfoDAL.AccountCode, FInfoDAL.PlannedAmount);
                 }
@@ -853,7 +853,7 @@ namespace Dorlevel.BLL.Core.Budget
                 lDAL.AccountCode = keyArr[1];
                 lDAL.ComponentId = Convert.ToInt32(keyArr[0]);
                 lDAL.Amount = Convert.ToDouble(item.Value);
-                lDAL.BalanceValueType = BalanceValueType.ButceDegeri;
+                lDAL.BalanceValueType = BalanceValueType.Planned;
                 lDAL.CommitNewRecord();
             }
 

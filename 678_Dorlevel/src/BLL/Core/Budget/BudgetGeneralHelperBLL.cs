@@ -4,14 +4,9 @@ using System.Collections;
 using Dorlevel.Customization.Compiler;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.CEDefinition;
 using Dorlevel.DM.Core.Budget;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.DAL.Core.General;
-using Dorlevel.DM.Core.General;
 using System.Transactions;
-using Dorlevel.RC.Budget.Expression;
-using Dorlevel.Budget.Common;
 
 namespace Dorlevel.BLL.Core.Budget
 {
@@ -26,20 +21,20 @@ namespace Dorlevel.BLL.Core.Budget
             // again.
             TermValuePropertyTable = new Hashtable();
             TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantity");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.AmountPrice), "ActualAmount");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.AmountFXPrice), "ActualPrice");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FXAmountPrice), "ActualFXAmount");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAmount");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.Price), "ActualPrice");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualFXAmount");
             TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualFXPrice");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FirmFXAmountPrice), "ActualFirmFXAmount");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FirmFXAmount), "ActualFirmFXAmount");
             TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FirmFXPrice), "ActualFirmFXPrice");
 
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.Quantity), "PlanQuantity");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.AmountPrice), "PlanAmount");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.AmountFXPrice), "PlanPrice");
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FXAmountPrice), string.Empty);
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FXPrice), string.Empty);
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FirmFXAmountPrice), string.Empty);
-            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FirmFXPrice), string.Empty);
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantity");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAmount");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.Price), "PlanPrice");
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FXAmount), string.Empty);
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FXPrice), string.Empty);
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FirmFXAmount), string.Empty);
+            TermValuePropertyTable.Add(ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FirmFXPrice), string.Empty);
             return TermValuePropertyTable;
         }
 
@@ -92,7 +87,7 @@ namespace Dorlevel.BLL.Core.Budget
         {
             ProviderData _Info = FPInfoData.PlannedInfo;
             
-            TermValue.PlanAmount = GetFormerYearPlannedReportValue(ProviderDataType.AmountPrice, _Info.AmountPrice);
+            TermValue.PlanAmount = GetFormerYearPlannedReportValue(ProviderDataType.Amount, _Info.AmountPrice);
             TermValue.PlanQuantity = GetFormerYearPlannedReportValue(ProviderDataType.Quantity, _Info.Quantity);
         }
 
@@ -124,9 +119,9 @@ namespace Dorlevel.BLL.Core.Budget
                         // DestPropertyInfo is the ProviderData property read. Both are looked up
                         // by string, so renaming a property breaks this only at run time.
                         SourcePropertyInfo = _Type.GetProperty(_PropertyName);
-                        // The price types read the same info as their amount types: AmountFXPrice
+                        // The price types read the same info as their amount types: Price
                         // uses AmountPrice, FXPrice uses FXAmountPrice and FirmFXPrice uses
-                        // FirmFXAmountPrice. For example, Actual with AmountFXPrice fills
+                        // FirmFXAmountPrice. For example, Actual with Price fills
                         // ActualPrice from ActualInfo.AmountPrice.
                         DestPropertyInfo = _DALType.GetProperty(ProviderDataTable[_PDType].ToString());
                         SourcePropertyInfo.SetValue(TermValue,
@@ -208,21 +203,21 @@ namespace Dorlevel.BLL.Core.Budget
         {
             // Every type listed here needs an entry in both factories' property tables and in
             // GetProviderDataTable.
-            return new List<ProviderDataType>() { ProviderDataType.Quantity, ProviderDataType.AmountPrice,
-                                                  ProviderDataType.FXAmountPrice, ProviderDataType.FirmFXAmountPrice,
-                                                  ProviderDataType.AmountFXPrice, ProviderDataType.FXPrice, ProviderDataType.FirmFXPrice }.ToArray();
+            return new List<ProviderDataType>() { ProviderDataType.Quantity, ProviderDataType.Amount,
+                                                  ProviderDataType.FXAmount, ProviderDataType.FirmFXAmount,
+                                                  ProviderDataType.Price, ProviderDataType.FXPrice, ProviderDataType.FirmFXPrice }.ToArray();
         }
 
         public static ProviderType[] GetProviderTypes()
         {
-            return new List<ProviderType>() { ProviderType.Actual, ProviderType.Planned }.ToArray();
+            return new List<ProviderType>() { ProviderType.Actual, ProviderType.Plan }.ToArray();
         }
 
 
         public static string GetTableKey(ProviderType PType, ProviderDataType PDType)
         {
-            // The key is the two enum names joined, so Planned and Quantity give
-            // "PlannedQuantity". Both factories build their tables with this key.
+            // The key is the two enum names joined, so Plan and Quantity give
+            // "PlanQuantity". Both factories build their tables with this key.
             return PType.ToString() + PDType.ToString();
         }
 
@@ -230,7 +225,7 @@ namespace Dorlevel.BLL.Core.Budget
         public static Hashtable GetInfoTable()
         {
             return new Hashtable() { { ProviderType.Actual, "ActualInfo" }, 
-                                    { ProviderType.Planned, "PlannedInfo" } };
+                                    { ProviderType.Plan, "PlannedInfo" } };
         }
 
         public static Hashtable GetProviderDataTable()
@@ -238,10 +233,10 @@ namespace Dorlevel.BLL.Core.Budget
             // The price types map onto the amount properties, which lets both share one stored
             // info.
             return new Hashtable() { { ProviderDataType.Quantity, "Quantity" }, 
-                                     { ProviderDataType.AmountPrice, "AmountPrice" }, 
-                                     { ProviderDataType.FXAmountPrice, "FXAmountPrice" },
-                                     { ProviderDataType.FirmFXAmountPrice, "FirmFXAmountPrice" },
-                                     { ProviderDataType.AmountFXPrice, "AmountPrice" }, 
+                                     { ProviderDataType.Amount, "AmountPrice" }, 
+                                     { ProviderDataType.FXAmount, "FXAmountPrice" },
+                                     { ProviderDataType.FirmFXAmount, "FirmFXAmountPrice" },
+                                     { ProviderDataType.Price, "AmountPrice" }, 
                                      { ProviderDataType.FXPrice, "FXAmountPrice" },
                                      { ProviderDataType.FirmFXPrice, "FirmFXAmountPrice" } };
 
@@ -257,19 +252,19 @@ namespace Dorlevel.BLL.Core.Budget
             // with "Version" appended. Price types read the same stored column as their amount
             // type, and the planned FX types have none.
             return new Hashtable() { { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantityInfo" },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.AmountPrice), "ActualAmountPriceInfo" },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FXAmountPrice), "ActualFXAmountPriceInfo" },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FirmFXAmountPrice), "ActualFirmFXAmountPriceInfo" },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.AmountFXPrice), "ActualAmountPriceInfo" },
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAmountPriceInfo" },
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualFXAmountPriceInfo" },
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FirmFXAmount), "ActualFirmFXAmountPriceInfo" },
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.Price), "ActualAmountPriceInfo" },
                                     { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualFXAmountPriceInfo" },
                                     { ProviderTermValueHelper.GetTableKey(ProviderType.Actual, ProviderDataType.FirmFXPrice), "ActualFirmFXAmountPriceInfo" },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.Quantity), "PlanQuantityInfo" },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.AmountPrice), "PlanAmountPriceInfo" }, 
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FXAmountPrice), string.Empty }, 
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FirmFXAmountPrice), string.Empty }, 
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.AmountFXPrice), "PlanAmountPriceInfo" }, 
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FXPrice), string.Empty },
-                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Planned, ProviderDataType.FirmFXPrice), string.Empty } };
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantityInfo" },
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAmountPriceInfo" }, 
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FXAmount), string.Empty }, 
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FirmFXAmount), string.Empty }, 
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.Price), "PlanAmountPriceInfo" }, 
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FXPrice), string.Empty },
+                                    { ProviderTermValueHelper.GetTableKey(ProviderType.Plan, ProviderDataType.FirmFXPrice), string.Empty } };
         }
 
         /// <summary>

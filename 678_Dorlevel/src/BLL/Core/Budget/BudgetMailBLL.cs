@@ -1,17 +1,11 @@
 using Dorlevel.Database;
-using Dorlevel.Database.ExceptionManagement;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.LoginInfo;
 using Dorlevel.Renderer;
 using Dorlevel.Forerunner;
 using Dorlevel.Core;
-using Dorlevel.Core.Mail;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.DM.Core.Budget;
-using Dorlevel.Core.LangResource;
-using Dorlevel.DMT.Core.Budget.TemplateBase;
 using Dorlevel.DAL.Common.UserManagement;
-using Dorlevel.Core.Exception;
 using Dorlevel.NECO;
 using Dorlevel.Core.UI;
 
@@ -54,6 +48,47 @@ namespace Dorlevel.BLL.Core.Budget
         public string[] GetBudgetAdminMails(int BudgetId)
         {
             return InternalGetMails("NSF_ADMINMAILGETIR", BudgetId);
+        }
+
+        /// <summary>
+        /// The addresses a mail function of the database lists for the budget, one a row.
+        /// </summary>
+        private string[] InternalGetMails(string FunctionName, int BudgetId)
+        {
+            System.Collections.Generic.List<string> Result = new System.Collections.Generic.List<string>();
+            using (Dorlevel.Database.RCDBConnection.IRCDBConnection conn = Dorlevel.Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection() as Dorlevel.Database.RCDBConnection.IRCDBConnection)
+            using (Dorlevel.Database.RCCommand.IRCDBCommand cmd = conn.CreateRCCommand())
+            {
+                cmd.CommandText = "SELECT * FROM " + RCDBCoreLib.GetDBFunctionCall(FunctionName + "(" + RCDBCoreLib.GetParam("BID") + ")");
+                cmd.AddParameter("BID", System.Data.DbType.Int32, BudgetId);
+                using (Dorlevel.Database.RCReader.RCDBReader reader = cmd.ExecuteReader() as Dorlevel.Database.RCReader.RCDBReader)
+                {
+                    while (reader.Read())
+                        Result.Add(reader.GetDBField(0).AsString);
+                }
+            }
+            return Result.ToArray();
+        }
+
+        /// <summary>
+        /// The mail address of the user whose role on the budget changed; empty when the user has
+        /// none.
+        /// </summary>
+        public string[] GetBudgetRoleToAddress(int BranchId, int BudgetId, short UserId, BudgetUserRole UserRole)
+        {
+            return GetUserMails(UserId);
+        }
+
+        internal static string[] GetUserMails(short UserId)
+        {
+            using (Dorlevel.Database.RCDBConnection.IRCDBConnection conn = Dorlevel.Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection() as Dorlevel.Database.RCDBConnection.IRCDBConnection)
+            using (Dorlevel.Database.RCCommand.IRCDBCommand cmd = conn.CreateRCCommand())
+            {
+                cmd.CommandText = "SELECT EMAIL FROM KULLANP WHERE KULLANICI_NO = " + RCDBCoreLib.GetParam("UID");
+                cmd.AddParameter("UID", System.Data.DbType.Int16, UserId);
+                string Mail = cmd.ExecuteScalarByDBField().AsString;
+                return string.IsNullOrEmpty(Mail) ? new string[0] : new string[] { Mail };
+            }
         }
 
     }

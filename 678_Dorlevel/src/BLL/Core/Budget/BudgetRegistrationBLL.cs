@@ -31,7 +31,7 @@ namespace Dorlevel.BLL.Core.Budget
 
         public DataTable GetGeneratedBudgetTems(BudgetTermType TermType, DateTime StartDate, int TermCount)
         {
-            ITermGenerator tg = TermGeneratorFactory.GetTermGenerator(TermType);
+            TermGenerator tg = TermGeneratorFactory.GetTermGenerator(TermType);
             return tg.GenerateTerms(StartDate, TermCount);
         }
 
@@ -42,22 +42,22 @@ namespace Dorlevel.BLL.Core.Budget
         public TermControlResult ControlTerms(DataTable TermTable)
         {
             if (TermTable.Rows.Count < 1)
-                return new TermControlResult { TermNumber = -1, Result = BudgetTermControlResultType.HasNoTerms };
+                return new TermControlResult { TermNumber = -1, Result = BudgetTermControlResultType.NoTerms };
 
             if (GreaterBeginDate(TermTable.Rows[0]))
-                return new TermControlResult { TermNumber = 0, Result = BudgetTermControlResultType.BeginDateGreaterThanEndDate };
+                return new TermControlResult { TermNumber = 0, Result = BudgetTermControlResultType.GreaterBeginDate };
 
             for (int i = 1; i < TermTable.Rows.Count; i++)
             {
                 if (GreaterBeginDate(TermTable.Rows[i]))
-                    return new TermControlResult { TermNumber = i, Result = BudgetTermControlResultType.BeginDateGreaterThanEndDate};
+                    return new TermControlResult { TermNumber = i, Result = BudgetTermControlResultType.GreaterBeginDate};
 
                 if (OverrlappingTerms(TermTable.Rows[i], TermTable.Rows[i - 1]))
-                return new TermControlResult { TermNumber = i, Result = BudgetTermControlResultType.TermsOverlap };
+                return new TermControlResult { TermNumber = i, Result = BudgetTermControlResultType.OverlappingTerms };
             }
 
-            // NoError also carries TermNumber 0, so callers must test Result, not TermNumber.
-            return new TermControlResult { TermNumber = 0, Result = BudgetTermControlResultType.NoError };
+            // Ok also carries TermNumber 0, so callers must test Result, not TermNumber.
+            return new TermControlResult { TermNumber = 0, Result = BudgetTermControlResultType.Ok };
 
         }
     }

@@ -34,9 +34,9 @@ namespace Dorlevel.BLL.Core.Budget
 
         private void InternalExecute(IDOfBudgetReportAJM BudgetAJMData)
         {
-            // The status becomes DoingNow first. If a later step throws, Finished is never written
-            // and the status stays DoingNow.
-            UpdateReportStatus(BudgetAJMData.BudgetId, BudgetReportStatus.DoingNow);
+            // The status becomes Running first. If a later step throws, Finished is never written
+            // and the status stays Running.
+            UpdateReportStatus(BudgetAJMData.BudgetId, BudgetReportStatus.Running);
             using (BudgetReportBLL butceReportBLL = new BudgetReportBLL())
             {
                 butceReportBLL.PrepareReport(BudgetAJMData.BudgetId, String.Empty);
@@ -44,11 +44,11 @@ namespace Dorlevel.BLL.Core.Budget
 
             //Butcenin AJM calistirmasiysa, Periodik Dönem Sonu Bilançosu hazýrlamasý
 
-            if (BudgetAJMData.BudgetAJMExecution == BudgetAJMExecutionType.BUDGETAJMEXECUTION_BUDGETPREPARE)
+            if (BudgetAJMData.BudgetAJMExecution == BudgetAJMExecutionType.Periodic)
             {
                 using (BudgetBalanceSheetBLL butceBalanceSheetBLL = new BudgetBalanceSheetBLL())
                 {
-                    // The term balance sheets are built only for BUDGETPREPARE runs, not for other
+                    // The term balance sheets are built only for Periodic runs, not for other
                     // report runs.
                     butceBalanceSheetBLL.PrepareBalanceSheetforEachTerm(BudgetAJMData.BudgetId);
                 }
@@ -64,7 +64,7 @@ namespace Dorlevel.BLL.Core.Budget
         {
             // This default is kept for any schedule type the switch does not list, and then no job
             // id is saved.
-            AJMStatus status = AJMStatus.FailWithError;
+            AJMStatus status = AJMStatus.asERROR;
             int? jobId = null;
             using (AJMServiceFactory factory = AJMServiceFactory.NewFactory())
             {
@@ -72,8 +72,8 @@ namespace Dorlevel.BLL.Core.Budget
                 {
                     // One-off and cron schedules both use DelegateJOBOnce, so AJMRecurData must be
                     // an AJMRecurOnce here or the cast throws.
-                    case AJMScheduleType.SCHEDULETYPE_ONECE:
-                    case AJMScheduleType.SCHEDULETYPE_CRONEXPRESSION:
+                    case AJMScheduleType.astOnce:
+                    case AJMScheduleType.astCronExpression:
                         {
                             //Bir kez çalýþacak NAJM kaydý oluþturulur JobId donecek.
                             status = factory.Channel.DelegateJOBOnce(
@@ -83,7 +83,7 @@ namespace Dorlevel.BLL.Core.Budget
                                 out jobId);
                             break;
                         }
-                    case AJMScheduleType.SCHEDULETYPE_DAILY:
+                    case AJMScheduleType.astDaily:
                         {
                             //Gunluk calistirilacak bir AJM Kaydý.
                             status = factory.Channel.DelegateJOBDaily(
@@ -93,7 +93,7 @@ namespace Dorlevel.BLL.Core.Budget
                                 out jobId);
                             break;
                         }
-                    case AJMScheduleType.SCHEDULETYPE_WEEKLY:
+                    case AJMScheduleType.astWeekly:
                         {
                             //Haftalik calistirilacak bir AJM Kaydý.
                             status = factory.Channel.DelegateJOBWeekly(
@@ -103,7 +103,7 @@ namespace Dorlevel.BLL.Core.Budget
                                 out jobId);
                             break;
                         }
-                    case AJMScheduleType.SCHEDULETYPE_MONTHLY:
+                    case AJMScheduleType.astMonthly:
                         {
                             //Aylik calistirilacak bir AJM Kaydý.
                             status = factory.Channel.DelegateJOBMonthly(
@@ -117,8 +117,8 @@ namespace Dorlevel.BLL.Core.Budget
 
                 // Cron jobs never store their id on the budget. Other types store it only when the
                 // call did not fail and an id came back.
-                if (inputData.ScheduleType != AJMScheduleType.SCHEDULETYPE_CRONEXPRESSION &&
-                    status != AJMStatus.FailWithError && jobId.HasValue)
+                if (inputData.ScheduleType != AJMScheduleType.astCronExpression &&
+                    status != AJMStatus.asERROR && jobId.HasValue)
                 {
                     // Only a positive id replaces the budget's stored job.
                     if (jobId > 0 && jobId.HasValue)
@@ -155,10 +155,10 @@ namespace Dorlevel.BLL.Core.Budget
         {
             switch (ScheduleType)
             {
-                case AJMScheduleType.SCHEDULETYPE_DAILY: { return typeof(AJMRecurDaily); }
-                case AJMScheduleType.SCHEDULETYPE_MONTHLY: { return typeof(AJMRecurMonthly); }
-                case AJMScheduleType.SCHEDULETYPE_WEEKLY: { return typeof(AJMRecurWeekly); }
-                case AJMScheduleType.SCHEDULETYPE_ONECE: { return typeof(AJMRecurOnce); }
+                case AJMScheduleType.astDaily: { return typeof(AJMRecurDaily); }
+                case AJMScheduleType.astMonthly: { return typeof(AJMRecurMonthly); }
+                case AJMScheduleType.astWeekly: { return typeof(AJMRecurWeekly); }
+                case AJMScheduleType.astOnce: { return typeof(AJMRecurOnce); }
             };
             return null;
         }
@@ -204,14 +204,14 @@ namespace Dorlevel.BLL.Core.Budget
             try
             {
                 // Input that is not an IDOfBudgetReportAJM reaches InternalExecute as null, and
-                // the exception that follows becomes FailWithError.
+                // the exception that follows becomes asERROR.
                 InternalExecute(inputData as IDOfBudgetReportAJM);
-                return AJMStatus.Success;
+                return AJMStatus.asOK;
             }
             catch (Exception)
             {
-                // Every exception maps to FailWithError, and its details are not kept.
-                return AJMStatus.FailWithError;
+                // Every exception maps to asERROR, and its details are not kept.
+                return AJMStatus.asERROR;
             }
         }
 

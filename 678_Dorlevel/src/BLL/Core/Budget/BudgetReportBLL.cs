@@ -10,7 +10,6 @@ using Dorlevel.Forerunner;
 using System.Workflow.ComponentModel.Serialization;
 using Dorlevel.Customization.Compiler;
 using Dorlevel.DAL.Common;
-using Dorlevel.Database.Query;
 using Dorlevel.Catalog;
 using Dorlevel.Database;
 using Dorlevel.Resource.Common;

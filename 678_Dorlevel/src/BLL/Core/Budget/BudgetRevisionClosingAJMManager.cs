@@ -4,7 +4,6 @@ namespace Dorlevel.BLL.Core.Budget
     using Dorlevel.DAL.Core.Budget;
     using Dorlevel.Core.Data;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.ServiceBrokers;
     using Dorlevel.DM.Core.Budget;
     using Dorlevel.Proxy.AJM;
     using Dorlevel.Proxy.AJMExecute;
@@ -15,7 +14,7 @@ namespace Dorlevel.BLL.Core.Budget
     /// Revises or copies a budget as a background job. MakeCopyRevision hands the input to the job
     /// service, and Execute does the work when the job runs.
     /// </summary>
-    public class BudgetRevisionClosingAJMManager : DRAVEVIA, IAJMExecute
+    public class BudgetRevisionClosingAJMManager : NECO.DRAVEVIA, IAJMExecute
     {
         /// <summary>
         /// Builds the new budget header from the input code, name and description, then lets
@@ -64,23 +63,23 @@ namespace Dorlevel.BLL.Core.Budget
 
         /// <summary>
         /// Schedules a single run under the current logon. AJMRecurData must be an AJMRecurOnce, or
-        /// the cast throws. The result stays ERROR unless the service reports otherwise.
+        /// the cast throws. The result stays asERROR unless the service reports otherwise.
         /// </summary>
         public AJMStatus MakeCopyRevision(Dorlevel.DAL.Core.Budget.BudgetRevisionClosingID inputData)
         {
-            AJMStatus Retval = AJMStatus.ERROR;
+            AJMStatus Retval = AJMStatus.asERROR;
             int? jobId = null;
             using (AJMServiceFactory factory = AJMServiceFactory.NewFactory())
             {
                 Retval = factory.Channel.DelegateJOBOnce(Dorlevel.Database.LogonDetail.currentLogonDetail,
-                                Catalog.Catalogs.BLL.Core.Budget.BUDGET_REV_CLOSE_AJMMANAGER, inputData, (AJMRecurOnce)inputData.AJMRecurData, ref jobId);
+                                Catalog.Catalogs.BLL.Core.Budget.BUDGET_REV_CLOSE_AJMMANAGER, inputData, (AJMRecurOnce)inputData.AJMRecurData, out jobId);
             }
 
             return Retval;
         }
 
         /// <summary>
-        /// Any type other than Revision is treated as a copy. Every exception is returned as ERROR,
+        /// Any type other than Revision is treated as a copy. Every exception is returned as asERROR,
         /// including a null or wrong input type.
         /// </summary>
         public AJMStatus Execute(NECOInputData inputData)
@@ -92,11 +91,11 @@ namespace Dorlevel.BLL.Core.Budget
                 else
                     this.CopyBudget(inputData as BudgetRevisionClosingID);
 
-                return AJMStatus.COMPLETED;
+                return AJMStatus.asOK;
             }
             catch (Exception)
             {
-                return AJMStatus.ERROR;
+                return AJMStatus.asERROR;
             }
         }
 

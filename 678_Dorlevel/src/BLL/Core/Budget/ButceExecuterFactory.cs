@@ -6,7 +6,7 @@ namespace Dorlevel.BLL.Core.Budget
     /// <summary>
     /// Base for executers that work over a date range with given provider info.
     /// </summary>
-    public class CTSBaseExecuter: DataProviderExecuterBase
+    public abstract class CTSBaseExecuter: DataProviderExecuterBase
     {
         protected DateTime FStartDate, FEndDate;
         protected IProviderInfo FProviderInfo;

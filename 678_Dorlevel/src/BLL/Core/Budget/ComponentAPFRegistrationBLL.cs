@@ -12,7 +12,6 @@ using Dorlevel.DAL.Core.Budget;
 using System.Collections;
 using Dorlevel.DM.Core.Budget;
 using Dorlevel.Core.Serialization;
-using Dorlevel.Database.DM;
 using System.Reflection;
 
 namespace Dorlevel.BLL.Core.Budget
@@ -58,7 +57,7 @@ namespace Dorlevel.BLL.Core.Budget
         /// <returns></returns>
         private static string GetColumnsKey(ProviderType PType, ProviderDataType PDataType)
         {
-            // Keys look like "Plan&ActualUnitPrice". They come from enum names, so every table
+            // Keys look like "Plan&Price". They come from enum names, so every table
             // below must be built through this method for lookups to match.
             return PType.ToString() + '&' + PDataType.ToString();
         }
@@ -88,9 +87,9 @@ namespace Dorlevel.BLL.Core.Budget
 
             // Keyed by the ProviderDataType value itself, not by a column key. Only these three
             // data types have entries, so revised values can be read only for them.
-            Result.Add(ProviderDataType.ActualAmountPrice, "Amount");
-            Result.Add(ProviderDataType.ActualQuantity, "Quantity");
-            Result.Add(ProviderDataType.ActualUnitPrice, "Price");
+            Result.Add(ProviderDataType.Amount, "Amount");
+            Result.Add(ProviderDataType.Quantity, "Quantity");
+            Result.Add(ProviderDataType.Price, "Price");
 
             return Result;
         }
@@ -107,21 +106,21 @@ namespace Dorlevel.BLL.Core.Budget
             // Amount and unit price share one property per currency kind. Only the pairs listed
             // here can be saved: Plan has no currency entries, and Estimate has only firm-currency
             // ones.
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualQuantity), "ActualQuantityInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualAmountPrice), "ActualAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualUnitPrice), "ActualAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXUnitPrice), "ActualFXAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXAmountPrice), "ActualFXAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXAmountPrice), "ActualFirmFXAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXUnitPrice), "ActualFirmFXAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualQuantity), "PlanQuantityInfo");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualAmountPrice), "PlanAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualUnitPrice), "PlanAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualQuantity), "ForecastQuantityInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualAmountPrice), "ForecastAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualUnitPrice), "ForecastAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXAmountPrice), "ForecastFirmFXAmountPriceInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXUnitPrice), "ForecastFirmFXAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantityInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Price), "ActualAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualFXAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualFXAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXAmount), "ActualFirmFXAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXPrice), "ActualFirmFXAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantityInfo");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Price), "PlanAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Quantity), "ForecastQuantityInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Amount), "ForecastAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Price), "ForecastAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXAmount), "ForecastFirmFXAmountPriceInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXPrice), "ForecastFirmFXAmountPriceInfo");
 
             return Result;
         }
@@ -136,21 +135,21 @@ namespace Dorlevel.BLL.Core.Budget
             // Names of the per-kind tables in ComponentInfoTable and in the provider info the data
             // manager returns. They differ from the DAL property names above: ActualAPInfo here
             // corresponds to ActualAmountPriceInfo there.
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualQuantity), "ActualQuantityInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualAmountPrice), "ActualAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualUnitPrice), "ActualAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXAmountPrice), "ActualFXAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXUnitPrice), "ActualFXAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXAmountPrice), "ActualFirmFXAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXUnitPrice), "ActualFirmFXAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualQuantity), "PlanQuantityInfo");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualAmountPrice), "PlanAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualUnitPrice), "PlanAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualQuantity), "EstimateQuantityInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualAmountPrice), "EstimateAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualUnitPrice), "EstimateAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXAmountPrice), "EstimateFirmFXAPInfo");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXUnitPrice), "EstimateFirmFXAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantityInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Price), "ActualAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualFXAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualFXAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXAmount), "ActualFirmFXAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXPrice), "ActualFirmFXAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantityInfo");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Price), "PlanAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Quantity), "EstimateQuantityInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Amount), "EstimateAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Price), "EstimateAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXAmount), "EstimateFirmFXAPInfo");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXPrice), "EstimateFirmFXAPInfo");
 
             return Result;
         }
@@ -164,21 +163,21 @@ namespace Dorlevel.BLL.Core.Budget
 
             // Names of value properties on BilesenDonemDegerTraDAL that are read by reflection;
             // each must exist on that type.
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualAmountPrice), "ActualAmount");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualQuantity), "ActualQuantity");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualUnitPrice), "ActualPrice");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXUnitPrice), "ActualFXPrice");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXAmountPrice), "ActualFXAmount");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXAmountPrice), "ActualFirmFXAmount");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXUnitPrice), "ActualFirmFXPrice");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualAmountPrice), "PlanAmount");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualQuantity), "PlanQuantity");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualUnitPrice), "PlanPrice");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualAmountPrice), "ForecastAmount");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualQuantity), "ForecastQuantity");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualUnitPrice), "ForecastPrice");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXAmountPrice), "ForecastFirmFXAmount");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXUnitPrice), "ForecastFirmFXPrice");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAmount");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantity");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Price), "ActualPrice");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualFXPrice");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualFXAmount");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXAmount), "ActualFirmFXAmount");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXPrice), "ActualFirmFXPrice");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAmount");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantity");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Price), "PlanPrice");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Amount), "ForecastAmount");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Quantity), "ForecastQuantity");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Price), "ForecastPrice");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXAmount), "ForecastFirmFXAmount");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXPrice), "ForecastFirmFXPrice");
             return Result;
         }
         /// <summary>
@@ -190,25 +189,25 @@ namespace Dorlevel.BLL.Core.Budget
             Hashtable Result = new Hashtable();
 
             // Foreign-currency and firm-currency types share a result table with their base type.
-            // For example, Actuals&ActualFXAmountPrice and Actuals&ActualAmountPrice both land in
+            // For example, Actual&FXAmount and Actual&Amount both land in
             // ActualAmountValues. A call must therefore request at most one amount kind and one
             // price kind per provider type, or PrepareBudgetTermValues adds the same term twice to
             // one table and Hashtable.Add throws.
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualQuantity), "ActualQuantityValues");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualAmountPrice), "ActualAmountValues");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualUnitPrice), "ActualPriceValues");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXUnitPrice), "ActualPriceValues");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFXAmountPrice), "ActualAmountValues");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXAmountPrice), "ActualAmountValues");
-            Result.Add(GetColumnsKey(ProviderType.Actuals, ProviderDataType.ActualFirmFXUnitPrice), "ActualPriceValues");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualQuantity), "PlanQuantityValues");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualAmountPrice), "PlanAmountValues");
-            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.ActualUnitPrice), "PlanPriceValues");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualQuantity), "EstimateQuantityValues");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualAmountPrice), "EstimateAmountValues");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualUnitPrice), "EstimatePriceValues");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXAmountPrice), "EstimateAmountValues");
-            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.ActualFirmFXUnitPrice), "EstimatePriceValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantityValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAmountValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.Price), "ActualPriceValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualPriceValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualAmountValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXAmount), "ActualAmountValues");
+            Result.Add(GetColumnsKey(ProviderType.Actual, ProviderDataType.FirmFXPrice), "ActualPriceValues");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantityValues");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAmountValues");
+            Result.Add(GetColumnsKey(ProviderType.Plan, ProviderDataType.Price), "PlanPriceValues");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Quantity), "EstimateQuantityValues");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Amount), "EstimateAmountValues");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.Price), "EstimatePriceValues");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXAmount), "EstimateAmountValues");
+            Result.Add(GetColumnsKey(ProviderType.Estimate, ProviderDataType.FirmFXPrice), "EstimatePriceValues");
             return Result;
         }
         /// <summary>
@@ -311,7 +310,7 @@ namespace Dorlevel.BLL.Core.Budget
             {
                 Result.ComponentId = Convert.ToInt32(CompRow["BILESEN_ID"]);
                 Result.ComponentName = CompRow["BILESEN_ISMI"].ToString();
-                Result.ComponentType = BudgetComponentType.Computed;
+                Result.ComponentType = BudgetComponentType.Other;
                 Result.UserRole = (BudgetUserRole)Convert.ToInt16(CompRow["ROL_ID"]);
                 Result.ParentId = Convert.ToInt32(CompRow["UST_BILESEN_ID"]);
                 Result.ComponentStatus = (ComponentStatus)Convert.ToInt16(CompRow["DURUMU"]);
@@ -330,7 +329,7 @@ namespace Dorlevel.BLL.Core.Budget
             ResultCache.Add( Result.ComponentId,Result);
             // Same editable test as GetEditableItems and GetEditableAPFRegistrationDAL; the three
             // must stay in step.
-            if (Result.UserRole != BudgetUserRole.NotAssigned && Result.UserRole != BudgetUserRole.View)
+            if (Result.UserRole != BudgetUserRole.None && Result.UserRole != BudgetUserRole.Reader)
                 AddtoResultList(Convert.ToInt32(CompRow["UST_BILESEN_ID"]), Result);
         }
         /// <summary>
@@ -393,8 +392,8 @@ namespace Dorlevel.BLL.Core.Budget
         /// <returns></returns>
         private int[] GetEditableItems()
         {
-            return ResultList.Where(items => items.UserRole != BudgetUserRole.NotAssigned
-                            && items.UserRole != BudgetUserRole.View).Select(items => items.ComponentId).ToArray();
+            return ResultList.Where(items => items.UserRole != BudgetUserRole.None
+                            && items.UserRole != BudgetUserRole.Reader).Select(items => items.ComponentId).ToArray();
         }
         /// <summary>
         /// Gets editable components
@@ -402,8 +401,8 @@ namespace Dorlevel.BLL.Core.Budget
         /// <returns></returns>
         private ComponentAPFRegistrationDAL[] GetEditableAPFRegistrationDAL()
         {
-            return ResultList.Where(items => items.UserRole != BudgetUserRole.NotAssigned
-                            && items.UserRole != BudgetUserRole.View).ToArray();
+            return ResultList.Where(items => items.UserRole != BudgetUserRole.None
+                            && items.UserRole != BudgetUserRole.Reader).ToArray();
         }
         /// <summary>
         /// Prepares provider infos of editable components. If the component is not editable,
@@ -640,30 +639,30 @@ namespace Dorlevel.BLL.Core.Budget
         /// <returns></returns>
         private string GetValueColumnName(ProviderType PType, ProviderDataType PDType)
         {
-            // Actuals use the G_ prefix and every other provider type uses P_; for example, Plan
-            // with ActualUnitPrice gives "P_FIYAT".
-            string Column = PType == ProviderType.Actuals ? "G_" : "P_";
+            // Actual uses the G_ prefix and every other provider type uses P_; for example, Plan
+            // with Price gives "P_FIYAT".
+            string Column = PType == ProviderType.Actual ? "G_" : "P_";
             switch (PDType)
             {
-                case ProviderDataType.ActualQuantity:
+                case ProviderDataType.Quantity:
                     Column += "MIKTAR";
                     break;
-                case ProviderDataType.ActualAmountPrice:
+                case ProviderDataType.Amount:
                     Column += "TUTAR";
                     break;
-                case ProviderDataType.ActualUnitPrice:
+                case ProviderDataType.Price:
                     Column += "FIYAT";
                     break;
-                case ProviderDataType.ActualFirmFXAmountPrice:
+                case ProviderDataType.FirmFXAmount:
                     Column += "FIRMADOVTUTAR";
                     break;
-                case ProviderDataType.ActualFirmFXUnitPrice:
+                case ProviderDataType.FirmFXPrice:
                     Column += "FIRMADOVFIYAT";
                     break;
-                case ProviderDataType.ActualFXAmountPrice:
+                case ProviderDataType.FXAmount:
                     Column += "DOVTUTAR";
                     break;
-                case ProviderDataType.ActualFXUnitPrice:
+                case ProviderDataType.FXPrice:
                     Column += "DOVFIYAT";
                     break;
             }
@@ -819,17 +818,17 @@ namespace Dorlevel.BLL.Core.Budget
                 Result.PInfoType = Term.DataProvider.GetProviderType();
                 switch (Result.PInfoType)
                 {
-                    case ProviderInfoType.BudgetManage:
+                    case ProviderInfoType.SalesCTS:
                         Result.DescriptionText = Captions[1];
                         Result.ToolTipText = "STOKHAREKETOTR";
                         break;
-                    case ProviderInfoType.ViewOperation:
+                    case ProviderInfoType.CustomView:
                         // When the requested data type is the provider's own type, the direct
                         // caption is used. Otherwise the caption depends on whether the requested
                         // type is a unit price kind.
                         if (PDType == Term.DataProvider.GetDataType())
                             Result.DescriptionText = Captions[2];
-                        else if (PDType == ProviderDataType.ActualUnitPrice ||PDType== ProviderDataType.ActualFXUnitPrice ||PDType ==ProviderDataType.ActualFirmFXUnitPrice)
+                        else if (PDType == ProviderDataType.Price ||PDType== ProviderDataType.FXPrice ||PDType ==ProviderDataType.FirmFXPrice)
                             Result.DescriptionText = Captions[7];
                         else
                             Result.DescriptionText = Captions[9];
@@ -837,19 +836,19 @@ namespace Dorlevel.BLL.Core.Budget
                         // yields null and reading ViewName throws.
                         Result.ToolTipText = ((Term.DataProvider as CustomViewInfoDAL)).ViewName;
                         break;
-                    case ProviderInfoType.SQLOperation:
+                    case ProviderInfoType.SQLQuery:
                         if (PDType == Term.DataProvider.GetDataType())
                             Result.DescriptionText = Captions[3];
-                        else if (PDType == ProviderDataType.ActualUnitPrice || PDType == ProviderDataType.ActualFXUnitPrice || PDType == ProviderDataType.ActualFirmFXUnitPrice)
+                        else if (PDType == ProviderDataType.Price || PDType == ProviderDataType.FXPrice || PDType == ProviderDataType.FirmFXPrice)
                             Result.DescriptionText = Captions[6];
                         else
                             Result.DescriptionText = Captions[8];
                         Result.ToolTipText = ((Term.DataProvider as SQLQueryInfoDAL)).SQLQueryText;
                         break;
-                    case ProviderInfoType.ManuelEntry:
+                    case ProviderInfoType.Manual:
                         if (PDType == Term.DataProvider.GetDataType())
                             Result.DescriptionText = Captions[4];
-                        else if (PDType == ProviderDataType.ActualUnitPrice || PDType == ProviderDataType.ActualFXUnitPrice || PDType == ProviderDataType.ActualFirmFXUnitPrice)
+                        else if (PDType == ProviderDataType.Price || PDType == ProviderDataType.FXPrice || PDType == ProviderDataType.FirmFXPrice)
                             Result.DescriptionText = Captions[10];
                         else Result.DescriptionText = Captions[11];
                         // The tooltip is a caption followed by the manual term value.
@@ -859,10 +858,10 @@ namespace Dorlevel.BLL.Core.Budget
             }
             else
             {
-                 // Never returns null: a component without terms gets the NotAssigned summary,
+                 // Never returns null: a component without terms gets the None summary,
                  // with Captions[0] for both texts.
                  Result = new DataSourceSummaryInfo();
-                 Result.PInfoType = ProviderInfoType.NotAssigned;
+                 Result.PInfoType = ProviderInfoType.None;
                  Result.PDataType = PDType;
                  Result.DescriptionText = Captions[0];
                  Result.ToolTipText = Captions[0];

@@ -16,12 +16,12 @@ namespace Dorlevel.BLL.Core.Budget
     {
         private static ProviderType[] GetProviderTypes()
         {
-            return new List<ProviderType>() { ProviderType.ptActual, ProviderType.ptPlan, ProviderType.ptForecast }.ToArray();
+            return new List<ProviderType>() { ProviderType.Actual, ProviderType.Plan, ProviderType.Estimate }.ToArray();
         }
 
         private static ProviderDataType[] GetProviderDataTypes()
         {
-            return new List<ProviderDataType>() { ProviderDataType.dtDistQuantity, ProviderDataType.dtDistAmount, ProviderDataType.dtDistPrice, ProviderDataType.dtDistFXAmount, ProviderDataType.dtDistFXPrice }.ToArray();
+            return new List<ProviderDataType>() { ProviderDataType.Quantity, ProviderDataType.Amount, ProviderDataType.Price, ProviderDataType.FXAmount, ProviderDataType.FXPrice }.ToArray();
         }
 
         /// <summary>
@@ -47,9 +47,9 @@ namespace Dorlevel.BLL.Core.Budget
         private static Hashtable GetInfoTable()
         {
             InfoTable = new Hashtable();
-            InfoTable.Add(ProviderType.ptActual, "ActualInfo");
-            InfoTable.Add(ProviderType.ptPlan, "PlannedInfo");
-            InfoTable.Add(ProviderType.ptForecast, "ForecastInfo");
+            InfoTable.Add(ProviderType.Actual, "ActualInfo");
+            InfoTable.Add(ProviderType.Plan, "PlannedInfo");
+            InfoTable.Add(ProviderType.Estimate, "ForecastInfo");
             return InfoTable;
         }
 
@@ -59,11 +59,11 @@ namespace Dorlevel.BLL.Core.Budget
         private static Hashtable GetProviderDataTable()
         {
             ProviderDataTable = new Hashtable();
-            ProviderDataTable.Add(ProviderDataType.dtDistQuantity, "Quantity");
-            ProviderDataTable.Add(ProviderDataType.dtDistAmount, "AmountPrice");
-            ProviderDataTable.Add(ProviderDataType.dtDistPrice, "AmountPrice");
-            ProviderDataTable.Add(ProviderDataType.dtDistFXAmount, "FXAmountPrice");
-            ProviderDataTable.Add(ProviderDataType.dtDistFXPrice, "FXAmountPrice");
+            ProviderDataTable.Add(ProviderDataType.Quantity, "Quantity");
+            ProviderDataTable.Add(ProviderDataType.Amount, "AmountPrice");
+            ProviderDataTable.Add(ProviderDataType.Price, "AmountPrice");
+            ProviderDataTable.Add(ProviderDataType.FXAmount, "FXAmountPrice");
+            ProviderDataTable.Add(ProviderDataType.FXPrice, "FXAmountPrice");
             return ProviderDataTable;
         }
 
@@ -75,21 +75,21 @@ namespace Dorlevel.BLL.Core.Budget
         private static Hashtable GetInfoPropNames()
         {
             return new Hashtable(){
-                { GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistQuantity),              "ActualQuantityInfo"},
-                { GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistAmount),                "ActualAmountPriceInfo"},
-                { GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistPrice),                 "ActualAmountPriceInfo"},
-                { GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistFXAmount),              "ActualFXValuePriceInfo"},
-                { GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistFXPrice),               "ActualFXValuePriceInfo"},
-                { GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistQuantity),                "PlanQuantityInfo"},
-                { GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistAmount),                  "PlanAmountPriceInfo"},
-                { GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistPrice),                   "PlanAmountPriceInfo"},
-                { GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistFXAmount),                "PlanFXValuePriceInfo"},
-                { GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistFXPrice),                 "PlanFXValuePriceInfo"},
-                { GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistQuantity),            "ForecastQuantityInfo"},
-                { GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistAmount),              "ForecastAmountPriceInfo"},
-                { GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistPrice),               "ForecastAmountPriceInfo"},
-                { GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistFXAmount),            "ForecastFXValuePriceInfo"},
-                { GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistFXPrice),             "ForecastFXValuePriceInfo"}
+                { GetTableKey(ProviderType.Actual, ProviderDataType.Quantity),              "ActualQuantityInfo"},
+                { GetTableKey(ProviderType.Actual, ProviderDataType.Amount),                "ActualAmountPriceInfo"},
+                { GetTableKey(ProviderType.Actual, ProviderDataType.Price),                 "ActualAmountPriceInfo"},
+                { GetTableKey(ProviderType.Actual, ProviderDataType.FXAmount),              "ActualFXValuePriceInfo"},
+                { GetTableKey(ProviderType.Actual, ProviderDataType.FXPrice),               "ActualFXValuePriceInfo"},
+                { GetTableKey(ProviderType.Plan, ProviderDataType.Quantity),                "PlanQuantityInfo"},
+                { GetTableKey(ProviderType.Plan, ProviderDataType.Amount),                  "PlanAmountPriceInfo"},
+                { GetTableKey(ProviderType.Plan, ProviderDataType.Price),                   "PlanAmountPriceInfo"},
+                { GetTableKey(ProviderType.Plan, ProviderDataType.FXAmount),                "PlanFXValuePriceInfo"},
+                { GetTableKey(ProviderType.Plan, ProviderDataType.FXPrice),                 "PlanFXValuePriceInfo"},
+                { GetTableKey(ProviderType.Estimate, ProviderDataType.Quantity),            "ForecastQuantityInfo"},
+                { GetTableKey(ProviderType.Estimate, ProviderDataType.Amount),              "ForecastAmountPriceInfo"},
+                { GetTableKey(ProviderType.Estimate, ProviderDataType.Price),               "ForecastAmountPriceInfo"},
+                { GetTableKey(ProviderType.Estimate, ProviderDataType.FXAmount),            "ForecastFXValuePriceInfo"},
+                { GetTableKey(ProviderType.Estimate, ProviderDataType.FXPrice),             "ForecastFXValuePriceInfo"}
             };
         }
 

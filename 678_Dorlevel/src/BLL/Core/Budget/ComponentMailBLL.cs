@@ -1,28 +1,43 @@
-using Dorlevel.Database.ExceptionManagement;
-using Dorlevel.Database.LoginInfo;
 using Dorlevel.Renderer;
 using Dorlevel.Forerunner;
 using Dorlevel.Core;
-using Dorlevel.Core.Mail;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Database.DAL;
 using Dorlevel.DM.Core.Budget;
-using Dorlevel.Core.LangResource;
-using Dorlevel.DMT.Core.Budget.TemplateBase;
 using Dorlevel.DAL.Common.UserManagement;
-using Dorlevel.Core.Exception;
 using Dorlevel.Core.UI;
-using Dorlevel.Common.RCMailMessage.Common;
-using Dorlevel.Message.Common;
 using Dorlevel.NECO;
 
 namespace Dorlevel.BLL.Core.Budget
 {
     /// <summary>
-    /// Business object for budget component mails. It declares no members here, so all of its
-    /// behavior comes from DRAVEVIA.
+    /// Business object for budget component mails.
     /// </summary>
     public class ComponentMailBLL : DRAVEVIA
     {
+        /// <summary>
+        /// The admins of the budget the component belongs to.
+        /// </summary>
+        public string[] GetComponentAdminAddrs(int ComponentId)
+        {
+            int BudgetId;
+            using (ButceBilesenMasDM dm = new ButceBilesenMasDM())
+            {
+                BudgetId = dm.getComponentById(ComponentId).BudgetId;
+            }
+            using (BudgetMailBLL bll = new BudgetMailBLL())
+            {
+                return bll.GetBudgetAdminMails(BudgetId);
+            }
+        }
+
+        /// <summary>
+        /// The mail address of the user whose role on the component changed; empty when the user
+        /// has none.
+        /// </summary>
+        public string[] GetComponentRoleToAddress(int BranchId, int ComponentId, short UserId, BudgetUserRole UserRole)
+        {
+            return BudgetMailBLL.GetUserMails(UserId);
+        }
     }
 }

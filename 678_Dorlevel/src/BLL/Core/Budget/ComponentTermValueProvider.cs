@@ -17,12 +17,12 @@ namespace Dorlevel.BLL.Core.Budget
     {
         private static ProviderType[] GetProviderTypes()
         {
-            return new List<ProviderType>() { ProviderType.ptActual, ProviderType.ptPlan, ProviderType.ptForecast }.ToArray();
+            return new List<ProviderType>() { ProviderType.Actual, ProviderType.Plan, ProviderType.Estimate }.ToArray();
         }
 
         private static ProviderDataType[] GetProviderDataTypes()
         {
-            return new List<ProviderDataType>() { ProviderDataType.dtDistQuantity, ProviderDataType.dtDistAmount, ProviderDataType.dtDistPrice, ProviderDataType.dtDistFXAmount, ProviderDataType.dtDistFXPrice }.ToArray();
+            return new List<ProviderDataType>() { ProviderDataType.Quantity, ProviderDataType.Amount, ProviderDataType.Price, ProviderDataType.FXAmount, ProviderDataType.FXPrice }.ToArray();
         }
 
         private static Hashtable TermValuePropertyTable = GetTermValuePropertyTable();
@@ -40,20 +40,20 @@ namespace Dorlevel.BLL.Core.Budget
         private static Hashtable GetInfoTable()
         {
             InfoTable = new Hashtable();
-            InfoTable.Add(ProviderType.ptActual, "ActualInfo");
-            InfoTable.Add(ProviderType.ptPlan, "PlannedInfo");
-            InfoTable.Add(ProviderType.ptForecast, "ForecastInfo");
+            InfoTable.Add(ProviderType.Actual, "ActualInfo");
+            InfoTable.Add(ProviderType.Plan, "PlannedInfo");
+            InfoTable.Add(ProviderType.Estimate, "ForecastInfo");
             return InfoTable;
         }
 
         private static Hashtable GetProviderDataTable()
         {
             ProviderDataTable = new Hashtable();
-            ProviderDataTable.Add(ProviderDataType.dtDistQuantity, "Quantity");
-            ProviderDataTable.Add(ProviderDataType.dtDistAmount, "AmountPrice");
-            ProviderDataTable.Add(ProviderDataType.dtDistPrice, "AmountPrice");
-            ProviderDataTable.Add(ProviderDataType.dtDistFXAmount, "FXAmountPrice");
-            ProviderDataTable.Add(ProviderDataType.dtDistFXPrice, "FXAmountPrice");
+            ProviderDataTable.Add(ProviderDataType.Quantity, "Quantity");
+            ProviderDataTable.Add(ProviderDataType.Amount, "AmountPrice");
+            ProviderDataTable.Add(ProviderDataType.Price, "AmountPrice");
+            ProviderDataTable.Add(ProviderDataType.FXAmount, "FXAmountPrice");
+            ProviderDataTable.Add(ProviderDataType.FXPrice, "FXAmountPrice");
             return ProviderDataTable;
         }
 
@@ -65,21 +65,21 @@ namespace Dorlevel.BLL.Core.Budget
         private static Hashtable GetTermValuePropertyTable()
         {
             TermValuePropertyTable = new Hashtable();
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistQuantity), "ActualQuantity");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistAmount), "ActualAmount");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistFXAmount), "ActualFXAmount");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistPrice), "ActualPrice");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptActual, ProviderDataType.dtDistFXPrice), "ActualFXPrice");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistQuantity), "PlanQuantity");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistAmount), "PlanAmount");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistFXAmount), "PlanFXAmount");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistPrice), "PlanPrice");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptPlan, ProviderDataType.dtDistFXPrice), "PlanFXPrice");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistQuantity), "ForecastQuantity");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistAmount), "ForecastAmount");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistFXAmount), "ForecastFXAmount");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistPrice), "ForecastPrice");
-            TermValuePropertyTable.Add(GetTableKey(ProviderType.ptForecast, ProviderDataType.dtDistFXPrice), "ForecastFXPrice");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Actual, ProviderDataType.Quantity), "ActualQuantity");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Actual, ProviderDataType.Amount), "ActualAmount");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Actual, ProviderDataType.FXAmount), "ActualFXAmount");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Actual, ProviderDataType.Price), "ActualPrice");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Actual, ProviderDataType.FXPrice), "ActualFXPrice");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Plan, ProviderDataType.Quantity), "PlanQuantity");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Plan, ProviderDataType.Amount), "PlanAmount");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Plan, ProviderDataType.FXAmount), "PlanFXAmount");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Plan, ProviderDataType.Price), "PlanPrice");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Plan, ProviderDataType.FXPrice), "PlanFXPrice");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Estimate, ProviderDataType.Quantity), "ForecastQuantity");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Estimate, ProviderDataType.Amount), "ForecastAmount");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Estimate, ProviderDataType.FXAmount), "ForecastFXAmount");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Estimate, ProviderDataType.Price), "ForecastPrice");
+            TermValuePropertyTable.Add(GetTableKey(ProviderType.Estimate, ProviderDataType.FXPrice), "ForecastFXPrice");
             return TermValuePropertyTable;
         }
 

@@ -1,12 +1,10 @@
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
 using Dorlevel.Core.Date;
-using Dorlevel.Core.String;
 using Dorlevel.Customization.Compiler;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.DBSystem.Security;
 using System;
 using System.Data;
 
@@ -196,6 +194,26 @@ namespace Dorlevel.BLL.Core.Budget
             : base(StartDate, EndDate, ProviderInfo)
         {
         }
+
+        /// <summary>
+        /// Applies the chosen aggregate (SUM when none is set) to the value column of the view over
+        /// the rows whose date column falls in the period, narrowed by the saved filter text.
+        /// </summary>
+        public override double Calculate()
+        {
+            string Function = RCCoreLib.Assigned(FProviderInfo.FunctionName) && FProviderInfo.FunctionName.Length > 0 ? FProviderInfo.FunctionName : "SUM";
+            using (Dorlevel.Database.RCDBConnection.IRCDBConnection conn = Dorlevel.Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection() as Dorlevel.Database.RCDBConnection.IRCDBConnection)
+            using (IRCDBCommand cmd = conn.CreateRCCommand())
+            {
+                cmd.CommandText = "SELECT " + Function + "(" + FProviderInfo.ValueFieldName + ") FROM " + FProviderInfo.ViewName +
+                    " WHERE " + FProviderInfo.DateFieldName + " BETWEEN " + Dorlevel.Database.RCDBCoreLib.GetParam("BASTARIH") +
+                    " AND " + Dorlevel.Database.RCDBCoreLib.GetParam("BITTARIH") +
+                    (RCCoreLib.Assigned(FProviderInfo.SqlFilterText) && FProviderInfo.SqlFilterText.Length > 0 ? " AND (" + FProviderInfo.SqlFilterText + ")" : "");
+                cmd.AddParameter("BASTARIH", DbType.DateTime, FStartDate);
+                cmd.AddParameter("BITTARIH", DbType.DateTime, FEndDate);
+                return cmd.ExecuteScalarByDBField().AsDouble;
+            }
+        }
     }
 
     public class FinanceCTSExecuter : ViewOperationBaseExecuter
@@ -236,6 +254,14 @@ namespace Dorlevel.BLL.Core.Budget
             : base(StartDate, EndDate, ProviderInfo)
         {
         }
+
+        /// <summary>
+        /// Always 0, like the finance and production CTS executers.
+        /// </summary>
+        public override double Calculate()
+        {
+            return 0;
+        }
     }
 
     public class SQLQueryExecuter : DataProviderExecuterBase
@@ -251,6 +277,24 @@ namespace Dorlevel.BLL.Core.Budget
             FSQLQueryDAL = ProviderInfo as SQLQueryInfoDAL;
             FStartDate = StartDate;
             FEndDate = EndDate;
+        }
+
+        /// <summary>
+        /// Runs the saved statement and returns its first value. The period's dates are bound to
+        /// the BASTARIH and BITTARIH parameters when the statement names them.
+        /// </summary>
+        public override double Calculate()
+        {
+            using (Dorlevel.Database.RCDBConnection.IRCDBConnection conn = Dorlevel.Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection() as Dorlevel.Database.RCDBConnection.IRCDBConnection)
+            using (IRCDBCommand cmd = conn.CreateRCCommand())
+            {
+                cmd.CommandText = FSQLQueryDAL.SQLQueryText;
+                if (cmd.CommandText.Contains(Dorlevel.Database.RCDBCoreLib.GetParam("BASTARIH")))
+                    cmd.AddParameter("BASTARIH", DbType.DateTime, FStartDate);
+                if (cmd.CommandText.Contains(Dorlevel.Database.RCDBCoreLib.GetParam("BITTARIH")))
+                    cmd.AddParameter("BITTARIH", DbType.DateTime, FEndDate);
+                return cmd.ExecuteScalarByDBField().AsDouble;
+            }
         }
     }
 }

@@ -126,16 +126,16 @@ namespace Dorlevel.BLL.Core.Budget
                 case ProviderInfoType.CustomView:
                     return new CustomViewExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
                                                   (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
-                case ProviderInfoType.SQL:
+                case ProviderInfoType.SQLQuery:
                     return new SQLQueryExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
                                                 (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
-                case ProviderInfoType.Finance:
+                case ProviderInfoType.FinanceCTS:
                     return new FinanceCTSExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
                                                   (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
-                case ProviderInfoType.Sales:
+                case ProviderInfoType.SalesCTS:
                     return new SalesCTSExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
                                                 (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
-                case ProviderInfoType.Production:
+                case ProviderInfoType.ProductionCTS:
                     return new ProductionCTSExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
                                                      (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
                 case ProviderInfoType.Formula:

@@ -1,19 +1,14 @@
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Packages.Utils.PlainSql;
-using Dorlevel.Packages.Utils.PlainSql.Items;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.DM.Core.Budget;
 using Dorlevel.NECO;
-using Dorlevel.NECO.Values;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
-using Dorlevel.Packages.Globals.BSettings;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Packages.Globals.BSettings.Items;
 
 namespace Dorlevel.BLL.Core.Budget
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using Dorlevel.Core;
 using Dorlevel.Resource.Common;
 using Dorlevel.DAL.Core.Budget;
-using RCSystem;
 
 namespace Dorlevel.BLL.Core.Budget
 {
@@ -71,7 +70,7 @@ namespace Dorlevel.BLL.Core.Budget
       public bool HasChild()
       {
          // Only checks the child list. It does not create it the way GetChilds does.
-         return RCCoreLib.Assigned(FChilds) && FChilds.Count > RCCoreLib.ZERO;
+         return RCCoreLib.Assigned(FChilds) && FChilds.Count > 0;
       }
 
       public TermList GetTermList()
@@ -99,7 +98,7 @@ namespace Dorlevel.BLL.Core.Budget
       /// </summary>
       public ComponentTermValue GetTermByTermNumber(int TermNumber)
       {
-         return FTermList[TermNumber - RCCoreLib.ONE];
+         return FTermList[TermNumber - 1];
       }
       
       public override bool Equals(object obj)

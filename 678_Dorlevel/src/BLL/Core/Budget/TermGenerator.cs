@@ -155,7 +155,7 @@ namespace Dorlevel.BLL.Core.Budget
         {
             switch (TermType)
             {
-                case BudgetTermType.Default:
+                case BudgetTermType.None:
                     return new DefaultTermGenerator();
                 case BudgetTermType.Monthly:
                     return new MonthlyTermGenerator();

@@ -43,7 +43,7 @@ namespace Dorlevel.BLL.Core.Budget
       public ComponentTermValue GetTermById(int TermId)
       {
          int Index = IndexOf(new ComponentTermValue { TermNumber = TermId });
-         return Index > RCCoreLib.MINUS_ONE ? this[Index] : null;
+         return Index > -1 ? this[Index] : null;
       }
    }
 }

@@ -6,7 +6,7 @@ namespace Dorlevel.BLL.Core.CRM
     using Dorlevel.DAL.Core.CRM;
     using Dorlevel.NECO;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.Core.ProjectCore;
+    using Dorlevel.Database.DAL;
 
     // EDAL aday ve firsat tabloları için olan proses sınıfı
     // firsat/aday sınıfı için kullanılacak.
@@ -61,6 +61,12 @@ namespace Dorlevel.BLL.Core.CRM
             // Needs Data, so it can only run after the base constructor.
             this.fProducts = this.GetProductsInstance();
         }
+
+        public CRMAdayFirsatBaseProcessor()
+            : base()
+        {
+            this.fProducts = this.GetProductsInstance();
+        }
     }
 
     [PropertyMapping("UnitOfMeasure", "OLCUBR", "TBLCRMADAYURUN")]
@@ -109,6 +115,54 @@ namespace Dorlevel.BLL.Core.CRM
         }
 
         /// <summary>
+        /// The new product row is committed at once with its starting values and wrapped, so list
+        /// index i keeps referring to DAL row i.
+        /// </summary>
+        protected Product InternalAddNewItem()
+        {
+            fAdayfirsatUrunBaseDAL.StartNewRecord();
+            DoInitializeProductDAL();
+            fAdayfirsatUrunBaseDAL.CommitNewRecord();
+
+            Product product = new Product(fAdayfirsatUrunBaseDAL.CurrentRow);
+            Add(product);
+            return product;
+        }
+
+        protected override object DoGetUpdateItem(int activeRowIndex)
+        {
+            return this[activeRowIndex];
+        }
+
+        /// <summary>
+        /// A template row with the starting values; the new record is rolled back before return.
+        /// </summary>
+        protected override object DoGetNewItem()
+        {
+            fAdayfirsatUrunBaseDAL.StartNewRecord();
+            try
+            {
+                DoInitializeProductDAL();
+                return fAdayfirsatUrunBaseDAL.CurrentRow;
+            }
+            finally
+            {
+                fAdayfirsatUrunBaseDAL.RollBackNewRecord();
+            }
+        }
+
+        protected override void DoDeleteItem(int activeRowIndex)
+        {
+            fAdayfirsatUrunBaseDAL.DeleteByIndex(activeRowIndex);
+            Remove(this[activeRowIndex]);
+        }
+
+        protected override NECODALRoot DoGetDALRoot()
+        {
+            return fAdayfirsatUrunBaseDAL;
+        }
+
+        /// <summary>
         /// No-op by default; subclasses fill in starting values on the wrapped product DAL.
         /// </summary>
         protected virtual void DoInitializeProductDAL()
@@ -117,6 +171,10 @@ namespace Dorlevel.BLL.Core.CRM
         public ProductsBase(T fadayfirsaturunbasedal)
         {
             this.fAdayfirsatUrunBaseDAL = fadayfirsaturunbasedal;
+            foreach (System.Data.DataRow row in fAdayfirsatUrunBaseDAL.GetInternalDataTable().Rows)
+            {
+                Add(new Product(row));
+            }
         }
 
         public ProductsBase()

@@ -6,17 +6,13 @@ using System.Security.Permissions;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Core.CoreLib;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Renderer;
 using Dorlevel.Packages;
 using Dorlevel.DAL.EMail;
-using Dorlevel.Core.AttributeProperties;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.Core.LanguageCustomization;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Core.TypeCache;
 using Dorlevel.Core.UI;
 using Dorlevel.NECO;
 #endregion
@@ -66,7 +62,7 @@ namespace Dorlevel.BLL.Core.CRM
                 ((TblCRMSatAktDAL)salesActDAL).SalesActivityCode = isNewOwner ? GetNextIncrementalFieldWithLD(((TblCRMSatAktDAL)salesActDAL).CustomerCode, ld) : inputData.ActivityCode;
                 ((TblCRMSatAktDAL)salesActDAL).SalesActivityName = inputData.ActivityName;
                 ((TblCRMSatAktDAL)salesActDAL).CRMUserCode = isNewOwner ? inputData.CandOppNewOwner : CRMUsersBLL.GetCurrentCrmUser().CrmUserCode;
-                ((TblCRMSatAktDAL)salesActDAL).Status = isNewOwner ? Status.Acik : Status.Iliskilendirildi;
+                ((TblCRMSatAktDAL)salesActDAL).Status = isNewOwner ? Status.Open : Status.Close;
                 ((TblCRMSatAktDAL)salesActDAL).SalesActivityInsertDate = inputData.InsertDate;
                 ((TblCRMSatAktDAL)salesActDAL).SalesActivityDate = inputData.ActivityDate;
                 ((TblCRMSatAktDAL)salesActDAL).SalesActivityType = inputData.ActivityType;
@@ -120,7 +116,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             using (CRMCommonBLL bll = new CRMCommonBLL())
             {
-                return bll.GetNextIncrementalFieldWithLD(CRMIncrementalField.ActSalActMadeToCode, customerCode, ld);
+                return bll.GetNextIncrementalFieldWithLD(CRMIncrementalField.SaleActivity, customerCode, ld);
             }
         }
         protected static UICaSabitDAL DoGetCustomerInfo(string customerCode)
@@ -131,11 +127,11 @@ namespace Dorlevel.BLL.Core.CRM
             }
         }
 
-        protected static MusteriIrtibatDAL DoGetContactInfo(int contactNumber)
+        protected static MusteriIrtibatDAL DoGetContactInfo(int contactNumber, string customerCode)
         {
             using (CRMCommonBLL bll = new CRMCommonBLL())
             {
-                return bll.DoGetContactInfo(contactNumber);
+                return bll.DoGetContactInfo(contactNumber, customerCode);
             }
         }
 
@@ -204,7 +200,7 @@ namespace Dorlevel.BLL.Core.CRM
                 // target leaves both empty and renders no contact.
                 switch (((TblCRMSatAktDAL)dalObject).SalesActivityMadeToType)
                 {
-                    case ActivityMadeTo.Aday:
+                    case ActivityMadeTo.Lead:
                         leadDal = DoGetLeadInfo(((TblCRMSatAktDAL)dalObject).SalesActivityMadeToCode);
                         if (RCCoreLib.Assigned(leadDal) && leadDal.Found)
                         {
@@ -217,7 +213,7 @@ namespace Dorlevel.BLL.Core.CRM
                         }
 
                         break;
-                    case ActivityMadeTo.Firsat:
+                    case ActivityMadeTo.Opportunity:
                         oppDal = DoGetOppInfo(((TblCRMSatAktDAL)dalObject).SalesActivityMadeToCode);
                         if (RCCoreLib.Assigned(oppDal) && oppDal.Found)
                         {
@@ -236,7 +232,7 @@ namespace Dorlevel.BLL.Core.CRM
 
                 if (contactNo > 0)
                 {
-                    NECOObject = DoGetContactInfo(contactNo);
+                    NECOObject = DoGetContactInfo(contactNo, ((TblCRMSatAktDAL)dalObject).CustomerCode);
                     if (RCCoreLib.Assigned(NECOObject) && NECOObject.Found)
                         strContractMadeTo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(moduleId, programId),
                                                                 NECOObject,
@@ -257,7 +253,7 @@ namespace Dorlevel.BLL.Core.CRM
         /// <summary>
         /// Uses the same module 42 and program 77 that are passed to SendEmail below.
         /// </summary>
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.RaceCardHR, ModuleId = 42, ProgramId = 77, SecurityItems = DorlevelPackSecurityItem.All)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 42, ProgramId = 77, SecurityItems = DorlevelPackSecurityItem.Query | DorlevelPackSecurityItem.Insert | DorlevelPackSecurityItem.Update | DorlevelPackSecurityItem.Delete)]
         public static void DoOperationsForCandidateOrientation(string candidateCode, string customerCode
             , IDOfCRMCandOppOrientation inputData)
         {
@@ -290,7 +286,7 @@ namespace Dorlevel.BLL.Core.CRM
                 }
 
                 // Create Operations and values
-                var salesActOldOwnerDAL = DoOperationsForOrientation(customerCode, candidateCode, ActivityMadeTo.Aday, inputData, false, LogonDetail.currentLogonDetail);
+                var salesActOldOwnerDAL = DoOperationsForOrientation(customerCode, candidateCode, ActivityMadeTo.Lead, inputData, false, LogonDetail.currentLogonDetail);
 
                 // Read in the current session, before switching to the new owner's branch.
                 oldOwnerMailAddress = CRMCommonBLL.GetMailAddress(oldCrmUserCode);
@@ -298,7 +294,7 @@ namespace Dorlevel.BLL.Core.CRM
                 // branch.
                 using (ClientDBSession.CheckClientDBSession(loginDetailsOfNewOwnerBranch, true))
                 {
-                    DoOperationsForOrientation(customerCode, candidateCode, ActivityMadeTo.Aday, inputData, true, loginDetailsOfNewOwnerBranch);
+                    DoOperationsForOrientation(customerCode, candidateCode, ActivityMadeTo.Lead, inputData, true, loginDetailsOfNewOwnerBranch);
                     newOwnerMailAddress = CRMCommonBLL.GetMailAddress(inputData.CandOppNewOwner);
                 }
                 // The email is built from the old-owner activity. The old owner is the To address

@@ -11,57 +11,33 @@ using System.Security.Permissions;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DBFilter;
-using Dorlevel.Database.DBSort;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.CRM;
 using Dorlevel.Common;
 using Dorlevel.BLL.Common;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.DM.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.NUOW;
-using Dorlevel.DBBLL.Core.CRM;
 using Dorlevel.Database.RCDBConnection;
-using Dorlevel.Database.Navigator;
 using Dorlevel.Packages;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.CRM.Catalog;
-using Dorlevel.CRM.Catalog.Script;
 using Dorlevel.Forerunner;
-using Dorlevel.Core.UserConstraints;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.Proxy.NTF;
 using Dorlevel.DAL.EMail;
-using Dorlevel.UISys.Core;
 using Dorlevel.DAL.Core;
-using Dorlevel.Exception.NUTIL;
 using	Dorlevel.Database.RCReader;
-using Dorlevel.Database.RCTransaction;
-using Dorlevel.BLL.Common.ProcessUtils;
 using Dorlevel.BLL.Core;
-using Dorlevel.WCF.Core.UserConstraints;
 using Dorlevel.Catalog;
-using Dorlevel.Database.DM;
 using Dorlevel.DM.Core;
-using Dorlevel.DM.NUtil;
-using Dorlevel.DM.NUtil.Param;
 using System.ServiceModel;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.NUtil;
-using Dorlevel.DM.SAAddress;
 using Dorlevel.WCF;
-using Dorlevel.Database.Document;
 using Dorlevel.NECO;
-using Dorlevel.Packages.DM;
 using Dorlevel.Renderer;
-using Dorlevel.UISys;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Database.LDB;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.BLL.Core.CRM
 {
@@ -413,7 +389,7 @@ namespace Dorlevel.BLL.Core.CRM
         /// <summary>
         /// VERİLEN CARI KODUNU, DİĞER VERİLEN CARI KODA DEĞİŞTİRİR.
         /// </summary>
-        [Dorlevel.Packages.DorlevelPackSecurity(SecurityAction.Demand, Package = Dorlevel.Packages.PackageType.NPS, ModuleId = 5, ProgramId = 36, SecurityItems = Dorlevel.Packages.DorlevelPackSecurityItem.Methods)]
+        [Dorlevel.Packages.DorlevelPackSecurity(SecurityAction.Demand, Package = Dorlevel.Packages.PackageType.TEMELSET, ModuleId = 5, ProgramId = 36, SecurityItems = Dorlevel.Packages.DorlevelPackSecurityItem.Update)]
         public void ChangeCustomerCode(string sourceCode, string targetCode)
         {
             // Recipients are looked up by sourceCode before the procedure runs. Moving this lookup
@@ -491,49 +467,49 @@ namespace Dorlevel.BLL.Core.CRM
                 switch (FieldType)
                 {
                     case CRMIncrementalField.Complaint:
-                        isSequential = DALForm.SequentialComplaintCodes;
+                        isSequential = (bool)DALForm.SequentialComplaintCodes;
                         RCCoreLib.Assert(isSequential == false, "Şikayet kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler -> Şikayet Parametreleri ekranında 'Şikayet Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
                         serialstartValue = ((TblCRMParamDal)DALForm).SequenceSerialStartValueForComplaint;
                         break;
                     case CRMIncrementalField.ComplaintActivity:
-                        isSequential = DALForm.SequentialActivityCodesForComplaint;
+                        isSequential = (bool)DALForm.SequentialActivityCodesForComplaint;
                         RCCoreLib.Assert(isSequential == false, "Şikayet aktivite kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler -> Şikayet Parametreleri ekranında 'Aktivite Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
                         serialstartValue = ((TblCRMParamDal)DALForm).ActivityCodesShowsSequenceStartValueForComplaint;
                         break;
-                    case CRMIncrementalField.SalesActivity:
-                        isSequential = DALForm.SequentialSalesActCodes;
+                    case CRMIncrementalField.SaleActivity:
+                        isSequential = (bool)DALForm.SequentialSalesActCodes;
                         RCCoreLib.Assert(isSequential == false, "Satış aktivite kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Sat.Akt. Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
                         serialstartValue = ((TblCRMParamDal)DALForm).SalesActivitySerialStartVal;
                         break;
                     case CRMIncrementalField.MarketingActivity:
-                        isSequential = DALForm.SequentialMarketingActivityCodes;
+                        isSequential = (bool)DALForm.SequentialMarketingActivityCodes;
                         RCCoreLib.Assert(isSequential == false, "Pazarlama aktivite kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Paz.Akt. Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
                         serialstartValue = ((TblCRMParamDal)DALForm).MarketingSerialStartVal;
                         break;
                     case CRMIncrementalField.Customer:
-                        isSequential = DALForm.SequentialCustomerCodes;
+                        isSequential = (bool)DALForm.SequentialCustomerCodes;
                         RCCoreLib.Assert(isSequential == false, "Müşteri kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Cari Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
                         serialstartValue = ((TblCRMParamDal)DALForm).CustomerSerialStartVal;
                         break;
-                    case CRMIncrementalField.Lead:
-                        isSequential = DALForm.SequentialCandidateCodes;
+                    case CRMIncrementalField.Candidate:
+                        isSequential = (bool)DALForm.SequentialCandidateCodes;
                         RCCoreLib.Assert(isSequential == false, "Aday kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Aday Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
                         serialstartValue = ((TblCRMParamDal)DALForm).LeadSerialStartVal;
                         break;
-                    case CRMIncrementalField.Opportunity:
-                        isSequential = DALForm.SequentialOpportunityCodes;
+                    case CRMIncrementalField.Opportunitiy:
+                        isSequential = (bool)DALForm.SequentialOpportunityCodes;
                         RCCoreLib.Assert(isSequential == false, "Fırsat kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Fırsat Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
@@ -584,14 +560,14 @@ namespace Dorlevel.BLL.Core.CRM
                 // Foreign-currency mode needs all three conditions: FX enabled in the system,
                 // FXFollow set to YES, and a nonzero FXType.
                 fxPrice = ((RCFRBridge.IGV)fr.RCBasisClass).FXSystem &&
-                    DALForm.FXFollow == YesNo.YES && DALForm.FXType != 0;
+                    DALForm.FXFollow == YesNo.Yes && DALForm.FXType != 0;
             }
 
 
             // This condition must stay identical to the one on the final join. Only this branch
             // selects GRUP_KOD, from the opportunity product-group table, instead of the
             // configured stock-card column.
-            if (fxPrice && DALForm.AmountBaseTarget == YesNo.NO)
+            if (fxPrice && DALForm.AmountBaseTarget == YesNo.No)
             {
                 sb.Append("SELECT SATIS.GRUP_KOD,SATIS.AGIRLIKLISATISDEGERI AGRSATDEG ,SATIS.SATISDEGERI SATDEG,GERCEK.GERCEKLESEN GERCEKLESEN " +
                     "FROM (SELECT CRMFIRSATURUNGRUP.GRUP_KOD,SUM(CRMFIRSATURUNGRUP.SATISDEGER* " +
@@ -615,7 +591,7 @@ namespace Dorlevel.BLL.Core.CRM
                    + "SELECT TBLSTSABIT." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ",");
                 // YES forecasts quantities only; NO forecasts quantity × price. The realized side
                 // below follows the same switch, so the two sides stay in the same unit.
-                if (DALForm.AmountBaseTarget == YesNo.YES)
+                if (DALForm.AmountBaseTarget == YesNo.Yes)
                 {
                     sb.Append(@"SUM( CRMFIRSATURUN.MIKTAR*CRMFIRSAT.OLASILIK/100) AGIRLIKLISATISDEGERI," +
                         "SUM(CRMFIRSATURUN.MIKTAR) SATISDEGERI  FROM TBLCRMFIRSATURUN CRMFIRSATURUN ");
@@ -634,7 +610,7 @@ namespace Dorlevel.BLL.Core.CRM
             }
 
             sb.Append(@"LEFT OUTER JOIN(");
-            if (DALForm.AmountBaseTarget == YesNo.YES)
+            if (DALForm.AmountBaseTarget == YesNo.Yes)
             {
                 // Type 6 rows are subtracted and all others added: 100 on a type 1 row and 20 on a
                 // type 6 row give 80.
@@ -657,7 +633,7 @@ namespace Dorlevel.BLL.Core.CRM
                 "INNER JOIN TBLSTSABIT ON (TBLSTHAR.STOK_KODU = TBLSTSABIT.STOK_KODU) " +
                 "GROUP BY TBLSTSABIT." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType]);
 
-            if (fxPrice && DALForm.AmountBaseTarget == YesNo.NO)
+            if (fxPrice && DALForm.AmountBaseTarget == YesNo.No)
             {
                 sb.Append(") GERCEK ON (SATIS.GRUP_KOD = GERCEK." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ")");
             }
@@ -732,7 +708,7 @@ namespace Dorlevel.BLL.Core.CRM
                 {
                     // Any contactNumber of 0 or less, including negatives, falls back to the last
                     // contact that getLast returns for the customer.
-                    dm.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equals, customerCode);
+                    dm.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equal, customerCode);
                     return dm.getLast();
                 }
             }

@@ -1,22 +1,12 @@
 using System.Collections;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.NECO;
-using Dorlevel.MasterInfo;
-using Dorlevel.Core.XmlSchemas.CRMAPI;
-using Dorlevel.Base;
-using Dorlevel.DAL.Core.InventoryManagement;
-using Dorlevel.DM.Core.InventoryManagement;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL;
-using Dorlevel.API;
-using Dorlevel.DM.Core.Project;
 using Dorlevel.Resource.Common;
-using Dorlevel.XMLAPI;
-using Dorlevel.DAL.Core.Project;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Base.Project;
 using Dorlevel.DM.Core.Accounting;
 
 namespace Dorlevel.BLL.Core.CRM

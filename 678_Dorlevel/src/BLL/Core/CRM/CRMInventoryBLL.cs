@@ -2,16 +2,11 @@ using System.Collections;
 using System.Linq.Expressions;
 using CRMXBLL;
 using Dorlevel.Core;
-using Dorlevel.Core.RCConstant;
-using Dorlevel.Core.RCValidation;
 using Dorlevel.DAL.Common.ExcelReport;
-using Dorlevel.DAL.Common.Report;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DM.Common;
-using Dorlevel.DM.Common.Reporting;
 using Dorlevel.Forerunner;
-using Dorlevel.IDM.Common;
 using Dorlevel.NECO;
 
 

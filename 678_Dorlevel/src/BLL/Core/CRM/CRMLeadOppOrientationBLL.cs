@@ -22,6 +22,7 @@ using UICRMCatalog = Dorlevel.Catalog.Catalogs.UIService.Core.CRM;
 using UICustomerCatalog = Dorlevel.Catalog.Catalogs.UIService.Core.Customer;
 using DMCRMCatalog = Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using HtmlCRMCatalog = Dorlevel.Catalog.Catalogs.HtmlTemplate.Core.CRM;
+using Status = Dorlevel.DAL.Core.CRM.Status;
 namespace Dorlevel.BLL.Core.CRM
 {
     /// <summary>
@@ -85,7 +86,7 @@ namespace Dorlevel.BLL.Core.CRM
                 satAktDAL.CRMUserCode = (isNewOwner) ? inputData.LeadOppNewOwner :
                     CRMUsersBLL.GetCurrentCrmUser().CrmUserCode;
 
-                satAktDAL.Status = (isNewOwner) ? Status.Incomplete : Status.Complete;
+                satAktDAL.Status = (isNewOwner) ? Status.Open : Status.Close;
                 satAktDAL.SalesActivityInsertDate = inputData.InsertDate;
                 satAktDAL.SalesActivityDate = inputData.ActivityDate;
                 satAktDAL.SalesActivityType = inputData.ActivityType;
@@ -143,7 +144,7 @@ namespace Dorlevel.BLL.Core.CRM
         protected static string GetNextIncrementalFieldWithLD(string customerCode, LogonDetail ld)
         {
             using (var bll = new CRMCommonBLL())
-                return bll.GetNextIncrementalFieldWithLD(CRMIncrementalField.SalesActivities, customerCode, ld);
+                return bll.GetNextIncrementalFieldWithLD(CRMIncrementalField.SaleActivity, customerCode, ld);
         }
 
         /// <summary>
@@ -158,11 +159,11 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 switch (emailConstraintType)
                 {
-                    case EmailConstraintType.EmailAboutLead:
-                        result = dm.AllowSendEmailAboutLead(crmUserCode, EmailInfoType.OrientationActivityConf);
+                    case EmailConstraintType.Lead:
+                        result = dm.AllowSendEmailAboutLead(crmUserCode, EmailInfoType.Orientation);
                         break;
-                    case EmailConstraintType.EmailAboutOpportunity:
-                        result = dm.AllowSendEmailAboutOpportunity(crmUserCode, EmailInfoType.OrientationActivityConf);
+                    case EmailConstraintType.Opportunity:
+                        result = dm.AllowSendEmailAboutOpportunity(crmUserCode, EmailInfoType.Orientation);
                         break;
                     default:
                         result = false;
@@ -247,7 +248,7 @@ namespace Dorlevel.BLL.Core.CRM
                 // other type leaves both empty and produces no contact section.
                 switch (dalObject.SalesActivityMadeToType)
                 {
-                    case ActivityMadeTo.Candidate:
+                    case ActivityMadeTo.Lead:
 
                         #region generate Lead html
 
@@ -362,7 +363,7 @@ namespace Dorlevel.BLL.Core.CRM
             // Managers are looked up for the activity owner, not for the record's previous or new
             // owner.
             ccList.AddRange(CRMCommonBLL.GetManagersAddresses(salesAct.CRMUserCode, emailConstraintType,
-                EmailInfoTypeForSubUsers.Orientation));
+                EmailInfoTypeForSubUsers.SUOrientation));
 
             CRMCommonBLL.DoEmailNotificationAsync(HtmlCRMCatalog.CRM_ORIENTATION,
                 DoGetEmailContent(salesAct, ModuleId, ProgramId), sentList, ccList,

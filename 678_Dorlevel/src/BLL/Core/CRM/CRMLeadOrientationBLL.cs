@@ -10,7 +10,6 @@ using Dorlevel.Packages.Globals;
 using Catalogs1 = Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Catalogs2 = Dorlevel.Catalog.Catalogs.HtmlTemplate.Core.CRM;
 using Catalogs3 = Dorlevel.Catalog.Catalogs.UIService.Core.CRM;
-using Catalogs4 = Dorlevel.Catalog.Catalogs.WebService;
 namespace Dorlevel.BLL.Core.CRM
 {
     /// <summary>
@@ -30,18 +29,18 @@ namespace Dorlevel.BLL.Core.CRM
 
                 lead.CRMUserCode = inputData.LeadOppNewOwner;
                 lead.BranchId = branchId;
-                lead.Private = YesNo.NO;
-                lead.RecordValueType = CRMAdayFirsatRecValType.SalesApplication;
+                lead.Private = YesNo.No;
+                lead.RecordValueType = CRMAdayFirsatRecValType.Write;
 
                 satAktDM.Update(lead);
             }
         }
 
         [DorlevelPackSecurity(SecurityAction.Demand,
-            Package = PackageType.Core,
+            Package = PackageType.TEMELSET,
             ModuleId = 42,
             ProgramId = 77,
-            SecurityItems = DorlevelPackSecurityItem.Execute)]
+            SecurityItems = DorlevelPackSecurityItem.Update)]
         public static void DoLeadOrientation(IDOfCRMLeadOppOrientation inputData)
         {
             using (var ts = new ConditionalTransactionScope(true))
@@ -79,7 +78,7 @@ namespace Dorlevel.BLL.Core.CRM
                 }
 
                 // The previous owner goes in To and the new owner in CC.
-                SendEmail(42, 77, eskiSahipAktDAL, origin, target, EmailConstraintType.EmailAboutLead);
+                SendEmail(42, 77, eskiSahipAktDAL, origin, target, EmailConstraintType.Lead);
 
                 ts.Complete();
             }

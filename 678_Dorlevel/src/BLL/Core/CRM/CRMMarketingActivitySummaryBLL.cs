@@ -8,6 +8,7 @@ using Dorlevel.NECO;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WCF;
+using WFDMService = Dorlevel.WCF.WFDMService;
 using Dorlevel.DM.Common;
 
 namespace Dorlevel.BLL.Core.CRM

@@ -108,8 +108,8 @@ namespace Dorlevel.BLL.Core.CRM
                 using (CRMMonitoringActivityDM CRMMonitoringActivityDM = new CRMMonitoringActivityDM())
                 {
                     CRMMonitoringActivityDM.GetActivitySumValues(DTable,
-                        CRMMonitoringBLL.GetStartDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Quarterly, System.DateTime.Now.Year, 1),
-                        CRMMonitoringBLL.GetEndDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Quarterly, System.DateTime.Now.Year, 1), DTable.HideGroupRecords);
+                        CRMMonitoringBLL.GetStartDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Period, System.DateTime.Now.Year, 1),
+                        CRMMonitoringBLL.GetEndDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Period, System.DateTime.Now.Year, 1), DTable.HideGroupRecords);
                 }
             }
 

@@ -58,7 +58,7 @@ namespace Dorlevel.BLL.Core.CRM
 
             switch (PeriodType)
             {
-                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Weekly:
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Week:
                     {
                         // Weeks begin on Sunday, because DayOfWeek counts Sunday as 0. For a
                         // Wednesday fiscal start, week 1 would begin 3 days earlier and is clamped
@@ -74,14 +74,14 @@ namespace Dorlevel.BLL.Core.CRM
                         }
                     }
 
-                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Monthly:
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Month:
                     {
                         // The month is a calendar month. A value outside 1-12 makes the DateTime
                         // constructor throw ArgumentOutOfRangeException.
                         return new System.DateTime(Year, StartPeriodValue, 1);
                     }
 
-                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Quarterly:
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Period:
                     {
                         // Quarters follow the calendar: index 2 gives the first of April. If the
                         // fiscal year starts on the 15th of February, index 1 (January 1) is
@@ -95,6 +95,12 @@ namespace Dorlevel.BLL.Core.CRM
                         {
                             return Date;
                         }
+                    }
+
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Year:
+                    {
+                        // The whole calendar year.
+                        return new System.DateTime(Year, 1, 1);
                     }
 
                 // Unknown period types yield DateTime.MinValue rather than an exception.
@@ -117,12 +123,12 @@ namespace Dorlevel.BLL.Core.CRM
             switch (PeriodType)
             {
 
-                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Weekly:
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Week:
                     {
                         return fiscalyearstart.AddDays(7 * EndPeriodIndex - ((System.Convert.ToInt32(fiscalyearstart.DayOfWeek))));
                     }
 
-                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Monthly:
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Month:
                     {
                         // Taking the next month's first day minus one day gives the true month
                         // end, for example the 29th for February in a leap year.
@@ -132,11 +138,16 @@ namespace Dorlevel.BLL.Core.CRM
                         return AddMonth.AddDays(-1);
                     }
 
-                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Quarterly:
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Period:
                     {
                         // The quarter ends on the last day of month 3 × index: index 1 gives March
                         // 31 and index 4 gives December 31. Index 5 or higher throws.
                         return new System.DateTime(Year, 3 * EndPeriodIndex, 1).AddMonths(1).AddDays(-1);
+                    }
+
+                case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Year:
+                    {
+                        return new System.DateTime(Year, 12, 31);
                     }
 
                 default:

@@ -5,7 +5,6 @@ using Dorlevel.Core;
 using Dorlevel.NECO;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.RCCollection;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;

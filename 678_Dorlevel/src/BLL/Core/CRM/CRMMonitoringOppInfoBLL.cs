@@ -197,8 +197,8 @@ namespace Dorlevel.BLL.Core.CRM
                 using (CRMMonitoringOpportunityDM CRMMonitoringOpportunityDM = new CRMMonitoringOpportunityDM())
                 {
                     CRMMonitoringOpportunityDM.GetOpportunitySumValues(DTable,
-                        CRMMonitoringBLL.GetStartDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Quarterly, System.DateTime.Now.Year, 1),
-                        CRMMonitoringBLL.GetEndDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Quarterly, System.DateTime.Now.Year, 1), DTable.HideGroupRecords);
+                        CRMMonitoringBLL.GetStartDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Period, System.DateTime.Now.Year, 1),
+                        CRMMonitoringBLL.GetEndDate(Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Period, System.DateTime.Now.Year, 1), DTable.HideGroupRecords);
                 }
             }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.BLL.Core.CommonBLL;
 using Dorlevel.NECO;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
@@ -119,7 +118,7 @@ namespace Dorlevel.BLL.Core.CRM
                 int totalOfOpportunitiesClosed = 0;
                 // Runs before any query, so a missing invoice additional field stops the whole
                 // summary.
-                RaiseErrByCondition(NotAssigned(FPrmCrm.AdditionalFieldForQuotationOrderInvoice), "Please select an invoice additional field in parameter Screen");
+                RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(FPrmCrm.AdditionalFieldForQuotationOrderInvoice), "Please select an invoice additional field in parameter Screen");
                 using (IRCDBCommand lCommand = (DBConnection.CreateCommand() as IRCDBCommand))
                 {
                     lCommand.CommandText = 
@@ -225,7 +224,7 @@ namespace Dorlevel.BLL.Core.CRM
                 DataTable dt = Fill ( lQuery.ToString(), lParameters.ToArray() );
                 // SUM returns a single row, which is NULL when no target exists. In that case the
                 // result stays 0.
-                if ( Assigned (dt) && dt.Rows[0][0].GetType() != typeof(DBNull))
+                if ( RCCoreLib.Assigned (dt) && dt.Rows[0][0].GetType() != typeof(DBNull))
                 {
 
                     // Start and end in the same year with a later end month, e.g. months 3 to 5
@@ -491,7 +490,7 @@ namespace Dorlevel.BLL.Core.CRM
 
             // Checks for null before the data manager is created. An empty array still passes this
             // check.
-            RaiseErrByCondition(NotAssigned(CRMUserCodes), TextResource.CantBeNull("CRM User Code"));
+            RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(CRMUserCodes), TextResource.CantBeNull("CRM User Code"));
             using (SummaryInfoDM lDm = new SummaryInfoDM()) {
                 lDm.StartDate = StartDate;
                 lDm.EndDate = EndDate;
@@ -508,7 +507,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             IDOfSummaryGaugeInfo SummaryInfo = new IDOfSummaryGaugeInfo();
 
-            RaiseErrByCondition(NotAssigned(CRMUserCode), TextResource.CantBeNull("CRM User Code"));
+            RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(CRMUserCode), TextResource.CantBeNull("CRM User Code"));
             using (SummaryInfoDM lDm = new SummaryInfoDM())
             {
                 lDm.StartDate = StartDate;
@@ -532,7 +531,7 @@ namespace Dorlevel.BLL.Core.CRM
                                         LogonDetail.currentLogonDetail,
                                         Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal);
             }
-            Assert(!Assigned(lPrmCrm), TextResource.CantBeEmpty("CRM parameters"));
+            RCCoreLib.Assert(!RCCoreLib.Assigned(lPrmCrm), TextResource.CantBeEmpty("CRM parameters"));
             return InternalGetSummaryInfo(StartDate, EndDate, CRMUserCodes, lPrmCrm);
         }
 
@@ -545,7 +544,7 @@ namespace Dorlevel.BLL.Core.CRM
                                         LogonDetail.currentLogonDetail,
                                         Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal);
             }
-            Assert(!Assigned(lPrmCrm), TextResource.CantBeEmpty("CRM parameters"));
+            RCCoreLib.Assert(!RCCoreLib.Assigned(lPrmCrm), TextResource.CantBeEmpty("CRM parameters"));
             return InternalGetSummaryGaugeInfo(StartDate, EndDate, CRMUserCode, lPrmCrm);
         }
 
@@ -559,7 +558,7 @@ namespace Dorlevel.BLL.Core.CRM
                                         LogonDetail.currentLogonDetail,
                                         Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal);
             }
-            Assert(!Assigned(lPrmCrm), TextResource.CantBeEmpty("CRM parameters"));
+            RCCoreLib.Assert(!RCCoreLib.Assigned(lPrmCrm), TextResource.CantBeEmpty("CRM parameters"));
             lCrmUserCode = CRMUsersBLL.GetCurrentUserCRMCode();
 
             // The range starts on 1 January of the fiscal-start year and ends on the last day of

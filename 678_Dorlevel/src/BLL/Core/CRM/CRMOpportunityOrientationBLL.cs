@@ -2,6 +2,7 @@ using System.Security.Permissions;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;
+using Dorlevel.DAL.EMail;
 using Dorlevel.Database;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.Packages;
@@ -27,16 +28,16 @@ namespace Dorlevel.BLL.Core.CRM
                 {
                     opp.CRMUserCode = inputData.LeadOppNewOwner;
                     opp.BranchId = branchId;
-                    opp.Private = YesNo.NO;
-                    opp.RecordValueType = CRMAdayFirsatRecValType.SalesApplication;
+                    opp.Private = YesNo.No;
+                    opp.RecordValueType = CRMAdayFirsatRecValType.Write;
 
                     satAktDM.Update(opp);
                 }
             }
         }
 
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.Core, ModuleId = 42,
-            ProgramId = 78, SecurityItems = DorlevelPackSecurityItem.Execute)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 42,
+            ProgramId = 78, SecurityItems = DorlevelPackSecurityItem.Update)]
         public static void DoOpportunityOrientation(IDOfCRMLeadOppOrientation inputData)
         {
             using (var ts = new ConditionalTransactionScope(true))
@@ -70,7 +71,7 @@ namespace Dorlevel.BLL.Core.CRM
                 }
 
                 // To gets the previous owner and CC gets the new owner.
-                SendEmail(42, 78, eskiSahipAktDAL, origin, target, EmailConstraintType.EmailAboutOpportunity);
+                SendEmail(42, 78, eskiSahipAktDAL, origin, target, EmailConstraintType.Opportunity);
 
                 ts.Complete();
             }

@@ -6,37 +6,14 @@ using Dorlevel.BLL.Core.Inventory;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database;
-using Dorlevel.Database.SQLQuery.Expression;
-using Dorlevel.Database.SQLQuery.Predicate;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Platform.Core;
 using Dorlevel.Forerunner;
-using Dorlevel.Core.ArrayExtension;
 using Dorlevel.Core.Date;
-using Dorlevel.Resource.Core;
 using Dorlevel.BLL.Common;
-using Dorlevel.Core.NumberConvert;
-using Dorlevel.BLL.Core.Complaint;
-using Dorlevel.BLL.Core.AccountingBLL;
-using Dorlevel.Forerunner.Accounting;
-using UTransaction.Core;
-using Dorlevel.BLL.Core.CRM.Activity;
 using Dorlevel.WCF;
-using DBExpression = Dorlevel.Database.SQLQuery.Expression;
-using Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.DM.Core.Basket;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
-using NECOCatalog;
-using Dorlevel.DAL.Core.AccountingDAL;
-using Dorlevel.Catalog.Catalogs.DM.Core.AccountingDM;
 using Dorlevel.WCF.DataCenter;
-using Dorlevel.Core.Cost;
-using Dorlevel.Core.CodeEntity;
-using Dorlevel.KLaunch.Core;
-using Dorlevel.BLL.Core.Reporting;
-using Dorlevel.Logo;
 
 namespace Dorlevel.BLL.Core.CRM
 {
@@ -85,7 +62,7 @@ namespace Dorlevel.BLL.Core.CRM
 
             using (Dorlevel.WCF.RCServiceFactory<Dorlevel.WCF.WFDMService.IPageBLLManager> wms = Dorlevel.WCF.WFDMService.BllServiceFactory.CreateInstance<Dorlevel.WCF.WFDMService.IPageBLLManager>())
             {
-                FATUPRM = wms.Channel.GetModuleParameter(ld, INVOICE_SFATUPRM.BasePath) as Dorlevel.DAL.Core.Invoice.SFATUPRM;
+                FATUPRM = wms.Channel.GetModuleParameter(ld, INVOICE_SFATUPRM) as Dorlevel.DAL.Core.Invoice.SFATUPRM;
             }
 
             // If the invoice parameters are missing, numbering continues without a serial.
@@ -139,6 +116,32 @@ namespace Dorlevel.BLL.Core.CRM
         }
 
         /// <summary>
+        /// The highest document number of the type that starts with the serial (compared as text),
+        /// or the serial padded with zeros to 15 characters when there is none.
+        /// </summary>
+        private static string GetMaxDocNumberBySerial(string docSerial, InvoiceUseType type)
+        {
+            string result = (docSerial ?? string.Empty).PadRight(15, '0');
+            using (System.Data.IDbConnection connection = Dorlevel.Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection())
+            {
+                using (Dorlevel.Database.RCCommand.IRCDBCommand command = (connection as Dorlevel.Database.RCDBConnection.IRCDBConnection).CreateRCCommand())
+                {
+                    command.CommandText = "SELECT FATIRS_NO FROM " + Dorlevel.BLL.Core.Invoice.Common.InvoiceCommonBLL.TypeToTableName(type) +
+                        " WHERE FATIRS_NO LIKE " + RCDBCoreLib.GetParam("SERIAL") + " AND FTIRSIP = " + RCDBCoreLib.GetParam("TYPE") +
+                        " ORDER BY FATIRS_NO DESC";
+                    command.AddParameter("SERIAL", System.Data.DbType.AnsiString, docSerial + "%");
+                    command.AddParameter("TYPE", System.Data.DbType.AnsiString, TypeToString(type));
+                    Dorlevel.Database.RCReader.RCDBReader reader = command.ExecuteReader() as Dorlevel.Database.RCReader.RCDBReader;
+                    if (reader.Read())
+                    {
+                        result = reader.GetDBField(0).AsString;
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Returns the default serial of the first record of the given type that has one, or an
         /// empty string if none is found.
         /// </summary>
@@ -150,7 +153,7 @@ namespace Dorlevel.BLL.Core.CRM
 
                 using (Dorlevel.WCF.RCServiceFactory<Dorlevel.WCF.WFDMService.IPageBLLManager> wms = Dorlevel.WCF.WFDMService.BllServiceFactory.CreateInstance<Dorlevel.WCF.WFDMService.IPageBLLManager>())
                 {
-                    serialRecords = wms.Channel.GetModuleParameter(logDetail, INVOICESERIAL_DM.BasePath) as Dorlevel.DAL.Core.Invoice.FATUSERI;
+                    serialRecords = wms.Channel.GetModuleParameter(logDetail, INVOICESERIAL_DM) as Dorlevel.DAL.Core.Invoice.FATUSERI;
                 }
 
                 // The record set is a cursor, so it has to be positioned on the first row before
@@ -198,7 +201,7 @@ namespace Dorlevel.BLL.Core.CRM
             // Every invoice use type, Sales included, maps to serial type 6.
             switch (type)
             {
-                case InvoiceUseType.Sales:
+                case InvoiceUseType.iutSaleInvoice:
                     return 6;
                 default:
                     return 6;

@@ -5,13 +5,9 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.DAL;
 using Dorlevel.Core;
-using Dorlevel.Core.Trace;
-using Dorlevel.Core.RCMessages;
 using Dorlevel.Database;
 using Dorlevel.Workflow;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Common.MenuItems;
-using Usr = Dorlevel.DAL.Core.UserManagement.UserPermission;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.DM.Core.UserManagement;
 using Dorlevel.BLL.Core.UserManagement;
@@ -27,9 +23,9 @@ namespace Dorlevel.BLL.Core.CRM
         /// </summary>
         public static string DoQuotation(IDOfCRMQuotation inputData, CRMQuotationType qtype, string QuotationCodes)
         {
-            string code  =  (qtype == CRMQuotationType.Candidate ? inputData.CandidateCode : inputData.OpportunityCode);
+            string code  =  (qtype == CRMQuotationType.CandidateQuotation ? inputData.CandidateCode : inputData.OpportunityCode);
             // The COM call takes 0 for a candidate and 1 for an opportunity.
-            int opType = (qtype == CRMQuotationType.Candidate ? 0 : 1);
+            int opType = (qtype == CRMQuotationType.CandidateQuotation ? 0 : 1);
 
             // The COM wrapper and the bridge are both disposed when the call returns or throws.
             using (RCCOMObject<CRMXBLL.CRMXBusinessClass> obj = new RCCOMObject<CRMXBLL.CRMXBusinessClass>())

@@ -1,11 +1,9 @@
 using System;
 using Dorlevel.NECO;
-using Dorlevel.Core.Localization;
 using Dorlevel.DAL.Core.CRM;
 using System.Data;
 using System.Collections;
 using Dorlevel.DM.Core.Common;
-using Dorlevel.Core.Common;
 using Dorlevel.DAL;
 using Dorlevel.Core;
 

@@ -10,22 +10,16 @@ using Dorlevel.Forerunner;
 using CRMXBLL;
 using System.Collections;
 using System.Data;
-using Dorlevel.Database.SQLQuery.Restriction;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCConnection;
-using Dorlevel.DAL.Accounting;
+using Dorlevel.Database.RCDBConnection;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.DAL.Core.CRM.Lookup;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.Resource;
 using Dorlevel.Resource.Common;
-using Dorlevel.NECO.Licence;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DB.CRM;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 
 namespace Dorlevel.BLL.Core.CRM
 {
@@ -139,7 +133,7 @@ namespace Dorlevel.BLL.Core.CRM
 
         private static SQLCondition GetCustomerFilter(string cusCode)
         {
-            return new SQLCondition("CARI_KOD", SQLOperator.Equals, cusCode);
+            return new SQLCondition("CARI_KOD", SQLOperator.Equal, cusCode);
         }
 
         /// <summary>
@@ -148,9 +142,9 @@ namespace Dorlevel.BLL.Core.CRM
         /// </summary>
         private static SQLCondition GetStateFilter(CRMRightControlType ControlType)
         {
-            if (ControlType == CRMRightControlType.Lead || ControlType == CRMRightControlType.Opportunity)
+            if (ControlType == CRMRightControlType.LeadRight || ControlType == CRMRightControlType.OpportunityRight)
             {
-                return new SQLCondition("DURUM", SQLOperator.Equals, "O");
+                return new SQLCondition("DURUM", SQLOperator.Equal, "O");
             }
 
             return null;
@@ -261,13 +255,13 @@ namespace Dorlevel.BLL.Core.CRM
                 {
                     switch (rightControlType)
                     {
-                        case CRMRightControlType.Lead:
+                        case CRMRightControlType.LeadRight:
                             isShareGroupInfoWithSubUser = crmParams.leadGroupInfoShare == YesNo.Yes;
                             break;
-                        case CRMRightControlType.Opportunity:
+                        case CRMRightControlType.OpportunityRight:
                             isShareGroupInfoWithSubUser = crmParams.OpportunityGroupInfoShare == YesNo.Yes;
                             break;
-                        case CRMRightControlType.Activity:
+                        case CRMRightControlType.ActivityRight:
                             isShareGroupInfoWithSubUser = crmParams.ActivityGroupInfoShare == YesNo.Yes;
                             break;
                     }
@@ -292,13 +286,13 @@ namespace Dorlevel.BLL.Core.CRM
                 {
                     switch (rightControlType)
                     {
-                        case CRMRightControlType.Lead:
+                        case CRMRightControlType.LeadRight:
                             isUserLevelSecrecy = crmParams.leadUserLevelSecrecy == YesNo.Yes;
                             break;
-                        case CRMRightControlType.Opportunity:
+                        case CRMRightControlType.OpportunityRight:
                             isUserLevelSecrecy = crmParams.OpportunityUserLevelSecrecy == YesNo.Yes;
                             break;
-                        case CRMRightControlType.Activity:
+                        case CRMRightControlType.ActivityRight:
                             isUserLevelSecrecy = crmParams.ActivityUserLevelSecrecy == YesNo.Yes;
                             break;
                     }
@@ -881,7 +875,7 @@ namespace Dorlevel.BLL.Core.CRM
         public static SQLAndGroup GetTotalSecurityFilter(CRMRightControlType ControlType, string customerCode)
         {
             SQLAndGroup totalFilters = new SQLAndGroup();
-            totalFilters.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equals, customerCode));
+            totalFilters.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equal, customerCode));
 
             SQLCondition cndtnStateFilter = GetStateFilter(ControlType);
             if (RCCoreLib.Assigned(cndtnStateFilter))
@@ -964,7 +958,7 @@ namespace Dorlevel.BLL.Core.CRM
                     // If the group-user string came back empty, no IN condition was added above.
                     // This group then holds only the GIZLI test and matches every record whose
                     // GIZLI is not 'E', whoever owns it.
-                    GrpLevelSecrecyFilter.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEquals, Convert.ToChar("E")));
+                    GrpLevelSecrecyFilter.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEqual, Convert.ToChar("E")));
 
                     retFilter.Filters.Add(GrpLevelSecrecyFilter);
                 }

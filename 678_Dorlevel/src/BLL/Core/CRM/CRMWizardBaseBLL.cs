@@ -20,7 +20,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Core.Serialization;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.Proxy.AJMExecute;
-using Dorlevel.Core.ShortTimeExecuter;
+using static Dorlevel.Core.ShortTimeExecuter;
 
 namespace Dorlevel.BLL.Core.CRM
 {
@@ -115,7 +115,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             if (inputData.MatchedColumns.NotAssigned()) return;
 
-            var columnsHavingValue = inputData.MatchedColumns.Where(column => column.SourceType == SourceType.Value &&
+            var columnsHavingValue = inputData.MatchedColumns.Where(column => column.SourceType == SourceType.Mapping &&
                                                                    column.SelectedValue.Assigned() && column.Checked);
 
             foreach (var column in columnsHavingValue)
@@ -198,25 +198,25 @@ namespace Dorlevel.BLL.Core.CRM
         {
             switch (queryType)
             {
-                case WizardQueryType.CaSabitResource:
+                case WizardQueryType.Customer:
                     using (CaSabitDM caSabitDM = new CaSabitDM())
                         return caSabitDM.GetDataTableByFilter(sqlFilter, maxRecord);
-                case WizardQueryType.CRMAnkSabit:
+                case WizardQueryType.Survey:
                     using (CRMAnkSabitDM crmAnkSabitDM = new CRMAnkSabitDM())
                         return crmAnkSabitDM.GetDataTableByFilter(sqlFilter, maxRecord);
-                case WizardQueryType.CRMSkySabit:
+                case WizardQueryType.Complaint:
                     using (CRMSkySabitDM crmSkySabitDM = new CRMSkySabitDM())
                         return crmSkySabitDM.GetDataTableByFilter(sqlFilter, maxRecord);
-                case WizardQueryType.CRMAdaySec:
+                case WizardQueryType.Lead:
                     using (CRMAdaySecDM crmAdaySecDM = new CRMAdaySecDM())
                         return crmAdaySecDM.GetDataTableByFilter(sqlFilter, maxRecord);
-                case WizardQueryType.CRMFirsatSec:
+                case WizardQueryType.Opportunity:
                     using (CRMFirsatSecDM crmFirsatSecDM = new CRMFirsatSecDM())
                         return crmFirsatSecDM.GetDataTableByFilter(sqlFilter, maxRecord);
-                case WizardQueryType.CRMSatAkt:
+                case WizardQueryType.SalesActivity:
                     using (CRMSatAktDM crmSatAktDM = new CRMSatAktDM())
                         return crmSatAktDM.GetDataTableByFilter(sqlFilter, maxRecord);
-                case WizardQueryType.View:
+                case WizardQueryType.Other:
                     // The view name is concatenated into SQL below, so it is used only when it
                     // matches an existing view name, ignoring case.
                     if (!GetAllViews().Contains(viewName, StringComparer.OrdinalIgnoreCase))
@@ -272,27 +272,27 @@ namespace Dorlevel.BLL.Core.CRM
         private String[] InternalDoOperations(IDOfCRMWizard inputData, string bllName)
         {
             messages.Clear();
-            AJMStatus ajmStatus = AJMStatus.Error;
+            AJMStatus ajmStatus = AJMStatus.asERROR;
             switch (inputData.AJMScheduleType)
             {
-                case AJMScheduleType.Weekly:
+                case AJMScheduleType.astWeekly:
                     ajmStatus = DelegateJobWeekly(LogonDetail.currentLogonDetail, bllName, inputData);
                     break;
-                case AJMScheduleType.Monthly:
+                case AJMScheduleType.astMonthly:
                     ajmStatus = DelegateJobMonthly(LogonDetail.currentLogonDetail, bllName, inputData);
                     break;
-                case AJMScheduleType.Daily:
+                case AJMScheduleType.astDaily:
                     ajmStatus = DelegateJobDaily(LogonDetail.currentLogonDetail, bllName, inputData);
                     break;
-                case AJMScheduleType.Once:
+                case AJMScheduleType.astOnce:
                     ajmStatus = DelegateJobOnce(LogonDetail.currentLogonDetail, bllName, inputData);
                     break;
                 default:
                     // First tries to run in process as a short job. If it did not run that way, it
                     // is queued as a one-time DirectCall AJM job starting now.
-                    if (this.ExecuteInShortTime(inputData) != ShortTimeExecutionResult.ExecutedAsShortJob)
+                    if (ExecuteInShortTime(this, inputData) != ShortTimeExecutionResult.Ok)
                     {
-                        AJMRecurOnce ajmRecurOnce = new AJMRecurOnce(AJMAction.DirectCall,
+                        AJMRecurOnce ajmRecurOnce = new AJMRecurOnce(AJMAction.aaInvokeBLL,
                             DateTime.Now, new AJMRecurExSettings(true, null));
                         // Replaces any recurrence data so DelegateJobOnce's cast to AJMRecurOnce
                         // does not yield null.
@@ -305,17 +305,17 @@ namespace Dorlevel.BLL.Core.CRM
 
             // Without a schedule the AJM status is not reported; an immediate run handed to AJM
             // adds only the delegated message.
-            if (inputData.AJMScheduleType != AJMScheduleType.None)
+            if (inputData.AJMScheduleType != AJMScheduleType.astNow)
             {
                 switch (ajmStatus)
                 {
-                    case AJMStatus.OK:
+                    case AJMStatus.asOK:
                         messages.Add(AJMOKMsg);
                         break;
-                    case AJMStatus.Error:
+                    case AJMStatus.asERROR:
                         messages.Add(string.Format(ERROR_TEMPLATE, AJMErrorMsg));
                         break;
-                    case AJMStatus.NoDataRecord:
+                    case AJMStatus.asWARNING:
                         messages.Add(AJMWarningMsg);
                         break;
                 }
@@ -352,7 +352,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 int? ajmInfoKeyNo = null;
                 return factory.Channel.DelegateJOBOnce(ld, bllName,
-                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurOnce, ref ajmInfoKeyNo);
+                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurOnce, out ajmInfoKeyNo);
             }
         }
 
@@ -362,7 +362,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 int? ajmInfoKeyNo = null;
                 return factory.Channel.DelegateJOBDaily(ld, bllName,
-                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurDaily, ref ajmInfoKeyNo);
+                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurDaily, out ajmInfoKeyNo);
             }
         }
 
@@ -372,7 +372,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 int? ajmInfoKeyNo = null;
                 return factory.Channel.DelegateJOBWeekly(ld, bllName,
-                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurWeekly, ref ajmInfoKeyNo);
+                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurWeekly, out ajmInfoKeyNo);
             }
         }
 
@@ -382,7 +382,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 int? ajmInfoKeyNo = null;
                 return factory.Channel.DelegateJOBMonthly(ld, bllName,
-                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurMonthly, ref ajmInfoKeyNo);
+                    inputData as NECOInputData, inputData.AJMRecurData as AJMRecurMonthly, out ajmInfoKeyNo);
             }
         }
 
@@ -395,11 +395,11 @@ namespace Dorlevel.BLL.Core.CRM
             try
             {
                 DoInsertRecords(inputData as IDOfCRMWizard);
-                return AJMStatus.OK;
+                return AJMStatus.asOK;
             }
             catch(Exception)
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
         }
 
@@ -454,7 +454,7 @@ namespace Dorlevel.BLL.Core.CRM
                 using (IRCDBCommand rcCommand = (connection as IRCDBConnection).CreateRCCommand())
                 {
                     List<string> viewNames = new List<string>();
-                    if (Packages.Globals.RCGlobals.Current.CurrentDB.DType == DataBaseType.MsSQL)
+                    if (Packages.Globals.RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                     {
                         rcCommand.CommandText = "SELECT NAME FROM SYSOBJECTS WHERE XTYPE='V' ORDER BY NAME";
                     }

@@ -58,7 +58,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 Data.StartNewRecord();
 
-                Data.ParticipationType = ParticipationType.Customer;
+                Data.ParticipationType = ParticipationType.Account;
                 Data.ParticipationDate = DateTime.Now;
                 Data.CommitNewRecord();
             }
@@ -167,7 +167,7 @@ namespace Dorlevel.BLL.Core.CRM
         /// </summary>
         public void ClearData()
         {
-            Data.ParticipationType = ParticipationType.Customer;
+            Data.ParticipationType = ParticipationType.Account;
             Data.ParticipantCustomerCode = null;
             Data.ParticipantUserNo = 0;
             Data.ParticipationDate = DateTime.Now;

@@ -32,7 +32,7 @@ namespace Dorlevel.BLL.Core.CRM
             if (RCCoreLib.NotAssigned(key))
             {
                 Guid g = Guid.Empty;
-                ROPCache.CreateObject(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRM_SURVEYANSWER_PROCESSOR, TimeSpan.FromMinutes(1), keyIdf, null, ref g);
+                ROPCache.CreateObject(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRM_SURVEYANSWER_PROCESSOR, TimeSpan.FromMinutes(1), keyIdf, null, out g);
                 key = g.ToString();
             }
 
@@ -70,7 +70,7 @@ namespace Dorlevel.BLL.Core.CRM
         /// </summary>
         public void PersistentSaveSurveyAnswer(Guid RopGuidKey, int ActiveSurveyAnswerMasIncKeyNo)
         {
-            var sa = (GetSurveyAnswerProcessor(RopGuidKey).GetData()) as Dorlevel.DAL.Core.CRM.CrmAnkCevapMasEDAL;
+            var sa = ((GetSurveyAnswerProcessor(RopGuidKey) as Dorlevel.NECO.IDALProcessor).GetData()) as Dorlevel.DAL.Core.CRM.CrmAnkCevapMasEDAL;
 
             using (var anketcb = new CRMAnkCevapMasEDM())
                 anketcb.SaveSurveyAnswer(ActiveSurveyAnswerMasIncKeyNo, sa);

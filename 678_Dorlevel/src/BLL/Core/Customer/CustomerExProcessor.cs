@@ -1,10 +1,8 @@
 using System;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DAL.System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.NECO;
-using Dorlevel.BLL.System;
 using Dorlevel.BLL.Common;
 using Dorlevel.Core;
 using Dorlevel.Database;
@@ -78,11 +76,11 @@ namespace Dorlevel.BLL.Core.Customer
         {
             get
             {
-                return this.Data.Supplemental.KULL8S;
+                return this.Data.Supplemental.UserDefinedString8;
             }
             set
             {
-                supp.KULL8S = value;
+                supp.UserDefinedString8 = value;
             }
         }
 

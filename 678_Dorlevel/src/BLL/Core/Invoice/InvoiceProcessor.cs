@@ -8,13 +8,9 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.NECO;
-using Dorlevel.Core.RCCoreLib;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Core;
 using System.Runtime.CompilerServices;
-using Interop.CRMXBLL;
-using Dorlevel.Core.BLL.Helpers;
-using Dorlevel.VCG;
 using Dorlevel.BLL.Core.Inventory;
 
 namespace Dorlevel.BLL.Core.Invoice

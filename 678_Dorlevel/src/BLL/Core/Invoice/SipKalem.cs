@@ -10,7 +10,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DM.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.RCControls;
 using Dorlevel.DAL;
 
 
@@ -96,6 +95,31 @@ namespace Dorlevel.BLL.Core.Invoice
         protected override NECODALRoot DoGetDALRoot()
         {
             return fSipatraEDAL;
+        }
+    }
+
+    /// <summary>
+    /// One order line: an item line over a row of the SipatraEDAL table, with its serials.
+    /// </summary>
+    [Serializable]
+    public class SipKalem : Kalem
+    {
+        [NonSerialized]
+        private SipSerials fSipSerials;
+
+        public SipKalem(SipatraEDAL sipatraEDAL, DataRow itemRow)
+            : base(itemRow)
+        {
+        }
+
+        public SipSerials SipSerials
+        {
+            get
+            {
+                if (fSipSerials == null)
+                    fSipSerials = new SipSerials(this);
+                return fSipSerials;
+            }
         }
     }
 

@@ -6,13 +6,9 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.Access;
 using Dorlevel.Forerunner;
-using Dorlevel.Packages.Token;
 using Dorlevel.NECO;
 using Dorlevel.Resource.Common;
-using Dorlevel.Migration;
-using Dorlevel.Core.Logging;
 using W32CBLL;
 
 namespace Dorlevel.BLL.Core.UserManagement
@@ -24,10 +20,10 @@ namespace Dorlevel.BLL.Core.UserManagement
     public class PasswordManagerBLL : DRAVEVIA
     {
         /// <summary>
-        /// Callers need Change rights on program 5 of the NetOK package. The overload below carries
+        /// Callers need Update rights on program 5 of the core package. The overload below carries
         /// the same demand.
         /// </summary>
-        [DorlevelPackSecurity(Security.Permissions.SecurityAction.Demand, Package = PackageType.NetOK, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Change)]
+        [DorlevelPackSecurity(System.Security.Permissions.SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Update)]
         public ChangePasswordInfoDAL ChangePassword(string OldPassword, string NewPassword, string ConfirmPassword)
         {
             ChangePasswordInfoDAL CInfoDAL;
@@ -46,7 +42,7 @@ namespace Dorlevel.BLL.Core.UserManagement
         /// Same as ChangePassword, but the bridge is built from the passed logon instead of the
         /// current one.
         /// </summary>
-        [DorlevelPackSecurity(Security.Permissions.SecurityAction.Demand, Package = PackageType.NetOK, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Change)]
+        [DorlevelPackSecurity(System.Security.Permissions.SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Update)]
         public ChangePasswordInfoDAL ChangePasswordByLogonDetail(LogonDetail LD, string OldPassword, string NewPassword, string ConfirmPassword)
         {
             ChangePasswordInfoDAL CInfoDAL;

@@ -1,13 +1,8 @@
-using Dorlevel.Service;
 using RCDMCommonBLL = Dorlevel.DM.Common;
 using RCDMCommon = Dorlevel.DM.Common;
 using RCDMCom = Dorlevel.DM.Core.Common;
 using RCDALIFDOc = Dorlevel.DAL.Core.Inventory;
-using RCDALVersionInfo = Dorlevel.DAL.Common.TblVersionInfoDAL;
-using RCDMCampaign = Dorlevel.DM.Core.Campaign;
-using RCDMGlobal = Dorlevel.DM.Core.Global;
 using Dorlevel.Database;
-using RCDMSQL = Dorlevel.Database.DAL.SQLStmtDM;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.DAL.Core;
 using Dorlevel.Database.DAL;
@@ -26,18 +21,18 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
     /// </summary>
     public abstract class CRMDataManager
     {
-        public abstract void InsertRecord(Database.DAL.NECODALRoot dal);
+        public abstract void InsertRecord(Dorlevel.Database.DAL.NECODALRoot dal);
 
-        public abstract void UpdateRecord(Database.DAL.NECODALRoot dal);
+        public abstract void UpdateRecord(Dorlevel.Database.DAL.NECODALRoot dal);
 
         public abstract void DeleteRecord(params object[] pkValues);
 
-        public abstract Database.DAL.NECODALRoot GetRecord(params object[] pkValues);
+        public abstract Dorlevel.Database.DAL.NECODALRoot GetRecord(params object[] pkValues);
     }
 
     public class CRMContactDataManager : CRMDataManager
     {
-        public override void InsertRecord(Database.DAL.NECODALRoot dal)
+        public override void InsertRecord(Dorlevel.Database.DAL.NECODALRoot dal)
         {
             // Anything other than a MusteriIrtibatDAL is ignored without error.
             MusteriIrtibatDAL miDAL = dal as MusteriIrtibatDAL;
@@ -54,7 +49,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
             }
         }
 
-        public override void UpdateRecord(Database.DAL.NECODALRoot dal)
+        public override void UpdateRecord(Dorlevel.Database.DAL.NECODALRoot dal)
         {
             MusteriIrtibatDAL miDAL = dal as MusteriIrtibatDAL;
 
@@ -67,7 +62,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
             }
         }
 
-        public override Database.DAL.NECODALRoot GetRecord(params object[] pkValues)
+        public override Dorlevel.Database.DAL.NECODALRoot GetRecord(params object[] pkValues)
         {
             // A null key array returns null without opening a data module.
             if (RCCoreLib.Assigned(pkValues))
@@ -104,7 +99,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
     public class CRMActivityDataManager : CRMDataManager
     {
-        public override void InsertRecord(Database.DAL.NECODALRoot dal)
+        public override void InsertRecord(Dorlevel.Database.DAL.NECODALRoot dal)
         {
             // Anything other than a UICRMSatAktDAL is ignored without error.
             UICRMSatAktDAL uiCRMSatAktDAL = dal as UICRMSatAktDAL;
@@ -118,7 +113,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
             }
         }
 
-        public override void UpdateRecord(Database.DAL.NECODALRoot dal)
+        public override void UpdateRecord(Dorlevel.Database.DAL.NECODALRoot dal)
         {
             UICRMSatAktDAL uiCRMSatAktDAL = dal as UICRMSatAktDAL;
 
@@ -131,7 +126,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
             }
         }
 
-        public override Database.DAL.NECODALRoot GetRecord(params object[] pkValues)
+        public override Dorlevel.Database.DAL.NECODALRoot GetRecord(params object[] pkValues)
         {
             if (RCCoreLib.Assigned(pkValues))
             {

@@ -125,7 +125,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
                 using (CRMCommonBLL commonBll = new CRMCommonBLL())
                 {
-                    dal.SalesActivityCode = commonBll.GetNextIncrementalField(CRMIncrementalField.Activity, dal.CustomerCode);
+                    dal.SalesActivityCode = commonBll.GetNextIncrementalField(CRMIncrementalField.SaleActivity, dal.CustomerCode);
                 }
 
                 dal.CommitNewRecord(true);
@@ -184,7 +184,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
     {
         public override SyncItemType GetFactoryType()
         {
-            return SyncItemType.TaskActivity;
+            return SyncItemType.ActivityTask;
         }
     }
 
@@ -192,7 +192,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
     {
         public override SyncItemType GetFactoryType()
         {
-            return SyncItemType.CalendarActivity;
+            return SyncItemType.ActivityCalendar;
         }
     }
 }

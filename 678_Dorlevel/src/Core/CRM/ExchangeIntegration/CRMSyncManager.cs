@@ -115,7 +115,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                                         // arrange sync transactions for deleting items
                                         //
 
-                                        ArrangeUnSynchronizedItem(f, edm, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.CRM_CmLink));
+                                        ArrangeUnSynchronizedItem(f, edm, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Contact));
                                     }
                                 }
 
@@ -155,7 +155,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                                         // arrange sync transactions for deleting items
                                         //
 
-                                        ArrangeUnSynchronizedItem(f, edm, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.CRM_SalesActivity));
+                                        ArrangeUnSynchronizedItem(f, edm, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.ActivityCalendar));
                                     }
                                 }
                                 
@@ -191,7 +191,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                                         // arrange sync transactions for deleting items
                                         //
 
-                                        ArrangeUnSynchronizedItem(f, edm, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.CRM_TaskActivity));
+                                        ArrangeUnSynchronizedItem(f, edm, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.ActivityTask));
                                     }
                                 }
 

@@ -64,7 +64,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                 langResource.Add(new LanguageResource(42, 2542));
                 langResource.Add(new LanguageResource(42, 2543));
 
-                fLangs = LanguageContext.GetResources(Database.LogonDetail.currentLogonDetail, langResource);
+                fLangs = LanguageContext.GetResources(Dorlevel.Database.LogonDetail.currentLogonDetail, langResource);
             }
             // These are String.Format patterns that get {0} = time and {1} = folder name or path.
             // Index 0..3 follows the order the resources were added above.

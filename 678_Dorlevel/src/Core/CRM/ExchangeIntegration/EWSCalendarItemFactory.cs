@@ -158,7 +158,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
         public override SyncItemType GetFactoryType()
         {
-            return SyncItemType.Calendar;
+            return SyncItemType.ActivityCalendar;
         }
     }
 }

@@ -364,7 +364,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
         public override Dorlevel.DAL.Core.CRM.SyncItemType GetFactoryType()
         {
-            return Dorlevel.DAL.Core.CRM.SyncItemType.CUSTOMER_ITEM_TYPE_CONTACT;
+            return Dorlevel.DAL.Core.CRM.SyncItemType.Contact;
         }
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using ObjectMapping;
 using Dorlevel.DAL.Core.CRM;
 
 namespace Dorlevel.Core.CRM.ExchangeIntegration
@@ -459,7 +458,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                     }
                     // One query fetches all contents whose ICERIKKODU is among the survey's
                     // content codes.
-                    result = dm.GetContents(new Database.SQLQuery.SQLInCondition("ICERIKKODU", l.ToArray()));
+                    result = dm.GetContents(new Dorlevel.Database.SQLQuery.SQLInCondition("ICERIKKODU", l.ToArray()));
                     definedContents[survey.SurveyCode] = result;
                 }
             }

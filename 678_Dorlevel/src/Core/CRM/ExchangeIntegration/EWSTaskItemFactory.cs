@@ -152,7 +152,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
         public override Dorlevel.DAL.Core.CRM.SyncItemType GetFactoryType()
         {
-            return Dorlevel.DAL.Core.CRM.SyncItemType.USER_ITEM_TYPE_TASKS;
+            return Dorlevel.DAL.Core.CRM.SyncItemType.ActivityTask;
         }
     }
 }

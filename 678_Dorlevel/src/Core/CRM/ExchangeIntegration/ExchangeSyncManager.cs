@@ -8,9 +8,7 @@ using System.Text;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DAL.Core.Internet;
 using Dorlevel.DM.Core.CRM;
-using Dorlevel.DM.Core.Internet;
 using Dorlevel.EWS;
 using Dorlevel.DM.Core.Customer;
 #endregion
@@ -33,7 +31,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 		/// The server settings go to the base class. The logon detail supplies the user id and
 		/// package segment value used to select records.
 		/// </summary>
-		public ExchangeSyncManager(string EWSUrl, string UserName, string Password, string Domain, string rootFolderPath, Database.LogonDetail ld)
+		public ExchangeSyncManager(string EWSUrl, string UserName, string Password, string Domain, string rootFolderPath, Dorlevel.Database.LogonDetail ld)
             : base(EWSUrl, UserName, Password, Domain, rootFolderPath)
         {
             logonDetail = ld;
@@ -112,9 +110,9 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                         itemFac = new EWSCandidateItemFactory();
                         eDM = new EWSCandidateDataManager(EWSBridge);
                         ActiveItemFolder = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_CANDIDATES);
-                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.Adayfate))
+                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.Candidate))
                         {
-                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.Adayfate);
+                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.Candidate);
                             // Reloading is required because IsCRMItemSynchronized reads the
                             // in-memory SyncTransactionRecords. Without it, the deleted rows would
                             // still count and items would be updated in a folder that no longer
@@ -140,7 +138,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
                         // This runs even when the query found nothing, so server items whose CRM
                         // records have all gone are deleted.
-                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Adayfate));
+                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Candidate));
 
                         CheckAndDeleteItemFolderOfCompany(ActiveItemFolder);
                     }
@@ -154,9 +152,9 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                         itemFac = new EWSOpportunityItemFactory();
                         eDM = new EWSOpportunityDataManager(EWSBridge);
                         ActiveItemFolder = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_OPPORTUNITIES);
-                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.OpportunityCase))
+                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.Opportunity))
                         {
-                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.OpportunityCase);
+                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.Opportunity);
                             GetSyncTransactionRecords(ActiveMasterRecord.INCKEY, true);
                         }
 
@@ -175,7 +173,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                             }
                         }
 
-                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.OpportunityCase));
+                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Opportunity));
 
                         CheckAndDeleteItemFolderOfCompany(ActiveItemFolder);
                     }
@@ -189,9 +187,9 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                         itemFac = new EWSComplaintItemFactory();
                         eDM = new EWSComplaintDataManager(EWSBridge);
                         ActiveItemFolder = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_COMPLAINTS);
-                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.ComplaintCase))
+                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.Complaint))
                         {
-                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.ComplaintCase);
+                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.Complaint);
                             GetSyncTransactionRecords(ActiveMasterRecord.INCKEY, true);
                             
                         }
@@ -211,7 +209,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                             }
                         }
 
-                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.ComplaintCase));
+                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Complaint));
 
                         CheckAndDeleteItemFolderOfCompany(ActiveItemFolder);
                     }
@@ -265,9 +263,9 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                         itemFac = new EWSContactItemFactory(htContactParams);
                         eDM = new EWSContactDataManager(EWSBridge);
                         ActiveItemFolder = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_CONTACTS);
-                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.CustomerInterviewer))
+                        if (RCCoreLib.NotAssigned(ActiveItemFolder) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.Contact))
                         {
-                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.CustomerInterviewer);
+                            DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.Contact);
                             GetSyncTransactionRecords(ActiveMasterRecord.INCKEY, true);
                         }
 
@@ -287,7 +285,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                             }
                         }
 
-                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.CustomerInterviewer));
+                        ArrangeUnSynchronizedItem(itemFac, eDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Contact));
 
                         CheckAndDeleteItemFolderOfCompany(ActiveItemFolder);
                     }
@@ -479,13 +477,13 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
             BaseFolderType taskFT = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_TASKS);
             BaseFolderType calendarFT = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_CALENDAR);
 
-            if (RCCoreLib.NotAssigned(taskFT) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.SalesActivityTask))
+            if (RCCoreLib.NotAssigned(taskFT) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.ActivityTask))
             {
-                DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.SalesActivityTask);
+                DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.ActivityTask);
             }
-            if (RCCoreLib.NotAssigned(calendarFT) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.SalesActivitySchedule))
+            if (RCCoreLib.NotAssigned(calendarFT) && IsCRMItemFolderSynchronized(SyncTransactionRecords, SyncItemType.ActivityCalendar))
             {
-                DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.SalesActivitySchedule);
+                DeleteSyncTransaction(ActiveMasterRecord.INCKEY, SyncItemType.ActivityCalendar);
             }
 
             GetSyncTransactionRecords(ActiveMasterRecord.INCKEY, true);
@@ -528,7 +526,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                 }
             }
 
-            ArrangeUnSynchronizedItem(TaskItemFac, TaskDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.SalesActivity));
+            ArrangeUnSynchronizedItem(TaskItemFac, TaskDM, GetSyncTransactionRecordsByCRMItemType(SyncTransactionRecords, SyncItemType.Activity));
 
             if (RCCoreLib.Assigned(taskFT))
             {

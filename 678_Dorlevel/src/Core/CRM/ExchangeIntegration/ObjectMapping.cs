@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.DAL.Core;
-using RCBase;
 using System.Text;
 using Dorlevel.DAL.Core.CRM;
 using System.Collections.Generic;
@@ -176,7 +175,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                     }
                     // Only Completed maps to Closed. NotStarted, InProgress, WaitingOnOthers and
                     // Deferred all become Open.
-                    target.Status = source.Status == Dorlevel.EWS.TaskStatusType.Completed ? Status.Closed : Status.Open;
+                    target.Status = source.Status == Dorlevel.EWS.TaskStatusType.Completed ? Status.Close : Status.Open;
                 }
             }
 
@@ -573,10 +572,10 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                         string options = string.Empty;
                         // Only question rows (SoruSecenek) are numbered and advance questionOrder.
                         // Other category rows print as unnumbered lines.
-                        if (content.CategoryType == ContCategoryType.SoruSecenek)
+                        if (content.CategoryType == ContCategoryType.Question)
                         {
                             bodyText += questionOrder.ToString() + " ) " + content.CategoryField + " " + Environment.NewLine;
-                            if (content.AnswerType == ContAnswerType.CokluSecim || content.AnswerType == ContAnswerType.Secim)
+                            if (content.AnswerType == ContAnswerType.MultiSel || content.AnswerType == ContAnswerType.SingleSel)
                             {
                                 // All answer rows for this content are collected, so a
                                 // multiple-choice question marks every chosen option.
@@ -596,7 +595,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                                 }
                                 bodyText += options;
                             }
-                            else if (content.AnswerType == ContAnswerType.Aciklama)
+                            else if (content.AnswerType == ContAnswerType.Free)
                             {
                                 // Takes the first answer row for the content. If there is no
                                 // answer, a line with just the dash is printed.
@@ -818,7 +817,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                     // Every status other than Closed goes out as NotStarted. Reading back gives
                     // Open for everything except Completed, so an open activity round-trips
                     // unchanged.
-                    Dorlevel.EWS.TaskStatusType en = source.Status == Status.Closed ? Dorlevel.EWS.TaskStatusType.Completed : Dorlevel.EWS.TaskStatusType.NotStarted;
+                    Dorlevel.EWS.TaskStatusType en = source.Status == Status.Close ? Dorlevel.EWS.TaskStatusType.Completed : Dorlevel.EWS.TaskStatusType.NotStarted;
                     target.Status = en;
                     target.StatusSpecified = true;
                     

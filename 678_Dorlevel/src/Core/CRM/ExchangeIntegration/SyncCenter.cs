@@ -33,7 +33,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
         public CRMSYNCLOGDAL StartSynchronization()
         {
             SyncLogWriter lWriter = new SyncLogWriter();
-            lWriter.OnLog += new LogHandler(lWriter_OnLog);
+            lWriter.OnLog += new SyncManager.LogHandler(lWriter_OnLog);
             SyncLogListener.LogListeners.Add(lWriter);
             XmlDeclaration xmldecl = fXmlLog.CreateXmlDeclaration("1.0", "utf-8", null);
             fXmlLog.InsertBefore(xmldecl, fXmlLog.DocumentElement);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using RCCoreLogger = Dorlevel.Core.Logger;
 
 namespace Dorlevel.Core.CRM.ExchangeIntegration
 {

@@ -8,12 +8,12 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
     /// </summary>
     public class SyncLogWriter
     {
-        private LogHandler fLogHandler;
+        private SyncManager.LogHandler fLogHandler;
         /// <summary>
         /// Explicit accessors keep the handlers in a private field so Write can invoke them
         /// directly.
         /// </summary>
-        public event LogHandler OnLog
+        public event SyncManager.LogHandler OnLog
         {
             add { fLogHandler += value; }
             remove { fLogHandler -= value; }

@@ -92,7 +92,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
         protected readonly string LogComplaintSyncStarted;
         protected readonly string LogComplaintSyncCompleted;
 
-        protected Database.LogonDetail logonDetail;
+        protected Dorlevel.Database.LogonDetail logonDetail;
 
         // EWS bağlantı için kullanılacak
         protected IEWSBridge EWSBridge;
@@ -210,7 +210,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
             // Texts are loaded from the static currentLogonDetail, not from the logonDetail field,
             // which is not set at this point.
-            string[] langres = LanguageContext.GetResources(Database.LogonDetail.currentLogonDetail, langresx);
+            string[] langres = LanguageContext.GetResources(Dorlevel.Database.LogonDetail.currentLogonDetail, langresx);
             LogEWStoCRMStarted = langres[0];
             LogEWStoCRMFinished = langres[1];
             LogCRMtoEWStarted = langres[2];

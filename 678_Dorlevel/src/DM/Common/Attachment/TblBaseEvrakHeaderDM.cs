@@ -1,4 +1,3 @@
-using Dorlevel.Core.Text;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.SQLQuery;

@@ -37,8 +37,8 @@ namespace Dorlevel.DM.Common.UserManagement
             {
                 // Restricts to the logged-in package segment and excludes user number "0". The
                 // number is compared as a string.
-                QueryBuilder.AddFilter(new SQLCondition("SUBE_KODU", SQLOperator.Equals, LogonDetail.currentLogonDetail.PackageSegmentValue));
-                QueryBuilder.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.Different, "0"));
+                QueryBuilder.AddFilter(new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.currentLogonDetail.PackageSegmentValue));
+                QueryBuilder.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.NotEqual, "0"));
                 return FillBySelectQueryBuilder(QueryBuilder);
             }
         }

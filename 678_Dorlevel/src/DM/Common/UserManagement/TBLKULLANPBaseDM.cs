@@ -6,7 +6,6 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.DAL;
 using Dorlevel.Workflow;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.LogExceptionController;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common.UserManagement;
 
@@ -28,6 +27,14 @@ namespace Dorlevel.DM.Common.UserManagement
         {
             return ControlUser(Convert.ToInt32(codeValue));
         }       
+
+        /// <summary>
+        /// True when the logged-on branch has a user with this number.
+        /// </summary>
+        protected bool ControlUser(int userNo)
+        {
+            return !fillByPKValues(LogonDetail.currentLogonDetail.PackageSegmentValue, userNo).IsEmpty;
+        }
 
         #endregion
 

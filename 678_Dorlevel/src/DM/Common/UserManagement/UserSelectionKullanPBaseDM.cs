@@ -20,7 +20,7 @@ namespace Dorlevel.DM.Common.UserManagement
             using (SelectQueryBuilder selQuery = base.GetNewSelectQueryBuilder(true))
             {
                 // Only rows with KULLANICI_NO above -1 are returned.
-                selQuery.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.GreaterThan, -1));
+                selQuery.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.Great, -1));
                 
                 return base.FillBySelectQueryBuilder(selQuery);
             }

@@ -38,13 +38,13 @@ namespace Dorlevel.DM.Core.Accounting
             // Every save stamps UpdateCode with 'X'.
             dalObject.UpdateCode = 'X';
 
-            // Passive is never stored: it is turned into Active, and every other CalculateType is
+            // None is never stored: it is turned into RecordDate, and every other CalculateType is
             // kept.
-            CalculateType calculateType = dalObject.CalculateType == CalculateType.Passive ? CalculateType.Active : dalObject.CalculateType;
+            CalculateType calculateType = dalObject.CalculateType == CalculateType.None ? CalculateType.RecordDate : dalObject.CalculateType;
             dalObject.CalculateType = calculateType;
 
-            // Trial packages always save to entity 1 and branch 0.
-            if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.Trial)
+            // The smallest (single-branch) packages always save to entity 1 and branch 0.
+            if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtLowest)
             {
                 dalObject.EntityId = 1;
                 dalObject.BranchId = 0;
@@ -86,7 +86,7 @@ namespace Dorlevel.DM.Core.Accounting
         public bool IsTopLevelAccountCodeSubsidiary(string accountCode)
         {
             // With a '-', the parent is checked. Without one, the code itself is looked up. True
-            // only when that record exists and is GroupSub; null or empty gives false.
+            // only when that record exists and is Subsidiary; null or empty gives false.
             if (accountCode.Assigned())
             {
                 using (TblMuPlanDM<MuPlanDAL> blMuPlan = new TblMuPlanDM<MuPlanDAL>())
@@ -94,7 +94,7 @@ namespace Dorlevel.DM.Core.Accounting
                     string mainAccCode = accountCode.Contains('-') ? accountCode.Substring(0, accountCode.LastIndexOf('-')) : accountCode;
                     MuPlanDAL muPlanDAL = blMuPlan.fillByPKValues(mainAccCode);
 
-                    return muPlanDAL.Found && muPlanDAL.AccountKind == AccountKind.GroupSub;
+                    return muPlanDAL.Found && muPlanDAL.AccountKind == AccountKind.Subsidiary;
                 }
             }
             else
@@ -161,6 +161,14 @@ namespace Dorlevel.DM.Core.Accounting
         }
 
         /// <summary>
+        /// True when the account code stands in the chart of accounts; an empty code gives false.
+        /// </summary>
+        bool controlAccountCode(string codeValue)
+        {
+            return codeValue.Assigned() && fillByPKValues(codeValue).Found;
+        }
+
+        /// <summary>
         /// Muhasebe planında Hesap Grup kodu A olanları getirir
         /// </summary>
         /// <returns>FillBySelectQueryBuilder metodu çalıştırılır ve gtDal'dan dönen nesne return edilir</returns>
@@ -212,16 +220,16 @@ namespace Dorlevel.DM.Core.Accounting
                 int[] values = new int[Convert.ToInt32(accountRecord.AccCodeLevelCount)];
                 for (int i = 0; i < values.Length; i++)
                 {
-                    values[i] = Convert.ToInt32(accountRecord.Levels[Convert.ToSByte(i + 1)]);
+                    values[i] = Convert.ToInt32(accountRecord.get_Levels(Convert.ToSByte(i + 1)));
                 }
                 return values;
             }
         }
 
         /// <summary>
-        /// "120" is Main, and an empty code is None. With level control off, any code with '-' is
-        /// Group. With 3 levels: "120-01" is Group, "120-01-003" or longer is GroupSub, and with 4
-        /// levels "120-01-003" is SubGroup.
+        /// "120" is Ledger, and an empty code is None. With level control off, any code with '-' is
+        /// Group. With 3 levels: "120-01" is Group, "120-01-003" or longer is Subsidiary, and with 4
+        /// levels "120-01-003" is again Group.
         /// </summary>
         public AccountKind GetAccountKind(string accountCode)
         {
@@ -229,7 +237,7 @@ namespace Dorlevel.DM.Core.Accounting
             {
                 if (!accountCode.Contains('-'))
                 {
-                    return AccountKind.Main;
+                    return AccountKind.Ledger;
                 }
 
                 string[] seperators = accountCode.Split(new char[] { '-' });
@@ -239,10 +247,10 @@ namespace Dorlevel.DM.Core.Accounting
                     int levelCount = GetLevelCount();
 
                     // With only two levels, the second segment is already the last level, so it
-                    // counts as GroupSub instead of Group.
+                    // counts as Subsidiary instead of Group.
                     if (seperators.Length == 2 && levelCount == 2)
                     {
-                        return AccountKind.GroupSub;
+                        return AccountKind.Subsidiary;
                     }
 
                     if (seperators.Length == 2)
@@ -252,10 +260,10 @@ namespace Dorlevel.DM.Core.Accounting
 
                     if (seperators.Length == levelCount || seperators.Length > levelCount)
                     {
-                        return AccountKind.GroupSub;
+                        return AccountKind.Subsidiary;
                     }
 
-                    return AccountKind.SubGroup;
+                    return AccountKind.Group;
                 }
 
                 return AccountKind.Group;
@@ -266,7 +274,7 @@ namespace Dorlevel.DM.Core.Accounting
         }
 
         /// <summary>
-        /// Decided by the first character only, except for '7'. An empty code counts as Economical.
+        /// Decided by the first character only, except for '7'. An empty code counts as Credit.
         /// </summary>
         public WorkingType GetAccountWorkingType(string accountCode)
         {
@@ -279,36 +287,36 @@ namespace Dorlevel.DM.Core.Accounting
                     case "1":
                     case "2":
                         {
-                            return WorkingType.Financial;
+                            return WorkingType.Debit;
                         }
                     case "3":
                     case "4":
                     case "5":
                         {
-                            return WorkingType.Economical;
+                            return WorkingType.Credit;
                         }
-                    // A '7' code is Economical only when its fourth character is '1', e.g. "7001".
-                    // Otherwise, e.g. "700" or "7101", the break leads to Financial.
+                    // A '7' code is Credit only when its fourth character is '1', e.g. "7001".
+                    // Otherwise, e.g. "700" or "7101", the break leads to Debit.
                     case "7":
                         if (accountCode.Length > 3 && accountCode[3] == '1')
                         {
-                            return WorkingType.Economical;
+                            return WorkingType.Credit;
                         }
                         else
                         {
                             break;
                         }
-                    // Any first character not listed, e.g. '6' or '8', is Economical.
+                    // Any first character not listed, e.g. '6' or '8', is Credit.
                     default:
                         {
-                            return WorkingType.Economical;
+                            return WorkingType.Credit;
                         }
                 }
 
-                return WorkingType.Financial;
+                return WorkingType.Debit;
             }
 
-            return WorkingType.Economical;
+            return WorkingType.Credit;
         }
 
         /// <summary>

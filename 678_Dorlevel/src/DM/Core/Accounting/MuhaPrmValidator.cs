@@ -9,7 +9,6 @@ using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DM.Core.Common;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Validation;
 
 
 namespace Dorlevel.DM.Core.Accounting
@@ -51,7 +50,7 @@ namespace Dorlevel.DM.Core.Accounting
                     // The enterprise-package branch widens this condition to any method other than
                     // E.
                     RCCoreLib.Assert(RCCoreLib.isInList(dalObject.BatchMethodApplication,
-                                                        'E', 'H') || (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.mvtEnterprise &&
+                                                        'E', 'H') || (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtHigh &&
                                                         dalObject.BatchMethodApplication != 'E'),
                                      "Toplulaştırılmış yöntem seçiminiz geçersiz!..");
                     break;

@@ -7,7 +7,6 @@ namespace Dorlevel.DM.Core.Accounting
     using Dorlevel.Core;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.ServiceBrokers;
     using Dorlevel.Database.RCCommand;
     using Dorlevel.DAL.Core.Accounting;
 
@@ -58,12 +57,12 @@ namespace Dorlevel.DM.Core.Accounting
 
 
         /// <summary>
-        /// New records default to ProjectType.Module.
+        /// New records default to ProjectType.ptSubsidiary.
         /// </summary>
         protected override void DoAfterNewRecord(gtNWPMasDAL persistObject)
         {
             base.DoAfterNewRecord(persistObject);
-            persistObject.Type = ProjectType.Module;
+            persistObject.Type = ProjectType.ptSubsidiary;
         }
 
 

@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
-using Dorlevel.BLL.Core.Interface;
-using Dorlevel.Customization.DAL;
-using Dorlevel.Customization.DataQuery;
+using Dorlevel.Core;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.DAL.Core.Interface;
-using Dorlevel.DAL.Core.Segment;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
@@ -19,7 +15,13 @@ namespace Dorlevel.DM.Core.Accounting
         , ICodeIdOperation
         where gtDAL : TBLProjeDAL
     {
-
+        /// <summary>
+        /// True when the project code is defined; an empty code gives false.
+        /// </summary>
+        public bool CheckCodeIdValue(string codeValue)
+        {
+            return codeValue.Assigned() && fillByPKValues(codeValue).Found;
+        }
     }
 
     /// <summary>

@@ -3,7 +3,7 @@ using System;
 
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.Database.DALM;
+using Dorlevel.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
 
@@ -15,6 +15,14 @@ namespace Dorlevel.DM.Core.Accounting
     /// </summary>
     public class TblMuGrupBaseDM<gtDAL> : WFDM<gtDAL>, ICodeIdOperation, IDisposable where gtDAL : TblMuGrupDAL
     {
+        /// <summary>
+        /// True when the group code is defined; an empty code gives false.
+        /// </summary>
+        public bool CheckCodeIdValue(string codeValue)
+        {
+            return codeValue.Assigned() && fillByPKValues(codeValue).Found;
+        }
+
         public gtDAL GetIncomeStatementCodes()
         {
 
@@ -23,8 +31,8 @@ namespace Dorlevel.DM.Core.Accounting
                 SQLAndGroup andGroup = new SQLAndGroup();
                 // The bounds are strings, so the range is by text: "65" and "600" fall inside it,
                 // while "6" falls outside it.
-                andGroup.Filters.Add(new SQLCondition("GRUP_KOD", SQLOperator.GreaterThanOrEqual, "60"));
-                andGroup.Filters.Add(new SQLCondition("GRUP_KOD", SQLOperator.LessThanOrEqual, "69"));
+                andGroup.Filters.Add(new SQLCondition("GRUP_KOD", SQLOperator.GreatOrEqual, "60"));
+                andGroup.Filters.Add(new SQLCondition("GRUP_KOD", SQLOperator.LessOrEqual, "69"));
 
                 sqb.AddFilter(andGroup);
                 return FillBySelectQueryBuilder(sqb);

@@ -5,7 +5,6 @@ using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.UI;
 using Dorlevel.DM.Common;
 using Dorlevel.DM.Core.Common;
 using Dorlevel.BLL.Core.Common;
@@ -16,7 +15,6 @@ using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Catalog;
 using Dorlevel.BLL;
-using Dorlevel.Validation;
 
 
 namespace Dorlevel.DM.Core.Accounting 

@@ -38,12 +38,12 @@ namespace Dorlevel.DM.Core.B2B
             {
                 if (B2BCommonBLL.InternalUser())
                 {
-                    SQB.AddFilter(new SQLCondition("KULTIP", SQLOperator.Equal, (new DBEnetUserType(EnetUserType.Seller)).ObjectValue));
+                    SQB.AddFilter(new SQLCondition("KULTIP", SQLOperator.Equal, (new DBEnetUserType(EnetUserType.User)).ObjectValue));
                     SQB.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.Equal,B2BCommonBLL.CurrUserId));
                 }
                 else
                 {
-                    SQB.AddFilter(new SQLCondition("KULTIP", SQLOperator.Equal, (new DBEnetUserType(EnetUserType.Enet)).ObjectValue));
+                    SQB.AddFilter(new SQLCondition("KULTIP", SQLOperator.Equal, (new DBEnetUserType(EnetUserType.Customer)).ObjectValue));
                     SQB.AddFilter(new SQLCondition("MUSTERI_KODU", SQLOperator.Equal, B2BCommonBLL.CurrCustCode));
                 }
 

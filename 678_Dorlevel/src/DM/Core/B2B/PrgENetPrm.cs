@@ -5,7 +5,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DM.Core.ChequeNote;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.DM.Core.UserManagement;
 using Dorlevel.DM.Core.B2B;
@@ -13,14 +12,12 @@ using Dorlevel.Forerunner;
 using Dorlevel.NECO;
 using Dorlevel.Packages;
 using Dorlevel.Security;
-using RCInterfaces;
 using Dorlevel.BLL.Core.Login;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.DAL.Core.B2B.Login;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.DAL.Common.UserManagement;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Common.ChequeNote;
 using Informing = Dorlevel.DAL.Core.B2B.Informing;
 
 namespace Dorlevel.DM.Core.B2B
@@ -166,7 +163,7 @@ namespace Dorlevel.BLL.Core.B2B.Common
         /// <summary>
         /// Callers need Edit rights on ENet program 5. A COM result of another type yields null.
         /// </summary>
-        [DorlevelPackSecurityAttribute(System.Security.Permissions.SecurityAction.Demand, Package = PackageType.ENet, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Edit)]
+        [DorlevelPackSecurityAttribute(System.Security.Permissions.SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Update)]
         public ChangePasswordInfoDAL ChangePassword(LogonDetail logonDetail, string oldAnswer, B2BUDAL B2BUserInfo)
         {
             using (ClientDBSession clientDbSession = ClientDBSession.CheckClientDBSession(logonDetail, true))
@@ -181,7 +178,7 @@ namespace Dorlevel.BLL.Core.B2B.Common
             }
         }
 
-        [DorlevelPackSecurityAttribute(System.Security.Permissions.SecurityAction.Demand, Package = PackageType.ENet, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Edit)]
+        [DorlevelPackSecurityAttribute(System.Security.Permissions.SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 0, ProgramId = 5, SecurityItems = DorlevelPackSecurityItem.Update)]
         public ChangePasswordInfoDAL ChangeQuestionAnswer(LogonDetail logonDetail, string oldPassword, string newPassword, string confirmPassword, string hintQuestion, string hintAnswer)
         {
             using (ClientDBSession clientDbSession = ClientDBSession.CheckClientDBSession(logonDetail, true))
@@ -235,7 +232,7 @@ namespace Dorlevel.BLL.Core.B2B.Common
             {
                 // Checked with a fixed password. Only UserCodeNotFound means absent, so any other
                 // result, including a failed password, counts as existing.
-                if (coreLoginBll.CheckLogin(logonDetail, UserName, "???").Result == LoginResult.UserCodeNotFound)
+                if (coreLoginBll.CheckLogin(logonDetail, UserName, "???").Result == LoginResult.InvalidUser)
                     return false;
                 else
                     return true;
@@ -319,9 +316,9 @@ namespace Dorlevel.BLL.Core.B2B.Common
             // allows their type and filter.
             foreach (Informing.IDOfInforming message in alMessages)
             {
-                if (message.UserType == EnetUserType.All || B2BCommonBLL.CheckPermission(message.UserType, message.UserFilter))
+                if (message.UserType == EnetUserType.None || B2BCommonBLL.CheckPermission(message.UserType, message.UserFilter))
                 {
-                    if (message.MessageType == Informing.MessageType.Database)
+                    if (message.MessageType == Informing.MessageType.SQLMessage)
                         try
                         {
                             // Database messages run the text in Result as SQL. A SqlException

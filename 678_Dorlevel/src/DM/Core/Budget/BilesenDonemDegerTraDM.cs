@@ -189,9 +189,9 @@ namespace Dorlevel.DM.Core.Budget
         public gtDAL GetRevisedBudgetValues(int RevisedBudgetId, int[] TermIds)
         {
             if (RCCoreLib.Assigned(TermIds))
-                return GetRevisedBudgetReportValuesByTerms(RevisedBudgetId, TermIds);
+                return GetBudgetReportValuesByTerms(RevisedBudgetId, TermIds);
             else
-                return GetRevisedBudgetReportValues(RevisedBudgetId);
+                return GetBudgetReportValues(RevisedBudgetId);
 
         }
         

@@ -1,5 +1,4 @@
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Data.Core.Budget;
 namespace Dorlevel.DM.Core.Budget
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.DM.Core.Budget;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Database.DAL.Triggers;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.NECO;

@@ -41,6 +41,18 @@ namespace Dorlevel.DM.Core.Budget
             }
             return GetVisibleTopComponentsByBudgetId(Id, UserRole);
         }
+
+        /// <summary>
+        /// Every component row of the budget.
+        /// </summary>
+        public gtDAL GetComponentInfoByBudgetId(int BudgetId)
+        {
+            using (Dorlevel.Database.SQLQuery.SelectQueryBuilder QBuilder = GetNewSelectQueryBuilder(false))
+            {
+                QBuilder.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.Equal, BudgetId));
+                return FillBySelectQueryBuilder(QBuilder);
+            }
+        }
     }
 
     public class ButceBilesenContextDM : ButceBilesenContextBaseDM<ButceBilesenContextDAL>

@@ -7,16 +7,13 @@ using System.Text;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DBScriptRunner;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.RCReader;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Packages.Globals;
-using Dorlevel.DBQuery;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.BLL.Core.Budget;
 using Dorlevel.Resource.Common;
-using Dorlevel.ProcessManager;
 
 
 namespace Dorlevel.DM.Core.Budget
@@ -162,6 +159,16 @@ namespace Dorlevel.DM.Core.Budget
             {
                 return FBLL.GetStatusMailContent(BudgetId);
             }
+        }
+
+        /// <summary>
+        /// Once every component of the budget is prepared, the budget's admins, owners and
+        /// contributors get the budget as it now stands.
+        /// </summary>
+        private void SendStatusChangedMail(gtDAL ComponentDAL)
+        {
+            MailHelper.SendMail(new MailInfo { ToAddr = GetAdminOwnerContMailAddrs(ComponentDAL.BudgetId) },
+                LanguageContext.GetResource(new LanguageResource(Dorlevel.Packages.PackageModuleType.BMODULE_BUDGET, 403)), GetStatusMailContent(ComponentDAL.BudgetId));
         }
 
         #endregion
@@ -728,7 +735,139 @@ namespace Dorlevel.DM.Core.Budget
 
         public void MakeBudgetComponentsCopy(int NewBudgetId, int OldBudgetId)
         {
-            InternalMakeBudgetComponentsRevisionCopy(NewBudgetId, OldBudgetId, BudgetRevisionClosingType.Copy);
+            InternalMakeBudgetComponentsRevisionCopy(NewBudgetId, OldBudgetId, BudgetRevisionClosingType.Closing);
+        }
+
+        /// <summary>
+        /// Copies every component of the old budget into the new one, linked to its source
+        /// through the revision reference or the closing source. The term ids inside the provider
+        /// infos are moved to the new budget's terms, and the parents to the new components.
+        /// </summary>
+        private void InternalMakeBudgetComponentsRevisionCopy(int NewBudgetId, int OldBudgetId, BudgetRevisionClosingType ClosingType)
+        {
+            Hashtable NewTermsTable = ClosingType == BudgetRevisionClosingType.Revision ? GetNewRevisionTermsTable(NewBudgetId) : GetNewCopyTermsTable(NewBudgetId);
+            Hashtable NewComponentIds = new Hashtable();
+            Hashtable OldParentIds = new Hashtable();
+            gtDAL OldComponents = GetBudgetComponents(OldBudgetId);
+            OldComponents.MoveFirst();
+            while (!OldComponents.EOF)
+            {
+                gtDAL NewComponent = (gtDAL)Activator.CreateInstance(typeof(gtDAL));
+                NewComponent.StartNewRecord();
+                foreach (DataColumn dc in OldComponents.GetInternalDataTable().Columns)
+                {
+                    // Expression and read-only columns are computed or keyed by the table itself.
+                    if (dc.Expression.Length == 0 && !dc.ReadOnly)
+                        NewComponent.CurrentRow[dc.ColumnName] = OldComponents.CurrentRow[dc.ColumnName];
+                }
+                NewComponent.BudgetId = NewBudgetId;
+                if (ClosingType == BudgetRevisionClosingType.Revision)
+                    NewComponent.ReferanceComponentId = OldComponents.IncKeyNo;
+                else
+                    NewComponent.ClosingComponentId = OldComponents.IncKeyNo;
+                foreach (System.Reflection.PropertyInfo FPropInfo in typeof(gtDAL).GetProperties())
+                {
+                    System.Reflection.PropertyInfo FVerInfo = typeof(gtDAL).GetProperty(FPropInfo.Name + "Version");
+                    if (FPropInfo.PropertyType != typeof(byte[]) || RCCoreLib.NotAssigned(FVerInfo))
+                        continue;
+                    byte[] Info = FPropInfo.GetValue(NewComponent, null) as byte[];
+                    if (RCCoreLib.NotAssigned(Info) || Info.Length == 0)
+                        continue;
+                    byte[] NewInfo = UpdateCPITermsForRevision(Info, Convert.ToString(FVerInfo.GetValue(NewComponent, null)), NewTermsTable);
+                    if (RCCoreLib.Assigned(NewInfo))
+                    {
+                        FPropInfo.SetValue(NewComponent, NewInfo, null);
+                        FVerInfo.SetValue(NewComponent, Dorlevel.Core.Serialization.SerializationFactory.DefaultFormatterVersion, null);
+                    }
+                }
+                NewComponent.CommitNewRecord();
+                Insert(NewComponent);
+                NewComponentIds.Add(OldComponents.IncKeyNo, NewComponent.IncKeyNo);
+                OldParentIds.Add(NewComponent.IncKeyNo, OldComponents.ParentComponentId);
+                OldComponents.MoveNext();
+            }
+            foreach (DictionaryEntry Item in OldParentIds)
+            {
+                if (NewComponentIds.ContainsKey(Item.Value))
+                    UpdateParentId(Convert.ToInt32(Item.Key), Convert.ToInt32(NewComponentIds[Item.Value]));
+            }
+        }
+
+        /// <summary>
+        /// The stored provider info of the component for the type pair, or null when the pair has
+        /// no column or the component holds none.
+        /// </summary>
+        public ComponentProviderInfoDAL GetCPIofComponent(int ComponentId, ProviderType PType, ProviderDataType PDType)
+        {
+            string ColumnName = ComponentColumnNameHelper.GetColumnName(PType, PDType);
+            if (ColumnName == string.Empty)
+                return null;
+            using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                cmd.CommandText = "SELECT " + ColumnName + "," + ColumnName + ComponentColumnNameHelper.FColVersionSuffix +
+                    " FROM BUTCEBILESENMAS WHERE INCKEYNO = " + RCDBCoreLib.GetParam("CID");
+                cmd.AddParameter("CID", DbType.Int32, ComponentId);
+                using (RCDBReader FReader = cmd.ExecuteReader() as RCDBReader)
+                {
+                    if (!FReader.Read())
+                        return null;
+                    return CPISerializerHelper.GetDeserializedComponentInfo(FReader.GetDBField(0).AsBytes, FReader.GetDBField(1).AsString);
+                }
+            }
+        }
+
+        /// <summary>
+        /// One row per component and term of the budget for the given term and for the opening
+        /// term 0: the component's account codes and tax, its planned amount, the type of its
+        /// account, and the account code usage that the codes it carries give.
+        /// </summary>
+        public List<ComponentBalanceSheetInfoDAL> GetComponentBalanceSheetInfos(int BudgetId, int TermId)
+        {
+            List<ComponentBalanceSheetInfoDAL> Result = new List<ComponentBalanceSheetInfoDAL>();
+            using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                cmd.CommandText = "SELECT MAS.INCKEYNO, MAS.HESAP_KODU, MAS.BILANCO_HESAP_KODU, MAS.NAKIT_HESAP_KODU, MAS.KDV_ORAN, MAS.KDV_HESAP_KODU," +
+                    " TRA.DONEM_ID, TRA.P_TUTAR, PLN.HS_BLKZ FROM BUTCEBILESENMAS MAS" +
+                    " JOIN BILESENDONEMDEGERTRA TRA ON ( TRA.BILESEN_ID = MAS.INCKEYNO )" +
+                    " LEFT OUTER JOIN MUPLAN PLN ON ( PLN.HESAP_KODU = MAS.HESAP_KODU )" +
+                    " WHERE MAS.BUTCE_ID = " + RCDBCoreLib.GetParam("BID") + " AND TRA.DONEM_ID IN ( 0, " + RCDBCoreLib.GetParam("TID") + " )";
+                cmd.AddParameter("BID", DbType.Int32, BudgetId);
+                cmd.AddParameter("TID", DbType.Int32, TermId);
+                using (RCDBReader FReader = cmd.ExecuteReader() as RCDBReader)
+                {
+                    while (FReader.Read())
+                    {
+                        ComponentBalanceSheetInfoDAL Info = new ComponentBalanceSheetInfoDAL()
+                        {
+                            ComponentId = FReader.GetDBField(0).AsInt32,
+                            AccountCode = FReader.GetDBField(1).AsString,
+                            BalanceSheetAccCode = FReader.GetDBField(2).AsString,
+                            CashAccCode = FReader.GetDBField(3).AsString,
+                            TaxRate = FReader.GetDBField(4).AsDouble,
+                            TaxAccCode = FReader.GetDBField(5).AsString,
+                            TermId = FReader.GetDBField(6).AsInt32,
+                            PlannedAmount = FReader.GetDBField(7).AsDouble,
+                            ComponentAccountType = new Dorlevel.DAL.Core.Accounting.DBAccountType(FReader.GetDBField(8).AsChar).EnumValue
+                        };
+                        Info.AccountCodeUsage = GetAccountCodeUsage(Info.AccountCode, Info.BalanceSheetAccCode, Info.CashAccCode);
+                        Result.Add(Info);
+                    }
+                }
+            }
+            return Result;
+        }
+
+        private static ComponentAccountCodeUsage GetAccountCodeUsage(string AccountCode, string BalanceSheetAccCode, string CashAccCode)
+        {
+            bool Account = !string.IsNullOrEmpty(AccountCode), BSheet = !string.IsNullOrEmpty(BalanceSheetAccCode), Cash = !string.IsNullOrEmpty(CashAccCode);
+            if (Account && BSheet && Cash) return ComponentAccountCodeUsage.UseAll;
+            if (Account && BSheet) return ComponentAccountCodeUsage.UseIncomeExpenseBSheetCode;
+            if (Account && Cash) return ComponentAccountCodeUsage.UseAccountCashAccount;
+            if (BSheet && Cash) return ComponentAccountCodeUsage.UseBalanceSheetCode;
+            if (Account) return ComponentAccountCodeUsage.UseOnlyAccountCode;
+            if (BSheet) return ComponentAccountCodeUsage.UseOnlyBSheetCode;
+            if (Cash) return ComponentAccountCodeUsage.UseCashAccount;
+            return ComponentAccountCodeUsage.UseNone;
         }
 
         #endregion

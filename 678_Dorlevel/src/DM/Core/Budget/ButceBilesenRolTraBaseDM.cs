@@ -4,9 +4,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Server.WorkFlow.DM.BL.Definition;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.LogData;
 
 namespace Dorlevel.DM.Core.Budget
 {
@@ -145,9 +143,9 @@ namespace Dorlevel.DM.Core.Budget
             {
                 QBuilder.AddFilter(
                         new SQLAndGroup(new SQLFilter[] { 
-                            new SQLCondition("BILESEN_ID", SQLOperator.EqualTo, ComponentId),
-                            new SQLCondition("SUBE_KODU", SQLOperator.EqualTo, BranchId),
-                            new SQLCondition("KULLANICI_NO", SQLOperator.EqualTo, UserId) }));
+                            new SQLCondition("BILESEN_ID", SQLOperator.Equal, ComponentId),
+                            new SQLCondition("SUBE_KODU", SQLOperator.Equal, BranchId),
+                            new SQLCondition("KULLANICI_NO", SQLOperator.Equal, UserId) }));
 
                 return FillBySelectQueryBuilder(QBuilder);
             }
@@ -162,9 +160,9 @@ namespace Dorlevel.DM.Core.Budget
             {
                 QBuilder.AddFilter(
                         new SQLAndGroup(new SQLFilter[] { 
-                            new SQLCondition("BILESEN_ID", SQLOperator.EqualTo, ComponentId),
-                            new SQLCondition("SUBE_KODU", SQLOperator.EqualTo, LogonDetail.currentLogonDetail.PackageSegmentValue),
-                            new SQLCondition("KULLANICI_NO", SQLOperator.EqualTo, UserId) }));
+                            new SQLCondition("BILESEN_ID", SQLOperator.Equal, ComponentId),
+                            new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.currentLogonDetail.PackageSegmentValue),
+                            new SQLCondition("KULLANICI_NO", SQLOperator.Equal, UserId) }));
 
                 return FillBySelectQueryBuilder(QBuilder);
             }
@@ -272,12 +270,106 @@ namespace Dorlevel.DM.Core.Budget
         /// </summary>
         public void MakeBudgetComponentRolesRevision(int NewBudgetId, int OldBudgetId)
         {
-            InternalMakeBudgetComponentRolesRevisionCopy(NewBudgetId, OldBudgetId, BudgetRevisionClosingType.RefreshFromSource);
+            InternalMakeBudgetComponentRolesRevisionCopy(NewBudgetId, OldBudgetId, BudgetRevisionClosingType.Revision);
         }
 
         public void MakeBudgetComponentRolesCopy(int NewBudgetId, int OldBudgetId)
         {
-            InternalMakeBudgetComponentRolesRevisionCopy(NewBudgetId, OldBudgetId, BudgetRevisionClosingType.BudgetCopy);
+            InternalMakeBudgetComponentRolesRevisionCopy(NewBudgetId, OldBudgetId, BudgetRevisionClosingType.Closing);
+        }
+
+        /// <summary>
+        /// Writes the user's role on the component in the branch, adding the row when the user has
+        /// none; the validator mails it with the given info.
+        /// </summary>
+        private void InternalAddModifyUserRole(int ComponentId, BudgetUserRole UserRole, short UserId,
+            Dorlevel.BLL.Core.Budget.ComponentRoleMailInfo MailInfo, int BranchId)
+        {
+            (DALValidation as ButceBilesenRolTraBaseValidator<gtDAL>).MailInfo = MailInfo;
+            gtDAL RoleDAL = GetComponentRoleDALByBranchId(ComponentId, UserId, BranchId);
+            if (RoleDAL.IsEmpty)
+            {
+                RoleDAL.StartNewRecord();
+                RoleDAL.ComponentId = ComponentId;
+                RoleDAL.UserId = UserId;
+                RoleDAL.BranchId = BranchId;
+                RoleDAL.ComponentUserRole = UserRole;
+                RoleDAL.CommitNewRecord();
+                Insert(RoleDAL);
+            }
+            else
+            {
+                RoleDAL.ComponentUserRole = UserRole;
+                Update(RoleDAL);
+            }
+        }
+
+        /// <summary>
+        /// Builds the whole mail info for this one user and role, then writes the role.
+        /// </summary>
+        private void InternalAddModifyUserRole(int ComponentId, BudgetUserRole UserRole, short UserId, int BranchId)
+        {
+            Dorlevel.BLL.Core.Budget.ComponentRoleMailInfo MailInfo = GetComponentAllMailInfo(ComponentId, UserRole);
+            PrepareMailInfoToAddrs(MailInfo, ComponentId, UserId, UserRole, BranchId);
+            InternalAddModifyUserRole(ComponentId, UserRole, UserId, MailInfo, BranchId);
+        }
+
+        /// <summary>
+        /// Removes the users' roles on the component in the branch; each user is mailed the
+        /// removal.
+        /// </summary>
+        private void InternalClearUserRoles(int ComponentId, short[] UserIds, int BranchId)
+        {
+            Dorlevel.BLL.Core.Budget.ComponentRoleMailInfo MailInfo = GetComponentAllMailInfo(ComponentId, BudgetUserRole.None);
+            foreach (short UserId in UserIds)
+            {
+                gtDAL RoleDAL = GetComponentRoleDALByBranchId(ComponentId, UserId, BranchId);
+                if (RoleDAL.IsEmpty)
+                    continue;
+                PrepareMailInfoToAddrs(MailInfo, ComponentId, UserId, BudgetUserRole.None, BranchId);
+                (DALValidation as ButceBilesenRolTraBaseValidator<gtDAL>).MailInfo = MailInfo;
+                DeleteByPKValues(RoleDAL.IncKeyNo);
+            }
+        }
+
+        /// <summary>
+        /// Gives each component of the new budget the roles of the component it was made from
+        /// (its revision reference or its closing source). Copied roles send no mail.
+        /// </summary>
+        private void InternalMakeBudgetComponentRolesRevisionCopy(int NewBudgetId, int OldBudgetId, BudgetRevisionClosingType ClosingType)
+        {
+            (DALValidation as ButceBilesenRolTraBaseValidator<gtDAL>).MailInfo = null;
+            ButceBilesenMasDAL NewComponents;
+            using (ButceBilesenMasDM ComponentDM = new ButceBilesenMasDM())
+            {
+                NewComponents = ComponentDM.GetBudgetComponents(NewBudgetId);
+            }
+            gtDAL NewRoles = (gtDAL)Activator.CreateInstance(typeof(gtDAL));
+            NewComponents.MoveFirst();
+            while (!NewComponents.EOF)
+            {
+                int SourceId = ClosingType == BudgetRevisionClosingType.Revision ? NewComponents.ReferanceComponentId : NewComponents.ClosingComponentId;
+                using (SelectQueryBuilder QBuilder = GetNewSelectQueryBuilder(false))
+                {
+                    QBuilder.AddFilter(new SQLCondition("BILESEN_ID", SQLOperator.Equal, SourceId));
+                    gtDAL SourceRoles = FillBySelectQueryBuilder(QBuilder);
+                    SourceRoles.MoveFirst();
+                    while (!SourceRoles.EOF)
+                    {
+                        NewRoles.StartNewRecord();
+                        NewRoles.ComponentId = NewComponents.IncKeyNo;
+                        NewRoles.UserId = SourceRoles.UserId;
+                        NewRoles.InternalRoleId = SourceRoles.InternalRoleId;
+                        NewRoles.InternalApprovalStatus = SourceRoles.InternalApprovalStatus;
+                        NewRoles.BranchId = SourceRoles.BranchId;
+                        NewRoles.CommitNewRecord();
+                        SourceRoles.MoveNext();
+                    }
+                }
+                NewComponents.MoveNext();
+            }
+            if (!NewRoles.IsEmpty)
+                Insert(NewRoles);
         }
     }
 
@@ -313,6 +405,25 @@ namespace Dorlevel.DM.Core.Budget
         {
             base.DoAfterDelete(dalObject);
             this.SendEmail(dalObject);
+        }
+
+        /// <summary>
+        /// Set by the DM before each role row is written; the mail of that row goes to its
+        /// recipients.
+        /// </summary>
+        public Dorlevel.BLL.Core.Budget.ComponentRoleMailInfo MailInfo { get; set; }
+
+        /// <summary>
+        /// Mails the component role record the DM prepared to its user, with the budget admins in
+        /// CC. A row written without prepared mail info sends nothing.
+        /// </summary>
+        private void SendEmail(gtDAL dalObject)
+        {
+            if (RCCoreLib.NotAssigned(MailInfo) || RCCoreLib.NotAssigned(MailInfo.UIBudgetComponentRoleInfoDAL))
+                return;
+            Dorlevel.BLL.Core.Budget.MailHelper.SendMail(MailInfo,
+                MailInfo.UIBudgetComponentRoleInfoDAL.ComponentName + " - " + MailInfo.UIBudgetComponentRoleInfoDAL.COMPROLEASSTRING,
+                Dorlevel.BLL.Core.Budget.MailHelper.GetHTML(MailInfo.UIBudgetComponentRoleInfoDAL, Dorlevel.Catalog.Catalogs.UIService.Core.Budget.COMPONENTROLEMAS_FORHTMLRENDER_UI));
         }
     }
 }

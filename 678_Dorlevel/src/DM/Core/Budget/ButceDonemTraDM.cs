@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
-using Dorlevel.Catalog.Catalogs.Budget;
 using Dorlevel.Core;
-using Dorlevel.Core.LogicalData;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCExpression;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Resource.Common;
@@ -72,7 +69,7 @@ namespace Dorlevel.DM.Core.Budget
         {
             using (SelectQueryBuilder QueryBuilder = GetNewSelectQueryBuilder(true))
             {
-                QueryBuilder.AddFilter(new SQLCondition("BUTCE_ID", SQLOperator.Equals, BudgetId));
+                QueryBuilder.AddFilter(new SQLCondition("BUTCE_ID", SQLOperator.Equal, BudgetId));
 
                 return FillBySelectQueryBuilder(QueryBuilder);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dorlevel.Catalog.Catalogs.Common;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.DAL;
@@ -37,7 +36,7 @@ namespace Dorlevel.DM.Core.Budget
                 SQLAndGroup AndGroup = new SQLAndGroup();
                 AndGroup.Filters.Add(new SQLCondition(
                                          "BUTCE_ID",
-                                         SQLOperator.Equals,
+                                         SQLOperator.Equal,
                                          BudgetId)
                     );
                 // Without term ids, no key filter is added and every period of the budget is

@@ -21,6 +21,13 @@ namespace Dorlevel.DM.Core.Budget
             // The DAL is updated as given, with no checks added here.
             Update(ParamDAL);
         }
+        public gtDAL GetBudgetParams()
+        {
+            using (Dorlevel.Database.SQLQuery.SelectQueryBuilder QBuilder = GetNewSelectQueryBuilder(false))
+            {
+                return FillBySelectQueryBuilder(QBuilder);
+            }
+        }
         #endregion
     }
 

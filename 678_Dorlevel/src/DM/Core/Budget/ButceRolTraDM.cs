@@ -39,6 +39,24 @@ namespace Dorlevel.DM.Core.Budget
             base.DoAfterDelete(dalObject);
             SendBudgetRoleMail(dalObject);
         }
+
+        /// <summary>
+        /// Set by the DM before each role row is written; the mail of that row goes to its
+        /// recipients.
+        /// </summary>
+        public BudgetRoleMailInfo MailInfo { get; set; }
+
+        /// <summary>
+        /// Mails the role record the DM prepared to its user, with the budget admins in CC. A row
+        /// written without prepared mail info sends nothing.
+        /// </summary>
+        private void SendBudgetRoleMail(gtDAL dalObject)
+        {
+            if (RCCoreLib.NotAssigned(MailInfo) || RCCoreLib.NotAssigned(MailInfo.UIBudgetRollesDAL))
+                return;
+            MailHelper.SendMail(MailInfo, MailInfo.UIBudgetRollesDAL.BudgetName + " - " + MailInfo.UIBudgetRollesDAL.Role,
+                MailHelper.GetHTML(MailInfo.UIBudgetRollesDAL, Dorlevel.Catalog.Catalogs.UIService.Core.Budget.BUDGETMASROLES_FORHTMLRENDER_UI));
+        }
     }
     #endregion
 
@@ -210,7 +228,7 @@ namespace Dorlevel.DM.Core.Budget
             using (SelectQueryBuilder qb = base.GetNewSelectQueryBuilder(false))
             {
                 // A row must match the budget, the user and the branch together.
-                qb.AddFilter(new SQLAndGroup(new SQLCondition("BUTCE_ID", SQLOperator.EQUAL, BudgetId), new SQLCondition("KULLANICI_NO", SQLOperator.EQUAL, UserId), new SQLCondition("SUBE_KODU", SQLOperator.EQUAL, BranchId)));
+                qb.AddFilter(new SQLAndGroup(new SQLCondition("BUTCE_ID", SQLOperator.Equal, BudgetId), new SQLCondition("KULLANICI_NO", SQLOperator.Equal, UserId), new SQLCondition("SUBE_KODU", SQLOperator.Equal, BranchId)));
                 FDal = base.FillBySelectQueryBuilder(qb);
             }
 
@@ -232,7 +250,7 @@ namespace Dorlevel.DM.Core.Budget
             {
                 // Without an explicit branch, the current logon's PackageSegmentValue is used as
                 // the branch.
-                qb.AddFilter(new SQLAndGroup(new SQLCondition("BUTCE_ID", SQLOperator.EQUAL, BudgetId), new SQLCondition("KULLANICI_NO", SQLOperator.EQUAL, UserId), new SQLCondition("SUBE_KODU", SQLOperator.EQUAL, LogonDetail.currentLogonDetail.PackageSegmentValue)));
+                qb.AddFilter(new SQLAndGroup(new SQLCondition("BUTCE_ID", SQLOperator.Equal, BudgetId), new SQLCondition("KULLANICI_NO", SQLOperator.Equal, UserId), new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.currentLogonDetail.PackageSegmentValue)));
                 FDal = base.FillBySelectQueryBuilder(qb);
             }
 
@@ -279,6 +297,76 @@ namespace Dorlevel.DM.Core.Budget
         {
 
             InternalAssignRoles(BudgetId, UserIds, UserRole, Convert.ToInt32(LogonDetail.currentLogonDetail.PackageSegmentValue));
+        }
+
+        /// <summary>
+        /// Writes the user's role on the budget in the branch, adding the row when the user has
+        /// none; the validator mails it with the given info.
+        /// </summary>
+        private void InternalAddModifyUserRole(int BudgetId, short UserId, BudgetUserRole UserRole, BudgetRoleMailInfo MailInfo, int BranchId)
+        {
+            (DALValidation as ButceRolTraBaseValidator<gtDAL>).MailInfo = MailInfo;
+            gtDAL RoleDAL = GetBudgetRoleDALByBranchId(BudgetId, UserId, BranchId);
+            if (RoleDAL.IsEmpty)
+            {
+                RoleDAL.StartNewRecord();
+                RoleDAL.BudgetId = BudgetId;
+                RoleDAL.UserId = UserId;
+                RoleDAL.BranchId = BranchId;
+                RoleDAL.BudgetUserRole = UserRole;
+                RoleDAL.CommitNewRecord();
+                Insert(RoleDAL);
+            }
+            else
+            {
+                RoleDAL.BudgetUserRole = UserRole;
+                Update(RoleDAL);
+            }
+        }
+
+        /// <summary>
+        /// Removes the users' roles on the budget in the branch; each user is mailed the removal.
+        /// </summary>
+        private void InternalClearUserRoles(int BudgetId, short[] UserIds, int BranchId)
+        {
+            BudgetRoleMailInfo MailInfo = GetAllMailInfo(BudgetId, BudgetUserRole.None);
+            foreach (short UserId in UserIds)
+            {
+                gtDAL RoleDAL = GetBudgetRoleDALByBranchId(BudgetId, UserId, BranchId);
+                if (RoleDAL.IsEmpty)
+                    continue;
+                PrepareMailInfoToAddrs(MailInfo, BudgetId, UserId, BudgetUserRole.None, BranchId);
+                (DALValidation as ButceRolTraBaseValidator<gtDAL>).MailInfo = MailInfo;
+                DeleteByPKValues(RoleDAL.IncKeyNo);
+            }
+        }
+
+        /// <summary>
+        /// Each user gets the role given in its UserRoleData; the role text of the mail follows it.
+        /// </summary>
+        private void InternalModifyUserRoles(int BudgetId, UserRoleData[] ModifiedUserRoles, int BranchId)
+        {
+            BudgetRoleMailInfo MailInfo = GetBudgetRoleAdminMailInfo(BudgetId);
+            UIButceMasDAL UIBudgetMDAL = GetUIBudgetMasDAL(BudgetId);
+            foreach (UserRoleData RoleData in ModifiedUserRoles)
+            {
+                PrepareBudgetRoleMailInfo(MailInfo, UIBudgetMDAL, RoleData.UserRole);
+                PrepareMailInfoToAddrs(MailInfo, BudgetId, RoleData.UserId, RoleData.UserRole, BranchId);
+                InternalAddModifyUserRole(BudgetId, RoleData.UserId, RoleData.UserRole, MailInfo, BranchId);
+            }
+        }
+
+        /// <summary>
+        /// Every user gets the same role, so the role record of the mail is built once.
+        /// </summary>
+        private void InternalAssignRoles(int BudgetId, short[] UserIds, BudgetUserRole UserRole, int BranchId)
+        {
+            BudgetRoleMailInfo MailInfo = GetAllMailInfo(BudgetId, UserRole);
+            foreach (short UserId in UserIds)
+            {
+                PrepareMailInfoToAddrs(MailInfo, BudgetId, UserId, UserRole, BranchId);
+                InternalAddModifyUserRole(BudgetId, UserId, UserRole, MailInfo, BranchId);
+            }
         }
 
 

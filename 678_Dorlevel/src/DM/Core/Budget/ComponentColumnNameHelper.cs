@@ -6,7 +6,7 @@ namespace Dorlevel.DM.Core.Budget
     /// <summary>
     /// Static lookups from a pairing of ProviderType and ProviderDataType to a column or property
     /// name. Every table builds its keys through GetColumnsKey, so keys only match if both sides
-    /// use that method. The ikiKomponent and urunAyrinti variants of one value kind always map to
+    /// use that method. The Amount and Price kinds of one currency always map to
     /// the same name.
     /// </summary>
     public static class ComponentColumnNameHelper
@@ -33,50 +33,50 @@ namespace Dorlevel.DM.Core.Budget
             // strings so that a lookup still succeeds.
             Hashtable controlPropNames = new Hashtable();
             // Gerçekleşen...
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponentMiktar),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.Quantity),
                                               "ActualQuantityInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.Amount),
                                               "ActualAmountPriceInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponenttDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FXAmount),
                                               "ActualFXAmountPriceInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FirmFXAmount),
                                               "ActualFirmFXAmountPriceInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.Price),
                                               "ActualAmountPriceInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.urunAyrintiComponentDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FXPrice),
                                               "ActualFXAmountPriceInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FirmFXPrice),
                                               "ActualFirmFXAmountPriceInfo");
             // Plan...
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.ikiKomponentMiktar),
+                                              ProviderDataType.Quantity),
                                               "PlanQuantityInfo");
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.ikiKomponentTutar_Fiyat),
+                                              ProviderDataType.Amount),
                                               "PlanAmountPriceInfo");
             // Mapped to an empty string rather than omitted, so that GetInfoPropName returns ""
             // for this pair instead of throwing.
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.ikiKomponenttDovizTutar_Fiyat),
+                                              ProviderDataType.FXAmount),
                                               string.Empty);
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+                                              ProviderDataType.FirmFXAmount),
                                               string.Empty);
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+                                              ProviderDataType.Price),
                                               "PlanAmountPriceInfo");
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.urunAyrintiComponentDovizTutar_Fiyat),
+                                              ProviderDataType.FXPrice),
                                               string.Empty);
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+                                              ProviderDataType.FirmFXPrice),
                                               string.Empty);
             
             return controlPropNames;
@@ -96,7 +96,7 @@ namespace Dorlevel.DM.Core.Budget
             Hashtable controlPropNames = GetInfoPropNames();
             // The table is rebuilt on every call. A pair with no entry makes the Hashtable indexer
             // return null, and ToString then throws NullReferenceException. This table has no
-            // Beklenen entries, so only Gerceklesen and Plan pairs can be passed here. Plan
+            // Estimate entries, so only Actual and Plan pairs can be passed here. Plan
             // foreign-currency pairs return an empty string rather than throwing.
             return controlPropNames[GetColumnsKey(PType, PDataType)].ToString();
         }
@@ -127,8 +127,8 @@ namespace Dorlevel.DM.Core.Budget
         /// <returns></returns>
         public static string GetColumnsKey(ProviderType PType, ProviderDataType PDataType)
         {
-            // Builds a key from the two enum names, for example Plan with ikiKomponentMiktar gives
-            // "Plan&ikiKomponentMiktar". Enum.ToString yields the number for a value that is not a
+            // Builds a key from the two enum names, for example Plan with Quantity gives
+            // "Plan&Quantity". Enum.ToString yields the number for a value that is not a
             // defined member, so such a value finds no entry. Changing the separator or format
             // changes every key at once, because no table stores literal keys.
             return PType.ToString() + '&' + PDataType.ToString();
@@ -140,77 +140,77 @@ namespace Dorlevel.DM.Core.Budget
         /// <returns></returns>
         public static Hashtable GetInfoColumnTable()
         {
-            // Gerceklesen entries use the G_ prefix, Plan entries use P_ and Beklenen entries use
+            // Actual entries use the G_ prefix, Plan entries use P_ and Estimate entries use
             // F_. Plan has no foreign-currency columns, so those pairs map to an empty string
             // instead of being left out, which keeps GetColumnName from throwing for them.
             Hashtable controlPropNames = new Hashtable();
             // Gerçekleşen...
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.ikiKomponentMiktar),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.Quantity),
                                                "G_MIKTAR_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.ikiKomponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.Amount),
                                                "G_TUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.Price),
                                                "G_TUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.ikiKomponenttDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.FXAmount),
                                                "G_DTUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.urunAyrintiComponentDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.FXPrice),
                                                "G_DTUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.FirmFXAmount),
                                                "G_FIRMDTUTFIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                               ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                               ProviderDataType.FirmFXPrice),
                                                "G_FIRMDTUTFIYAT_BILGI");
             // Plan
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.ikiKomponentMiktar),
+                                               ProviderDataType.Quantity),
                                                "P_MIKTAR_BILGI");
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.ikiKomponentTutar_Fiyat),
+                                               ProviderDataType.Amount),
                                                "P_TUTAR_FIYAT_BILGI");
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+                                               ProviderDataType.Price),
                                                "P_TUTAR_FIYAT_BILGI");
             // Mapped to an empty string rather than omitted, so that GetColumnName returns "" for
             // this pair instead of throwing.
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.ikiKomponenttDovizTutar_Fiyat),
+                                               ProviderDataType.FXAmount),
                                                string.Empty);
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.urunAyrintiComponentDovizTutar_Fiyat),
+                                               ProviderDataType.FXPrice),
                                                string.Empty);
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+                                               ProviderDataType.FirmFXAmount),
                                                string.Empty);
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                               ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+                                               ProviderDataType.FirmFXPrice),
                                                string.Empty);
-            // Beklenen...
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.ikiKomponentMiktar),
+            // Estimate...
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.Quantity),
                                                "F_MIKTAR_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.ikiKomponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.Amount),
                                                "F_TUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.Price),
                                                "F_TUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.ikiKomponenttDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.FXAmount),
                                                "F_DTUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.urunAyrintiComponentDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.FXPrice),
                                                "F_DTUTAR_FIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.FirmFXAmount),
                                                "F_FIRMDTUTFIYAT_BILGI");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                               ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                               ProviderDataType.FirmFXPrice),
                                                "F_FIRMDTUTFIYAT_BILGI");
 
             return controlPropNames;
@@ -219,8 +219,8 @@ namespace Dorlevel.DM.Core.Budget
 
         /// <summary>
         /// Property names here differ from those in GetInfoPropNames, for example "ActualAPInfo"
-        /// instead of "ActualAmountPriceInfo", and this table also covers Beklenen. Plan
-        /// foreign-currency pairs and the Beklenen DovizTutar_Fiyat pairs have no entry at all, so
+        /// instead of "ActualAmountPriceInfo", and this table also covers Estimate. Plan
+        /// foreign-currency pairs and the Estimate FXAmount and FXPrice pairs have no entry at all, so
         /// the Hashtable indexer returns null for them.
         /// </summary>
         public static Hashtable GetInfoPropTable()
@@ -229,55 +229,55 @@ namespace Dorlevel.DM.Core.Budget
             // repeated pair throws ArgumentException while the table is being built.
             Hashtable controlPropNames = new Hashtable();
             // Gerçekleşen...
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponentMiktar),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.Quantity),
                                               "ActualQuantityInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.Amount),
                                               "ActualAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.Price),
                                               "ActualAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponenttDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FXAmount),
                                               "ActualFXAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.urunAyrintiComponentDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FXPrice),
                                               "ActualFXAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FirmFXAmount),
                                               "ActualFirmFXAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Gerceklesen,
-                                              ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Actual,
+                                              ProviderDataType.FirmFXPrice),
                                               "ActualFirmFXAPInfo");
             // Plan...
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.ikiKomponentMiktar),
+                                              ProviderDataType.Quantity),
                                               "PlanQuantityInfo");
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.ikiKomponentTutar_Fiyat),
+                                              ProviderDataType.Amount),
                                               "PlanAPInfo");
             controlPropNames.Add(GetColumnsKey(ProviderType.Plan,
-                                              ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+                                              ProviderDataType.Price),
                                               "PlanAPInfo");
 
-            // Beklenen...
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                              ProviderDataType.ikiKomponentMiktar),
+            // Estimate...
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                              ProviderDataType.Quantity),
                                               "EstimateQuantityInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                              ProviderDataType.ikiKomponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                              ProviderDataType.Amount),
                                               "EstimateAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                              ProviderDataType.urunAyrintiComponentTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                              ProviderDataType.Price),
                                               "EstimateAPInfo");
-            // Only the reporting foreign-currency kinds are mapped for Beklenen. Looking up the
-            // plain DovizTutar_Fiyat kinds for Beklenen in this table returns null.
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                              ProviderDataType.ikiKomponenttReportingDovizTutar_Fiyat),
+            // Only the reporting foreign-currency kinds are mapped for Estimate. Looking up the
+            // plain FXAmount and FXPrice kinds for Estimate in this table returns null.
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                              ProviderDataType.FirmFXAmount),
                                               "EstimateFirmFXAPInfo");
-            controlPropNames.Add(GetColumnsKey(ProviderType.Beklenen,
-                                              ProviderDataType.urunAyrintiComponentReportingDovizTutar_Fiyat),
+            controlPropNames.Add(GetColumnsKey(ProviderType.Estimate,
+                                              ProviderDataType.FirmFXPrice),
                                               "EstimateFirmFXAPInfo");
 
             return controlPropNames;

@@ -15,6 +15,19 @@ namespace Dorlevel.DM.Core.Budget
             // The DAL is inserted as given; this method adds no checks of its own.
             Insert(CashFlowDAL);
         }
+
+        /// <summary>
+        /// Deletes every cash flow value of the budget.
+        /// </summary>
+        public void ClearCashFlowValues(int BudgetId)
+        {
+            using (Dorlevel.Database.RCCommand.IRCDBCommand cmd = DBConnection.CreateCommand() as Dorlevel.Database.RCCommand.IRCDBCommand)
+            {
+                cmd.CommandText = "DELETE FROM TBLBUTCENAKITAKIM WHERE BUTCE_ID = " + RCDBCoreLib.GetParam("BID");
+                cmd.AddParameter("BID", System.Data.DbType.Int32, BudgetId);
+                cmd.ExecuteNonQuery();
+            }
+        }
         #endregion
     }
 

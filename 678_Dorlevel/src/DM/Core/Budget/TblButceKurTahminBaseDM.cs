@@ -1,7 +1,6 @@
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.DM.Enum;
 
 namespace Dorlevel.DM.Core.Budget
 {
@@ -24,14 +23,14 @@ namespace Dorlevel.DM.Core.Budget
                 // equality filter.
                 if (GroupCode == string.Empty)
                     query.AddFilter(new Dorlevel.Database.SQLQuery.SQLAndGroup(
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, BudgetId),
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.Equal, BudgetId),
                                     new Dorlevel.Database.SQLQuery.SQLNullCondition("GRUP_KOD"),
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("DOVIZ_TIPI", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, FxType)));
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("DOVIZ_TIPI", Dorlevel.Database.SQLQuery.SQLOperator.Equal, FxType)));
                 else
                     query.AddFilter(new Dorlevel.Database.SQLQuery.SQLAndGroup(
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, BudgetId),
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("GRUP_KOD", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, GroupCode),
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("DOVIZ_TIPI", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, FxType)));
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.Equal, BudgetId),
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("GRUP_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equal, GroupCode),
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("DOVIZ_TIPI", Dorlevel.Database.SQLQuery.SQLOperator.Equal, FxType)));
 
                 return this.FillBySelectQueryBuilder(query);
             }
@@ -47,6 +46,25 @@ namespace Dorlevel.DM.Core.Budget
         }
 
         /// <summary>
+        /// Deletes the forecasts of the budget, group and currency type; as in GetFxForecasts an
+        /// empty GroupCode stands for a NULL GRUP_KOD.
+        /// </summary>
+        protected void InternalDeleteForecasts(int BudgetId, string GroupCode, int FxType)
+        {
+            using (Dorlevel.Database.RCCommand.IRCDBCommand cmd = DBConnection.CreateCommand() as Dorlevel.Database.RCCommand.IRCDBCommand)
+            {
+                cmd.CommandText = "DELETE FROM TBLBUTCEKURTAHMIN WHERE BUTCE_ID = " + RCDBCoreLib.GetParam("BID") +
+                    " AND DOVIZ_TIPI = " + RCDBCoreLib.GetParam("FXT") +
+                    (GroupCode == string.Empty ? " AND GRUP_KOD IS NULL" : " AND GRUP_KOD = " + RCDBCoreLib.GetParam("GKOD"));
+                cmd.AddParameter("BID", System.Data.DbType.Int32, BudgetId);
+                cmd.AddParameter("FXT", System.Data.DbType.Byte, System.Convert.ToByte(FxType));
+                if (GroupCode != string.Empty)
+                    cmd.AddParameter("GKOD", System.Data.DbType.String, GroupCode);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
         /// Like GetFxForecasts but for every currency type of the group, with an empty GroupCode
         /// again meaning a NULL GRUP_KOD.
         /// </summary>
@@ -56,12 +74,12 @@ namespace Dorlevel.DM.Core.Budget
             {
                 if (GroupCode == string.Empty)
                     query.AddFilter(new Dorlevel.Database.SQLQuery.SQLAndGroup(
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, BudgetId),
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.Equal, BudgetId),
                                     new Dorlevel.Database.SQLQuery.SQLNullCondition("GRUP_KOD")));
                 else
                     query.AddFilter(new Dorlevel.Database.SQLQuery.SQLAndGroup(
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, BudgetId),
-                                    new Dorlevel.Database.SQLQuery.SQLCondition("GRUP_KOD", Dorlevel.Database.SQLQuery.SQLOperator.EqualTo, GroupCode)));
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("BUTCE_ID", Dorlevel.Database.SQLQuery.SQLOperator.Equal, BudgetId),
+                                    new Dorlevel.Database.SQLQuery.SQLCondition("GRUP_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equal, GroupCode)));
 
                 return this.FillBySelectQueryBuilder(query);
             }

@@ -1,6 +1,5 @@
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.DM.Enum;
 
 namespace Dorlevel.DM.Core.Budget
 {

@@ -36,7 +36,7 @@ namespace Dorlevel.DM.Core.Budget
             List<LanguageResource> lresources = new List<LanguageResource>();
             // The order of these three entries fixes the indices: the first lands in values[0],
             // the second in values[1], the third in values[2]. ComponentStatus.None shows an empty
-            // string, Prime, Active and Old show values[0], values[1] and values[2], and any other
+            // string, Preparing, Prepared and Locked show values[0], values[1] and values[2], and any other
             // code falls back to values[0].
             lresources.Add(new LanguageResource(45, 288));
             lresources.Add(new LanguageResource(45, 362));
@@ -56,7 +56,7 @@ namespace Dorlevel.DM.Core.Budget
             if (dc.ColumnName.Equals("STATUSASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 //Durum 
-                return RTMColumnExpressionAttribute.GetKeyValueExpression(/* key column */ "ComponentStatus", /* key values */ new int[] { (int)ComponentStatus.None, (int)ComponentStatus.Prime, (int)ComponentStatus.Active, (int)ComponentStatus.Old }, /* output values */ new string[] { String.Empty, values[0], values[1], values[2] }, /* default value */ values[0]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression(/* key column */ "ComponentStatus", /* key values */ new int[] { (int)ComponentStatus.None, (int)ComponentStatus.Preparing, (int)ComponentStatus.Prepared, (int)ComponentStatus.Locked }, /* output values */ new string[] { String.Empty, values[0], values[1], values[2] }, /* default value */ values[0]);
             }
             
             //inherited
@@ -143,7 +143,7 @@ namespace Dorlevel.DM.Core.Budget
             lresources.Add(new LanguageResource(45, 317));
             lresources.Add(new LanguageResource(45, 318));
             // Built with a single id, unlike its neighbours; it sits at values[10], the text for
-            // BudgetTermType.Total.
+            // BudgetTermType.Custom.
             lresources.Add(new LanguageResource(50));
             lresources.Add(new LanguageResource(45, 753));
             lresources.Add(new LanguageResource(45, 754));
@@ -154,8 +154,8 @@ namespace Dorlevel.DM.Core.Budget
             lresources.Add(new LanguageResource(45, 358));
             lresources.Add(new LanguageResource(45, 359));
             lresources.Add(new LanguageResource(45, 360));
-            // values[20] serves BudgetComponentType.Tüm_Program, and values[21], added after it,
-            // serves All, although the key list names All first.
+            // values[20] and values[21] both serve BudgetComponentType.Other; the key list names
+            // values[21] first, so that text is the one shown.
             lresources.Add(new LanguageResource(45, 611));
             lresources.Add(new LanguageResource(1488));            
             
@@ -171,23 +171,23 @@ namespace Dorlevel.DM.Core.Budget
             if(dc.ColumnName.Equals("BUDGETSTATUSASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 //Durum
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("BUTCE_DURUMU", new int[] { (int)BudgetStatus.None, (int)BudgetStatus.Active, (int)BudgetStatus.Processing, (int)BudgetStatus.Old, (int)BudgetStatus.Closed }, new string[] { values[5], values[0], values[3], values[4], values[2] }, values[0]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("BUTCE_DURUMU", new int[] { (int)BudgetStatus.None, (int)BudgetStatus.Active, (int)BudgetStatus.Preparing, (int)BudgetStatus.Revised, (int)BudgetStatus.Locked }, new string[] { values[5], values[0], values[3], values[4], values[2] }, values[0]);
             }else if (dc.ColumnName.Equals("TERMTYPEASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 //Dönem Tipi..
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("DONEMTIPI", new byte[]{(byte)BudgetTermType.None,(byte)BudgetTermType.Current,(byte)BudgetTermType.Original,(byte)BudgetTermType.Offer, (byte)BudgetTermType.Projected,(byte)BudgetTermType.Total},new string[]{values[5],values[6],values[7],values[8],values[9],values[10]}, values[5]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("DONEMTIPI", new byte[]{(byte)BudgetTermType.None,(byte)BudgetTermType.Weekly,(byte)BudgetTermType.Monthly,(byte)BudgetTermType.Quarterly, (byte)BudgetTermType.Yearly,(byte)BudgetTermType.Custom},new string[]{values[5],values[6],values[7],values[8],values[9],values[10]}, values[5]);
             }else if (dc.ColumnName.Equals("COMPTYPEASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 //Bileşen Tipi
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("BILESEN_TIPI", new byte[] { (byte)ComponentType.None, (byte)ComponentType.Expenditure, (byte)ComponentType.Income }, new string[] { values[5], values[11], values[12] },values[5]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("BILESEN_TIPI", new byte[] { (byte)ComponentType.None, (byte)ComponentType.Group, (byte)ComponentType.Subsidiary }, new string[] { values[5], values[11], values[12] },values[5]);
             }else if (dc.ColumnName.Equals("COMPSTATUSASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 //Durum
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("BILESEN_DURUMU", new byte[] {(byte)ComponentStatus.None, (byte)ComponentStatus.Prime, (byte)ComponentStatus.Active, (byte)ComponentStatus.Old }, new string[] { values[5],values[0], values[1], values[2] }, values[5]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("BILESEN_DURUMU", new byte[] {(byte)ComponentStatus.None, (byte)ComponentStatus.Preparing, (byte)ComponentStatus.Prepared, (byte)ComponentStatus.Locked }, new string[] { values[5],values[0], values[1], values[2] }, values[5]);
             }else if(dc.ColumnName.Equals("BUDGETCOMPTYPEASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 //Program Bütçe Bileşen Tipi
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("BUTCE_BILESEN_TIPI", new byte[] {(byte)BudgetComponentType.None, (byte)BudgetComponentType.Programming, (byte)BudgetComponentType.Fazlalik, (byte)BudgetComponentType.Kapalı, (byte)BudgetComponentType.All, (byte)BudgetComponentType.Tüm_Program },new string[]{values[5],values[17],values[18],values[19],values[21],values[20]}, values[5]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("BUTCE_BILESEN_TIPI", new byte[] {(byte)BudgetComponentType.None, (byte)BudgetComponentType.Sales, (byte)BudgetComponentType.Production, (byte)BudgetComponentType.Finance, (byte)BudgetComponentType.Other, (byte)BudgetComponentType.Other },new string[]{values[5],values[17],values[18],values[19],values[21],values[20]}, values[5]);
             }
             //inherited
             return base.DoSetColumnRTMExpression(dc);

@@ -127,8 +127,8 @@ namespace Dorlevel.DM.Core.Budget
         }
         #endregion       
         /// <summary>
-        /// The locked check runs first, so a locked budget with ComponentUser yields RevisedBudget,
-        /// not NoRights. An unassigned code or no matching record gives Success.
+        /// The locked check runs first, so a locked budget with role None yields Locked,
+        /// not Access. An unassigned code or no matching record gives None.
         /// </summary>
         public RightsWarning CheckBudgetCode(String budCode)
         {
@@ -136,23 +136,23 @@ namespace Dorlevel.DM.Core.Budget
             {
                 using (var filter = GetNewSelectQueryBuilder(false))
                 {
-                    filter.AddFilter(new SQLCondition("BUTCE_KODU", SQLOperator.Equals, budCode));
+                    filter.AddFilter(new SQLCondition("BUTCE_KODU", SQLOperator.Equal, budCode));
                     using (var dal = FillBySelectQueryBuilder(filter))
                     {
                         if (RCCoreLib.Assigned(dal))
                         {
                             //control revised budget
-                            if (dal.BudgetStatus == BudgetStatus.Locked && (dal.RoleId == (short)BudgetUserRole.SummaryUser || dal.RoleId == (short)BudgetUserRole.ComponentUser))
-                                return RightsWarning.RevisedBudget;
+                            if (dal.BudgetStatus == BudgetStatus.Locked && (dal.RoleId == (short)BudgetUserRole.Reader || dal.RoleId == (short)BudgetUserRole.None))
+                                return RightsWarning.Locked;
                             //no rights
-                            if (dal.RoleId == (short)BudgetUserRole.ComponentUser)
-                                return RightsWarning.NoRights;
+                            if (dal.RoleId == (short)BudgetUserRole.None)
+                                return RightsWarning.Access;
                         }
                     }
                 }
 
             }
-            return RightsWarning.Success;
+            return RightsWarning.None;
         }
     }
     #endregion

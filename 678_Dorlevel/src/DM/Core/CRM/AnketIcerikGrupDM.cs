@@ -8,7 +8,6 @@ using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.NECO;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Packages.Globals.BSettings.Items;
 
 namespace Dorlevel.DM.Core.CRM
 {

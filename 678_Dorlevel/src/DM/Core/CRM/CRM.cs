@@ -6,30 +6,24 @@ using System.Text;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.NECO;
-using Dorlevel.NECO.NecoEnum;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.SQLHelper;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Server;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
+using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.EMail;
 using Dorlevel.DM.Core;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.Renderer;
-using Dorlevel.Core.Time;
 using Dorlevel.Catalog;
 using Dorlevel.Resource.Common;
-using Dorlevel.Migration;
-using Dorlevel.Database.VisitorPattern;
-using Dorlevel.WCF.Client;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.WCF.BLLManagement;
 using Dorlevel.BLL.Core.CRM;
+using YesNo = Dorlevel.DAL.Common.YesNo;
 
 
 namespace Dorlevel.DM.Core.CRM
@@ -111,23 +105,23 @@ namespace Dorlevel.DM.Core.CRM
         }
 
         /// <summary>
-        /// True only when user-level secrecy is on and the default secrecy is Confidential.
+        /// True only when user-level secrecy is on and the default secrecy is Private.
         /// </summary>
         private bool GetPrivateDefVal(bool isUserSecrecy, DefaultSecrecy actDefaultSecrecy)
         {
-            return (isUserSecrecy && actDefaultSecrecy.Equals(DefaultSecrecy.Confidential));
+            return (isUserSecrecy && actDefaultSecrecy.Equals(DefaultSecrecy.Private));
         }
 
         /// <summary>
         /// Without user-level secrecy the parameter is ignored and the result is always
-        /// SalesRepresentative.
+        /// ReadWrite.
         /// </summary>
         private DefaultRecordCorrectionType GetRecordRightDefVal(bool isUserSecrecy, DefaultRecordCorrectionType defVal)
         {
             if (isUserSecrecy)
                 return defVal;
             else
-                return DefaultRecordCorrectionType.SalesRepresentative;
+                return DefaultRecordCorrectionType.ReadWrite;
         }
 
         /// <summary>
@@ -138,7 +132,7 @@ namespace Dorlevel.DM.Core.CRM
             string activityCode;
 
             using (CRMCommonBLL CRMCommonBLL = new CRMCommonBLL())
-                activityCode = CRMCommonBLL.GetNextIncrementalField(CRMIncrementalField.SaleActCode, customerCode);
+                activityCode = CRMCommonBLL.GetNextIncrementalField(CRMIncrementalField.SaleActivity, customerCode);
 
             return activityCode;
         }
@@ -180,24 +174,24 @@ namespace Dorlevel.DM.Core.CRM
                 //sales activity info
                 mailObject = DoGetMailDALObject(dalObject);
                 if (RCCoreLib.Assigned(mailObject) && mailObject.Found)
-                    salesActivitiInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(ProgramPack.DorleVel42, ModProgram.DorleVel42_1),
+                    salesActivitiInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
                                                              mailObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMSATAKT_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
-                                                             new LanguageResource(ProgramPack.DorleVel42, ModProgram.DorleVel42_291));
+                                                             new LanguageResource(42, 291));
 
 
                 //customer info
                 mailObject = DoGetCustomerInfo(dalObject.CustomerCode);
                 if (RCCoreLib.Assigned(mailObject) && mailObject.Found)
-                    customerInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(ProgramPack.DorleVel42, ModProgram.DorleVel42_1),
+                    customerInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
                                                             mailObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
-                                                            new LanguageResource(ProgramPack.DorleVel42, ModProgram.DorleVel42_85));
+                                                            new LanguageResource(42, 85));
 
                 //contact info
                 mailObject = DoGetContactInfo(dalObject.ContactNumber, dalObject.CustomerCode);
                 if (RCCoreLib.Assigned(mailObject) && mailObject.Found)
-                    contactInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(ProgramPack.DorleVel42, ModProgram.DorleVel42_1),
+                    contactInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
                                                             mailObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
-                                                            new LanguageResource(ProgramPack.DorleVel42, ModProgram.DorleVel42_1854));
+                                                            new LanguageResource(42, 1854));
 
                 //if lead
                 switch ((ActivityMadeTo)dalObject.SalesActivityMadeToType)
@@ -205,17 +199,17 @@ namespace Dorlevel.DM.Core.CRM
                     case ActivityMadeTo.Lead:
                         mailObject = DoGetLeadInfo(dalObject.SalesActivityMadeToCode);
                         if (RCCoreLib.Assigned(mailObject) && mailObject.Found)
-                            leadInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(ProgramPack.DorleVel42, ModProgram.DorleVel42_1),
+                            leadInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
                                                                     mailObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMCAND_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
-                                                                    new LanguageResource(ProgramPack.DorleVel42, ModProgram.DorleVel42_106));
+                                                                    new LanguageResource(42, 106));
                         break;
                     //if opportunity
                     case ActivityMadeTo.Opportunity:
                         mailObject = DoGetOppInfo(dalObject.SalesActivityMadeToCode);
                         if (RCCoreLib.Assigned(mailObject) && mailObject.Found)
-                            oppInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(ProgramPack.DorleVel42, ModProgram.DorleVel42_1),
+                            oppInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
                                                                     mailObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMOPP_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
-                                                                    new LanguageResource(ProgramPack.DorleVel42, ModProgram.DorleVel42_107));
+                                                                    new LanguageResource(42, 107));
                         break;
                 }
             }
@@ -271,7 +265,7 @@ namespace Dorlevel.DM.Core.CRM
             // Directors' addresses are passed whatever the user's own setting is, and the send
             // runs asynchronously.
             CRMCommonBLL.DoEmailNotificationAsync(DoGetHtmlTemplateType(dalObject.RowState), DoGetEmailContent(dalObject), toMailAddresses,
-                    CRMCommonBLL.GetManagersAddresses(dalObject.CRMUserCode, EmailConstraintType.Director, emailInfoTypeForSubUsers), GetMailSubject(dalObject));
+                    CRMCommonBLL.GetManagersAddresses(dalObject.CRMUserCode, EmailConstraintType.SalesActivity, emailInfoTypeForSubUsers), GetMailSubject(dalObject));
         }
 
         /// <summary>
@@ -347,7 +341,7 @@ namespace Dorlevel.DM.Core.CRM
             // These assignments run whether or not CRM parameters exist.
             persistObject.SalesActivityInsertDate = DateTime.Today;
             persistObject.CRMUserCode = CRMUsersBLL.GetCurrentUserCRMCode();
-            persistObject.Status = Status.Active;
+            persistObject.Status = Status.Open;
             persistObject.SalesActivityType = "0";
             persistObject.Private = YesNo.No;
         }
@@ -390,10 +384,10 @@ namespace Dorlevel.DM.Core.CRM
             switch (dalObject.RowState)
             {
                 case DataRowState.Added:
-                    SendMail(dalObject, EmailInfoType.InsertActivity, EmailInfoTypeForSubUsers.InsertActivityRelatedToSubUsers);
+                    SendMail(dalObject, EmailInfoType.NewRecord, EmailInfoTypeForSubUsers.SUNewRecord);
                     break;
                 case DataRowState.Modified:
-                    SendMail(dalObject, EmailInfoType.UpdateActivity, EmailInfoTypeForSubUsers.UpdateActivityRelatedToSubUsers);
+                    SendMail(dalObject, EmailInfoType.Update, EmailInfoTypeForSubUsers.SUUpdate);
                     break;
             }
         }
@@ -427,8 +421,8 @@ namespace Dorlevel.DM.Core.CRM
             {
                 selectQuery.AddFilter(new SQLInCondition("CRMKULKOD", CRMUserCode));
                 selectQuery.AddFilter(new SQLCondition("DURUM", SQLOperator.Equal, "A"));
-                selectQuery.AddFilter(new SQLCondition("AKTTARIH", SQLOperator.GreaterEqual, BeginDate));
-                selectQuery.AddFilter(new SQLCondition("AKTTARIH", SQLOperator.Lower, EndDate));
+                selectQuery.AddFilter(new SQLCondition("AKTTARIH", SQLOperator.GreatOrEqual, BeginDate));
+                selectQuery.AddFilter(new SQLCondition("AKTTARIH", SQLOperator.Less, EndDate));
 
                 return FillBySelectQueryBuilder(selectQuery);
             }

@@ -1,12 +1,11 @@
 using System;
 using Dorlevel.Database;
-using Dorlevel.Database.Extenders;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.DAL;
 using System.Transactions;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCDALLib;
+using static Dorlevel.Database.RCDBCoreLib;
 using System.Data;
 
 namespace Dorlevel.DM.Core.CRM

@@ -40,7 +40,7 @@ namespace Dorlevel.DM.Core.CRM
             }
 
             //girilebilecek duruma set ediyoruz burada
-            dalObject.Status = ContentStatus.cont_Active;
+            dalObject.Status = ContentStatus.Active;
 
             //BranchId ve EntityId'i çekiyoruz
             using (Dorlevel.DM.Core.CRM.CRMAnkSabitDM CRMAnkSabitDM = new CRMAnkSabitDM())
@@ -72,10 +72,10 @@ namespace Dorlevel.DM.Core.CRM
             base.DoAfterNewRecord(persistObject);
 
             // New records start deactive with weight 0, but every post sets Status to active.
-            persistObject.Status = ContentStatus.cont_Deactive;
+            persistObject.Status = ContentStatus.Inactive;
             persistObject.Weight = 0;
-            persistObject.CategoryType = ContCategoryType.ContGroup;
-            persistObject.AnswerType = ContAnswerType.MultiSelect;
+            persistObject.CategoryType = ContCategoryType.Question;
+            persistObject.AnswerType = ContAnswerType.MultiSel;
 
             using (CRMANKICERIKDM CRMANKICERIKDM = new CRMANKICERIKDM())
             {

@@ -125,8 +125,8 @@ namespace Dorlevel.DM.Core.CRM
         static SurveyContentDataValidatorFactory()
         {
             fList = new System.Collections.Hashtable();
-            fList[GetKey(Dorlevel.DAL.Core.CRM.ContCategoryType.Genel, Dorlevel.DAL.Core.CRM.ContAnswerType.Coklu)] = typeof(MultiChoiceContentValidator);
-            fList[GetKey(Dorlevel.DAL.Core.CRM.ContCategoryType.Genel, Dorlevel.DAL.Core.CRM.ContAnswerType.Tekli)] = typeof(SingleChoiceContentValidator);
+            fList[GetKey(Dorlevel.DAL.Core.CRM.ContCategoryType.Question, Dorlevel.DAL.Core.CRM.ContAnswerType.MultiSel)] = typeof(MultiChoiceContentValidator);
+            fList[GetKey(Dorlevel.DAL.Core.CRM.ContCategoryType.Question, Dorlevel.DAL.Core.CRM.ContAnswerType.SingleSel)] = typeof(SingleChoiceContentValidator);
         }
 
 		public static string GetKey(Dorlevel.DAL.Core.CRM.ContCategoryType CategoryType, Dorlevel.DAL.Core.CRM.ContAnswerType AnswerType)

@@ -1,7 +1,6 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.DAL;
 using Dorlevel.Resource.Common;
-using Dorlevel.Database.DAM;
 
 namespace Dorlevel.DM.Core.CRM
 {

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
+using System.Data;
+using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.EMail;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.Core;
-using Dorlevel.Packages.Globals.DesktopSettings;
 
 namespace Dorlevel.DM.Core.CRM
 {
@@ -52,6 +53,14 @@ namespace Dorlevel.DM.Core.CRM
             SendMail(LeadCode,OpportunityCode, OpportunityOwner);
         }
 
+        /// <summary>
+        /// True when a lead with this code is found.
+        /// </summary>
+        public bool IsLeadExists(string leadCode)
+        {
+            return !fillByPKValues(leadCode).IsEmpty;
+        }
+
         public int GetAuthorizedPerson(string leadCode)
         {
             return fillByPKValues(leadCode).ContactNumber;
@@ -64,13 +73,13 @@ namespace Dorlevel.DM.Core.CRM
         /// <returns>Read_Only,Private</returns>
         public PrivacyInfo GetPrivacyInfoByLeadCode(string leadCode)
         {
-            // Private is true only when the stored value equals RCAll.Yes.
+            // Private is true only when the stored value equals YesNo.Yes.
             T crmaday = fillByPKValues(leadCode);
 
             return new PrivacyInfo
             {
-                Private = crmaday.Private == RCAll.Yes,
-                ReadOnly = crmaday.RecordValueType == CRMAdayFirsatRecValType.ReadOnly
+                Private = crmaday.Private == Dorlevel.DAL.Common.YesNo.Yes,
+                ReadOnly = crmaday.RecordValueType == CRMAdayFirsatRecValType.Read
             };
         }
 
@@ -104,5 +113,18 @@ namespace Dorlevel.DM.Core.CRM
 
     public class CRMAdaySecDM : CRMAdayBaseDM<CrmAdaySecDAL>
     {
+        /// <summary>
+        /// At most maxRecord lead rows that pass the filter; a null filter passes every row.
+        /// </summary>
+        public DataTable GetDataTableByFilter(SQLFilter filter, int maxRecord)
+        {
+            using (SelectQueryBuilder sqb = GetNewSelectQueryBuilder(true))
+            {
+                sqb.MaxRecord = maxRecord;
+                if (RCCoreLib.Assigned(filter))
+                    sqb.AddFilter(filter);
+                return FillBySelectQueryBuilder(sqb).GetInternalDataTable();
+            }
+        }
     }
 }

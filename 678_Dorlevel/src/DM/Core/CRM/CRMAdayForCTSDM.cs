@@ -1,7 +1,6 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.DAL.Expression;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.DM.Core.CRM

@@ -1,7 +1,6 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.Database.DAL.Expression;
 namespace Dorlevel.DM.Core.CRM
 {
     /// <summary>

@@ -6,7 +6,6 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Packages.Globals.DesktopSettings;
 
 namespace Dorlevel.DM.Core.CRM
 {

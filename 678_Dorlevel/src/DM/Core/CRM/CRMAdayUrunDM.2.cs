@@ -16,7 +16,7 @@ namespace Dorlevel.DM.Core.CRM
             CRMAdayUrunDAL dalToDelete = null;
             using (SelectQueryBuilder sqb = this.GetNewSelectQueryBuilder(false))
             {
-                sqb.AddFilter(new SQLCondition("ADAYKOD", SQLOperator.EqualTo, LeadCode));
+                sqb.AddFilter(new SQLCondition("ADAYKOD", SQLOperator.Equal, LeadCode));
                 dalToDelete = this.FillBySelectQueryBuilder(sqb);
             }
             base.Delete(dalToDelete);

@@ -45,7 +45,7 @@ namespace Dorlevel.DM.Core.CRM
             gtDAL dal = default(gtDAL);
             using (SelectQueryBuilder qb = GetNewSelectQueryBuilder(false))
             {
-                qb.AddFilter(new SQLCondition("ADAYKOD", SQLOperator.Equals, LeadCode));
+                qb.AddFilter(new SQLCondition("ADAYKOD", SQLOperator.Equal, LeadCode));
                 qb.AddColumnSort(GetColumnByProp("Order"), SQLSortType.Ascending);
                 dal = FillBySelectQueryBuilder(qb);
             }

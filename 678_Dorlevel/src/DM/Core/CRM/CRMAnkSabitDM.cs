@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Dorlevel.Core;
-using Dorlevel.UI;
 using Dorlevel.BLL;
 using Dorlevel.Database;
 using Dorlevel.DAL;

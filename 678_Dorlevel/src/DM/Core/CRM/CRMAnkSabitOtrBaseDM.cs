@@ -1,6 +1,5 @@
 using Dorlevel.Database;
 using Dorlevel.BLL;
-using Dorlevel.UI;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Forerunner;
@@ -10,17 +9,8 @@ using Dorlevel.DM.Core.Common;
 using Dorlevel.DM.Common;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Core.FlexFields;
-using Dorlevel.TransferLib.DataExport.B2B;
-using Dorlevel.TransferLib.DataExport.Batch;
-using Dorlevel.BLL.Common.Workflow;
-using Dorlevel.DAL.ExchangeIntegration;
 using Dorlevel.Catalog;
-using CRMXBLL;
 using Dorlevel.WCF.DataCenter;
-using Dorlevel.DM.Common.Reporting;
-using Dorlevel.FlexFields;
-using Dorlevel.Database.DDL;
 
 
 namespace Dorlevel.DM.Core.CRM

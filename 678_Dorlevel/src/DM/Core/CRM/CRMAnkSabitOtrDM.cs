@@ -4,15 +4,12 @@ using System.Collections.Generic;
 using Dorlevel.BLL;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Core.RCConstant;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL;
 using Dorlevel.DM.Common;
 using Dorlevel.Forerunner;
-using Dorlevel.UI;
-using RCSystem;
 
 
 namespace Dorlevel.DM.Core.CRM

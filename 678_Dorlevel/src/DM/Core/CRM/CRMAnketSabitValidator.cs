@@ -76,19 +76,19 @@ namespace Dorlevel.DM.Core.CRM
             {
                 persistObject.SurveyCode = frmDM.GetNewSurveyCode();
             }
-            persistObject.Status = CRMANKSABITStatus.Status_6;
+            persistObject.Status = CRMANKSABITStatus.Editing;
             persistObject.BeginDate = DateTime.Now.Date;
             persistObject.EndDate = DateTime.Now.AddMonths(1);
         }
         /// <summary>
-        /// The status is forced to Status_6 on every insert, replacing any value set since the new
+        /// The status is forced to Editing on every insert, replacing any value set since the new
         /// record was created.
         /// </summary>
         protected override void DoBeforeInsert(gtNWPMasDAL dalObject)
         {
             base.DoBeforeInsert(dalObject);
             dalObject.EDorlevelUsageAsBool = YesNo.No;
-            dalObject.Status = CRMANKSABITStatus.Status_6;
+            dalObject.Status = CRMANKSABITStatus.Editing;
 
         }
     }

@@ -4,8 +4,6 @@ using Dorlevel.Database.RCDBConnection;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Database.LinqFramework;
-using Dorlevel.DM.Core.UtilityManagement;
 using Dorlevel.DM.Core.Common;
 
 namespace Dorlevel.DM.Core.CRM

@@ -7,12 +7,10 @@ using System.Data;
 
 using Dorlevel.DM.Core.Customer;
 
-using Dorlevel.Database.DALM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
 
 using Dorlevel.Database;
-using Dorlevel.WorkFlow;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.Packages.Globals;
 
@@ -107,7 +105,7 @@ namespace Dorlevel.DM.Core.CRM
         {
             using (SelectQueryBuilder sqb = GetNewSelectQueryBuilder(true))
             {
-                sqb.AddFilter(new SQLCondition("CARI_KOD", SQLOperator.Equals, customerCode));
+                sqb.AddFilter(new SQLCondition("CARI_KOD", SQLOperator.Equal, customerCode));
                 return FillBySelectQueryBuilder(sqb);
             }
         }
@@ -190,7 +188,7 @@ namespace Dorlevel.DM.Core.CRM
                     {
                         // The code is generated per customer before the commit, so it is part of
                         // the inserted record.
-                        dal.Code = iib.GetNextIncrementalField(CRMIncrementalField.CandidateCode, dal.CustomerCode);
+                        dal.Code = iib.GetNextIncrementalField(CRMIncrementalField.Candidate, dal.CustomerCode);
                     }
 
                     dal.CommitNewRecord();

@@ -1,6 +1,12 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
 using Dorlevel.DAL.Core.CRM;
+using Dorlevel.DAL.EMail;
 using Dorlevel.Core;
+using Dorlevel.Database;
+using Dorlevel.WCF;
 using Dorlevel.Database.DAL;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.WCF.WFDMService;
@@ -109,6 +115,64 @@ namespace Dorlevel.DM.Core.CRM
         protected virtual bool AllowSendEmail(string crmUserCode, EmailInfoType emailInfoType)
         {
             return false;
+        }
+
+        /// <summary>
+        /// An empty template name (the default) means the row state has no mail template.
+        /// </summary>
+        protected virtual string DoGetHtmlTemplateType(DataRowState dataRowState)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Maps each template placeholder to its HTML block.
+        /// </summary>
+        protected virtual Hashtable DoGetEmailContent(gtNWPMasDAL dalObject)
+        {
+            return new Hashtable();
+        }
+
+        /// <summary>
+        /// Chooses which of the managers of the CRM user get a copy.
+        /// </summary>
+        protected virtual EmailConstraintType DoGetEmailConstraintType()
+        {
+            return default(EmailConstraintType);
+        }
+
+        /// <summary>
+        /// The user gets the mail only when AllowSendEmail lets this type through and an address is
+        /// found; the managers are copied whatever the user setting is. The send runs asynchronously.
+        /// </summary>
+        private void SendMail(gtNWPMasDAL dalObject, EmailInfoType emailInfoType, EmailInfoTypeForSubUsers emailInfoTypeForSubUsers)
+        {
+            List<RCMailAddress> toMailAddresses = new List<RCMailAddress>();
+            if (AllowSendEmail(dalObject.CRMUserCode, emailInfoType))
+            {
+                RCMailAddress toRCMailAddress = CRMCommonBLL.GetMailAddress(dalObject.CRMUserCode);
+                if (RCCoreLib.Assigned(toRCMailAddress))
+                    toMailAddresses.Add(toRCMailAddress);
+            }
+            CRMCommonBLL.DoEmailNotificationAsync(DoGetHtmlTemplateType(dalObject.RowState), DoGetEmailContent(dalObject), toMailAddresses,
+                    CRMCommonBLL.GetManagersAddresses(dalObject.CRMUserCode, DoGetEmailConstraintType(), emailInfoTypeForSubUsers), GetMailSubject(dalObject));
+        }
+
+        /// <summary>
+        /// Mail goes out for added and modified rows, as for sales activities.
+        /// </summary>
+        protected override void DoAfterPost(gtNWPMasDAL dalObject)
+        {
+            base.DoAfterPost(dalObject);
+            switch (dalObject.RowState)
+            {
+                case DataRowState.Added:
+                    SendMail(dalObject, EmailInfoType.NewRecord, EmailInfoTypeForSubUsers.SUNewRecord);
+                    break;
+                case DataRowState.Modified:
+                    SendMail(dalObject, EmailInfoType.Update, EmailInfoTypeForSubUsers.SUUpdate);
+                    break;
+            }
         }
 
 

@@ -1,24 +1,16 @@
 using System.Collections;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.Core;
-using Dorlevel.Database.Action.Common;
-using Dorlevel.Database.CachedMetaData;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Expression;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DM.History;
-using Dorlevel.Forerunner.Configuration;
-using Dorlevel.Forerunner.ServiceDefinition.MetaData;
-using Dorlevel.Language;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Resource.Common;
 using Dorlevel.Database;
 using Dorlevel.DM.Core.Customer;
-using Dorlevel.Packages.Globals.DesktopSettings;
 using System.Data;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.NECO;
@@ -43,7 +35,7 @@ namespace Dorlevel.DM.Core.CRM
                 // the insert.
                 if (cad.IsLeadExists(dalObject.Code))
                     using (CRMCommonBLL b = new CRMCommonBLL())
-                        dalObject.Code = b.GetNextIncrementalField(CRMIncrementalField.Lead, dalObject.CustomerCode);
+                        dalObject.Code = b.GetNextIncrementalField(CRMIncrementalField.Candidate, dalObject.CustomerCode);
             }
         }
 

@@ -26,7 +26,7 @@ namespace Dorlevel.DM.Core.CRM
 
             using (KullanPDM UserPackDM = new KullanPDM())
             {
-                exits = UserPackDM.ControlUser(UserCode);
+                exits = UserPackDM.CheckCodeIdValue(UserCode.ToString());
             }
 
             return exits;
@@ -116,13 +116,13 @@ namespace Dorlevel.DM.Core.CRM
                 {
                     customerDAL = DoGetCustomerInfo(formDAL.CustomerCode);
 
-                    HtmlCInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 55), formDAL, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.CRM.CRMSKYDELEGE_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(LanguageModule.CRM, 1108));
+                    HtmlCInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 55), formDAL, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.CRM.CRMSKYDELEGE_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 1108));
 
                     // Customer HTML is rendered only when the complaint form was found and the
                     // customer was found too.
                     if (RCCoreLib.Assigned(customerDAL) && customerDAL.Found)
                     {
-                        HtmlVInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 55), customerDAL, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(LanguageModule.CRM, 85));
+                        HtmlVInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 55), customerDAL, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 85));
                     }
                 }
             }

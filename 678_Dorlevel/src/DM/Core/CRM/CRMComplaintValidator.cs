@@ -39,7 +39,7 @@ namespace Dorlevel.DM.Core.CRM
         private bool ControlUserCode(int UserCode)
         {
             using (KullanPDM dmRef = new KullanPDM())
-                return dmRef.ControlUser(UserCode);
+                return dmRef.CheckCodeIdValue(UserCode.ToString());
         }
 
         /// <summary>

@@ -142,6 +142,14 @@ namespace Dorlevel.DM.Core.CRM
         }
 
         /// <summary>
+        /// True when an opportunity with this code is found.
+        /// </summary>
+        public bool IsOpportunityExists(string opportunityCode)
+        {
+            return !fillByPKValues(opportunityCode).IsEmpty;
+        }
+
+        /// <summary>
         /// Loads the opportunity by primary key and returns its contact number.
         /// </summary>
         public int GetAuthorizedPerson(string opportunityCode)
@@ -151,7 +159,7 @@ namespace Dorlevel.DM.Core.CRM
 
         /// <summary>
         /// An opportunity is private only when its flag is Yes, and read-only only when its record
-        /// value type is ReadOnly.
+        /// value type is Read.
         /// </summary>
         public PrivacyInfo GetPrivacyInfoByOppCode(string opportunityCode)
         {
@@ -159,7 +167,7 @@ namespace Dorlevel.DM.Core.CRM
 
             PrivacyInfo privacyInfo = new PrivacyInfo();
             privacyInfo.Private = opportunity.Private == YesNo.Yes;
-            privacyInfo.ReadOnly = opportunity.RecordValueType == CRMAdayFirsatRecValType.ReadOnly;
+            privacyInfo.ReadOnly = opportunity.RecordValueType == CRMAdayFirsatRecValType.Read;
 
             return privacyInfo;
         }
@@ -202,7 +210,7 @@ namespace Dorlevel.DM.Core.CRM
                 // Parameters are bound by name, so the order they are added in does not need to
                 // match their order in the SQL.
                 dbCommand.AddParameter("OppCode", System.Data.DbType.AnsiString, oppCode);
-                dbCommand.AddParameter("status", System.Data.DbType.String, (new DBCRMAdayFirsatStatus(CRMAdayFirsatStatus.Success)).ObjectValue);
+                dbCommand.AddParameter("status", System.Data.DbType.String, (new DBCRMAdayFirsatStatus(CRMAdayFirsatStatus.Sold)).ObjectValue);
                 dbCommand.AddParameter("probability", System.Data.DbType.Double, 100);
                 dbCommand.AddParameter("updDate", System.Data.DbType.DateTime, DateTime.Now);
                 dbCommand.AddParameter("updUser", System.Data.DbType.AnsiString, RCGlobals.Current.CurrentUser.UName);
@@ -223,6 +231,19 @@ namespace Dorlevel.DM.Core.CRM
 
     public class CRMFirsatSecDM : CRMFirsatBaseDM<CrmFirsatSecDAL>
     {
+        /// <summary>
+        /// At most maxRecord opportunity rows that pass the filter; a null filter passes every row.
+        /// </summary>
+        public DataTable GetDataTableByFilter(SQLFilter filter, int maxRecord)
+        {
+            using (SelectQueryBuilder sqb = GetNewSelectQueryBuilder(true))
+            {
+                sqb.MaxRecord = maxRecord;
+                if (RCCoreLib.Assigned(filter))
+                    sqb.AddFilter(filter);
+                return FillBySelectQueryBuilder(sqb).GetInternalDataTable();
+            }
+        }
     }
 
     public class UICRMFirsatDM : CRMFirsatBaseDM<UICrmFirsatDAL>
@@ -290,9 +311,9 @@ namespace Dorlevel.DM.Core.CRM
             using (SelectQueryBuilder sqb = this.GetNewSelectQueryBuilder(true))
             {
                 SQLAndGroup sqlAndGroup = new SQLAndGroup();
-                sqlAndGroup.Filters.Add(new SQLCondition("CRMKULKOD", SQLOperator.EqualTo, CrmUserCode));
-                sqlAndGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.EqualTo, CustomerCode));
-                sqlAndGroup.Filters.Add(new SQLCondition("DURUM", SQLOperator.EqualTo, 'O'));
+                sqlAndGroup.Filters.Add(new SQLCondition("CRMKULKOD", SQLOperator.Equal, CrmUserCode));
+                sqlAndGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equal, CustomerCode));
+                sqlAndGroup.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equal, 'O'));
                 sqb.AddFilter(sqlAndGroup);
 
                 return this.FillBySelectQueryBuilder(sqb);

@@ -16,7 +16,7 @@ namespace Dorlevel.DM.Core.CRM
             CRMFirsatUrunDAL dalToDelete = null;
             using (SelectQueryBuilder sqb = this.GetNewSelectQueryBuilder(false))
             {
-                sqb.AddFilter(new SQLCondition("FIRSATKOD", SQLOperator.EqualTo, OpportunityCode));
+                sqb.AddFilter(new SQLCondition("FIRSATKOD", SQLOperator.Equal, OpportunityCode));
                 dalToDelete = this.FillBySelectQueryBuilder(sqb);
             }
             base.Delete(dalToDelete);

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 
 using Dorlevel.Core;
-using Dorlevel.Packages.Globals.BSettings.Items;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
@@ -55,10 +54,10 @@ namespace Dorlevel.DM.Core.CRM
             gtDAL dal = default(gtDAL);
             using (var select = GetNewSelectQueryBuilder(false))
             {
-                select.AddFilter(new SQLCondition("FIRSATKOD", SQLOperator.Equals, OpportunityCode));
+                select.AddFilter(new SQLCondition("FIRSATKOD", SQLOperator.Equal, OpportunityCode));
                 // Lines are sorted by the column behind the Order property, so they come back in
                 // their stored sequence.
-                select.AddColumnSort(GetColumnByProp("Order"), SQLSortType.ASC);
+                select.AddColumnSort(GetColumnByProp("Order"), SQLSortType.Ascending);
                 dal = (gtDAL)this.FillBySelectQueryBuilder(select);
             }
 

@@ -3,13 +3,10 @@ using System.Data;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Expression;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Forerunner.Configuration;
 using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.DM.Core.CRM

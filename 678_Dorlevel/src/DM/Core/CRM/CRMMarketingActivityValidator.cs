@@ -4,9 +4,7 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.Resource.Common;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.DAL.Core.QuickReporting;
 using System.Transactions;
-using Dorlevel.DAL.Outlook;
 
 namespace Dorlevel.DM.Core.CRM
 {
@@ -24,7 +22,7 @@ namespace Dorlevel.DM.Core.CRM
 
             using (Dorlevel.DM.Core.UserManagement.KullanPDM KullanPDMDM = new Dorlevel.DM.Core.UserManagement.KullanPDM())
             {
-                result = KullanPDMDM.ControlUser(UserCode);
+                result = KullanPDMDM.CheckCodeIdValue(UserCode.ToString());
             }
             return result;
         }
@@ -35,7 +33,7 @@ namespace Dorlevel.DM.Core.CRM
         }
 
         /// <summary>
-        /// Returns true when DALExists reports false.
+        /// Returns true when no marketing activity type record is found.
         /// </summary>
         private bool MarketingActivityTypeExists()
         {
@@ -43,7 +41,7 @@ namespace Dorlevel.DM.Core.CRM
 
             using (CRMPazAktTipDM CRMPazAktTipDM = new CRMPazAktTipDM())
             {
-                result = !CRMPazAktTipDM.DALExists();
+                result = CRMPazAktTipDM.GetTheRecords().IsEmpty;
             }
             return result;
         }

@@ -46,7 +46,7 @@ namespace Dorlevel.DM.Core.CRM
                 cmd.CommandType = CommandType.Text;
                 StringBuilder strSQL = new StringBuilder();
 
-                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.Microsoft)
+                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 {
                     strSQL.AppendLine("SELECT TEM, CHB, CHA, CHK, CAR, CCR, SAR, SCR, IRS, SIP, YUK, SVK");
                 }
@@ -56,13 +56,13 @@ namespace Dorlevel.DM.Core.CRM
                 }
 
                 strSQL.AppendLine("FROM " + RCDBCoreLib.GetDBFunctionCall(RCDBCoreLib.GetDBFunctionName("INTERNALCARISKBUL") + "('H', 'ALL', " + RCDBCoreLib.GetParam("CARI_KOD") + ", " + RCDBCoreLib.GetParam("AKTTARIH") + ", NULL, NULL )") + " RISKBILGI, CASABIT RISKCARIBILGI ");
-                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.Microsoft)
+                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 {
                     strSQL.Append("WITH(NOLOCK) ");
                 }
 
                 strSQL.AppendLine("WHERE CARI_KOD = " + RCDBCoreLib.GetParam("CARI_KOD"));
-                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.Microsoft)
+                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 {
                     strSQL.Append("FOR XML AUTO");
                 }

@@ -34,7 +34,7 @@ namespace Dorlevel.DM.Core.CRM
                     {
                         // The new code is not checked again here, so it relies on the incremental
                         // field not returning a code that is already in use.
-                        dalObject.Code = bll.GetNextIncrementalField(CRMIncrementalField.Opportunity, dalObject.CustomerCode);
+                        dalObject.Code = bll.GetNextIncrementalField(CRMIncrementalField.Opportunitiy, dalObject.CustomerCode);
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace Dorlevel.DM.Core.CRM
 
         protected override string DoGetUIObject()
         {
-            return UIService.Core.CRM.CRMOPP_FORHTMLRENDER_UI;
+            return Catalogs.UIService.Core.CRM.CRMOPP_FORHTMLRENDER_UI;
         }
 
         /// <summary>
@@ -99,11 +99,11 @@ namespace Dorlevel.DM.Core.CRM
             switch (dataRowState)
             {
                 case DataRowState.Added :
-                    return HtmlTemplate.Core.CRM.CRM_OPPORTUNITY_NEWRECORD;
+                    return Catalogs.HtmlTemplate.Core.CRM.CRM_OPPORTUNITY_NEWRECORD;
                 case DataRowState.Modified:
-                    return HtmlTemplate.Core.CRM.CRM_OPPORTUNITY_UPDATE;
+                    return Catalogs.HtmlTemplate.Core.CRM.CRM_OPPORTUNITY_UPDATE;
                 case DataRowState.Deleted:
-                    return HtmlTemplate.Core.CRM.CRM_OPPORTUNITY_DELETE;
+                    return Catalogs.HtmlTemplate.Core.CRM.CRM_OPPORTUNITY_DELETE;
                 default:
                     return string.Empty;
             }        
@@ -121,7 +121,7 @@ namespace Dorlevel.DM.Core.CRM
             string customerInfo = "";
             string contactInfo = "";
 
-            using (ClientDBSession.CheckClientDBSession(dalObject.BranchId.ChangeSegmentValue()))
+            using (ClientDBSession.CheckClientDBSession(LogonDetail.ChangeSegmentValue(dalObject.BranchId)))
             {
                 //Firsat Bilgi Kartı
                 mailDalObject = DoGetMailDALObject(dalObject);
@@ -133,13 +133,13 @@ namespace Dorlevel.DM.Core.CRM
                 mailDalObject = DoGetCustomerInfo(dalObject.CustomerCode);
                 if (mailDalObject.Assigned() && mailDalObject.Found)
                     customerInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
-                                                         (NECOPersist)mailDalObject, TypeCaching.CreateInstance(UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 85));
+                                                         (NECOPersist)mailDalObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 85));
 
                 //İlgili Kişi kartı
                 mailDalObject = DoGetContactInfo(dalObject.ContactNumber, dalObject.CustomerCode);
                 if (mailDalObject.Assigned() && mailDalObject.Found)
                     contactInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
-                                                         (NECOPersist)mailDalObject, TypeCaching.CreateInstance(UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 1854));
+                                                         (NECOPersist)mailDalObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 1854));
             }
 
             // These keys are the placeholders the HTML template replaces, so they must match the
@@ -151,7 +151,7 @@ namespace Dorlevel.DM.Core.CRM
 
         protected override EmailConstraintType DoGetEmailConstraintType()
         {
-            return EmailConstraintType.AboutOpportunity;
+            return EmailConstraintType.Opportunity;
         }
 
         /// <summary>

@@ -4,18 +4,14 @@ using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.NECO;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.TYPES;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.CashDesk;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.Workflow;
-using Dorlevel.Workflow.Helpers;
 using Dorlevel.Catalog;
 using Dorlevel.Renderer;
 using Dorlevel.Exceptions;
-using Dorlevel.Core.Messaging;
 using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.DM.Core.CRM
@@ -38,7 +34,7 @@ namespace Dorlevel.DM.Core.CRM
         protected override NECODALRoot DoGetMailDALObject(CRMFIRSATDAL dalObject)
         {
             NECODALRoot mailDALObject = dalObject;
-            using (ClientDBSession.CheckClientDBSession(dalObject.BranchId.ChangeSegmentValue()))
+            using (ClientDBSession.CheckClientDBSession(LogonDetail.ChangeSegmentValue(dalObject.BranchId)))
             {
                 using (UICRMFirsatDM dm = TypeCaching.CreateInstance(typeof(UICRMFirsatDM)) as UICRMFirsatDM)
                 {

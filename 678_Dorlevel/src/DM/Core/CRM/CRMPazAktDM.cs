@@ -4,12 +4,9 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.Database.Design;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.BLL.Core.CRM;
-using Dorlevel.Packages.Design;
 using System.ComponentModel.Design;
-using Dorlevel.CoreUI.RTM.Core.Acessibility;
 
 namespace Dorlevel.DM.Core.CRM
 { 

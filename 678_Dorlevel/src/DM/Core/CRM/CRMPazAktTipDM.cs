@@ -5,7 +5,6 @@ namespace Dorlevel.DM.Core.CRM
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.DAL.Core.CRM;
-    using Dorlevel.Database.LinqExtension;
 
     public class CRMPazAktTipBaseDM<gtDAL> : WFDM<gtDAL> where gtDAL : TBLCRMPAZAKTTIPDAL
     {

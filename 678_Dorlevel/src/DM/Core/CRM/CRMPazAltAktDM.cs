@@ -137,7 +137,7 @@ namespace Dorlevel.DM.Core.CRM
         {
             using (RCDMCoreUMgt.KullanPDM stmDM = new KullanPDM())
             {
-                return stmDM.ControlUser(UserCode);
+                return stmDM.CheckCodeIdValue(UserCode.ToString());
             }
         }
 

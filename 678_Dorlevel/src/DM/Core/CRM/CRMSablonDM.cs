@@ -39,6 +39,14 @@ namespace Dorlevel.DM.Core.CRM
                 this.Update(template);
         }
 
+        /// <summary>
+        /// True when a template with this branch and code is saved.
+        /// </summary>
+        public bool RecordExist(Int16 BranchCode, string TemplateCode)
+        {
+            return !fillByPKValues(BranchCode, TemplateCode).IsEmpty;
+        }
+
         public void DeleteTemplate(Int16 BranchCode, string TemplateCode)
         {
             DeleteByPKValues(BranchCode, TemplateCode);

@@ -35,9 +35,9 @@ namespace Dorlevel.DM.Core.CRM
             // The order of this list fixes the indices into langResValues: 0 is the activity text,
             // 1 the description and 2 the missing-type error.
             List<LanguageResource> langResList = new List<LanguageResource>();
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1333)); // Belge Aktivitesi
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1332)); // %s Referans Numaralı Belge İçin Siparişler
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 2561)); // Aktivite tipi CRM Genel Parametreler ekranında tanımlanmamış
+            langResList.Add(new LanguageResource(42, 1333)); // Belge Aktivitesi
+            langResList.Add(new LanguageResource(42, 1332)); // %s Referans Numaralı Belge İçin Siparişler
+            langResList.Add(new LanguageResource(42, 2561)); // Aktivite tipi CRM Genel Parametreler ekranında tanımlanmamış
             string[] langResValues = LanguageContext.GetResources(LogonDetail.currentLogonDetail, langResList);
 
             CRMParamDal param = null;

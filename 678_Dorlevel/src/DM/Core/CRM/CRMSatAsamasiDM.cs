@@ -1,7 +1,6 @@
 using System;
 
 using Dorlevel.Core;
-using Dorlevel.Packages.Globals.BSettings.Items;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
@@ -32,7 +31,7 @@ namespace Dorlevel.DM.Core.CRM
             {
                 // Only the stage code is filtered on, so Probability comes from the row with that
                 // code.
-                selectQueryBuilder.AddFilter(new SQLCondition("SATASAMAKOD", SQLOperator.Equals, saleLevelCode));
+                selectQueryBuilder.AddFilter(new SQLCondition("SATASAMAKOD", SQLOperator.Equal, saleLevelCode));
                 return this.FillBySelectQueryBuilder(selectQueryBuilder).Probability;
             }
         }

@@ -11,7 +11,6 @@ using Dorlevel.DAL.Common;
 using Dorlevel.Resource.Common;
 using System.Security.Permissions;
 using Dorlevel.Packages;
-using Dorlevel.Workflow.Person;
 
 namespace Dorlevel.DM.Core.CRM
 {
@@ -54,7 +53,7 @@ namespace Dorlevel.DM.Core.CRM
             using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
             {
                 // The NOLOCK hint is added only on MSSQL; other databases get the plain SELECT.
-                string tablHint = Globals.RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL ? "WITH(NOLOCK) " : "";
+                string tablHint = Packages.Globals.RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL ? "WITH(NOLOCK) " : "";
                 cmd.CommandText = "SELECT MAX(SIRANO) SN FROM TBLCRMSIKAYETDELEGE " + tablHint + "WHERE SIKAYETKODU = " + RCDBCoreLib.GetParam("CODE");
                 cmd.AddParameter("CODE", DbType.AnsiString, ComplaintCode);
 
@@ -85,7 +84,7 @@ namespace Dorlevel.DM.Core.CRM
         /// <summary>
         /// Only this entry point carries the package security demand; MakeFirstDelegation has none.
         /// </summary>
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.Neco, ModuleId = 42, ProgramId = 55, SecurityItems = DorlevelPackSecurityItem.Insert)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 42, ProgramId = 55, SecurityItems = DorlevelPackSecurityItem.Insert)]
         public void MakeDelegation(CRMSikayetDelegeDAL DelegateDAL)
         {
             InternalMakeDelegation(DelegateDAL, delegation_Control, delegation_Operation);
@@ -140,11 +139,11 @@ namespace Dorlevel.DM.Core.CRM
         {
             //kendisine delege edilemez
             if (ComplaintScr.CustomerRepresentative > 0 && ComplaintScr.CustomerRepresentative == CRMDelegateDAL.CustomerRepresentative)
-                Dorlevel.Core.RCCoreLib.RaiseErr(this, typeof(RCException<CRMSikayetDelegeDM>), LanguageContext.GetResource(new LanguageResource(LanguageModule.CRM, 1013)));
+                Dorlevel.Core.RCCoreLib.RaiseErr(this, typeof(RCException<CRMSikayetDelegeDM>), LanguageContext.GetResource(new LanguageResource(42, 1013)));
 
             //sadece actif olan sikayetler delege edilmelidir
-            if (ComplaintScr.Status != ComplaintStatus.Actif)
-                Dorlevel.Core.RCCoreLib.RaiseErr(this, typeof(RCException<CRMSikayetDelegeDM>), LanguageContext.GetResource(new LanguageResource(LanguageModule.CRM, 1014)));
+            if (ComplaintScr.Status != ComplaintStatus.Open)
+                Dorlevel.Core.RCCoreLib.RaiseErr(this, typeof(RCException<CRMSikayetDelegeDM>), LanguageContext.GetResource(new LanguageResource(42, 1014)));
         }
 
         void delegation_Operation(CRMSikayetDelegeDAL CRMDelegateDAL, UICRMSkySabitDAL ComplaintScr)

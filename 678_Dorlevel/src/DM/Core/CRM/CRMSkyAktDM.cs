@@ -78,7 +78,7 @@ namespace Dorlevel.DM.Core.CRM
         {
             using (KullanPDM dal = new KullanPDM())
             {
-                return dal.ControlUser(CustomerRepresentative);
+                return dal.CheckCodeIdValue(CustomerRepresentative.ToString());
             }
 
         }

@@ -11,7 +11,7 @@ namespace Dorlevel.DM.Core.CRM
             using (var query = GetNewSelectQueryBuilder(true))
             {
                 // Matches AKTIVITEKOD exactly.
-                query.AddFilter(new SQLCondition("AKTIVITEKOD", SQLOperator.Equals, activityCode));
+                query.AddFilter(new SQLCondition("AKTIVITEKOD", SQLOperator.Equal, activityCode));
 
                 return FillBySelectQueryBuilder(query);
             }

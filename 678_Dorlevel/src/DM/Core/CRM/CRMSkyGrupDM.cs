@@ -2,7 +2,6 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Common;
 using Dorlevel.Core;
-using Dorlevel.Packages.Libs;
 using Dorlevel.Database;
 
 namespace Dorlevel.DM.Core.CRM

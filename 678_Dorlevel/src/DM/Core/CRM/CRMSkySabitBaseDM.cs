@@ -45,7 +45,7 @@ namespace Dorlevel.DM.Core.CRM
         }
 
 
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.Complaint, ModuleId = 42, ProgramId = 54, SecurityItems = DorlevelPackSecurityItem.Update)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 42, ProgramId = 54, SecurityItems = DorlevelPackSecurityItem.Update)]
         /// <summary>
         /// Method used to close complaints
         /// </summary>
@@ -79,7 +79,7 @@ namespace Dorlevel.DM.Core.CRM
                     // starts.
                     dalRef.ClosingDate = ClosingDate;
                     dalRef.ClosingDescription = ClosingDescription;
-                    dalRef.Status = ComplaintStatus.Close;
+                    dalRef.Status = ComplaintStatus.Closed;
 
                     try
                     {
@@ -112,7 +112,7 @@ namespace Dorlevel.DM.Core.CRM
             }
         }
 
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.Complaint, ModuleId = 42, ProgramId = 56, SecurityItems = DorlevelPackSecurityItem.Update)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 42, ProgramId = 56, SecurityItems = DorlevelPackSecurityItem.Update)]
         public void ChangeCustomerCode(string ComplaintCode, string CustomerCode)
         {
             gtDAL complaintDal = fillByPKValues(new string[] { ComplaintCode });

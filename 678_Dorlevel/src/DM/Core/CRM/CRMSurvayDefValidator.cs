@@ -1,6 +1,5 @@
 #region Using Directives
 using Dorlevel.Core;
-using Dorlevel.Core.CoreLib;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Core.Accounting;
@@ -84,10 +83,10 @@ namespace Dorlevel.DM.Core.CRM
 
         protected override void DoBeforeInsert(gtNWPMasDAL dalObject)
         {
-            // Every new survey is stored with status Sabit, whatever the caller set. Updates keep
+            // Every new survey is stored with status Editing, whatever the caller set. Updates keep
             // their status.
             base.DoBeforeInsert(dalObject);            
-            ((CRMANKSABITDAL)dalObject).Status = CRMANKSABITStatus.Sabit;
+            ((CRMANKSABITDAL)dalObject).Status = CRMANKSABITStatus.Editing;
         }
     }
 }

@@ -1,8 +1,5 @@
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Base;
 using Dorlevel.Core;
-using Dorlevel.Core.XmlSchemas.CRMAPI;
-using Dorlevel.MasterInfo;
 using Dorlevel.DAL.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
@@ -18,7 +15,7 @@ namespace Dorlevel.DM.Core.CRM
         {
             using (SelectQueryBuilder sb = GetNewSelectQueryBuilder(false))
             {
-                SQLCondition sqlcr = new SQLCondition("NETKULID", SQLOperator.EqualTo, netUserID);
+                SQLCondition sqlcr = new SQLCondition("NETKULID", SQLOperator.Equal, netUserID);
                 sb.AddFilter(sqlcr); 
                 gtDAL dal = this.FillBySelectQueryBuilder(sb);
                 return dal;

@@ -46,27 +46,9 @@ namespace Dorlevel.DM.Core.CRM
         {
             using (SelectQueryBuilder builder = GetNewSelectQueryBuilder(true))
             {
-                SQLOrGroup sqlor = new SQLOrGroup();
-                // Each flag set in type adds one TYPE equality to the OR group. For example,
-                // FirmIlgililer | Firsat adds those two conditions.
-                if ((type & SyncItemType.FirmIlgililer) == SyncItemType.FirmIlgililer)
-                    sqlor.Filters.Add(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(SyncItemType.FirmIlgililer).ObjectValue));
-                
-                // The Cari condition goes into the OR group whatever flags type holds.
-                sqlor.Filters.Add(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(SyncItemType.Cari).ObjectValue));
-                
-                if ((type & SyncItemType.OdemePlani) == SyncItemType.OdemePlani)
-                    sqlor.Filters.Add(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(SyncItemType.OdemePlani).ObjectValue));
-                
-                if ((type & SyncItemType.Firsat) == SyncItemType.Firsat)
-                    sqlor.Filters.Add(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(SyncItemType.Firsat).ObjectValue));
-
-                if ((type & SyncItemType.Proje) == SyncItemType.Proje)
-                    sqlor.Filters.Add(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(SyncItemType.Proje).ObjectValue));
-                
-                if ((type & SyncItemType.Promosyon) == SyncItemType.Promosyon)
-                    sqlor.Filters.Add(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(SyncItemType.Promosyon).ObjectValue));
-
+                // The master key and the one stored type code (DBSyncItemType) must both match.
+                builder.AddFilter(new SQLCondition("MASID", SQLOperator.Equal, SyncMasID));
+                builder.AddFilter(new SQLCondition("TYPE", SQLOperator.Equal, new DBSyncItemType(type).ObjectValue));
                 return FillBySelectQueryBuilder(builder);
             }
         }

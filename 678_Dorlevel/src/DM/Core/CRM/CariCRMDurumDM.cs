@@ -8,7 +8,7 @@ using System.Data;
 
 using Dorlevel.DAL.Core.Customer;
 
-using Dorlevel.Database.DALM;
+using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 

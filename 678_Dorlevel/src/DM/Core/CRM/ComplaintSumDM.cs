@@ -2,22 +2,14 @@ using System;
 using System.Linq;
 using System.Text;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DM.Common.CRM;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.CRMPARAM;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Common;
 using System.Data;
-using Dorlevel.Packages.Catalogs;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DMLogic;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCDBAccess;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WCF;
-using Dorlevel.Database.RCDbSettings;
-using Dorlevel.Database.RCDatabases;
-using Dorlevel.WCF.Business;
 
 namespace Dorlevel.DM.Core.CRM
 {

@@ -5,7 +5,6 @@ using Dorlevel.Database;
 using Dorlevel.Packages.Globals;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.UserManagement;
-using Dorlevel.DAL.Common.CRMConstants;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DM.Core.UserManagement;
 
@@ -111,6 +110,20 @@ namespace Dorlevel.DM.Core.CRM
 
                 qb.AddFilter(OrGroup);
                 return FillBySelectQueryBuilder(qb);
+            }
+        }
+
+        /// <summary>
+        /// Returns the representative of the general-code record (KODTURU GenelKodu), or 0 when
+        /// no such record is saved.
+        /// </summary>
+        public short GetRepresantativeWithCodeType()
+        {
+            using (Database.SQLQuery.SelectQueryBuilder qb = GetNewSelectQueryBuilder(false))
+            {
+                qb.AddFilter(new Database.SQLQuery.SQLCondition("KODTURU", Database.SQLQuery.SQLOperator.Equal, (byte)Dorlevel.DAL.Common.CRM.TypeOfCustomerRepresentativeRelationship.GenelKodu));
+                CRMSKYTEMSILCIDAL generalCodeDAL = FillBySelectQueryBuilder(qb);
+                return generalCodeDAL.IsEmpty ? (short)0 : generalCodeDAL.CUSTREPRESANT;
             }
         }
 

@@ -7,12 +7,10 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.UserManagement;
-using Dorlevel.DAL.Common.CRMConstants;
-using Dorlevel.DAL.Common.CRM;
 using Dorlevel.Database;
 using Dorlevel.Resource.Common;
 using Dorlevel.Packages.Globals;
-using Dorlevel.DAL.Common.Globals;
+using Dorlevel.DAL.Common.CRM;
 
 namespace Dorlevel.DM.Core.CRM
 {

@@ -4,14 +4,12 @@ using Dorlevel.Database.DAL;
 using System.Data;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Exceptions;
 using Dorlevel.DAL.Common;
-using Dorlevel.Catalog.Catalogs.Report.FIS;
 using Dorlevel.Resource.Common;
-using Dorlevel.Core.ArrayExtension;
 using Dorlevel.DAL.Core.Invoice;
 
 

@@ -25,6 +25,14 @@ namespace Dorlevel.DM.Core.CRM
         }
 
         /// <summary>
+        /// True when a survey group with this code exists.
+        /// </summary>
+        public bool ControlGroupCode(string groupCode)
+        {
+            return !fillByPKValues(groupCode).IsEmpty;
+        }
+
+        /// <summary>
         /// Returns full list of survey group codes to select from, in CRMAnkGrup card.
         /// </summary>
         /// <returns></returns>

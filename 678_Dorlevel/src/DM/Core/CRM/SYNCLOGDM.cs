@@ -4,13 +4,11 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Invoice;
-using DBExpression = Dorlevel.Database.SQLQuery.Expression;
 using Dorlevel.DM.Common;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Resource.Core;
 using Dorlevel.Core.Date;
 
 namespace Dorlevel.DM.Core.CRM

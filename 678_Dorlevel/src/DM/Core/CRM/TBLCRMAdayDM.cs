@@ -1,5 +1,4 @@
 using Dorlevel.Core;
-using Dorlevel.Database.DAL.Expression;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Forerunner;

@@ -96,12 +96,12 @@ namespace Dorlevel.DM.Core.CRM
 
         public void SetInActive(string SurveyCode)
         {
-            InternalSetSurveyStatus(SurveyCode, CRMANKSABITStatus.InActive);
+            InternalSetSurveyStatus(SurveyCode, CRMANKSABITStatus.Inactive);
         }
 
         public void SetUpdating(string SurveyCode)
         {
-            InternalSetSurveyStatus(SurveyCode, CRMANKSABITStatus.BeingUpdated);
+            InternalSetSurveyStatus(SurveyCode, CRMANKSABITStatus.Editing);
         }
 
         /// <summary>

@@ -1,10 +1,8 @@
 using System;
 
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Database.DALM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
-using Dorlevel.WorkFlow;
 
 namespace Dorlevel.DM.Core.CRM
 {
@@ -79,7 +77,7 @@ namespace Dorlevel.DM.Core.CRM
         {
             using( SelectQueryBuilder sqb=GetNewSelectQueryBuilder(true))
             {
-                sqb.AddFilter(new SQLCondition("CARI_KODU", SQLOperator.Equals, customerCode));
+                sqb.AddFilter(new SQLCondition("CARI_KODU", SQLOperator.Equal, customerCode));
                 return FillBySelectQueryBuilder(sqb);
             }
 

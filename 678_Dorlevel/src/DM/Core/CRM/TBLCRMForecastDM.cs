@@ -6,12 +6,10 @@ namespace Dorlevel.DM.Core.CRM
     using System.Text;
     using Dorlevel.Core;
     using Dorlevel.Database;
-    using Dorlevel.Database.LinqExtension;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.BLL.Core.CRM;
     using Dorlevel.DAL.Core.CRM;
-    using Dorlevel.Core.ProjectCore;
 
     public class TBLCRMForecastDM<gtDAL> : WFDM<gtDAL> where gtDAL : TBLCRMFORECASTDAL
     {
@@ -19,6 +17,23 @@ namespace Dorlevel.DM.Core.CRM
 
     public class CRMForecastDM : TBLCRMForecastDM<CRMFORECASTDAL>
     {
+        #region Column Names
+
+        // Columns of the forecast table built below; the numeric ones are CRMFORECAST columns and
+        // CRMKULAD holds the user name.
+        public const string CN_CRMKULKOD = "CRMKULKOD";
+        public const string CN_CRMKULAD = "CRMKULAD";
+        public const string CN_AGIRTOPLAM = "AGIRTOPLAM";
+        public const string CN_TOPLAM = "TOPLAM";
+        public const string CN_GERCEKLESEN = "GERCEKLESEN";
+        public const string CN_HEDEF = "HEDEF";
+        public const string CN_ENKOTU = "ENKOTU";
+        public const string CN_TAHMIN = "TAHMIN";
+        public const string CN_ENIYI = "ENIYI";
+        public const string CN_GONTARIH = "GONTARIH";
+
+        #endregion
+
         #region Private Methods
 
         /// <summary>
@@ -31,16 +46,16 @@ namespace Dorlevel.DM.Core.CRM
             {
                 Columns =
                     {
-                        new DataColumn(TBLCRMFORECASTDAL.CN_CRMKULKOD          , typeof(String )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_CRMKULAD           , typeof(String )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_AGIRTOPLAM         , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_TOPLAM             , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_GERCEKLESEN        , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_HEDEF              , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_ENKOTU             , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_TAHMIN             , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_ENIYI              , typeof(Double )),
-                        new DataColumn(TBLCRMFORECASTDAL.CN_GONTARIH           , typeof(DateTime)),
+                        new DataColumn(CN_CRMKULKOD          , typeof(String )),
+                        new DataColumn(CN_CRMKULAD           , typeof(String )),
+                        new DataColumn(CN_AGIRTOPLAM         , typeof(Double )),
+                        new DataColumn(CN_TOPLAM             , typeof(Double )),
+                        new DataColumn(CN_GERCEKLESEN        , typeof(Double )),
+                        new DataColumn(CN_HEDEF              , typeof(Double )),
+                        new DataColumn(CN_ENKOTU             , typeof(Double )),
+                        new DataColumn(CN_TAHMIN             , typeof(Double )),
+                        new DataColumn(CN_ENIYI              , typeof(Double )),
+                        new DataColumn(CN_GONTARIH           , typeof(DateTime)),
                     }
             };
         }
@@ -98,7 +113,7 @@ namespace Dorlevel.DM.Core.CRM
             for (int i = 0; i < crmUsers.Count; i++)
             {
                 DataTable dtstTemp = GetSalesForecastForSubUsers(BeginDate, EndDate, GetSubUserCodes(crmUsers));
-                DataRow[] forecast = dtstTemp.Select(TBLCRMFORECASTDAL.CN_CRMKULKOD + "='" + crmUsers.ElementAt(i).ManagerUserInfo.CrmUserCode + "'");
+                DataRow[] forecast = dtstTemp.Select(CN_CRMKULKOD + "='" + crmUsers.ElementAt(i).ManagerUserInfo.CrmUserCode + "'");
 
                 // Users without a forecast for the period still get a row that holds only their
                 // code.
@@ -109,14 +124,14 @@ namespace Dorlevel.DM.Core.CRM
                     else
                     {
                         DataRow drt = dt.NewRow();
-                        drt[TBLCRMFORECASTDAL.CN_CRMKULKOD] = crmUsers.ElementAt(i).ManagerUserInfo.CrmUserCode;
+                        drt[CN_CRMKULKOD] = crmUsers.ElementAt(i).ManagerUserInfo.CrmUserCode;
                         dt.Rows.Add(drt);
                     }
                 }
                 else
                 {
                     DataRow dr = dt.NewRow();
-                    dr[TBLCRMFORECASTDAL.CN_CRMKULKOD] = crmUsers.ElementAt(i).ManagerUserInfo.CrmUserCode;
+                    dr[CN_CRMKULKOD] = crmUsers.ElementAt(i).ManagerUserInfo.CrmUserCode;
                     dt.Rows.Add(dr);
                 }
 
@@ -126,16 +141,16 @@ namespace Dorlevel.DM.Core.CRM
 
                 // The name is indented with one dash per hierarchy level; for example, Level 2
                 // gives "-- " followed by the user name.
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_CRMKULAD] = new String('-', crmUsers.ElementAt(i).ManagerUserInfo.Level) + " " + crmUsers.ElementAt(i).ManagerUserInfo.UserName;
+                dt.Rows[lastRowIndex][CN_CRMKULAD] = new String('-', crmUsers.ElementAt(i).ManagerUserInfo.Level) + " " + crmUsers.ElementAt(i).ManagerUserInfo.UserName;
                 // Empty numeric cells get Double.Epsilon, the smallest positive double, so none of
                 // them stays DBNull.
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_AGIRTOPLAM] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_AGIRTOPLAM].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_AGIRTOPLAM]);
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_TOPLAM] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_TOPLAM].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_TOPLAM]);
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_GERCEKLESEN] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_GERCEKLESEN].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_GERCEKLESEN]);
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_HEDEF] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_HEDEF].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_HEDEF]);
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_ENKOTU] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_ENKOTU].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_ENKOTU]);
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_TAHMIN] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_TAHMIN].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_TAHMIN]);
-                dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_ENIYI] = (dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_ENIYI].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][TBLCRMFORECASTDAL.CN_ENIYI]);
+                dt.Rows[lastRowIndex][CN_AGIRTOPLAM] = (dt.Rows[lastRowIndex][CN_AGIRTOPLAM].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_AGIRTOPLAM]);
+                dt.Rows[lastRowIndex][CN_TOPLAM] = (dt.Rows[lastRowIndex][CN_TOPLAM].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_TOPLAM]);
+                dt.Rows[lastRowIndex][CN_GERCEKLESEN] = (dt.Rows[lastRowIndex][CN_GERCEKLESEN].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_GERCEKLESEN]);
+                dt.Rows[lastRowIndex][CN_HEDEF] = (dt.Rows[lastRowIndex][CN_HEDEF].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_HEDEF]);
+                dt.Rows[lastRowIndex][CN_ENKOTU] = (dt.Rows[lastRowIndex][CN_ENKOTU].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_ENKOTU]);
+                dt.Rows[lastRowIndex][CN_TAHMIN] = (dt.Rows[lastRowIndex][CN_TAHMIN].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_TAHMIN]);
+                dt.Rows[lastRowIndex][CN_ENIYI] = (dt.Rows[lastRowIndex][CN_ENIYI].Equals(DBNull.Value) ? Double.Epsilon : dt.Rows[lastRowIndex][CN_ENIYI]);
 
                 if (crmUsers.ElementAt(i).SubUserList.Count > 0)
                 {
@@ -223,7 +238,7 @@ namespace Dorlevel.DM.Core.CRM
                     // (empty group code). A blank row gets no target and ends up with
                     // Double.Epsilon below.
                     theData.ImportRow(dataFromDB.Rows[0]);
-                    theData.Rows[0][TBLCRMFORECASTDAL.CN_HEDEF] = GetTotalTarget(BeginDate, EndDate, String.Empty);
+                    theData.Rows[0][CN_HEDEF] = GetTotalTarget(BeginDate, EndDate, String.Empty);
                 }
                 else
                     theData.Rows.Add(theData.NewRow());
@@ -231,15 +246,15 @@ namespace Dorlevel.DM.Core.CRM
                 // Code and name come from the current user's details, so a blank row still shows
                 // who it is for.
                 CrmUserGeneralInfo crmUser = CRMUsersBLL.ExecCurrentCRMUserNSP();
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_CRMKULKOD] = crmUser.CrmUserCode;
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_CRMKULAD] = crmUser.NameSurname;
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_AGIRTOPLAM] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_AGIRTOPLAM].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_AGIRTOPLAM]);
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_TOPLAM] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_TOPLAM].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_TOPLAM]);
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_GERCEKLESEN] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_GERCEKLESEN].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_GERCEKLESEN]);
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_HEDEF] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_HEDEF].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_HEDEF]);
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_ENKOTU] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_ENKOTU].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_ENKOTU]);
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_TAHMIN] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_TAHMIN].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_TAHMIN]);
-                theData.Rows[0][TBLCRMFORECASTDAL.CN_ENIYI] = (theData.Rows[0][TBLCRMFORECASTDAL.CN_ENIYI].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][TBLCRMFORECASTDAL.CN_ENIYI]);
+                theData.Rows[0][CN_CRMKULKOD] = crmUser.CrmUserCode;
+                theData.Rows[0][CN_CRMKULAD] = crmUser.NameSurname;
+                theData.Rows[0][CN_AGIRTOPLAM] = (theData.Rows[0][CN_AGIRTOPLAM].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_AGIRTOPLAM]);
+                theData.Rows[0][CN_TOPLAM] = (theData.Rows[0][CN_TOPLAM].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_TOPLAM]);
+                theData.Rows[0][CN_GERCEKLESEN] = (theData.Rows[0][CN_GERCEKLESEN].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_GERCEKLESEN]);
+                theData.Rows[0][CN_HEDEF] = (theData.Rows[0][CN_HEDEF].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_HEDEF]);
+                theData.Rows[0][CN_ENKOTU] = (theData.Rows[0][CN_ENKOTU].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_ENKOTU]);
+                theData.Rows[0][CN_TAHMIN] = (theData.Rows[0][CN_TAHMIN].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_TAHMIN]);
+                theData.Rows[0][CN_ENIYI] = (theData.Rows[0][CN_ENIYI].Equals(DBNull.Value) ? Double.Epsilon : theData.Rows[0][CN_ENIYI]);
             }
 
             return theData;

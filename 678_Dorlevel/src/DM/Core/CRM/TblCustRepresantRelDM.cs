@@ -1,7 +1,5 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Packages.Libs;
-using Dorlevel.Method;
 using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.DM.Core.CRM

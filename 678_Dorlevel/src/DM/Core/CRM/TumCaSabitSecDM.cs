@@ -7,7 +7,7 @@ namespace Dorlevel.DM.Core.CRM
     public class TumCaSabitSecDM : TblCaSabitDMBase<TumCaSabitSecDAL>
     {
         /// <summary>
-        /// Status Active keeps only DURUM='O' rows and Hidden keeps the rest. Any other status adds
+        /// Status rsOpen keeps only DURUM='O' rows and rsClosed keeps the rest. Any other status adds
         /// no status filter. Type 2 drops the type filter.
         /// </summary>
         private DataTable getVisibleCustomerCodesDT(byte type, byte status)
@@ -17,15 +17,15 @@ namespace Dorlevel.DM.Core.CRM
             string rowStatus = "";
             switch ((RecordState)status)
             {
-                case RecordState.Active:
+                case RecordState.rsOpen:
                     rowStatus = " DURUM='O' ";
                     break;
-                case RecordState.Hidden:
+                case RecordState.rsClosed:
                     rowStatus = " DURUM<>'O' ";
                     break;
             }
 
-            string typeCond = type == 2 ? "" : " AND TIP=" + type;
+            string typeCond = type == 2 ? "" : (rowStatus.Length > 0 ? " AND" : "") + " TIP=" + type;
 
             sql += "SELECT DISTINCT CARI_KOD ";
             sql += "FROM CRMCASABITSEC ";

@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using Dorlevel.Database.DBContext;
 
 
 namespace Dorlevel.DM.Core.CRM
@@ -232,9 +231,9 @@ namespace Dorlevel.DM.Core.CRM
         {
             using (var _qBuilder = GetNewSelectQueryBuilder(false))
             {
-                _qBuilder.AddFilter(new SQLCondition(GetColumnByProp("ANKETKODU"), SQLOperator.Equals, surveyCode));
+                _qBuilder.AddFilter(new SQLCondition(GetColumnByProp("ANKETKODU"), SQLOperator.Equal, surveyCode));
                 // Contents come back in ascending ICERIKSIRA within the given survey.
-                _qBuilder.AddColumnSort(GetColumnByProp("ICERIKSIRA"), SQLSortType.Asc);
+                _qBuilder.AddColumnSort(GetColumnByProp("ICERIKSIRA"), SQLSortType.Ascending);
                 return FillBySelectQueryBuilder(_qBuilder);
             }
         }

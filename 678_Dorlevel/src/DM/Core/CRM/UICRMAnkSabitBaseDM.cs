@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using Dorlevel.Core;
-using Dorlevel.UI;
 using Dorlevel.BLL;
 using Dorlevel.Database;
 using Dorlevel.DAL;
@@ -13,8 +12,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Forerunner;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Core.RCVersion;
-using Dorlevel.Database.DDL;
 
 
 namespace Dorlevel.DM.Core.CRM
@@ -24,7 +21,7 @@ namespace Dorlevel.DM.Core.CRM
 	/// </summary>
 	/// <typeparam name="gtDAL">Produces the UICRMANKSABITDAL or the derived entities classes for generics.</typeparam>
 	public abstract class UICRMAnkSabitBaseDM<gtDAL> : Dorlevel.DM.Core.CRM.TBLCRMAnkSabitDM<gtDAL>
-		where gtDAL : UICRMANKSABITDAL
+		where gtDAL : UICRMANKSABITDAL, new()
 	{
 
         protected override string DoSetColumnRTMExpression(System.Data.DataColumn dc)

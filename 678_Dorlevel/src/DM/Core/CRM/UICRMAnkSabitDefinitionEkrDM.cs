@@ -2,7 +2,6 @@ using Dorlevel.Database;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.BLL;
-using Dorlevel.UI;
 using Dorlevel.Core;
 using Dorlevel.DM.Common;
 using Dorlevel.Database.DAL;

@@ -27,10 +27,10 @@ namespace Dorlevel.DM.Core.CRM
             RecordState statu = (RecordState)durum;
             switch (statu)
             {
-                case RecordState.Open:
+                case RecordState.rsOpen:
                     stateFilter = "AND DURUM='O' ";
                     break;
-                case RecordState.Closed:
+                case RecordState.rsClosed:
                     // Closed means any status other than 'O', so every non-open state matches.
                     stateFilter = "AND DURUM<>'O' ";
                     break;
@@ -39,14 +39,14 @@ namespace Dorlevel.DM.Core.CRM
             }
 
             builder.AppendLine("SELECT 0 TIP, ADAYKOD KOD,SATASAMAKOD,KAPANISTARIHI, OLASILIK,DURUM ,PAZAKTKOD,SATISDEGER,KAYIPNEDENKOD FROM CRMADAY ");
-            // With recordType equal to CrmOpportunity this half returns no rows. The opportunity
-            // half likewise returns none for CrmLead, and any other value keeps both halves.
-            builder.AppendLine("WHERE CARI_KOD = " + RCDBCoreLib.GetParam("CARI_KOD") + " AND " + RCDBCoreLib.GetParam("RECORDTYPE") + " <> " + (byte)RecordType.CrmOpportunity + " ");
+            // With recordType equal to rtOpportunity this half returns no rows. The opportunity
+            // half likewise returns none for rtCandidate, and any other value keeps both halves.
+            builder.AppendLine("WHERE CARI_KOD = " + RCDBCoreLib.GetParam("CARI_KOD") + " AND " + RCDBCoreLib.GetParam("RECORDTYPE") + " <> " + (byte)CandOppRecordType.rtOpportunity + " ");
             // stateFilter starts with AND because it follows the WHERE clause of each half.
             builder.Append(stateFilter);
             builder.AppendLine("UNION ALL ");
             builder.AppendLine("SELECT 1 TIP, FIRSATKOD KOD,SATASAMAKOD,KAPANISTARIHI, OLASILIK,DURUM ,PAZAKTKOD,SATISDEGER,KAYIPNEDENKOD FROM CRMFIRSAT ");
-            builder.AppendLine("WHERE CARI_KOD = " + RCDBCoreLib.GetParam("CARI_KOD") + " AND " + RCDBCoreLib.GetParam("RECORDTYPE") + " <> " + (byte)RecordType.CrmLead + " ");
+            builder.AppendLine("WHERE CARI_KOD = " + RCDBCoreLib.GetParam("CARI_KOD") + " AND " + RCDBCoreLib.GetParam("RECORDTYPE") + " <> " + (byte)CandOppRecordType.rtCandidate + " ");
             builder.Append(stateFilter);
 
             using (IDbCommand cmd = base.DBConnection.CreateCommand())
@@ -76,14 +76,14 @@ namespace Dorlevel.DM.Core.CRM
         protected override void DoBeginSetColumnRTMExpression()
         {
             List<LanguageResource> langResList = new List<LanguageResource>();
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 106));//cari
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 107));//aday
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 602));//Fırsat
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 184));//Açık
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 185));//Kapalı
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1252));//Beklemede
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1253));//Kazanıldı
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1254));//Kaybedildi
+            langResList.Add(new LanguageResource(42, 106));//cari
+            langResList.Add(new LanguageResource(42, 107));//aday
+            langResList.Add(new LanguageResource(42, 602));//Fırsat
+            langResList.Add(new LanguageResource(42, 184));//Açık
+            langResList.Add(new LanguageResource(42, 185));//Kapalı
+            langResList.Add(new LanguageResource(42, 1252));//Beklemede
+            langResList.Add(new LanguageResource(42, 1253));//Kazanıldı
+            langResList.Add(new LanguageResource(42, 1254));//Kaybedildi
             langResValues = LanguageContext.GetResources(LogonDetail.currentLogonDetail, langResList);
 
             // Closed labels carry the sub-state. For example, indices 4 and 6 give

@@ -1,20 +1,13 @@
-using Dorlevel.Catalog.Catalogs.Report.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.Report.Core.Invoice;
 using Dorlevel.Core;
 using Dorlevel.Core.Date;
-using Dorlevel.Core.Resource;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.CatalogValues;
-using Dorlevel.DAL.CompanyParams;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DAL.Core.Enums;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.DAL.Core.Material.Inventory;
-using Dorlevel.DAL.Defaults;
 using Dorlevel.DM.Core.Invoice;
-using Dorlevel.DM.Core.Material.Inventory;
 using Dorlevel.DAL.Core.CRM;
 
 namespace Dorlevel.DM.Core.CRM

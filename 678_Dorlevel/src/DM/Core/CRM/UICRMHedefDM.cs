@@ -11,7 +11,7 @@ using System.Collections;
 using Dorlevel.Core;
 using Dorlevel.Resource.Common;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.RCDALLib;
+using static Dorlevel.Database.RCDBCoreLib;
 using Dorlevel.Database.RCCommand;
 
 namespace Dorlevel.DM.Core.CRM
@@ -66,7 +66,7 @@ namespace Dorlevel.DM.Core.CRM
             {
                 dl = cu.GetSubUsersInfoList(CurrentCRMUser.CrmUserCode);
                 // The first entry of that list is dropped. The leveled list is used as it comes.
-                if (Assigned(dl) && dl.Count > 0)
+                if (RCCoreLib.Assigned(dl) && dl.Count > 0)
                     dl.RemoveAt(0);
             }
 
@@ -81,12 +81,12 @@ namespace Dorlevel.DM.Core.CRM
         protected string getCrmUserCodes()
         {
             DALArrayList dl = SubUsersList;
-            if (NotAssigned(dl)) return string.Empty;
+            if (RCCoreLib.NotAssigned(dl)) return string.Empty;
             string codes = "";
             for (int i = 0; i < dl.Count; i++)
             {
                 CrmUserGeneralInfo rootDAL = dl[i] as CrmUserGeneralInfo;
-                if (Assigned(rootDAL))
+                if (RCCoreLib.Assigned(rootDAL))
                     codes += (i != dl.Count - 1) ? String.Concat(QuoteSqlValue(rootDAL.CrmUserCode), ",") : QuoteSqlValue(rootDAL.CrmUserCode);           
             }
             return codes;
@@ -97,7 +97,7 @@ namespace Dorlevel.DM.Core.CRM
             // Reads the field, not SubUsersList, so it returns null until SubUsersList has been
             // read. GetTotalTargets reads SubUsersList first through getCrmUserCodes.
             DALArrayList dl = subUsersList;
-            if (NotAssigned(dl)) return null;
+            if (RCCoreLib.NotAssigned(dl)) return null;
             CrmUserGeneralInfo[] users = new CrmUserGeneralInfo[dl.Count];
             for (int i = 0; i < dl.Count; i++)
             {

@@ -4,18 +4,14 @@ using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.NECO;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.TYPES;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.CashDesk;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.Workflow;
-using Dorlevel.Workflow.Helpers;
 using Dorlevel.Catalog;
 using Dorlevel.Renderer;
 using Dorlevel.Exceptions;
-using Dorlevel.Core.Messaging;
 using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.DM.Core.CRM

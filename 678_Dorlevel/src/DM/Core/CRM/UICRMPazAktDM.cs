@@ -6,8 +6,6 @@ using Dorlevel.Database.DAL;
 using System.ComponentModel.Design;
 using Dorlevel.Packages;
 using Dorlevel.Core;
-using Dorlevel.Database.Design;
-using Dorlevel.CoreUI.RTM.Core.Acessibility;
 using System.Data;
 using Dorlevel.Database;
 
@@ -27,18 +25,18 @@ namespace Dorlevel.DM.Core.CRM
 
             // Positions are used below: 0–1 for e-mail sending, 2–5 for the Outlook item, 6–10 for
             // activity status. Inserting or reordering entries shifts every lookup.
-            res.Add(new LanguageResource(LanguageModule.CRM, 104));
-            res.Add(new LanguageResource(LanguageModule.CRM, 105));
+            res.Add(new LanguageResource(42, 104));
+            res.Add(new LanguageResource(42, 105));
             res.Add(new LanguageResource(84));
             // Entries 3 and 4 sit in the slots read for 'T' and 'N'.
             res.Add(new LanguageResource(0));
             res.Add(new LanguageResource(0));
             res.Add(new LanguageResource(1481));
-            res.Add(new LanguageResource(LanguageModule.CRM, 219));//PLANLANDI
-            res.Add(new LanguageResource(LanguageModule.CRM, 220));//ONAYLANDI
-            res.Add(new LanguageResource(LanguageModule.CRM, 221));//BEKLEMEDE
-            res.Add(new LanguageResource(LanguageModule.CRM, 222));//İŞLEMDE
-            res.Add(new LanguageResource(LanguageModule.CRM, 223));//TAMAMLANDI
+            res.Add(new LanguageResource(42, 219));//PLANLANDI
+            res.Add(new LanguageResource(42, 220));//ONAYLANDI
+            res.Add(new LanguageResource(42, 221));//BEKLEMEDE
+            res.Add(new LanguageResource(42, 222));//İŞLEMDE
+            res.Add(new LanguageResource(42, 223));//TAMAMLANDI
             values = LanguageContext.GetResources(LogonDetail.currentLogonDetail, res);
         }
 

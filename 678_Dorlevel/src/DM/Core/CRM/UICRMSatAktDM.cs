@@ -23,15 +23,15 @@ namespace Dorlevel.DM.Core.CRM
             // The indices used below follow this order: 0/1 yes/no, 2/3 open/closed, 5/6
             // customer/lead, 7/8 done/not done.
             List<LanguageResource> langResList = new List<LanguageResource>();
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 104)); //Evet
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 105)); //Hayır
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 184)); //Açık
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 185)); //Kapalı
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1251)); //Cari-Aday Etkileşimleri
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 106)); //Cari
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 107)); //Aday
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1314)); //Gerçekleşti
-            langResList.Add(new LanguageResource((int)Catalog.LanguageCatalogs.Include, 1313)); //Gerçekleşmedi
+            langResList.Add(new LanguageResource(42, 104)); //Evet
+            langResList.Add(new LanguageResource(42, 105)); //Hayır
+            langResList.Add(new LanguageResource(42, 184)); //Açık
+            langResList.Add(new LanguageResource(42, 185)); //Kapalı
+            langResList.Add(new LanguageResource(42, 1251)); //Cari-Aday Etkileşimleri
+            langResList.Add(new LanguageResource(42, 106)); //Cari
+            langResList.Add(new LanguageResource(42, 107)); //Aday
+            langResList.Add(new LanguageResource(42, 1314)); //Gerçekleşti
+            langResList.Add(new LanguageResource(42, 1313)); //Gerçekleşmedi
             values = LanguageContext.GetResources(LogonDetail.currentLogonDetail, langResList);
         }
 
@@ -41,13 +41,13 @@ namespace Dorlevel.DM.Core.CRM
             if (dc.ColumnName.Equals("PRIVATEASSTRING"))
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("GIZLI", new char[] { 'E', 'H' }, new string[] { values[0], values[1] }, values[1]);//Evet, Hayır
             else if (dc.ColumnName.Equals("UPDATEDDURUM"))
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("DURUM", dm_CRMGenelAitDegerTipi.GetStateCharValues(), dm_CRMGenelAitDegerTipi.GetStateValues(), dm_CRMGenelAitDegerTipi.GetStateValuesDefaultValue());
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("DURUM", new char[] { 'A', 'K' }, new string[] { values[2], values[3] }, values[2]);//Açık, Kapalı
             else if (dc.ColumnName.Equals("CLC_GERCEKLESTI", System.StringComparison.InvariantCultureIgnoreCase))
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("GERCEKLESTI", new char[] { 'O', 'N' }, new string[] { values[7], values[8] }, values[8]);//Gerçekleşti,Gerçekleşmedi
             else if (dc.ColumnName.Equals("UPDATEDSATAKTYAPILAN"))
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("SATAKTYAPILAN", new[] { 'C', 'A', 'F' }, new string[] { values[5], values[6], LanguageContext.GetTextResource(LogonDetail.currentLogonDetail, 1986, Dorlevel.Catalog.LanguageCatalogs.Modules) }, values[5]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("SATAKTYAPILAN", new[] { 'C', 'A', 'F' }, new string[] { values[5], values[6], new LanguageResource(42, 1986).GetResource() }, values[5]);
             else if (dc.ColumnName.Equals("UPDATEDRECORDPERMISSION")) //Okunabilir&Yazılabilir
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("KAYITDEGTIP", new char[] { (char)DbRecordState.Readable, (char)DbRecordState.Writeable }, new string[] { values[2], values[3] }, values[3]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("KAYITDEGTIP", new char[] { new DBDefaultRecordCorrectionType(DefaultRecordCorrectionType.ReadOnly).ObjectValue, new DBDefaultRecordCorrectionType(DefaultRecordCorrectionType.ReadWrite).ObjectValue }, new string[] { values[2], values[3] }, values[3]);
             return base.DoSetColumnRTMExpression(dc);
         }
 

@@ -23,9 +23,9 @@ namespace Dorlevel.DM.Core.CRM
         /// </summary>
         private List<LanguageResource> PrepareResources()
         {
-            return new List<LanguageResource>() { new LanguageResource(LanguageModule.CRM, 184),
-                                                  new LanguageResource(LanguageModule.CRM, 185),
-                                                  new LanguageResource(LanguageModule.CRM, 602)};
+            return new List<LanguageResource>() { new LanguageResource(42, 184),
+                                                  new LanguageResource(42, 185),
+                                                  new LanguageResource(42, 602)};
         }
 
         protected override string DoSetColumnRTMExpression(DataColumn dc)

@@ -5,7 +5,6 @@ using Dorlevel.Database.RCDBConnection;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Packages;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Core.Globals;
 using System.Collections.Generic;
 using System.Data;
 using RCLanguage = Dorlevel.Core.LanguageResource;

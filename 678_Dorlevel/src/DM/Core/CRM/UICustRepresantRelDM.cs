@@ -4,7 +4,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
 using System.Data;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.Common.CRMConstants;
 using Dorlevel.Core;
 using Dorlevel.Database;
 

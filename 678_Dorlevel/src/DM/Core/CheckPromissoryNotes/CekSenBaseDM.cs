@@ -29,7 +29,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             using (var stmt = GetNewSelectQueryBuilder(true))
             {
                 var filters = new SQLAndGroup();
-                filters.Filters.Add(new SQLCondition(CekSenBaseDAL.SC_VERB_NO, SQLOperator.Equals, slipNo));
+                filters.Filters.Add(new SQLCondition("SC_VERB_NO", SQLOperator.Equal, slipNo));
                 stmt.AddFilter(filters);
 
                 return FillBySelectQueryBuilder(stmt);
@@ -41,7 +41,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             using (var stmt = GetNewSelectQueryBuilder(true))
             {
                 var filters = new SQLAndGroup();
-                filters.Filters.Add(new SQLCondition(CekSenBaseDAL.SC_ALB_NO, SQLOperator.Equals, slipNo));
+                filters.Filters.Add(new SQLCondition("SC_ALB_NO", SQLOperator.Equal, slipNo));
                 stmt.AddFilter(filters);
 
                 return FillBySelectQueryBuilder(stmt);

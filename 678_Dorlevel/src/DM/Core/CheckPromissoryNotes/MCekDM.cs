@@ -4,18 +4,10 @@ using System.Data.Common;
 using System.Transactions;
 using Dorlevel.Database.DAL;
 using Dorlevel.BLL.Core.CheckPromissoryNotes;
-using Dorlevel.DM.Core.SingleEntryBookkeeping.TableRelated;
-using Dorlevel.Transform.Core.SingleEntryBookkeeping.TableRelated;
 using Dorlevel.DM.Core.Common;
-using Dorlevel.DM.Core.Common.IntegrationKit;
 using Dorlevel.BLL.Core;
-using Dorlevel.DM.Core.Statement.TableRelated;
-using Dorlevel.Transform.Core.Statement.TableRelated;
 using Dorlevel.Database;
-using Dorlevel.Database.Validator;
-using Dorlevel.Statement.NECOStatementKit.CreateBillKit.BLL;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.Statement.NECOStatementKit.CreateBillKit.DM;
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {
     /// <summary>

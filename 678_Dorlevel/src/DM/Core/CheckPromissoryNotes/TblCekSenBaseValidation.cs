@@ -31,7 +31,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
                 dalObject.PaymentDate = new DateTime(dalObject.PaymentDate.Year, dalObject.PaymentDate.Month, dalObject.PaymentDate.Day);
 
             // For module-type packages every note is stored under branch 0.
-            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentPack.PMajorType == Packages.PackageMajorVersionType.Module)
+            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentPack.PMajorType == Packages.PackageMajorVersionType.pmvtLowest)
                 dalObject.BranchId = 0;
         }
 

@@ -2,21 +2,11 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DM.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.DM.Core.SingleEntryBookkeeping.TableRelated;
-using Dorlevel.Transform.Core.SingleEntryBookkeeping.TableRelated;
-using Dorlevel.Statement.NECOStatementKit.CreateBillKit.IDM;
 using Dorlevel.DAL.Core.Statement;
 using Dorlevel.DM.Core.Statement;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DAL.BusinessManager;
 using Dorlevel.BLL.Core.Common;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.DAL.Core.Accounting.DAL;
-using Dorlevel.DAL.Core.SingleEntryBookkeeping.TableRelated;
-using Dorlevel.Statement.NECOStatementKit.CreateBillKit.DM;
-using Dorlevel.DAL.Core.Statement.TableRelated;
-using Dorlevel.DM.Core.Statement.TableRelated;
-using Dorlevel.Statement.NECOStatementKit.CreateBillKit.DAL;
 namespace Dorlevel.DM.Core.CheckPromissoryNotes
 {
     /// <summary>

@@ -47,13 +47,13 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             //PlaceCodeAsStringColumn = {DSIMDataSet.UIBCek.PlaceCodeAsStringColumn} 
             if (dc.ColumnName.Equals("PlaceCodeAsString", StringComparison.InvariantCultureIgnoreCase))
             {
-                return RTMColumnExpressionAttribute.GetKeyValueExpression(UIBCekDAL.SC_YERI, new char[] { 'H', 'T', 'E', 'C', 'P', 'I' }
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("SC_YERI", new char[] { 'H', 'T', 'E', 'C', 'P', 'I' }
                 , new string[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3], fvalues[4], fvalues[5] }, fvalues[0]);
             }
             //StatusAsStringColumn = {DSIMDataSet.UIBCek.StatusAsStringColumn} 
             if (dc.ColumnName.Equals("StatusAsString", StringComparison.InvariantCultureIgnoreCase))
             {
-                return RTMColumnExpressionAttribute.GetKeyValueExpression(UIBCekDAL.SC_SONDUR, new char[] { 'H', 'O', 'B', 'P', 'I' }
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("SC_SONDUR", new char[] { 'H', 'O', 'B', 'P', 'I' }
                 , new string[] { fvalues[6], fvalues[7], fvalues[8], fvalues[9], fvalues[10] }, fvalues[6]);
             }
             #region (E) Encashment Remittance
@@ -65,7 +65,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
 
             #region (F) Issuing Type
             // C, M and B map to fvalues[13] to fvalues[15]. Unmatched codes give an empty text.
-            if (dc.ColumnName.Equals(UIBCekDAL.RTM_CLC_SC_VERILENTIP, StringComparison.InvariantCultureIgnoreCase))
+            if (dc.ColumnName.Equals("RTM_CLC_SC_VERILENTIP", StringComparison.InvariantCultureIgnoreCase))
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("CLC_SC_VERILENTIP", new Char[] { 'C', 'M', 'B' }
                     , new String[] { fvalues[13], fvalues[14], fvalues[15] }, "");
             #endregion

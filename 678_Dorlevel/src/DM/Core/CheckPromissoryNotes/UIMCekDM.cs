@@ -1,11 +1,6 @@
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DM.Core.SingleEntryBookkeeping.TableRelated;
-using Dorlevel.DM.Core.Common.IntegrationKit;
 using Dorlevel.Database;
-using Dorlevel.Transform.Core.SingleEntryBookkeeping.TableRelated;
-using Dorlevel.Database.Validator;
-using Dorlevel.Database.Validator.DataValueValidator;
 using Dorlevel.Core.Date;
 using Dorlevel.BLL.Core.Common;
 using Dorlevel.DAL.Core.Statement;

@@ -3,11 +3,8 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database;
 using Dorlevel.Catalog;
-using Dorlevel.Database.DMLogic;
 using Dorlevel.Database.DAL;
-using Dorlevel.Packages.Database.DAL;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Database.Interfaces;
 
 namespace Dorlevel.DM.Core.Common
 {
@@ -43,7 +40,7 @@ namespace Dorlevel.DM.Core.Common
         {
             string sql;
             string safeItemCode = itemCode == null ? null : itemCode.Replace("'", "''");
-            if(RCGlobals.Current.CurrentDB.DType == DataBaseType.ORACLE)
+            if(RCGlobals.Current.CurrentDB.DType == DataBaseType.Oracle)
                 sql = "select * from evrak where TABLOTIPI=1 and EVRAKTIPI=0 and KOD='" + safeItemCode + "' AND ROWNUM <= 1 ";
             else
                 sql = "select top 1 * from evrak where TABLOTIPI=1 and EVRAKTIPI=0 and KOD='" + safeItemCode + "'";

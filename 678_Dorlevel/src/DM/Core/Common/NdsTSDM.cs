@@ -1,5 +1,4 @@
 using Dorlevel.Core;
-using Dorlevel.Packages.Globals.BSettings.Items;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;

@@ -1,6 +1,5 @@
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.Format;
 using Dorlevel.Core;
 
 namespace Dorlevel.DM.Core.Common

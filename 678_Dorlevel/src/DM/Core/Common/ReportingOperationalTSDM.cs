@@ -1,7 +1,6 @@
 using Dorlevel.Database;
 using Dorlevel.DAL;
 using Dorlevel.BLL;
-using Dorlevel.UI;
 using Dorlevel.Core;
 using Dorlevel.DM.Common;
 using Dorlevel.Database.DAL;

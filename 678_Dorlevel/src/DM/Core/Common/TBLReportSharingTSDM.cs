@@ -5,7 +5,6 @@ using System;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.RCDALLib;
 using Dorlevel.DM.Common;
 
 namespace Dorlevel.DM.Core.Common

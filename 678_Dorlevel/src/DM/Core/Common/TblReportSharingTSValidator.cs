@@ -17,11 +17,11 @@ namespace Dorlevel.DM.Core.Common
         /// </summary>
         protected void CheckBeforeInsertOrUpdate(gtDAL dalObject)
         {
-            Assert(NotAssigned(dalObject.ReportId), TextResource.CantBeEmpty("ReportId"));
-            Assert(NotAssigned(dalObject.BranchId), TextResource.CantBeEmpty("BranchId"));
-            Assert(NotAssigned(dalObject.UserId), TextResource.CantBeEmpty("UserId"));
-            Assert(NotAssigned(dalObject.CanComment.Trim()), TextResource.CantBeEmpty("CanComment"));
-            Assert(NotAssigned(dalObject.CanDelete.Trim()), TextResource.CantBeEmpty("CanDelete"));
+            Assert(RCCoreLib.NotAssigned(dalObject.ReportId), TextResource.CantBeEmpty("ReportId"));
+            Assert(RCCoreLib.NotAssigned(dalObject.BranchId), TextResource.CantBeEmpty("BranchId"));
+            Assert(RCCoreLib.NotAssigned(dalObject.UserId), TextResource.CantBeEmpty("UserId"));
+            Assert(RCCoreLib.NotAssigned(dalObject.CanComment.Trim()), TextResource.CantBeEmpty("CanComment"));
+            Assert(RCCoreLib.NotAssigned(dalObject.CanDelete.Trim()), TextResource.CantBeEmpty("CanDelete"));
             // TimeStamp is overwritten with local time on every insert and post, so a value set by
             // the caller is replaced.
             dalObject.TimeStamp = System.DateTime.Now;
@@ -31,7 +31,7 @@ namespace Dorlevel.DM.Core.Common
         {
             base.DoBeforeDelete(dalObject);
             // A delete needs the SharingId. The base checks run before this one.
-            Assert(!NotAssigned(dalObject.SharingId), TextResource.CantBeEmpty("Report Sharing ID"));
+            Assert(!RCCoreLib.NotAssigned(dalObject.SharingId), TextResource.CantBeEmpty("Report Sharing ID"));
            
         }
 

@@ -2,7 +2,6 @@ namespace Dorlevel.DM.Core.Common
 {
     using Dorlevel.DAL.Core.Common;
     using Dorlevel.Database.DAL;
-    using Dorlevel.DAL.Core.Table;
     using Dorlevel.Database.SQLQuery;
 
     /// <summary>
@@ -19,8 +18,8 @@ namespace Dorlevel.DM.Core.Common
                 // is "E" are kept.
                 SQLAndGroup finalCondition = new SQLAndGroup
                 (
-                    new SQLCondition("SUBE_KODU", SQLOperator.NotCond, -1),
-                    new SQLCondition("AKTIF", SQLOperator.EqualTo, "E")
+                    new SQLCondition("SUBE_KODU", SQLOperator.NotEqual, -1),
+                    new SQLCondition("AKTIF", SQLOperator.Equal, "E")
                 );
                 sqb.AddFilter(finalCondition);
 
@@ -42,9 +41,9 @@ namespace Dorlevel.DM.Core.Common
                 // entity and also be active.
                 SQLAndGroup finalCondition = new SQLAndGroup
                 (
-                    new SQLCondition("ISLETME_KODU", SQLOperator.EqualTo, EntitiyId),
-                    new SQLCondition("SUBE_KODU", SQLOperator.NotCond, -1),
-                    new SQLCondition("AKTIF", SQLOperator.EqualTo, "E")
+                    new SQLCondition("ISLETME_KODU", SQLOperator.Equal, EntitiyId),
+                    new SQLCondition("SUBE_KODU", SQLOperator.NotEqual, -1),
+                    new SQLCondition("AKTIF", SQLOperator.Equal, "E")
                 );
                 sqb.AddFilter(finalCondition);
 

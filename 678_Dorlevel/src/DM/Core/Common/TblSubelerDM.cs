@@ -8,11 +8,8 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Core.Text;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.NECO.Common;
 using Dorlevel.Packages;
-using Dorlevel.Data.Services;
 using System.ServiceModel;
 
 namespace Dorlevel.DM.Core.Common
@@ -29,7 +26,7 @@ namespace Dorlevel.DM.Core.Common
             using (var sqb = GetNewSelectQueryBuilder(false))
             {
                 // Every branch list in this class keeps the SUBE_KODU -1 row out.
-                SQLAndGroup sqf = new SQLAndGroup(new SQLCondition("SUBE_KODU", SQLOperator.NOT_EQUAL, -1), new SQLCondition("AKTIF", SQLOperator.EQUAL, "E"));
+                SQLAndGroup sqf = new SQLAndGroup(new SQLCondition("SUBE_KODU", SQLOperator.NotEqual, -1), new SQLCondition("AKTIF", SQLOperator.Equal, "E"));
                 sqb.AddFilter(sqf);
                 outDAL = FillBySelectQueryBuilder(sqb);
             }
@@ -46,7 +43,7 @@ namespace Dorlevel.DM.Core.Common
 
             using (var sqb = GetNewSelectQueryBuilder(false))
             {
-                SQLAndGroup sqf = new SQLAndGroup(new SQLCondition("ISLETME_KODU", SQLOperator.EQUAL, EntitiyId), new SQLCondition("SUBE_KODU", SQLOperator.NOT_EQUAL, -1), new SQLCondition("AKTIF", SQLOperator.EQUAL, "E"));
+                SQLAndGroup sqf = new SQLAndGroup(new SQLCondition("ISLETME_KODU", SQLOperator.Equal, EntitiyId), new SQLCondition("SUBE_KODU", SQLOperator.NotEqual, -1), new SQLCondition("AKTIF", SQLOperator.Equal, "E"));
                 sqb.AddFilter(sqf);
                 outDAL = FillBySelectQueryBuilder(sqb);
             }

@@ -2,12 +2,10 @@ using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.WCF.DataCenter;
-using Dorlevel.WCF.Accounting;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using ValuesTypeFactory;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Core.Customer;
 

@@ -9,7 +9,6 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Database.RCReader;
 using Dorlevel.WCF.DataCenter;
-using Dorlevel.RC.Utilities;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Data;
 using Dorlevel.Packages;
@@ -129,10 +128,10 @@ namespace Dorlevel.DM.Core.Customer
         }
 
         /// <summary>
-        /// Demands the Delete right for program 11 of module 5 in the Enterprise package before the
+        /// Demands the Delete right for program 11 of module 5 in the TEMELSET package before the
         /// method runs.
         /// </summary>
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.Enterprise, ModuleId = 5, ProgramId = 11, SecurityItems = DorlevelPackSecurityItem.Delete)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 5, ProgramId = 11, SecurityItems = DorlevelPackSecurityItem.Delete)]
         public void CancelTransactions(string CustomerCode)
         {
             using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)

@@ -8,10 +8,8 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Database.RCReader;
 using Dorlevel.WCF.DataCenter;
-using Dorlevel.RC.Utilities;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DM.Core.Accounting;
-using Dorlevel.WCF.Accounting;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.DM.Core.Customer
@@ -27,17 +25,17 @@ namespace Dorlevel.DM.Core.Customer
                 // returned.
                 if (customerCode != "")
                 {
-                    Group.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equals, customerCode));
+                    Group.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equal, customerCode));
                 }
                 // Builds the filter (CARI_KOD = code) AND ((HAREKET_TURU = 'B' AND BORC > 0) OR
                 // (HAREKET_TURU = 'C' AND ALACAK > 0)).
                 SQLOrGroup SubGroup = new SQLOrGroup();
                 SQLAndGroup btype = new SQLAndGroup();
-                btype.Filters.Add(new SQLCondition("HAREKET_TURU", SQLOperator.Equals, "B"));
-                btype.Filters.Add(new SQLCondition("BORC", SQLOperator.Greater, 0));
+                btype.Filters.Add(new SQLCondition("HAREKET_TURU", SQLOperator.Equal, "B"));
+                btype.Filters.Add(new SQLCondition("BORC", SQLOperator.Great, 0));
                 SQLAndGroup ctype = new SQLAndGroup();
-                ctype.Filters.Add(new SQLCondition("HAREKET_TURU", SQLOperator.Equals, "C"));
-                ctype.Filters.Add(new SQLCondition("ALACAK", SQLOperator.Greater, 0));
+                ctype.Filters.Add(new SQLCondition("HAREKET_TURU", SQLOperator.Equal, "C"));
+                ctype.Filters.Add(new SQLCondition("ALACAK", SQLOperator.Great, 0));
                 SubGroup.Filters.Add(btype);
                 SubGroup.Filters.Add(ctype);
                 Group.Filters.Add(SubGroup);

@@ -8,7 +8,7 @@ using Dorlevel.DAL.Core.Customer;
 namespace Dorlevel.DM.Core.Customer
 {
     [EntityMapping(SecurityProgramId = 1267)]
-    public class CustomerGroupDM: Common.ReportingGroupDM<CustomerGroupDAL>
+    public class CustomerGroupDM: DM.Common.ReportingGroupDM<CustomerGroupDAL>
     {
         #region Constructors
         public CustomerGroupDM() : base() { }

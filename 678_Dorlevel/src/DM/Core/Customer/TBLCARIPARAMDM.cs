@@ -1,9 +1,7 @@
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer;
-using Common.DAL.UserManagement;
 using Dorlevel.Core;
-using Dorlevel.Packages.Libs;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Common;
 
@@ -23,7 +21,7 @@ namespace Dorlevel.DM.Core.Customer
 
             // ReservedChar4 may stay set only while ReservedChar3 is not n. When ReservedChar3 is
             // n, ReservedChar4 is forced to n on every post.
-            YesNo temp = (dalObject.ReservedChar3 == YesNo.n) ? YesNo.n : dalObject.ReservedChar4;
+            YesNo temp = (dalObject.ReservedChar3 == YesNo.No) ? YesNo.No : dalObject.ReservedChar4;
             dalObject.ReservedChar4 = temp;
         }
 
@@ -36,12 +34,12 @@ namespace Dorlevel.DM.Core.Customer
             base.DoAfterNewRecord(persistObject);
 
             persistObject.Interest = 0;
-            persistObject.GroupName = YesNo.n;
-            persistObject.Quantity = YesNo.n;
-            persistObject.ReservedChar3 = YesNo.n;
-            persistObject.ReservedChar4 = YesNo.n;
-            persistObject.ReservedChar1 = CustUsageType.Yok;
-            persistObject.ReservedChar2 = CustReportCodeType.Yok;
+            persistObject.GroupName = YesNo.No;
+            persistObject.Quantity = YesNo.No;
+            persistObject.ReservedChar3 = YesNo.No;
+            persistObject.ReservedChar4 = YesNo.No;
+            persistObject.ReservedChar1 = CustUsageType.AllCustTransactions;
+            persistObject.ReservedChar2 = CustReportCodeType.CustCode;
         }
 
         #endregion

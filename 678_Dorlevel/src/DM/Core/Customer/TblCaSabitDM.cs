@@ -43,7 +43,7 @@ namespace Dorlevel.DM.Core.Customer
         {
             using (var qb = this.GetNewSelectQueryBuilder(true))
             {
-                qb.AddFilter(new SQLCondition(DALMetaData.GetColumnByProp("CustomerDebitTotal"), SQLOperator.GreaterThan, 0));
+                qb.AddFilter(new SQLCondition(DALMetaData.GetColumnByProp("CustomerDebitTotal"), SQLOperator.Great, 0));
                 return this.FillBySelectQueryBuilder(qb);
             }
         }

@@ -10,7 +10,6 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DAL.Core.FrmFactory;
 
 namespace Dorlevel.DM.Core.Customer
 {

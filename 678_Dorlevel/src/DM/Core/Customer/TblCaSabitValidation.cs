@@ -15,7 +15,7 @@ namespace Dorlevel.DM.Core.Customer
     /// Validation and save hooks for customer account records. Each Assert condition describes the
     /// invalid case, and the message explains why it is rejected.
     /// </summary>
-    public class TblCaSabitValidation<gtDAL> : DALBaseValidation<gtDAL> where gtDAL : TblCaSabitDAL
+    public class TblCaSabitValidation<gtDAL> : DALBaseValidation<gtDAL> where gtDAL : TblCaSabitDAL, new()
     {
         protected override void DoCheckRecord(gtDAL dalObject)
         {
@@ -47,9 +47,9 @@ namespace Dorlevel.DM.Core.Customer
             dalObject.CustomerName = dalObject.CustomerName.Trim();
             dalObject.CurrentAddress = dalObject.CurrentAddress.Trim();
 
-            // On Enterprise packages, entity 1 and branch 0 overwrite any entity and branch on the
+            // On the lowest packages, entity 1 and branch 0 overwrite any entity and branch on the
             // record.
-            if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.Enterprise)
+            if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtLowest)
             {
                 dalObject.EntityId = 1;
                 dalObject.BranchId = 0;
@@ -100,14 +100,14 @@ namespace Dorlevel.DM.Core.Customer
         protected override void DoAfterNewRecord(gtDAL persistObject)
         {
             base.DoAfterNewRecord(persistObject);
-            persistObject.CustomerTypeEnum = CustomerType.Customer;
+            persistObject.CustomerTypeEnum = CustomerType.Buyer;
             persistObject.FXEnum = Dorlevel.DAL.Common.YesNo.No;
-            persistObject.PaymentTypeEnum = PaymentTypes.Cash;
+            persistObject.PaymentTypeEnum = PaymentTypes.Liquid;
             persistObject.CustomerBasedVATEnum = Dorlevel.DAL.Common.YesNo.No;
-            persistObject.AccountingType = AccountingType.Both;
+            persistObject.AccountingType = AccountingType.Aging;
             persistObject.FromInvoiceNotProjectDetailed = Dorlevel.DAL.Common.YesNo.No;
             persistObject.PaymentDaysEnum = WeekDays.Sunday;
-            persistObject.LockTypeEnum = LockTypes.NotLocked;
+            persistObject.LockTypeEnum = LockTypes.None;
             DM.Common.EntityBranchUtil.InitEntityBranch(persistObject);
         }
 

@@ -2,7 +2,6 @@ using System;
 
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Database.RCDBCommand;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.RCReader;
@@ -47,7 +46,7 @@ namespace Dorlevel.DM.Core.Customer
         {
             using (SelectQueryBuilder qrBuilder = GetNewSelectQueryBuilder(true))
             {
-                qrBuilder.AddFilter(new SQLCondition("CARI_KODU", SQLOperator.Equals, customerCode));
+                qrBuilder.AddFilter(new SQLCondition("CARI_KODU", SQLOperator.Equal, customerCode));
                 // Only the presence of a row is checked: any row for the code means visible to all
                 // users, and no row means restricted.
                 return (FillBySelectQueryBuilder(qrBuilder).Found);

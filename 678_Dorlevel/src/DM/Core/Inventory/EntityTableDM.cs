@@ -1,12 +1,8 @@
 namespace Dorlevel.DM.Core.Inventory
 {
     using Dorlevel.DAL.Core.Inventory;
-    using Dorlevel.DAL.Core.SFIRMASharedDB.A003FirmParameterSet;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.RuleMessages;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.Database.SQLQuery.FilterObjects;
-    using Dorlevel.Database.SQLQuery.StorageTypes;
     using System;
     using System.Data;
 

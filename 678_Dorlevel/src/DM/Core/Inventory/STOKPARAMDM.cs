@@ -1,7 +1,6 @@
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Interfaces.Core;
 
 namespace Dorlevel.DM.Core.Inventory
 {

@@ -2,7 +2,6 @@ namespace Dorlevel.DM.Core.Inventory
 {
     using Dorlevel.DAL.Core.Inventory;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DAL.RuleMessages;
     using System;
 
     public class SeriTraValidation : DALBaseValidation<SERITRADAL>

@@ -5,25 +5,19 @@ using System.Text;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Database.DAL;
 
-using GLImplementor = IGVNB;
 using RCFRBridge;
 using RCGlobalBridge;
 
 using Dorlevel.Core.ObjectsRelationMapping;
 using System.Data;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCBroker;
 using Dorlevel.Database.RCReader;
 using Dorlevel.BLL.Core.Inventory;
 using Dorlevel.Core;
-using Dorlevel.Core.Document.BLL;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Packages.Security;
 using Dorlevel.DAL.Core;
-using Dorlevel.DM.Core.Inventory6.Inventory;
 using Dorlevel.Database;
-using Dorlevel.Database.Extensions;
 using System.Reflection;
 using System.Security.Permissions;
 
@@ -73,7 +67,7 @@ namespace Dorlevel.DM.Core.Inventory
         /// İşlemleri iptal eder.
         /// </summary>
         /// <returns></returns>
-        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TIGER, ModuleId = 4, ProgramId = 94, SecurityItems = DorlevelPackSecurityItem.ISLEMLER_IPTAL)]
+        [DorlevelPackSecurity(SecurityAction.Demand, Package = PackageType.TEMELSET, ModuleId = 4, ProgramId = 94, SecurityItems = DorlevelPackSecurityItem.Delete)]
         public bool CancelItemTransactions()
         {
             bool retVal = false;
@@ -170,7 +164,7 @@ namespace Dorlevel.DM.Core.Inventory
 
 
                 if (pA.Assigned() && pA is NECODBDALPropertyAttribute && pI.GetSetMethod().Assigned() && pI.GetValue(dalObject, null).Assigned())
-                    dalObjectOrg.SetValueByPropertyName(pI.Name, pI.GetValue(dalObject, null));
+                    ObjectPropertyHelper.SetValueByPropertyName(dalObjectOrg, pI.Name, pI.GetValue(dalObject, null));
             }
 
             Update(dalObjectOrg);

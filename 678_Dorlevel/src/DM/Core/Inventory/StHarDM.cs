@@ -3,23 +3,17 @@ using System;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Database.DAL;
 
-using GLImplementor = IGVNB;
 using RCFRBridge;
 using RCGlobalBridge;
 
 using Dorlevel.Core.ObjectsRelationMapping;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCBroker;
 using Dorlevel.BLL.Core.Inventory;
 using Dorlevel.Core;
-using Dorlevel.Core.Document.BLL;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Packages.Security;
 using Dorlevel.DAL.Core;
-using Dorlevel.DM.Core.Inventory6.Inventory;
 using Dorlevel.Database;
-using Dorlevel.Database.Extensions;
 using Dorlevel.Forerunner;
 
 namespace Dorlevel.DM.Core.Inventory
@@ -49,8 +43,8 @@ namespace Dorlevel.DM.Core.Inventory
                     dalObject.Total = dalObject.NetTotal;
 
                 if ((dalObject.IOType == 'A' && dalObject.FXType == _globals.FirmFXType) ||
-                    ((_globals.FXAccountingSupport == OpenClose.AsChar(OpenClose.open) ||
-                      _globals.FXAccountingSupport == OpenClose.AsChar(OpenClose.extended)) &&
+                    ((_globals.FXAccountingSupport == 'E' ||
+                      _globals.FXAccountingSupport == 'B') &&
                       dalObject.IOType == _globals.FirmFXType))
                 {
                     dalObject.CompanyFXTotal = dalObject.FXPrice;
@@ -58,7 +52,7 @@ namespace Dorlevel.DM.Core.Inventory
                     dalObject.CompFXType = (byte)_globals.FirmFXType;
                 }
 
-                if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.Tiger1)
+                if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtHigh)
                 {
                     Assert(dalObject.IOType != 'E' && dalObject.Quantity > 0, "Quantity must be greater than 0.");
                     Assert(!_globals.LocalWarehouse || dalObject.WHCode != 0, "While Local Wharehouse is open, Depot Code can not be 0.");

@@ -1,13 +1,11 @@
 using Dorlevel.NECO;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DALManager;
 using Dorlevel.DM.Common;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Common;
 using Dorlevel.Core;
-using Dorlevel.DBUI.Query;
 
 namespace Dorlevel.DM.Core.Inventory
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using Dorlevel.BLL.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Database;
-using Dorlevel.Database.Data;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Workflow;

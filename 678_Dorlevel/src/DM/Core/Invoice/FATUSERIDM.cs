@@ -1,6 +1,5 @@
 namespace Dorlevel.DM.Core.Invoice
 {
-    using Dorlevel.Database.LinqExtension;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.Core;
     using Dorlevel.DAL.Core.Invoice;

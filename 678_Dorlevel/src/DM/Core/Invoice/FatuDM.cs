@@ -3,19 +3,15 @@ using System.Collections.Generic;
 using System.Text;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.DAL.Core.OrderBO;
 using System.Data;
 using Dorlevel.DAL.Core;
-using Dorlevel.DAL.Core.ServiceBO;
 using Dorlevel.Packages.Globals;
 
 
 using Dorlevel.DAL.Core.Accounting;
 
-using Dorlevel.Database.DALM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
-using Dorlevel.WorkFlow;
 
 namespace Dorlevel.DM.Core.Invoice
 {
@@ -61,7 +57,7 @@ namespace Dorlevel.DM.Core.Invoice
                 sqb.AddColumnSort(GetColumnByProp("UseType"));
                 sqb.AddColumnSort(GetColumnByProp("DocumentNumber"));
                 sqb.AddColumnSort(GetColumnByProp("CustomerId"));
-                sqb.AddFilter(new SQLCondition(GetColumnByProp("UseType"), SQLOperator.Equals, '1'));
+                sqb.AddFilter(new SQLCondition(GetColumnByProp("UseType"), SQLOperator.Equal, '1'));
                 sqb.AddFilter(new Dorlevel.Database.SQLQuery.SQLNotNullCondition(GetColumnByProp("BranchId")));
 
                 return FillBySelectQueryBuilder(sqb);
@@ -98,7 +94,7 @@ namespace Dorlevel.DM.Core.Invoice
                 List<LanguageResource> resourceList = PrepareTypeResources();
                 // Captions come back in list order, and the expression below reads indexes 0 to 8,
                 // so the list must keep nine entries.
-                string[] captions = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resourceList);
+                string[] captions = LanguageContext.GetResources(Database.LogonDetail.currentLogonDetail, resourceList);
 
 
                 // A type outside 0 to 8 falls back to captions[1], the caption that type 1 shows.

@@ -1,35 +1,18 @@
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.CSA;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.RCDBConnection;
-using Dorlevel.Database.LinqFramework;
-using Dorlevel.Core.Globals;
 using Dorlevel.DM.Core.Common;
 using System;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Interface.Core.Invoice;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.DAL.WFInterface;
 using Dorlevel.DM.Core.Inventory;
-using Dorlevel.Interface.Core.ChequeNote;
-using Dorlevel.Interface.Core.NetworkPricing;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.Interface.Core.Common;
-using Dorlevel.DAL.Core.ChequeNote;
-using Dorlevel.Packages.CWFrame;
 using Dorlevel.DAL.Common;
-using Dorlevel.NetworkPricing;
-using Dorlevel.Interface.Core.SalesAssistant;
-using Dorlevel.DM.Core.SalesAssistant.Order;
-using Dorlevel.PriceAssistant;
-using Dorlevel.DAL.Core.NetworkPricing;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Interface;
-using Dorlevel.BusinessLayer;
-using Dorlevel.DBSynchronization;
 
 namespace Dorlevel.DM.Core.Invoice
 {

@@ -4,11 +4,7 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Core.Data.RCErrorHandling;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Data.RCCoreEngine;
-using Dorlevel.DAL.Defaults;
-using Dorlevel.DAL.Core.Enums;
 
 namespace Dorlevel.DM.Core.Invoice
 {

@@ -4,7 +4,6 @@ namespace Dorlevel.DM.Core.Invoice
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.DAL.Core.Invoice;
-    using Dorlevel.DAL.System;
 
     public class FatuIrsValidation : Dorlevel.Database.DAL.DALBaseValidation<FatuIrsDAL>
     {

@@ -1,15 +1,10 @@
 using Dorlevel.Core;
-using Dorlevel.Migration;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL;
-using Dorlevel.Database.VisitorPattern;
-using Dorlevel.Server.BLL;
-using Dorlevel.DAL.Core.Enums;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Packages;
-using Dorlevel.NECO.OverFlowCheck;
 
 namespace Dorlevel.DM.Core.Invoice
 {

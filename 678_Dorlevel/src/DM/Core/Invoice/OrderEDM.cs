@@ -32,18 +32,18 @@ namespace Dorlevel.DM.Core.Invoice
             // header's FTIRSIP, FATIRS_NO and CARI_KODU.
             pCol = new DataColumn[] { this.DALMetaData.GetInternalDataTable().Columns["FTIRSIP"], this.DALMetaData.GetInternalDataTable().Columns["FATIRS_NO"], this.DALMetaData.GetInternalDataTable().Columns["CARI_KODU"] };
             cCol = new DataColumn[] { this.DALMetaData.Items.GetInternalDataTable().Columns["STHAR_FTIRSIP"], this.DALMetaData.Items.GetInternalDataTable().Columns["FISNO"], this.DALMetaData.Items.GetInternalDataTable().Columns["STHAR_ACIKLAMA"] };
-            yield return new RCDataRelation(pCol, cCol, DataCardinality.One_To_Many);
+            yield return new RCDataRelation(pCol, cCol, DataCardinality.Single);
 
             // Each line has many sub-items, keyed on four columns. SIRA to SIRANO ties a sub-item
             // to one line rather than to the whole order.
             pCol = new DataColumn[] { this.DALMetaData.Items.GetInternalDataTable().Columns["FISNO"], this.DALMetaData.Items.GetInternalDataTable().Columns["STHAR_ACIKLAMA"], this.DALMetaData.Items.GetInternalDataTable().Columns["STHAR_FTIRSIP"], this.DALMetaData.Items.GetInternalDataTable().Columns["SIRA"] };
             cCol = new DataColumn[] { this.DALMetaData.Items.Items.GetInternalDataTable().Columns["FATNO"], this.DALMetaData.Items.Items.GetInternalDataTable().Columns["CKOD"], this.DALMetaData.Items.Items.GetInternalDataTable().Columns["BGTIP"], this.DALMetaData.Items.Items.GetInternalDataTable().Columns["SIRANO"] };
-            yield return new RCDataRelation(pCol, cCol, DataCardinality.One_To_Many);
+            yield return new RCDataRelation(pCol, cCol, DataCardinality.Single);
 
             // Serials attach to a line through its INCKEYNO alone.
             pCol = new DataColumn[] { this.DALMetaData.Items.GetInternalDataTable().Columns["INCKEYNO"] };
             cCol = new DataColumn[] { this.DALMetaData.Items.Serials.GetInternalDataTable().Columns["STRA_INC"] };
-            yield return new RCDataRelation(pCol, cCol, DataCardinality.One_To_Many);
+            yield return new RCDataRelation(pCol, cCol, DataCardinality.Single);
         }
     }
 }

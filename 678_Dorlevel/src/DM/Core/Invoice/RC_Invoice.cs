@@ -25,7 +25,7 @@ namespace Dorlevel.DM.Core.Invoice
             persistObject.PaymentDay = 0;
             persistObject.PaymentDate = DateTime.Today.Date;
             persistObject.IncludeVAT = YesNo.Yes;
-            persistObject.Type = InvoiceType.Income;
+            persistObject.Type = InvoiceType.Open;
 
 
             // Only when the record has no primary-key columns is the item line seeded from the
@@ -34,7 +34,7 @@ namespace Dorlevel.DM.Core.Invoice
             {
                 using (Dorlevel.DM.Core.Inventory.StHarEDM miHarDM = new Dorlevel.DM.Core.Inventory.StHarEDM())
                 {
-                    Dorlevel.DAL.Core.Inventory.StHarEDAL miHarTMPDAL = miHarDM.PrepareDalForInsert(network: false) as Dorlevel.DAL.Core.Inventory.StHarEDAL;
+                    Dorlevel.DAL.Core.Inventory.StHarEDAL miHarTMPDAL = miHarDM.PrepareDalForInsert(pkSupport: false) as Dorlevel.DAL.Core.Inventory.StHarEDAL;
                     // The key information is removed before the row values are copied in.
                     persistObject.Items.RemovePKeyInformation();
                     persistObject.Items.SetDataRow(miHarTMPDAL.GetItemArray());
@@ -68,7 +68,7 @@ namespace Dorlevel.DM.Core.Invoice
             parentColumns = new DataColumn[] { masterTable.Columns["FTIRSIP"], masterTable.Columns["FATIRS_NO"], masterTable.Columns["CARI_KODU"] };
             // CARI_KODU on the invoice pairs with STHAR_ACIKLAMA on the item lines.
             childColumns = new DataColumn[] { itemsTable.Columns["STHAR_FTIRSIP"], itemsTable.Columns["FISNO"], itemsTable.Columns["STHAR_ACIKLAMA"] };
-            yield return new RCDataRelation(parentColumns, childColumns, Dorlevel.Database.DAL.DataCardinality.OneToMany);
+            yield return new RCDataRelation(parentColumns, childColumns, Dorlevel.Database.DAL.DataCardinality.Single);
 
             itemsTable = DALMetaData.Items.GetInternalDataTable();
             DataTable itemDetailsTable = DALMetaData.Items.Items.GetInternalDataTable();
@@ -76,13 +76,13 @@ namespace Dorlevel.DM.Core.Invoice
             // CKOD, STHAR_FTIRSIP to BGTIP, SIRA to SIRANO.
             parentColumns = new DataColumn[] { itemsTable.Columns["FISNO"], itemsTable.Columns["STHAR_ACIKLAMA"], itemsTable.Columns["STHAR_FTIRSIP"], itemsTable.Columns["SIRA"] };
             childColumns = new DataColumn[] { itemDetailsTable.Columns["FATNO"], itemDetailsTable.Columns["CKOD"], itemDetailsTable.Columns["BGTIP"], itemDetailsTable.Columns["SIRANO"] };
-            yield return new RCDataRelation(parentColumns, childColumns, Dorlevel.Database.DAL.DataCardinality.OneToMany);
+            yield return new RCDataRelation(parentColumns, childColumns, Dorlevel.Database.DAL.DataCardinality.Single);
 
             itemsTable = DALMetaData.Items.GetInternalDataTable();
             DataTable serialsTable = DALMetaData.Items.Serials.GetInternalDataTable();
             parentColumns = new DataColumn[] { itemsTable.Columns["INCKEYNO"] };
             childColumns = new DataColumn[] { serialsTable.Columns["STRA_INC"] };
-            yield return new RCDataRelation(parentColumns, childColumns, Dorlevel.Database.DAL.DataCardinality.OneToMany);
+            yield return new RCDataRelation(parentColumns, childColumns, Dorlevel.Database.DAL.DataCardinality.Single);
         }
     }
 

@@ -1,11 +1,9 @@
 using System;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Workflow;
-using Dorlevel.Database.DAL.DataAccessBlocks;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Data.Services;
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
 using System.Data;

@@ -1,7 +1,6 @@
 using Dorlevel.Database.DAL;
 using Dorlevel.Core.ObjectsRelationMapping;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Natbis.ServiceModel;
 
 namespace Dorlevel.DM.Core.Invoice
 {

@@ -5,8 +5,8 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Workflow;
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
+using Dorlevel.Database.DAL;
 using System.Data;
-using Dorlevel.Core.Properties;
 
 namespace Dorlevel.DM.Core.Invoice
 {

@@ -72,7 +72,7 @@ namespace Dorlevel.DM.Core.RCP
             // Looks up the single master row whose RECID equals MasID and returns its name text.
             using (SelectQueryBuilder sb = GetNewSelectQueryBuilder(false))
             {
-                sb.AddFilter(new SQLCondition("RECID", SQLOperator.EqualTo, MasID));
+                sb.AddFilter(new SQLCondition("RECID", SQLOperator.Equal, MasID));
                 UIRCPMasWithUserDAL userMasData = this.FillBySelectQueryBuilder(sb);
                 return userMasData.NameSurname;
             }
@@ -92,7 +92,7 @@ namespace Dorlevel.DM.Core.RCP
             dal.Description = description;
             dal.UserId = userId;
             dal.StatusAsByte = 1; // Started
-            dal.StatusEnum = MasterTraceStatus.Trace_Started; // Started
+            dal.StatusEnum = MasterTraceStatus.NotCompleted; // Started
             dal.CommitNewRecord();
             this.Insert(dal);
             return dal.RecordId;
@@ -109,7 +109,7 @@ namespace Dorlevel.DM.Core.RCP
             {
                 dalMas.StopTime = stopTime;
                 dalMas.StatusAsByte = 0; // Stoped
-                dalMas.StatusEnum = MasterTraceStatus.Trace_Stoped; // Stoped
+                dalMas.StatusEnum = MasterTraceStatus.Completed; // Stoped
                 this.Update(dalMas);
             }
 
@@ -128,7 +128,7 @@ namespace Dorlevel.DM.Core.RCP
                 // DateTime.MinValue is out of that range.
                 dalMas.StopTime = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
                 dalMas.StatusAsByte = 1; // Started
-                dalMas.StatusEnum = MasterTraceStatus.Trace_Started; // Started
+                dalMas.StatusEnum = MasterTraceStatus.NotCompleted; // Started
                 this.Update(dalMas);
             }
 

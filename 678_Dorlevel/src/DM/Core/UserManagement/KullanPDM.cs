@@ -28,8 +28,8 @@ namespace Dorlevel.DM.Core.UserManagement
         {
             using (var sqb = this.GetNewSelectQueryBuilder(true))
             {
-                sqb.AddFilter(new SQLCondition("SUBE_KODU", SQLOperator.EQUAL, LogonDetail.currentLogonDetail.PackageSegmentValue));
-                sqb.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.GREATER_THAN, "0"));
+                sqb.AddFilter(new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.currentLogonDetail.PackageSegmentValue));
+                sqb.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.Great, "0"));
                 return this.FillBySelectQueryBuilder(sqb);
             }
         }
@@ -43,7 +43,7 @@ namespace Dorlevel.DM.Core.UserManagement
                 return null;
             using (var sqb = this.GetNewSelectQueryBuilder(true))
             {
-                sqb.AddFilter(new SQLCondition("SUBE_KODU", SQLOperator.EQUAL, LogonDetail.currentLogonDetail.PackageSegmentValue));
+                sqb.AddFilter(new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.currentLogonDetail.PackageSegmentValue));
 
                 // SQLInCondition takes objects, so the shorts are first boxed into a new array.
                 object[] values = new object[UserCodes.Length];

@@ -1,7 +1,6 @@
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
-using Dorlevel.Database.Wizard;
 using Dorlevel.DM.Common;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.DAL.Core;

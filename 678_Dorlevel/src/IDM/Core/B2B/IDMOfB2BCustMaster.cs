@@ -1,15 +1,13 @@
 using System;
-using Dorlevel.Resource.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL;
 using Dorlevel.Resource.Common;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DM.Core.Customer;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DM.Common;
 using Dorlevel.IDM.Core.Common;
-using RCReports = Dorlevel.Database.Reports;
 using RCDALIFDOf = Dorlevel.DAL.Core.B2B.Reports.IFDOfB2BCustMaster;
 using RCCatalogB2B = Dorlevel.Catalog.Catalogs.Report.Core.B2B;
 

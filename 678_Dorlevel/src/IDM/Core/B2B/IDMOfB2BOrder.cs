@@ -1,7 +1,3 @@
-using Dorlevel.DAL.Core.StockManagement;
-using Dorlevel.Core.LangResource;
-using Dorlevel.NDM.Core.StockManagement;
-using Dorlevel.Report.Core.B2B;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 

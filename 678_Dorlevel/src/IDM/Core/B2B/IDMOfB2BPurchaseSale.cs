@@ -4,7 +4,6 @@ using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.DM.Core.B2B.Reports;
 using Dorlevel.Core.Date;
-using Dorlevel.DAL.Core.B2B.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.BLL.Core.Common;
@@ -21,7 +20,7 @@ namespace Dorlevel.IDM.Core.B2B
         #region RDM Şablon Metotları;
         protected override LanguageResource DoGetReportCaptionLangRes()
         {
-            return new LanguageResource(LanguageLookup.B2B, 1276);
+            return new LanguageResource(Dorlevel.Packages.PackageModuleType.BMODULE_B2B, 1276);
         }
         protected override void DoSetDefaultValues(IFDOfB2BPurchaseSale inputData)
         {

@@ -2,11 +2,8 @@ using System.ServiceModel;
 using Dorlevel.BLL.Core.Common;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Database.DAL.ServiceBrokers;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Resource.Core.Budget;
 using Dorlevel.Resource.Common;
-using Dorlevel.Resource.Core.Accounting;
 using Dorlevel.Resource;
 using Dorlevel.DM.Core.Budget;
 using Dorlevel.IDM.Core.Common;
@@ -32,7 +29,7 @@ namespace Dorlevel.IDM.Core.Budget
         {
             using (ButceDonemTraDM DM = new ButceDonemTraDM())
             {
-                return DM.GetTermsByBudgetCode(BudgetCode);
+                return DM.GetBudgetTermsByBudgetCode(BudgetCode);
             }
         }
 

@@ -38,7 +38,7 @@ namespace Dorlevel.IDM.Core.Budget
         {
             using (ButceDonemTraDM DM = new ButceDonemTraDM())
             {
-                return DM.GetTermsByBudgetCode(BudgetCode);
+                return DM.GetBudgetTermsByBudgetCode(BudgetCode);
             }
         }
 

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dorlevel.BLL.Core.CommandLog;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.DirectMessaging;
+using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
 using Dorlevel.Security;
-using RCInterfaces;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.IDM.Core.Budget;
 using Dorlevel.DM.Core.Budget;
@@ -66,6 +64,45 @@ namespace Dorlevel.DM.Core.Budget
         {
             return new ButceOdePlanTraValidator<gtDAL>();
         }
+
+        public void DeleteByPlanId(string PlanCode)
+        {
+            using (Dorlevel.Database.RCCommand.IRCDBCommand cmd = DBConnection.CreateCommand() as Dorlevel.Database.RCCommand.IRCDBCommand)
+            {
+                cmd.CommandText = "DELETE FROM TBLBUTCEODEPLANTRA WHERE PLAN_KODU = " + RCDBCoreLib.GetParam("PKOD");
+                cmd.AddParameter("PKOD", DbType.String, PlanCode);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The installments of the payment plan of each component of the budget.
+        /// </summary>
+        public List<ComponentPaymentInfo> GetComponentPaymentInfos(int BudgetId)
+        {
+            List<ComponentPaymentInfo> Result = new List<ComponentPaymentInfo>();
+            using (Dorlevel.Database.RCCommand.IRCDBCommand cmd = DBConnection.CreateCommand() as Dorlevel.Database.RCCommand.IRCDBCommand)
+            {
+                cmd.CommandText = "SELECT MAS.INCKEYNO, TRA.VADE_TIPI, TRA.VADE_UZUNLUK, TRA.ODEME_ORANI FROM BUTCEBILESENMAS MAS" +
+                    " JOIN TBLBUTCEODEPLANTRA TRA ON ( TRA.PLAN_KODU = MAS.ODEME_KODU )" +
+                    " WHERE MAS.BUTCE_ID = " + RCDBCoreLib.GetParam("BID");
+                cmd.AddParameter("BID", DbType.Int32, BudgetId);
+                using (Dorlevel.Database.RCReader.RCDBReader reader = cmd.ExecuteReader() as Dorlevel.Database.RCReader.RCDBReader)
+                {
+                    while (reader.Read())
+                    {
+                        Result.Add(new ComponentPaymentInfo()
+                        {
+                            ComponentId = reader.GetDBField(0).AsInt32,
+                            InstallmentType = new DBInstallmentType(reader.GetDBField(1).AsByte).EnumValue,
+                            InstallmentLength = reader.GetDBField(2).AsInt32,
+                            InstallmentRate = reader.GetDBField(3).AsDouble
+                        });
+                    }
+                }
+            }
+            return Result;
+        }
     }
 
     public class ButceOdePlanTraValidator<gtDAL> : DALBaseValidation<gtDAL> where gtDAL : TBLButceOdePlanTraBaseDAL
@@ -110,12 +147,12 @@ namespace Dorlevel.DM.Core.Budget
 
         protected override string DoSetColumnRTMExpression(System.Data.DataColumn dc)
         {
-            // Abstract and any unlisted plan type show an empty text. Tandov, Monthly, Bimonthly,
-            // Quarterly and Other map to values[0..4] in that order.
+            // None and any unlisted type show an empty text. Cash, Day, Week, Month
+            // and Quarter map to values[0..4] in that order.
             if (dc.ColumnName.Equals("PLANTYPEASSTRING", StringComparison.InvariantCultureIgnoreCase))
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("VADE_TIPI", new byte[] { (byte)PaymentPlanType.Abstract, 
-                (byte)PaymentPlanType.Tandov, (byte)PaymentPlanType.Monthly, (byte)PaymentPlanType.Bimonthly, (byte)PaymentPlanType.Quarterly, 
-                (byte)PaymentPlanType.Other }, new[] { string.Empty, values[0], values[1], values[2], values[3], values[4] }, string.Empty);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("VADE_TIPI", new byte[] { (byte)InstallmentType.None, 
+                (byte)InstallmentType.Cash, (byte)InstallmentType.Day, (byte)InstallmentType.Week, (byte)InstallmentType.Month, 
+                (byte)InstallmentType.Quarter }, new[] { string.Empty, values[0], values[1], values[2], values[3], values[4] }, string.Empty);
 
             return base.DoSetColumnRTMExpression(dc);
         }

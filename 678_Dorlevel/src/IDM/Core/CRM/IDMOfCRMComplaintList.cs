@@ -2,8 +2,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database;
-using Dorlevel.Catalog.Catalogs.Report.Core.CRM;
-using Dorlevel.Core.Platform;
+using static Dorlevel.Catalog.Catalogs.Report.Core.CRM;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.Core;
 
@@ -34,8 +33,8 @@ namespace Dorlevel.IDM.Core.CRM
             // By default the complaint date filter covers the whole current year.
             inputData.ComplaintDateLowerBound = Dorlevel.Core.Date.DateCoreLib.BeginOfYear;
             inputData.ComplaintDateUpperBound = Dorlevel.Core.Date.DateCoreLib.EndOfYear;
-            // Results are grouped by complaint code unless the user chooses another grouping.
-            inputData.ComplaintListGroupBy = ComplaintListGroupBy.ComplaintCode;
+            // Results are grouped by complaint group code unless the user chooses another grouping.
+            inputData.ComplaintListGroupBy = ComplaintListGroupBy.ComplaintGroupCode;
             // All optional detail sections start switched off, so the default report prints
             // complaint rows only.
             inputData.PrintComplaintActivityDetails = false;

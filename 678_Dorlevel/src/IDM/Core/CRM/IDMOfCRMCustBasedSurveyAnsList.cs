@@ -10,7 +10,7 @@ namespace Dorlevel.IDM.Core.CRM
     {
         protected override LanguageResource DoGetReportCaptionLangRes()
         {
-            return new LanguageResource(42, ConIDM.LR0001_1192);
+            return new LanguageResource(42, 1192);
         }
 
         /// <summary>

@@ -2,11 +2,8 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Core.Date;
 using Dorlevel.DAL.Core.CRM;
-using RCReports = Dorlevel.Database.Reports;
-using Dorlevel.Catalog.Catalogs.Report.Core;
-using Dorlevel.Resource.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 using Dorlevel.IDM.Core.Common;
-using RCPicDesigner = Dorlevel.Database.Reports.ReportPictureDesigner;
 using RCDALIFDOf = Dorlevel.DAL.Core.CRM;
 using RCCatalogCRM = Dorlevel.Catalog.Catalogs.Report.Core.CRM;
 

@@ -1,10 +1,8 @@
 using Dorlevel.Core;
-using Dorlevel.Core.CRM.PagerLib;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Migration;
 using Dorlevel.Resource;
 using Dorlevel.Resource.Common;
 using Dorlevel.WCF.DataCenter;
@@ -19,7 +17,7 @@ namespace Dorlevel.IDM.Core.CRM
     {
         protected override LanguageResource DoGetReportCaptionLangRes()
         {
-            return new LanguageResource(ProgramPack.DorleVel42, ModProgram.DorleVel42_623);
+            return new LanguageResource(42, 623);
         }
 
         /// <summary>
@@ -27,6 +25,14 @@ namespace Dorlevel.IDM.Core.CRM
         /// </summary>
         protected override void DoSetDefaultValues(IFDOfCrmLabelPrint inputData)
         {
+        }
+
+        /// <summary>
+        /// No report definition is bound to the label printing filter.
+        /// </summary>
+        public override string ReportClassName
+        {
+            get { return string.Empty; }
         }
 
     }

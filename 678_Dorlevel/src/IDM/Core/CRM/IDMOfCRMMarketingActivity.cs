@@ -1,24 +1,15 @@
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Database.RCDataSource;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.BLL.Core.Common;
 using Dorlevel.Core.Date;
-using Dorlevel.Core.Date.DAL;
-using Dorlevel.Database.Attributes;
-using Dorlevel.Database.Common;
-using Dorlevel.Database.Extensions;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCDataSource.EntityMapping;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.Utils;
 using Dorlevel.IDM.Core.Common;
-using Dorlevel.Natbis.ServiceModel;
 
 namespace Dorlevel.IDM.Core.CRM
 {
-    [EntityMapping(OperationMode = BusinessOperatingMode.Report)]
     public class IDMOfCRMMarketingActivity : RDMOfTSCommon<IFDOfCrmMarketingAct>
     {
         /// <summary>

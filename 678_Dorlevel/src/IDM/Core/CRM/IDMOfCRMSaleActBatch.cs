@@ -11,11 +11,19 @@ namespace Dorlevel.IDM.Core.CRM
         /// </summary>
         protected override LanguageResource DoGetReportCaptionLangRes()
         {
-            return new LanguageResource(42, ConIDM.LR0001_1307);
+            return new LanguageResource(42, 1307);
         }
 
         protected override void DoSetDefaultValues(IFDOfCrmSalActBatchAssign inputData)
         {
+        }
+
+        /// <summary>
+        /// The batch assignment filter is bound to no report definition.
+        /// </summary>
+        public override string ReportClassName
+        {
+            get { return string.Empty; }
         }
     }
 }

@@ -2,9 +2,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database;
-using Dorlevel.Core.ArrayExtension;
-using Dorlevel.Catalog.Catalogs.Report.Core.CRM;
-using Dorlevel.Core.Platform;
+using static Dorlevel.Catalog.Catalogs.Report.Core.CRM;
 using Dorlevel.IDM.Core.Common;
 using Dorlevel.Core;
 

@@ -13,7 +13,7 @@ namespace Dorlevel.IDM.Core.CRM
     {
         protected override LanguageResource DoGetReportCaptionLangRes()
         {
-            return new LanguageResource(42, ConIDM.LR0001_1213);
+            return new LanguageResource(42, 1213);
         }
 
         protected override void DoSetDefaultValues(IFDOfCRMSurveyAnsList inputData)

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Report.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.Report.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.Date;
 using Dorlevel.DAL.Core.CRM;
@@ -33,7 +33,7 @@ namespace Dorlevel.IDM.Core.CRM
         {
             get
             {
-                return LEAD_OPP_LIST.REPORTCLASSNAME;
+                return LEAD_OPP_LIST;
             }
         }
     }

@@ -2,8 +2,6 @@ using Dorlevel.IDM.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Proxy.AJMExecute;
-using Dorlevel.Core.Logging;
-using Dorlevel.Core.RCCoreUtils;
 using Dorlevel.Core.Data;
 using Dorlevel.Core;
 
@@ -25,9 +23,9 @@ namespace Dorlevel.IDM.Core.Inventory
 		{
 			inputData.TransactionList.BeginDate = Dorlevel.Core.Date.DateCoreLib.BeginOfYear;
 			inputData.TransactionList.EndDate = Dorlevel.Core.Date.DateCoreLib.EndOfYear;
-			inputData.TransactionList.IncludeBeginType = InventoryTransactionType.TransTypeBeforeBeginning;
-			inputData.TransactionList.IncludeEndType = InventoryTransactionType.TransTypeAfterOther;
-			inputData.TransactionList.MeasurementUnit = MeasurementUnit.MsrUnitPrimary;
+			inputData.TransactionList.IncludeBeginType = InventoryTransactionType.TransferFromOldYear;
+			inputData.TransactionList.IncludeEndType = InventoryTransactionType.DamageReturn;
+			inputData.TransactionList.MeasurementUnit = MeasurementUnit.Unit1;
 			inputData.TransactionList.CalculateWithCostPrice = true;
 		}
 	}

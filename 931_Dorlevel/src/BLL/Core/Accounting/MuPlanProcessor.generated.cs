@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 
 using Dorlevel;
-using Dorlevel.RC;
-using Dorlevel.RC.Common;
 using Dorlevel.NECO;
 
 using Dorlevel.DAL.Core.Accounting;

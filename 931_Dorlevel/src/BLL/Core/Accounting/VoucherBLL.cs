@@ -1,8 +1,6 @@
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DM.Core.Accounting;
 using Dorlevel.Catalog;
-using Dorlevel.Database.Data;
-using Dorlevel.MUHData.Core.Muhasebe;
 using Dorlevel.NECO;
 using Dorlevel.Core;
 using System;
@@ -10,7 +8,6 @@ using System.Data;
 using System.Linq;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.NECO.Core;
 
 namespace Dorlevel.BLL.Core.Accounting
 {

@@ -2,15 +2,14 @@ using System;
 using System.Collections.Generic;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Catalog;
+using Dorlevel.Database;
 using Dorlevel.Core;
 using System.Data;
-using Dorlevel.IDM.Common;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.RCReader;
 using Dorlevel.Forerunner;
 using System.Linq.Expressions;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 namespace Dorlevel.DM.Core.Accounting
 {
     public class MuhFisEkrBaseDM<gtDAL> : TblMuhFisDM<gtDAL>

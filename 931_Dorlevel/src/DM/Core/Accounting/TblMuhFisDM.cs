@@ -3,7 +3,7 @@ using Dorlevel.Database.DAL;
 using System.Data;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 using Dorlevel.Database;
 using RCFRBridge;
 using Dorlevel.Forerunner;

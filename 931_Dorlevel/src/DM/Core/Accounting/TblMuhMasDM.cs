@@ -6,11 +6,11 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using System.Data;
 using Dorlevel.Database.RCReader;
-using Dorlevel.Catalog.Catalogs.DM.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Common;
 using Dorlevel.Forerunner;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 using Dorlevel.WCF;
 
 namespace Dorlevel.DM.Core.Accounting
@@ -125,7 +125,7 @@ namespace Dorlevel.DM.Core.Accounting
                 {
                     using (var svcClient = BllServiceFactory.CreateInstance<IPageBLLManager>())
                     {
-                        MUHAPRMDAL muhaprmDAL =   svcClient.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, MUH_PARAM.CLASSNAME) as MUHAPRMDAL;
+                        MUHAPRMDAL muhaprmDAL =   svcClient.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, MUH_PARAM) as MUHAPRMDAL;
                         branchBasedVouchNumber = muhaprmDAL.BranchBasedVchrNumbering == 'E';
                     }
                 }
@@ -205,7 +205,7 @@ namespace Dorlevel.DM.Core.Accounting
                 {
                     using (var svcClient = BllServiceFactory.CreateInstance<IPageBLLManager>())
                     {
-                        MUHAPRMDAL muhaprmDAL = svcClient.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, MUH_PARAM.CLASSNAME) as MUHAPRMDAL;
+                        MUHAPRMDAL muhaprmDAL = svcClient.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, MUH_PARAM) as MUHAPRMDAL;
                         branchBasedVouchNumber = muhaprmDAL.BranchBasedVchrNumbering == 'E';
                     }
                 }

@@ -8,11 +8,11 @@ using Dorlevel.Database;
 using System.Data;
 using System.Collections;
 using Dorlevel.Database.RCReader;
-using Dorlevel.Catalog.Catalogs.DM.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Common;
 using Dorlevel.Forerunner;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WCF;
 
@@ -30,7 +30,7 @@ namespace Dorlevel.DM.Core.Accounting
                 {
                     // Day-based numbering takes priority over branch-based numbering, and
                     // branch-based over plain sequential numbering.
-                    if (prmDAL.DayBVouchNum == YesNo.YES)
+                    if (prmDAL.DayBVouchNum == YesNo.Yes)
                     {
                         // The day comes from the detail row the cursor points at when the insert
                         // starts.
@@ -39,7 +39,7 @@ namespace Dorlevel.DM.Core.Accounting
                             (byte)dalObject.VoucherDetail.Date.Day);
                     }
                     else
-                        if (prmDAL.BranchBasedVchrNumberingEnum == YesNo.YES)
+                        if (prmDAL.BranchBasedVchrNumberingEnum == YesNo.Yes)
                         {
                             dalObject.MasterVoucherID = theDM.GetVoucherCodeAsBranchBased(
                                 dalObject.MonthCode);
@@ -108,7 +108,7 @@ namespace Dorlevel.DM.Core.Accounting
                 (DALMetaData.VoucherDetail as NECODALRoot).GetInternalDataTable().Columns["AY_KODU"],
                 (DALMetaData.VoucherDetail as NECODALRoot).GetInternalDataTable().Columns["FISNO"]};
 
-            yield return new RCDataRelation(pCol, ekCol, DataCardinality.One);
+            yield return new RCDataRelation(pCol, ekCol, DataCardinality.Single);
         }
     }
 }

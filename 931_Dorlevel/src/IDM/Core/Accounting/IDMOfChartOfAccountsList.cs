@@ -2,8 +2,7 @@ using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Core;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.Report.Core;
-using Dorlevel.LogicalView;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.IDM.Core.Accounting
 {
@@ -20,17 +19,17 @@ namespace Dorlevel.IDM.Core.Accounting
 
         public override string ReportClassName
         {
-            get { return MFRChartOfAccountsListI.ReportClassName; }
+            get { return Report.Core.Accounting.CHART_OF_ACCOUNTS_LIST; }
         }
 
         protected override void DoSetDefaultValues(IFDOfChartOfAccountsList inputData)
         {
-            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.CodeName;
+            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.Turkish;
             inputData.IncludeBranchesOrEntities = false;
-            inputData.AccountKind = Dorlevel.DAL.Core.Accounting.AccountKind.Both;
+            inputData.AccountKind = Dorlevel.DAL.Core.Accounting.AccountKind.None;
             // Accounts are listed in accounting-object order, with both account kinds shown by
             // code and name.
-            inputData.OrderType = Dorlevel.DAL.Core.Common.AccountOrderType.AccountingObject;
+            inputData.OrderType = Dorlevel.DAL.Core.Common.AccountOrderType.Code;
 
             inputData.Printer.PrintCompanyName = true;
             inputData.Printer.PrintPageNumber = true;

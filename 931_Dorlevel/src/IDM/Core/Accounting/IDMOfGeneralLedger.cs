@@ -3,8 +3,7 @@ using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Core;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.Report.Core;
-using Dorlevel.LogicalView;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.IDM.Core.Accounting
 {
@@ -18,7 +17,7 @@ namespace Dorlevel.IDM.Core.Accounting
 
         public override string ReportClassName
         {
-            get { return MFRGeneralLedgerI.ReportClassName; }
+            get { return Report.Core.Accounting.GENERAL_LEDGER; }
         }
 
         protected override void DoSetDefaultValues(IFDOfGeneralLedger inputData)
@@ -27,7 +26,7 @@ namespace Dorlevel.IDM.Core.Accounting
             // December.
             inputData.AccountDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.AccountDateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);
-            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.CodeName;
+            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.Turkish;
             inputData.IncludeBranchesOrEntities = false;
             // Only accounts active within the date range are included. Each account code starts a
             // new page.

@@ -5,7 +5,7 @@ using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Forerunner;
 
 namespace Dorlevel.IDM.Core.Accounting
@@ -30,14 +30,14 @@ namespace Dorlevel.IDM.Core.Accounting
         {
             using (FrBridgeGlobal currentFrBridge = new FrBridgeGlobal())
             {
-                RCBasis currentRCBasis = currentFrBridge.RCBasisClass;
+                RCFRBridge.IRCBasisClass currentRCBasis = currentFrBridge.RCBasisClass;
                 // Month is 1 to 12, so the byte conversion cannot overflow.
                 inputData.MonthCode = Convert.ToByte(DateTime.Now.Month);
             }
 
-            inputData.AccountNameType = DAL.Core.Common.AccountNameType.AutoName;
-            inputData.DateVoucherIntervalType = DAL.Core.Common.DateVoucherIntervalType.DateIntervals;
-            inputData.VoucherType = DAL.Core.Common.VoucherType.BothAndGroupTextPrint;
+            inputData.AccountNameType = DAL.Core.Common.AccountNameType.Turkish;
+            inputData.DateVoucherIntervalType = DAL.Core.Common.DateVoucherIntervalType.VoucherDate;
+            inputData.VoucherType = DAL.Core.Common.VoucherType.All;
             inputData.PrintOperationFX = true;
             inputData.PrintFirmFX = true;
             // Fifteen digits, the same width as the legal journal range, five-digit segment plus

@@ -6,7 +6,7 @@ using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Database;
 using Dorlevel.Core;
 using Dorlevel.DM.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.IDM.Core.Accounting
 {
@@ -36,7 +36,7 @@ namespace Dorlevel.IDM.Core.Accounting
             // April ends on day 30.
             inputData.AccountDateUpperBound = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
 
-            inputData.AccountNameType = DAL.Core.Common.AccountNameType.AutoName;
+            inputData.AccountNameType = DAL.Core.Common.AccountNameType.Turkish;
 
             // Range is the logon segment left-padded to five digits, then a ten-digit serial.
             // Segment 7 gives "00007" + "0000000000" up to "00007" + "9999999999". A segment wider

@@ -3,9 +3,8 @@ using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Core;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.Report.Core;
-using Dorlevel.LogicalView;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Database;
 using Dorlevel.WCF;
@@ -26,16 +25,16 @@ namespace Dorlevel.IDM.Core.Accounting
 
         public override string ReportClassName
         {
-            get { return MFRMonthlySummaryI.ReportClassName; }
+            get { return Report.Core.Accounting.MONTHLY_SUMMARY; }
         }
 
         protected override void DoSetDefaultValues(IFDOfMonthlySummary inputData)
         {
-            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.CodeName;
+            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.Turkish;
             using (var svcClient = BllServiceFactory.CreateInstance<IPageBLLManager>())
             {
                 // The start month is read from the accounting module parameters on every call.
-                MUHAPRMDAL muhaprmDAL = svcClient.Channel.GetModuleParameter(LogonDetail.currentLogonDetail,MUH_PARAM.CLASSNAME) as MUHAPRMDAL;
+                MUHAPRMDAL muhaprmDAL = svcClient.Channel.GetModuleParameter(LogonDetail.currentLogonDetail,MUH_PARAM) as MUHAPRMDAL;
                 // A start month of zero or less, or of 12 or more, falls back to month 1.
                 inputData.BeginMonth = (muhaprmDAL.StartMonth <=0 || muhaprmDAL.StartMonth>=12)? 1 : muhaprmDAL.StartMonth;
             }

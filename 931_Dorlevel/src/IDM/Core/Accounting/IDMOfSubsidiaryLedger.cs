@@ -5,7 +5,7 @@ using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.IDM.Core.Accounting
 {
@@ -30,9 +30,9 @@ namespace Dorlevel.IDM.Core.Accounting
         /// </summary>
         protected override void DoSetDefaultValues(IFDOfSubsidiaryLedger inputData)
         {
-            inputData.AccountNameType = DAL.Core.Common.AccountNameType.AutoName;
+            inputData.AccountNameType = DAL.Core.Common.AccountNameType.Turkish;
 
-            inputData.DateVoucherIntervalType = DAL.Core.Common.DateVoucherIntervalType.DateIntervals;
+            inputData.DateVoucherIntervalType = DAL.Core.Common.DateVoucherIntervalType.VoucherDate;
             // Only the year of Today is used, so the bounds are always January 1 to December 31.
             inputData.VoucherDateLowerBound = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.VoucherDateUpperBound = new DateTime(DateTime.Today.Year, 12, 31);
@@ -41,7 +41,7 @@ namespace Dorlevel.IDM.Core.Accounting
 
             inputData.IncludeBranchesOrEntities = false;
             inputData.SumOnMonthCodeGrouping = true;
-            inputData.AccountFXType = DAL.Core.Accounting.AccountFXType.BothFXandMain;
+            inputData.AccountFXType = DAL.Core.Accounting.AccountFXType.OperationFX;
 
             // Accounts with a zero balance are listed by default.
             inputData.IncludeZeroBalance = true;

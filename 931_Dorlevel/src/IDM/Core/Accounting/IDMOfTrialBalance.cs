@@ -3,8 +3,7 @@ using Dorlevel.IDM.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Core;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.Report.Core;
-using Dorlevel.LogicalView;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.IDM.Core.Accounting
 {
@@ -21,7 +20,7 @@ namespace Dorlevel.IDM.Core.Accounting
 
         public override string ReportClassName
         {
-            get { return MFRTrialBalanceI.ReportClassName; }
+            get { return Report.Core.Accounting.TRIAL_BALANCE; }
         }
 
         protected override void DoSetDefaultValues(IFDOfTrialBalance inputData)
@@ -29,13 +28,13 @@ namespace Dorlevel.IDM.Core.Accounting
             // Defaults to the current calendar month. Months run from 1 to 12, so the byte
             // conversion cannot overflow.
             inputData.MonthCode = Convert.ToByte(DateTime.Now.Month);
-            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.CodeName;
+            inputData.AccountNameType = Dorlevel.DAL.Core.Common.AccountNameType.Turkish;
             inputData.IncludeBranchesOrEntities = false;
             inputData.PrintDifferenceAccounts = true;
-            inputData.AccountKind = Dorlevel.DAL.Core.Accounting.AccountKind.Both;
+            inputData.AccountKind = Dorlevel.DAL.Core.Accounting.AccountKind.None;
             // By default balances leave out previous-period figures, and accounts with a zero
             // balance are still listed.
-            inputData.AccountCalculationKind = Dorlevel.DAL.Core.Accounting.AccountCalculationKind.WithoutPrevious;
+            inputData.AccountCalculationKind = Dorlevel.DAL.Core.Accounting.AccountCalculationKind.Monthly;
             inputData.PrintStandardReportCaption = true;
             inputData.IncludeZeroBalance = true;
 

@@ -1,12 +1,9 @@
 namespace Dorlevel.BLL.Core.Statement
 {
-    using Dorlevel.Core.Statement.BLL;
     using Dorlevel.Core.Statement.DAL;
     using FinanceXBLL;
-    using Dorlevel.Server.BLL;
     using Dorlevel.DAL;
     using Dorlevel.DAL.Core.Statement;
-    using Dorlevel.Server.BLL.Core.Statement;
     using Dorlevel.Forerunner;
     using Dorlevel.Database;
     using Dorlevel.Core;

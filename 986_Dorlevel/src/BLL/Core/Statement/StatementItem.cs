@@ -138,7 +138,7 @@ namespace Dorlevel.BLL.Core.Statement
       //set description
       switch (this.StatementItemType)
       {
-        case StatementItemType.Customer:
+        case StatementItemType.CurrentAccount:
           // The lookup object is created by catalog key and disposed at the end of each block. The
           // name method is found by reflection. If it is missing, GetMethod returns null and the
           // call throws NullReferenceException; the same happens if the method returns null.
@@ -155,7 +155,7 @@ namespace Dorlevel.BLL.Core.Statement
             fItemRow["CLC_ACIKLAMA"] = lMethod.Invoke(lDM, new object[] { lIcode }).ToString();
           }
           break;
-        case StatementItemType.Account:
+        case StatementItemType.GeneralLedger:
           using (IDisposable lDM = TypeCaching.CreateDisposable(Dorlevel.Catalog.Catalogs.DM.Core.Accounting.MUPLAN))
           {
             var lMethod = lDM.GetType().GetMethod("GetAccountName");

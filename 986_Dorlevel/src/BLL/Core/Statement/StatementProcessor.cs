@@ -131,9 +131,9 @@ namespace Dorlevel.BLL.Core.Statement
 				// GetStatementId.
 				if (value != String.Empty)
 				{
-					// A StatementBLL is created and disposed on every non-empty assignment, so
+					// A DekoMasDM is created and disposed on every non-empty assignment, so
 					// setting SerialNo in a loop repeats the lookup each time.
-					using (Dorlevel.BLL.Core.Statement.StatementBLL statementBLL = new Dorlevel.BLL.Core.Statement.StatementBLL())
+					using (Dorlevel.DM.Core.Statement.DekoMasDM statementBLL = new Dorlevel.DM.Core.Statement.DekoMasDM())
 					{
 						// This goes through the StatementID setter rather than the field, so the
 						// looked-up voucher number is also copied into every line.

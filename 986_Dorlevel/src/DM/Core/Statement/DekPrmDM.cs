@@ -6,7 +6,6 @@ namespace Dorlevel.DM.Core.Statement
 	using Dorlevel.Database;
 	using Dorlevel.Core;
 	using Dorlevel.DAL.Core.Statement;
-	using Dorlevel.Database.Locking;
 	
 	/// <summary>
 	/// DekPrmValidator için implementation scriptleri eklenebilir.
@@ -30,7 +29,7 @@ namespace Dorlevel.DM.Core.Statement
 			base.DoBeforePost(dalObject);
             // In a Simple package, EntityId is forced to 1 on every post. This runs after the base
             // hook, so 1 replaces the 0 or entity code set for a new record.
-            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentPack.PMajorType == Dorlevel.Packages.PackageMajorVersionType.Simple)
+            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentPack.PMajorType == Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)
             {
                 dalObject.EntityId = 1;
             }

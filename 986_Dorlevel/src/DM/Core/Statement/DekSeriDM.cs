@@ -7,9 +7,7 @@ namespace Dorlevel.DM.Core.Statement
     using Dorlevel.Core;
     using Dorlevel.DAL.Core.Statement;
     using Dorlevel.Database;
-    using Dorlevel.Core.DiskStream;
     using Dorlevel.Packages.Globals;
-    using Dorlevel.Database.Locking;
 
     /// <summary>
     /// DekSeriDM için implementation scriptleri eklenebilir.

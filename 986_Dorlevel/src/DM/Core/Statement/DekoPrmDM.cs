@@ -6,7 +6,6 @@ namespace Dorlevel.DM.Core.Statement
 	using Dorlevel.Database;
 	using Dorlevel.Core;
 	using Dorlevel.DAL.Core.Statement;
-	using Dorlevel.Database.Locking;
 
 	/// <summary>
 	/// DekoPrmValidator için implementation scriptleri eklenebilir.

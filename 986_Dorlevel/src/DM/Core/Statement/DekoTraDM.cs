@@ -9,9 +9,7 @@ namespace Dorlevel.DM.Core.Statement
 	using Dorlevel.Core;
 	using Dorlevel.DAL.Core.Statement;
 	using Dorlevel.Database;
-	using Dorlevel.Core.DiskStream;
 	using Dorlevel.Packages.Globals;
-	using Dorlevel.Database.Locking;
 
     /// <summary>
     /// DekoTraDM için implementation scriptleri eklenebilir.
@@ -41,7 +39,7 @@ namespace Dorlevel.DM.Core.Statement
             // A new line starts as a debit account line. These defaults are set before the base
             // hook runs.
             persistObject.DebitCredit = Dorlevel.DAL.Core.Common.DebitCredit.Debit;
-            persistObject.StatementItemType = StatementItemType.dtAccount;
+            persistObject.StatementItemType = StatementItemType.GeneralLedger;
 			base.DoAfterNewRecord(persistObject);
 		}
 	}

@@ -6,6 +6,7 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.RCCommand;
 using System.Data;
 using Dorlevel.Core;
+using Dorlevel.Database;
 using Dorlevel.BLL.Core.Statement;
 using Dorlevel.DAL.Core;
 
@@ -63,7 +64,23 @@ namespace Dorlevel.DM.Core.Statement
     public int GetMasterKeyNo(int StatementId, string SerialNo)
     {
       // The branch value must be numeric; Convert.ToInt32 throws FormatException otherwise.
-      return GetIncKeyNo(Convert.ToInt32(Database.LogonDetail.currentLogonDetail.PackageSegmentValue), StatementId, SerialNo);
+      return GetIncKeyNo(Convert.ToInt32(Database.LogonDetail.currentLogonDetail.PackageSegmentValue), SerialNo, StatementId);
+    }
+
+    /// <summary>
+    /// Returns the INCKEYNO of the statement with this branch, serial and number, or 0 when there
+    /// is none.
+    /// </summary>
+    public int GetIncKeyNo(int BranchId, string SerialNo, int StatementId)
+    {
+      using (IRCDBCommand lDBCommand = (DBConnection.CreateCommand() as IRCDBCommand))
+      {
+        lDBCommand.CommandText = "SELECT INCKEYNO FROM TBLDEKOMAS WHERE SUBE_KODU = " + RCDBCoreLib.GetParam("BCODE") + " AND SERI_NO = " + RCDBCoreLib.GetParam("SNO") + " AND DEKONT_NO = " + RCDBCoreLib.GetParam("DNO");
+        lDBCommand.AddParameter("BCODE", DbType.Int32, BranchId);
+        lDBCommand.AddParameter("SNO", DbType.String, SerialNo);
+        lDBCommand.AddParameter("DNO", DbType.Int32, StatementId);
+        return lDBCommand.ExecuteScalarByDBField().AsInt32;
+      }
     }
 
     protected override DALBaseValidation<gtDAL> GetDALValidationInstance()
@@ -92,7 +109,7 @@ namespace Dorlevel.DM.Core.Statement
     {
       using (DekSeriDM lWFDM = new DekSeriDM())
       {
-        return lWFDM.CheckSerialNo(codeValue);
+        return lWFDM.CodeExists(codeValue);
       }
     }
   }

@@ -49,13 +49,13 @@ namespace Dorlevel.BLL.Core.RQ.Common
         {
             switch (type)
             {
-                case InvoiceUseType.Merchandise:
+                case InvoiceUseType.iutPurchaseRequisition:
                     return 12;
-                case InvoiceUseType.Costs:
+                case InvoiceUseType.iutPurchaseQuotation:
                     return 13;
-                case InvoiceUseType.OrderedMerchandise:
+                case InvoiceUseType.iutCustomerInquiry:
                     return 14;
-                case InvoiceUseType.Services:
+                case InvoiceUseType.iutCustomerQuotation:
                     return 15;
                 default:
                     return 12;
@@ -90,10 +90,10 @@ namespace Dorlevel.BLL.Core.RQ.Common
 
             switch (type)
             {
-                case InvoiceUseType.Merchandise: return 0;  //Tip 0'a denk geliyor.
-                case InvoiceUseType.Costs: return 1;        //Tip 1'e denk geliyor.
-                case InvoiceUseType.OrderedMerchandise: return 2;
-                case InvoiceUseType.Services: return 3;
+                case InvoiceUseType.iutPurchaseRequisition: return 0;  //Tip 0'a denk geliyor.
+                case InvoiceUseType.iutPurchaseQuotation: return 1;        //Tip 1'e denk geliyor.
+                case InvoiceUseType.iutCustomerInquiry: return 2;
+                case InvoiceUseType.iutCustomerQuotation: return 3;
                 default: return 0;
             }
         }

@@ -49,10 +49,10 @@ namespace Dorlevel.BLL.Core.Invoice.Common
         {
             switch (type)
             {
-                case InvoiceUseType.SalesInvoice   : return 0;
-                case InvoiceUseType.PurchasInvoice : return 1;
-                case InvoiceUseType.SalesWaybill   : return 2;
-                case InvoiceUseType.PurchasWaybill : return 3;
+                case InvoiceUseType.iutSaleInvoice   : return 0;
+                case InvoiceUseType.iutPurchaseInvoice : return 1;
+                case InvoiceUseType.iutSaleWayBill   : return 2;
+                case InvoiceUseType.iutPurchaseWayBill : return 3;
                 default                            : return 0;
             }
         }
@@ -80,13 +80,13 @@ namespace Dorlevel.BLL.Core.Invoice.Common
         {
             switch (type)
             {
-                case InvoiceUseType.SalesInvoice:
-                case InvoiceUseType.PurchasInvoice:
-                case InvoiceUseType.SalesWaybill:
-                case InvoiceUseType.PurchasWaybill:
+                case InvoiceUseType.iutSaleInvoice:
+                case InvoiceUseType.iutPurchaseInvoice:
+                case InvoiceUseType.iutSaleWayBill:
+                case InvoiceUseType.iutPurchaseWayBill:
                     return "FATUIRS";
-                case InvoiceUseType.PurchaseOrder:
-                case InvoiceUseType.PurchaseRequest:
+                case InvoiceUseType.iutPurchaseOrder:
+                case InvoiceUseType.iutPurchaseRequisition:
                     return "SIPAMAS";
                 default:
                     return "FATUIRS";
@@ -101,13 +101,13 @@ namespace Dorlevel.BLL.Core.Invoice.Common
         {
             switch (type)
             {
-                case InvoiceUseType.SalesInvoice:
-                case InvoiceUseType.SalesWaybill:
-                case InvoiceUseType.PurchaseOrder:
+                case InvoiceUseType.iutSaleInvoice:
+                case InvoiceUseType.iutSaleWayBill:
+                case InvoiceUseType.iutPurchaseOrder:
                     return true;
-                case InvoiceUseType.PurchasInvoice:
-                case InvoiceUseType.PurchasWaybill:
-                case InvoiceUseType.PurchaseRequest:
+                case InvoiceUseType.iutPurchaseInvoice:
+                case InvoiceUseType.iutPurchaseWayBill:
+                case InvoiceUseType.iutPurchaseRequisition:
                     return false;
                 default:
                     return true;

@@ -8,7 +8,6 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.Core.Order;
 using Dorlevel.DM.Core.B2B;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Resource.Common;
@@ -42,7 +41,7 @@ namespace Dorlevel.BLL.Core.B2B.Common
 
         /// <summary>
         /// Returns the head of a subquery ending in "WHERE"; the caller appends the condition. Only
-        /// tblStok and tblCari have one; other types give null.
+        /// InventoryFilter and CustomerFilter have one; other types give null.
         /// </summary>
         private static string GetCustomerInventoryFilterSQL(EnetFilterType filterType)
         {
@@ -51,10 +50,10 @@ namespace Dorlevel.BLL.Core.B2B.Common
             
                 switch (filterType)
                 {
-                    case EnetFilterType.tblStok:
+                    case EnetFilterType.InventoryFilter:
                         return " SELECT STOK_KODU FROM STOKANA WHERE ";                     
 
-                    case EnetFilterType.tblCari:
+                    case EnetFilterType.CustomerFilter:
                         return " SELECT CARI_KOD FROM CARIANA WHERE ";
 
                     default:
@@ -87,6 +86,26 @@ namespace Dorlevel.BLL.Core.B2B.Common
             }
             return filter;
 
+        }
+
+        /// <summary>
+        /// Runs a query kept in the portal settings (a restriction or an information message) and
+        /// returns its rows.
+        /// </summary>
+        public static DataTable GetDataTableBySql(string SQL)
+        {
+            using (SQLDataDM dm = new SQLDataDM())
+            {
+                return dm.GetDataTable(SQL);
+            }
+        }
+
+        private class SQLDataDM : Dorlevel.Database.DAL.NECOBasicDM
+        {
+            public DataTable GetDataTable(string SQL)
+            {
+                return Fill(SQL);
+            }
         }
 
         /// <summary>
@@ -150,7 +169,7 @@ namespace Dorlevel.BLL.Core.B2B.Common
 
             switch (filterType)
             {
-                case EnetUserType.tblCari:
+                case EnetUserType.Customer:
 
                     table = "CARIANA";
 
@@ -163,7 +182,7 @@ namespace Dorlevel.BLL.Core.B2B.Common
 
                     break;
 
-                case EnetUserType.tblKullanici:
+                case EnetUserType.User:
 
                     table = "KULLANP";
                     fillter = " KULLANICI_NO =" + B2BCommonBLL.CurrUserId;
@@ -256,14 +275,14 @@ namespace Dorlevel.BLL.Core.B2B.Common
         }
 
         /// <summary>
-        /// True when a customer (tblCari) restriction exists for the current logon.
+        /// True when a customer (CustomerFilter) restriction exists for the current logon.
         /// </summary>
         public bool CustomerFilterDefined()
         { 
             using(var srv = BllServiceFactory.CreateInstance<Dorlevel.WCF.WFDMService.IPageBLLManager>() )
             {
                 ENetKulKisitDAL filters = srv.Channel.GetModuleParameter(Dorlevel.Database.LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.B2B.ENETKULKISIT_DM) as ENetKulKisitDAL;
-                string filter = GetFilter(filters, EnetFilterType.tblCari);
+                string filter = GetFilter(filters, EnetFilterType.CustomerFilter);
                 if (RCCoreLib.NotAssigned(filter))
                 {
                     return false;

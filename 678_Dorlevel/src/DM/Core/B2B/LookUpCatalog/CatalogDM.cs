@@ -4,7 +4,6 @@ namespace Dorlevel.DM.Core.B2B.LookUpCatalog
     using Dorlevel.DAL.Common.LookUpCatalog;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.Database.SQLQuery.StorageTypes;
     using System;
     using System.Data;
 

@@ -11,11 +11,8 @@ using System.Data.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DALManager;
 using Dorlevel.Catalog;
-using Dorlevel.Database.BaseResource;
 using Dorlevel.NECO;
-using Dorlevel.DM.Core.B2B.DBUtility;
 
 namespace Dorlevel.DM.Core.B2B.LookUpCatalog
 {

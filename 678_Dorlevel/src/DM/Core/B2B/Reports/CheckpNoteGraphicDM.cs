@@ -7,13 +7,9 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.BLL.Core.B2B.Common;
-using Dorlevel.DAL.Core.B2B.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.Data.Core.B2B;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.B2B.Reports.Validator;
 using Dorlevel.Database;
-using Dorlevel.BLL.Core.Common.Validator;
 using System.Transactions;
 
 namespace Dorlevel.DM.Core.B2B.Reports
@@ -30,7 +26,7 @@ namespace Dorlevel.DM.Core.B2B.Reports
         /// </summary>
         private string GetCustomerFilter(string tableName)
         {
-            string workingString = B2BCommonBLL.GetUserFilterSQL(tableName, "SC_VERENK", EnetFilterType.Seller);
+            string workingString = B2BCommonBLL.GetUserFilterSQL(tableName, "SC_VERENK", EnetFilterType.CustomerFilter);
             string sqlString = string.Empty;
             if (!(workingString.Equals(string.Empty)))
             {

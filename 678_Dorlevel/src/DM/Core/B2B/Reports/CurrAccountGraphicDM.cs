@@ -28,8 +28,8 @@ namespace Dorlevel.DM.Core.B2B.Reports
             string s = "";
             // The customer filter is qualified with the CASABIT alias, while the inventory filter
             // gets no prefix and refers to STOK_KODU unqualified.
-            string customersFilter = BLL.Core.B2B.Common.B2BCommonBLL.GetUserFilterSQL("CASABIT", "CARI_KOD", EnetFilterType.Customer);
-            string inventoryFilter = BLL.Core.B2B.Common.B2BCommonBLL.GetUserFilterSQL("", "STOK_KODU", EnetFilterType.StokAna);
+            string customersFilter = BLL.Core.B2B.Common.B2BCommonBLL.GetUserFilterSQL("CASABIT", "CARI_KOD", EnetFilterType.CustomerFilter);
+            string inventoryFilter = BLL.Core.B2B.Common.B2BCommonBLL.GetUserFilterSQL("", "STOK_KODU", EnetFilterType.InventoryFilter);
             s += customersFilter.Equals(string.Empty) ? string.Empty : " AND " + customersFilter;
             s += inventoryFilter.Equals(string.Empty) ? string.Empty : " AND " + inventoryFilter;
             return s;
@@ -45,6 +45,14 @@ namespace Dorlevel.DM.Core.B2B.Reports
             if (columnName == null)
                 return columnName;
             return new string(columnName.Where(ch => char.IsLetterOrDigit(ch) || ch == '_').ToArray());
+        }
+
+        /// <summary>
+        /// The chosen criterion's member name is the CASABIT column it groups by.
+        /// </summary>
+        private string GetSafeColumnName(DisplayCriteria criteria)
+        {
+            return GetSafeColumnName(criteria.ToString());
         }
 
         /// <summary>
@@ -148,7 +156,7 @@ namespace Dorlevel.DM.Core.B2B.Reports
             DataTable ret = new DataTable("dtCurrAccountGraphic");
             List<BasicDBParameter> lstDBParams = new List<BasicDBParameter>();
 
-            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType.Equals(Dorlevel.Database.DataBaseType.MSSql))
+            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType.Equals(Dorlevel.Database.DataBaseType.MSSQL))
                 sb.Append("SELECT TOP 10 CASABIT." + GetSafeColumnName(idCurrAccountGraphic.Criteria) + " KRITER, ");
             else
                 sb.Append("SELECT CASABIT." + GetSafeColumnName(idCurrAccountGraphic.Criteria) + " KRITER, ");
@@ -203,7 +211,7 @@ namespace Dorlevel.DM.Core.B2B.Reports
             DataTable ret = new DataTable("dtCurrAccountGraphic");
             List<BasicDBParameter> lstDBParams = new List<BasicDBParameter>();
 
-            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType.Equals(Dorlevel.Database.DataBaseType.MSSql))
+            if (Dorlevel.Packages.Globals.RCGlobals.Current.CurrentDB.DType.Equals(Dorlevel.Database.DataBaseType.MSSQL))
                 sb.Append("SELECT TOP 10 CASABIT." + GetSafeColumnName(idCurrAccountGraphic.Criteria) + " KRITER, ");
             else
                 sb.Append("SELECT CASABIT." + GetSafeColumnName(idCurrAccountGraphic.Criteria) + " KRITER, ");

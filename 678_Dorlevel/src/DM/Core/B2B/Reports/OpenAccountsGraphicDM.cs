@@ -13,7 +13,6 @@ using Dorlevel.BLL.Core.B2B.Common;
 using Dorlevel.Database;
 using Dorlevel.DM.Core;
 using Dorlevel.Core;
-using Dorlevel.Database.BaseResource;
 using Dorlevel.DAL.Core.B2B;
 
 namespace Dorlevel.DM.Core.B2B.Reports
@@ -72,7 +71,7 @@ namespace Dorlevel.DM.Core.B2B.Reports
 
             string fieldName = "CASABIT." + inputData.Criteria.ToString();            
             string constraints = CreateConstraints(inputData);
-            string UserFilter = Dorlevel.BLL.Core.B2B.Common.B2BCommonBLL.GetUserFilterSQL("CAHAR", "CARI_KOD", EnetFilterType.User);
+            string UserFilter = Dorlevel.BLL.Core.B2B.Common.B2BCommonBLL.GetUserFilterSQL("CAHAR", "CARI_KOD", EnetFilterType.CustomerFilter);
 
             List<BasicDBParameter> SQLParameters = new List<BasicDBParameter>();
             StringBuilder SQL = new StringBuilder("");

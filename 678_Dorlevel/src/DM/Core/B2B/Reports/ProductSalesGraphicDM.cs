@@ -6,11 +6,9 @@ using Dorlevel.BLL.Core.B2B.Common;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.RCBroker;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Natbis.ServiceModel;
 using Dorlevel.Packages.Globals;
 
 namespace Dorlevel.DM.Core.B2B.Reports
@@ -50,7 +48,7 @@ namespace Dorlevel.DM.Core.B2B.Reports
             List<BasicDBParameter> dbParams = new List<BasicDBParameter>();
             StringBuilder strSql = new StringBuilder();
 
-            if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MsSql)
+            if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 strSql.Append("SELECT TOP 10 @DisplayCriteriaDBField KRITER, ");
             else if (RCGlobals.Current.CurrentDB.DType == DataBaseType.Oracle)
                 strSql.Append("SELECT @DisplayCriteriaDBField KRITER, ");
@@ -98,7 +96,7 @@ namespace Dorlevel.DM.Core.B2B.Reports
             string displayCriteria = "STSABIT." + inputData.Criteria.ToString();
             StringBuilder strSql = new StringBuilder();
 
-            if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MsSql)
+            if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 strSql.Append("SELECT TOP 10 @DisplayCriteriaDBField KRITER, ");
             else if (RCGlobals.Current.CurrentDB.DType == DataBaseType.Oracle)
                 strSql.Append("SELECT @DisplayCriteriaDBField KRITER, ");

@@ -4,13 +4,11 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.RCBroker;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database;
 using Dorlevel.BLL.Core.B2B.Common;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.Natbis.ServiceModel;
 using Dorlevel.Core;
 
 namespace Dorlevel.DM.Core.B2B.Reports
@@ -124,9 +122,9 @@ namespace Dorlevel.DM.Core.B2B.Reports
            string retVal = string.Empty;
            string strInventoryFilter = B2BCommonBLL.GetUserFilterSQL("STHAR",
                                                                              "STOK_KODU",
-                                                                             EnetFilterType.cariyeGoreStok);
+                                                                             EnetFilterType.InventoryFilter);
 
-           string strDescriptionFilter = B2BCommonBLL.GetUserFilterSQL("", "STHAR_ACIKLAMA", EnetFilterType.cariyeGoreCari);
+           string strDescriptionFilter = B2BCommonBLL.GetUserFilterSQL("", "STHAR_ACIKLAMA", EnetFilterType.CustomerFilter);
 
            retVal += strInventoryFilter.Equals(string.Empty) ? string.Empty : " AND " + strInventoryFilter;
            retVal += strDescriptionFilter.Equals(string.Empty) ? string.Empty : " AND " + strDescriptionFilter;
