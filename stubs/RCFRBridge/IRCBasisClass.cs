@@ -82,6 +82,7 @@ namespace RCFRBridge
         bool FindGrpVal(string GrpName, string KeyName);
         string get_Groups(int Index);
         string get_GrpStrValue(string GrpName, string KeyName);
+        void set_Value(string Key, string Value);
     }
 
     public interface IAccountRecord

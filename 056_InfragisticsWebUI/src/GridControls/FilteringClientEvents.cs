@@ -2,6 +2,7 @@ using System;
 using System.Web.UI;
 using System.ComponentModel;
 using System.Web;
+using Infragistics.Web.UI.Framework;
 
 
 namespace Infragistics.Web.UI.GridControls

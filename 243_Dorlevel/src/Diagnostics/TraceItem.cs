@@ -4,33 +4,32 @@ using System.Runtime.Serialization;
 namespace Dorlevel.Diagnostics
 {
     /// <summary>
-    /// Kind of a trace record; each member is its own bit so a filter can combine them.
+    /// Kind of a trace record; each member is its own bit so a filter can combine them, in the order of the
+    /// codes DBTraceValue stores.
     /// </summary>
     [Flags]
     [DataContract]
     public enum TraceItem
     {
         [EnumMember]
-        None = 0,
+        CommandText = 1,
         [EnumMember]
-        Exception = 1,
+        ObjectEvent = 2,
         [EnumMember]
-        CommandText = 2,
+        ObjectMethod = 4,
         [EnumMember]
-        CustomInfo = 4,
+        CustomInfo = 8,
         [EnumMember]
-        ObjectMethod = 8,
+        WCF = 16,
         [EnumMember]
-        ObjectEvent = 16,
+        WF = 32,
         [EnumMember]
-        WCF = 32,
+        Caching = 64,
         [EnumMember]
-        WF = 64,
+        AJM = 128,
         [EnumMember]
-        Caching = 128,
+        Report = 256,
         [EnumMember]
-        AJM = 256,
-        [EnumMember]
-        Report = 512
+        Exception = 512
     }
 }
