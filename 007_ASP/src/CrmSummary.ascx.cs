@@ -1,5 +1,5 @@
 using ASP;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Common;

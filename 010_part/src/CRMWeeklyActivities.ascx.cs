@@ -1,6 +1,6 @@
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;

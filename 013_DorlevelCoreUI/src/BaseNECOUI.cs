@@ -221,6 +221,15 @@ namespace Dorlevel.Core.UI
             get { return typeof(T); }
         }
 
+        /// <summary>
+        /// A screen without a business object of its own (lookups, report filters) has no catalog
+        /// name: empty. Screens that call their business layer override this with their catalog name.
+        /// </summary>
+        public override string BusinessObjectTypeName
+        {
+            get { return string.Empty; }
+        }
+
         public T NECOPOPS
         {
             get { return BaseTypeNECOPops as T; }

@@ -7,5 +7,8 @@ namespace Dorlevel.Core.UI
     /// </summary>
     public class DrawDynamicControlArgs : EventArgs
     {
+        public NECOPOPForInput POPObject { get; set; }
+        public string WebComponentUIKey { get; set; }
+        public bool Visible { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace Dorlevel.Core.UI
     {
         [System.Runtime.Serialization.EnumMember] None,
         [System.Runtime.Serialization.EnumMember] FindRecord,
-        [System.Runtime.Serialization.EnumMember] NewRecord
+        [System.Runtime.Serialization.EnumMember] NewRecord,
+        [System.Runtime.Serialization.EnumMember] Public
     }
 }

@@ -22,8 +22,10 @@ namespace Dorlevel.Core.UI
         private LanguageResource fLanguageResource;
         private CaptionResource fToolTipDescription;
         private int fOrderIndex;
-        private NDSType fNDSType;
+        private NDSType fNDSType = NDSType.None;
         private string fCodeID;
+        private POPForLookUps fLookUps = new POPForLookUps();
+        private bool fShowLookUpAsMultipleSelection;
 
         public NECOPOP()
         {
@@ -99,6 +101,46 @@ namespace Dorlevel.Core.UI
         {
             get { return fDateFormat; }
             set { fDateFormat = value; }
+        }
+
+        /// <summary>
+        /// Lookups that fill the field; the editor's return and description columns are taken by
+        /// their positions in this list. Starts empty, so lookups can be added at once.
+        /// </summary>
+        public POPForLookUps LookUps
+        {
+            get { return fLookUps; }
+            set { fLookUps = value; }
+        }
+
+        /// <summary>
+        /// The NECOPOPS map the field was added to.
+        /// </summary>
+        public NECOPOPS Owner
+        {
+            get { return fOwner; }
+        }
+
+        /// <summary>
+        /// Whether grids show the field without an editor; false unless set.
+        /// </summary>
+        public bool ReadOnly { get; set; }
+
+        /// <summary>
+        /// True when the field has at least one lookup.
+        /// </summary>
+        public bool UseLookUp
+        {
+            get { return fLookUps != null && fLookUps.Count > 0; }
+        }
+
+        /// <summary>
+        /// The lookup editor lets the user pick several values.
+        /// </summary>
+        public bool ShowLookUpAsMultipleSelection
+        {
+            get { return fShowLookUpAsMultipleSelection; }
+            set { fShowLookUpAsMultipleSelection = value; }
         }
     }
 }

@@ -6,9 +6,20 @@ namespace Dorlevel.Core.UI
     /// </summary>
     public abstract class NECOPOPForActions : NECOPOP
     {
+        private string fDataColumnName;
+
         protected NECOPOPForActions()
             : base()
         {
+        }
+
+        /// <summary>
+        /// Data column whose row value the action carries (e.g. as the code of its CodeID).
+        /// </summary>
+        public string DataColumnName
+        {
+            get { return fDataColumnName; }
+            set { fDataColumnName = value; }
         }
     }
 }

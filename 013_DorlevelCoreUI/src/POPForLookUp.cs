@@ -55,6 +55,15 @@ namespace Dorlevel.Core.UI
         {
         }
 
+        /// <summary>
+        /// The first column is the code column, the second (when given) the description column.
+        /// </summary>
+        public POPForLookUp(string lookUpUI, string[] returnColNames)
+            : this(lookUpUI, returnColNames != null && returnColNames.Length > 0 ? returnColNames[0] : null,
+                   returnColNames != null && returnColNames.Length > 1 ? returnColNames[1] : "")
+        {
+        }
+
         public string LookUpUI { get { return fLookUpUI; } }
         public string ReturnCodeColName { get { return fReturnCodeColName; } }
         public string ReturnDescColName { get { return fReturnDescColName; } }

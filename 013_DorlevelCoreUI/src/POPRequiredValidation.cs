@@ -9,5 +9,10 @@ namespace Dorlevel.Core.UI
             : base()
         {
         }
+
+        public override PopValidatorType PopValidatorType
+        {
+            get { return PopValidatorType.POPRequiredValidation; }
+        }
     }
 }

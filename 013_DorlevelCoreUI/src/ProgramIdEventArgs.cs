@@ -7,5 +7,17 @@ namespace Dorlevel.Core.UI
     /// </summary>
     public class ProgramIdEventArgs : EventArgs
     {
+        private int fProgramId;
+
+        /// <summary>
+        /// True once a handler has set ProgramId.
+        /// </summary>
+        public bool Handled { get; private set; }
+
+        public int ProgramId
+        {
+            get { return fProgramId; }
+            set { fProgramId = value; Handled = true; }
+        }
     }
 }

@@ -4,7 +4,7 @@ using Dorlevel.WEB.WebForms;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.API.Core;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 
 [BWFProgram(5)]

@@ -3,7 +3,7 @@
 // Cari Karşılıklı Borç Çeki Hesabı girişi yapmak için kullanılır.
 
 
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.TemelSet.TSB.Work;

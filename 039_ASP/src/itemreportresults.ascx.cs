@@ -19,7 +19,7 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.Web.UI.Forms;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Data;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Lorlato.BLL.Core.B2B;
 using Lorlato.Web.UI.B2B;
 using iTextSharp.text;

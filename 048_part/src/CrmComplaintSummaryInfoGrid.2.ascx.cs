@@ -1,5 +1,5 @@
 using System;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.POPS.Core.CRM;

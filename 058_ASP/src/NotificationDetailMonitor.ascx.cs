@@ -19,7 +19,7 @@ using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
 
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 [BWFCommonProgram]
 [BWFCommonModule]

@@ -9,7 +9,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.DBOperations;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 
 public delegate void SelectedIndexChangedHandler();
 

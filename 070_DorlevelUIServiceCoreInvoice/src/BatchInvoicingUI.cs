@@ -4,8 +4,6 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Database;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice.Common;
-using RCDALS;
-using RCSystem.XML;
 
 namespace Dorlevel.UIService.Core.Invoice
 {

@@ -1,9 +1,7 @@
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Core.LongOp;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Framework;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Common;
 using System.Collections.Generic;

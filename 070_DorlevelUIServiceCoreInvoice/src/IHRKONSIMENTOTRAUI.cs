@@ -1,6 +1,5 @@
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Core.LongOp;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Common;
 using System.Collections.Generic;

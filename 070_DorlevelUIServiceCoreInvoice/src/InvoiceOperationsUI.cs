@@ -7,7 +7,6 @@ using Dorlevel.Database;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using System;
-using Dorlevel.POPS.Core.Invoice.Operations.Order;
 
 namespace Dorlevel.UIService.Core.Invoice
 {

@@ -2,8 +2,6 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice.Common;
-using RCDALS;
-using RCSystem.XML;
 
 namespace Dorlevel.UIService.Core.Invoice
 {

@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
-using RCPOPS;
 using System.Collections.Generic;
 
 namespace Dorlevel.UIService.Core.Invoice

@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Common;
-using RCPOPS;
 using System.Collections.Generic;
 
 namespace Dorlevel.UIService.Core.Invoice

@@ -2,8 +2,6 @@ using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
-using RCDALS;
-using RCSystem.XML;
 
 namespace Dorlevel.UIService.Core.Invoice
 {

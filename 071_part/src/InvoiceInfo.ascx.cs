@@ -13,7 +13,7 @@ using Core = Dorlevel.WEB.WebForms.Core;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.Database;
-using Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Core;

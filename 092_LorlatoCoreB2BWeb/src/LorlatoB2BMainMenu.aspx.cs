@@ -1,13 +1,5 @@
 using System;
-using Dorlevel.Common.UI;
-using RCSystem.Extensions;
-using RCSystem.Filtering.Extensions;
-using RCSystem.Localization;
-using RCSystem.Menu;
-using RCSystem.Module;
-using RCSystem.Paging;
 using System.Web.UI;
-using RCSystem.WebSys.Extensions;
 using Dorlevel.Packages;
 using Lorlato.Web.UI.B2B;
 
@@ -33,7 +25,7 @@ namespace Lorlato.Core.B2B.Web
 
         protected override PackageType GetPackageType()
         {
-            return PackageType.FoundationCommon;
+            return PackageType.TEMELSET;
         }
 
 

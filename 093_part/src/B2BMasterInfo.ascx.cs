@@ -17,7 +17,7 @@ using Dorlevel.DAL.Core;
 using Dorlevel.BLL.Core;
 using Dorlevel.WEB;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WCF.WFDMService;
 using System.Web.UI.HtmlControls;
 using Infragistics.WebUI.WebDataInput;

@@ -8,7 +8,7 @@ using Dorlevel.Current;
 using Dorlevel.Data;
 using Dorlevel.WEB;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using System;
 using System.Collections;
 using System.Data;

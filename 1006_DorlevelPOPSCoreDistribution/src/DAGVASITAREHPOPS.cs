@@ -1,13 +1,4 @@
-using RCRD;
-using RCSystem;
-using Dorlevel.RC.Framework.Managed.RD;
-using Dorlevel.POPS.UI.CommonControls;
-using Dorlevel.RC.Framework.Managed.Core;
-using Dorlevel.RC.Framework.Managed.Common;
-using Dorlevel.RC.Framework.Managed.Security;
-using Dorlevel.Core.Enums;
 using Dorlevel.DAL.Core.Distribution;
-using RCUISys;
 
 namespace Dorlevel.POPS.Core.Distribution
 {

@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Collections.Generic;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Catalog.Resources.WebPartLanguages;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
 
@@ -51,7 +50,7 @@ namespace RCWebPart
             this.Controls.Clear();
 
             btn = new RCImgButton();
-            btn.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CustomImage;
+            btn.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             btn.CustomImageURL = fIsExpanded ? fCollapseImageUrl : fExpandImageUrl;
 
             btn.Text = RCWebPartLanguages.PROPERTYGRIDEDITPARTHEAD;

@@ -9,7 +9,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 namespace RCWebPart
 {

@@ -5,7 +5,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Catalog.Resources.WebPartLanguages;
 using Dorlevel.WEB.UI.Editors;
 
 namespace RCWebPart

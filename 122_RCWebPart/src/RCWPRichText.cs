@@ -10,7 +10,6 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebHtmlEditor;
-using Dorlevel.Catalog.Resources.WebPartLanguages;
 
 namespace RCWebPart
 {

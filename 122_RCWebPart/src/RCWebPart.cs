@@ -119,5 +119,30 @@ namespace RCWebPart
         {
             return this.Page.Request.QueryString.AllKeys.Contains("DesignMode");
         }
+
+        /// <summary>
+        /// The template user control the part sits in: its parents are searched first (parts are held by the web part
+        /// manager), then the whole page.
+        /// </summary>
+        protected Dorlevel.WEB.UI.TemplateUserControl FindTemplateUserControl()
+        {
+            for (Control c = this.Parent; c != null; c = c.Parent)
+                if (c is Dorlevel.WEB.UI.TemplateUserControl)
+                    return (Dorlevel.WEB.UI.TemplateUserControl)c;
+            return FindTemplateUserControl(this.Page);
+        }
+
+        private static Dorlevel.WEB.UI.TemplateUserControl FindTemplateUserControl(Control root)
+        {
+            if (root == null || root is Dorlevel.WEB.UI.TemplateUserControl)
+                return root as Dorlevel.WEB.UI.TemplateUserControl;
+            foreach (Control c in root.Controls)
+            {
+                Dorlevel.WEB.UI.TemplateUserControl t = FindTemplateUserControl(c);
+                if (t != null)
+                    return t;
+            }
+            return null;
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Catalog.Resources.WebPartLanguages;
 using System.ComponentModel.Design;
 
 namespace RCWebPart

@@ -7,18 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 
 namespace RCWebPart
 {
-    public enum CollapseBehavior
-    {
-        NoCollapse,
-        Collapse
-    }
-
-    public enum CollapseStyle
-    {
-        ContractNone,
-        ContractAll
-    }
-
     public class RCWebPartZone : WebPartZone
     {
         public UpdatePanel updatePanel;

@@ -11,7 +11,7 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.BWFPOP;
 using Dorlevel.BWFPOP.ControlUI;
 using Infragistics.WebUI.UltraWebToolbar;
-using Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Common;

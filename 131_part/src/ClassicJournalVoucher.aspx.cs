@@ -11,7 +11,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.POPS.Core.Accounting.Reports;
 using Dorlevel.UIService.Core.Accounting.Reports;
-using Dorlevel.Catalog.Catalogs.Code.Core.Account;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Account;
 using Dorlevel.WEB.WebForms.Core.Accounting.Common;
 
 [BWFProgram(220)]

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;

@@ -36,7 +36,7 @@ using Infragistics.WebUI.WebSchedule;
 using Infragistics.WebUI.WebCombo;
 using Dorlevel.WEB.UI.Extender;
 using Dorlevel.DAL.Core.PlaceTypes;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Db;

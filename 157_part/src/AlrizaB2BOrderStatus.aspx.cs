@@ -10,11 +10,11 @@ using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB;
 using System.Data;
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 using Dorlevel.WEB.GridView;
 using Dorlevel.WEB.MVCMessageBox;
 using NECOCatalog.Database.Business;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Common;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Common;
 
 [BWFProgram(1)]
 [BWFModule(44)]

@@ -4,7 +4,7 @@ using Dorlevel.Core;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.WEB;

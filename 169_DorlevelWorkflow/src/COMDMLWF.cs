@@ -1,11 +1,8 @@
 using System.Workflow.ComponentModel;
 using System.Workflow.Activities;
 using Dorlevel.Core;
-using Dorlevel.DAL.Docs;
-using Dorlevel.DAL.Document;
 using Dorlevel.DAL.Workplace;
 using Dorlevel.Workflow.Activities;
-using Dorlevel.DAL.Workplace.WI;
 
 namespace Dorlevel.Workflow
 {

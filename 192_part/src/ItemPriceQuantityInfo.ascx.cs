@@ -13,7 +13,7 @@ using Dorlevel.Core.MetaSys;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.OriginalDesign.UI.Common;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 
 [BWFProgram(16)]

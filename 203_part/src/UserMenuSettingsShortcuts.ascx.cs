@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.WEB.UI;

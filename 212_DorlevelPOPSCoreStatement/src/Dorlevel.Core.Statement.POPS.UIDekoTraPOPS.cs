@@ -46,31 +46,31 @@ namespace Dorlevel.POPS.Core.Statement
 			// This entry and the four after it are dynamic and carry a render rule for the
 			// Muhasebe40 package. The other keys here carry no render rule.
 			l_Pop.IsDynamicComponent = true;
-			l_Pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe40)));
+			l_Pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			l_Pop.LanguageResource = new LanguageResource(11, 1242);
 			this.Add("ISBRANCHDIFFERENTASSTRING", l_Pop);
          
 	      l_Pop = new NECOPOPForDAL();
 			l_Pop.IsDynamicComponent = true;
-			l_Pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe40)));
+			l_Pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			l_Pop.LanguageResource = new LanguageResource(11, 1295);
 			this.Add("EXPENSETYPEASSTRING", l_Pop);
 
 			l_Pop = new NECOPOPForDAL();
 			l_Pop.IsDynamicComponent = true;
-			l_Pop.RenderList .Add( new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe40)));
+			l_Pop.RenderList .Add( new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			l_Pop.LanguageResource = new LanguageResource(11, 1689);
 			this.Add("FXTLASSTRING", l_Pop);
 
 			l_Pop = new NECOPOPForDAL ();
 			l_Pop.IsDynamicComponent = true;
-			l_Pop.RenderList .Add( new POPRenderData(new POPPackageRender( PackageMajorVersionType.Muhasebe40)));
+			l_Pop.RenderList .Add( new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest)));
 			l_Pop.LanguageResource = new LanguageResource(11, 1619);
 			this.Add("VALUETOCHANGEASSTRING", l_Pop);
 
 			l_Pop = new NECOPOPForDAL();
 			l_Pop.IsDynamicComponent = true;
-			l_Pop.RenderList.Add( new POPRenderData(new POPPackageRender( PackageMajorVersionType.Muhasebe40)));
+			l_Pop.RenderList.Add( new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest)));
 			l_Pop.LanguageResource = new LanguageResource(11, 1616);
 			this.Add("BFORMSELECTEDASSTRING", l_Pop);
 

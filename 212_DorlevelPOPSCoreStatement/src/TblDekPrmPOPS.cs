@@ -41,7 +41,7 @@ namespace Dorlevel.POPS.Core.Statement
             // Rate fields are typed Decimal and have no lookup or code check. Each follows the
             // code field it is paired with.
             newPOP.LanguageResource = new Dorlevel.Core.LanguageResource(1871);
-            newPOP.NDSType = Dorlevel.Data.NDSType.Decimal;
+            newPOP.NDSType = Dorlevel.Data.NDSType.Amount;
             this.Add("STRate", newPOP);
 
             newPOP = new Dorlevel.Core.UI.NECOPOPForDAL();
@@ -55,7 +55,7 @@ namespace Dorlevel.POPS.Core.Statement
 
             newPOP = new Dorlevel.Core.UI.NECOPOPForDAL();
             newPOP.LanguageResource = new Dorlevel.Core.LanguageResource(1875);
-            newPOP.NDSType = Dorlevel.Data.NDSType.Decimal;
+            newPOP.NDSType = Dorlevel.Data.NDSType.Amount;
             this.Add("SFRate", newPOP);
         }
         

@@ -63,47 +63,47 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         // Every field given a POPPackageRender for N3H_301 is also marked IsDynamicComponent. Keep
         // the two settings together for fields shown only in that package edition.
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1689);
         this.Add("FXTLAsChar", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1616);
         this.Add("BFormSelectedAsChar", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 266);
-        // Reserved4 and Reserved5 are required and use FX3 like Amount, but they have no
+        // Reserved4 and Reserved5 are required and use Amount like Amount, but they have no
         // greater-than-zero rule.
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
-        pop.NDSType = Dorlevel.Data.NDSType.FX3;
+        pop.NDSType = Dorlevel.Data.NDSType.Amount;
         this.Add("Reserved4", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 269);
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
-        pop.NDSType = Dorlevel.Data.NDSType.FX3;
+        pop.NDSType = Dorlevel.Data.NDSType.Amount;
         this.Add("Reserved5", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 0);
         this.Add("EndAccBankOrInvUsedAsChar", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1242);
         this.Add("IsBranchDifferentAsChar", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1154);
         this.Add("NewBranchId", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1619);
         this.Add("ValuetoChangeAsByte", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1295);
         this.Add("ExpenseTypeAsByte", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
@@ -163,12 +163,12 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         // The required rule is added even though this field is rendered only for N3H_301.
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 611);
         this.Add("Reference", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 570);
         this.Add("CustomerReportCode", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
@@ -177,7 +177,7 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPCodeIDValidation(pop.CodeID)));
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 537);
         this.Add("Salesman", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
@@ -185,55 +185,54 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         this.Add("Description1", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1090);
         this.Add("Description2", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1091);
         this.Add("Description3", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1092);
         this.Add("Description4", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         // Amount is the only field that must be both present and greater than zero. VATAmount at
-        // the end uses the same FX3 format but has neither rule.
-        pop.NDSType = Dorlevel.Data.NDSType.FX3;
+        // the end uses the same Amount format but has neither rule.
+        pop.NDSType = Dorlevel.Data.NDSType.Amount;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 520);
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPDoubleGreaterThanZeroValidation()));
         this.Add("Amount", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
-        // VATRate uses NUMERIC rather than FX3, unlike the amount fields around it.
-        pop.NDSType = Dorlevel.Data.NDSType.NUMERIC;
+        pop.NDSType = Dorlevel.Data.NDSType.Amount;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1050);
         this.Add("VATRate", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
-        pop.NDSType = Dorlevel.Data.NDSType.FX3;
+        pop.NDSType = Dorlevel.Data.NDSType.Amount;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 0);
         this.Add("GeneralVAT", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
-        // Quantity uses the LONG format, so it is set apart from the FX3 and VISIBLEMONEY amount
-        // fields.
-        pop.NDSType = Dorlevel.Data.NDSType.LONG;
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
+        // Quantity uses no NDS format (None), so it is set apart from the Amount and CurAmount
+        // amount fields.
+        pop.NDSType = Dorlevel.Data.NDSType.None;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 338);
         this.Add("Quantity", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 576);
         this.Add("FXType", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
-        // FXAmount and VATFX use VISIBLEMONEY, not the FX3 format of Amount, GeneralVAT and
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
+        // FXAmount and VATFX use CurAmount, not the Amount format of Amount, GeneralVAT and
         // VATAmount.
-        pop.NDSType = Dorlevel.Data.NDSType.VISIBLEMONEY;
+        pop.NDSType = Dorlevel.Data.NDSType.CurAmount;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 577);
         this.Add("FXAmount", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
@@ -247,7 +246,7 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPCodeIDValidation(pop.CodeID)));
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1030);
         this.Add("ProjectCode", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
@@ -258,30 +257,30 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         pop.ValidationList.Add(new Dorlevel.Core.UI.POPValidationData(new Dorlevel.Core.UI.POPRequiredValidation()));
         pop.LookUps.Add(new Dorlevel.Core.UI.POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory.INV_STOKDP_CODE, "DEPO_KODU", "DEPO_ISMI"));
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         // This is the only caption whose first argument is 4; every other field in this method
         // uses 11.
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(4, 556);
         this.Add("DepotCode", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1314);
         this.Add("ExportRefID", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
-        pop.NDSType = Dorlevel.Data.NDSType.VISIBLEMONEY;
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
+        pop.NDSType = Dorlevel.Data.NDSType.CurAmount;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 0);
         this.Add("VATFX", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1302);
         this.Add("PNoteReportCode2", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
         pop.IsDynamicComponent = true;
-        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.N3H_301)));
+        pop.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
         // Uses the same lookup and code list as CustomerCode, but it is package-rendered and adds
         // the code check before the required check.
         pop.LookUps.Add(new Dorlevel.Core.UI.POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_MASTER_INFO, "CARI_KOD", "CARI_ISIM"));
@@ -291,7 +290,7 @@ public class TblDekoTraPOPS<gtDAL> : Dorlevel.Core.UI.NECOPOPS where gtDAL : Dor
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1673);
         this.Add("BFormCrrAccCode", pop);
         pop = new Dorlevel.Core.UI.NECOPOPForDAL();
-        pop.NDSType = Dorlevel.Data.NDSType.FX3;
+        pop.NDSType = Dorlevel.Data.NDSType.Amount;
         pop.LanguageResource = new Dorlevel.Core.LanguageResource(11, 262);
         this.Add("VATAmount", pop);
     }

@@ -65,7 +65,7 @@ namespace Dorlevel.WEB.UI.LookUp
 
         protected override Dorlevel.Packages.PackageType GetPackageType()
         {
-            return PackageType.LookUp;
+            return PackageType.TEMELSET;
         }
 
         protected override void OnInit(EventArgs e)

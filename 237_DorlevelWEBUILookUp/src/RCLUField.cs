@@ -1,4 +1,3 @@
-using Dorlevel.Core.Meta;
 using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.UltraWebToolbar;
 using Dorlevel.WEB.UI.Grid;
@@ -18,7 +17,7 @@ namespace Dorlevel.WEB.UI.LookUp
         private RCLUFldSortType fFldSort;
         private string fSearchText;
         private bool fReturnInResult = true;
-        private Core.LanguageResource fFldLanguageResource;
+        private Dorlevel.Core.LanguageResource fFldLanguageResource;
 
         public RCLUField(string _fldName, string _flddesc, Type _flddbtype)
         {
@@ -49,7 +48,7 @@ namespace Dorlevel.WEB.UI.LookUp
             get { return fFldDescription; }
         }
 
-        public Core.LanguageResource FldLanguageResource
+        public Dorlevel.Core.LanguageResource FldLanguageResource
         {
             get
             {
@@ -100,9 +99,9 @@ namespace Dorlevel.WEB.UI.LookUp
         public RCSortDirection SortTypetoDirection()
         {
             if (FldSort == RCLUFldSortType.fsortASC)
-                return RCSortDirection.asc;
+                return RCSortDirection.Ascending;
             else if (FldSort == RCLUFldSortType.fsortDESC)
-                return RCSortDirection.desc;
+                return RCSortDirection.Descending;
             else return RCSortDirection.notSet;
         }
 

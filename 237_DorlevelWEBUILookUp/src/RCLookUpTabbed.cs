@@ -8,7 +8,6 @@ using Infragistics.WebUI.UltraWebGrid;
 using System.Web.UI.WebControls;
 using System.Web.UI;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.WebSys;
 
 namespace Dorlevel.WEB.UI.LookUp
 {

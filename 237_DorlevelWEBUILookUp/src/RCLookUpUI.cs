@@ -12,7 +12,6 @@ using System.Security.Permissions;
 using System.ComponentModel.Design;
 using System.ComponentModel;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Collections;
 using Infragistics.WebUI.UltraWebToolbar;
 using Infragistics.WebUI.Shared;
 using Infragistics.WebUI.UltraWebGrid;
@@ -234,11 +233,11 @@ namespace Dorlevel.WEB.UI.LookUp
                             JSObjName() + ".CONST_TBLFldContainer='" + RCLookUpUI.CONST_TBLFldContainer + "';" +
                             JSObjName() + ".CONST_LUINF_KEYVALSEP='" + "=" + "';" +
                             JSObjName() + ".CONST_LUINF_SEP='" + ":" + "';" +
-                            JSObjName() + ".CONST_TABUI='" + RCLookupTabInfo.CONST_TABUI + "';" +
-                            JSObjName() + ".CONST_TABSPL='" + RCLookupTabInfo.CONST_TABSPL + "';" +
-                            JSObjName() + ".CONST_TABCOLS='" + RCLookupTabInfo.CONST_TABCOLS + "';" +
-                            JSObjName() + ".CONST_TABSEARCH='" + RCLookupTabInfo.CONST_TABSEARCH + "';" +
-                            JSObjName() + ".CONST_TABSORT='" + RCLookupTabInfo.CONST_TABSORT + "';" +
+                            JSObjName() + ".CONST_TABUI='" + RCLookupConsts.Tab_UI + "';" +
+                            JSObjName() + ".CONST_TABSPL='" + RCLookupConsts.Tab_Splitter + "';" +
+                            JSObjName() + ".CONST_TABCOLS='" + RCLookupConsts.Tab_ColList + "';" +
+                            JSObjName() + ".CONST_TABSEARCH='" + RCLookupConsts.Tab_Search + "';" +
+                            JSObjName() + ".CONST_TABSORT='" + RCLookupConsts.Tab_Sort + "';" +
                             JSObjName() + ".SetCodeFldName('" + LookupInfo.ReturnCodeColName + "');" +
                             JSObjName() + ".SetUIWinObjName('" + fOwnerWndRegName + "','" + LookupInfo.LookUpUI +"');";
 
@@ -347,8 +346,8 @@ namespace Dorlevel.WEB.UI.LookUp
 
             // Sort and Search hold items split by LU_ITEM_SEPARATOR, each a name and a value
             // joined by their own key-value separator.
-            string[] infoarry = fTabInfo.Sort.Split(RCLookupInfo.LU_ITEM_SEPARATOR);
-            List<string> namelist = new List<string>(RCWCCommon.Names(infoarry, RCLookupTabInfo.SORT_KEYVAL_SEPARATOR));
+            string[] infoarry = fTabInfo.Sort.Split(RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP);
+            List<string> namelist = new List<string>(RCWCCommon.Names(infoarry, RCLookupConsts.CONST_LUINF_INNERKEYVALSEP));
             return namelist.IndexOf(FldName) > -1;
 
         }
@@ -358,11 +357,11 @@ namespace Dorlevel.WEB.UI.LookUp
             if (RCCoreLib.NotAssigned(fTabInfo))
                 return RCLUField.RCLUFldSortType.fsortNone;
 
-            string[] infoarry = fTabInfo.Sort.Split(RCLookupInfo.LU_ITEM_SEPARATOR);
+            string[] infoarry = fTabInfo.Sort.Split(RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP);
             // Enum.Parse throws if the name is missing or its value is not a valid enum string, so
             // call this only after HasSortInfo.
             return (RCLUField.RCLUFldSortType)Enum.Parse(typeof(RCLUField.RCLUFldSortType)
-                                                        , RCWCCommon.ValueFromName(infoarry, FldName, RCLookupTabInfo.SORT_KEYVAL_SEPARATOR));
+                                                        , RCWCCommon.ValueFromName(infoarry, FldName, RCLookupConsts.CONST_LUINF_INNERKEYVALSEP));
 
         }
 
@@ -370,8 +369,8 @@ namespace Dorlevel.WEB.UI.LookUp
         {
             if (RCCoreLib.NotAssigned(fTabInfo))
                 return false;
-            string[] infoarry = fTabInfo.Search.Split(RCLookupInfo.LU_ITEM_SEPARATOR);
-            List<string> namelist = new List<string>(RCWCCommon.Names(infoarry, RCLookupTabInfo.SEARCH_KEYVAL_SEPARATOR));
+            string[] infoarry = fTabInfo.Search.Split(RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP);
+            List<string> namelist = new List<string>(RCWCCommon.Names(infoarry, RCLookupConsts.CONST_LUINF_INNERKEYVALSEP));
             return namelist.IndexOf(FldName) > -1;
         }
 
@@ -384,9 +383,9 @@ namespace Dorlevel.WEB.UI.LookUp
             if (!HasSearchInfo(FldName))
                 return RCLUField.RCLUFldSearchType.fsrcStartWN;
 
-            string[] infoarry = fTabInfo.Search.Split(RCLookupInfo.LU_ITEM_SEPARATOR);
+            string[] infoarry = fTabInfo.Search.Split(RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP);
             return (RCLUField.RCLUFldSearchType)Enum.Parse(typeof(RCLUField.RCLUFldSearchType)
-                                                        , RCWCCommon.ValueFromName(infoarry, FldName, RCLookupTabInfo.SEARCH_KEYVAL_SEPARATOR));
+                                                        , RCWCCommon.ValueFromName(infoarry, FldName, RCLookupConsts.CONST_LUINF_INNERKEYVALSEP));
 
         }
         
@@ -412,9 +411,9 @@ namespace Dorlevel.WEB.UI.LookUp
                     return RCLUField.RCLUFldSearchType.fsrcEqual;
             }
 
-            string[] infoarry = fTabInfo.Search.Split(RCLookupInfo.LU_ITEM_SEPARATOR);
+            string[] infoarry = fTabInfo.Search.Split(RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP);
             return (RCLUField.RCLUFldSearchType)Enum.Parse(typeof(RCLUField.RCLUFldSearchType)
-                                                        , RCWCCommon.ValueFromName(infoarry, lookupField.Fldname, RCLookupTabInfo.SEARCH_KEYVAL_SEPARATOR));
+                                                        , RCWCCommon.ValueFromName(infoarry, lookupField.Fldname, RCLookupConsts.CONST_LUINF_INNERKEYVALSEP));
 
         }
 
@@ -652,10 +651,10 @@ namespace Dorlevel.WEB.UI.LookUp
             {
                 // Each entry is the field name, a separator and the enum integer. Entries are
                 // joined with LU_ITEM_SEPARATOR and sent to the client object.
-                string sitem = item.Fldname + RCWCCommon.ALAN_KEYVAL_SEPARATOR + Convert.ToInt32(item.FldSort).ToString();
-                SortHdnFldValue = RCWCCommon.AddSfxStr(SortHdnFldValue, RCLookupInfo.LU_ITEM_SEPARATOR) + sitem;
-                sitem = item.Fldname + RCWCCommon.ALAN_KEYVAL_SEPARATOR + Convert.ToInt32(item.FldSearch).ToString();
-                SearchHdnFldValue = RCWCCommon.AddSfxStr(SearchHdnFldValue, RCLookupInfo.LU_ITEM_SEPARATOR) + sitem;
+                string sitem = item.Fldname + RCLookupConsts.CONST_LUINF_INNERKEYVALSEP + Convert.ToInt32(item.FldSort).ToString();
+                SortHdnFldValue = RCWCCommon.AddSfxStr(SortHdnFldValue, RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP) + sitem;
+                sitem = item.Fldname + RCLookupConsts.CONST_LUINF_INNERKEYVALSEP + Convert.ToInt32(item.FldSearch).ToString();
+                SearchHdnFldValue = RCWCCommon.AddSfxStr(SearchHdnFldValue, RCLookupConsts.CONST_LUINF_INNERKEYVALPAIRSEP) + sitem;
             }
 
             {
@@ -717,7 +716,7 @@ namespace Dorlevel.WEB.UI.LookUp
             fLUGrid.ForceBindToFirstPage = true;
             fLUGrid.FieldListOnDblClick = GetReturnFieldList(fLUGrid.ArgSeperator);
             fLUGrid.ReturnFldNameOnClientDblClick = true;
-            fLUGrid.EventOnDblClickEnter = RCGridEventOnDblClickEnter.Raise;
+            fLUGrid.EventOnDblClickEnter = RCGridEventOnDblClickEnter.gceClient;
             fLUGrid.ClientEventJSOnDblClickEnter = JSObjName() + ".RowDblClick";
             fLUGrid.ClientEventJSKeydownHandler = JSObjName() + ".KeyDown";
             fLUGrid.Tag = Index;
@@ -808,7 +807,7 @@ namespace Dorlevel.WEB.UI.LookUp
             fRCDS = new RCDataSource();
             fRCDS.ID = "LUPRCDS";
             fRCDS.PageSize = fPageSize;
-            fRCDS.AfterInitNavigation = DBNavigation.Move;
+            fRCDS.AfterInitNavigation = DBNavigation.First;
 
 
             fLUPUI = TypeCaching.CreateInstance(LookupInfo.LookUpUI);
@@ -827,7 +826,7 @@ namespace Dorlevel.WEB.UI.LookUp
             ExportDS.ID = "ExpDS";
             // The export source uses the same DM type as the paged source.
             ExportDS.PageSize = 0;
-            ExportDS.AfterInitNavigation = DBNavigation.Move;
+            ExportDS.AfterInitNavigation = DBNavigation.First;
             ExportDS.DMTypeName = fRCDS.DMTypeName;
 
             this.Controls.Add(ExportDS);
@@ -923,7 +922,7 @@ namespace Dorlevel.WEB.UI.LookUp
                         continue;
 
                     string ColDesc = Col.Caption;
-                    string fldResPath = LUP.LanguageResource;
+                    LanguageResource fldResPath = LUP.LanguageResource;
 
                     int AddedLUFIndex = AddLUField(Col.ColumnName, ColDesc, Col.DataType);
                     RCLUField addedLUField = fldlist[AddedLUFIndex];

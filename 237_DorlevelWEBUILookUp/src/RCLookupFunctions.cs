@@ -15,7 +15,7 @@ namespace Dorlevel.WEB.UI.LookUp
 
                 if (UIName.StartsWith(RCLookupConstants.SerializedDataPrefix))
                 {
-                    return (Core.Serialization.RCSerialization.DeSerializeObject(null,
+                    return (Dorlevel.Core.Serialization.RCSerialization.DeSerializeObject(null,
                             UIName.Replace(RCLookupConstants.SerializedDataPrefix, "")) as 
                             BaseNECOUI);
                 }

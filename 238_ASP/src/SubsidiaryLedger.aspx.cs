@@ -19,7 +19,7 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Core;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 
 [BWFProgram(106)]
 [BWFModule(12)]

@@ -22,7 +22,7 @@ using Dorlevel.Packages;
 using Dorlevel.DAL.Common;
 using Dorlevel.UIService.Common;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 
 /// <summary>
 /// Export page. It keeps the opener's settings and the exported bytes in ViewState across

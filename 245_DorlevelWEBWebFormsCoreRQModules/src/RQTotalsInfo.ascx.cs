@@ -11,7 +11,6 @@ using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.RQ;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.UIService.Core.RQ;
-using Dorlevel.PlugInService;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.WEB;
@@ -21,27 +20,9 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.DAL.Common;
 using Dorlevel.WEB.WebForms.Core.RQ.Common;
 using Dorlevel.Core;
-using Dorlevel.Core.RQ;
-using Dorlevel.Core.RQ.POPS;
 using Dorlevel.POPS.Core.RQ;
 using Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls;
-using Dorlevel.Core.Classes;
-using Dorlevel.WEB.WebForms.Core.RQ.Common.BaseBusinessMods;
-using Dorlevel.Core.RQ.ServicesUI.UIServiceParams;
-using Dorlevel.Core.RQ.DAOs;
-using Dorlevel.WEB.UI.PagePlugIns;
-using Dorlevel.WEB.WebForms.OPS.Core.Modules.Sys.WFPages;
-using Dorlevel.Core.RQ.ServicesUI.Interfaces;
-using Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Pages;
-using Dorlevel.Core.RQ.POPS.Base.Core.RQ;
 using Dorlevel.DAL;
-using Dorlevel.Core.RQ.ServicesUI;
-using Dorlevel.Core.RQ.POPS.Refl;
-using Dorlevel.Core.RQ.POPS.Base;
-using Dorlevel.WEB.WebForms.OPS.Common.RQ;
-using Dorlevel.Core.RQ.POPS.Base.Core.RQ.FATURA;
-using Dorlevel.Core.RQ.POPS.Base.Core.RQ.TEKLIF;
-using Dorlevel.Core.RQ.POPS.Core.RQ.TEKLIF;
 
 
 namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
@@ -169,7 +150,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
 
         public void SetMainPOPS(BaseNECOUI uiObject)
         {
-            this.ApplyAllPOPFunctions(false, (BaseNECOUI)uiObject);
+            RCControlContainerHelper.ApplyAllPOPFunctions(this, false, (BaseNECOUI)uiObject);
         }
 
         public void LoadUIData()
@@ -177,7 +158,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
             // Prepared again from the page container before navigating. This method does not rely
             // on the preparation done in DoFormLoad.
             RQWebHelper.PrepareDS(ActiveDataSource, Page as IRQContainer);
-            ActiveDataSource.Navigate(DBNavigation.SetForJoin);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
 
         public void SaveUIData()
@@ -185,7 +166,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
             // Same preparation as LoadUIData, so saving does not depend on a prior load in this
             // request.
             RQWebHelper.PrepareDS(ActiveDataSource, Page as IRQContainer);
-            ActiveDataSource.Navigate(DBNavigation.CorrectForOneRecordServer);
+            ActiveDataSource.Navigate(DBNavigation.SetData);
 
         }
 
@@ -194,7 +175,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
             // POP information is collected and applied before the table reaches the UI. This
             // matches SetMainPOPS but uses this control's own UIObject.
             CollectPOPInformation();
-            this.ApplyAllPOPFunctions(false, (BaseNECOUI)UIObject);
+            RCControlContainerHelper.ApplyAllPOPFunctions(this, false, (BaseNECOUI)UIObject);
             
             ActiveDataSource.SetDataTableToUI(dt);
         }

@@ -34,7 +34,7 @@ using Dorlevel.Resource.Common;
 using Dorlevel.Message;
 using Dorlevel.WEB.UI.WebPartInfra;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 [BWFProgram(60)]
 [BWFModule(42)]

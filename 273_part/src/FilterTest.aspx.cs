@@ -14,7 +14,7 @@ using Dorlevel.Packages;
 using Dorlevel.Database.Query;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.Database;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 
 [Dorlevel.WEB.UI.BWFCommonProgramAttribute("NPTemelSet_Test_FilterTest", "NPTemelSet.Test.FilterTest.Mdl_FormCaption", "NTEMELTANIMLAR")]

@@ -22,7 +22,7 @@ using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using System.Web.UI.WebControls;
 using System.Web.Security;
 using Dorlevel.Resources;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.Core.Print.PrintKeys;
 

@@ -4,7 +4,7 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.Data;
 using System.Data.SqlClient;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.WEB.UI.Common;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI.CustomForms;

@@ -6,7 +6,7 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.Cash;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 [BWFProgram(2)]
 [BWFModule(6)]

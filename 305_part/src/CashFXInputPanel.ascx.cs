@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.Core;
 using Dorlevel.Catalog.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Common;
 using Dorlevel.UIService.Common;

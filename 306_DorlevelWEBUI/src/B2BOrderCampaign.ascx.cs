@@ -128,7 +128,7 @@ namespace Dorlevel.WEB.UI
 
 		public void SaveUIData()
 		{
-			base.ActiveDataSource.Navigate(Database.DBNavigation.Modify);
+			base.ActiveDataSource.Navigate(Database.DBNavigation.Update);
 		}
 
 		public event OnGetPostDataTable OnDefaultData;

@@ -1,5 +1,4 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.POPS;
@@ -7,9 +6,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.POPS.Core.Accounting;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.IServices.Core.Common;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.IServices.Core.Accounting;
 
 namespace Dorlevel.UIService.Core.Accounting
 {

@@ -5,7 +5,6 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.Accounting;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.Core;
 
 namespace Dorlevel.UIService.Core.Accounting

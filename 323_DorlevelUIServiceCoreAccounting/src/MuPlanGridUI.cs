@@ -4,7 +4,6 @@ using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.POPS.Core.Accounting;
 using Dorlevel.Core;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.POPS;

@@ -5,9 +5,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.Accounting;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.Core;
-using Dorlevel.POPS.ObjectResolver.Core.Accounting;
 using Dorlevel.DAL.Core.Common;
 
 namespace Dorlevel.UIService.Core.Accounting

@@ -5,7 +5,6 @@ using Dorlevel.Core;
 using Dorlevel.POPS.Core.Accounting;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Catalog;
-using Dorlevel.Export;
 
 namespace Dorlevel.UIService.Core.Accounting
 {

@@ -6,7 +6,6 @@ using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Common.PackageSetting;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.Catalog;
 

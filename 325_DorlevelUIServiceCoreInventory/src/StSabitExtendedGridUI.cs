@@ -5,7 +5,6 @@ using Dorlevel.Core;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.PackageSetting;
 using Dorlevel.Packages;
 using Dorlevel.Catalog;
 
@@ -54,7 +53,7 @@ namespace Dorlevel.UIService.Core.Inventory
             // every enumeration, so the parameters are read again each time.
             get
             {
-                new POPPackageRenderUtil((PackageMajorVersionType)Parameters["Common.PackageMajorVersion"], PackageMinorVersionType.None);
+                new POPPackageRenderUtil((PackageMajorVersionType)Parameters["Common.PackageMajorVersion"], PackageMinorVersionType.Unknown);
 
                 // The two action columns come ahead of the code and name.
                 yield return NECOPOPS["SelectItem"];

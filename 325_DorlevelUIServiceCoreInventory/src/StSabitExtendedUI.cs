@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.PackageSetting;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.Catalog;
 

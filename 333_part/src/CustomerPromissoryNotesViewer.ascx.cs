@@ -20,7 +20,7 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.PopUp;
 using Dorlevel.WEB.UI.Query;
 using Dorlevel.WEB.UI.Json;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.Packages;
 

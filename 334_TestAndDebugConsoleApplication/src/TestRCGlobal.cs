@@ -14,7 +14,7 @@ public static class TestRCGlobal
             GetOnePackageInformation();
 
         Dorlevel.Packages.Globals.RCAppGlobal.AddPack(APP_ID,
-            Dorlevel.Packages.PackageType.Forerunner, pckInfo);
+            Dorlevel.Packages.PackageType.TEMELSET, pckInfo);
         Dorlevel.Packages.Globals.RCGlobals.SafeMakeGlobals();
     }
 
@@ -30,8 +30,8 @@ public static class TestRCGlobal
             bo.DBType.DServerName = @"dbhost.example\sql2005";
             bo.DBType.DUserName = "sa";
             bo.DBType.DBSegmentValue = 0;
-            bo.DBType.DType = Dorlevel.Database.DataBaseType.Sql2005;
-            bo.PackType.PType = Dorlevel.Packages.PackageType.Forerunner;
+            bo.DBType.DType = Dorlevel.Database.DataBaseType.MSSQL;
+            bo.PackType.PType = Dorlevel.Packages.PackageType.TEMELSET;
         bo.PackType.CustomerId = "17547";
         bo.PackType.MajorVersion=9;
         bo.PackType.MinorVersion=9;
@@ -43,7 +43,7 @@ public static class TestRCGlobal
     {
         Dorlevel.Database.LogonDetail ld =
             new Dorlevel.Database.LogonDetail(APP_ID,
-                Dorlevel.Packages.PackageType.Forerunner, "crmforerunner", "DORLEVEL",
+                Dorlevel.Packages.PackageType.TEMELSET, "crmforerunner", "DORLEVEL",
                 1, true);
 
 

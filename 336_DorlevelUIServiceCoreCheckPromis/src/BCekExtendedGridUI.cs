@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Database.AO;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;

@@ -1,5 +1,5 @@
 using System.Data.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Core.UI;
@@ -16,7 +16,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return DM.Core.CheckPromissoryNotes.UIBCEKExtendedDM;
+                return Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIBCEKExtendedDM;
             }
         }
 

@@ -1,4 +1,3 @@
-using Dorlevel.System;
 using Dorlevel.Core;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;

@@ -63,12 +63,12 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes
 
         /// <summary>
         /// True only when the package major version parameter equals
-        /// PackageMajorVersionType.Company. Unboxing throws if the stored value is null or not of
+        /// PackageMajorVersionType.pmvtLowest. Unboxing throws if the stored value is null or not of
         /// that enum type.
         /// </summary>
         public bool IsNetLite()
         {
-            return (PackageMajorVersionType)base.Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.Company;
+            return (PackageMajorVersionType)base.Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
         }
     }
 }

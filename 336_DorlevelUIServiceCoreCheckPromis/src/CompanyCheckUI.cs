@@ -1,6 +1,5 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Database.AO;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 
@@ -14,7 +14,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return DM.Core.CheckPromissoryNotes.CustomerCheckEDM;
+                return Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustomerCheckEDM;
             }
         }
 

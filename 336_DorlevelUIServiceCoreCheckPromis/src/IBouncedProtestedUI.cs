@@ -1,7 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.AO;
 using Dorlevel.Database.SQLQuery;
 
 namespace Dorlevel.UIService.Core.CheckPromissoryNotes

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Core.UI;
@@ -17,7 +17,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return DM.Core.CheckPromissoryNotes.UIMCEKExtendedDM;
+                return Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIMCEKExtendedDM;
             }
         }
 
@@ -33,7 +33,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return DM.Core.CheckPromissoryNotes.UIMCEKExtendedDM;
+                return Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIMCEKExtendedDM;
             }
         }
 

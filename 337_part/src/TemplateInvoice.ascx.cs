@@ -3,7 +3,7 @@ using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 using System.Linq;
 using System.Collections.Generic;

@@ -12,7 +12,7 @@ public partial class NMasterPages_Header : System.Web.UI.MasterPage
     /// These properties let pages reach the header image and notifier through Master, without
     /// FindControl.
     /// </summary>
-    public ImageHeader ihHeader
+    public NUserControls_ImageHeader ihHeader
     {
         get
         {

@@ -5,10 +5,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Dorlevel.Core;
+using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core;
+using static Dorlevel.WEB.WebForms.DualDataKeys.Core;
 
 
 [BWFModule(11)]
@@ -21,7 +22,7 @@ public partial class NPTemelSet_Statement_Statement : TSBusinessPage, System.Web
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Professional;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     protected override void DoAddManualLanguageResource()
     {
@@ -91,7 +92,7 @@ public partial class NPTemelSet_Statement_Statement : TSBusinessPage, System.Web
         {
             switch (FormOpenMode)
             {
-                case Dorlevel.Core.UI.FormOpenMode.LookupOpen:
+                case Dorlevel.Core.UI.FormOpenMode.FindRecord:
                     // Without a hashtable, nothing is activated and the default part stays.
                     if (RCCoreLib.Assigned(ht))
                     {

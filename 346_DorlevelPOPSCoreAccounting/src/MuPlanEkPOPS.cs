@@ -51,7 +51,7 @@ namespace Dorlevel.POPS.Core.Accounting
             // Each user-defined field is a dynamic component rendered under the v3 package rule.
             // Changing one block without the others makes the sixteen fields behave differently.
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             // The numeric fields set no MaxLength. Only the string fields below are capped at 35.
             Add("UserDefinedNumber1", pop);
@@ -59,43 +59,43 @@ namespace Dorlevel.POPS.Core.Accounting
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber2", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber3", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber4", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber5", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber6", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber7", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedNumber8", pop);
 
             //MUHASEBE => 545*	Kullanıcı Tanımlı E.Torlafen Alan 1
@@ -105,7 +105,7 @@ namespace Dorlevel.POPS.Core.Accounting
             pop.MaxLength = 35;
 
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("UserDefinedString1", pop);
 
@@ -113,49 +113,49 @@ namespace Dorlevel.POPS.Core.Accounting
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString2", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString3", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString4", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString5", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString6", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString7", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 545);
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("UserDefinedString8", pop);
         }
     }

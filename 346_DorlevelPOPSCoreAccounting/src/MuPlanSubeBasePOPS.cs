@@ -6,7 +6,6 @@ namespace Dorlevel.POPS.Core.Accounting
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
-    using Dorlevel.Data.Xml;
     using Dorlevel.DAL;
     using Dorlevel.DAL.Core;
     using Dorlevel.DAL.Core.Accounting;
@@ -63,7 +62,7 @@ namespace Dorlevel.POPS.Core.Accounting
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             // Amounts are Float, so a value such as 1250.75 is accepted.
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth1", popFor);
 
             #endregion CreditAmountMonth1
@@ -72,7 +71,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth2", popFor);
 
             #endregion CreditAmountMonth2
@@ -81,7 +80,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth3", popFor);
 
             #endregion CreditAmountMonth3
@@ -90,7 +89,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth4", popFor);
 
             #endregion CreditAmountMonth4
@@ -99,7 +98,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth5", popFor);
 
             #endregion CreditAmountMonth5
@@ -108,7 +107,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth6", popFor);
 
             #endregion CreditAmountMonth6
@@ -117,7 +116,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth7", popFor);
 
             #endregion CreditAmountMonth7
@@ -126,7 +125,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth8", popFor);
 
             #endregion CreditAmountMonth8
@@ -135,7 +134,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth9", popFor);
 
             #endregion CreditAmountMonth9
@@ -144,7 +143,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth10", popFor);
 
             #endregion CreditAmountMonth10
@@ -153,7 +152,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth11", popFor);
 
             #endregion CreditAmountMonth11
@@ -164,7 +163,7 @@ namespace Dorlevel.POPS.Core.Accounting
             // pattern.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth12", popFor);
 
             #endregion CreditAmountMonth12
@@ -175,7 +174,7 @@ namespace Dorlevel.POPS.Core.Accounting
             // accept the same format.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth1", popFor);
 
             #endregion DebitAmountMonth1
@@ -184,7 +183,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth2", popFor);
 
             #endregion DebitAmountMonth2
@@ -193,7 +192,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth3", popFor);
 
             #endregion DebitAmountMonth3
@@ -202,7 +201,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth4", popFor);
 
             #endregion DebitAmountMonth4
@@ -211,7 +210,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth5", popFor);
 
             #endregion DebitAmountMonth5
@@ -220,7 +219,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth6", popFor);
 
             #endregion DebitAmountMonth6
@@ -229,7 +228,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth7", popFor);
 
             #endregion DebitAmountMonth7
@@ -238,7 +237,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth8", popFor);
 
             #endregion DebitAmountMonth8
@@ -247,7 +246,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth9", popFor);
 
             #endregion DebitAmountMonth9
@@ -256,7 +255,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth10", popFor);
 
             #endregion DebitAmountMonth10
@@ -265,7 +264,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth11", popFor);
 
             #endregion DebitAmountMonth11
@@ -274,7 +273,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Float;
+            popFor.NDSType = NDSType.Amount;
             this.Add("DebitAmountMonth12", popFor);
 
             #endregion DebitAmountMonth12
@@ -285,7 +284,7 @@ namespace Dorlevel.POPS.Core.Accounting
             // fit this type.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth1", popFor);
 
             #endregion CreditQuantityMonth1
@@ -294,7 +293,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth2", popFor);
 
             #endregion CreditQuantityMonth2
@@ -303,7 +302,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth3", popFor);
 
             #endregion CreditQuantityMonth3
@@ -312,7 +311,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth4", popFor);
 
             #endregion CreditQuantityMonth4
@@ -321,7 +320,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth5", popFor);
 
             #endregion CreditQuantityMonth5
@@ -330,7 +329,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth6", popFor);
 
             #endregion CreditQuantityMonth6
@@ -339,7 +338,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth7", popFor);
 
             #endregion CreditQuantityMonth7
@@ -348,7 +347,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth8", popFor);
 
             #endregion CreditQuantityMonth8
@@ -357,7 +356,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth9", popFor);
 
             #endregion CreditQuantityMonth9
@@ -366,7 +365,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth10", popFor);
 
             #endregion CreditQuantityMonth10
@@ -375,7 +374,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth11", popFor);
 
             #endregion CreditQuantityMonth11
@@ -384,7 +383,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("CreditQuantityMonth12", popFor);
 
             #endregion CreditQuantityMonth12
@@ -394,7 +393,7 @@ namespace Dorlevel.POPS.Core.Accounting
             // Debit quantities mirror the credit quantities, also Int, across months 1 to 12.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth1", popFor);
 
             #endregion DebitQuantityMonth1
@@ -403,7 +402,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth2", popFor);
 
             #endregion DebitQuantityMonth2
@@ -412,7 +411,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth3", popFor);
 
             #endregion DebitQuantityMonth3
@@ -421,7 +420,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth4", popFor);
 
             #endregion DebitQuantityMonth4
@@ -430,7 +429,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth5", popFor);
 
             #endregion DebitQuantityMonth5
@@ -439,7 +438,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth6", popFor);
 
             #endregion DebitQuantityMonth6
@@ -448,7 +447,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth7", popFor);
 
             #endregion DebitQuantityMonth7
@@ -457,7 +456,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth8", popFor);
 
             #endregion DebitQuantityMonth8
@@ -466,7 +465,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth9", popFor);
 
             #endregion DebitQuantityMonth9
@@ -475,7 +474,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth10", popFor);
 
             #endregion DebitQuantityMonth10
@@ -484,7 +483,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth11", popFor);
 
             #endregion DebitQuantityMonth11
@@ -493,7 +492,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            popFor.NDSType = NDSType.Int;
+            popFor.NDSType = NDSType.None;
             this.Add("DebitQuantityMonth12", popFor);
 
             #endregion DebitQuantityMonth12
@@ -533,7 +532,7 @@ namespace Dorlevel.POPS.Core.Accounting
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.OrderIndex = 6;
-            popFor.NDSType = NDSType.Bool;
+            popFor.NDSType = NDSType.None;
             this.Add("ReservedFloat1", popFor);
 
             #endregion ReservedFloat1
@@ -543,7 +542,7 @@ namespace Dorlevel.POPS.Core.Accounting
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.OrderIndex = 7;
-            popFor.NDSType = NDSType.Bool;
+            popFor.NDSType = NDSType.None;
             this.Add("ReservedFloat2", popFor);
 
             #endregion ReservedFloat2
@@ -553,7 +552,7 @@ namespace Dorlevel.POPS.Core.Accounting
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.OrderIndex = 8;
-            popFor.NDSType = NDSType.Bool;
+            popFor.NDSType = NDSType.None;
             this.Add("ReservedFloat3", popFor);
 
             #endregion ReservedFloat3
@@ -563,7 +562,7 @@ namespace Dorlevel.POPS.Core.Accounting
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.OrderIndex = 9;
-            popFor.NDSType = NDSType.Bool;
+            popFor.NDSType = NDSType.None;
             this.Add("ReservedFloat4", popFor);
 
             #endregion ReservedFloat4
@@ -573,7 +572,7 @@ namespace Dorlevel.POPS.Core.Accounting
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.OrderIndex = 10;
-            popFor.NDSType = NDSType.Bool;
+            popFor.NDSType = NDSType.None;
             this.Add("ReservedFloat5", popFor);
 
             #endregion ReservedFloat5

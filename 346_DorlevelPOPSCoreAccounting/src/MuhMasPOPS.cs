@@ -6,7 +6,6 @@ namespace Dorlevel.POPS.Core.Accounting
     using Dorlevel.Catalog;
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
-    using Dorlevel.Data.Xml;
     using Dorlevel.DAL.Core;
     using Dorlevel.DAL.Core.Accounting;
 

@@ -1,13 +1,14 @@
 using System;
 using System.Web.UI.WebControls;
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.Code.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
 using Dorlevel.POPS.Common;
 
 namespace Dorlevel.POPS.Core.Accounting
@@ -46,7 +47,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("DiffVouch", new NECOPOPForDAL()
@@ -55,7 +56,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("QuantitySkip", new NECOPOPForDAL()
@@ -64,7 +65,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -74,7 +75,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -84,7 +85,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -94,7 +95,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -104,7 +105,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -114,7 +115,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -126,7 +127,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             // This shares label 554 with RefType. It also has no IsDynamicComponent or RenderList,
@@ -143,7 +144,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Cref2", new NECOPOPForDAL()
@@ -152,7 +153,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Cref3", new NECOPOPForDAL()
@@ -161,7 +162,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Cref4", new NECOPOPForDAL()
@@ -170,7 +171,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Cref5", new NECOPOPForDAL()
@@ -179,7 +180,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -193,7 +194,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 561),
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 CodeID = Account.ACCOUNT_CODE,
                 ValidationList =
@@ -203,7 +204,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("CashPayment", new NECOPOPForDAL()
@@ -211,7 +212,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 562),
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 CodeID = Account.ACCOUNT_CODE,
                 ValidationList =
@@ -221,7 +222,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -231,7 +232,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1896),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -241,7 +242,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1897),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption3", new NECOPOPForDAL()
@@ -250,7 +251,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1898),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption4", new NECOPOPForDAL()
@@ -259,7 +260,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1899),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -273,7 +274,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1900),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption10", new NECOPOPForDAL()
@@ -282,7 +283,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1901),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption11", new NECOPOPForDAL()
@@ -291,7 +292,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1902),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption12", new NECOPOPForDAL()
@@ -300,7 +301,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1903),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -310,7 +311,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1904),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption6", new NECOPOPForDAL()
@@ -319,7 +320,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1905),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption7", new NECOPOPForDAL()
@@ -328,7 +329,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1906),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption8", new NECOPOPForDAL()
@@ -337,7 +338,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1907),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -347,7 +348,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1908),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption14", new NECOPOPForDAL()
@@ -356,7 +357,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1909),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption15", new NECOPOPForDAL()
@@ -365,7 +366,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1910),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("Caption16", new NECOPOPForDAL()
@@ -374,7 +375,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1911),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -386,7 +387,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 548),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("BatchMethodApplication", new NECOPOPForDAL()
@@ -395,7 +396,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1523),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("InfProfitOrLoss", new NECOPOPForDAL()
@@ -404,7 +405,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 2208),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("MonthlyYearly", new NECOPOPForDAL()
@@ -413,7 +414,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 2209),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             // The range is 0 to 365 inclusive as integers. MaxLength 3 matches the width of 365. A
@@ -429,7 +430,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 },
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -443,7 +444,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1548),
                 LookUps = 
                 {
-                    new POPForLookUp(KUR_LU.Index,KUR_LU.SIRA,KUR_LU.ISIM)
+                    new POPForLookUp(KUR_LU,"SIRA","ISIM")
                 },
                 ValidationList =
                 {
@@ -451,7 +452,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 },
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("RateFXType", new NECOPOPForDAL()
@@ -461,7 +462,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1530),
                 LookUps = 
                 {
-                    new POPForLookUp(KUR_LU.Index,KUR_LU.SIRA,KUR_LU.ISIM)
+                    new POPForLookUp(KUR_LU,"SIRA","ISIM")
                 },
                 ValidationList =
                 {
@@ -469,7 +470,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 },
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             // Unlike CountYearDay, this field has no range check and no MaxLength, so any value
@@ -480,7 +481,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1478),
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("InfAccCredit", new NECOPOPForDAL()
@@ -490,7 +491,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1500),
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 ValidationList =
                 {
@@ -498,7 +499,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 },
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             // Same account lookup and check as InfAccCredit. The property order differs, but the
@@ -509,7 +510,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 1499),
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 ValidationList =
                 {
@@ -518,7 +519,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
@@ -528,7 +529,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 CodeID = Account.ACCOUNT_CODE,
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 ValidationList =
                 {
@@ -537,7 +538,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             this.Add("ConvExpense", new NECOPOPForDAL()
@@ -546,7 +547,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 CodeID = Account.ACCOUNT_CODE,
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 ValidationList =
                 {
@@ -555,12 +556,12 @@ namespace Dorlevel.POPS.Core.Accounting
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.Core))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
 
             // The only check is the required rule, so an empty value fails and zero or negative
-            // amounts are not stopped here. NDSType.Money gives the field money formatting.
+            // amounts are not stopped here. NDSType.Amount gives the field money formatting.
             this.Add("MaxRoundTotal", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(12, 1864),
@@ -568,7 +569,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 {
                     new POPValidationData(new POPRequiredValidation(),PageNames.AccountingParameters)
                 },
-                NDSType = NDSType.Money
+                NDSType = NDSType.Amount
             });
             // This field has a label only: no lookup, check or package rule.
             this.Add("RoundMethod", new NECOPOPForDAL()
@@ -582,7 +583,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 514),
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 CodeID = Account.ACCOUNT_CODE,
                 ValidationList =
@@ -595,7 +596,7 @@ namespace Dorlevel.POPS.Core.Accounting
                 LanguageResource = new LanguageResource(12, 515),
                 LookUps =
                 {
-                    new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                    new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                 },
                 CodeID = Account.ACCOUNT_CODE,
                 ValidationList =
@@ -614,7 +615,7 @@ namespace Dorlevel.POPS.Core.Accounting
                     LanguageResource = new LanguageResource(12, 2227 + (i-1)),
                     LookUps =
                     {
-                        new POPForLookUp(ACCOUNT_CODE.Index,ACCOUNT_CODE.HESAP_KODU,ACCOUNT_CODE.HS_ADI)
+                        new POPForLookUp(ACCOUNT_CODE,"HESAP_KODU","HS_ADI")
                     },
                     CodeID = Account.ACCOUNT_CODE,
                     ValidationList =

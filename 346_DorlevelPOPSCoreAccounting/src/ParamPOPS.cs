@@ -29,7 +29,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
                 // Caption IDs run in sequence. Levels1 uses 2217 and Levels10 uses 2226, so
                 // raising the loop limit needs caption 2227 onward.
-                popLevels.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 2217 + (i - 1));
+                popLevels.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 2217 + (i - 1));
 
                 Add("Levels" + i.ToString(), popLevels);
             }
@@ -38,13 +38,13 @@ namespace Dorlevel.POPS.Core.Accounting
             popHES_SEV_SAB = new NECOPOPForDAL();
 
             // HES_SEV_SAB has a caption but no range check.
-            popHES_SEV_SAB.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 551);
+            popHES_SEV_SAB.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 551);
             Add("HES_SEV_SAB", popHES_SEV_SAB);
 
             NECOPOPForDAL popHS_SEV;
             popHS_SEV = new NECOPOPForDAL();
 
-            popHS_SEV.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 553);
+            popHS_SEV.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 553);
             // The allowed range is 1 to 10, the same upper limit as the number of level fields
             // above. It is checked in the same validation group.
             popHS_SEV.ValidationList.Add(new POPValidationData(new POPRangeValidation("1", "10", ValidationDataType.Integer), "AccountingParameters"));

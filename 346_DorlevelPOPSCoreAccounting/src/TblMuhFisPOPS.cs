@@ -132,7 +132,7 @@ namespace Dorlevel.POPS.Core.Accounting
 				},
 
 				IsDynamicComponent = true,
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
             });
 
 			#endregion
@@ -151,7 +151,7 @@ namespace Dorlevel.POPS.Core.Accounting
 				LookUps = { new POPForLookUp(LookUp.ACC_PROJECT_MUAVIN_CODE, "PROJE_KODU", "PROJE_ACIKLAMA") },
 
 				IsDynamicComponent = true,
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) },
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) },
 
 				CodeID = Code.PROJECT_CODE_MUAVIN,
 
@@ -173,7 +173,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
 				OrderIndex = 15,
 
-				NDSType = NDSType.Int32
+				NDSType = NDSType.None
 			});
 
 			#endregion
@@ -219,7 +219,7 @@ namespace Dorlevel.POPS.Core.Accounting
 				LanguageResource = new LanguageResource(12, 632),
 				OrderIndex = 19,
 
-				NDSType = NDSType.Decimal,
+				NDSType = NDSType.Amount,
 
 				ValidationList =
 				{
@@ -311,7 +311,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
 				IsDynamicComponent = true,
 
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) },
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) },
 			});
 
 			#endregion
@@ -325,9 +325,9 @@ namespace Dorlevel.POPS.Core.Accounting
 
 				IsDynamicComponent = true,
 
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) },
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) },
 
-				NDSType = NDSType.String
+				NDSType = NDSType.None
 			});
 
 			#endregion
@@ -341,7 +341,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
 				IsDynamicComponent = true,
 
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) },
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) },
 			});
 
 			#endregion
@@ -353,11 +353,11 @@ namespace Dorlevel.POPS.Core.Accounting
 			{
 				LanguageResource = new LanguageResource(12, 1374),
 
-				NDSType = NDSType.BrutalDecimal,
+				NDSType = NDSType.Amount,
 
 				IsDynamicComponent = true,
 
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
             });
 
 			#endregion
@@ -391,7 +391,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
                 IsDynamicComponent = true,
 
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
             });
             #endregion
 

@@ -7,7 +7,6 @@ namespace Dorlevel.POPS.Core.Accounting
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
-    using Dorlevel.Data.Xml;
     using Dorlevel.DAL;
     using Dorlevel.DAL.Core;
     using Dorlevel.DAL.Core.Accounting;

@@ -1,6 +1,6 @@
 using System;
 
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;

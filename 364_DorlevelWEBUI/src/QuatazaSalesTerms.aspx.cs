@@ -165,7 +165,7 @@ namespace Dorlevel.WEB.UI
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-      return Dorlevel.Packages.PackageType.CLIENT;
+      return Dorlevel.Packages.PackageType.TEMELSET;
     }
 }
 }

@@ -16,7 +16,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.RCWEBCoreLib;
+using static Dorlevel.WEB.RCWEBCoreLib;
 using Dorlevel.WEB.Session.SLP;
 using Dorlevel.Localization;
 using Dorlevel.Core;
@@ -118,9 +118,9 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
 
     private void PasswordChanged()
     {
-        // The saved result is still PasswordRenewalRequired. It is switched to LoginSuccess before
+        // The saved result is still ChangePassword. It is switched to OK before
         // validating, and GetPageLogonDetail then stops building from the saved info.
-        LoginInfo.Result = LoginResult.LoginSuccess;
+        LoginInfo.Result = LoginResult.OK;
         this.ValidateUser(DeleteLogin, LoginInfo);
     }
 
@@ -163,7 +163,7 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
         LoginInfoDAL loginInfo = base.UIObject.CheckLogin(this.PrepareTemporaryLogonDetail(), rcTxtUserName.Text, rcTxtPassword.Text);
         switch (loginInfo.Result)
         {
-            case LoginResult.LoginSuccess:
+            case LoginResult.OK:
                 // When SLP already holds logon details, Membership.ValidateUser is skipped and the
                 // logon is prepared directly.
                 if (SLP.Count > 0)
@@ -171,7 +171,7 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
                 else
                     this.ValidateUser(DelLogin, loginInfo);
                 break;
-            case LoginResult.PasswordRenewalRequired:
+            case LoginResult.ChangePassword:
                 // The result and the delete flag are kept in ViewState. PasswordChanged runs on a
                 // later postback and needs both to finish the sign-in.
                 SaveLoginInfo(loginInfo, DelLogin);
@@ -250,7 +250,7 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
 
     private LogonDetail PrepareRealLogonDetail(LoginInfoDAL LoginResult)
     {
-        LogonDetail rLoginDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.Main, rcCmbCompany.SelectedItem.Value, rcTxtUserName.Text,
+        LogonDetail rLoginDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.TEMELSET, rcCmbCompany.SelectedItem.Value, rcTxtUserName.Text,
                                                    LoginResult.UserId, LoginResult.IsAdminUser);
         rLoginDetail.UserGrpId = LoginResult.GroupId;
         // A branch must be selected and its value must be numeric, or this throws.
@@ -264,12 +264,12 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
 
     private LogonDetail PrepareTemporaryLogonDetail()
     {
-        LogonDetail rLoginDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.Main, rcCmbCompany.SelectedItem.Value, rcTxtUserName.Text,
+        LogonDetail rLoginDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.TEMELSET, rcCmbCompany.SelectedItem.Value, rcTxtUserName.Text,
                                                     5, false);
         rLoginDetail.UserGrpId = -1;
         rLoginDetail.PackageSegmentValue = System.Convert.ToInt32(rcCmbBranch.SelectedItem.Value);
         rLoginDetail.Session.RightToLeft = false;
-        rLoginDetail.Session.Culture = DorlevelCultureType.en_US;
+        rLoginDetail.Session.Culture = DorlevelCultureType.English;
         return rLoginDetail;
     }
 
@@ -306,12 +306,12 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
     {
         // While a password renewal is pending, page requests run under the user's real logon
         // detail.
-        if (RCCoreLib.Assigned(LoginInfo) && LoginInfo.Result == LoginResult.PasswordRenewalRequired)
+        if (RCCoreLib.Assigned(LoginInfo) && LoginInfo.Result == LoginResult.ChangePassword)
             return PrepareRealLogonDetail(LoginInfo);
         else
         {
             // Placeholder company and user values are used until a company is chosen.
-            LogonDetail rLoginDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.Main, (RCCoreLib.Assigned(rcCmbCompany.SelectedItem) && rcCmbCompany.SelectedItem.Value != string.Empty) ? rcCmbCompany.SelectedItem.Value : "xx",
+            LogonDetail rLoginDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.TEMELSET, (RCCoreLib.Assigned(rcCmbCompany.SelectedItem) && rcCmbCompany.SelectedItem.Value != string.Empty) ? rcCmbCompany.SelectedItem.Value : "xx",
                                                         "DORLEVEL", -1, true);
             rLoginDetail.UserGrpId = -1;
             rLoginDetail.PackageSegmentValue = (rcCmbBranch.SelectedValue != string.Empty) ? System.Convert.ToInt32(rcCmbBranch.SelectedValue) : 0;
@@ -340,7 +340,7 @@ public class NLogin : RCUIBusinessPage<CoreLoginUI, LoginPOPS>
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Main;
+        return PackageType.TEMELSET;
     }
 
     protected void AssignMasterPageItems()

@@ -9,7 +9,7 @@ using Dorlevel.WCF.DataCenter;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 [BWFCommonProgram("NUserControls/NPTemelSet/Accounting/CopyAccountingChart.ascx")]
 [BWFCommonModule("APP_SETTINGS", "TEMELSET", "NPTEMELSET", "RCPTEMELSET", 0)]

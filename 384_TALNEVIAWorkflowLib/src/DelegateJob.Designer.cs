@@ -15,7 +15,6 @@ namespace TALNEVIAWorkflowLib {
     using TALNEVIALib;
     using System.Threading;
     using Dorlevel.Database;
-    using TALNEVIALib.Common;
     using Dorlevel.Core;
     using System.Data;
     using Dorlevel.Database.DAL;

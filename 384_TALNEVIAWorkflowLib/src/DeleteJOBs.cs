@@ -13,13 +13,9 @@ namespace TALNEVIAWorkflowLib
     using System.Threading;
     using Dorlevel.Core;
     using Dorlevel.Database;
-    using Dorlevel.DataAccessNS;
     using Dorlevel.Core.Data;
-    using Dorlevel.Validation;
     using Dorlevel.Workflow.Activities;
     using Dorlevel.Workflow;
-    using Dorlevel.Parsing;
-    using Dorlevel.ResourceManager;
 
 	/// <summary>
 	/// Same shape as StopJOBs: validateInitialization, then an if/else whose InitOK branch stops

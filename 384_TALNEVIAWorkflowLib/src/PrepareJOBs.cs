@@ -13,8 +13,6 @@ using TALNEVIALib;
 using TALNEVIAWorkflowLib.CustomActivities;
 using Dorlevel.Database;
 using Dorlevel;
-using RCSystem.Logging;
-using Dorlevel.Core.Logging;
 using Dorlevel.Core;
 using System.Data;
 using Dorlevel.Core.Data;

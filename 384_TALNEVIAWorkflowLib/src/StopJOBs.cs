@@ -13,13 +13,9 @@ namespace TALNEVIAWorkflowLib
     using System.Threading;
     using Dorlevel.Core;
     using Dorlevel.Database;
-    using Dorlevel.DataAccessNS;
     using Dorlevel.Core.Data;
-    using Dorlevel.Validation;
     using Dorlevel.Workflow.Activities;
     using Dorlevel.Workflow;
-    using Dorlevel.Parsing;
-    using Dorlevel.ResourceManager;
 
 	/// <summary>
 	/// Runs validateInitialization first, then an if/else. The InitOK branch stops the jobs and the

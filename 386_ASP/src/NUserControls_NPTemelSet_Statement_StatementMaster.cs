@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.LNG;
+using static Dorlevel.Catalog.Catalogs.LNG;
 using Dorlevel.Core;
 using Dorlevel.Core.DataConversion.Statement;
 using Dorlevel.Core.Statement;

@@ -14,8 +14,8 @@ using Dorlevel.Core.UI;
 using Dorlevel.WEB;
 using Dorlevel.Core;
 
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM;
 
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;

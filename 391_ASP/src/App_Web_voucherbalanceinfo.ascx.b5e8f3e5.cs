@@ -1,5 +1,5 @@
 using NECOCatalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;

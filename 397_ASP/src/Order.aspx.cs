@@ -5,7 +5,7 @@ using System.Data;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Catalog.Catalogs.BLL.B2B.Common;
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.WEB.WebForms.Core.B2B;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using System.Linq;

@@ -14,6 +14,10 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
     /// </summary>
     private const string CellToAlignedCell = "\r\n                                                        </td>\r\n                                                        <td align=\"left\">\r\n                                                            ";
     private const string CellToCell = "\r\n                                                        </td>\r\n                                                        <td>\r\n                                                            ";
+    /// <summary>
+    /// Closes a row of the login table and opens the caption cell of the next one.
+    /// </summary>
+    private const string RowToRow = "\r\n                                                        </td>\r\n                                                    </tr>\r\n                                                    <tr>\r\n                                                        <td style=\"text-align: left; height: 25px\">\r\n                                                            ";
 
     protected ContentPlaceHolder head;
     protected HtmlForm form1;
@@ -86,6 +90,12 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
         form1.DefaultButton = "rcDelBtn";
         form1.Controls.Add(new LiteralControl("\r\n    <div>\r\n        "));
 
+        // The update panel and the pages' script calls need the page's script manager, and it must
+        // come before the panel.
+        ScriptManager scriptManager = new ScriptManager();
+        scriptManager.ID = "ScriptManager1";
+        form1.Controls.Add(scriptManager);
+
         RcPnlTop = new UpdatePanel();
         // The template is assigned in code, and the rest of the login panel is built from it. With
         // Always, the panel redraws on every asynchronous postback, not only when one of its own
@@ -104,6 +114,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
 
     private void BuildTopPanelContent(Control container)
     {
+        container.Controls.Add(new LiteralControl("\r\n                <table cellpadding=\"0\" cellspacing=\"0\" border=\"0\" align=\"center\">\r\n                    <tr>\r\n                        <td>\r\n                            "));
         container.Controls.Add(BuildLoginPanel());
         container.Controls.Add(new LiteralControl("\r\n                            "));
         container.Controls.Add(BuildChangePasswordPanel());
@@ -119,6 +130,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
         // below.
         Pnllogin.ApplyStyleSheetSkin(Page);
         Pnllogin.ID = "Pnllogin";
+        Pnllogin.Controls.Add(new LiteralControl("\r\n                                                <table>\r\n                                                    <tr>\r\n                                                        <td style=\"text-align: left; height: 25px\">\r\n                                                            "));
 
         rclLanguage = CreateCaption("rclLanguage", null, "Language");
         Pnllogin.Controls.Add(rclLanguage);
@@ -127,6 +139,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
         rcCmbLanguage = CreateCombo("rcCmbLanguage", "Language");
         rcCmbLanguage.SelectedIndexChanged += rcCmbLanguage_SelectedIndexChanged;
         Pnllogin.Controls.Add(rcCmbLanguage);
+        Pnllogin.Controls.Add(new LiteralControl(RowToRow));
 
         rclCompany = CreateCaption("rclCompany", null, "Company");
         Pnllogin.Controls.Add(rclCompany);
@@ -148,6 +161,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
 
         rcTxtUserName = CreateTextEdit("rcTxtUserName", "UserName", false);
         Pnllogin.Controls.Add(rcTxtUserName);
+        Pnllogin.Controls.Add(new LiteralControl(RowToRow));
 
         rclPassword = CreateCaption("rclPassword", "Şifre", "PassWord");
         Pnllogin.Controls.Add(rclPassword);
@@ -155,6 +169,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
 
         rcTxtPassword = CreateTextEdit("rcTxtPassword", "PassWord", true);
         Pnllogin.Controls.Add(rcTxtPassword);
+        Pnllogin.Controls.Add(new LiteralControl(RowToRow.Replace("<td style=\"text-align: left; height: 25px\">", "<td colspan=\"2\">")));
 
         rcChbCookie = new Dorlevel.WEB.UI.Editors.RCCheckBox();
         rcChbCookie.ApplyStyleSheetSkin(Page);
@@ -177,6 +192,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
         UserNameRequired.ValidationGroup = "Login1";
         UserNameRequired.Text = "*";
         Pnllogin.Controls.Add(UserNameRequired);
+        Pnllogin.Controls.Add(new LiteralControl(RowToRow));
 
         rcDelBtn = CreateButton("rcDelBtn", "T", "[T]emizle, giriş yap", "", "~/NImages/NButtons/clearAndLogin.png");
         rcDelBtn.Click += rcDelBtn_Click;
@@ -189,6 +205,7 @@ public partial class NMasterPages_Login : System.Web.UI.MasterPage
         rcOkBtn.CommandName = "Login";
         rcOkBtn.Click += rcOkBtn_Click;
         Pnllogin.Controls.Add(rcOkBtn);
+        Pnllogin.Controls.Add(new LiteralControl("\r\n                                                        </td>\r\n                                                    </tr>\r\n                                                </table>\r\n                                            "));
 
         return Pnllogin;
     }

@@ -4,7 +4,7 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using System.Web;
 using System.Web.UI.HtmlControls;

@@ -29,7 +29,7 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.Catalog.Resource;
 using Dorlevel.Packages;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Catalog.Catalogs.DTO;
+using static Dorlevel.Catalog.Catalogs.DTO;
 
 [BWFCommonProgram(BWFCodes.BWFProgram.NOTPECOM)]
 [BWFCommonModule(BWFCodes.BWFModule.NPCOMMON)]

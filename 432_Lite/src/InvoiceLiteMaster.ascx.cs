@@ -6,7 +6,7 @@ using System.Web;
 using System.Web.UI;
 
 using Dorlevel.WEB;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;

@@ -1,5 +1,6 @@
 namespace Dorlevel.UIService.Core
 {
+    using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Core;
     using System.Collections.Generic;

@@ -27,7 +27,7 @@ using Dorlevel.DataObjectModel;
 using Dorlevel.Database.Helper;
 using System.Data;
 using Dorlevel.WEB.RCWEBCoreLib;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.WEB.UI.Converters;
 using System.Web.Profile;
 using DM_Common = Dorlevel.Catalog.Catalogs.DM.Common;

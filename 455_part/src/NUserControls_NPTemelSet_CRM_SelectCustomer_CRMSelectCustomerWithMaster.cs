@@ -5,7 +5,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Catalog.Catalogs.POPS.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.POPS.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.CRM;
 using Dorlevel.Core.Customer;

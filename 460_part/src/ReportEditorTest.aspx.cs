@@ -15,7 +15,7 @@ using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Dorlevel.DAL.Common.ReportModule;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Reporting;
 using Dorlevel.WEB.UI.AUtil;

@@ -12,7 +12,7 @@ public partial class NPCommon_ReportViewer : Dorlevel.WEB.UI.RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.nPackageReports;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     protected override bool GetIsDesignedForAllPackages()
     {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Web.UI.WebControls;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.Consts;
 using Dorlevel.Core;
 using Dorlevel.Core.BusinessFramework;

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.WCF;
 using System.ServiceModel;
-using ROne.Configuration;
 using Dorlevel.Diagnostics;
 using TALNEVIALib;
 using Dorlevel.Core;

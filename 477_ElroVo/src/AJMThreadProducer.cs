@@ -9,7 +9,6 @@ using TALNEVIAWorkflowLib;
 using System.Workflow.Runtime;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using ROne.Configuration;
 using Dorlevel.Diagnostics;
 using Dorlevel.Workflow;
 using Dorlevel.Data;
@@ -340,7 +339,7 @@ namespace ElroVo
         /// </summary>        
         public AJMStatus DelegateJOB(LogonDetail logonDetail, string BLLName, NECOInputData inputData, AJMScheduleInfo ScheduleInfo, out int? jobID)
         {
-            // jobID is set only on Completed. Any state other than NotFinished returns OK, so OK
+            // jobID is set only on Completed. Any state other than WaitTimeOut returns OK, so OK
             // may come with a null jobID.
             jobID = null;            
             RCTrace.TraceCustomInfo("Delegating");
@@ -354,18 +353,18 @@ namespace ElroVo
             fParms.Add("bllName", BLLName);
             fParms.Add("inputData", inputData);
             WorkflowEventArgs fEventArgs = null;
-            CallWorkflowState fState = RCWorkflowRuntime.ExecWorkflow(typeof(DelegateJob), fParms, out fEventArgs);
+            CallWorkflowState fState = RCWorkflowRuntime.ExecWorkflow(typeof(DelegateJob), fParms, ref fEventArgs);
             RCTrace.TraceCustomInfo("End of delegation process...");
             if (fState == CallWorkflowState.Completed)
             {
                 // NewJOBID is read from the completed workflow's output parameters.
                 jobID = Convert.ToInt32(((WorkflowCompletedEventArgs)fEventArgs).OutputParameters["NewJOBID"]);
             }            
-            else if (fState == CallWorkflowState.NotFinished)
+            else if (fState == CallWorkflowState.WaitTimeOut)
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
-            return AJMStatus.OK;            
+            return AJMStatus.asOK;            
         }
 
         public AJMStatus StopJOBs(LogonDetail logonDetail, Int32[] jobIDs)
@@ -376,15 +375,15 @@ namespace ElroVo
             fParms.Add("logonDetail", logonDetail);
             fParms.Add("jobIDs", jobIDs);            
             CallWorkflowState fState = RCWorkflowRuntime.ExecWorkflow(typeof(StopJOBs), fParms);
-            // Only NotFinished maps to Error. Unlike Prepare, Restart and Delegate, this workflow
+            // Only WaitTimeOut maps to Error. Unlike Prepare, Restart and Delegate, this workflow
             // receives no MainWaitHandle or DataPoolManager.
-            if (fState == CallWorkflowState.NotFinished)
+            if (fState == CallWorkflowState.WaitTimeOut)
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }            
             else //Artik CallWorkflowState.Other durumu yok. Completed olmadan cikamayacagin icin herseyde 0 olsun.
             {
-                return AJMStatus.OK;
+                return AJMStatus.asOK;
             }
         }
 
@@ -398,13 +397,13 @@ namespace ElroVo
             fParms.Add("DataPoolManager", DataPoolMng);                
             fParms.Add("MainWaitHandle", MainWH);            
             CallWorkflowState fState = RCWorkflowRuntime.ExecWorkflow(typeof(PrepareJOBs), fParms);
-            if (fState == CallWorkflowState.NotFinished)
+            if (fState == CallWorkflowState.WaitTimeOut)
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
             else
             {                
-                return AJMStatus.OK;
+                return AJMStatus.asOK;
             }
         }
 
@@ -418,13 +417,13 @@ namespace ElroVo
             fParms.Add("DataPoolManager", DataPoolMng);
             fParms.Add("MainWaitHandle", MainWH);
             CallWorkflowState fState = RCWorkflowRuntime.ExecWorkflow(typeof(RestartJOB), fParms);
-            if (fState == CallWorkflowState.NotFinished)
+            if (fState == CallWorkflowState.WaitTimeOut)
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
             else
             {                
-                return AJMStatus.OK;
+                return AJMStatus.asOK;
             }
         }
 
@@ -437,13 +436,13 @@ namespace ElroVo
                 fParms.Add("jobIDs", jobIDs);
                 fParms.Add("DataPoolManager", DataPoolMng);
                 CallWorkflowState fState = RCWorkflowRuntime.ExecWorkflow(typeof(DeleteJOBs), fParms);
-                if (fState == CallWorkflowState.NotFinished)
+                if (fState == CallWorkflowState.WaitTimeOut)
                 {
-                    return AJMStatus.Error;
+                    return AJMStatus.asERROR;
                 }
                 else
                 {                
-                    return AJMStatus.OK;
+                    return AJMStatus.asOK;
                 }            
         }
         #endregion

@@ -62,9 +62,9 @@ namespace ElroVo
             {        
                 // Blocks about 10 seconds inside StartExecutorThread.
                 AJMThreadStatic.Producer.StartExecutorThread();
-                return AJMStatus.OK;
+                return AJMStatus.asOK;
             }
-            return AJMStatus.Error;
+            return AJMStatus.asERROR;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace ElroVo
             }
             else
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
         }
 
@@ -107,7 +107,7 @@ namespace ElroVo
             }
             else
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
         }
 
@@ -122,7 +122,7 @@ namespace ElroVo
             }
             else
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
         }
 
@@ -137,7 +137,7 @@ namespace ElroVo
             }
             else
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
         }
 
@@ -152,7 +152,7 @@ namespace ElroVo
             }
             else
             {
-                return AJMStatus.Error;
+                return AJMStatus.asERROR;
             }
         }
         #endregion

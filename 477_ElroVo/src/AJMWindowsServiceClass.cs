@@ -29,7 +29,7 @@ namespace ElroVo
 
         #region Constructor
 
-        public AJMWindowsService(string[] args): base(args, ServiceName.ElroVo)
+        public AJMWindowsService(string[] args): base(args, Dorlevel.Data.ServiceName.AJM)
         {             
         }
 
@@ -69,7 +69,7 @@ namespace ElroVo
             // Both hosts are opened before the workflow runtime and the producer start.
             // AJMThreadStatic.Start blocks for about 10 seconds, so this method takes at least
             // that long.
-            rcpWCFHost = RCPClientImplementation.OpenRCPHost(ServiceName.ElroVo, RCWCFConfig.AJMService.Machine, RCWCFConfig.AJMService.Port);
+            rcpWCFHost = RCPClientImplementation.OpenRCPHost(Dorlevel.Data.ServiceName.AJM, RCWCFConfig.AJMService.Machine, RCWCFConfig.AJMService.Port);
             ajmWCFhost = SetUpWCFService();
             //Start WorkFlow Runtime
             RCWorkflowRuntime.StartRuntime();

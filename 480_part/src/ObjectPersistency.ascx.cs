@@ -6,7 +6,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WEB;
 
 /// <summary>

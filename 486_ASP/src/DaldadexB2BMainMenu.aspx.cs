@@ -7,7 +7,7 @@ using Dorlevel.WEB.UI;
 
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.Report.IO;
+using static Dorlevel.Catalog.Catalogs.Report.IO;
 
 [BWFProgram(ProgramTypes.Main), BWFModule(ModuleTypes.NPTemelSet)]
 public partial class DaldadexB2BMainMenu : Dorlevel.WEB.UI.RCBusinessPage

@@ -46,8 +46,8 @@ namespace Dorlevel.POPS.Core.Inventory
             {
                 numerator.LanguageResource = new LanguageResource(4, 1779);
                 // Numerator, Denimator and the weight and dimension fields below all set
-                // NDSType.Required. ItemCode, ScaleUnit, Description and Type do not.
-                numerator.NDSType = NDSType.Required;
+                // NDSType.None. ItemCode, ScaleUnit, Description and Type do not.
+                numerator.NDSType = NDSType.None;
             }
 
             Add("Numerator", numerator);
@@ -55,7 +55,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL denimator = new NECOPOPForDAL();
             {
                 denimator.LanguageResource = new LanguageResource(4, 1780);
-                denimator.NDSType = NDSType.Required;
+                denimator.NDSType = NDSType.None;
             }
 
             // The keys "Denimator" and "Heigth" are matched by exact string when fields are looked
@@ -82,7 +82,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL netWeight = new NECOPOPForDAL();
             {
                 netWeight.LanguageResource = new LanguageResource(4, 2070);
-                netWeight.NDSType = NDSType.Required;
+                netWeight.NDSType = NDSType.None;
             }
 
             Add("NetWeight", netWeight);
@@ -90,7 +90,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL grossWeight = new NECOPOPForDAL();
             {
                 grossWeight.LanguageResource = new LanguageResource(4, 2071);
-                grossWeight.NDSType = NDSType.Required;
+                grossWeight.NDSType = NDSType.None;
             }
 
             Add("GrossWeight", grossWeight);
@@ -98,7 +98,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL width = new NECOPOPForDAL();
             {
                 width.LanguageResource = new LanguageResource(4, 1368);
-                width.NDSType = NDSType.Required;
+                width.NDSType = NDSType.None;
             }
 
             Add("Width", width);
@@ -106,7 +106,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL length = new NECOPOPForDAL();
             {
                 length.LanguageResource = new LanguageResource(4, 1369);
-                length.NDSType = NDSType.Required;
+                length.NDSType = NDSType.None;
             }
 
             Add("Length", length);
@@ -114,7 +114,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL heigth = new NECOPOPForDAL();
             {
                 heigth.LanguageResource = new LanguageResource(4, 1862);
-                heigth.NDSType = NDSType.Required;
+                heigth.NDSType = NDSType.None;
             }
 
             Add("Heigth", heigth);

@@ -52,7 +52,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL inAmount = new NECOPOPForDAL();
             {
                 inAmount.LanguageResource = new LanguageResource(4, 557);
-                inAmount.NDSType = NDSType.Required;
+                inAmount.NDSType = NDSType.None;
                 // Gaps in the order values are used: UIStHarEkrPOPS puts Balance at 19, between
                 // OutAmount (17) and Description (21).
                 inAmount.OrderIndex = 15;
@@ -64,7 +64,7 @@ namespace Dorlevel.POPS.Core.Inventory
             NECOPOPForDAL outAmount = new NECOPOPForDAL();
             {
                 outAmount.LanguageResource = new LanguageResource(4, 558);
-                outAmount.NDSType = NDSType.Required;
+                outAmount.NDSType = NDSType.None;
                 outAmount.OrderIndex = 17;
                 outAmount.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvTraRegistration"));
                 // OutAmount gets the same zero-quantity check as Quantity, in the same group.
@@ -86,7 +86,7 @@ namespace Dorlevel.POPS.Core.Inventory
                 // Shares Description's label, but only renders under the KND package.
                 configurationDescription.LanguageResource = new LanguageResource(4, 592);
                 configurationDescription.IsDynamicComponent = true;
-                configurationDescription.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.KND)));
+                configurationDescription.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 configurationDescription.OrderIndex = 48;
             }
 

@@ -1,6 +1,6 @@
 namespace Dorlevel.POPS.Core.Inventory
 {
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
     using Dorlevel.Core.UI;
     using Dorlevel.Core;
     using Dorlevel.DAL.Core.Inventory;

@@ -1,7 +1,7 @@
 namespace Dorlevel.POPS.Core.Inventory
 {
     using System;
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
     using Dorlevel.Core.UI;
     using Dorlevel.Core;
     using Dorlevel.Packages;
@@ -52,13 +52,13 @@ namespace Dorlevel.POPS.Core.Inventory
                 // for display. Fields without a RenderList entry carry no package condition here.
                 pop.LanguageResource = new LanguageResource(4, 1516);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("SpecialExpenditureTax", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 636);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UseType", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
@@ -101,7 +101,7 @@ namespace Dorlevel.POPS.Core.Inventory
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 2404);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("WarehouseExitLoacation", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
@@ -110,19 +110,19 @@ namespace Dorlevel.POPS.Core.Inventory
                 pop.LanguageResource = new LanguageResource(4, 2405);
                 ((NECOPOPForInput)pop).MaxLength = 15;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("WarehouseExpenditure", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 1373);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("DistributerCode", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 1522);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("SpecialExpenditureTaxValue", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
@@ -132,105 +132,105 @@ namespace Dorlevel.POPS.Core.Inventory
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString1", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString2", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString3", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString4", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString5", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString6", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString7", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).MaxLength = 50;
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedString8", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 // The user-defined numbers set no MaxLength, unlike the string fields.
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber1", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber2", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber3", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber4", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber5", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber6", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber7", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 883);
                 ((NECOPOPForInput)pop).IsDynamicComponent = true;
-                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelEnterprise)));
+                ((NECOPOPForInput)pop).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 this.Add("UserDefinedNumber8", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();

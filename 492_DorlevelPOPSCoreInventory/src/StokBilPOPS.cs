@@ -6,11 +6,11 @@ using Dorlevel.Core;
 namespace Dorlevel.POPS.Core.Inventory
 {
     /// <summary>
-    /// Shared item-info field set. The constraint makes typeof(gtDAL) always a TblStokBilDAL
+    /// Shared item-info field set. The constraint makes typeof(gtDAL) always a TBLSTOKBIL
     /// subtype.
     /// </summary>
     public abstract class TblStokBilPOPS<gtDAL> : NECOPOPS
-        where gtDAL : TblStokBilDAL
+        where gtDAL : Dorlevel.DAL.TBLSTOKBIL
     {
         #region Constructors
 
@@ -37,7 +37,7 @@ namespace Dorlevel.POPS.Core.Inventory
             {
                 itemInfo.LanguageResource = new LanguageResource(4, 1186);
                 itemInfo.IsDynamicComponent = true;
-                itemInfo.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.KND)));
+                itemInfo.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("ItemInfo", itemInfo);
@@ -47,9 +47,9 @@ namespace Dorlevel.POPS.Core.Inventory
     }
 
     /// <summary>
-    /// Concrete form bound to StokBilDAL. It adds nothing beyond the shared fields.
+    /// Concrete form bound to STOKBIL. It adds nothing beyond the shared fields.
     /// </summary>
-    public class StokBilPOPS : TblStokBilPOPS<StokBilDAL>
+    public class StokBilPOPS : TblStokBilPOPS<Dorlevel.DAL.STOKBIL>
     {
         #region Constructors
 

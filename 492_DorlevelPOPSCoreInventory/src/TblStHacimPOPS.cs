@@ -42,6 +42,15 @@ namespace Dorlevel.POPS.Core.Inventory
     /// </summary>
     public class StHacimPOPS : TblStHacimPOPS
     {
+        /// <summary>
+        /// Names under which DoInit registers the fields (the lookup screens index the POPS by them).
+        /// </summary>
+        public static class COLUMN_NAMES_POPS
+        {
+            public const string GroupCode = "GroupCode";
+            public const string GroupName = "GroupName";
+        }
+
         public StHacimPOPS()
             : base(typeof(StHacimDAL))
         {

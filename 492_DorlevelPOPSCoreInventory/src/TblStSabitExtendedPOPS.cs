@@ -4,10 +4,10 @@ using Dorlevel.Data;
 using Dorlevel.Core.LanguageManager;
 using Dorlevel.Core.LanguageManager.Resources.Resources_TR;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using System.Web.UI.WebControls;
-using Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.Code;
 
 
 namespace Dorlevel.POPS.Core.Inventory
@@ -80,7 +80,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			// NUMERIC with Decimal 10 allows ten decimal places. The same format is used for the
 			// payment numerators and denominators, the foreign-currency prices, unit weight and
 			// the three dimensions.
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			// The bounds are int.MinValue and int.MaxValue passed as text and compared as Double.
 			// That accepts -2147483648 to 2147483647 with fractions: 1234.5 passes and 3000000000
@@ -91,7 +91,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.PAYMENT_DENOMINATOR_1);//Ödeme Emareği 2
 			pop.OrderIndex = 15;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			pop.ValidationList.Add(new POPValidationData(new POPRangeValidation(int.MinValue.ToString(), int.MaxValue.ToString(), ValidationDataType.Double), "InventoryRegistration"));
 			Add("Denimator1", pop);
@@ -105,7 +105,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.PAYMENT_NUMERATOR_2);//Ödeme Emareği 3
 			pop.OrderIndex = 19;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			pop.ValidationList.Add(new POPValidationData(new POPRangeValidation(int.MinValue.ToString(), int.MaxValue.ToString(), ValidationDataType.Double), "InventoryRegistration"));
 			Add("Numerator2", pop);
@@ -113,7 +113,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.PAYMENT_DENOMINATOR_2);//Ödeme Emareği 4
 			pop.OrderIndex = 21;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			pop.ValidationList.Add(new POPValidationData(new POPRangeValidation(int.MinValue.ToString(), int.MaxValue.ToString(), ValidationDataType.Double), "InventoryRegistration"));
 			Add("Denimator2", pop);
@@ -122,7 +122,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORTYREGISTRATION_FRM_VATRATEP);//KDV Oranı
 			pop.OrderIndex = 23;
 			pop.MaxLength = 5;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 2;
 			// Compared as Double over 0 to 100. With two decimals, 18 and 0.5 pass, while -1 and
 			// 100.01 fail.
@@ -133,7 +133,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORTYREGISTRATION_FRM_BUYINGVATCODE);//Alış KDV Oranı
 			pop.OrderIndex = 25;
 			pop.MaxLength = 5;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 2;
 			// The buying rate has the same 0 to 100 range as VATRate. The two rates are checked
 			// independently of each other.
@@ -156,49 +156,49 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.OrderIndex = 31;
 			// Sales prices 1 to 4 and buying prices 1 to 4 use MONEY with no range validation.
 			// This definition does not reject negative or zero amounts.
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("Price1", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE2);//Fiyat2
 			pop.OrderIndex = 33;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("Price2", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE3);//Fiyat3
 			pop.OrderIndex = 35;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("Price3", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE4);//Fiyat4
 			pop.OrderIndex = 37;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("Price4", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE1);//Fiyat1
 			pop.OrderIndex = 39;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("BuyingPrice1", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE2);//Fiyat2
 			pop.OrderIndex = 41;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("BuyingPrice2", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE3);//Fiyat3
 			pop.OrderIndex = 43;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("BuyingPrice3", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESPRICE4);//Fiyat4
 			pop.OrderIndex = 45;
-			pop.NDSType = NDSType.MONEY;
+			pop.NDSType = NDSType.Amount;
 			Add("BuyingPrice4", pop);
 
 			pop = new NECOPOPForDAL();
@@ -206,22 +206,22 @@ namespace Dorlevel.POPS.Core.Inventory
 			// edition rule. The MONEY prices above do neither.
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_SALESDOVIZPRICE);//Satış Dövizli Fiyatı
 			pop.OrderIndex = 47;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
             pop.IsDynamicComponent = true;
             // IsDynamicComponent and a POPPackageRender rule for CORE_MAJOR_VERSION_3 always
             // appear as a pair in this file. Every edition-dependent field here follows that pair,
             // so set both or neither.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("FXSalesPrice", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)WindowItemsCore.Inventory.INVENTORYREGISTRATION_FRM_BUYINGDOVIZPRICE);//Alış Dövizli Fiyatı
 			pop.OrderIndex = 49;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("FXBuyingPrice", pop);
 
 			pop = new NECOPOPForDAL();
@@ -311,22 +311,22 @@ namespace Dorlevel.POPS.Core.Inventory
 			// Many entries from here on pass 0 in place of a named LanguageItemsCore or
 			// WindowItemsCore member. They set at most a number format or a length.
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Maksimal 
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("MaximalInventory", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Minimal 
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("ManimalInventory", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//GARANTİ_SURESI 
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("EnsuringDuration", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//KULLANIM SURESI 
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("UsageQuantity", pop);
 
 			
@@ -338,15 +338,15 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID), "InventoryRegistration"));
 			pop.LookUps.Add(new POPForLookUp(LookUp.Common.KUR_LU, "SIRA", "ISIM"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("SaleFXType", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.FX_COST_PRICE);//Dövizli Maliyet Fiyatı
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("FXCostPrice", pop);
 
 			pop = new NECOPOPForDAL();
@@ -357,20 +357,19 @@ namespace Dorlevel.POPS.Core.Inventory
 			// further down with a 15-character limit.
 			pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_ACCOUNT_DETAIL, "MUH_DETAYKOD", "S_YEDEK1"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("AccountDetailCode", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.UNIT_GRAVITY);//Birim Ağırlık
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			Add("UnitGravity", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.TRANSPORT_AMOUNT);//Nakliye Tutarı
-            // TransportAmount uses NDSType.MONETARY, a different member from the MONEY used by the
-            // price fields. Changing the format of one does not change the other.
-            pop.NDSType = NDSType.MONETARY;
+            // TransportAmount uses NDSType.Amount, the same member as the price fields.
+            pop.NDSType = NDSType.Amount;
             Add("TransportAmount", pop);
 
 			pop = new NECOPOPForDAL();
@@ -379,7 +378,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID), "InventoryRegistration"));
             pop.LookUps.Add(new POPForLookUp(LookUp.Common.KUR_LU, "SIRA", "ISIM"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("BuyingFXType", pop);
 
 			pop = new NECOPOPForDAL();
@@ -390,7 +389,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID), "InventoryRegistration"));
 			pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_STOKDP_CODE, "DEPO_KODU", "DEPO_ISMI"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("DepotCode", pop);
 
             pop = new NECOPOPForDAL();
@@ -411,7 +410,7 @@ namespace Dorlevel.POPS.Core.Inventory
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//FormulaSum
-			pop.NDSType=NDSType.NUMERIC;
+			pop.NDSType=NDSType.Amount;
 			Add("FormulaSum", pop);
 
             pop = new NECOPOPForDAL();
@@ -420,27 +419,27 @@ namespace Dorlevel.POPS.Core.Inventory
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Maximum Discount
-            pop.NDSType = NDSType.NUMERIC;
+            pop.NDSType = NDSType.Amount;
             Add("MaxDiscount", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//PharmacyProfit
-            pop.NDSType = NDSType.NUMERIC;
+            pop.NDSType = NDSType.Amount;
             Add("PharmacyProfit", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Quantity
-            pop.NDSType = NDSType.NUMERIC;
+            pop.NDSType = NDSType.Amount;
             Add("Quantity", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Overage
-            pop.NDSType = NDSType.NUMERIC;
+            pop.NDSType = NDSType.Amount;
             Add("Overage", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//VATDeductionRate
-            pop.NDSType = NDSType.NUMERIC;
+            pop.NDSType = NDSType.Amount;
             Add("VATDeductionRate", pop);
 
             pop = new NECOPOPForDAL();
@@ -484,12 +483,12 @@ namespace Dorlevel.POPS.Core.Inventory
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Lot Büyüklüğü
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("LotSize", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Min Sipariş Miktarı
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("MinOrderQuantity", pop);
 
 			pop = new NECOPOPForDAL();
@@ -546,22 +545,22 @@ namespace Dorlevel.POPS.Core.Inventory
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SIP_VER_MAL
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("SIP_VER_MAL", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ELDE_BUL_MAL
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("ELDE_BUL_MAL", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//YIL_TAH_KUL_MIK
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("YIL_TAH_KUL_MIK", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//EKON_SIP_MIKTAR
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("EKON_SIP_MIKTAR", pop);
 
 			pop = new NECOPOPForDAL();
@@ -594,22 +593,22 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.VOLUME_CODE);//Hacim Kodu
 			pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_VOLUME_CODE, "GRUP_KOD", "GRUP_ISIM"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("VolumeCode", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 
 			Add("F_YEDEK3", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.POINT_VALUE);//Puan Değeri
 			pop.MaxLength = 8;
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("PointValue", pop);
 
 			pop = new NECOPOPForDAL();
@@ -620,7 +619,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.SCALE_PRODUCT);//Terazili Urun
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("ScaleProduct", pop);
 
 			pop = new NECOPOPForDAL();
@@ -636,8 +635,8 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.UNIT_POINT);//Birim Puanı
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
-			pop.NDSType = NDSType.NUMERIC;
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+			pop.NDSType = NDSType.Amount;
 			Add("UnitPoint", pop);
 
 			pop = new NECOPOPForDAL();
@@ -683,13 +682,13 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID), "InventoryRegistration"));
 			pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_PRICE_CODE, "FIYATKODU", "ACIKLAMA"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("PriceCode", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.PRICE_ORDER);//Fiyat Sırası
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("PriceOrder", pop);
 
 			pop = new NECOPOPForDAL();
@@ -698,19 +697,19 @@ namespace Dorlevel.POPS.Core.Inventory
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//LOT_SIZECUSTOMER
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("LOT_SIZECUSTOMER", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//MIN_SIP_MIKTARCUSTOMER
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			Add("MIN_SIP_MIKTARCUSTOMER", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.DUTY_RATE_CODE);//Gümrük Oran Kodu
 			pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("DutyRateCode", pop);
 
 			pop = new NECOPOPForDAL();
@@ -741,19 +740,19 @@ namespace Dorlevel.POPS.Core.Inventory
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.WIDTH);//En
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			Add("Width", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.LENGTH);//Boy
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			Add("Length", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.HEIGTH);//Yükseklik
-			pop.NDSType = NDSType.NUMERIC;
+			pop.NDSType = NDSType.Amount;
 			pop.Decimal = 10;
 			Add("Heigth", pop);
 
@@ -777,19 +776,19 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.FICTIVE_PRODUCT);//Hayali Ürün
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("FictiveProduct", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.CONFIGURE);//Konfigüre Edilebilir mi
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("Configure", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)LanguageItemsCore.Inventory.SUPER_RECIPE_EXISTS);//Süperreçete Mevcut mu
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("SuperRecipeExists", pop);
 
 			pop = new NECOPOPForDAL();
@@ -799,7 +798,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			// 35-character limit of the item code.
 			pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CONFIGURATION_ITEM, "KODU", "ADI"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("RelatedItemCode", pop);
 
 			pop = new NECOPOPForDAL();
@@ -809,7 +808,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			// is limited to 15 characters.
 			pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CONFIGURATION_MASTER, "YAPKOD", "YAPACIK"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CORE_MAJOR_VERSION_3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			Add("ConfigurationCode", pop);
 
 			pop = new NECOPOPForDAL();

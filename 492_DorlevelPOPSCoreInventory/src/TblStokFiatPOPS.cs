@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Exceptions;
 using Dorlevel.DAL.Core.Inventory;
 
 

@@ -75,7 +75,7 @@ namespace Dorlevel.POPS.Core.Inventory
                     warehouseCode.LanguageResource = new LanguageResource(4, 556);
 
                     warehouseCode.IsDynamicComponent = true;
-                    warehouseCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.KND)));
+                    warehouseCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 
                     // This required check has no group tag, unlike the InvTraRegistration checks
                     // on the entry screen.
@@ -128,7 +128,7 @@ namespace Dorlevel.POPS.Core.Inventory
                 {
                     includeBranches.LanguageResource = new LanguageResource(4, 917);
                     includeBranches.IsDynamicComponent = true;
-                    includeBranches.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.KND)));
+                    includeBranches.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
                 }
 
                 this.Add("IncludeBranches", includeBranches);

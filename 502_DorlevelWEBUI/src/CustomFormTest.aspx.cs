@@ -9,7 +9,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.CustomForms;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database.DAL.CustomForms;
-using Dorlevel.Catalog.Catalogs.DM; 
+using static Dorlevel.Catalog.Catalogs.DM; 
 using Dorlevel.Packages;
 using Dorlevel.DAL.Customization;
 using Dorlevel.DM.Common;
@@ -50,7 +50,7 @@ namespace Dorlevel.WEB.UI
         {
             base.DoFormLoad(sender, e);
 
-            Dorlevel.Database.DAL.CustomForms.CustomForm[] customForm = this.InvokeBll(Common.CUSTOMFORM_DM, "GetUICustomForm", "Test3") as Dorlevel.Database.DAL.CustomForms.CustomForm[];
+            Dorlevel.Database.DAL.CustomForms.CustomForm[] customForm = this.InvokeBll(Dorlevel.Catalog.Catalogs.DM.Common.CUSTOMFORM_DM, "GetUICustomForm", "Test3") as Dorlevel.Database.DAL.CustomForms.CustomForm[];
 
             // Each pass replaces custForm1, so the control added below, and the one serialized on
             // submit, is the last form returned.
@@ -79,7 +79,7 @@ namespace Dorlevel.WEB.UI
             {
                 // Fields are set only after StartNewRecord opens the new record.
                 customForm.StartNewRecord();
-                customForm.PackageType = PackageType.STOK;
+                customForm.PackageType = PackageType.TEMELSET;
                 customForm.UIClassName = "Test1";
                 // The version returned with the serialized data is stored beside it in
                 // SerializationVersion.

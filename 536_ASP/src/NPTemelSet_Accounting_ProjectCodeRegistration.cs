@@ -10,7 +10,7 @@ using System.Web.Profile;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Packages;
 

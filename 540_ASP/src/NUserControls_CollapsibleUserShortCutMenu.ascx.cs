@@ -15,7 +15,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.Data;
 
 /// <summary>

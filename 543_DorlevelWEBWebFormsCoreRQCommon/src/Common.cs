@@ -2,11 +2,9 @@ using System.Web.UI.WebControls;
 using System.ComponentModel;
 using System.Web.UI;
 using System.Collections.Generic;
-using Dorlevel.Core.RQ.DAL;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.DAL.Filtering;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Grid;
@@ -539,28 +537,6 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         event OnAfterSelectCustomerEvent OnAfterSelectCustomer;
     }
 
-    /// <summary>
-    /// Page-level host for the order controls. It raises the save, prepare, add and delete events
-    /// and exposes the active document and customer.
-    /// </summary>
-    public interface IRQContainer
-    {
-        event OnBeforePersistentSave OnBeforePersistentSave;
-        event OnAfterPersistentSave OnAfterPersistentSave;
-        event OnPrepareOrder OnPrepareOrder;
-        event OnAfterAddItemEvent OnAfterAddItem;
-        event OnAfterDeleteItemEvent OnAfterDeleteItem;
-        void PrepareOrder();
-        void Save();
-        void ClearOrder();
-        string GetFxName(byte fxType);
-        string ActiveDocumentId { get; }
-        string BusinessKey { get; }
-        string CustomerCode { get; set; }
-        string ProductDetailPagePath { get; }
-    }
-
-
     public interface IRQDALControl<gtDal> where gtDal : NECODALRoot
     {
         event OnRQDALControlEvent OnRQDALControl;
@@ -571,9 +547,6 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
     public delegate void OnDataParamListEvent(DataParamListEventArgs dplea);
     public delegate void OnSearchControlEvent(SQLFilter sqlFilter,
             SQLColumnSort[] sqlSort);
-    public delegate void OnCustomerCodeChangedEvent(string customerCode);
-    public delegate void OnBeforePersistentSave();
-    public delegate void OnAfterPersistentSave(PersistedDocEventArgs pdea);
     public delegate void OnRQValidationEvent(Control controls);    
     public delegate void OnPrepareOrder();
     /// <summary>

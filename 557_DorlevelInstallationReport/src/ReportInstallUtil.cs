@@ -82,7 +82,7 @@ namespace Dorlevel.Installation.Report
                 {
                     MessageListener.RaiseMessage(string.Format(DorlevelResourceManager.GetString("TransferStarting"), objTransfer.Name));
 
-                    if (objTransfer.TransferType == TransferType.Directory)
+                    if (objTransfer.TransferType == TransferType.FolderTransfer)
                     {
                         // Resolving the destination creates the directory, so it exists even when
                         // the source is missing and nothing is copied.

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 using Dorlevel.Configuration;
 using Dorlevel.Configuration.Install;
+using InstallException = Dorlevel.Configuration.Install.InstallException;
 
 using Dorlevel.Core;
 
@@ -75,7 +76,7 @@ namespace Dorlevel.Installation.Report
 
         /// <summary>
         /// Collects every missing prerequisite into one message instead of stopping at the first.
-        /// It then throws a Custom InstallException, so nothing is deployed.
+        /// It then throws an InstallException, so nothing is deployed.
         /// </summary>
         public void DoBeforeInstall()
         {
@@ -135,7 +136,7 @@ namespace Dorlevel.Installation.Report
                     Environment.NewLine + requirementMessage.ToString() + DorlevelResourceManager.GetString("RptSetupMustFinished");
 
                 InstallException iExp = new InstallException(message);
-                iExp.Type = ExceptionType.Custom;
+                iExp.Type = ExceptionType.Error;
 
                 throw iExp;
             }
@@ -174,7 +175,7 @@ namespace Dorlevel.Installation.Report
                             Environment.NewLine + Environment.NewLine + "- " + string.Format(DorlevelResourceManager.GetString("MSSQLRptIISAdminMustBeStopped"), "IIS");
 
                         InstallException iExp = new InstallException(message);
-                        iExp.Type = ExceptionType.Custom;
+                        iExp.Type = ExceptionType.Error;
 
                         throw iExp;
                     }

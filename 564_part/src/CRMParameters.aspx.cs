@@ -15,7 +15,7 @@ using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using Dorlevel.WEB.UI.ValidationControls;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 [BWFProgram(ProgramType.BWF_CRMPARAMETERS)]
 [BWFModule(ModuleType.BWM_CRM)]

@@ -8,6 +8,8 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 
+namespace Dorlevel.Web.UI
+{
 public partial class BudgetPaymentPlanReg {
     
     /// <summary>
@@ -428,4 +430,5 @@ public partial class BudgetPaymentPlanReg {
             build(container);
         }
     }
+}
 }

@@ -15,7 +15,7 @@ using Dorlevel.Core;
 using Dorlevel.Catalog.Taleplerim;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
 using Dorlevel.WCF;
 using Dorlevel.WEB;
 using Dorlevel.Catalog.WFDefinition;

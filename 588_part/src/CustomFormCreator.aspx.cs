@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 using System.Web.SessionState;
 using System.Xml;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;

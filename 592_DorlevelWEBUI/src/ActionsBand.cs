@@ -7,7 +7,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using NECOCatalog;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms.Design;

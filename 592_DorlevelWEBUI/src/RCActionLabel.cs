@@ -12,12 +12,10 @@ using System.Drawing.Design;
 using System.Web.UI.Design;
 using Infragistics.WebUI.UltraWebGrid;
 using Dorlevel.Core;
-using Dorlevel.Core.DatabaseMapping;
 using System.Data.SqlClient;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebSchedule;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.XmlSerialization;
 
 namespace Dorlevel.WEB.UI
 {

@@ -300,19 +300,19 @@ namespace Dorlevel.WEB.UI
         /// </summary>
         private void AddElements()
         {
-            AddButton(ButtonType.First, DBNavigation.dbnFirst, false);
-            AddButton(ButtonType.Prior, DBNavigation.dbnPrior, false);
-            AddButton(ButtonType.Next, DBNavigation.dbnNext, false);
-            AddButton(ButtonType.Last, DBNavigation.dbnLast, false);
-            AddButton(ButtonType.Current, DBNavigation.dbnRefresh, false);
+            AddButton(ButtonType.First, DBNavigation.First, false);
+            AddButton(ButtonType.Prior, DBNavigation.Prior, false);
+            AddButton(ButtonType.Next, DBNavigation.Next, false);
+            AddButton(ButtonType.Last, DBNavigation.Last, false);
+            AddButton(ButtonType.Current, DBNavigation.Current, false);
             AddSeperator(imgSeperator1);
-            AddButton(ButtonType.Insert, DBNavigation.dbnInsert, false);
-            AddButton(ButtonType.Delete, DBNavigation.dbnDelete, false);
-            AddButton(ButtonType.Post, DBNavigation.dbnPost, true);
+            AddButton(ButtonType.Insert, DBNavigation.New, false);
+            AddButton(ButtonType.Delete, DBNavigation.Delete, false);
+            AddButton(ButtonType.Post, DBNavigation.ApplyChanges, true);
             AddSeperator(imgSeperator2);
             // Export gets no Click handler, so it never raises navigation. OnPreRender gives it a
             // client click that opens fClientWindow and returns false, which cancels the postback.
-            fExport = PrepButton(ButtonType.Export, DBNavigation.dbnRefresh, false);
+            fExport = PrepButton(ButtonType.Export, DBNavigation.Current, false);
             fClientWindow = new ClientWindowOpener()
                                 {
                                     ID = this.ID + "_clientWindowOpener",
@@ -457,8 +457,8 @@ namespace Dorlevel.WEB.UI
         {
             //container controlü bul
             return UserSettingsProvider.GetCurrentUserSettings(
-                RCWEBCoreLib.GetContainerControl<Core.UI.IBusinessControlContainer>(ctrl).LogonDetail, //logon detail
-                UserSettingType.KeyStrokeSettings) as ShortcutKeySettings;
+                (RCWEBCoreLib.GetContainerControl<Dorlevel.Core.UI.IBusinessControlContainer>(ctrl) as Dorlevel.Core.UI.IBusinessControlContainer).LogonDetail, //logon detail
+                UserSettingType.usrShortcutKey) as ShortcutKeySettings;
         }
         #endregion
 

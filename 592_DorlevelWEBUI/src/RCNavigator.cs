@@ -8,9 +8,6 @@ using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Common;
-using Dorlevel.WEB.RCDS.Design;
-using Dorlevel.WEB.RCDS.Extenders;
 
 namespace Dorlevel.WEB.UI
 {
@@ -107,12 +104,12 @@ namespace Dorlevel.WEB.UI
             switch (currentState)
             {
                 //dmBrowse
-                case RCDataState.dmBrowse:
+                case RCDataState.Normal:
                     DisableButton(ButtonType.Insert, ButtonType.Delete, ButtonType.Current,
                                   ButtonType.Next, ButtonType.Prior);
                     break;
                 //dmUpdate
-                case RCDataState.dmUpdate:
+                case RCDataState.Update:
                     DisableButton(ButtonType.First, ButtonType.Last, ButtonType.Next,
                         ButtonType.Prior, ButtonType.Current, ButtonType.Delete, ButtonType.Post);
                     break;
@@ -191,7 +188,7 @@ namespace Dorlevel.WEB.UI
         {
 
             //Eğer Container kontrol'ü package ise, package'ı al
-            var container = (Core.UI.IUIBusinessControlContainer)RCWEBCoreLib.GetContainerControl<Core.UI.IUIBusinessControlContainer>(this);
+            var container = (Dorlevel.Core.UI.IUIBusinessControlContainer)RCWEBCoreLib.GetContainerControl<Dorlevel.Core.UI.IUIBusinessControlContainer>(this);
             // Without a business container or a data source, the export request does nothing.
             if (RCCoreLib.Assigned(container) && RCCoreLib.Assigned(DataSource))
             {

@@ -1,12 +1,10 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.UI.Common.POPs;
 using Dorlevel.Data;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Core.Database.Common.DAL;
+using static Dorlevel.Catalog.Catalogs;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -72,7 +70,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.OrderIndex = 7;
             // Local-currency amounts use Money and have no package render. Their foreign-currency
             // counterparts (FXValue, FxVatAmount, TaxableFxAmount) use FXMoney and are Plus-only.
-            pop.NDSType = NDSType.Money;
+            pop.NDSType = NDSType.Amount;
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // The check is bound to DoValidateAmount by a string name, so the compiler will not
             // catch a rename of that method. Amount carries both this check and the required
@@ -94,12 +92,12 @@ namespace Dorlevel.POPS.Core.Cash
             pop = new NECOPOPForDAL(); 
             pop.LanguageResource = new LanguageResource(6, 397);//Dövizki Deðer
             pop.OrderIndex = 10;
-            pop.NDSType = NDSType.FXMoney;
+            pop.NDSType = NDSType.CurAmount;
             pop.IsDynamicComponent = true;
             // The package render limits this field to the Plus edition. Every entry in this method
             // that has POPPackageRender(Plus) is also marked IsDynamicComponent, and the two
             // settings are kept together.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // Like Amount, this check finds DoValidateFXAmount by its string name, and the field
             // is also required.
@@ -109,9 +107,9 @@ namespace Dorlevel.POPS.Core.Cash
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 0);
             pop.OrderIndex = 11;
-            pop.NDSType = NDSType.INumber;
+            pop.NDSType = NDSType.FX;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExchangeRate", pop);
 
             pop = new NECOPOPForDAL();
@@ -128,7 +126,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pop.LookUps.Add(new POPForLookUp(LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU", "PLASIYER_ACIKLAMA"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SalesmanCode", pop);
 
             pop = new NECOPOPForDAL();
@@ -166,7 +164,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 1167);
             pop.OrderIndex = 20;
-            pop.NDSType = NDSType.INumber;
+            pop.NDSType = NDSType.FX;
             Add("TaxRate", pop);
 
             pop = new NECOPOPForDAL();
@@ -189,35 +187,35 @@ namespace Dorlevel.POPS.Core.Cash
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 0);
             pop.OrderIndex = 24;
-            pop.NDSType = NDSType.Boolean;
+            pop.NDSType = NDSType.None;
             Add("Reserved3", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 410);//Dövizki Vergi Toplamý
             pop.OrderIndex = 25;
-            pop.NDSType = NDSType.FXMoney;
+            pop.NDSType = NDSType.CurAmount;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FxVatAmount", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 365);//Vergi Toplamý
             pop.OrderIndex = 26;
-            pop.NDSType = NDSType.Money;
+            pop.NDSType = NDSType.Amount;
             Add("VatAmount", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(12, 2100);//Ýþ Sigortasý
             pop.OrderIndex = 27;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("CheckBForm", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 1166);
             pop.OrderIndex = 28;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ConfirmUpdate", pop);
 
             pop = new NECOPOPForDAL();
@@ -246,7 +244,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ProjectCode", pop);
 
             pop = new NECOPOPForDAL();
@@ -269,7 +267,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.OrderIndex = 36;
             pop.MaxLength = 50;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("EntegRefKey", pop);
 
             pop = new NECOPOPForDAL();
@@ -298,7 +296,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));//Customer alanýna o anki lookup ekleniyor.
 
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("BFormCustomerCode", pop);
 
             pop = new NECOPOPForDAL();
@@ -312,7 +310,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_MUHAREF, "GRUP_KOD", "GRUP_ISIM"));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ReferenceCode", pop);
 
             // UpdateDateTime is not added in this method, so it must already be registered before
@@ -324,15 +322,15 @@ namespace Dorlevel.POPS.Core.Cash
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 364);//Vergiye Esas Tutar
             pop.OrderIndex = 42;
-            pop.NDSType = NDSType.Money;
+            pop.NDSType = NDSType.Amount;
             Add("TaxableAmount", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 409);//Dövizli Vergiye Esas Tutar
             pop.OrderIndex = 43;
-            pop.NDSType = NDSType.FXMoney;
+            pop.NDSType = NDSType.CurAmount;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("TaxableFxAmount", pop);
         }
     }//KasaBasePOPS
@@ -442,7 +440,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.LanguageResource = new LanguageResource(6, 219);
             pop.OrderIndex = 63;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             // The description fields are Plus-only, like the ProjectCode, SalesmanCode and
             // ReferenceCode they describe.
             Add("ProjectDescription", pop);
@@ -451,14 +449,14 @@ namespace Dorlevel.POPS.Core.Cash
             pop.LanguageResource = new LanguageResource(6, 182);
             pop.OrderIndex = 64;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SalesManDescription", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 174);
             pop.OrderIndex = 65;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Plus)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ReferenceDescription", pop);
 
             pop = new NECOPOPForDAL();

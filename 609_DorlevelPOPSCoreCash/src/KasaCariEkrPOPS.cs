@@ -1,5 +1,5 @@
 using Dorlevel.Data;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
@@ -42,7 +42,7 @@ namespace Dorlevel.POPS.Core.Cash
             popForDAL.LanguageResource = new LanguageResource(6, 395);
             popForDAL.OrderIndex = 90;
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("CRepCode", popForDAL);
             #endregion 
 
@@ -51,7 +51,7 @@ namespace Dorlevel.POPS.Core.Cash
             popForDAL.LanguageResource = new LanguageResource(6, 1168);
             popForDAL.OrderIndex = 91;
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("CRepCode2", popForDAL);
             #endregion
 
@@ -60,7 +60,7 @@ namespace Dorlevel.POPS.Core.Cash
             popForDAL.LanguageResource = new LanguageResource(6, 359);
             popForDAL.OrderIndex = 92;
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("IntegExplanation", popForDAL);
             #endregion
             #region Cur_Acc_Explanation

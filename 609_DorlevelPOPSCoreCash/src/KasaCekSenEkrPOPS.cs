@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
@@ -76,10 +76,10 @@ namespace Dorlevel.POPS.Core.Cash
             popForDAL = new NECOPOPForDAL();
             popForDAL.LanguageResource = new LanguageResource(6, 398);
             popForDAL.OrderIndex = 94;
-            // Only FxRatioDiff uses NDSType.AllRights, and it is shown under the v8 package rule.
-            popForDAL.NDSType = NDSType.AllRights;
+            // Only FxRatioDiff uses NDSType.None, and it is shown under the v8 package rule.
+            popForDAL.NDSType = NDSType.None;
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("FxRatioDiff", popForDAL);
             #endregion
 

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
@@ -24,7 +24,7 @@ namespace Dorlevel.POPS.Core.Cash
             #region Code
             popForDAL = this["Code"] as NECOPOPForDAL;
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             #endregion 
 
             // VoucherNo gets a different caption here but keeps order index 6.
@@ -36,12 +36,12 @@ namespace Dorlevel.POPS.Core.Cash
             popForDAL = new NECOPOPForDAL();
             popForDAL.LanguageResource = new LanguageResource(6, 366);
             popForDAL.OrderIndex = 90;
-            popForDAL.NDSType = NDSType.Floatable;
+            popForDAL.NDSType = NDSType.Amount;
             popForDAL.CodeID = Code.Core.Account.ACCOUNT_CODE_MUAVIN_VALIDATION;
             popForDAL.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(popForDAL.CodeID)));
             popForDAL.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACCOUNT_MUAVIN_CODE, "HESAP_KODU", "HS_ADI"));
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("VatAccountCode", popForDAL);
             #endregion
         }

@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Cash;
@@ -29,11 +29,11 @@ namespace Dorlevel.POPS.Core.Cash
             #region Adet
             popForDAL = new NECOPOPForDAL();
             popForDAL.LanguageResource = new LanguageResource(6, 356);
-            popForDAL.NDSType = NDSType.Horizantal;
+            popForDAL.NDSType = NDSType.None;
             popForDAL.OrderIndex = 80;
             popForDAL.IsDynamicComponent = true;
             // Quantity is a dynamic field, and its display depends on the v8 package render rule.
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("Quantity", popForDAL);
             #endregion
 

@@ -4,7 +4,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Cash;
 using Dorlevel.Database.DAL;
 using Dorlevel.Data;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Packages;
 
 namespace Dorlevel.POPS.Core.Cash
@@ -50,7 +50,7 @@ namespace Dorlevel.POPS.Core.Cash
             // The following fields are dynamic components with a package render rule, so whether
             // they appear depends on DORLEVEL_PACKAGE.
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("WithFX", pop);
             #endregion
 
@@ -61,7 +61,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.OrderIndex = 4;
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("LedgerCode", pop);
             #endregion
 
@@ -69,7 +69,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(6, 302);
             pop.OrderIndex = 5;
-            pop.DateFormat = DateTimeFormat.ShortDate;
+            pop.DateFormat = DateTimeFormat.Date;
             
             pop.ValidationList.Add(new POPValidationData(
                 new POPRequiredValidation()
@@ -84,7 +84,7 @@ namespace Dorlevel.POPS.Core.Cash
 
             // The local closing balance is formatted as an account amount; the FX balance further
             // down uses FOREIGN_AMOUNT.
-            pop.NDSType = NDSType.ACCOUNT_AMOUNT;
+            pop.NDSType = NDSType.Amount;
             pop.ValidationList.Add(new POPValidationData(
                 new POPRequiredValidation()
                 ));
@@ -116,7 +116,7 @@ namespace Dorlevel.POPS.Core.Cash
 
             pop.OrderIndex = 9;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("FXType", pop);
             #endregion
 
@@ -126,7 +126,7 @@ namespace Dorlevel.POPS.Core.Cash
 
             pop.OrderIndex = 10;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("FXConvType", pop);
             #endregion
 
@@ -137,7 +137,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.OrderIndex = 11;
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("ExchDiffIncomeCode", pop);
             #endregion
 
@@ -148,7 +148,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.OrderIndex = 12;
             pop.MaxLength = 35;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("ExchDiffExpenseCode", pop);
             #endregion
 
@@ -159,10 +159,10 @@ namespace Dorlevel.POPS.Core.Cash
             pop.OrderIndex = 13;
             // This is required, like the local amount, but it is also a dynamic package-rendered
             // field.
-            pop.NDSType = NDSType.FOREIGN_AMOUNT;
+            pop.NDSType = NDSType.CurAmount;
 
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DORLEVEL_PACKAGE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 
             pop.ValidationList.Add(new POPValidationData(
             new POPRequiredValidation()

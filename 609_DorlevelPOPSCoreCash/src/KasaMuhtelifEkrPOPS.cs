@@ -1,6 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Cash;
 
@@ -26,7 +26,7 @@ namespace Dorlevel.POPS.Core.Cash
             popForDAL.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACCOUNT_MUAVIN_CODE, "HESAP_KODU", "HS_ADI"));
             // Code becomes package-dependent here, so it shows only under the v8 render rule.
             popForDAL.IsDynamicComponent = true;
-            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v8)));
+            popForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 
             popForDAL.CodeID = Code.Core.Account.ACCOUNT_CODE_MUAVIN_VALIDATION;
             popForDAL.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(popForDAL.CodeID)));

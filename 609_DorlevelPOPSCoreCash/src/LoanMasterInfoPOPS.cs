@@ -48,7 +48,7 @@ namespace Dorlevel.POPS.Core.Cash
             input.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             input.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU", "PLASIYER_ACIKLAMA"));
             input.IsDynamicComponent = true;
-            input.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3x)));
+            input.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("SalesmanCode", input);
             input = new NECOPOPForInput {
                 LanguageResource = new LanguageResource(6, 0xda),
@@ -59,11 +59,11 @@ namespace Dorlevel.POPS.Core.Cash
             input.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             input.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
             input.IsDynamicComponent = true;
-            input.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3x)));
+            input.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("ProjectCode", input);
             input = new NECOPOPForInput {
                 LanguageResource = new LanguageResource(6, 0x14f),
-                NDSType = Dorlevel.Data.NDSType.TLCurrency
+                NDSType = Dorlevel.Data.NDSType.Amount
             };
             input.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // The custom handler sits alongside the required check, and its name string must track
@@ -72,7 +72,7 @@ namespace Dorlevel.POPS.Core.Cash
             base.Add("Amount", input);
             input = new NECOPOPForInput {
                 LanguageResource = new LanguageResource(6, 0x194),
-                DateFormat = Dorlevel.Database.DAL.DateTimeFormat.ddMMyyyy
+                DateFormat = Dorlevel.Database.DAL.DateTimeFormat.Date
             };
             // No validation is attached, so Date may be left empty. The same applies to
             // Description.

@@ -25,13 +25,13 @@ namespace Dorlevel.POPS.Core.Cash
             ndal = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(6, 0x184),
                 OrderIndex = 2,
-                DateFormat = DateTimeFormat.ddMMyyyy
+                DateFormat = DateTimeFormat.Date
             };
             base.Add("DueDate", ndal);
             // Reuses resource (6, 0x14f), the same label as the entry form's Amount.
             ndal = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(6, 0x14f),
-                NDSType = Dorlevel.Data.NDSType.TLCurrency,
+                NDSType = Dorlevel.Data.NDSType.Amount,
                 OrderIndex = 3
             };
             base.Add("Amount", ndal);

@@ -7,6 +7,7 @@ namespace Dorlevel.Database
     {
         DoNothing,
         GotoFirstRow,
-        GotoLastRow
+        GotoLastRow,
+        RefreshCurrent
     }
 }

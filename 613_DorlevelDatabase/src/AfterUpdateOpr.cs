@@ -9,6 +9,7 @@ namespace Dorlevel.Database
         GotoFirstRow,
         GotoLastRow,
         GotoNextRow,
-        GotoPrevRow
+        GotoPrevRow,
+        RefreshCurrent
     }
 }

@@ -21,6 +21,7 @@ namespace Dorlevel.Database
         DeleteNFetchBack,
         SetData,
         ApplyChanges,
-        ApplyNFetchBack
+        ApplyNFetchBack,
+        Cancel
     }
 }

@@ -12,6 +12,7 @@ namespace Dorlevel.Database
         Parameter,
         DBMSTable,
         InMemoryTable,
-        rcdsError
+        rcdsError,
+        Delete
     }
 }

@@ -9,7 +9,7 @@ using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 
 [BWFProgram(6)]
 [BWFModule(7)]

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using Dorlevel.Core;
-using Dorlevel.Redcode.Server;
 
 namespace Dorlevel.Configuration.Install
 {

@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.Redcode.Server;
 using System.Xml;
 using Dorlevel.Core;
 

@@ -3,7 +3,7 @@ using Dorlevel.Core;
 using Dorlevel.Core.CRM;
 using Dorlevel.WEB.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 
 /// <summary>
 /// Filter panel that turns a year, a period type and start/end periods into a date range through

@@ -14,7 +14,7 @@ using Dorlevel.Database;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Infragistics.WebUI.WebDataInput;
 using System.Collections.Generic;

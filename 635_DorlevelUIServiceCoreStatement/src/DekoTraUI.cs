@@ -5,9 +5,7 @@ using Dorlevel.UIService.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Common;
-using Dorlevel.Catalog.Catalogs.DM.Core.Statement;
-using Dorlevel.Catalog.Tables;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Statement;
 using Dorlevel.POPS.Core.Statement;
 
 namespace Dorlevel.UIService.Core.Statement

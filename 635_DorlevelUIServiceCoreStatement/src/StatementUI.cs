@@ -2,26 +2,20 @@ using System;
 using System.Collections.Generic;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.Statement;
-using Dorlevel.Catalog.Catalogs.DM.Core.Statement;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Statement;
 using System.Windows.Forms;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Common;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core.Sales;
-using Dorlevel.Catalog.Catalogs.DM.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Sales;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Customer;
 using Dorlevel.UIService.Core.Accounting;
-using Dorlevel.POPS.Core.Sales;
-using Dorlevel.UIService.Core.Common.Customers;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Statement;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs.DM.Core.Management;
-using Dorlevel.UIService.Core.Config;
-using Dorlevel.POPS.Core.Config;
-using Dorlevel.POPS.Core.Configuration;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Management;
 
 namespace Dorlevel.UIService.Core.Statement
 {
@@ -116,7 +110,7 @@ namespace Dorlevel.UIService.Core.Statement
         {
             // The enum cast unboxes the stored parameter, so the parameter must be present and
             // non-null.
-            return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.NetLite;
+            return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
         }
         /// <summary>
         /// Firmalar için tanımlı parametrelere göre Fxsystem aktif olup olmadığını kontrol eder.

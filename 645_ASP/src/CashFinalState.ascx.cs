@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.WEB;

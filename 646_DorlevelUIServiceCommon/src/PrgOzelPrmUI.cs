@@ -3,7 +3,7 @@ using Dorlevel.POPS.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Common;
 
 namespace Dorlevel.UIService.Common
 {

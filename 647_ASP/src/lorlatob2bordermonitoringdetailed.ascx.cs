@@ -6,7 +6,7 @@ using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using System.Linq;
 
 [BWFModule(44)]

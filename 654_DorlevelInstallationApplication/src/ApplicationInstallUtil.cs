@@ -48,7 +48,7 @@ namespace Dorlevel.Installation.Application
                 MessageListener.RaiseMessage(string.Format(DorlevelResourceManager.GetString("TransferStarting"), element.Name));
 
                 // Every transfer type other than Directory is handled as a single file copy.
-                if (element.TransferType.Value == Dorlevel.Configuration.TransferType.Directory)
+                if (element.TransferType.Value == Dorlevel.Configuration.TransferType.FolderTransfer)
                 {
                     DirectoryInfo destinationDir = GetDestinationDirectory(element.Destination);
                     DirectoryInfo sourceDir = GetSourceDirectory(element.Source);
@@ -342,7 +342,7 @@ namespace Dorlevel.Installation.Application
                 {
                     // Only TBL entries are registered. Other file types pass through the loop
                     // without any message.
-                    if (element.FileType.Value == COMConfigElement.COMFileType.TBL)
+                    if (element.FileType.Value == COMConfigElement.COMFileType.tlb)
                     {
                         MessageListener.RaiseMessage(string.Format(DorlevelResourceManager.GetString("RegisteringTBLStarting"), filepath));
                         // A missing file is reported, and the finished message is still raised for

@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using Dorlevel.Configuration.Install;
+using InstallException = Dorlevel.Configuration.Install.InstallException;
 using Dorlevel.Core;
 using Dorlevel.Installation;
 using Dorlevel.Installation.UserInterface;
@@ -17,7 +18,7 @@ namespace Dorlevel.Installation.Application
     /// Wizard step for when the Windows client is missing. The client must be installed before
     /// service configuration can continue.
     /// </summary>
-    public class FrmWin32InstallerSelection : UserInterface.FInstallationMain
+    public class FrmWin32InstallerSelection : Dorlevel.Installation.UserInterface.FInstallationMain
     {
         /// <summary>
         /// Installer type passed to Win32Installer.Install: 1 is set for server, 2 for client. It
@@ -170,7 +171,7 @@ namespace Dorlevel.Installation.Application
             msg.Append(DorlevelResourceManager.GetString("AppSetupMustFinished"));
 
             InstallException se = new InstallException(msg.ToString());
-            se.Type = ExceptionType.Info;
+            se.Type = ExceptionType.Inform;
 
             // The wizard is hidden before the message appears and closed only after
             // HandleException returns.

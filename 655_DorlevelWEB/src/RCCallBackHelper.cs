@@ -96,7 +96,7 @@ namespace Dorlevel.WEB
             RCWEBCoreLib.RegisterStartupScript(this, ClientFunction, func);
         }
 
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler OnServerCallBack
         {
             add
@@ -121,7 +121,7 @@ namespace Dorlevel.WEB
         [
         Bindable(true), 
         DefaultValueAttribute(""),
-        DorlevelCategoryAttribute()
+        DorlevelCategory()
         ]
         public String ClientFunction
         {

@@ -5,15 +5,10 @@ using System.Web.UI.WebControls;
 using System.Collections.Generic;
 using Dorlevel.Core;
 
-using Dorlevel.Core.ComponentModel;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
-using Dorlevel.Database.Query;
 using Dorlevel.Database.Field;
 using Dorlevel.Resource.Common;
-using Dorlevel.Query;
-using Dorlevel.ClientUtilities;
-using Dorlevel.Packages.SysConstant;
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.Packages;
@@ -322,6 +317,33 @@ namespace Dorlevel.WEB
             return control.Page.AsRCPage().FastFindControl(dataSourceId) as UI.BaseRCDataSource;
         }
     
+
+        /// <summary>
+        /// Hooks the control's history navigation members to the page's RCScriptManager: content and
+        /// behaviour data are collected from it, and it is navigated back with them. Nothing is
+        /// hooked when the page has no RCScriptManager.
+        /// </summary>
+        public static void RegisterNavigateEvents(this Control control)
+        {
+            RCScriptManager sm = RCCoreLib.Assigned(control.Page) ? RCScriptManager.GetCurrent(control.Page) : null;
+            if (RCCoreLib.NotAssigned(sm))
+                return;
+
+            if (control is ICollectContentData)
+                sm.CollectContentData += (control as ICollectContentData).CollectContentData;
+            if (control is ICollectBehaviourData)
+                sm.CollectBehaviourData += (control as ICollectBehaviourData).CollectBehaviourData;
+            if (control is IAsyncNavigate)
+                sm.CacheNavigate += (control as IAsyncNavigate).AsyncNavigate;
+        }
+
+        /// <summary>
+        /// The text of the language resource in the current language (LanguageBagExtender.GetCaption).
+        /// </summary>
+        public static string GetCaption(this LanguageResource languageResource)
+        {
+            return UI.LanguageBagExtender.GetCaption(languageResource);
+        }
 
         public static UI.RCPage AsRCPage(this Page page)
         {
@@ -687,12 +709,12 @@ namespace Dorlevel.WEB
         {
             if (RCCoreLib.NotAssigned(ctrl))
             {
-                RCCoreLib.RaiseErr(typeof(Customization.CustomizationLevel), TextResource.CantBeNull("GetCustomizationUniqueKey.Control"));
+                RCCoreLib.RaiseErr(typeof(Customization.CustomizationDivisionType), TextResource.CantBeNull("GetCustomizationUniqueKey.Control"));
             }
 
             if (RCCoreLib.NotAssigned(ctrl.ID))
             {
-                RCCoreLib.RaiseErr(typeof(Customization.CustomizationLevel), TextResource.CantBeNull("GetCustomizationUniqueKey.Control.ID"));
+                RCCoreLib.RaiseErr(typeof(Customization.CustomizationDivisionType), TextResource.CantBeNull("GetCustomizationUniqueKey.Control.ID"));
             }
 
 

@@ -13,7 +13,7 @@ using Dorlevel.Database;
 using Dorlevel.POPS.Params;
 using System.Data;
 using Dorlevel.UIService.Core.Customer;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 
 /// <summary>
 /// Account Parameters

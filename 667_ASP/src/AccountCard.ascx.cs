@@ -16,7 +16,7 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.Database.DAL;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.POPS.Core.Customer;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WCF.RCRootServiceWCF;
 using System.Web.Profile;
 

@@ -3,20 +3,10 @@ using System.Runtime.Remoting.Messaging;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.CommonLibrary;
-using Dorlevel.CommonLibrary.Barkod;
-using Dorlevel.CommonLibrary.Constants;
 using Dorlevel.Core;
-using Dorlevel.Core.ExtensionMethods;
-using Dorlevel.DataManager;
 using Dorlevel.Database;
-using Dorlevel.WEB.Constants;
 using Dorlevel.WEB.Session;
-using Dorlevel.WEB.State;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Constants;
-using Dorlevel.WEB.UI.Controls;
-using Dorlevel.WEB.UI.Validation;
 
 namespace Quataza.Web.UI.B2B
 {

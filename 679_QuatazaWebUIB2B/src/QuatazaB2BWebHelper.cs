@@ -1,18 +1,10 @@
-using Dorlevel.CommonLibrary;
-using Dorlevel.CommonLibrary.Barkod;
-using Dorlevel.CommonLibrary.Constants;
 using Dorlevel.Core;
-using Dorlevel.DataManager;
-using Dorlevel.WEB.Constants;
-using Dorlevel.WEB.UI.Constants;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using WebNsReport = Dorlevel.WEB.UI.Constants.WebNsReport;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Controls;
 
 namespace Quataza.Web.UI.B2B
 {

@@ -11,7 +11,7 @@ using Dorlevel.WEB.UI;
 using System.Security.Cryptography;
 using System;
 using Catalogs.BLL.Core;
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 using Dorlevel.Catalogs.Entity.Core;
 using Dorlevel.Catalogs;
 using Dorlevel.WEB.Configuration;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common.Design;
 using Dorlevel.DAL.Core.Design.Invoice;

@@ -27,7 +27,7 @@ using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Company;
 using Dorlevel.Core.Profiles;
 using Dorlevel.Core.RCMExce;
-using Dorlevel.Catalog.Catalogs.DAL.Core.Util;
+using static Dorlevel.Catalog.Catalogs.DAL.Core.Util;
 using Dorlevel.DAL.Core.Base;
 using Dorlevel.DAL.Core.SystemTable;
 using Dorlevel.WEB.WebForms.Core.Corporation.Company;

@@ -7,9 +7,7 @@ using Dorlevel.Installation.Web;
 using Dorlevel.Installation.Web.UserInteface;
 using Dorlevel.Configuration;
 using Dorlevel.Configuration.Install;
-using RCSystem.Resources;
 using Dorlevel.Configuration.Install.ServiceConfiguration;
-using Dorlevel.Configuration.Install.XMLConfiguration;
 using Dorlevel.Core;
 
 namespace Dorlevel.Installation.Web

@@ -39,7 +39,7 @@ namespace Dorlevel.Installation.Web
         {
           MessageListener.RaiseMessage(string.Format(DorlevelResourceManager.GetString("TransferStarting"), item.Name));
 
-          if (item.TransferType == TransferType.Directory)
+          if (item.TransferType == TransferType.FolderTransfer)
           {
             // The destination folder is created even when the source folder turns out to be
             // missing; only the copy is skipped then.

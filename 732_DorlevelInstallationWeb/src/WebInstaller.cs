@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Security.Principal;
 using System.Resources;
-using RCSystem.IO;
-using RCSystem.Resources;
 using Dorlevel.Configuration;
 using Dorlevel.Configuration.Install;
 using Dorlevel.Configuration.Install.ServiceConfiguration;
-using Dorlevel.Configuration.Install.AppDomainServices;
 using Dorlevel.Core;
 using Dorlevel.Installation.Web;
 using System.Text;
@@ -137,7 +134,7 @@ namespace Dorlevel.Installation.Web
                 // Thrown before WebEnvCheckingFinished is raised; the logging started above is
                 // left open.
                 InstallException ex = new InstallException(errorMessage);
-                ex.Type = ExceptionType.Fatal;
+                ex.Type = ExceptionType.Error;
                 throw ex;
             }
             

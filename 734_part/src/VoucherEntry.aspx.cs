@@ -16,7 +16,7 @@ using Dorlevel.Core.Database;
 using Dorlevel.Text.Searching;
 using Dorlevel.WEB.Global;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WEB.WebForms.Catalog;
 
 [Dorlevel.WEB.UI.BWFProgram(4)]

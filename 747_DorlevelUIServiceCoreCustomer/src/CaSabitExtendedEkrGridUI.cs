@@ -3,19 +3,12 @@ using System.Collections.Generic;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.UIService.Core.Pos;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core;
-using Dorlevel.DAL.Core.Common.Schemas;
 using Dorlevel.POPS.Core.Customer;
-using Dorlevel.DAL.Core.Order;
-using Dorlevel.DAL.Core.Stock;
 using Dorlevel.POPS.Core;
-using Certi_20210125Debug.Common;
 using System.Data.SqlClient;
-using Dorlevel.DAL.Core.Finance;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.UIService.Core.Common.ActionParams;
 using Dorlevel.Catalog;
 
 namespace Dorlevel.UIService.Core.Customer

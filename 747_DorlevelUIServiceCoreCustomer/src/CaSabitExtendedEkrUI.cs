@@ -1,13 +1,11 @@
 using System;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.UIService.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.Catalog;
-using Dorlevel.UIService.Core.Common.ActionParams;
 
 
 namespace Dorlevel.UIService.Core.Customer

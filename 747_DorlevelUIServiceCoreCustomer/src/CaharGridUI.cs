@@ -4,13 +4,8 @@ using Dorlevel.DAL.Core;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.Core.UI;
-using Dorlevel.UIService.Core.ProjectBaseCosting;
 using Dorlevel.Core;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.Core.DAO;
-using Dorlevel.Core.DAO.ORMapping;
-using Dorlevel.DAL.Core.ProjectBaseCosting;
-using Dorlevel.DAO.Core.ProjectBaseCosting;
 using Dorlevel.DAL.Core.Customer;
 
 

@@ -1,18 +1,13 @@
 using System;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.UIService.Common;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DAL.Core.Reporting.Proxy;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.UIService.Core.Common.ActionParams;
 using Dorlevel.Catalog;
-using Dorlevel.DAL.Core.Common.Schemas;
-using Dorlevel.DAL.Core.Order;
 using Dorlevel.UIService.Core;
 
 namespace Dorlevel.UIService.Core.Customer

@@ -5,11 +5,9 @@ using Dorlevel.POPS.Core.Customer;
 using Dorlevel.Core.UI;
 using Dorlevel.UIService.Common;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Reporting.Proxy;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.UIService.Core.Common;
 using System.Windows.Forms;
-using Dorlevel.DAL.Core.Common.Schemas;
 using Dorlevel.Catalog;
 
 namespace Dorlevel.UIService.Core.Customer

@@ -1,8 +1,6 @@
 using System;
-using Dorlevel.POPS.Core.Project;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.Customer;
-using Dorlevel.Params;
 
 namespace Dorlevel.UIService.Core.Customer
 {

@@ -1,18 +1,14 @@
 using System;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.UIService.Common;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.Reporting.Proxy;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.UIService.Core.Common;
-using Certi_20210125Debug.Common;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.UIService.Core.Common.ActionParams;
 using Dorlevel.DAL.Core.CRM;
 
 using Dorlevel.UIService.Core;
@@ -23,9 +19,7 @@ using System.Windows.Forms.Design;
 
 
 
-using Dorlevel.EntegratorDAL.Core.EntegratorAction;
 
-using Dorlevel.DAL.Core.Common.Schemas;
 
 namespace Dorlevel.UIService.Core.Customer
 {
@@ -66,19 +60,19 @@ namespace Dorlevel.UIService.Core.Customer
 
             switch (codeGType)
             {
-                case CodeGroupType.C_1:
+                case CodeGroupType.Code1:
                     dmCustomer = Catalogs.DM.Core.Customer.CUSTOMER_CODE_1;
                     break;
-                case CodeGroupType.C_2:
+                case CodeGroupType.Code2:
                     dmCustomer = Catalogs.DM.Core.Customer.CUSTOMER_CODE_2;
                     break;
-                case CodeGroupType.C_3:
+                case CodeGroupType.Code3:
                     dmCustomer = Catalogs.DM.Core.Customer.CUSTOMER_CODE_3;
                     break;
-                case CodeGroupType.C_4:
+                case CodeGroupType.Code4:
                     dmCustomer = Catalogs.DM.Core.Customer.CUSTOMER_CODE_4;
                     break;
-                case CodeGroupType.C_5:
+                case CodeGroupType.Code5:
                     dmCustomer = Catalogs.DM.Core.Customer.CUSTOMER_CODE_5;
                     break;
                 default:

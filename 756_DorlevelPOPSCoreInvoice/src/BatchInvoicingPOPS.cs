@@ -4,7 +4,7 @@ using Dorlevel.POPS.Core.Common;
 
 using Dorlevel.DAL.Core.Invoice;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using LookUpOfCore = Dorlevel.Catalog.Catalogs.LookUp.Core;
 using CodeOfCore = Dorlevel.Catalog.Catalogs.Code.Core;

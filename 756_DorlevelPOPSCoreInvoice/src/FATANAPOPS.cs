@@ -1,7 +1,7 @@
 using System;
 
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
@@ -225,9 +225,9 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            // Totals, discounts, VAT and sub-invoice costs all use NDSType.Rate. Keep new amount
+            // Totals, discounts, VAT and sub-invoice costs all use NDSType.Ratio. Keep new amount
             // fields consistent with them.
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 17;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2910);
             Add("GrossTotal", mNECOPOPForDAL);
@@ -238,7 +238,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 18;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 822);
             Add("NetTotal", mNECOPOPForDAL);
@@ -249,7 +249,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 19;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 1130);
             Add("FinalTotal", mNECOPOPForDAL);
@@ -266,7 +266,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // Rendering of this field depends on the Muhasebe510 package major version. Every
             // field given a package render in this method is also marked dynamic, so set both
             // together.
-            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe510)));
+            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             mNECOPOPForDAL.IsDynamicComponent = true;
             Add("SalesmanCode", mNECOPOPForDAL);
 
@@ -278,7 +278,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL.OrderIndex = 21;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 513);
-            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe510)));
+            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             mNECOPOPForDAL.IsDynamicComponent = true;
             Add("FXType", mNECOPOPForDAL);
 
@@ -290,7 +290,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL.OrderIndex = 22;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2947);
-            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe510)));
+            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             mNECOPOPForDAL.IsDynamicComponent = true;
             Add("FxAmount", mNECOPOPForDAL);
 
@@ -319,7 +319,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 24;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 1135);
             Add("LineDiscountTotal", mNECOPOPForDAL);
@@ -330,10 +330,10 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 25;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 511);
-            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe510)));
+            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             mNECOPOPForDAL.IsDynamicComponent = true;
             Add("FreeGiftDiscountTotal", mNECOPOPForDAL);
 
@@ -343,7 +343,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 26;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2451);
             Add("GeneralDiscount1", mNECOPOPForDAL);
@@ -354,7 +354,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 27;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2452);
             Add("GeneralDiscount2", mNECOPOPForDAL);
@@ -365,7 +365,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 28;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2453);
             Add("GeneralDiscount3", mNECOPOPForDAL);
@@ -376,7 +376,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 29;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 823);
             Add("VAT", mNECOPOPForDAL);
@@ -387,7 +387,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 30;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2916);
             Add("SubInvoiceCost1", mNECOPOPForDAL);
@@ -398,10 +398,10 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            mNECOPOPForDAL.NDSType = NDSType.Rate;
+            mNECOPOPForDAL.NDSType = NDSType.Ratio;
             mNECOPOPForDAL.OrderIndex = 31;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2917);
-            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe510)));
+            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             mNECOPOPForDAL.IsDynamicComponent = true;
             Add("SubInvoiceCost2", mNECOPOPForDAL);
 
@@ -421,8 +421,8 @@ namespace Dorlevel.POPS.Core.Invoice
 
             mNECOPOPForDAL = new NECOPOPForDAL();
 
-            // Excise is the only field in this set with NDSType.Vertical instead of Rate.
-            mNECOPOPForDAL.NDSType = NDSType.Vertical;
+            // Excise is the only field in this set with NDSType.None instead of Rate.
+            mNECOPOPForDAL.NDSType = NDSType.None;
             mNECOPOPForDAL.OrderIndex = 33;
             mNECOPOPForDAL.LanguageResource = new LanguageResource(1, 2108);
             Add("Excise", mNECOPOPForDAL);
@@ -443,7 +443,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // As with the account codes, CodeID must be set above this line, or the validation
             // receives the default value.
             mNECOPOPForDAL.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(mNECOPOPForDAL.CodeID)));
-            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Muhasebe510)));
+            mNECOPOPForDAL.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             mNECOPOPForDAL.IsDynamicComponent = true;
             Add("ProjectCode", mNECOPOPForDAL);
 

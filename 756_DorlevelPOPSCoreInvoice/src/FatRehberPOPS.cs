@@ -1,12 +1,8 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core.LanguageSupport;
 using LANG = Dorlevel.Core.LanguageSupport.Enumerations.LanguageResource;
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.Code.Core.Common;
-using Dorlevel.Catalog.Catalogs.Code.Core.Plants;
-using Dorlevel.Catalog.Catalogs.Code.Core.Inventory;
-using Dorlevel.Validations;
-using Dorlevel.Catalog.Catalogs.Parameters.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Inventory;
 using Dorlevel.DAL.Core.Invoice;
 
 namespace Dorlevel.POPS.Core.Invoice

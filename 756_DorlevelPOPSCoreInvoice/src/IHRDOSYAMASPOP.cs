@@ -30,14 +30,14 @@ namespace Dorlevel.POPS.Core.Invoice
             NECOPOPForDAL popINCKEYNO = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 1,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("INCKEYNO", popINCKEYNO);
             // POP for IHRACATDOSYANO
             NECOPOPForDAL popIHRACATDOSYANO = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 2,
-                NDSType = NDSType.String
+                NDSType = NDSType.None
             };
             // Here IHRACATDOSYANO is a required string chosen from EXPORT_FILENO. The customs
             // transaction screen types the same name as numeric.
@@ -48,7 +48,7 @@ namespace Dorlevel.POPS.Core.Invoice
             NECOPOPForDAL popCARI_KODU = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 3,
-                NDSType = NDSType.String
+                NDSType = NDSType.None
             };
             // The column names given to this lookup are not the field key: CARI_KOD differs from
             // CARI_KODU, and CARI_ISIM is a second lookup column. Renaming the field key does not
@@ -60,7 +60,7 @@ namespace Dorlevel.POPS.Core.Invoice
             NECOPOPForDAL popNAK_FAT_GELDI = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 4,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             // NAK_FAT_GELDI, TESLIM_BELGE_GELDI, MUST_BILD_GELDI, ODENDI and DOSYA_DURUMU are all
             // numeric. This list gives them no lookup, required check or range limit.
@@ -69,105 +69,105 @@ namespace Dorlevel.POPS.Core.Invoice
             NECOPOPForDAL popTESLIM_BELGE_GELDI = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 5,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("TESLIM_BELGE_GELDI", popTESLIM_BELGE_GELDI);
             // POP for MUST_BILD_GELDI
             NECOPOPForDAL popMUST_BILD_GELDI = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 6,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("MUST_BILD_GELDI", popMUST_BILD_GELDI);
             // POP for ODENDI
             NECOPOPForDAL popODENDI = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 7,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("ODENDI", popODENDI);
             // POP for DOSYA_DURUMU
             NECOPOPForDAL popDOSYA_DURUMU = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 8,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("DOSYA_DURUMU", popDOSYA_DURUMU);
             // POP for IHRACAT_TARIH
             NECOPOPForDAL popIHRACAT_TARIH = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 9,
-                NDSType = NDSType.Date
+                NDSType = NDSType.None
             };
             Add("IHRACAT_TARIH", popIHRACAT_TARIH);
             // POP for C_YEDEK1
             NECOPOPForDAL popC_YEDEK1 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 11,
-                NDSType = NDSType.String
+                NDSType = NDSType.None
             };
             Add("C_YEDEK1", popC_YEDEK1);
             // POP for C_YEDEK2
             NECOPOPForDAL popC_YEDEK2 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 12,
-                NDSType = NDSType.String
+                NDSType = NDSType.None
             };
             Add("C_YEDEK2", popC_YEDEK2);
             // POP for I_YEDEK1
             NECOPOPForDAL popI_YEDEK1 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 13,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("I_YEDEK1", popI_YEDEK1);
             // POP for I_YEDEK2
             NECOPOPForDAL popI_YEDEK2 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 14,
-                NDSType = NDSType.Numeric
+                NDSType = NDSType.Amount
             };
             Add("I_YEDEK2", popI_YEDEK2);
             // POP for F_YEDEK1
             NECOPOPForDAL popF_YEDEK1 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 15,
-                NDSType = NDSType.Float
+                NDSType = NDSType.Amount
             };
             Add("F_YEDEK1", popF_YEDEK1);
             // POP for F_YEDEK2
             NECOPOPForDAL popF_YEDEK2 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 16,
-                NDSType = NDSType.Float
+                NDSType = NDSType.Amount
             };
             Add("F_YEDEK2", popF_YEDEK2);
             // POP for D_YEDEK1
             NECOPOPForDAL popD_YEDEK1 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 17,
-                NDSType = NDSType.Date
+                NDSType = NDSType.None
             };
             Add("D_YEDEK1", popD_YEDEK1);
             // POP for D_YEDEK2
             NECOPOPForDAL popD_YEDEK2 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 18,
-                NDSType = NDSType.Date
+                NDSType = NDSType.None
             };
             Add("D_YEDEK2", popD_YEDEK2);
             // POP for V_YEDEK1
             NECOPOPForDAL popV_YEDEK1 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 19,
-                NDSType = NDSType.VariableLength
+                NDSType = NDSType.None
             };
             Add("V_YEDEK1", popV_YEDEK1);
             // POP for V_YEDEK2
             NECOPOPForDAL popV_YEDEK2 = new NECOPOPForDAL {
                 LanguageResource = new LanguageResource(1, 0),
                 OrderIndex = 20,
-                NDSType = NDSType.VariableLength
+                NDSType = NDSType.None
             };
             Add("V_YEDEK2", popV_YEDEK2);
         }

@@ -1,6 +1,6 @@
 namespace Dorlevel.POPS.Core.Invoice
 {
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
@@ -19,14 +19,14 @@ namespace Dorlevel.POPS.Core.Invoice
 
         /// <summary>
         /// Only the code and name get their own label resources here. Only the F_YEDEK fields set
-        /// NDSType.INTEGER; every other entry keeps the default data type.
+        /// NDSType.None; every other entry keeps the default data type.
         /// </summary>
         protected override void DoInit()
         {
             var TranData_GUMRUK_KODU = new NECOPOPForDAL();
             TranData_GUMRUK_KODU.LanguageResource = new LanguageResource(1, 3485);
             TranData_GUMRUK_KODU.OrderIndex = 1;
-            TranData_GUMRUK_KODU.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Invoice.EXPORT_CUSTOMS_CODE, "GUMRUK_KODU"));
+            TranData_GUMRUK_KODU.LookUps.Add(new POPForLookUp(Catalog.Catalogs.LookUp.Core.Invoice.EXPORT_CUSTOMS_CODE, "GUMRUK_KODU"));
             // The customs code is required, so a record does not pass validation while it is
             // empty. The name has no such check.
             TranData_GUMRUK_KODU.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
@@ -61,13 +61,13 @@ namespace Dorlevel.POPS.Core.Invoice
             var TranData_FYEDEK1 = new NECOPOPForDAL();
             TranData_FYEDEK1.LanguageResource = new LanguageResource(1, 0);
             TranData_FYEDEK1.OrderIndex = 7;
-            TranData_FYEDEK1.NDSType = NDSType.INTEGER;
+            TranData_FYEDEK1.NDSType = NDSType.None;
             base.Add("F_YEDEK1", TranData_FYEDEK1);
         
             var TranData_FYEDEK2 = new NECOPOPForDAL();
             TranData_FYEDEK2.LanguageResource = new LanguageResource(1, 0);
             TranData_FYEDEK2.OrderIndex = 8;
-            TranData_FYEDEK2.NDSType = NDSType.INTEGER;
+            TranData_FYEDEK2.NDSType = NDSType.None;
             base.Add("F_YEDEK2", TranData_FYEDEK2);
         
             var TranData_DYEDEK1 = new NECOPOPForDAL();

@@ -1,23 +1,14 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.Packages;
-using Dorlevel.Validations;
 using Dorlevel.Core.LanguageSupport;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.Code.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.Code.Core.Customer;
-using Dorlevel.Catalog.Catalogs.Code.Core.Common;
-using Dorlevel.Catalog.Catalogs.Code.Core.Finance;
-using Dorlevel.Catalog.Catalogs.Code.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.Code.Core.HR;
-using Dorlevel.Catalog.Catalogs.Code.Core.NTS;
-using Dorlevel.Catalog.Catalogs.Code.Core.Plants;
-using Dorlevel.Catalog.Catalogs.Code.Core.Common.Util;
-using Dorlevel.Catalog.Catalogs.Code.Core.Finance.Util;
-using Dorlevel.Catalog.Catalogs.Code.Core.Inventory.Util;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Inventory;
 using LANG = Dorlevel.Core.LanguageSupport.Enumerations.LanguageResource;
 using Dorlevel.DAL.Core.Invoice;
 
@@ -38,7 +29,7 @@ namespace Dorlevel.POPS.Core.Invoice
         /// </summary>
         protected override void DoInit()
         {
-            // Unlike the factoring set, only the two float reserved fields set NDSType.ZERO here.
+            // Unlike the factoring set, only the two float reserved fields set NDSType.None here.
             // Every other entry keeps whatever a new NECOPOPForDAL starts with. Order indexes run
             // 1 to 12 with no gaps.
             NECOPOPForDAL pop = null;
@@ -51,7 +42,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // field may be left empty. The cast to NECOPOPForInput throws InvalidCastException
             // during init unless NECOPOPForDAL derives from it. The required rule is added with no
             // group name, while the invoice-operation screens name a group for theirs.
-            pop.LookUps.Add(new POPForLookUp(EXPORT_LOCATIONS.CORE_INVOICE_GROUP_ID, "KONUM_KODU"));
+            pop.LookUps.Add(new POPForLookUp(EXPORT_LOCATIONS, "KONUM_KODU"));
             ((NECOPOPForInput)pop).ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             this.Add("KONUM_KODU", pop);
 
@@ -91,14 +82,14 @@ namespace Dorlevel.POPS.Core.Invoice
             pop = new NECOPOPForDAL();
             pop.LanguageResource = LANG.TMMASTERFILE;
             pop.OrderIndex = 7;
-            pop.NDSType = NDSType.ZERO;
+            pop.NDSType = NDSType.None;
             this.Add("F_YEDEK1", pop);
 
             //F_YEDEK2  float       Reserved Field 6
             pop = new NECOPOPForDAL();
             pop.LanguageResource = LANG.TMMASTERFILE;
             pop.OrderIndex = 8;
-            pop.NDSType = NDSType.ZERO;
+            pop.NDSType = NDSType.None;
             this.Add("F_YEDEK2", pop);
 
 

@@ -1,5 +1,5 @@
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.Invoice
 {
@@ -15,7 +15,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
         /// <summary>
         /// Same pattern as the other records: one fresh setting per key, all with label resource
-        /// (1, 0) and NDSType.Primary, differing only in key and OrderIndex.
+        /// (1, 0) and NDSType.None, differing only in key and OrderIndex.
         /// </summary>
         protected override void DoInit()
         {
@@ -24,43 +24,43 @@ namespace Dorlevel.POPS.Core.Invoice
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 1;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("INCKEYNO", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 2;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("IHRACATDOSYANO", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 3;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("KONSIMENTO_NO", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 4;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("KONSIMENTO_TARIHI", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 5;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("NAVLUN_ODEME_SEKLI", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 6;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("MAL_CINSI", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 7;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("NOTLAR", pop);
 
             // SAYFA_ASIL and SAYFA_NUSHA sit on 8 and 9, directly after NOTLAR. Moving one means
@@ -68,13 +68,13 @@ namespace Dorlevel.POPS.Core.Invoice
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 8;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("SAYFA_ASIL", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 9;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("SAYFA_NUSHA", pop);
  
             // OrderIndex 10 is not assigned here, so the YEDEK pairs start at 11 and run to 20.
@@ -83,61 +83,61 @@ namespace Dorlevel.POPS.Core.Invoice
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 11;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("C_YEDEK1", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 12;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("C_YEDEK2", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 13;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("I_YEDEK1", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 14;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("I_YEDEK2", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 15;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("F_YEDEK1", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 16;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("F_YEDEK2", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 17;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("D_YEDEK1", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 18;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("D_YEDEK2", pop);
             
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 19;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("V_YEDEK1", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 20;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("V_YEDEK2", pop);
         }
     }

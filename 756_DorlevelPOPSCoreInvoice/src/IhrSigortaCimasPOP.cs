@@ -1,5 +1,5 @@
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 
@@ -55,18 +55,18 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.OrderIndex = 6;
             this.Add("I_YEDEK2", pop);
 
-            // Only F_YEDEK1 and F_YEDEK2 set NDSType.Primary in this file. Every other key keeps
+            // Only F_YEDEK1 and F_YEDEK2 set NDSType.None in this file. Every other key keeps
             // whatever NECOPOPForDAL starts with.
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 7;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("F_YEDEK1", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 0);
             pop.OrderIndex = 8;
-            pop.NDSType = Dorlevel.Data.NDSType.Primary;
+            pop.NDSType = Dorlevel.Data.NDSType.None;
             this.Add("F_YEDEK2", pop);
 
             pop = new Dorlevel.Core.UI.NECOPOPForDAL();

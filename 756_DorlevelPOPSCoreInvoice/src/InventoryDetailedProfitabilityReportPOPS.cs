@@ -5,7 +5,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Invoice;
 
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.Invoice
 {
@@ -49,7 +49,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             aPOPForInput.RenderList.Add(
                 new POPRenderData(
-                    new POPPackageRender(PackageMajorVersionType.Light)
+                    new POPPackageRender(PackageMajorVersionType.pmvtLowest)
                 )
             );
 

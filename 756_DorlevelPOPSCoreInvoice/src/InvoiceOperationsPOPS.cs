@@ -1,18 +1,14 @@
 using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.LanguageSupport;
-using CNTRLR = Dorlevel.Core.Controllers.Enumerations.ControllerTypes;
 using LANG = Dorlevel.Core.LanguageSupport.Enumerations.LanguageResource;
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.Code.Core.Common;
-using Dorlevel.Catalog.Catalogs.Code.Core.Plants;
-using Dorlevel.Catalog.Catalogs.Code.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Inventory;
 using Dorlevel.Packages;
-using Dorlevel.Validations;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
 
 namespace Dorlevel.POPS.Core.Invoice
 {
@@ -46,18 +42,18 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.MaxLength = 15;
             // The derived screens read this CodeID back to build POPCodeIDValidation. Changing it
             // changes the code the customer field is checked against on all three screens.
-            pop.CodeID = CODE.CORE_CUSTOMER_ID;
+            pop.CodeID = Dorlevel.Catalog.Catalogs.Code.Core.Customer.CODE;
             // The lookup names CARI_KOD and CARI_ISIM from the customer master info catalog.
-            pop.LookUps.Add(new POPForLookUp(LOOKUP.CORE_CUSTOMER_MASTER_INFO_ID, "CARI_KOD", "CARI_ISIM"));
+            pop.LookUps.Add(new POPForLookUp(CUSTOMER_MASTER_INFO, "CARI_KOD", "CARI_ISIM"));
             this.Add("CustomerCode", pop);
 
             //New Customer Code
             pop = new NECOPOPForInput();
             pop.LanguageResource = LANG.NEWACCOUNT;
-            // This entry is rendered through a package rule for PackageMajorVersionType.IS4. No
+            // This entry is rendered through a package rule for PackageMajorVersionType.pmvtLowest. No
             // derived screen attaches a validation to it.
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.IS4)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("NotChangeDeliveryCurrentAccount", pop);   //If true then do not change the current account in the delivery address section
         }
     }

@@ -5,7 +5,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Invoice;
 
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using LookUpOfCore = Dorlevel.Catalog.Catalogs.LookUp.Core;
 using CodeOfCore = Dorlevel.Catalog.Catalogs.Code.Core;
@@ -242,7 +242,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             aPOPForInput.RenderList.Add(
                 new POPRenderData(
-                    new POPPackageRender(PackageMajorVersionType.Light)
+                    new POPPackageRender(PackageMajorVersionType.pmvtLowest)
                 )
             );
 
@@ -270,7 +270,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             aPOPForInput.RenderList.Add(
                 new POPRenderData(
-                    new POPPackageRender(PackageMajorVersionType.Light)
+                    new POPPackageRender(PackageMajorVersionType.pmvtLowest)
                 )
             );
 

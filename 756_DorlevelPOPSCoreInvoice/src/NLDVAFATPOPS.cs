@@ -139,84 +139,84 @@ namespace Dorlevel.POPS.Core.Invoice
             {
                 LanguageResource = new LanguageResource(1, 1128),
                 OrderIndex = 16,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("LineDiscountTotal", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 1135),
                 OrderIndex = 17,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("FreeGiftDiscount", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 1637),
                 OrderIndex = 18,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("GeneralDiscount1", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2913),
                 OrderIndex = 19,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("GeneralDiscount2", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2914),
                 OrderIndex = 20,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("GeneralDiscount3", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2915),
                 OrderIndex = 21,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("SubInvoiceCost1", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2455),
                 OrderIndex = 22,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("SubInvoiceCost2", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2456),
                 OrderIndex = 23,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("NetTotal", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 822),
                 OrderIndex = 24,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("VAT", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 823),
                 OrderIndex = 25,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("GeneralTotal", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 824),
                 OrderIndex = 26,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("TotalAmount", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 997),
                 OrderIndex = 27,
-                NDSType = NDSType.NDSType_1
+                NDSType = NDSType.None
             });
 
             Add("DeliveryCurrentAccountCode", new NECOPOPForDAL()
@@ -290,14 +290,14 @@ namespace Dorlevel.POPS.Core.Invoice
             {
                 LanguageResource = new LanguageResource(1, 2943),
                 OrderIndex = 39,
-                NDSType = NDSType.NDSType_3
+                NDSType = NDSType.Amount
             });
 
             Add("Rounding", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 1813),
                 OrderIndex = 40,
-                NDSType = NDSType.NDSType_2
+                NDSType = NDSType.None
             });
 
             // Unlike the other captions, which come from group 1, this one comes from resource
@@ -318,7 +318,7 @@ namespace Dorlevel.POPS.Core.Invoice
             {
                 LanguageResource = new LanguageResource(1, 2458),
                 OrderIndex = 43,
-                NDSType = NDSType.NDSType_4
+                NDSType = NDSType.None
             });
 
             Add("CashCode", new NECOPOPForDAL()
@@ -337,21 +337,21 @@ namespace Dorlevel.POPS.Core.Invoice
             {
                 LanguageResource = new LanguageResource(1, 2950),
                 OrderIndex = 46,
-                NDSType = NDSType.NDSType_2
+                NDSType = NDSType.None
             });
 
             Add("GeneralDiscount2Rate", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2951),
                 OrderIndex = 47,
-                NDSType = NDSType.NDSType_2
+                NDSType = NDSType.None
             });
 
             Add("GeneralDiscount3Rate", new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(1, 2952),
                 OrderIndex = 48,
-                NDSType = NDSType.NDSType_2
+                NDSType = NDSType.None
             });
 
             Add("CustomerDescription1", new NECOPOPForDAL()
@@ -407,7 +407,7 @@ namespace Dorlevel.POPS.Core.Invoice
             {
                 LanguageResource = new LanguageResource(1, 2108),
                 OrderIndex = 57,
-                NDSType = NDSType.NDSType_2
+                NDSType = NDSType.None
             });
 
 

@@ -1,6 +1,6 @@
 namespace Dorlevel.POPS.Core.Invoice
 {
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
     using Dorlevel.Core;
     using Dorlevel.Core.UI;
     using Dorlevel.DAL.Core.Invoice;

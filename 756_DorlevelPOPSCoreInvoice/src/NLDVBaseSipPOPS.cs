@@ -170,7 +170,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 1128),
                     OrderIndex = 16,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // Satır Toplam İndirimi
@@ -179,7 +179,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 1135),
                     OrderIndex = 17,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // Hediye Toplam İndirimi
@@ -188,7 +188,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 1637),
                     OrderIndex = 18,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
                         
             // 1. Genel İskonto
@@ -197,7 +197,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2913),
                     OrderIndex = 19,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // 2. Genel İskonto
@@ -206,7 +206,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2914),
                     OrderIndex = 20,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // 3. Genel İskonto
@@ -215,7 +215,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2915),
                     OrderIndex = 21,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // 1. Alt Fatura Bedeli
@@ -224,7 +224,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2455),
                     OrderIndex = 22,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // 2. Alt Fatura Bedeli
@@ -233,7 +233,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2456),
                     OrderIndex = 23,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // Net Toplam
@@ -242,7 +242,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 822),
                     OrderIndex = 24,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // K.D.V.
@@ -251,7 +251,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 823),
                     OrderIndex = 25,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // Genel Toplam
@@ -260,7 +260,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 824),
                     OrderIndex = 26,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // Döviz Toplam
@@ -269,7 +269,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 997),
                     OrderIndex = 27,
-                    NDSType = NDSType.DoubleNumeric
+                    NDSType = NDSType.Amount
                 });
 
 
@@ -369,7 +369,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2943),
                     OrderIndex = 39,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
 
@@ -379,7 +379,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 1813),
                     OrderIndex = 40,
-                    NDSType = NDSType.DoubleNumeric2
+                    NDSType = NDSType.Amount
                 });
 
 
@@ -405,7 +405,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2458),
                     OrderIndex = 43,
-                    NDSType = NDSType.Money
+                    NDSType = NDSType.Amount
                 });
 
             // Kasa Kodu
@@ -431,7 +431,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2950),
                     OrderIndex = 46,
-                    NDSType = NDSType.DoubleNumeric2
+                    NDSType = NDSType.Amount
                 });
 
             // 2. Genel Oran
@@ -440,7 +440,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2951),
                     OrderIndex = 47,
-                    NDSType = NDSType.DoubleNumeric2
+                    NDSType = NDSType.Amount
                 });
 
             // 3. Genel Oran
@@ -449,7 +449,7 @@ namespace Dorlevel.POPS.Core.Invoice
                 {
                     LanguageResource = new LanguageResource(1, 2952),
                     OrderIndex = 48,
-                    NDSType = NDSType.DoubleNumeric2
+                    NDSType = NDSType.Amount
                 });
 
             // Export tipi

@@ -4,7 +4,7 @@ using Dorlevel.POPS.Core.Common;
 
 using Dorlevel.DAL.Core.Invoice;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.Invoice
 {

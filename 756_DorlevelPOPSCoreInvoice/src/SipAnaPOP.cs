@@ -3,7 +3,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Database.DAL;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
 using Dorlevel.Data;
 namespace Dorlevel.POPS.Core.Invoice
 {
@@ -173,7 +173,7 @@ namespace Dorlevel.POPS.Core.Invoice
     #region IHRTEMSILCIMAS
     /// <summary>
     /// Field setup for IHRTEMSILCIMASDAL or any DAL type derived from it. All fields use the same
-    /// resource id, and each sets NDSType.All explicitly.
+    /// resource id, and each sets NDSType.None explicitly.
     /// </summary>
     public abstract class IHRTEMSILCIMASBASEPOPS<T> : NECOPOPS where T : IHRTEMSILCIMASDAL
     {
@@ -188,7 +188,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // from the export representative code catalog and writes back into TEMSILCI_KODU.
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 1;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             p.LookUps.Add(new POPForLookUp(global::Dorlevel.Catalog.Catalogs.LookUp.Core.Invoice.EXPORT_REPRESENTATIVE_CODE, "TEMSILCI_KODU"));
             p.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("TEMSILCI_KODU", p);
@@ -196,7 +196,7 @@ namespace Dorlevel.POPS.Core.Invoice
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 2;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("TEMSILCI_ISMI", p);
 
             // No field in this class takes OrderIndex 3, so the indices run 1, 2, then 4 to 13. A
@@ -204,61 +204,61 @@ namespace Dorlevel.POPS.Core.Invoice
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 4;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("C_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 5;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("C_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 6;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("I_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 7;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("I_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 8;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("F_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 9;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("F_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 10;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("D_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 11;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("D_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 12;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("V_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 13;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("V_YEDEK2", p);
         }
     }
@@ -288,13 +288,13 @@ namespace Dorlevel.POPS.Core.Invoice
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 1;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("INCKEYNO", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 2;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("IHRACATDOSYANO", p);
 
             // SIGORTACI_KODU is the only required field here. Its lookup draws from the
@@ -302,7 +302,7 @@ namespace Dorlevel.POPS.Core.Invoice
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 3;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             p.LookUps.Add(new POPForLookUp(global::Dorlevel.Catalog.Catalogs.LookUp.Core.Invoice.EXPORT_CUSTOMSOFFICER_CODE, "SIGORTACI_KODU"));
             p.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("SIGORTACI_KODU", p);
@@ -310,7 +310,7 @@ namespace Dorlevel.POPS.Core.Invoice
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 4;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("SIGORTA_TUTAR", p);
 
             // OrderIndex 5 is unused in this class. The reserve fields C_YEDEK1 through V_YEDEK2
@@ -318,61 +318,61 @@ namespace Dorlevel.POPS.Core.Invoice
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 6;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("C_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 7;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("C_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 8;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("I_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 9;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("I_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 10;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("F_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 11;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("F_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 12;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("D_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 13;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("D_YEDEK2", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 14;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("V_YEDEK1", p);
 
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 15;
-            p.NDSType = NDSType.All;
+            p.NDSType = NDSType.None;
             Add("V_YEDEK2", p);
         }
     }

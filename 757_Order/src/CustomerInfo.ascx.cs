@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using ASP;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Common;

@@ -6,7 +6,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
 
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
 
 namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 {

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
@@ -116,14 +116,14 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             popKBTutar.LanguageResource = new LanguageResource(11, 520);
             // Amount, CheckExpenses and OverheadCost are the money fields, and each is typed
             // Decimal through NDSType.
-            popKBTutar.NDSType = NDSType.Decimal;
+            popKBTutar.NDSType = NDSType.Amount;
 
             this.Add("Amount", popKBTutar);
 
             //ÇEK/PONOT/ÇekGiderleri
             NECOPOPForDAL popÇekGiderleri = new NECOPOPForDAL();
             popÇekGiderleri.LanguageResource = new LanguageResource(11, 621);
-            popÇekGiderleri.NDSType = NDSType.Decimal;
+            popÇekGiderleri.NDSType = NDSType.Amount;
 
             popÇekGiderleri.LanguageResource = new LanguageResource(11, 580);
             this.Add("CheckExpenses", popÇekGiderleri);
@@ -132,7 +132,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             //ÇEK/PONOT/GenelGiderleri
             NECOPOPForDAL popGenelGiderleri = new NECOPOPForDAL();
             popGenelGiderleri.LanguageResource = new LanguageResource(11, 581);
-            popGenelGiderleri.NDSType = NDSType.Decimal;
+            popGenelGiderleri.NDSType = NDSType.Amount;
 
             this.Add("OverheadCost", popGenelGiderleri);
 
@@ -154,7 +154,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             // rendering depend on the package major version. SalesManCode and SpecialDesign follow
             // the same pattern.
             popGelirHesabı.IsDynamicComponent = true;
-            popGelirHesabı.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.AKATEL_V1)));
+            popGelirHesabı.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 
             this.Add("OverheadAccCode", popGelirHesabı);
 
@@ -185,7 +185,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             NECOPOPForDAL popPlasiyerKodu = new NECOPOPForDAL();
             popPlasiyerKodu.LanguageResource = new LanguageResource(11, 537);
             popPlasiyerKodu.IsDynamicComponent = true;
-            popPlasiyerKodu.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.AKATEL_V1)));
+            popPlasiyerKodu.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 
 
             popPlasiyerKodu.LookUps.Add(new POPForLookUp(LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, new string[] { 
@@ -203,7 +203,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             NECOPOPForDAL popÖzelDizayn = new NECOPOPForDAL();
             popÖzelDizayn.LanguageResource = new LanguageResource(11, 1083);
             popÖzelDizayn.IsDynamicComponent = true;
-            popÖzelDizayn.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.AKATEL_V1)));
+            popÖzelDizayn.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 
             this.Add("SpecialDesign", popÖzelDizayn);
 

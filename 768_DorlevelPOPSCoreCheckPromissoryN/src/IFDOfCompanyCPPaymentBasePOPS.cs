@@ -82,7 +82,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             tmpPOP.LanguageResource = new Dorlevel.Core.LanguageResource(11, 523);
             tmpPOP.NDSType = NDSType.Amount;
             tmpPOP.IsDynamicComponent = true;
-            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Corporate)));
+            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("ExchangeDiff", tmpPOP);
             #endregion
 
@@ -93,7 +93,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             // The rule reads tmpPOP.CodeID, so CodeID has to be assigned on the line above first.
             tmpPOP.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(tmpPOP.CodeID), "CompanyCPPayment"));
             tmpPOP.IsDynamicComponent = true;
-            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Corporate)));
+            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("FXType", tmpPOP);
             #endregion
 
@@ -101,8 +101,8 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             // Uses the TransportCurrAccValue format instead of Amount.
             tmpPOP = new NECOPOPForDAL();
             tmpPOP.IsDynamicComponent = true;
-            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Corporate)));
-            tmpPOP.NDSType = NDSType.TransportCurrAccValue;
+            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            tmpPOP.NDSType = NDSType.CurAmount;
             tmpPOP.LanguageResource = new Dorlevel.Core.LanguageResource(11, 577);
             this.Add("FXAmount", tmpPOP);
             #endregion
@@ -110,7 +110,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             #region Banka
             tmpPOP = new NECOPOPForDAL();
             tmpPOP.IsDynamicComponent = true;
-            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Corporate)));
+            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             tmpPOP.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1675);
             this.Add("CurrAccLedgAcc", tmpPOP);
             #endregion
@@ -140,7 +140,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             tmpPOP = new NECOPOPForDAL();
             tmpPOP.LanguageResource = new Dorlevel.Core.LanguageResource(11, 537);
             tmpPOP.IsDynamicComponent = true;
-            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Corporate)));
+            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             tmpPOP.LookUps.Add(new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU", "PLASIYER_ACIKLAMA"));
             tmpPOP.MaxLength = 8;
             this.Add("SalesManCode", tmpPOP);
@@ -156,7 +156,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             #region Özel Tasarım
             tmpPOP = new NECOPOPForDAL();
             tmpPOP.IsDynamicComponent = true;
-            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Corporate)));
+            tmpPOP.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             tmpPOP.LanguageResource = new Dorlevel.Core.LanguageResource(11, 1083);
             this.Add("SpecialDesign", tmpPOP);
             #endregion

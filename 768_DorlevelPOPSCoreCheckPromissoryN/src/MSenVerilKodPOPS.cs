@@ -15,12 +15,12 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             NECOPOPForDAL POP = null;
 
             // OrderIndex places the code (1) before the name (2). The lengths are 35 and 100.
-            POP = new NECOPOPForDAL { LanguageResource = new LanguageResource( resourceSetIndex : 7 , resourceIndex : 211 )
+            POP = new NECOPOPForDAL { LanguageResource = new LanguageResource( 7 , 211 )
                                                         , OrderIndex = 1
                                                         , MaxLength = 35 };
             base.Add( "IssuedToCode" , POP );
 
-            POP = new NECOPOPForDAL { LanguageResource = new LanguageResource( resourceSetIndex: 7 , resourceIndex: 608 )
+            POP = new NECOPOPForDAL { LanguageResource = new LanguageResource( 7 , 608 )
                                                         , OrderIndex = 2
                                                         , MaxLength = 100 };
             base.Add( "IssuedToName" , POP );

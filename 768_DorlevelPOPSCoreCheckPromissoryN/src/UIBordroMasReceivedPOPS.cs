@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 
@@ -29,7 +29,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             tmpPOP.LanguageResource = new Dorlevel.Core.LanguageResource(9, 667);
             // The sender code must be a customer code, the same catalog issued slips use for the
             // recipient.
-            tmpPOP.CodeID = Customer.CODE;
+            tmpPOP.CodeID = Catalog.Catalogs.Code.Core.Customer.CODE;
             tmpPOP.OrderIndex = 9;
             this.Add("ReceivedFromAsString", tmpPOP);
 

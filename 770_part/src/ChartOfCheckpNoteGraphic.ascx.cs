@@ -11,7 +11,7 @@ using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.UltraChart.Data.Chart;
 using Infragistics.UltraChart.Resources;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.Resource.Common;

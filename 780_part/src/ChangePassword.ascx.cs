@@ -6,24 +6,21 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB;
 using Dorlevel.Core;
-using Dorlevel.Core.Localizer;
 using Dorlevel.DAL.Core.UserManagement;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.UIService.Core.UserManagement;
-using RC.Commons.WCF.RCServiceTools;
 using Dorlevel.DAL;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core;
 using Dorlevel.POPS.Common;
-using Dorlevel.WCF.RCRootServices;
 using Dorlevel.UIService;
 using Dorlevel.Catalog;
 
 
 public delegate void OnPasswordChange();
 
-[BWFModuleAttribute(Module.Common), BWFProgramAttribute(Program.Common)]    
+[BWFCommonModule, BWFCommonProgram]    
 public partial class ChangePasswordASCX : RCUIBusinessUserControl<PasswordManagerUI, ChangePasswordPOPS>
 {
 
@@ -129,7 +126,7 @@ public partial class ChangePasswordASCX : RCUIBusinessUserControl<PasswordManage
         PasswordChangeResult iResult = passChangeDAL.Result;
 
         switch ((int)iResult) {
-            case (int) PasswordChangeResult.Success:
+            case (int) PasswordChangeResult.OK:
 
                 // A subscribed handler replaces the success alert, so the hosting page is then
                 // responsible for any feedback.

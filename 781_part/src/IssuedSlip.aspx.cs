@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 
 [BWFModule((int)Dorlevel.Core.BWFModuleEnum.pnpynt)]

@@ -25,7 +25,7 @@ using Dorlevel.WEB.ToolbarBlocks.Analysis;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Grid;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using Dorlevel.WEB.WebForms.Kerne.WEBBank.CommonBank;
 using Dorlevel.POPS.Core.WEBBank.EFTReceivables;

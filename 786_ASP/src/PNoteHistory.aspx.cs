@@ -1,7 +1,7 @@
 using System;
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.DAL.Core.CheckAndPromissoryNote;
-using Dorlevel.Catalog.Catalogs.POPS.Core.CheckAndPromissoryNote;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.DAL.Core.CheckAndPromissoryNote;
+using static Dorlevel.Catalog.Catalogs.POPS.Core.CheckAndPromissoryNote;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.Data.Core;

@@ -23,15 +23,15 @@ namespace Dorlevel.POPS.Core.Customer
 			
 			optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.PAYMENTCODE);
-            this.Add(CaOdeMasDAL_ID.PaymentCode, optPop);
+            this.Add(nameof(CaOdeMasDAL.PaymentCode), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.DESCRIPTION);
-            this.Add(CaOdeMasDAL_ID.Description, optPop);
+            this.Add(nameof(CaOdeMasDAL.Description), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.LOCKED);
-            this.Add(CaOdeMasDAL_ID.Locked, optPop);
+            this.Add(nameof(CaOdeMasDAL.Locked), optPop);
 		}
 	}
 	

@@ -11,7 +11,7 @@ namespace Dorlevel.POPS.Core.Customer
     public class CaSabitEkExtendPOPS : CaSabitEkPOPS
     {
         public CaSabitEkExtendPOPS() 
-            : base(typeof(CaSabitEkPOPS))
+            : base(typeof(CASABITEKDAL))
         { }
 
         public CaSabitEkExtendPOPS(Type dalType) 
@@ -25,14 +25,14 @@ namespace Dorlevel.POPS.Core.Customer
             // MaxLength throws a NullReferenceException.
             base.DoInit();
 
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString1] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString2] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString3] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString4] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString5] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString6] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString7] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[TblCaSabitEkDAL_ID.UserDefinedString8] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString1)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString2)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString3)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString4)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString5)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString6)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString7)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            ((this[nameof(TBLCASABITEKDAL.UserDefinedString8)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
         }
     }
 

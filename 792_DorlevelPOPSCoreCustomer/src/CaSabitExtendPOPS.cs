@@ -83,7 +83,7 @@ namespace Dorlevel.POPS.Core.Customer
             // This component has no label, length or order index. It is shown through the render
             // list, which ties it to the DIALOGCRM package version.
             cSubeBilgisi.IsDynamicComponent = true;
-            cSubeBilgisi.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DIALOGCRM)));
+            cSubeBilgisi.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("EntityBranchAvail", cSubeBilgisi);
         }
     }

@@ -270,7 +270,7 @@ namespace Dorlevel.POPS.Core.Customer
             pop.OrderIndex = 28;
             // The discount rate uses the Percentage format, unlike the Amount format of the
             // balances above.
-            pop.NDSType = Dorlevel.Data.NDSType.Percentage;
+            pop.NDSType = Dorlevel.Data.NDSType.Ratio;
 
             Add("DiscountRate", pop);
 

@@ -24,9 +24,9 @@ namespace Dorlevel.POPS.Core.Customer
                     (int)Catalogs.Language.Core.Customer.Customer,
                     (int)CUSTOMER_LANGUAGE_IDS.CUSTOMER_INFO);
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 
-            this.Add(Dorlevel.DAL.Core.Customer.TblCariMektupDAL_ID.CustomerInfo, pPop);
+            this.Add(nameof(Dorlevel.DAL.Core.Customer.TblCariMektupDAL.CustomerInfo), pPop);
         }
     }
 }

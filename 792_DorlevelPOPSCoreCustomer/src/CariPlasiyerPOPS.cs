@@ -25,23 +25,23 @@ namespace Dorlevel.POPS.Core.Customer
 			
 			optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.INVOICEACCOUNT_CODE);
-            this.Add(CariPlasiyerDAL_ID.SalesmanCode, optPop);
+            this.Add(nameof(CariPlasiyerDAL.SalesmanCode), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.NAME);
-            this.Add(CariPlasiyerDAL_ID.Name, optPop);
+            this.Add(nameof(CariPlasiyerDAL.Name), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.INVOICEACCOUNT_DESCRIPTION);
-            this.Add(CariPlasiyerDAL_ID.SalesmanDescription, optPop);
+            this.Add(nameof(CariPlasiyerDAL.SalesmanDescription), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.GROUPCODE);
-            this.Add(CariPlasiyerDAL_ID.GroupCode, optPop);
+            this.Add(nameof(CariPlasiyerDAL.GroupCode), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.GSM_NO);
-            this.Add(CariPlasiyerDAL_ID.GSMNo, optPop);
+            this.Add(nameof(CariPlasiyerDAL.GSMNo), optPop);
 		}
 	
 	}

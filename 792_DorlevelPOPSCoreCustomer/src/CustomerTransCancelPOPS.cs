@@ -32,7 +32,7 @@ namespace Dorlevel.POPS.Core.Customer
             pPop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pPop.CodeID)));
 
             this.Add(
-                Dorlevel.DAL.Core.Customer.CustomerTransCancelID.CustomerCode,
+                nameof(Dorlevel.DAL.Core.Customer.CustomerTransCancelID.CustomerCode),
                 pPop);
         }
     }

@@ -20,11 +20,11 @@ namespace Dorlevel.POPS.Core.Customer
 			
 			optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.GROUPCODE);
-            this.Add(TblFiatGrupDAL_ID.GroupCode, optPop);
+            this.Add(nameof(TblFiatGrupDAL.GroupCode), optPop);
 
             optPop = new NECOPOPForDAL();
             optPop.LanguageResource = new LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.DESCRIPTION);
-            this.Add(TblFiatGrupDAL_ID.Description, optPop);
+            this.Add(nameof(TblFiatGrupDAL.Description), optPop);
         }
 	}
 	

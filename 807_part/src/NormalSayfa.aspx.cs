@@ -9,13 +9,13 @@ using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Packages;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.WEB;
 using Dorlevel.WEB.Validation;
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.Entity;
-using Dorlevel.Catalog.Catalogs.Enum;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.Entity;
+using static Dorlevel.Catalog.Catalogs.Enum;
 using Dorlevel.Core.UI;
 
 [Dorlevel.WEB.UI.BWFCommonProgramAttribute] 

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.Core.UI;
-using Dorlevel.Executive.Library.Common.CoreAPI;
-using Dorlevel.Executive.Library.Common.CoreAPI.UI;
-using Dorlevel.POPS.Core.Account;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.Cash;
 using Dorlevel.Packages;
@@ -75,7 +72,7 @@ namespace Dorlevel.UIService.Core.Cash
         public bool IsNetLite()
         {
             // The stored value must unbox to PackageMajorVersionType, or the cast throws.
-            return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.NetLite;
+            return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
         }
 
         /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.Core.UI;
-using Dorlevel.Executive.Library.Common.CoreAPI;
-using Dorlevel.Executive.Library.Common.CoreAPI.UI;
-using Dorlevel.POPS.Core.Account;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.Cash;
 using Dorlevel.Packages;

@@ -1,12 +1,8 @@
-using Dorlevel.Executive.Library.Common.CoreAPI;
-using Dorlevel.Executive.Library.Common.CoreAPI.UI;
 using Dorlevel.POPS.Core.Cash;
 using Dorlevel.Core.UI;
 using System;
 using System.Collections.Generic;
-using Dorlevel.Util.Logging;
 
-using Dorlevel.POPS.Core.Account;
 using Dorlevel.Catalog;
 namespace Dorlevel.UIService.Core.Cash
 {

@@ -1,12 +1,8 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Executive.Library.Common.CoreAPI;
-using Dorlevel.Executive.Library.Common.CoreAPI.UI;
 using Dorlevel.POPS.Core.Cash;
-using Dorlevel.Util.Logging;
 using System;
 using System.Collections.Generic;
 using Dorlevel.Catalog;
-using Dorlevel.POPS.Core.Account;
 namespace Dorlevel.UIService.Core.Cash
 {
     public class KasaMasForTransactionsGridUI : KasaMasGridBaseUI<KasaMasGridPOPS>

@@ -3,7 +3,6 @@ using Dorlevel.DAL.Core.Cash;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Stock;
 using Dorlevel.BLL.Core.Common;
 
 namespace Dorlevel.UIService.Core.Cash

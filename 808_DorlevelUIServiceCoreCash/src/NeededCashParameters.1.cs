@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dorlevel.Executive.Library.Common.CoreAPI;
 
 namespace Dorlevel.UIService.Core.Cash
 {

@@ -12,7 +12,7 @@ namespace Dorlevel.Catalog
                 /// Customer Catalog Definitions
                 /// </summary>
                 [AssignedModule("NDM.Core.Customer")]
-                public class Customer : ModuleCatalog
+                public partial class Customer : ModuleCatalog
                 {
                     /// <summary>
                     /// Code1 of Customer

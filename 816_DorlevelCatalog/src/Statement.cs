@@ -48,7 +48,7 @@ namespace Dorlevel.Catalog
 
                 }
 
-                public class Budget : ModuleCatalog
+                public partial class Budget : ModuleCatalog
                 {
                     public static string BUDGET_SCRIPTVALIDATOR
                     {

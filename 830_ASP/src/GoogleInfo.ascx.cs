@@ -15,7 +15,7 @@ using DorleVel.CRM.Setup;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Utils;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 namespace ASP
 {

@@ -217,7 +217,7 @@ namespace TALNEVIALib
 
         private void IntDeleteJobFromDB(int jobID)
         {
-            int result = RCAJMPOOLDM.DeleteJob(jobID);
+            RCAJMPOOLDM.DeleteJob(jobID);
             lock (PoolLocker)
             {
                 RemoveJobFromDT(jobID);

@@ -30,7 +30,7 @@ namespace TALNEVIALib
             if (Dorlevel.Core.RCCoreLib.NotAssigned(fRecurInfo))
                 return;
 
-            if (fRecurInfo.ExtendedSettings.RepeatTask == Dorlevel.Core.Data.AJMRecurExSettings.TaskRepeatition.tr0Min)
+            if (fRecurInfo.ExtendedSettings.RepeatTask == Dorlevel.Core.Data.AJMRecurExSettings.TaskRepeatition.trNone)
                 return;
 
             Dictionary<DateTime, List<DateTime>> NewDatesDict = new Dictionary<DateTime,List<DateTime>>();
@@ -96,7 +96,7 @@ namespace TALNEVIALib
             bool retVal = IntCriteriasOK();
             if (retVal)
             {
-                retVal = ((fRecurInfo.ExtendedSettings.RepeatTask == Dorlevel.Core.Data.AJMRecurExSettings.TaskRepeatition.tr0Min)
+                retVal = ((fRecurInfo.ExtendedSettings.RepeatTask == Dorlevel.Core.Data.AJMRecurExSettings.TaskRepeatition.trNone)
                         || ((int)fRecurInfo.ExtendedSettings.RepeatTask <= (int)fRecurInfo.ExtendedSettings.RepeatDuration));
                 if (!retVal)
                     LastError = "The repeatition interval must be less than or equal to the repeation duration";
@@ -137,7 +137,7 @@ namespace TALNEVIALib
         }
 
         public AJMScheduleInfoDaily(Dorlevel.Core.Data.AJMRecurDaily RecurDaily)
-            : base(AJMScheduleType.stDaily, RecurDaily)
+            : base(AJMScheduleType.astDaily, RecurDaily)
         {
             fRecurDaily = RecurDaily;
         }
@@ -189,7 +189,7 @@ namespace TALNEVIALib
         }
 
         public AJMScheduleInfoWeekly(Dorlevel.Core.Data.AJMRecurWeekly RecurWeekly)
-            : base(AJMScheduleType.stWeekly, RecurWeekly)
+            : base(AJMScheduleType.astWeekly, RecurWeekly)
         {
             fRecurWeekly = RecurWeekly;
         }

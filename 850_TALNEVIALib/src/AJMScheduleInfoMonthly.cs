@@ -56,7 +56,7 @@ namespace TALNEVIALib
 
         bool LastDayOptionSelected()
         {
-            return (fRecurMonthly.SelectedDays.IndexOf(AJMRecurMonthly.MonthDay.Last) > -1);
+            return (fRecurMonthly.SelectedDays.IndexOf(AJMRecurMonthly.MonthDay.DayLast) > -1);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace TALNEVIALib
 
             switch (fRecurMonthly.SelectedDateType)
             {
-                case AJMRecurMonthly.DateType.Daily:
+                case AJMRecurMonthly.DateType.stSpecificDays:
                     // With the last-day option, a date also qualifies when it is the month's final
                     // day, so day 30 of a 30-day month counts even if 30 is not selected.
                     if (LastDayOptionSelected())
@@ -88,7 +88,7 @@ namespace TALNEVIALib
                                        -1
                                    select cd.SelectedDatetime;
                     break;
-                case AJMRecurMonthly.DateType.DayOfWeek:
+                case AJMRecurMonthly.DateType.stDayofWeek:
                     // Both the week group and the weekday must be selected for a date to qualify.
                     selected = from cd in allDates
                                where
@@ -110,7 +110,7 @@ namespace TALNEVIALib
         {
             bool result = false;
 
-            if (fRecurMonthly.SelectedDateType == AJMRecurMonthly.DateType.DayOfWeek)
+            if (fRecurMonthly.SelectedDateType == AJMRecurMonthly.DateType.stDayofWeek)
             {
                 fRecurMonthly.SelectedDays.Clear();    
             }
@@ -129,7 +129,7 @@ namespace TALNEVIALib
             }
             else
             {
-                if (fRecurMonthly.SelectedDateType == AJMRecurMonthly.DateType.Daily)
+                if (fRecurMonthly.SelectedDateType == AJMRecurMonthly.DateType.stSpecificDays)
                 {
                     result = (fRecurMonthly.SelectedDays.Count > 0);
                     if (!result) 
@@ -157,7 +157,7 @@ namespace TALNEVIALib
         /// Keeps a typed reference to the same settings object that is passed to the base class.
         /// </summary>
         public AJMScheduleInfoMonthly(AJMRecurMonthly RecurMonthly)
-            : base(AJMScheduleType.Monthly, RecurMonthly)
+            : base(AJMScheduleType.astMonthly, RecurMonthly)
         {
             fRecurMonthly = RecurMonthly;
         }

@@ -22,7 +22,7 @@ namespace TALNEVIALib
         }
 
         public AJMScheduleInfoOnce(AJMRecurOnce RecurOnce)
-            : base(AJMScheduleType.Once, RecurOnce)
+            : base(AJMScheduleType.astOnce, RecurOnce)
         {
             fRecurOnce = RecurOnce;
         }

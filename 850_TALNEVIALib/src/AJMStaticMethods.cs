@@ -7,7 +7,6 @@ using System.Data;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
 using Dorlevel.Diagnostics;
-using Dorlevel.Core.DataBase;
 
 namespace TALNEVIALib
 {
@@ -62,13 +61,13 @@ namespace TALNEVIALib
         {
             switch (st)
             {
-                case AJMScheduleType.Daily:
+                case AJMScheduleType.astDaily:
                     return typeof (AJMRecurDaily);
-                case AJMScheduleType.Weekly:
+                case AJMScheduleType.astWeekly:
                     return typeof (AJMRecurWeekly);
-                case AJMScheduleType.Monthly:
+                case AJMScheduleType.astMonthly:
                     return typeof (AJMRecurMonthly);
-                case AJMScheduleType.Once:
+                case AJMScheduleType.astOnce:
                     return typeof (AJMRecurOnce);
                 default:
                     return null;
@@ -79,13 +78,13 @@ namespace TALNEVIALib
         {
             switch (st)
             {
-                case AJMScheduleType.Daily:
+                case AJMScheduleType.astDaily:
                     return typeof (AJMScheduleInfoDaily);
-                case AJMScheduleType.Weekly:
+                case AJMScheduleType.astWeekly:
                     return typeof (AJMScheduleInfoWeekly);
-                case AJMScheduleType.Monthly:
+                case AJMScheduleType.astMonthly:
                     return typeof (AJMScheduleInfoMonthly);
-                case AJMScheduleType.Once:
+                case AJMScheduleType.astOnce:
                     return typeof (AJMScheduleInfoOnce);
                 default:
                     return null;

@@ -5,7 +5,6 @@ using System.Linq;
 
 using Dorlevel.Database;
 using Dorlevel.Proxy.AJMExecute;
-using Dorlevel.Business.Administration;
 using Dorlevel.Core.Data;
 using Dorlevel.Core.Serialization;
 using System.Collections;
@@ -248,7 +247,7 @@ namespace TALNEVIALib
 
             schType = Convert.ToByte(RowValues[AJMConsts.CELL_SCHTYPE]);
             recurInfo = RowValues[AJMConsts.CELL_RECUR].ToString();
-            return AJMStaticMethods.BuildRecurInfo(schType, recurInfo);
+            return (Dorlevel.Core.Data.AJMRecurBase)AJMStaticMethods.BuildRecurInfo(schType, recurInfo);
         }
 
         private int fMaxThreadCount;
@@ -283,7 +282,7 @@ namespace TALNEVIALib
 
         private System.Timers.Timer InitializeTimer(int jobID, int jobsubID, AJMRecurBase RB)
         {
-            if (RB.ExtendedSettings.StopTaskOnLongExecution == AJMRecurExSettings.TaskStopOnLongExecution.None)
+            if (RB.ExtendedSettings.StopTaskOnLongExecution == AJMRecurExSettings.TaskStopOnLongExecution.tsleNone)
             {
                 return null;
             }
@@ -318,7 +317,7 @@ namespace TALNEVIALib
 
         private Dorlevel.Core.Data.AJMStatus PerformExecution(System.Timers.Timer Stoptimer, IAJMExecute AJMBLL, Dorlevel.Database.DAL.NECOInputData InputData, out string ErrorMsg)
         {
-            Dorlevel.Core.Data.AJMStatus result = Dorlevel.Core.Data.AJMStatus.ajmstError;
+            Dorlevel.Core.Data.AJMStatus result = Dorlevel.Core.Data.AJMStatus.asERROR;
             ErrorMsg = "";
 
             try
@@ -457,7 +456,7 @@ namespace TALNEVIALib
 
                     Dorlevel.Core.Data.AJMStatus res = PerformExecution(Stoptimer, AJMBLL, InputData, out ErrorMsg);
 
-                    if (res != AJMStatus.ajmstOK)
+                    if (res != AJMStatus.asOK)
                     {
                         AJMStaticMethods.AddTrace(jobID, jobSubID, ErrorMsg);
                     }

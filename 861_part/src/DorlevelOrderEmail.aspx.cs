@@ -21,7 +21,7 @@ using Dorlevel.Translation.WR;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Interfaces;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Orders;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Orders;
 using Dorlevel.WEB.UI.DB.DataSources;
 using Dorlevel.WEB.UI.DB.Params;
 

@@ -9,7 +9,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 
 [BWFProgram(5)]

@@ -16,7 +16,6 @@ using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.UIService.Core.Budget;
 using Dorlevel.WEB;
-using Dorlevel.DAL.Enums;
 using Dorlevel.Localization;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.UIService.Common;
@@ -70,13 +69,13 @@ public class RCBudgetFRService : System.Web.Services.WebService
     /// </summary>
     private LogonDetail PrepareTemporaryLogonDetail(string CompanyName, string UserName, int BranchCode)
     {
-        var logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.Core, CompanyName, UserName, 5, false)
+        var logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.TEMELSET, CompanyName, UserName, 5, false)
         {
             UserGrpId = -1,
             PackageSegmentValue = BranchCode
         };
         logonDetail.Session.RightToLeft = false;
-        logonDetail.Session.Culture = DorlevelCultureType.tr_TR;
+        logonDetail.Session.Culture = DorlevelCultureType.nctTurkey;
         return logonDetail;
     }
 
@@ -86,12 +85,12 @@ public class RCBudgetFRService : System.Web.Services.WebService
     /// </summary>
     private LogonDetail PrepareRealLogonDetail(LoginInfoDAL LoginResult, string companyName, int branchCode, string userName)
     {
-        var logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.Core, companyName, userName,
+        var logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.TEMELSET, companyName, userName,
         LoginResult.UserId, LoginResult.IsAdminUser);
         logonDetail.UserGrpId = LoginResult.GroupId;
         logonDetail.PackageSegmentValue = branchCode;
 
-        logonDetail.Session.Language = DorlevelLanguageType.tr;
+        logonDetail.Session.Language = DorlevelLanguageType.nltTR;
         logonDetail.Session.RightToLeft = false;
 
         return logonDetail;
@@ -130,7 +129,7 @@ public class RCBudgetFRService : System.Web.Services.WebService
                 methodParam)) as LoginInfoDAL;
         switch (loginResult.Result)
         {
-            case LoginResult.Success:
+            case LoginResult.OK:
                 if (System.Web.Security.Membership.ValidateUser(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(RCSerialization.SerializeObject(loginResult.Result))), String.Empty))
                 {
                     LogonDetail realLogonDetail = PrepareRealLogonDetail(loginResult, CompanyName, BranchCode, UserName);
@@ -140,7 +139,7 @@ public class RCBudgetFRService : System.Web.Services.WebService
                 else
                     RCCoreLib.RaiseErr(RCConstants.DEFAULT_EXCEPTION_TYPE, "Can not validate user");
                 break;
-            case LoginResult.UnKnown:
+            case LoginResult.DBFailed:
                 RCCoreLib.RaiseErr(RCConstants.DEFAULT_EXCEPTION_TYPE, "Can not validate user");
                 break;
             default:

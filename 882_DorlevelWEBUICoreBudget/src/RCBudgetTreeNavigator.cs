@@ -51,11 +51,11 @@ namespace Dorlevel.WEB.UI.Core.Budget
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            // Runs after base.OnInit; a Refresh InnerButton is hidden rather than removed, so it
+            // Runs after base.OnInit; a Current (refresh) InnerButton is hidden rather than removed, so it
             // stays in fContainerCell and is still reached by the loops below.
             foreach (Control ctrl in fContainerCell.Controls)
             {
-                if (ctrl is InnerButton && (ctrl as InnerButton).ButtonType == ButtonType.Refresh)
+                if (ctrl is InnerButton && (ctrl as InnerButton).ButtonType == ButtonType.Current)
                 {
                     (ctrl as InnerButton).Visible = false;
                 }
@@ -115,10 +115,10 @@ namespace Dorlevel.WEB.UI.Core.Budget
                 if (ctrl is InnerButton)
                 {
                     button = ctrl as InnerButton;
-                    // Only Cancel, Save, Remove and Add follow Enabled. Other InnerButtons keep
+                    // Only Post (save), Delete and Insert follow Enabled (the base navigator has no cancel button). Other InnerButtons keep
                     // their state, and the copy ImageButton is always enabled, even when Enabled
                     // is false.
-                    if (RCCoreLib.isInList(button.ButtonType, new object[] { ButtonType.Cancel, ButtonType.Save, ButtonType.Remove, ButtonType.Add }))
+                    if (RCCoreLib.isInList(button.ButtonType, new object[] { ButtonType.Post, ButtonType.Delete, ButtonType.Insert }))
                     {
                         button.Enabled = Enabled;
                     }
@@ -138,13 +138,13 @@ namespace Dorlevel.WEB.UI.Core.Budget
                 if (ctrl is InnerButton)
                 {
                     button = ctrl as InnerButton;
-                    // Every InnerButton is reassigned: First, Last, Next, Previous and Add end
+                    // Every InnerButton is reassigned: First, Last, Next, Prior and Insert end
                     // enabled, all others disabled. The copy ImageButton is left unchanged.
                     button.Enabled = button.ButtonType == ButtonType.First ||
                     button.ButtonType == ButtonType.Last ||
                     button.ButtonType == ButtonType.Next ||
-                    button.ButtonType == ButtonType.Previous ||
-                    button.ButtonType == ButtonType.Add;
+                    button.ButtonType == ButtonType.Prior ||
+                    button.ButtonType == ButtonType.Insert;
                 }
             }
         }

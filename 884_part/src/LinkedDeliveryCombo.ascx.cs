@@ -15,7 +15,7 @@ using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.Database;
 using Dorlevel.POPS.Data;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 [BWFProgram(1)]
 [BWFModule(44)]

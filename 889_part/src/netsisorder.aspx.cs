@@ -12,7 +12,7 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI;
 using System.Collections.Generic;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 using Dorlevel.WEB.UI.Editors;
 using System.Collections;
 using Dorlevel.Core;

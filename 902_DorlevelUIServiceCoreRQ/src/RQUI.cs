@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Invoice;
 

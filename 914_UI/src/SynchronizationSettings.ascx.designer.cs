@@ -1,3 +1,5 @@
+namespace Dorlevel.WEB.UI
+{
 public partial class ExchangeIntegration_SynchronizationSettings
 {
     protected global::Dorlevel.WEB.UI.LanguageBagExtender lngBag;
@@ -87,4 +89,5 @@ public partial class ExchangeIntegration_SynchronizationSettings
     protected global::System.Web.UI.HtmlControls.HtmlTableRow rLog;
 
     protected global::System.Web.UI.WebControls.Panel pnlSyncLog;
+}
 }

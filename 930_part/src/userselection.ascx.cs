@@ -25,7 +25,7 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Default;
 using Dorlevel.WEB.UI.PopupEditors;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, IRCWebControl
 {

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.ComponentModel;
 using Dorlevel.Core.Configurations;

@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.DAL.Core.RQ;
-using Dorlevel.CommonUtility;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.Common;
 using CodeCore = Dorlevel.Catalog.Catalogs.Code.Core;
@@ -111,10 +110,10 @@ namespace Dorlevel.POPS.Core.RQ
                 {
                     new POPForLookUp  (LookUpCore.UserManagement.USRMNG_USER_CODE, "KULLANICI_NO", "KULLANICI_ISIM")
                 },
-                NDSType = Data.NDSType.LookUp,
+                NDSType = Data.NDSType.None,
                 CodeID = CodeCore.Customer.USER_NO,
             };
-            Add("UserCode", pop);
+            Add("UserNo", pop);
 
             // Group codes are capped at 12 characters, not the 15 used for the document, account
             // and project codes.
@@ -129,7 +128,7 @@ namespace Dorlevel.POPS.Core.RQ
                 {
                     new POPForLookUp(LookUpCore.UserManagement.USRMNG_GROUP_CODE, "GRUP_KODU", "GRUP_ISIM")
                 },
-                NDSType = Data.NDSType.LookUp,
+                NDSType = Data.NDSType.None,
                 CodeID = CodeCore.Customer.CODE_GROUP,
                 MaxLength = 12
             };

@@ -1,11 +1,7 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Data.DBOperations;
 using Dorlevel.DAL.Core.RQ;
-using Dorlevel.POPS.Core.AOC;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.CommonUtility.POPUtility;
 using Dorlevel.Core;
-using Dorlevel.CommonUtility;
 using Dorlevel.DAL.Common;
 using CodeCore = Dorlevel.Catalog.Catalogs.Code.Core;
 using LookUpCore = Dorlevel.Catalog.Catalogs.LookUp.Core;
@@ -67,7 +63,7 @@ namespace Dorlevel.POPS.Core.RQ
 								{
 										new POPForLookUp  (LookUpCore.UserManagement.USRMNG_USER_CODE, "KULLANICI_NO", "KULLANICI_ISIM")
 								},
-                NDSType = Data.NDSType.LookUp,
+                NDSType = Data.NDSType.None,
                 CodeID = CodeCore.Customer.USER_NO,
             };
             Add("UserCode", pop);
@@ -83,7 +79,7 @@ namespace Dorlevel.POPS.Core.RQ
 								{
 										new POPForLookUp(LookUpCore.UserManagement.USRMNG_GROUP_CODE, "GRUP_KODU", "GRUP_ISIM")
 								},
-                NDSType = Data.NDSType.LookUp,
+                NDSType = Data.NDSType.None,
                 CodeID = CodeCore.Customer.CODE_GROUP,
                 MaxLength = 12
             };

@@ -51,7 +51,7 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP.LanguageResource = new LanguageResource(1, 1628);
             // Amount format for a money value. Fields without an NDSType, such as ListPrice,
             // Conversion or PaymentDay, get no amount or quantity formatting from this class.
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("CalculatedAmount", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -134,13 +134,13 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP.OrderIndex = 13;
             // In this method only Quantity and Quantity2 use the quantity number format. Every
             // other numeric field either uses the amount format or has no format set at all.
-            FPOP.NDSType = NDSType.MIKTAR;
+            FPOP.NDSType = NDSType.Quantity;
             this.Add("Quantity", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 2669);
             FPOP.OrderIndex = 14;
-            FPOP.NDSType = NDSType.MIKTAR;
+            FPOP.NDSType = NDSType.Quantity;
             this.Add("Quantity2", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -151,25 +151,25 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(4, 2305);
             FPOP.OrderIndex = 16;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("NetTotal", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.OrderIndex = 17;
             FPOP.LanguageResource = new LanguageResource(4, 642);
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("Total", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(4, 613);
             FPOP.OrderIndex = 18;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("STHAR_IAF", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 507);
             FPOP.OrderIndex = 19;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("VAT", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -180,19 +180,19 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 1617);
             FPOP.OrderIndex = 21;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("LineDisc", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 2450);
             FPOP.OrderIndex = 22;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("GiftDiscount", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 1618);
             FPOP.OrderIndex = 23;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("LineDisc2", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -215,7 +215,7 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 235);
             FPOP.OrderIndex = 27;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("FXPrice", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -226,25 +226,25 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 537);
             FPOP.OrderIndex = 29;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("LineDiscount3", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 2127);
             FPOP.OrderIndex = 30;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("LineDiscount4", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 2128);
             FPOP.OrderIndex = 31;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("LineDiscount5", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(1, 2129);
             FPOP.OrderIndex = 32;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("LineDiscount6", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -305,7 +305,7 @@ namespace Dorlevel.POPS.Core.RQ
             // told apart only by their key and position.
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 43;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("DenQuantiy", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -331,13 +331,13 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 48;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("CompanyFXTotal", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 49;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("CompanyFXGift", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -408,19 +408,19 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 63;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("ReservedFloat3", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 64;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("ReservedFloat4", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 65;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("ReservedFloat5", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -506,13 +506,13 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 81;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("ExportQuantity", FPOP);
 
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 82;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("MixAssortFreeGift", FPOP);
 
             FPOP = new NECOPOPForDAL();
@@ -533,7 +533,7 @@ namespace Dorlevel.POPS.Core.RQ
             FPOP = new NECOPOPForDAL();
             FPOP.LanguageResource = new LanguageResource(40, 0);
             FPOP.OrderIndex = 86;
-            FPOP.NDSType = NDSType.TUTAR;
+            FPOP.NDSType = NDSType.Amount;
             this.Add("SctPrice", FPOP);
         }
     }

@@ -10,7 +10,7 @@ using AjaxControlToolkit;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using Dorlevel.Database;
 using Dorlevel.Database.Field;

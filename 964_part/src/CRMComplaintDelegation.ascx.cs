@@ -17,7 +17,7 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Security;
 
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Resource.Common;

@@ -39,7 +39,7 @@ namespace __test__ {
         /// value.
         /// </summary>
         protected override global::Dorlevel.Packages.PackageType GetPackageType() {
-            return Dorlevel.Packages.PackageType.CARI;
+            return Dorlevel.Packages.PackageType.TEMELSET;
         }
         
         protected void Page_Load(object sender, global::System.EventArgs e) {

@@ -14,7 +14,7 @@ using Dorlevel.WEB.WebForms.Core.B2B.Reports;
 using Infragistics.UltraChart.Shared.Styles;
 using Dorlevel.Resource.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 
 /// <summary>
 /// Turns a numeric series label into a month name in the user's language. Values 1 to 12 give a

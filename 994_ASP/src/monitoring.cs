@@ -22,8 +22,8 @@ namespace ASP {
     using Dorlevel.BaseCatalogs;
     using Dorlevel.BLL;
     using Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
     using Dorlevel.Core;
     using Dorlevel.Core.POCO;
     using Dorlevel.Core.UI;

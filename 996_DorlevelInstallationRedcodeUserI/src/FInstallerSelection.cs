@@ -16,7 +16,6 @@ using Microsoft.Win32;
 using System.Threading;
 using Dorlevel.Configuration.Install.ServiceConfiguration;
 using System.ServiceProcess;
-using WMI;
 using System.Runtime.InteropServices;
 using System.Security.AccessControl;
 using System.Security.Principal;
@@ -82,10 +81,10 @@ namespace Dorlevel.Installation.Redcode.UserInterface
 		protected override void DoInterfaceValidation()
 		{
 			base.DoInterfaceValidation();
-			this.SetNavigationControlDisplay(Dorlevel.Installation.UserInterface.WizardNavigationButtonType.Close, true);
+			this.SetNavigationControlDisplay(Dorlevel.Installation.UserInterface.WizardNavigationButtonType.Cancel, true);
 			this.SetNavigationControlDisplay(Dorlevel.Installation.UserInterface.WizardNavigationButtonType.Next, true);
 			this.SetNavigationControlDisplay(Dorlevel.Installation.UserInterface.WizardNavigationButtonType.Back, true);
-			this.SetNavigationControlDisplay(Dorlevel.Installation.UserInterface.WizardNavigationButtonType.Finish, false);
+			this.SetNavigationControlDisplay(Dorlevel.Installation.UserInterface.WizardNavigationButtonType.OK, false);
 		}
 
 		private void DoCancel(object sender, object eventAgrs)
@@ -682,7 +681,7 @@ namespace Dorlevel.Installation.Redcode.UserInterface
 								strException.Append(Environment.NewLine);
 								strException.Append(DorlevelResourceManager.GetString("WebSetupSSCEMustFinished"));
 								exec = new InstallException(strException.ToString());
-								exec.Type = ExceptionType.Custom;
+								exec.Type = ExceptionType.Error;
 
 								this.Hide();
 								this.HandleException(exec);
@@ -723,7 +722,7 @@ namespace Dorlevel.Installation.Redcode.UserInterface
 									strException.Append(Environment.NewLine);
 									strException.Append(DorlevelResourceManager.GetString("WebSetupSSCEMustFinished"));
 									exec = new InstallException(strException.ToString());
-									exec.Type = ExceptionType.Custom;
+									exec.Type = ExceptionType.Error;
 
 									this.Hide();
 									this.HandleException(exec);

@@ -46,5 +46,14 @@ namespace W32CBLL
         {
             return dbPassword;
         }
+
+        /// <summary>
+        /// The core object itself lives only in the Win32 core, which is not installed, so it is
+        /// refused.
+        /// </summary>
+        public object GetDorlevelCore(IRCGlobal bridge)
+        {
+            throw new System.NotSupportedException("The Win32 core (FR40Core) is not installed.");
+        }
     }
 }

@@ -3,8 +3,6 @@ using Dorlevel.DAL.Core.NTF;
 using Dorlevel.DAL.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Client.UI.Database.UI.Windows.Messages;
-using Dorlevel.Core.App;
 using Dorlevel.Database.DAL;
 using Dorlevel.Data;
 
@@ -57,7 +55,7 @@ namespace Dorlevel.POPS.Common
             send.LanguageResource = new LanguageResource((int)Framework.Common.User.UI.WebResources.Send);
             // The send time is shown in the Turkish date format; READ_DATETIME sets no format of
             // its own.
-            send.DateFormat = DateTimeFormat.Turkish;
+            send.DateFormat = DateTimeFormat.DateTime;
             send.OrderIndex = (int)TblNTFPoolBaseMessageWebTableDefinition.ColumnNumbers.SENT_DATETIME;
             this.Add("SENT_DATETIME", send);
 

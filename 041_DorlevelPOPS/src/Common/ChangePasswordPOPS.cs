@@ -1,6 +1,7 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
+using Dorlevel.DAL.DataAccessObjects.SerializableData;
 
 namespace Dorlevel.POPS.Common
 {

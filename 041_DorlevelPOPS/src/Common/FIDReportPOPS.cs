@@ -1,6 +1,6 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Common;
-using Dorlevel.Database.DAL.FilterInputData;
+using Dorlevel.Core;
+using static Dorlevel.Database.DAL.FilterInputData;
 
 namespace Dorlevel.POPS.Common
 {

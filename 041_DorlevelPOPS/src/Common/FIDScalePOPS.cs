@@ -1,6 +1,5 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Common;
-using Dorlevel.Database.DAL.FilterInputData;
+using static Dorlevel.Database.DAL.FilterInputData;
 
 namespace Dorlevel.POPS.Common
 {

@@ -1,7 +1,8 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
+using Dorlevel.Catalog;
 using Dorlevel.Data;
 
 namespace Dorlevel.POPS.Common
@@ -32,7 +33,7 @@ namespace Dorlevel.POPS.Common
             NECOPOPForDAL popFxRatio = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(207),
-                NDSType = NDSType.Ratio4,
+                NDSType = NDSType.Ratio,
             };
             Add("FxRatio", popFxRatio);
             

@@ -1,14 +1,10 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Common;
+using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Core.UI.Catalog.LookUp;
-using Dorlevel.POPS.Core.Common.Filter;
-using Dorlevel.POPS.LookUp.Critic;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Accounting;
-using Dorlevel.POPS.Common.Catalog;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
 using Dorlevel.DAL.Common;
 
 namespace Dorlevel.POPS.Common

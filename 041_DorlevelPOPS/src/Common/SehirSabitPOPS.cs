@@ -1,8 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
-using Dorlevel.Logger;
-using NECO.WebControls;
 
 namespace Dorlevel.POPS.Common
 {

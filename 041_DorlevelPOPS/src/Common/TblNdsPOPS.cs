@@ -45,7 +45,7 @@ namespace Dorlevel.POPS.Common
 
             pop.IsDynamicComponent = true;
 
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.IntelLin)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 
             pop.LanguageResource = new LanguageResource(1610);
 

@@ -4,7 +4,7 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Interface;
 using Dorlevel.DAL.Core;
 
@@ -160,11 +160,11 @@ namespace Dorlevel.POPS.Core
                 this.Add("TransferCoefficient", new NECOPOPForDAL()
                 {
                     LanguageResource = new Dorlevel.Core.LanguageResource(5, 334),
-                    NDSType = NDSType.Numeric,
+                    NDSType = NDSType.Amount,
                     IsDynamicComponent = true,
                     RenderList = 
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
 
                 });
@@ -215,7 +215,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 // DiscountRate, DueDay and ListPrice take numeric input in every edition. They set
@@ -223,17 +223,17 @@ namespace Dorlevel.POPS.Core
                 this.Add("DiscountRate", new NECOPOPForDAL()
                 {
                     LanguageResource = new Dorlevel.Core.LanguageResource(5, 340),
-                    NDSType = NDSType.Numeric
+                    NDSType = NDSType.Amount
                 });
                 this.Add("DueDay", new NECOPOPForDAL()
                 {
                     LanguageResource = new Dorlevel.Core.LanguageResource(5, 558),
-                    NDSType = NDSType.Numeric
+                    NDSType = NDSType.Amount
                 });
                 this.Add("ListPrice", new NECOPOPForDAL()
                 {
                     LanguageResource = new Dorlevel.Core.LanguageResource(5, 341),
-                    NDSType = NDSType.Numeric
+                    NDSType = NDSType.Amount
                 });
                 this.Add("Description1", new NECOPOPForDAL()
                 {
@@ -261,12 +261,12 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer)),
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Invoice,
-                                                                PackageMinorVersionType.Export,
-                                                                PackageMinorVersionType.Standard,
-                                                                PackageMinorVersionType.Internal,
-                                                                PackageMinorVersionType.All ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest)),
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest, new PackageMinorVersionType[] {
+                                                                PackageMinorVersionType.MinorProfessional,
+                                                                PackageMinorVersionType.MinorBasic,
+                                                                PackageMinorVersionType.MinorGroup,
+                                                                PackageMinorVersionType.MinorLite }))
                     }
                 });
                 this.Add("FXType", new NECOPOPForDAL()
@@ -275,7 +275,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 // NationalFXType shares label 5/1483 with NationalFX, so where both appear they
@@ -293,7 +293,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 this.Add("InternalFX", new NECOPOPForDAL()
@@ -302,7 +302,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 this.Add("UpdateCode", new NECOPOPForDAL()
@@ -318,7 +318,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 this.Add("LocalWarehouse", new NECOPOPForDAL()
@@ -344,7 +344,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 this.Add("FXDifferenceCredit", new NECOPOPForDAL()
@@ -354,7 +354,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 // The four reserved fields carry consecutive labels (1869 to 1872) and set nothing
@@ -381,7 +381,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest))
                     }
                 });
                 this.Add("InternalFromInvoiceNotProjectDetailed", new NECOPOPForDAL()
@@ -390,7 +390,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 this.Add("PaymentDays", new NECOPOPForDAL()
@@ -399,7 +399,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest))
                     }
                 });
                 this.Add("NationalFX", new NECOPOPForDAL()
@@ -408,7 +408,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 // CompanyCalender takes numeric input, shown only in the Transfer edition. The key
@@ -416,11 +416,11 @@ namespace Dorlevel.POPS.Core
                 this.Add("CompanyCalender", new NECOPOPForDAL()
                 {
                     LanguageResource = new Dorlevel.Core.LanguageResource(5, 1486),
-                    NDSType = NDSType.Numeric,
+                    NDSType = NDSType.Amount,
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest))
                     }
                 });
                 // At 15 characters, PriceGroup's cap sits between the 8-character code fields and
@@ -432,7 +432,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 this.Add("PaymentType", new NECOPOPForDAL()
@@ -441,7 +441,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 // WorkPlaceApprovalType and WorkPlaceApprovalID have no edition limit and set only
@@ -460,7 +460,7 @@ namespace Dorlevel.POPS.Core
                     IsDynamicComponent = true,
                     RenderList =
                     { 
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
                 // WeightedDiscount takes numeric input like DiscountRate, but unlike it, it
@@ -468,11 +468,11 @@ namespace Dorlevel.POPS.Core
                 this.Add("WeightedDiscount", new NECOPOPForDAL()
                 {
                     LanguageResource = new Dorlevel.Core.LanguageResource(5, 2331),
-                    NDSType = NDSType.Numeric,
+                    NDSType = NDSType.Amount,
                     IsDynamicComponent = true,
                     RenderList =
                     {
-                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.Transfer ))
+                        new POPRenderData(new POPPackageRender( PackageMajorVersionType.pmvtLowest ))
                     }
                 });
             }

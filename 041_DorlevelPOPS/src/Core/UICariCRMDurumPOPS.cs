@@ -2,7 +2,7 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.Packages;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Interface;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;

@@ -1,6 +1,5 @@
 using Dorlevel.Core;
 using Dorlevel.DAL;
-using Dorlevel.SelectModeOptions;
 using Dorlevel.Core.UI;
 using System.Data.SqlClient;
 using Dorlevel.DAL.Core.Common;

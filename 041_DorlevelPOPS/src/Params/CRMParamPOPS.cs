@@ -4,13 +4,13 @@ using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Common;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.Code.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.Code.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
 
 namespace Dorlevel.POPS.Params
 {
@@ -117,7 +117,7 @@ namespace Dorlevel.POPS.Params
             // label, 173.
             item0771 = new NECOPOPForDAL();
             item0771.LanguageResource = new LanguageResource(46, 173); //Varsayılan Satış Seviyesi
-            item0771.LookUps.Add(new POPForLookUp(CRM_SALE_LEVELS.NAME, "SATASAMAKOD"));
+            item0771.LookUps.Add(new POPForLookUp(CRM_SALE_LEVELS, "SATASAMAKOD"));
             Add("SalesLevelForLead", item0771);
 
             NECOPOP item0772;
@@ -137,7 +137,7 @@ namespace Dorlevel.POPS.Params
             NECOPOP item0781;
             item0781 = new NECOPOPForDAL();
             item0781.LanguageResource = new LanguageResource(46, 173); //Varsayılan Satış Seviyesi
-            item0781.LookUps.Add(new POPForLookUp(CRM_SALE_LEVELS.NAME, "SATASAMAKOD"));
+            item0781.LookUps.Add(new POPForLookUp(CRM_SALE_LEVELS, "SATASAMAKOD"));
             Add("SalesLevelForOpportunity", item0781);
 
             NECOPOP item0782;
@@ -306,7 +306,7 @@ namespace Dorlevel.POPS.Params
             item0231.LanguageResource = new LanguageResource(46, 187); //Döviz Kuru
             // This uses the same KUR_LU columns, SIRA and ISIM, as the product-line FxType field,
             // so both lookups read the same rate list.
-            item0231.LookUps.Add(new POPForLookUp(KUR_LU.NAME, "SIRA", "ISIM"));
+            item0231.LookUps.Add(new POPForLookUp(KUR_LU, "SIRA", "ISIM"));
             Add("FXType", item0231);
 
             NECOPOP item0232;

@@ -1,11 +1,7 @@
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Accessor;
 using Dorlevel.Core;
-using Dorlevel.Core.Entity;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
-using Dorlevel.DAL.Core.Basket;
-using Dorlevel.DAL.Core.Entity;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Data;
@@ -28,47 +24,47 @@ namespace Dorlevel.POPS.Params
             // resource 1984 and show the same caption.
             NECOPOPForDAL control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 521);
-            Add("MAL_BAZI_ISKONTOSU", control);
+            Add("ItemBasedDiscountAsChar", control);
 
             // No validation is added anywhere in these parameters, so none of them is marked as
             // required.
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("MAL_FAZLASI_ISKONTO", control);
+            Add("FreeGiftDiscount", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("MAL_FAZLASI_KDVSI", control);
+            Add("FreeGiftVAT", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("MALFAZKDVSIBRUTNET", control);
+            Add("FreeGiftVATToGrossPrice", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
             // ISKONTO3 to ISKONTO5 each come paired with a _TANIM field, and both halves of each
             // pair use the same label.
-            Add("ISKONTO3", control);
+            Add("DISCOUNT3", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("ISKONTO3_TANIM", control);
+            Add("DISCOUNT3DEF", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("ISKONTO4", control);
+            Add("DISCOUNT4", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("ISKONTO4_TANIM", control);
+            Add("DISCOUNT4DEF", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("ISKONTO5", control);
+            Add("DISCOUNT5", control);
 
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(4, 1984);
-            Add("ISKONTO5_TANIM", control);
+            Add("DISCOUNT5DEF", control);
         }
     }
 }

@@ -1,7 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.POPS.Core.Invoice.Common;
 using Dorlevel.UIService.Core.Common;
 using System;
 using System.Collections.Generic;

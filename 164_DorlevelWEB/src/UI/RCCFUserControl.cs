@@ -10,7 +10,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.Database;
-using Dorlevel.Database.DAL.DataContract;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Core;
@@ -36,7 +35,7 @@ namespace Dorlevel.WEB.UI
         /// </summary>
         private RCDataSource RCDS
         {
-            get { return Common.RCWCCommon.FindRCDS(this, DataSourceID); }
+            get { return Common.RCWCCommon.FindRCDS(this, DataSourceID, true); }
         }
 
         private string fTitle
@@ -304,16 +303,16 @@ namespace Dorlevel.WEB.UI
 
                 switch (cf.Component)
                 {
-                    case CustomFieldComponent.ComboBox:
+                    case CustomFieldComponent.cfcCombobox:
                         thisEditor = CreateComboBox(cf);
                         break;
-                    case CustomFieldComponent.MultiLineEdit:
+                    case CustomFieldComponent.Memo:
                         thisEditor = CreateMultiLineEdit(cf);
                         break;
                     case CustomFieldComponent.CheckBox:
                         thisEditor = CreateCheckBox(cf, cf.Type == typeof(char));
                         break;
-                    case CustomFieldComponent.RadioGroup:
+                    case CustomFieldComponent.cfcOptionButton:
                         thisEditor = CreateRadioGroup(cf);
                         break;
                     default:

@@ -4,11 +4,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-using Dorlevel.Core.RClientLib;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
-using Dorlevel.WEB.RClientLib;
 
 namespace Dorlevel.WEB.UI
 {
@@ -41,6 +39,18 @@ namespace Dorlevel.WEB.UI
 
 		protected virtual String GetIUDMTypeName() {
 			return null;
+		}
+
+		/// <summary>
+		/// Puts the control's own data source in its tree; a subclass's insert, update and delete
+		/// data manager comes from GetIUDMTypeName.
+		/// </summary>
+		private void CreateDataSource() {
+			fRCDataSource.ID = "RCDS";
+			String iudmTypeName = GetIUDMTypeName();
+			if (iudmTypeName.Assigned())
+				fRCDataSource.IUDDMTypeName = iudmTypeName;
+			Controls.Add(fRCDataSource);
 		}
 
 
@@ -77,11 +87,11 @@ namespace Dorlevel.WEB.UI
 				return;
 			}
 
-			if (eventArgs.DBNavigation == DBNavigation._PerformPost)
+			if (eventArgs.DBNavigation == DBNavigation.Update)
 			{
 				WriteMessage(WebMessageType.Info, AfterPostMessage);
 			}
-			if (eventArgs.DBNavigation == DBNavigation._PerformDelete)
+			if (eventArgs.DBNavigation == DBNavigation.Delete)
 			{
 				WriteMessage(WebMessageType.Info, AfterDeleteMessage);
 			}
@@ -108,12 +118,12 @@ namespace Dorlevel.WEB.UI
 
 		public void ActivateEditMode(Object[] pKeyValues)
 		{
-			fRCDataSource.Navigate(DBNavigation.Locate, pKeyValues);
+			fRCDataSource.Navigate(DBNavigation.FindKey, pKeyValues);
 		}
 
 		public void ActivateDisplayMode(Object[] pKeyValues)
 		{
-			fRCDataSource.Navigate(DBNavigation.Locate, pKeyValues);
+			fRCDataSource.Navigate(DBNavigation.FindKey, pKeyValues);
 		}
 
 		public String AfterDeleteMessage

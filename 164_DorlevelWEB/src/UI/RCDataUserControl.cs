@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-using Dorlevel.Core.RClientLib;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;

@@ -7,13 +7,8 @@ namespace Dorlevel.WEB.UI {
 
 	using Infragistics.WebUI.WebDataInput;
 	using Dorlevel.Core.UI;
-	using Dorlevel.Core.Config.Entity;
-	using Dorlevel.Core.Config.DataLoader;
 	using Dorlevel.Database;
-	using Dorlevel.POPS.IN.Master;
-	using Dorlevel.Core.Config.Collections;
 	using Dorlevel.Core;
-	using Dorlevel.Core.Config;
 	using Dorlevel.WEB.UI.Common;
 
 
@@ -188,8 +183,8 @@ namespace Dorlevel.WEB.UI {
 			// The base navigators are hidden because this control has its own buttons. The first
 			// record loads on init, and the data is refreshed after an insert.
 			Navigator.Visible = FooterNavigator.Visible = false;
-			ActiveDataSource.AfterInitNavigation = DBNavigation.MoveFirst;
-			ActiveDataSource.AfterInsertOperation = AfterInsertOpr.ReFresh;
+			ActiveDataSource.AfterInitNavigation = DBNavigation.First;
+			ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
 		}
 
 		private void ButtonPrior_Click(object sender, ImageClickEventArgs e) {
@@ -358,19 +353,19 @@ namespace Dorlevel.WEB.UI {
 		#region Navigation
 		protected virtual void DoMoveNext() {
 			// Each navigation button produces, whether or not the current record changed.
-			ActiveDataSource.Navigate(DBNavigation.MoveNext);
+			ActiveDataSource.Navigate(DBNavigation.Next);
 			RaiseProduceEvent();
 		}
 		protected virtual void DoMoveLast() {
-			ActiveDataSource.Navigate(DBNavigation.MoveLast);
+			ActiveDataSource.Navigate(DBNavigation.Last);
 			RaiseProduceEvent();
 		}
 		protected virtual void DoMovePrior() {
-			ActiveDataSource.Navigate(DBNavigation.MovePrior);
+			ActiveDataSource.Navigate(DBNavigation.Prior);
 			RaiseProduceEvent();
 		}
 		protected virtual void DoMoveFirst() {
-			ActiveDataSource.Navigate(DBNavigation.MoveFirst);
+			ActiveDataSource.Navigate(DBNavigation.First);
 			RaiseProduceEvent();
 		}
 		#endregion
@@ -414,7 +409,7 @@ namespace Dorlevel.WEB.UI {
         {
             // Values are matched against the primary key in order. codeEdt_ValueChange passes a
             // single value, the trimmed code.
-            this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.SearchOnPrimaryKey, pkValues);
+            this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.FindKey, pkValues);
         }
 
         #endregion

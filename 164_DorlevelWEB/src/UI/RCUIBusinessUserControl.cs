@@ -6,8 +6,6 @@ using System.Web.UI;
 
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.DAL.Core.Organization;
-using Dorlevel.Core.RClientLib;
 
 namespace Dorlevel.WEB.UI
 {
@@ -57,9 +55,20 @@ namespace Dorlevel.WEB.UI
             }
         }
 
+		/// <summary>
+		/// True when the customer parameters have quantity entry on (MIKTAR), so customer
+		/// transactions carry a quantity.
+		/// </summary>
+		protected bool IsCustomerQuantityAppActive()
+		{
+			Dorlevel.DAL.Core.Customer.TBLCARIPARAMDAL customerParams = ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(
+				LogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.Customer.CUSTOMER_PARAM) as Dorlevel.DAL.Core.Customer.TBLCARIPARAMDAL;
+			return RCCoreLib.Assigned(customerParams) && customerParams.Quantity == Dorlevel.DAL.Common.YesNo.Yes;
+		}
+
 		public object InvokeBll(String methodName)
 		{
-			return base.InvokeBll(null, methodName, null);
+			return base.InvokeBll((Type)null, methodName, null);
 		}
 
         public BaseNECOUI BaseNECOUI {

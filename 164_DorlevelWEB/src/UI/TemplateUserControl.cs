@@ -3,14 +3,12 @@ using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.Catalog.Catalogs.UIService.Core.Accounting.Connections;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.PageDesigner;
 using Dorlevel.UIService.Core.PageDesigner;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.WEB.UI.Grid.Designer;
 
 
 namespace Dorlevel.WEB.UI

@@ -7,7 +7,6 @@ using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Language;
 
 namespace Dorlevel.Workflow.Activities
 {

@@ -10,10 +10,8 @@ using System.Workflow.ComponentModel.Design;
 using System.Workflow.Runtime;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
-using System.Workflow.Activities.Design;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.DAL.Document;
 using Dorlevel.DAL.Workplace;
 using Dorlevel.Forerunner;
 

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.ResourceManager;
 using Dorlevel.Resource;
-using Dorlevel.DAL.Document;
 using Dorlevel.Forerunner;
 
 namespace Dorlevel.Workflow.Activities

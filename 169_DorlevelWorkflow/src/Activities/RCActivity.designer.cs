@@ -10,7 +10,6 @@ using Dorlevel.Packages;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Packages.Globals;
-using Dorlevel.Language;
 namespace Dorlevel.Workflow.Activities
 {
    public abstract class RCActivity : Activity

@@ -9,12 +9,8 @@ using System.Workflow.Runtime;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
 using Dorlevel.Core;
-using Dorlevel.DAL.Com;
 using Dorlevel.Forerunner;
-using Dorlevel.DAL.Md;
-using Dorlevel.DAL.Document;
 using Dorlevel.DAL.Workplace;
-using Dorlevel.DAL.DmlInterface;
 using Dorlevel.Workflow.Activities;
 
 using RCFRBridge;

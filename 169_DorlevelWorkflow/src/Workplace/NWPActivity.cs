@@ -99,7 +99,7 @@ namespace Dorlevel.Workflow.Workplace
         [Description("Select operation type for workplace path code detection")]
         [DorlevelCategory]
         [Browsable(true)]
-        [DefaultValue(NWPOperation.InsertOrUpdate)]
+        [DefaultValue(NWPOperation.Insert)]
         public NWPOperation Operation
         {
             get { return ((NWPOperation)(base.GetValue(NWPActivity.OperationProperty))); }
@@ -374,7 +374,7 @@ namespace Dorlevel.Workflow.Workplace
             this.invokeNWPWF.ParameterBindings.Add(workflowparameterbinding33);
             this.invokeNWPWF.ParameterBindings.Add(workflowparameterbinding34);
             this.invokeNWPWF.ParameterBindings.Add(workflowparameterbinding35);
-            this.invokeNWPWF.TargetWorkflow = typeof(Dorlevel.Workflow.NWPWF);
+            this.invokeNWPWF.TargetWorkflow = typeof(Dorlevel.Workflow.Workplace.NWPWF);
             // 
             // setShortDataDesc
             // 

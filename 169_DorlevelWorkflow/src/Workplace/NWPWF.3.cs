@@ -237,7 +237,7 @@ namespace Dorlevel.Workflow.Workplace {
             // 
             this.saveUserState4.Description = "Save workplace current state for active workflow document user id property";
             this.saveUserState4.Name = "saveUserState4";
-            this.saveUserState4.OldUserState = Dorlevel.DAL.Workplace.NWPState.delegateBack;
+            this.saveUserState4.OldUserState = Dorlevel.DAL.Workplace.NWPState.Rejected;
             // 
             // delegatePriorUser
             // 
@@ -248,13 +248,13 @@ namespace Dorlevel.Workflow.Workplace {
             // 
             this.saveUserState3.Description = "Save workplace current state for active workflow document user id property";
             this.saveUserState3.Name = "saveUserState3";
-            this.saveUserState3.OldUserState = Dorlevel.DAL.Workplace.NWPState.delegateNext;
+            this.saveUserState3.OldUserState = Dorlevel.DAL.Workplace.NWPState.Forwarded;
             // 
             // saveUserState2
             // 
             this.saveUserState2.Description = "Save workplace current state for active workflow document user id property";
             this.saveUserState2.Name = "saveUserState2";
-            this.saveUserState2.OldUserState = Dorlevel.DAL.Workplace.NWPState.accept;
+            this.saveUserState2.OldUserState = Dorlevel.DAL.Workplace.NWPState.Accepted;
             // 
             // delegateNextUser
             // 
@@ -265,7 +265,7 @@ namespace Dorlevel.Workflow.Workplace {
             // 
             this.saveUserState1.Description = "Save workplace current state for active workflow document user id property";
             this.saveUserState1.Name = "saveUserState1";
-            this.saveUserState1.OldUserState = Dorlevel.DAL.Workplace.NWPState.timeOut;
+            this.saveUserState1.OldUserState = Dorlevel.DAL.Workplace.NWPState.TimedOut;
             // 
             // delegateTimeoutUser
             // 

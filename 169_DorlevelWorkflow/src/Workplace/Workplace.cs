@@ -7,12 +7,7 @@ using System.Workflow.Runtime;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
 using Dorlevel.Core;
-using Dorlevel.DAL.Document;
-using Dorlevel.DAL.Md;
 using Dorlevel.DAL.Workplace;
-using Dorlevel.DAL.Docs;
-using Dorlevel.DAL.Security;
-using Dorlevel.DAL.Com;
 using Dorlevel.Workflow.Activities;
 
 namespace Dorlevel.Workflow.Workplace
@@ -27,7 +22,7 @@ namespace Dorlevel.Workflow.Workplace
         public static readonly DependencyProperty NewStateProperty = DependencyProperty.Register("NewState", typeof(NWPState), typeof(SaveUserState));
         [Dorlevel.Core.DorlevelCategory]
         [System.ComponentModel.Browsable(true)]
-        [DefaultValue(NWPState.IsActive)]
+        [DefaultValue(NWPState.Waiting)]
         [System.ComponentModel.Description("NWP state for new user before delegation")]
         public NWPState OldUserState
         {

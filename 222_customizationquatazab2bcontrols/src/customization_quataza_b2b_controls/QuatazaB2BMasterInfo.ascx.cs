@@ -4,12 +4,11 @@ using System.Web.Profile;
 using System.Data;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI;
-using Dorlevel.Core.RCCoreLib;
+using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.UI.Controls;
 using Dorlevel.BLL.Core.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
@@ -189,7 +188,7 @@ namespace customization_quataza_b2b_controls
             this.DelDate = this.txtTesTar.Text;
             this.DelCust = this.cmbDelCust.Text;
             this.ManSip = this.cmbManSip.Text;
-            this.ActiveDataSource.Navigate(DBNavigation.CancelRecord);
+            this.ActiveDataSource.Navigate(DBNavigation.Update);
             this.ShipCond = this.cmbSevKos.Text;
             this.ConOrd = this.cmbIsDev.Text;
         }
@@ -198,7 +197,7 @@ namespace customization_quataza_b2b_controls
 
         public void LoadUIData()
         {
-            this.ActiveDataSource.Navigate(DBNavigation.AddNew);
+            this.ActiveDataSource.Navigate(DBNavigation.New);
             this.lblTamTesDesc.Text = this.cmbTamTes.Text.Equals("E") ? "Evet, siparişim tek seferde sevk edilsin" : "Hayır, siparişim tek seferde gelmeyebilir.";
             this.cmbIsDevReadOnly.Text = this.ActiveDataSource.DataTable.Rows[0]["KOD1"].ToString();
             this.cmbTamTesReadOnly.Text = this.ActiveDataSource.DataTable.Rows[0]["KOD2"].ToString();

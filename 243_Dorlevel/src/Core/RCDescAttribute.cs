@@ -13,6 +13,14 @@ namespace Dorlevel.Core
             this.FDescription = Description;
             this.FResourceId = ResourceId;
         }
+
+        /// <summary>
+        /// A description without a resource id (0).
+        /// </summary>
+        public RCDescAttribute(string Description)
+            : this(0, Description)
+        {
+        }
         /// <summary>
         /// Returns the string passed to the constructor, not the value held by the base
         /// DescriptionAttribute.

@@ -88,11 +88,29 @@ namespace Dorlevel.Core
         const int COMMON_MODULE_ID = -1;
         #endregion
 
+        #region Module ids
+        /// <summary>
+        /// Language module ids that callers name on this class (first constructor argument).
+        /// </summary>
+        public const int Cash = 6;
+        public const int CashBank = 11;
+        public const int ReportMenu = 9;
+        public const int PromissoryNotes = 9;
+        public const int CheckPromissoryNotes = 9;
+        #endregion
+
         public LanguageResource(int aModuleId, int aResourceId)
         {
             fModulId = aModuleId;
             fResourceId = aResourceId;
         }
+
+        /// <summary>
+        /// For ids read as long; both must fit in an int.
+        /// </summary>
+        public LanguageResource(long aModuleId, long aResourceId)
+            : this(checked((int)aModuleId), checked((int)aResourceId))
+        { }
 
         #region Comoon Module
         /// <summary>

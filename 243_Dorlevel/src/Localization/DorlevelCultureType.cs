@@ -15,6 +15,8 @@ namespace Dorlevel.Localization
         frFR = 7,
         ArabicSA = 8,
         CultureNeutral = 9,
-        InvariantCulture = 10
+        InvariantCulture = 10,
+        Serbian = 11,
+        Bulgarian = 12
     }
 }

@@ -2,10 +2,7 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using RCDesign.design;
-using RCSystem;
 using System.Drawing.Design;
-using RCDALS;
-using RCSystem.ParserNeo;
 using System.Data.SqlClient;
 using System.Web;
 

@@ -6,7 +6,6 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.Accounting.Reports;
-using Dorlevel.Core.UI.Views;
 
 namespace Dorlevel.UIService.Core.Accounting.Common
 {

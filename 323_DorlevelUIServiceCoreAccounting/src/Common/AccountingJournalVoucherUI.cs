@@ -1,5 +1,4 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.POPS;
@@ -8,7 +7,6 @@ using Dorlevel.POPS.Core.Accounting;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Accounting.Reports;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.POPS.ObjectResolver.Core.Accounting;
 using Dorlevel.Core;
 
 namespace Dorlevel.UIService.Core.Accounting.Common

@@ -3,8 +3,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Reflection.Emit;
 using Dorlevel.Core;
-using Dorlevel.Export;
-using Dorlevel.UIService.Utility;
 
 namespace Dorlevel.UIService.Core.Accounting.Reports
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Dorlevel.Core;
-using Dorlevel.Export;
-using Dorlevel.UIService.Utility;
 
 namespace Dorlevel.UIService.Core.Accounting.Reports
 {

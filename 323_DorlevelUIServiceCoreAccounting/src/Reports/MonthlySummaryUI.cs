@@ -7,7 +7,6 @@ using Dorlevel.DAL.Core.Common;
 using Dorlevel.UIService.Core.Accounting.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.UI.Views;
 using Dorlevel.Core;
 
 namespace Dorlevel.UIService.Core.Accounting.Reports

@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.POPS.Core.Inventory.Reports;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Common.PackageSetting;
 using Dorlevel.UIService.Core.Inventory.Common;
 using Dorlevel.Packages;
 using Dorlevel.Catalog;

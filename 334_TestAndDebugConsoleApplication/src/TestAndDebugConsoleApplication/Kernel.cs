@@ -160,7 +160,7 @@ namespace TestAndDebugConsoleApplication
             System.Console.WriteLine(g_v.PriceSystem);
             System.Console.WriteLine(g_v.Promotion);
             System.Console.WriteLine(g_v.LocalWarehouse);
-            g_v.CustomParams["{$INTERNALENTKEY}"] = "deneme";
+            g_v.CustomParams.set_Value("{$INTERNALENTKEY}", "deneme");
 
         }
 
@@ -173,7 +173,7 @@ namespace TestAndDebugConsoleApplication
             
             RCFRBridge.INDS nds = RCG.NDS;
             RCFRBridge.INDSValues ndsValues = nds.GetNDSValues(5, 1, 1);
-            System.Console.WriteLine(ndsValues[RCFRBridge.TFRNDSType.ndsIVlt]);
+            System.Console.WriteLine(ndsValues.get_Value(RCFRBridge.TFRNDSType.ndsCurAmount));
                         
             RCFRBridge.IProgramSecurity ps = RCG.UserRights.GetProgramSecurity(1, 1);
             System.Console.WriteLine(ps.DorlevelModule);

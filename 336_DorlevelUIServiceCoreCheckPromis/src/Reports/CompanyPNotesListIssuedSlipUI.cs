@@ -1,5 +1,5 @@
 using Dorlevel.UIService.Core.CheckPromissoryNotes.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Core.UI;
@@ -17,7 +17,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes.Reports
         {
             get
             {
-                return IDM.Core.CheckPromissoryNotes.COMP_PNOTES_LIST_ISSUED_SLIP;
+                return Catalog.Catalogs.IDM.Core.CheckPromissoryNotes.COMP_PNOTES_LIST_ISSUED_SLIP;
             }
         }
 

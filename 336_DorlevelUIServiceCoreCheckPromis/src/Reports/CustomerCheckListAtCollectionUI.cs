@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.UIService.Core.CheckPromissoryNotes.Common;
@@ -17,7 +17,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes.Reports
         {
             get
             {
-                return IDM.Core.CheckPromissoryNotes.CUST_CHECK_LIST_ATCOLLECTION;
+                return Catalog.Catalogs.IDM.Core.CheckPromissoryNotes.CUST_CHECK_LIST_ATCOLLECTION;
             }
         }
 
@@ -32,7 +32,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes.Reports
         /// </summary>
         public bool CheckStateHasReturn()
         {
-            return (bool)InvokeBll(DM.Common.PRGOZELPRM_DM, "CheckStateHasReturn");
+            return (bool)InvokeBll(Catalog.Catalogs.DM.Common.PRGOZELPRM_DM, "CheckStateHasReturn");
         }
     }
 }

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Core.UI;
@@ -17,7 +17,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes.Reports
         {
             get
             {
-                return IDM.Core.CheckPromissoryNotes.CUST_CHECK_LIST_ISSUEDTO;
+                return Catalog.Catalogs.IDM.Core.CheckPromissoryNotes.CUST_CHECK_LIST_ISSUEDTO;
             }
         }
 

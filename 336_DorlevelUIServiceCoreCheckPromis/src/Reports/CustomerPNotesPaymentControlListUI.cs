@@ -1,5 +1,5 @@
 using Dorlevel.UIService.Core.CheckPromissoryNotes.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
@@ -16,7 +16,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes.Reports
         {
             get
             {
-                return IDM.Core.CheckPromissoryNotes.CUST_PNOTES_PAYMENT_CONTROL_LIST;
+                return Catalog.Catalogs.IDM.Core.CheckPromissoryNotes.CUST_PNOTES_PAYMENT_CONTROL_LIST;
             }
         }
 
@@ -30,7 +30,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes.Reports
         /// </summary>
         public bool CheckStateHasReturn()
         {
-            return (bool)InvokeBll(DM.Common.PRGOZELPRM_DM, "CheckStateHasReturn");
+            return (bool)InvokeBll(Catalog.Catalogs.DM.Common.PRGOZELPRM_DM, "CheckStateHasReturn");
         }
     }
 }

@@ -17,6 +17,14 @@ namespace NPNTF
         protected void Page_Load(object sender, EventArgs e)
         {
         }
+
+        /// <summary>
+        /// The notifier defines no parameter or session keys.
+        /// </summary>
+        public string[] Keys
+        {
+            get { return new string[0]; }
+        }
         
     }
 }

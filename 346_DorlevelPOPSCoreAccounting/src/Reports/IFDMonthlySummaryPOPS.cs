@@ -20,14 +20,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // journal filter.
             pop.LanguageResource = new LanguageResource(12, 1368);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("IncludeBranchesOrEntities", pop);
 
             pop = new NECOPOPForInput();
             pop.LanguageResource = new LanguageResource(12, 1511);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("PrintAdjustedValues", pop);
 

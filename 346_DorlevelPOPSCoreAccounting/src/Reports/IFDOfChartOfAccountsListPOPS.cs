@@ -23,23 +23,23 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // is accepted.
             NECOPOPForInput popAccountKind = null;
             popAccountKind = new NECOPOPForInput();
-            popAccountKind.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 509);
+            popAccountKind.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 509);
 
             Add("AccountKind", popAccountKind);
 
             NECOPOPForInput popOrderType = null;
             popOrderType = new NECOPOPForInput();
-            popOrderType.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1014);
+            popOrderType.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1014);
             Add("OrderType", popOrderType);
 
             NECOPOPForInput popGroupOnSelectedField = null;
             popGroupOnSelectedField = new NECOPOPForInput();
-            popGroupOnSelectedField.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 850);
+            popGroupOnSelectedField.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 850);
             Add("GroupOnSelectedField", popGroupOnSelectedField);
 
             NECOPOPForInput popPrintFXInfo = null;
             popPrintFXInfo = new NECOPOPForInput();
-            popPrintFXInfo.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 851);
+            popPrintFXInfo.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 851);
             Add("PrintFXInfo", popPrintFXInfo);
 
             #region "IncludeBranchesOrEntities"
@@ -48,9 +48,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // CC render rule. Keep the two in step.
             NECOPOPForInput popIncludeBranchesOrEntities = null;
             popIncludeBranchesOrEntities = new NECOPOPForInput();
-            popIncludeBranchesOrEntities.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1368);
+            popIncludeBranchesOrEntities.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1368);
             popIncludeBranchesOrEntities.IsDynamicComponent = true;
-            popIncludeBranchesOrEntities.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popIncludeBranchesOrEntities.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeBranchesOrEntities", popIncludeBranchesOrEntities);
             #endregion
         }

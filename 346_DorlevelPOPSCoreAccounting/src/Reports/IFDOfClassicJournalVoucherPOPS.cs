@@ -26,27 +26,27 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // None of the five fields added here has validation, so an empty value is accepted.
             NECOPOPForInput popSumLedgerAccount = null;
             popSumLedgerAccount = new NECOPOPForInput();
-            popSumLedgerAccount.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting,721);
+            popSumLedgerAccount.LanguageResource = new LanguageResource((int)LanguageModules.Accounting,721);
             Add("SumLedgerAccount", popSumLedgerAccount);
 
             NECOPOPForInput popSumGroupAccounts = null;
             popSumGroupAccounts = new NECOPOPForInput();
-            popSumGroupAccounts.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 722);
+            popSumGroupAccounts.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 722);
             Add("SumGroupAccounts", popSumGroupAccounts);
 
             NECOPOPForInput popPrintSubsidiaryAccounts = null;
             popPrintSubsidiaryAccounts = new NECOPOPForInput();
-            popPrintSubsidiaryAccounts.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1362);
+            popPrintSubsidiaryAccounts.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1362);
             Add("PrintSubsidiaryAccounts", popPrintSubsidiaryAccounts);
 
             NECOPOPForInput popPrintLegalJournalNo = null;
             popPrintLegalJournalNo = new NECOPOPForInput();
-            popPrintLegalJournalNo.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1363);
+            popPrintLegalJournalNo.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1363);
             Add("PrintLegalJournalNo", popPrintLegalJournalNo);
 
             NECOPOPForInput popTransferReferenceNo = null;
             popTransferReferenceNo = new NECOPOPForInput();
-            popTransferReferenceNo.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1430);
+            popTransferReferenceNo.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1430);
             Add("TransferReferenceNo", popTransferReferenceNo);
 
 

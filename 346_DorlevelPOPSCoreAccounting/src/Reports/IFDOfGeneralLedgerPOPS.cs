@@ -40,13 +40,13 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
 				OrderIndex = 1,
 
-				LookUps = { new POPForLookUp(LookUp.ACCOUNT_CODE, Dorlevel.Core.Accounting.DAL.Global.g_ACCOUNT_COLUMN_CODE, Dorlevel.Core.Accounting.DAL.Global.g_ACCOUNT_COLUMN_NAME) },
+				LookUps = { new POPForLookUp(LookUp.ACCOUNT_CODE, Data.AccountCodeLookUp.HESAP_KODU, Data.AccountCodeLookUp.HS_ADI) },
 				CodeID = Code.ACCOUNT_CODE,
 				MaxLength = 35,
 				ValidationList = { new POPValidationData(new POPCodeIDValidation(Code.ACCOUNT_CODE)) },
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -60,13 +60,13 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
 				OrderIndex = 2,
 
-				LookUps = { new POPForLookUp(LookUp.ACCOUNT_CODE, Dorlevel.Core.Accounting.DAL.Global.g_ACCOUNT_COLUMN_CODE, Dorlevel.Core.Accounting.DAL.Global.g_ACCOUNT_COLUMN_NAME) },
+				LookUps = { new POPForLookUp(LookUp.ACCOUNT_CODE, Data.AccountCodeLookUp.HESAP_KODU, Data.AccountCodeLookUp.HS_ADI) },
 				CodeID = Code.ACCOUNT_CODE,
 				MaxLength = 35,
 				ValidationList = { new POPValidationData(new POPCodeIDValidation(Code.ACCOUNT_CODE)) },
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -117,7 +117,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 				OrderIndex = 6,
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -131,7 +131,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 				OrderIndex = 7,
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -145,7 +145,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 				OrderIndex = 8,
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -159,7 +159,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 				OrderIndex = 9,
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -183,7 +183,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
                 OrderIndex = 11,
 
                 IsDynamicComponent = true,
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
             });
             #endregion
 
@@ -207,7 +207,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
                 OrderIndex = 13,
 
 
-                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+                RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
             });
             #endregion
 
@@ -220,7 +220,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 				OrderIndex = 14,
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion
@@ -234,7 +234,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 				OrderIndex = 15,
 
 				IsDynamicComponent = true,
-				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.v3)) }
+				RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
 			});
 
 			#endregion

@@ -32,7 +32,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             popMonthCode = new NECOPOPForInput();
             // The month code has no required validation, unlike the date and voucher number bounds
             // below.
-            popMonthCode.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1432);
+            popMonthCode.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1432);
             Add("MonthCode", popMonthCode);
             #endregion
 
@@ -40,7 +40,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popDateVoucherIntervalType = null;
             popDateVoucherIntervalType = new NECOPOPForInput();
-            popDateVoucherIntervalType.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1380);
+            popDateVoucherIntervalType.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1380);
             // The interval type is required, so it always has a value alongside the date bounds.
             popDateVoucherIntervalType.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("DateVoucherIntervalType", popDateVoucherIntervalType);
@@ -53,7 +53,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // Both voucher date bounds use caption 429 and differ only by key. Each bound is
             // required on its own, and nothing here checks that the lower bound is at most the
             // upper.
-            popVoucherDateLowerBound.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 429);
+            popVoucherDateLowerBound.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 429);
             popVoucherDateLowerBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("VoucherDateLowerBound", popVoucherDateLowerBound);
             #endregion
@@ -62,7 +62,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popVoucherDateUpperBound = null;
             popVoucherDateUpperBound = new NECOPOPForInput();
-            popVoucherDateUpperBound.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 429);
+            popVoucherDateUpperBound.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 429);
             popVoucherDateUpperBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("VoucherDateUpperBound", popVoucherDateUpperBound);
             #endregion
@@ -72,7 +72,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             NECOPOPForInput popVoucherNoLowerBound = null;
             popVoucherNoLowerBound = new NECOPOPForInput();
             // Both voucher number bounds use caption 701 and are required.
-            popVoucherNoLowerBound.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 701);
+            popVoucherNoLowerBound.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 701);
             popVoucherNoLowerBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // The upper bound below uses the same 15, so either end of the range accepts the same
             // length.
@@ -83,7 +83,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             #region "VoucherNoUpperBound"
             NECOPOPForInput popVoucherNoUpperBound = null;
             popVoucherNoUpperBound = new NECOPOPForInput();
-            popVoucherNoUpperBound.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 701);
+            popVoucherNoUpperBound.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 701);
             popVoucherNoUpperBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             popVoucherNoUpperBound.MaxLength = 15;
             Add("VoucherNoUpperBound", popVoucherNoUpperBound);
@@ -95,7 +95,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             popDocumentDateLowerBound = new NECOPOPForInput();
             // Both document date bounds use caption 629 and are required. As with the voucher
             // dates, their order is not checked here.
-            popDocumentDateLowerBound.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 629);
+            popDocumentDateLowerBound.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 629);
             popDocumentDateLowerBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("DocumentDateLowerBound", popDocumentDateLowerBound);
             #endregion
@@ -104,7 +104,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popDocumentDateUpperBound = null;
             popDocumentDateUpperBound = new NECOPOPForInput();
-            popDocumentDateUpperBound.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 629);
+            popDocumentDateUpperBound.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 629);
             popDocumentDateUpperBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("DocumentDateUpperBound", popDocumentDateUpperBound);
             #endregion
@@ -114,7 +114,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // This print option and the three signature name fields after it have no validation.
             NECOPOPForInput popPrintPreparedControlledConfirmedBy = null;
             popPrintPreparedControlledConfirmedBy = new NECOPOPForInput();
-            popPrintPreparedControlledConfirmedBy.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1842);
+            popPrintPreparedControlledConfirmedBy.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1842);
             Add("PrintPreparedControlledConfirmedBy", popPrintPreparedControlledConfirmedBy);
             #endregion
 
@@ -122,7 +122,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPreparedBy = null;
             popPreparedBy = new NECOPOPForInput();
-            popPreparedBy.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 724);
+            popPreparedBy.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 724);
             Add("PreparedBy", popPreparedBy);
             #endregion
 
@@ -130,7 +130,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popControlledBy = null;
             popControlledBy = new NECOPOPForInput();
-            popControlledBy.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 824);
+            popControlledBy.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 824);
             Add("ControlledBy", popControlledBy);
             #endregion
 
@@ -138,7 +138,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popConfirmedBy = null;
             popConfirmedBy = new NECOPOPForInput();
-            popConfirmedBy.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 725);
+            popConfirmedBy.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 725);
             Add("ConfirmedBy", popConfirmedBy);
             #endregion
 
@@ -158,11 +158,11 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             popAccountNameType = new NECOPOPForInput();
             // Caption 706 is also used by PrintAccountName below, so editing that resource changes
             // both labels.
-            popAccountNameType.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 706);
+            popAccountNameType.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 706);
             // The dynamic flag plus a CC package render rule is repeated for the FX, user number,
             // reference, project and branch fields. Change them together to keep them consistent.
             popAccountNameType.IsDynamicComponent = true;
-            popAccountNameType.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popAccountNameType.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             
             Add("AccountNameType", popAccountNameType);
             #endregion
@@ -171,9 +171,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintOperationFX = null;
             popPrintOperationFX = new NECOPOPForInput();
-            popPrintOperationFX.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 2238);
+            popPrintOperationFX.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 2238);
             popPrintOperationFX.IsDynamicComponent = true;
-            popPrintOperationFX.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popPrintOperationFX.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PrintOperationFX", popPrintOperationFX);
             #endregion
 
@@ -181,9 +181,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintFirmFX = null;
             popPrintFirmFX = new NECOPOPForInput();
-            popPrintFirmFX.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 2239);
+            popPrintFirmFX.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 2239);
             popPrintFirmFX.IsDynamicComponent = true;
-            popPrintFirmFX.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popPrintFirmFX.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PrintFirmFX", popPrintFirmFX);
             #endregion
 
@@ -191,7 +191,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintQuantity = null;
             popPrintQuantity = new NECOPOPForInput();
-            popPrintQuantity.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1890);
+            popPrintQuantity.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1890);
             Add("PrintQuantity", popPrintQuantity);
             #endregion
 
@@ -202,14 +202,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // which are required and capped at 15 characters.
             popUserNumberLowerBound.LanguageResource = new LanguageResource(1622);
             popUserNumberLowerBound.IsDynamicComponent = true;
-            popUserNumberLowerBound.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popUserNumberLowerBound.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("UserNumberLowerBound", popUserNumberLowerBound);
 
             NECOPOPForInput popUserNumberUpperBound = null;
             popUserNumberUpperBound = new NECOPOPForInput();
             popUserNumberUpperBound.LanguageResource = new LanguageResource(1622);
             popUserNumberUpperBound.IsDynamicComponent = true;
-            popUserNumberUpperBound.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popUserNumberUpperBound.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("UserNumberUpperBound", popUserNumberUpperBound);
             #endregion
 
@@ -217,9 +217,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintReferenceCode = null;
             popPrintReferenceCode = new NECOPOPForInput();
-            popPrintReferenceCode.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1330);
+            popPrintReferenceCode.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1330);
             popPrintReferenceCode.IsDynamicComponent = true;
-            popPrintReferenceCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popPrintReferenceCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PrintReferenceCode", popPrintReferenceCode);
             #endregion
 
@@ -227,9 +227,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintReferenceDescription = null;
             popPrintReferenceDescription = new NECOPOPForInput();
-            popPrintReferenceDescription.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 2083);
+            popPrintReferenceDescription.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 2083);
             popPrintReferenceDescription.IsDynamicComponent = true;
-            popPrintReferenceDescription.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popPrintReferenceDescription.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PrintReferenceDescription", popPrintReferenceDescription);
             #endregion
 
@@ -237,9 +237,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintProjectCode = null;
             popPrintProjectCode = new NECOPOPForInput();
-            popPrintProjectCode.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1331);
+            popPrintProjectCode.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1331);
             popPrintProjectCode.IsDynamicComponent = true;
-            popPrintProjectCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popPrintProjectCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PrintProjectCode", popPrintProjectCode);
             #endregion
 
@@ -247,9 +247,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintProjectDescription = null;
             popPrintProjectDescription = new NECOPOPForInput();
-            popPrintProjectDescription.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 2084);
+            popPrintProjectDescription.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 2084);
             popPrintProjectDescription.IsDynamicComponent = true;
-            popPrintProjectDescription.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popPrintProjectDescription.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PrintProjectDescription", popPrintProjectDescription);
             #endregion
 
@@ -257,7 +257,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintDescription2 = null;
             popPrintDescription2 = new NECOPOPForInput();
-            popPrintDescription2.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1729);
+            popPrintDescription2.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1729);
             Add("PrintDescription2", popPrintDescription2);
             #endregion
 
@@ -265,7 +265,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintDescription3 = null;
             popPrintDescription3 = new NECOPOPForInput();
-            popPrintDescription3.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 2237);
+            popPrintDescription3.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 2237);
             Add("PrintDescription3", popPrintDescription3);
             #endregion
 
@@ -275,14 +275,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // 1453, so only the key tells them apart.
             NECOPOPForInput popPrintAccountCode = null;
             popPrintAccountCode = new NECOPOPForInput();
-            popPrintAccountCode.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 503);
+            popPrintAccountCode.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 503);
             Add("PrintAccountCode", popPrintAccountCode);
             #endregion
 
             #region Hesap Kodu Sütun Genişliği
             NECOPOPForInput popLengthOfAccountCode = null;
             popLengthOfAccountCode = new NECOPOPForInput();
-            popLengthOfAccountCode.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1453);
+            popLengthOfAccountCode.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1453);
             Add("LengthOfAccountCode", popLengthOfAccountCode);
             #endregion
 
@@ -290,14 +290,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintAccountName = null;
             popPrintAccountName = new NECOPOPForInput();
-            popPrintAccountName.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 706);
+            popPrintAccountName.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 706);
             Add("PrintAccountName", popPrintAccountName);
             #endregion
 
             #region Hesap Adı Sütun Genişliği
             NECOPOPForInput popLengthOfAccountName = null;
             popLengthOfAccountName = new NECOPOPForInput();
-            popLengthOfAccountName.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1453);
+            popLengthOfAccountName.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1453);
             Add("LengthOfAccountName", popLengthOfAccountName);
             #endregion
 
@@ -305,14 +305,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 
             NECOPOPForInput popPrintDescription = null;
             popPrintDescription = new NECOPOPForInput();
-            popPrintDescription.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 541);
+            popPrintDescription.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 541);
             Add("PrintDescription", popPrintDescription);
             #endregion
 
             #region Açıklama Sütun Genişliği
             NECOPOPForInput popLengthOfDescription = null;
             popLengthOfDescription = new NECOPOPForInput();
-            popLengthOfDescription.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1453);
+            popLengthOfDescription.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1453);
             Add("LengthOfDescription", popLengthOfDescription);
             #endregion
 
@@ -322,9 +322,9 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // same CC render rule.
             NECOPOPForInput popIncludeBranchesOrEntities = null;
             popIncludeBranchesOrEntities = new NECOPOPForInput();
-            popIncludeBranchesOrEntities.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1368);
+            popIncludeBranchesOrEntities.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1368);
             popIncludeBranchesOrEntities.IsDynamicComponent = true;
-            popIncludeBranchesOrEntities.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.CC)));
+            popIncludeBranchesOrEntities.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeBranchesOrEntities", popIncludeBranchesOrEntities);
             #endregion
         }

@@ -24,7 +24,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             #region Her fişin yeni sayfada basılması için
             NECOPOPForInput popNewPageWithNewVoucherNo = null;
             popNewPageWithNewVoucherNo = new NECOPOPForInput();
-            popNewPageWithNewVoucherNo.LanguageResource = new LanguageResource((int)PackageMajorVersionType.Accounting, 1518);
+            popNewPageWithNewVoucherNo.LanguageResource = new LanguageResource((int)LanguageModules.Accounting, 1518);
             Add("NewPageWithNewVoucherNo", popNewPageWithNewVoucherNo);
             #endregion
 

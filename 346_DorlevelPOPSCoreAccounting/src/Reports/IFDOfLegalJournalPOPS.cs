@@ -61,7 +61,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.OrderIndex = 6;
 
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("PrintReferenceCode", pop);
 
@@ -69,7 +69,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new LanguageResource(12, 2083);
             pop.OrderIndex = 7;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("PrintReferenceDescription", pop);
 
@@ -78,7 +78,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new LanguageResource(12, 1331);
             pop.OrderIndex = 8;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("PrintProjectCode", pop);
 
@@ -86,7 +86,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new LanguageResource(12, 2084);
             pop.OrderIndex = 9;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("PrintProjectDescription", pop);
 
@@ -95,7 +95,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // Indexes 5, 10 and 12 are not used by this class.
             pop.OrderIndex = 11;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
 
             Add("PrintAdjustedValues", pop);
 
@@ -111,7 +111,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new LanguageResource(12, 706);
             pop.OrderIndex = 14;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("AccountNameType", pop);
 
             //Şube/Firma bazında listele
@@ -121,7 +121,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new LanguageResource(12, 1368);
             pop.OrderIndex = 15;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.v3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             Add("IncludeBranchesOrEntities", pop);
 
             //Resmi yayın yap => 781

@@ -1,12 +1,8 @@
 using System.Web.UI.WebControls;
 
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Core.Collections;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Accounting.Reports;
-using Dorlevel.DAL.Core.Enum.Common;
-using Dorlevel.DAL.Core.Enum.Product;
-using Dorlevel.DAL.Core.File;
 using Dorlevel.POPS.Core.Accounting.Data;
 using Dorlevel.POPS.Core.Accounting.Reports.Common;
 using Dorlevel.POPS.Core.Common;
@@ -73,7 +69,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.CodeID = Code.Core.Account.MUHA_REF;
 	        pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        this.Add("ReferenceCodeLowerBound", pop);
 	
 	        pop = new NECOPOPForInput();
@@ -83,7 +79,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.CodeID = Code.Core.Account.MUHA_REF;
 	        pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("ReferenceCodeUpperBound", pop);
 
 	        // The reference mask has no lookup and no code validation, only the dynamic package
@@ -92,7 +88,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1250);
 	        pop.OrderIndex = 8;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        this.Add("ReferenceCodeMask", pop);
             #endregion Tarih VeEvrakNo
 
@@ -118,7 +114,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 851);
             pop.OrderIndex = 12;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        this.Add("AccountFXType", pop);
 
             pop = new NECOPOPForInput();
@@ -132,7 +128,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));
             pop.LookUps.Add(new POPForLookUp(LookUp.Common.KUR_LU, "SIRA", "ISIM"));
             pop.IsDynamicComponent = true;
-	        pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+	        pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("FXType", pop);
 
 	        pop = new NECOPOPForInput();
@@ -149,7 +145,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1281);
             pop.OrderIndex = 17;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("PrintOnlyTL", pop);
 
             pop = new NECOPOPForInput();
@@ -171,14 +167,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1368);
             pop.OrderIndex = 21;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("IncludeBranchesOrEntities", pop);
 
             pop = new NECOPOPForInput();
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1894);
             pop.OrderIndex = 22;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
 	        // This validation is built from PROJECT_CODE directly, so the CodeID assignment below
 	        // does not feed it. Change both together to keep the check and CodeID matching.
@@ -190,7 +186,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1894);
             pop.OrderIndex = 23;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
 	        pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Code.Core.Account.PROJECT_CODE)));
 	        pop.CodeID = Code.Core.Account.PROJECT_CODE;
@@ -202,7 +198,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1251);
             pop.OrderIndex = 24;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
 	        pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Code.Core.Account.PROJECT_CODE)));
 	        pop.CodeID = Code.Core.Account.PROJECT_CODE;
@@ -212,7 +208,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1251);
             pop.OrderIndex = 25;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 	        pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
 	        pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Code.Core.Account.PROJECT_CODE)));
 	        pop.CodeID = Code.Core.Account.PROJECT_CODE;
@@ -222,7 +218,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1345);
             pop.OrderIndex = 26;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("PrintJournalItemNo", pop);
 
             pop = new NECOPOPForInput();
@@ -244,7 +240,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(12, 1915);
             pop.OrderIndex = 30;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("PrintUserNumber", pop);
 
             pop = new NECOPOPForInput();

@@ -45,17 +45,17 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
             // no edition condition.
             input = new Dorlevel.Core.UI.NECOPOPForInput { LanguageResource = new Dorlevel.Core.LanguageResource(12, 1532) };
             input.IsDynamicComponent = true;
-            input.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.Business)));
+            input.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             base.Add("PrintDifferenceAccounts", input);
 
             input = new Dorlevel.Core.UI.NECOPOPForInput { LanguageResource = new Dorlevel.Core.LanguageResource(12, 1533) };
             input.IsDynamicComponent = true;
-            input.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.Business)));
+            input.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             base.Add("PrintDifferenceAccountsWithinRelatedAccount", input);
 
             input = new Dorlevel.Core.UI.NECOPOPForInput { LanguageResource = new Dorlevel.Core.LanguageResource(12, 1368) };
             input.IsDynamicComponent = true;
-            input.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.Business)));
+            input.RenderList.Add(new Dorlevel.Core.UI.POPRenderData(new Dorlevel.Core.UI.POPPackageRender(Dorlevel.Packages.PackageMajorVersionType.pmvtLowest)));
             base.Add("IncludeBranchesOrEntities", input);
         }
     }

@@ -36,12 +36,12 @@ namespace RCNTFService
                 msgID = (int[])((WorkflowCompletedEventArgs)args).OutputParameters["NewMessageIDs"];
                 fLastError = (string) ((WorkflowCompletedEventArgs) args).OutputParameters["ErrorMsg"];
                 if (fLastError!="")
-                    return RCNtfOprStatus.ErrorOccured;
-            } else if (returnState == CallWorkflowState.Error) {
+                    return RCNtfOprStatus.ntopERROR;
+            } else if (returnState == CallWorkflowState.Terminated) {
                 fLastError = ((WorkflowTerminatedEventArgs)args).Exception.Message;
-                return RCNtfOprStatus.ErrorOccured;
+                return RCNtfOprStatus.ntopERROR;
             }
-            return RCNtfOprStatus.OperationSucceeded;
+            return RCNtfOprStatus.ntopOK;
         }
         
         private RCNtfOprStatus IntGetMessages(LogonDetail logonDetail, NTFFilter filter, out MessageDataList messages)
@@ -59,18 +59,18 @@ namespace RCNTFService
             messages = null;
             if (returnState == CallWorkflowState.Completed)
                 messages = (MessageDataList)((WorkflowCompletedEventArgs)args).OutputParameters["MessageList"];
-            else if (returnState == CallWorkflowState.Error)
+            else if (returnState == CallWorkflowState.Terminated)
             {
                 fLastError = ((WorkflowTerminatedEventArgs)args).Exception.Message;
-                return RCNtfOprStatus.ErrorOccured;
+                return RCNtfOprStatus.ntopERROR;
             }            
-            return RCNtfOprStatus.OperationSucceeded;
+            return RCNtfOprStatus.ntopOK;
         }
 
         private RCNtfOprStatus IntGetStatusList(LogonDetail logonDetail, int[] msgIDs, out MessageStatusList statusList)
         {
             statusList = null;
-            RCNtfOprStatus returnStatus = RCNtfOprStatus.ErrorOccured;
+            RCNtfOprStatus returnStatus = RCNtfOprStatus.ntopERROR;
 
             try
             {
@@ -78,7 +78,7 @@ namespace RCNTFService
                 var filter = new NTFFilter();
                 filter.MsgIDs.AddRange(msgIDs);
                 returnStatus = IntGetMessages(logonDetail, filter, out messages);
-                if (returnStatus == RCNtfOprStatus.OperationSucceeded)
+                if (returnStatus == RCNtfOprStatus.ntopOK)
                 {
                     if (messages.Count == 0)
                         throw new Exception("No messages were found with specified message IDs");
@@ -97,7 +97,7 @@ namespace RCNTFService
             {
                 statusList = null;
                 fLastError = exc.Message;
-                returnStatus = RCNtfOprStatus.ErrorOccured;
+                returnStatus = RCNtfOprStatus.ntopERROR;
             }
             return returnStatus;
         }
@@ -114,14 +114,14 @@ namespace RCNTFService
             WorkflowEventArgs args = null;
             CallWorkflowState returnState = RCWorkflowRuntime.ExecWorkflow(typeof(RCNTFWorkflowLib.SetStatus),                                                                           arguments, ref args);
 
-            if (returnState == CallWorkflowState.Error)
+            if (returnState == CallWorkflowState.Terminated)
             {
                 fLastError = ((WorkflowTerminatedEventArgs)args).Exception.Message;
-                return RCNtfOprStatus.ErrorOccured;
+                return RCNtfOprStatus.ntopERROR;
             }
             else
                 RCTrace.TraceCustomInfo("New status set successfully");
-            return RCNtfOprStatus.OperationSucceeded;
+            return RCNtfOprStatus.ntopOK;
         }
 
         private RCNtfOprStatus IntDeleteMessages(LogonDetail logonDetail, NTFFilter filter)
@@ -136,25 +136,25 @@ namespace RCNTFService
             CallWorkflowState returnState = RCWorkflowRuntime.ExecWorkflow(typeof(RCNTFWorkflowLib.DeleteMessages),
                                                                            arguments, ref args);
 
-            if (returnState == CallWorkflowState.Error)
+            if (returnState == CallWorkflowState.Terminated)
             {
                 fLastError = ((WorkflowTerminatedEventArgs)args).Exception.Message;
-                return RCNtfOprStatus.ErrorOccured;
+                return RCNtfOprStatus.ntopERROR;
             }
             else
                 RCTrace.TraceCustomInfo("Messages deleted successfully successfully");
-            return RCNtfOprStatus.OperationSucceeded;
+            return RCNtfOprStatus.ntopOK;
         }
 
         private void EMailErrorHandler(Exception exc, LogonDetail logonDetail, MailMessage mailMessage)
         {
             RCMsgTypes msgTypes = new RCMsgTypes();
-            msgTypes.Add(RCMsgType.Email);
+            msgTypes.Add(RCMsgType.rcmtEMAIL);
             string subject = "E-posta gönderilemedi!. " + exc.Message + " (" + mailMessage.Subject + ")";
             string message = "to : " + mailMessage.To + "<br>cc : " + mailMessage.CC + "<br>" + mailMessage.Body;
             NtfMessage ntfMessage = new NtfMessage(subject, message, msgTypes);            
-            ntfMessage.MsgCategoryList.Add(RCMsgCategory.Error);
-            ntfMessage.MsgStatusEnum = RCMsgStatus.New;
+            ntfMessage.MsgCategoryList.Add(RCMsgCategory.mcRed);
+            ntfMessage.MsgStatusEnum = RCMsgStatus.rcnsUnread;
             int[] msgID;
             SendMessage(logonDetail, ntfMessage, new short[] { (short)logonDetail.UserId }, out msgID);
         }

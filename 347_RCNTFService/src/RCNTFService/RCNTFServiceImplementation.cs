@@ -13,6 +13,12 @@ namespace RCNTFService
             InstanceContextMode = InstanceContextMode.Single)]
     public sealed class RCNTFServiceImplementation : BaseService, INTFService
     {
+        // Service control through this endpoint is not supported (as in the AJM service).
+        public void Start() { throw new NotSupportedException(); }
+        public void Stop() { throw new NotSupportedException(); }
+        public void Pause() { throw new NotSupportedException(); }
+        public void Resume() { throw new NotSupportedException(); }
+
         public RCNtfOprStatus SendMessage(LogonDetail logonDetail, NtfMessage message, short[] recipientIDs,
                                                  out int[] msgIDs, out string error)
         {

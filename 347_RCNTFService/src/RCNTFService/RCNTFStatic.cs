@@ -19,7 +19,7 @@ namespace RCNTFService
         {
             error = "";
             RCNtfOprStatus returnStatus = NTFManager.SendMessage(logonDetail, message, recipientIDs, out msgIDs);
-            if (returnStatus == RCNtfOprStatus.ErrorOccured)
+            if (returnStatus == RCNtfOprStatus.ntopERROR)
                 error = NTFManager.LastError;
             return returnStatus;
         }
@@ -33,7 +33,7 @@ namespace RCNTFService
         {
             error = "";
             RCNtfOprStatus returnStatus = NTFManager.GetMessages(logonDetail, filter, out messages);
-            if (returnStatus == RCNtfOprStatus.ErrorOccured)
+            if (returnStatus == RCNtfOprStatus.ntopERROR)
                 error = NTFManager.LastError;
             return returnStatus;
         }
@@ -42,10 +42,10 @@ namespace RCNTFService
         {
             MessageStatusList statusList = null;
             status = null;
-            RCNtfOprStatus returnStatus = RCNtfOprStatus.OperationSucceeded;
+            RCNtfOprStatus returnStatus = RCNtfOprStatus.ntopOK;
 
             returnStatus = GetStatusList(logonDetail, new int[] { msgID }, out statusList, out error);
-            if (returnStatus == RCNtfOprStatus.OperationSucceeded)
+            if (returnStatus == RCNtfOprStatus.ntopOK)
                 status = statusList.First().Value;
             return returnStatus;
         }
@@ -54,7 +54,7 @@ namespace RCNTFService
         {
             error = "";
             RCNtfOprStatus returnStatus = NTFManager.GetStatusList(logonDetail, msgIDs, out statusList);
-            if (returnStatus == RCNtfOprStatus.ErrorOccured)
+            if (returnStatus == RCNtfOprStatus.ntopERROR)
                 error = NTFManager.LastError;
             return returnStatus;
         }
@@ -63,7 +63,7 @@ namespace RCNTFService
         {
             error = "";
             RCNtfOprStatus returnStatus = NTFManager.SetStatus(logonDetail, filter, newStatus);            
-            if (returnStatus == RCNtfOprStatus.ErrorOccured)
+            if (returnStatus == RCNtfOprStatus.ntopERROR)
                 error = NTFManager.LastError;
             return returnStatus;
         }
@@ -72,7 +72,7 @@ namespace RCNTFService
         {
             error = "";
             RCNtfOprStatus returnStatus = NTFManager.DeleteMessages(logonDetail, filter);            
-            if (returnStatus == RCNtfOprStatus.ErrorOccured)
+            if (returnStatus == RCNtfOprStatus.ntopERROR)
                 error = NTFManager.LastError;
             return returnStatus;
         }

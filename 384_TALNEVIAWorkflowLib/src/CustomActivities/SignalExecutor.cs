@@ -7,7 +7,6 @@ namespace TALNEVIAWorkflowLib.CustomActivities
     using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.Activities;
     using System.Workflow.ComponentModel.Design;
-    using System.Workflow.ComponentModel.Design.Serialization;
     using Dorlevel.Workflow.Activities;
     using Dorlevel.Core;
     using Dorlevel.Database;

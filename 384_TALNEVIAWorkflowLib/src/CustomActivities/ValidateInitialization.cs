@@ -12,8 +12,6 @@ using TALNEVIALib;
 using TALNEVIAWorkflowLib.CustomActivities;
 using Dorlevel.Database;
 using Dorlevel;
-using RCSystem.Logging;
-using Dorlevel.Core.Logging;
 using Dorlevel.Core;
 using System.Data;
 using Dorlevel.Core.Data;
@@ -110,7 +108,7 @@ namespace TALNEVIAWorkflowLib.CustomActivities
         {
             this.InitializeComponent();
             this.LastError = "";
-            SetValue(ResultProperty, AJMStatus.StillExecuting);
+            SetValue(ResultProperty, AJMStatus.asOK);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -130,7 +128,7 @@ namespace TALNEVIAWorkflowLib.CustomActivities
             if (resultExecutorThread != true)
             {
                 this.LastError = "Executor thread not initialized yet. Please try again in a few seconds...";
-                SetValue(ResultProperty, AJMStatus.Failure);               
+                SetValue(ResultProperty, AJMStatus.asERROR);               
             }
             return resultExecutorThread;
         }
@@ -144,7 +142,7 @@ namespace TALNEVIAWorkflowLib.CustomActivities
             if (RCCoreLib.NotAssigned(WorkerManager))
             {
                 LastError = "Worker thread manager not initialized. Please try again in a few seconds...";
-                SetValue(ResultProperty, AJMStatus.Failure);
+                SetValue(ResultProperty, AJMStatus.asERROR);
                
             }
 

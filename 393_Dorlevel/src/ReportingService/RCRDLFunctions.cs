@@ -23,5 +23,8 @@ namespace Dorlevel.ReportingService
         
         /// <remarks/>
         Last,
+        
+        /// <remarks/>
+        CountDistinct,
     }
 }

@@ -154,6 +154,16 @@ namespace Dorlevel.ReportingService
             DoAfterGenerateRDL();
             return InternalGetRDL();
         }
+        /// <summary>
+        /// The report definition GetRDL builds, as text (the byte order mark is read, not kept).
+        /// </summary>
+        public string GetRDLString()
+        {
+            using (var reader = new StreamReader(new MemoryStream(GetRDL())))
+            {
+                return reader.ReadToEnd();
+            }
+        }
         public void PrepareReport()
         {
             PrepareReportFields();

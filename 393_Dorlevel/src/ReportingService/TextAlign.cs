@@ -10,5 +10,8 @@ namespace Dorlevel.ReportingService {
         
         /// <remarks/>
         Center,
+        
+        /// <remarks/>
+        General,
     }
 }

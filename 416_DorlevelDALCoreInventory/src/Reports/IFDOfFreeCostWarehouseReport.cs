@@ -63,5 +63,53 @@ namespace Dorlevel.DAL.Core.Inventory.Reports
             get { return GetValue<bool>("PrintReturns"); }
             set { SetValue<bool>("PrintReturns", value); }
         }
+
+        public bool FXCost
+        {
+            get { return GetValue<bool>("FXCost"); }
+            set { SetValue<bool>("FXCost", value); }
+        }
+
+        public MeasurementUnit MeasurementUnit
+        {
+            get { return GetValue<MeasurementUnit>("MeasurementUnit"); }
+            set { SetValue<MeasurementUnit>("MeasurementUnit", value); }
+        }
+
+        public double BalanceLowerBound
+        {
+            get { return GetValue<double>("BalanceLowerBound"); }
+            set { SetValue<double>("BalanceLowerBound", value); }
+        }
+
+        public double BalanceUpperBound
+        {
+            get { return GetValue<double>("BalanceUpperBound"); }
+            set { SetValue<double>("BalanceUpperBound", value); }
+        }
+
+        public bool CalculateFromCostAccounting
+        {
+            get { return GetValue<bool>("CalculateFromCostAccounting"); }
+            set { SetValue<bool>("CalculateFromCostAccounting", value); }
+        }
+
+        public bool DeductCostIssuesWithoutQtyFromReceipts
+        {
+            get { return GetValue<bool>("DeductCostIssuesWithoutQtyFromReceipts"); }
+            set { SetValue<bool>("DeductCostIssuesWithoutQtyFromReceipts", value); }
+        }
+
+        public bool IncludeBranches
+        {
+            get { return GetValue<bool>("IncludeBranches"); }
+            set { SetValue<bool>("IncludeBranches", value); }
+        }
+
+        public bool CreateCostOffSet
+        {
+            get { return GetValue<bool>("CreateCostOffSet"); }
+            set { SetValue<bool>("CreateCostOffSet", value); }
+        }
     }
 }

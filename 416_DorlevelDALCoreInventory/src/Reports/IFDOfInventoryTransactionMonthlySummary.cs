@@ -81,5 +81,17 @@ namespace Dorlevel.DAL.Core.Inventory.Reports
             get { return GetValue<bool>("PrintWithChart"); }
             set { SetValue<bool>("PrintWithChart", value); }
         }
+
+        public string Code2Begin
+        {
+            get { return GetValue<string>("Code2Begin"); }
+            set { SetValue<string>("Code2Begin", value); }
+        }
+
+        public string Code2End
+        {
+            get { return GetValue<string>("Code2End"); }
+            set { SetValue<string>("Code2End", value); }
+        }
     }
 }

@@ -8,7 +8,7 @@ using POPS = Dorlevel.POPS.Core.Accounting;
 
 namespace Dorlevel.UIService.Core.Accounting
 {
-    public class ProjeUI : TSNECOUI<POPS.ProjeEPOPS>
+    public class ProjeUI : TSNECOUI<POPS.Core.Accounting.ProjeEPOPS>
     {
         public override string BusinessObjectTypeName
         {

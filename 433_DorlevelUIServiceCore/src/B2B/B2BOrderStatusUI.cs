@@ -2,21 +2,13 @@ using System.Collections.Generic;
 using Dorlevel.POPS.Core.B2B;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.HM.Core.SalesItems;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Organization;
-using Dorlevel.DAL.Core.InventoryTransaction;
-using Dorlevel.Catalog.Catalogs.HM.Core.InventoryTransaction;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.Catalog.Catalogs.HM.Core.UnitedNetwork;
-using Dorlevel.Catalog.Catalogs.HM.Core.DynamicReporting;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.HM.Core.Invoice;
 using Dorlevel.DAL.Core;
-using Dorlevel.Catalog.Catalogs.HM.Core.Common;
 
 namespace Dorlevel.UIService.Core.B2B
 {

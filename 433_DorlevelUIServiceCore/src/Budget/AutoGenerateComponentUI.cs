@@ -8,7 +8,7 @@ using DALS = Dorlevel.DAL.Core;
 
 namespace Dorlevel.UIService.Core.Budget
 {
-    public class AutoGenerateComponentUI : NECOUI<POPS.AutoGenerateInfoPOPS>
+    public class AutoGenerateComponentUI : NECOUI<POPS.Core.Budget.AutoGenerateInfoPOPS>
     {
         public override string BusinessObjectTypeName
         {

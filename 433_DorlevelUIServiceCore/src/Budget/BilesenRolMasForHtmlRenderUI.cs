@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.DM.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Budget;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.Budget;

@@ -150,7 +150,7 @@ namespace Dorlevel.UIService.Core.Budget
             tene.Add(LOCK_BUDGET, LockAction);
             tene.Add(MAKE_BUDGET_READY, MakeProductionActionData);
             tene.Add(BUDGET_REGISTRATION, ActionCreate);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.INITIAL_ENTRY, DAL.Core.Budget.BudgetUserRole.BUDGET_OFFICER), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.ReadyToEntry, DAL.Core.Budget.BudgetUserRole.Admin), tene);
 
 
             // This list has the same contents as the budget officer list above, but it is a
@@ -162,14 +162,14 @@ namespace Dorlevel.UIService.Core.Budget
             tene.Add(LOCK_BUDGET, LockAction);
             tene.Add(MAKE_BUDGET_READY, MakeProductionActionData);
             tene.Add(BUDGET_REGISTRATION, ActionCreate);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.INITIAL_ENTRY, DAL.Core.Budget.BudgetUserRole.BUDGET_MANAGER), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.ReadyToEntry, DAL.Core.Budget.BudgetUserRole.Owner), tene);
 
             // In initial entry, the component entry role gets only terms registration and budget
             // registration.
             tene = new Dictionary<string, UIActionData>();
             tene.Add(TERM_REGISTRATION, ActionTermRegistration);
             tene.Add(BUDGET_REGISTRATION, ActionCreate);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.INITIAL_ENTRY, DAL.Core.Budget.BudgetUserRole.COMPONENT_ENTRANCE), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.ReadyToEntry, DAL.Core.Budget.BudgetUserRole.Contributor), tene);
 
             tene = new Dictionary<string, UIActionData>();
             tene.Add(BUDGET_RIGHTS, ButceYetkiAction);
@@ -183,8 +183,8 @@ namespace Dorlevel.UIService.Core.Budget
             tene.Add(DISPLAY_BUDGET_TERMS, ActionTermsDisplay);
             tene.Add(BUDGET_FX_FORECAST, ActionFXFORECAST);
             // The budget officer and budget manager roles share one instance for the active stage.
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.ACTIVE, DAL.Core.Budget.BudgetUserRole.BUDGET_OFFICER), tene);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.ACTIVE, DAL.Core.Budget.BudgetUserRole.BUDGET_MANAGER), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Active, DAL.Core.Budget.BudgetUserRole.Admin), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Active, DAL.Core.Budget.BudgetUserRole.Owner), tene);
 
             tene = new Dictionary<string, UIActionData>();
             tene.Add(COMPONENT_REGISTRATION, ComponetRegistrationAction);
@@ -194,7 +194,7 @@ namespace Dorlevel.UIService.Core.Budget
             tene.Add(BUDGET_FX_FORECAST, ActionFXFORECAST);
             // In the active stage, component entry gets component and display actions but no
             // rights, lock or stage-change actions.
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.ACTIVE, DAL.Core.Budget.BudgetUserRole.COMPONENT_ENTRANCE), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Active, DAL.Core.Budget.BudgetUserRole.Contributor), tene);
 
             tene = new Dictionary<string, UIActionData>();
             tene.Add(BUDGET_RIGHTS, ButceYetkiAction);
@@ -213,9 +213,9 @@ namespace Dorlevel.UIService.Core.Budget
             tene.Add(CASH_FLOW_REPORT, CashFlowReportActionData);
             // In the ready stage, all three roles share a single list, so component entry gets
             // revision, copy and lock here too.
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.READY, DAL.Core.Budget.BudgetUserRole.BUDGET_OFFICER), tene);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.READY, DAL.Core.Budget.BudgetUserRole.BUDGET_MANAGER), tene);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.READY, DAL.Core.Budget.BudgetUserRole.COMPONENT_ENTRANCE), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Ready, DAL.Core.Budget.BudgetUserRole.Admin), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Ready, DAL.Core.Budget.BudgetUserRole.Owner), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Ready, DAL.Core.Budget.BudgetUserRole.Contributor), tene);
 
             tene = new Dictionary<string, UIActionData>();
             tene.Add(MAKE_BUDGET_PREPARE, MakeButceEntryActionData);
@@ -225,8 +225,8 @@ namespace Dorlevel.UIService.Core.Budget
 
             // No list is registered for component entry in this stage, so GetActions returns null
             // for that pair.
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.DIRECTORS_COM_APPROVED, DAL.Core.Budget.BudgetUserRole.BUDGET_OFFICER), tene);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.DIRECTORS_COM_APPROVED, DAL.Core.Budget.BudgetUserRole.BUDGET_MANAGER), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Approved, DAL.Core.Budget.BudgetUserRole.Admin), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.Approved, DAL.Core.Budget.BudgetUserRole.Owner), tene);
 
             tene = new Dictionary<string, UIActionData>();
             tene.Add(BUDGET_AJM_REGISTRATION, AjmRegistrationActionData);
@@ -237,9 +237,9 @@ namespace Dorlevel.UIService.Core.Budget
 
             // The BP_READY stage offers only the adjustment registration and report actions, the
             // same for all three roles.
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.BP_READY, DAL.Core.Budget.BudgetUserRole.BUDGET_OFFICER), tene);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.BP_READY, DAL.Core.Budget.BudgetUserRole.BUDGET_MANAGER), tene);
-            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.BP_READY, DAL.Core.Budget.BudgetUserRole.COMPONENT_ENTRANCE), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.PlanReady, DAL.Core.Budget.BudgetUserRole.Admin), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.PlanReady, DAL.Core.Budget.BudgetUserRole.Owner), tene);
+            ActionTable.Add(GetKey(DAL.Core.Budget.BudgetStatus.PlanReady, DAL.Core.Budget.BudgetUserRole.Contributor), tene);
         }
         /// <summary>
         /// The Hashtable indexer returns null for an unregistered key, so callers must handle null

@@ -21,8 +21,8 @@ namespace Dorlevel.UIService.Core.Budget
             // arguments or a FormatException is thrown.
             string htmlFormat = "<b> Bütçe durumu : ' {0} '</b><table><tr><td align=\"left\"><i>{1} :</i></td></tr><tr><td align=\"left\"><ul><li><i>{2}</i></li><li><i>{3}</i> </li><li><i>{4}</i> </li></ul></td></tr></table>";
 
-            BudgetStatus[] statuses = { BudgetStatus.Draft, BudgetStatus.Approved, BudgetStatus.Rejected, BudgetStatus.Lock, BudgetStatus.Extended };
-            BudgetUserRole[] roles = { BudgetUserRole.BudgetManager, BudgetUserRole.FirstLevelApprover, BudgetUserRole.SecondLevelApprover };
+            BudgetStatus[] statuses = { BudgetStatus.Preparing, BudgetStatus.Approved, BudgetStatus.Rejected, BudgetStatus.Locked, BudgetStatus.Revised };
+            BudgetUserRole[] roles = { BudgetUserRole.Owner, BudgetUserRole.FirstLevelApprover, BudgetUserRole.SecondLevelApprover };
             foreach (BudgetStatus status in statuses)
             {
                 foreach (BudgetUserRole role in roles)
@@ -43,19 +43,19 @@ namespace Dorlevel.UIService.Core.Budget
             // Each directive set is also registered with LanguageHelper, so prepareLangDirectives
             // can return its resources.
             LanguageHelper.AddNewLang(directives);
-            HelperGuideTable.Add(GetKey(BudgetStatus.Draft, BudgetUserRole.BudgetManager), directives);
+            HelperGuideTable.Add(GetKey(BudgetStatus.Preparing, BudgetUserRole.Owner), directives);
 
             directives = new ArrayList();
             directives.Add(new MultiLangCaptionResource(45, 540));
             directives.Add(new MultiLangCaptionResource(45, 541));
             LanguageHelper.AddNewLang(directives);
-            HelperGuideTable.Add(GetKey(BudgetStatus.Draft, BudgetUserRole.FirstLevelApprover), directives);
+            HelperGuideTable.Add(GetKey(BudgetStatus.Preparing, BudgetUserRole.FirstLevelApprover), directives);
 
             directives = new ArrayList();
             directives.Add(new MultiLangCaptionResource(45, 542));
             directives.Add(new MultiLangCaptionResource(45, 543));
             LanguageHelper.AddNewLang(directives);
-            HelperGuideTable.Add(GetKey(BudgetStatus.Draft, BudgetUserRole.SecondLevelApprover), directives);
+            HelperGuideTable.Add(GetKey(BudgetStatus.Preparing, BudgetUserRole.SecondLevelApprover), directives);
         }
 
         private static String GetKey(BudgetStatus Status, BudgetUserRole UserRole)

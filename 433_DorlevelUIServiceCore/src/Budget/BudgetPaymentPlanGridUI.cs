@@ -10,17 +10,17 @@ namespace Dorlevel.UIService.Core.Budget
     {
         /// <summary>
         /// The columns are yielded in this order, and the grid receives them in the same order.
-        /// Each column is looked up by the ClassId of its property.
+        /// Each column is looked up by the key UIButceOdePlanMasPOPS gives it.
         /// </summary>
         public override IEnumerable<NECOPOP> GridColumns
         {
             get
             {
-                yield return NECOPOPS[PLANSECMEPOP.ClassId];
-                yield return NECOPOPS[PLANKODU.ClassId];
-                yield return NECOPOPS[PLANADI.ClassId];
-                yield return NECOPOPS[ACIKLAMA.ClassId];
-                yield return NECOPOPS[LOCKEDASSTRING.ClassId];
+                yield return NECOPOPS["SelectPlan"];
+                yield return NECOPOPS[TBLButceOdePlanMas.PlanCode];
+                yield return NECOPOPS[TBLButceOdePlanMas.PlanName];
+                yield return NECOPOPS[TBLButceOdePlanMas.Description];
+                yield return NECOPOPS["LOCKEDASSTRING"];
             }
         }
         public override string BusinessObjectTypeName

@@ -1,14 +1,9 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Settings;
 using Dorlevel.POPS.Core.Budget;
-using Dorlevel.UIService.Core.Budget_E;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.DAL.Core.Budget.E;
-using Dorlevel.BLL.GenBudget.Core.Budget;
-using Dorlevel.BLL.GenBudget.Core.Budget.E;
 
 namespace Dorlevel.UIService.Core.Budget
 {

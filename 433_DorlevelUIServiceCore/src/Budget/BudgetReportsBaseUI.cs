@@ -16,12 +16,12 @@ namespace Dorlevel.UIService.Core.Budget
         #region Methods
 
         /// <summary>
-        /// True only for Active; any other status gives false.
+        /// True only for Running; any other status gives false.
         /// </summary>
         public bool ControlReportStatus(string BudgetCode)
         {
             BudgetReportStatus ss = GetBudgetReportStatus(BudgetCode);
-            return ss == BudgetReportStatus.Active;
+            return ss == BudgetReportStatus.Running;
         }
 
         public BudgetReportStatus GetBudgetReportStatus(string BudgetCode)

@@ -1,7 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
-using Dorlevel.Core.UI.Actions.Support;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.UI.Actions;
 namespace Dorlevel.UIService.Core.Budget

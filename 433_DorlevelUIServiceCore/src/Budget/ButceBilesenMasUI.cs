@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.DM.Core.Budget;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Budget;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Budget;

@@ -17,33 +17,33 @@ namespace Dorlevel.UIService.Core.Budget
         public int GetBudgetId(string BudgetCode)
         {
             // Convert.ToInt32 turns a null result into 0.
-            return Convert.ToInt32(_ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "GetBudgetIdByBudgetCode", BudgetCode));
+            return Convert.ToInt32(InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "GetBudgetIdByBudgetCode", BudgetCode));
         }
         public UIButceMasDAL GetBudgetInfoByBudgetId(int BudgetId)
         {
-          return _ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.UIBUDGETMAS, "GetBudget", BudgetId) as UIButceMasDAL;
+          return InvokeBll(Catalog.Catalogs.DM.Core.Budget.UIBUDGETMAS, "GetBudget", BudgetId) as UIButceMasDAL;
         }
         public UIButceBilesenRolDAL GetBudgetforComponentRegistration(int BudgetId)
         {
-            return _ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.UIBUDGETCOMPONENTROLE, "GetBudgetInfo", BudgetId) as UIButceBilesenRolDAL;
+            return InvokeBll(Catalog.Catalogs.DM.Core.Budget.UIBUDGETCOMPONENTROLE, "GetBudgetInfo", BudgetId) as UIButceBilesenRolDAL;
         }
         public bool CheckAndMakeReadytoComponentEntry(int BudgetId, BudgetUserRole UserRole)
         {
             // The direct cast needs a boxed bool. A null result or one of another type throws
             // instead of returning false.
-            return (bool)_ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "CheckAndMakeReadytoComponentEntry", BudgetId, UserRole);
+            return (bool)InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "CheckAndMakeReadytoComponentEntry", BudgetId, UserRole);
         }
         public bool CheckAndMakeBudgetActive(int BudgetId, BudgetUserRole UserRole)
         {
-            return (bool)_ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "CheckAndMakeBudgetActive", BudgetId, UserRole);
+            return (bool)InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "CheckAndMakeBudgetActive", BudgetId, UserRole);
         }
         public void LockBudget(int BudgetId)
         {
-            _ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "LockBudget", BudgetId);
+            InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "LockBudget", BudgetId);
         }
         public bool CheckAndMakeBudgetPreparing(int BudgetId)
         {
-            return (bool)_ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "CheckAndMakeBudgetPreparing", BudgetId);
+            return (bool)InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "CheckAndMakeBudgetPreparing", BudgetId);
         }
 
         public override string BusinessObjectTypeName
@@ -56,7 +56,7 @@ namespace Dorlevel.UIService.Core.Budget
         }
         public int GetAJMJobId(int BudgetId)
         {
-            return Convert.ToInt32(_ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "GetAJMJobId", BudgetId));
+            return Convert.ToInt32(InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "GetAJMJobId", BudgetId));
         }
         /// <summary>
         /// Matches rows where either the stage is not INITIAL_ENTRY and the role is budget officer
@@ -66,15 +66,15 @@ namespace Dorlevel.UIService.Core.Budget
         /// </summary>
         public static SQLFilter GetBudgetContextFilter()
         {
-            SQLFilter plan1 = new SQLCondition("DURUMU", SQLOperator.NotEqual, (byte)BudgetStatus.INITIAL_ENTRY);
-            SQLFilter plan2 = new SQLInStatement("ROL_ID", ((byte)BudgetUserRole.BUDGET_OFFICER).ToString() + "," + ((byte)BudgetUserRole.BUDGET_MANAGER).ToString());
+            SQLFilter plan1 = new SQLCondition("DURUMU", SQLOperator.NotEqual, (byte)BudgetStatus.ReadyToEntry);
+            SQLFilter plan2 = new SQLInStatement("ROL_ID", ((byte)BudgetUserRole.Admin).ToString() + "," + ((byte)BudgetUserRole.Owner).ToString());
 
             SQLAndGroup plan_1 = new SQLAndGroup();
             plan_1.Filters.Add(plan1);
             plan_1.Filters.Add(plan2);
 
-            SQLFilter plan3 = new SQLNotInCondition("DURUMU", (byte)BudgetStatus.INITIAL_ENTRY, (byte)BudgetStatus.DIRECTORS_COM_APPROVED);
-            SQLFilter plan4 = new SQLCondition("ROL_ID", SQLOperator.Equal, (byte)BudgetUserRole.COMPONENT_ENTRANCE);
+            SQLFilter plan3 = new SQLNotInCondition("DURUMU", (byte)BudgetStatus.ReadyToEntry, (byte)BudgetStatus.Approved);
+            SQLFilter plan4 = new SQLCondition("ROL_ID", SQLOperator.Equal, (byte)BudgetUserRole.Contributor);
 
             SQLAndGroup plan_2 = new SQLAndGroup();
             plan_2.Filters.Add(plan3);
@@ -93,22 +93,22 @@ namespace Dorlevel.UIService.Core.Budget
         /// </summary>
         public void MakeBudgetRevision(BudgetRevisionClosingID ButceRevisionData)
         {
-            _ClassDef.InvokeBll(Catalog.Catalogs.BLL.Core.Budget.BUDGET_REV_CLOSE_AJMMANAGER, "MakeCopyRevision", ButceRevisionData);
+            InvokeBll(Catalog.Catalogs.BLL.Core.Budget.BUDGET_REV_CLOSE_AJMMANAGER, "MakeCopyRevision", ButceRevisionData);
         }
 
         public void CopyBudget(BudgetRevisionClosingID ButceRevisionData)
         {
-            _ClassDef.InvokeBll(Catalog.Catalogs.BLL.Core.Budget.BUDGET_REV_CLOSE_AJMMANAGER, "MakeCopyRevision", ButceRevisionData);
+            InvokeBll(Catalog.Catalogs.BLL.Core.Budget.BUDGET_REV_CLOSE_AJMMANAGER, "MakeCopyRevision", ButceRevisionData);
         }
 
         public void AutoGenerateTermsAndComponents(int BudgetId)
         {
-            _ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "AutoGenerateTermsAndComponents", BudgetId);
+            InvokeBll(Catalog.Catalogs.DM.Core.Budget.BUDGETMAS, "AutoGenerateTermsAndComponents", BudgetId);
         }
         public bool HasComponent(int BudgetId)
         {
             // Convert.ToBoolean turns a null result into false.
-            return Convert.ToBoolean(_ClassDef.InvokeBll(Catalog.Catalogs.DM.Core.Budget.COMPONENTMASDM, "HasComponent", BudgetId));
+            return Convert.ToBoolean(InvokeBll(Catalog.Catalogs.DM.Core.Budget.COMPONENTMASDM, "HasComponent", BudgetId));
         }
     }
 

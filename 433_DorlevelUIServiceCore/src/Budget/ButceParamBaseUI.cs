@@ -3,7 +3,6 @@ using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Actions.Support;
 using Dorlevel.POPS.Core.Budget;
 namespace Dorlevel.UIService.Core.Budget
 {

@@ -1,5 +1,5 @@
-using Dorlevel.Catalog.Catalogs.BLL.Core.Budget;
-using Dorlevel.Catalog.Catalogs.DM.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Budget;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.UI;

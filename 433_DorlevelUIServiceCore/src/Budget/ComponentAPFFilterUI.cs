@@ -1,9 +1,9 @@
-using Dorlevel.Catalog.Catalogs.DM.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Budget;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.POPS.Core.Budget;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Budget;
 
 namespace Dorlevel.UIService.Core.Budget
 {

@@ -2,7 +2,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Catalog;
-using Dorlevel.Core.UI.Actions.Support;
 using Dorlevel.DAL.Core.Budget;
 using System.Collections;
 using System.Data;

@@ -44,7 +44,7 @@ namespace Dorlevel.UIService.Core.Budget
         /// </summary>
         public static Dictionary<string, UIActionData> GetActions(ComponentStatus Status, BudgetUserRole UserRole, ComponentType Type)
         {
-            return ComponentActionTable[GetKey(Status, UserRole, Type)] as Dictionary<string, UIActionData>;
+            return ComponentActionTable[GetKey(Status, UserRole, (IncomeExpenseType)Type)] as Dictionary<string, UIActionData>;
         }
         #endregion
 
@@ -63,13 +63,13 @@ namespace Dorlevel.UIService.Core.Budget
         /// outside 0 to 255. With byte values 1, 2 and 0 the key is "S1R2T0". The letters keep
         /// "S1R12T0" and "S11R2T0" distinct.
         /// </summary>
-        private static string GetKey(ComponentStatus Status, BudgetUserRole UserRole, ComponentType Type)
+        private static string GetKey(ComponentStatus Status, BudgetUserRole UserRole, IncomeExpenseType Type)
         {
             return ('S' + Convert.ToByte(Status).ToString() + 'R' + Convert.ToByte(UserRole).ToString() + 'T' + Convert.ToByte(Type).ToString());
         }
 
         private static void AddActionsToTableByCondition(Dictionary<string, UIActionData> list, 
-            ComponentStatus status, BudgetUserRole userRole, ComponentType type)
+            ComponentStatus status, BudgetUserRole userRole, IncomeExpenseType type)
         {
             // Hashtable.Add throws on a duplicate key. Registering the same combination twice
             // fails the static constructor, and every later use of the class then throws
@@ -142,7 +142,7 @@ namespace Dorlevel.UIService.Core.Budget
             ActionSet21.Add(MAKE_COMPONENT_PREPARED, MCPD);
             ActionSet21.Add(MAKE_COMPONENT_LOCKED, CL);
             AddActionsToTableByCondition(ActionSet21, ComponentStatus.Preparing,
-                BudgetUserRole.BudgetAdmin, ComponentType.Income);
+                BudgetUserRole.Admin, IncomeExpenseType.Income);
 
             Dictionary<string, UIActionData> ActionSet11 = new Dictionary<string, UIActionData>();
             ActionSet11.Add(BUDGET_COMPONENT_RIGHTS, BCR);
@@ -151,7 +151,7 @@ namespace Dorlevel.UIService.Core.Budget
             ActionSet11.Add(MAKE_COMPONENT_PREPARED, MCPD);
             ActionSet11.Add(MAKE_COMPONENT_LOCKED, CL);
             AddActionsToTableByCondition(ActionSet11, ComponentStatus.Preparing,
-                BudgetUserRole.BudgetAdmin, ComponentType.Expense);
+                BudgetUserRole.Admin, IncomeExpenseType.Expense);
 
             Dictionary<string, UIActionData> ActionSet2_2 = new Dictionary<string, UIActionData>();
             ActionSet2_2.Add(BUDGET_COMPONENT_RIGHTS, BCR);
@@ -159,7 +159,7 @@ namespace Dorlevel.UIService.Core.Budget
             ActionSet2_2.Add(MAKE_COMPONENT_PREPARED, MCPD);
             ActionSet2_2.Add(MAKE_COMPONENT_LOCKED, CL);
             AddActionsToTableByCondition(ActionSet2_2, ComponentStatus.Preparing,
-                BudgetUserRole.BudgetManager, ComponentType.Income);
+                BudgetUserRole.Owner, IncomeExpenseType.Income);
 
             Dictionary<string, UIActionData> ActionSet1_2 = new Dictionary<string, UIActionData>();
             ActionSet1_2.Add(BUDGET_COMPONENT_RIGHTS, BCR);
@@ -167,7 +167,7 @@ namespace Dorlevel.UIService.Core.Budget
             ActionSet1_2.Add(MAKE_COMPONENT_PREPARED, MCPD);
             ActionSet1_2.Add(MAKE_COMPONENT_LOCKED, CL);
             AddActionsToTableByCondition(ActionSet1_2, ComponentStatus.Preparing,
-                BudgetUserRole.BudgetManager, ComponentType.Expense);
+                BudgetUserRole.Owner, IncomeExpenseType.Expense);
 
             Dictionary<string, UIActionData> ActionSet2_3 = new Dictionary<string, UIActionData>();
             ActionSet2_3.Add(DELETE_BUDGET_COMPONENT, D);
@@ -176,17 +176,17 @@ namespace Dorlevel.UIService.Core.Budget
             // One dictionary is registered for both component types, so the Income and Expense
             // entries are the same object.
             AddActionsToTableByCondition(ActionSet2_3, ComponentStatus.Prepared,
-                BudgetUserRole.BudgetAdmin, ComponentType.Income);
+                BudgetUserRole.Admin, IncomeExpenseType.Income);
             AddActionsToTableByCondition(ActionSet2_3, ComponentStatus.Prepared,
-                BudgetUserRole.BudgetAdmin, ComponentType.Expense);
+                BudgetUserRole.Admin, IncomeExpenseType.Expense);
 
             Dictionary<string, UIActionData> ActionSet2_4 = new Dictionary<string, UIActionData>();
             ActionSet2_4.Add(MAKE_COMPONENT_PREPARED, MCPI);
             ActionSet2_4.Add(MAKE_COMPONENT_LOCKED, CL);
             AddActionsToTableByCondition(ActionSet2_4, ComponentStatus.Prepared,
-                BudgetUserRole.BudgetManager, ComponentType.Income);
+                BudgetUserRole.Owner, IncomeExpenseType.Income);
             AddActionsToTableByCondition(ActionSet2_4, ComponentStatus.Prepared,
-                BudgetUserRole.BudgetManager, ComponentType.Expense);
+                BudgetUserRole.Owner, IncomeExpenseType.Expense);
 
             // Locked components offer no rights, user list or lock entries, only the moves out of
             // Locked.
@@ -195,17 +195,17 @@ namespace Dorlevel.UIService.Core.Budget
             ActionSet2_5.Add(MAKE_COMPONENT_PREPARING, MCPI);
             ActionSet2_5.Add(MAKE_COMPONENT_PREPARED, MCPD);
             AddActionsToTableByCondition(ActionSet2_5, ComponentStatus.Locked,
-                BudgetUserRole.BudgetAdmin, ComponentType.Income);
+                BudgetUserRole.Admin, IncomeExpenseType.Income);
             AddActionsToTableByCondition(ActionSet2_5, ComponentStatus.Locked,
-                BudgetUserRole.BudgetAdmin, ComponentType.Expense);
+                BudgetUserRole.Admin, IncomeExpenseType.Expense);
 
             Dictionary<string, UIActionData> ActionSet2_6 = new Dictionary<string, UIActionData>();
             ActionSet2_6.Add(MAKE_COMPONENT_PREPARING, MCPI);
             ActionSet2_6.Add(MAKE_COMPONENT_PREPARED, MCPD);
             AddActionsToTableByCondition(ActionSet2_6, ComponentStatus.Locked,
-                BudgetUserRole.BudgetManager, ComponentType.Income);
+                BudgetUserRole.Owner, IncomeExpenseType.Income);
             AddActionsToTableByCondition(ActionSet2_6, ComponentStatus.Locked,
-                BudgetUserRole.BudgetManager, ComponentType.Expense);
+                BudgetUserRole.Owner, IncomeExpenseType.Expense);
         }
         #endregion
     }

@@ -1,6 +1,6 @@
 namespace Dorlevel.UIService.Core.CRM {
-    using Dorlevel.Catalog.Catalogs.DM.Core.Customer;
-    using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Customer;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.POPS.Core.CRM;
@@ -11,7 +11,7 @@ namespace Dorlevel.UIService.Core.CRM {
     using Dorlevel.Core;
     using System.Collections.Generic;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
     using Dorlevel.POPS.Core.Customer;
 
 
@@ -32,7 +32,7 @@ namespace Dorlevel.UIService.Core.CRM {
 
     public sealed class CRMCariEmailUI : BaseCariEmailUI<CRMCariEmailPOPS, CRMCariEmailDAL> {
 
-        public override string BusinessObjectTypeName { get { return CRM.CRM_CUSTOMEREMAIL; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_CUSTOMEREMAIL; } }
 
     }
 
@@ -46,7 +46,7 @@ namespace Dorlevel.UIService.Core.CRM {
         /// The description resource (42, 2374) is also the caption of CRMCustomerContactInfoUI.
         /// </summary>
         public const string MOVE_CUSTCONTACT = "MoveCustomerContactToTarget";
-        public override string BusinessObjectTypeName { get { return CRM.CRM_CUSTOMERCONTACTS; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_CUSTOMERCONTACTS; } }
 
         protected override void DoPrepareActionsData(IBusinessControlContainer cc,
             Dictionary<string, UIActionData> list) {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
-using Dorlevel.Core.UI.Misc;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
@@ -44,7 +43,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            get { return new LanguageResource(CRM_Master, 1860); }//id: 1860 aday
+            get { return new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1860); }//id: 1860 aday
         }
     }
 }

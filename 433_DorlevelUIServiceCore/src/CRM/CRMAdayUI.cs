@@ -3,27 +3,16 @@ using System.Collections.Generic;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Controls;
-using Dorlevel.Core.UI.Criteria;
-using Dorlevel.Core.UI.Criteria.Filters;
-using Dorlevel.Core.UI.Criteria.Sortables;
-using Dorlevel.Core.UI.Misc;
-using Dorlevel.Core.UI.POPs.Actions;
-using Dorlevel.Core.UI.POPs.Filters;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using Dorlevel.Core;
-using Dorlevel.Core.DAL;
-using Dorlevel.Core.TranslateService;
 
 using Dorlevel.DAL.Core.CRM;
 
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Database.SQLQuery.Stokes;
-using Dorlevel.Database.Provider;
 
 using DMCRM = Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using BLLCRM = Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
@@ -76,24 +65,24 @@ namespace Dorlevel.UIService.Core.CRM
             //id: 1607 Aciliyet Derece Yönlendirme
             list[ORIANTATE_CAND] = new UIActionData(ORIANTATE_CAND)
             {
-                Group = new LanguageResource(CRM_Master, 413),
-                Description = new LanguageResource(CRM_Master, 1607)
+                Group = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 413),
+                Description = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1607)
             };
 
             //Fursata Donustur
             //id: 1247 Firsata Donusum
             list[CAND_TO_OPP] = new UIActionData(CAND_TO_OPP)
             {
-                Group = new LanguageResource(CRM_Master, 413),
-                Description = new LanguageResource(CRM_Master, 1247)
+                Group = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 413),
+                Description = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1247)
             };
 
             //Satis Aktivite işlemi
             //id : 1937 Satis Islemleri
             list[SALE_ACTIVITY_OPERATION] = new UIActionData(SALE_ACTIVITY_OPERATION)
             {
-                Group = new LanguageResource(CRM_Master, 413),
-                Description = new LanguageResource(CRM_Master, 1937),
+                Group = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 413),
+                Description = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1937),
                 CausesValidation = false
             };
 
@@ -101,8 +90,8 @@ namespace Dorlevel.UIService.Core.CRM
             //Teklif disi islem olarak OPP_UQ array kaydi eksilmeden teklif olustura ÖNEMLİ!!!
             list[CAND_QUOTATION] = new UIActionData(CAND_QUOTATION)
             {
-                Group = new LanguageResource(CRM_Master, 413),
-                Description = new LanguageResource(CRM_Master, 1239),
+                Group = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 413),
+                Description = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1239),
                 CausesValidation = false
             };
         }
@@ -133,9 +122,9 @@ namespace Dorlevel.UIService.Core.CRM
         /// <returns></returns>
         public SQLFilter GetTotalSecurityFilter(string CustomerCode)
         {
-            // The right type is fixed to Order. A result that is not an SQLAndGroup comes back as
+            // The right type is fixed to LeadRight. A result that is not an SQLAndGroup comes back as
             // null.
-            return InvokeBll(BLLCRM.CRM_USERS, "GetTotalSecurityFilter", CRMRightControlType.Order, CustomerCode) as SQLAndGroup;
+            return InvokeBll(BLLCRM.CRM_USERS, "GetTotalSecurityFilter", CRMRightControlType.LeadRight, CustomerCode) as SQLAndGroup;
         }
 
         /// <summary>
@@ -162,7 +151,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            get { return new LanguageResource(CRM_Master, 1860); }//id: 1860 aday
+            get { return new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1860); }//id: 1860 aday
         }
 
         /// <summary>

@@ -7,9 +7,6 @@ using Dorlevel.DAL.Core;
 
 
 using Dorlevel.Catalog;
-using Dorlevel.UIService.Core.SheetBuilder;
-using Dorlevel.POPS.Core.GeneralLedger;
-using Dorlevel.UIService.Core.Currents;
 
 namespace Dorlevel.UIService.Core.CRM
 {

@@ -1,10 +1,9 @@
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.DALS.Core.IFIND;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.UIService.Common;
 

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.UI;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.EntityResolver;
 
 namespace Dorlevel.UIService.Core.CRM
 {

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.CRM;
@@ -17,7 +17,7 @@ namespace Dorlevel.UIService.Core.CRM
         {
             // The base screen identifies its business object by this type name, so changing it
             // points the survey group screen at another object.
-            get { return DM.Core.CRM.CRM_SURVEYCATEGORY; }
+            get { return Catalog.Catalogs.DM.Core.CRM.CRM_SURVEYCATEGORY; }
         }
 
         /// <summary>

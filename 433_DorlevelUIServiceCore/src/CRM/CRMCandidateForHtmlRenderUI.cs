@@ -1,4 +1,4 @@
-using Dorlevel.Core.UI.Misc;
+using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
@@ -22,7 +22,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            get { return new LanguageResource(CRM_Master, 81); } //id: 81 Kapanan Adaylar
+            get { return new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 81); } //id: 81 Kapanan Adaylar
         }
     }
 }

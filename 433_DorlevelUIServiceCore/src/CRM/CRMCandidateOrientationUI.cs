@@ -3,7 +3,7 @@ using Dorlevel.Catalog;
 using Dorlevel.POPS;
 using Dorlevel.UIService;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 

@@ -2,16 +2,7 @@ using System.Collections.Generic;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Controls;
-using Dorlevel.Core.UI.Criteria;
-using Dorlevel.Core.UI.Criteria.Filters;
-using Dorlevel.Core.UI.Criteria.Sortables;
-using Dorlevel.Core.UI.Misc;
-using Dorlevel.Core.UI.POPs.Actions;
-using Dorlevel.Core.UI.POPs.Filters;
 using Dorlevel.Core;
-using Dorlevel.Core.DAL;
-using Dorlevel.Core.TranslateService;
 using Dorlevel.Catalog;
 
 using Dorlevel.Database.DAL;
@@ -35,7 +26,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            get { return new LanguageResource(CRM_Master, 355); }//id: 355 Cari Aday Firsat
+            get { return new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 355); }//id: 355 Cari Aday Firsat
         }
 
         public override IEnumerable<NECOPOP> GridColumns

@@ -6,15 +6,13 @@ namespace Dorlevel.UIService.Core.CRM
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.POPS.Core.Common;
     using Dorlevel.DAL.Core.Common;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.CRM.Internal;
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
     using Dorlevel.DAL.Core.CRM;
-    using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
     using Dorlevel.POPS.Core.CRM;
     using Dorlevel.Core;
     using System.Collections.Generic;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Common;
-    using Dorlevel.POPS.Common.CC;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Common;
     using Dorlevel.UIService.Common;
     using System.Data;
 
@@ -66,27 +64,27 @@ namespace Dorlevel.UIService.Core.CRM
 
         public string ScrBusinessObjectTypeName
         {
-            get { return CRM.CRM_COMPLAINTSUMSCRGROUP; }
+            get { return Catalog.Catalogs.DM.Core.CRM.CRM_COMPLAINTSUMSCRGROUP; }
         }
 
         public string CRMParamBusinessObjectTypeName
         {
-            get { return CRM.CRM_PARAM; }
+            get { return Catalog.Catalogs.DM.Core.CRM.CRM_PARAM; }
         }
 
         public override string BusinessObjectTypeName
         {
-            get { return CRM.CRM_COMPLAINTSUMGROUP; }
+            get { return Catalog.Catalogs.DM.Core.CRM.CRM_COMPLAINTSUMGROUP; }
         }
 
         public string CrmCompConstBusinessObjectTypeName
         {
-            get { return CRM.CRM_COMPLAINTSCRDM; }
+            get { return Catalog.Catalogs.DM.Core.CRM.CRM_COMPLAINTSCRDM; }
         }
 
         public string CrmCustRepresentCompBusinessObjectTypeName
         {
-            get { return CRM.CRM_COMPLAINTCUSTREPRESENTATIVE; }
+            get { return Catalog.Catalogs.DM.Core.CRM.CRM_COMPLAINTCUSTREPRESENTATIVE; }
         }
 
         public override LanguageResource Caption

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.IDM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.IDM.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CRM;
 

@@ -1,15 +1,15 @@
 namespace Dorlevel.UIService.Core.CRM {
-    using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Core.CRM;
     using Dorlevel.Core;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Customer;
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Customer;
 
     public class CRMCustomerContactInfoUI : NECOUI<CRMCustomerContactInfoPOPS> {
 
-        public override string BusinessObjectTypeName { get { return CRM.CRM_CUSTOMERCONTACTS; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_CUSTOMERCONTACTS; } }
 
         public override LanguageResource Caption {
             get { return new LanguageResource(42, 2374); }
@@ -27,7 +27,7 @@ namespace Dorlevel.UIService.Core.CRM {
         public bool IsCustomerExist(string CustomerCode) {
             // This queries a customer object type, not BusinessObjectTypeName. The unboxing cast
             // throws on a null or non-bool reply instead of yielding false.
-            return (bool)this.InvokeBll(Customer.CUSTOMER_TUMCASABIT, "CodeExist", CustomerCode);
+            return (bool)this.InvokeBll(Catalog.Catalogs.DM.Core.Customer.CUSTOMER_TUMCASABIT, "CodeExist", CustomerCode);
 
         }
 

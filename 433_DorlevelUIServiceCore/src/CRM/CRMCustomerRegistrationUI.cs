@@ -2,8 +2,8 @@ using Dorlevel.UIService.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM;
-using Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.POPS.Core.CRM;
@@ -11,13 +11,7 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.DAL.Core.Useful;
-using Dorlevel.DAL.Core.OrgStr;
-using Dorlevel.POPS.Core.OrgStr;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.POPS.Core.Offering;
-using Dorlevel.POPS.Core.Offering.PriceList;
-using Dorlevel.DAL.Core.Offering.PriceAssignment;
 using Dorlevel.POPS.Core.Accounting;
 using Dorlevel.DAL.Core.Accounting;
 
@@ -36,7 +30,7 @@ namespace Dorlevel.UIService.Core.CRM
             // This asks the common CRM BLL, not this screen's own business object, for the next
             // customer code. CariCRMDurumGridUI makes the same call.
             object result = this.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField"
-                                                                                            , Dorlevel.DAL.Core.CRM.CRMIncrementalField.CustomerCodes
+                                                                                            , Dorlevel.DAL.Core.CRM.CRMIncrementalField.Customer
                                                                                             , string.Empty);
             // An unassigned result yields an empty string, never null.
             return RCCoreLib.Assigned(result) ? result.ToString() : string.Empty;

@@ -8,7 +8,7 @@ using Dorlevel.DAL.Core.Customer;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.UIService.Core.CRM
 {

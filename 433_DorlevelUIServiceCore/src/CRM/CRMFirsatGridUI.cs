@@ -3,14 +3,10 @@ using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core;
-using Dorlevel.BLL.RCInterfaces;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.UIService.Core.Currents;
 using Dorlevel.Catalog;
-using Dorlevel.POPS.Core.GeneralLedger;
 
-using Dorlevel.UIService.Core.SheetBuilder;
 
 namespace Dorlevel.UIService.Core.CRM
 {

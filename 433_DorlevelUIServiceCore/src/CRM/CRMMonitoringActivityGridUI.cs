@@ -1,8 +1,8 @@
 namespace Dorlevel.UIService.Core.CRM
 {
-    using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Common;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Common;
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Core.CRM;
@@ -10,6 +10,8 @@ namespace Dorlevel.UIService.Core.CRM
     using Dorlevel.Core;
     using System.Collections.Generic;
     using System.Collections;
+    using Dorlevel.DAL.Core.CRM;
+    using Dorlevel.UIService.Core.Common;
 
     /// <summary>
     /// Same object type and caption as CRMMonitoringActivityUI, but its column keys carry no
@@ -36,7 +38,7 @@ namespace Dorlevel.UIService.Core.CRM
             }
         }
 
-        public override string BusinessObjectTypeName { get { return CRM.CRM_CRMSATAKTEXTENDED; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_CRMSATAKTEXTENDED; } }
         
 
         public override LanguageResource Caption
@@ -71,7 +73,7 @@ namespace Dorlevel.UIService.Core.CRM
             }
         }
 
-        public override string BusinessObjectTypeName { get { return CRM.CRM_CRMSATAKTEXTENDED; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_CRMSATAKTEXTENDED; } }
         
 
         public override LanguageResource Caption
@@ -101,7 +103,7 @@ namespace Dorlevel.UIService.Core.CRM
     /// </summary>
     public class CRMAnketSecenekUI : TSNECOUI<CRMAnkSecenekPOPS>
     {
-        public override string BusinessObjectTypeName{get { return CRM.CRM_SURVEYCONTENTOPTION; }}
+        public override string BusinessObjectTypeName{get { return Catalog.Catalogs.DM.Core.CRM.CRM_SURVEYCONTENTOPTION; }}
         
         public override LanguageResource Caption
         {

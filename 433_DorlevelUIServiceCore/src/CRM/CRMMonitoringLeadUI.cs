@@ -3,10 +3,8 @@ using System.Collections.Generic;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Controls;
-using Dorlevel.Core.UI.Misc;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using Dorlevel.Core;
 
@@ -72,7 +70,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            // The resource group is given as the literal 4, not CRM_Master as in the other CRM
+            // The resource group is given as the literal 4, not CRM_RESOURCE as in the other CRM
             // screens.
             get { return new LanguageResource(4, 205); }
         }

@@ -9,7 +9,7 @@ using Dorlevel.DAL.Core.Invoice;
 
 namespace Dorlevel.UIService.Core.CRM
 {
-    public class CRMMonitoringSummaryGridUI : InputGridNECOUI<POPS.CRMFatuIrsPOPS>
+    public class CRMMonitoringSummaryGridUI : InputGridNECOUI<POPS.Core.CRM.CRMFatuIrsPOPS>
     {
         /// <summary>
         /// Evaluated lazily on each enumeration, so the sales-invoice parameters are fetched again

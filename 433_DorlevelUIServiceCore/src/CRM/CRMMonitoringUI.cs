@@ -3,20 +3,17 @@ using System.ServiceModel;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Controls;
-using Dorlevel.Core.UI.Misc;
 using Dorlevel.Catalog;
 
 using Dorlevel.Core;
 
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Core.TranslateService;
 using Dorlevel.UIService.Core.Common;
 
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using BLLCRM = Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
 
@@ -36,7 +33,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            get { return new LanguageResource(CRM_Master, 1861); }//id: 1861 destek miz degerlendirme raporu
+            get { return new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1861); }//id: 1861 destek miz degerlendirme raporu
         }
 
         /// <summary>

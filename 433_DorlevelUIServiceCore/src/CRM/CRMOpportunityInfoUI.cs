@@ -56,7 +56,7 @@ namespace Dorlevel.UIService.Core.CRM
         {
             // The code is issued per customer through the Opportunity incremental field. The
             // result's ToString is used as returned.
-            return InvokeBll(Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", Datalib.CRMIncrementalField.Opportunity, CustomerCode).ToString();
+            return InvokeBll(Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", Datalib.CRMIncrementalField.Opportunitiy, CustomerCode).ToString();
         }
 
         /// <summary>

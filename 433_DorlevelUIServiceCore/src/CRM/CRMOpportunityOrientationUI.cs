@@ -63,10 +63,10 @@ namespace Dorlevel.UIService.Core.CRM
         /// <returns></returns>
         public string GetNextIncrementalField(string customerCode)
         {
-            // The counter asked for is always CRMIncrementalField.SalesActivityCode, with the
+            // The counter asked for is always CRMIncrementalField.SaleActivity, with the
             // customer code passed alongside. A null result makes ToString throw
             // NullReferenceException.
-            return InvokeBll(Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", CRMIncrementalField.SalesActivityCode, customerCode).ToString();
+            return InvokeBll(Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", CRMIncrementalField.SaleActivity, customerCode).ToString();
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Dorlevel.UIService.Core.CRM
         {
             // The declared return type is SQLFilter, but the "as" cast means callers get either an
             // SQLAndGroup or null. Rights are always checked as SalesOpportunity.
-            return InvokeBll(Catalogs.BLL.Core.CRM.CRM_USERS, "GetTotalSecurityFilter", CRMRightControlType.SalesOpportunity, CustomerCode) as SQLAndGroup;
+            return InvokeBll(Catalogs.BLL.Core.CRM.CRM_USERS, "GetTotalSecurityFilter", CRMRightControlType.OpportunityRight, CustomerCode) as SQLAndGroup;
         }
         
         /// <summary>
@@ -94,7 +94,7 @@ namespace Dorlevel.UIService.Core.CRM
         {
             // Rights are always checked as SalesOpportunity, for the given customer and
             // opportunity code.
-            return (CRMRightControlResult)InvokeBll(Catalogs.BLL.Core.CRM.CRM_USERS, "ControlViewRights", CRMRightControlType.SalesOpportunity, CustomerCode, Code);
+            return (CRMRightControlResult)InvokeBll(Catalogs.BLL.Core.CRM.CRM_USERS, "ControlViewRights", CRMRightControlType.OpportunityRight, CustomerCode, Code);
         }
 
         /// <summary>

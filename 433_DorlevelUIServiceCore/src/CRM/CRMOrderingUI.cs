@@ -7,7 +7,6 @@ namespace Dorlevel.UIService.Core.CRM
     using Dorlevel.Core.UI;
     using Dorlevel.Database;
     using Dorlevel.DAL.Core.CRM;
-    using Dorlevel.DAL.Core.CRM.Report;
     using Dorlevel.DAL.Core.Invoice;
     using Dorlevel.POPS.Core.CRM;
     using System;
@@ -23,10 +22,10 @@ namespace Dorlevel.UIService.Core.CRM
         public override LanguageResource Caption => new LanguageResource(42, 1264);
 
         /// <summary>
-        /// The invoice use type is always SaleOffer, whatever logon detail is passed.
+        /// The invoice use type is always iutSaleOrder, whatever logon detail is passed.
         /// </summary>
         public string GetNextOrderNo(LogonDetail ld) =>
-            Convert.ToString(base.InvokeBll(CRM_ORDERING, "GetNextOrderNo", new object[] { ld, InvoiceUseType.SaleOffer }));
+            Convert.ToString(base.InvokeBll(CRM_ORDERING, "GetNextOrderNo", new object[] { ld, InvoiceUseType.iutSaleOrder }));
 
         /// <summary>
         /// Convert.ToBoolean maps a null result to false.

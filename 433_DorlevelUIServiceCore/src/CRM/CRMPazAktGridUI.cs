@@ -1,8 +1,8 @@
 namespace Dorlevel.UIService.Core.CRM
 {
-    using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Common;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Common;
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Core.CRM;
@@ -45,7 +45,7 @@ namespace Dorlevel.UIService.Core.CRM
             }
         }
 
-        public override string BusinessObjectTypeName { get { return CRM.CRM_MARKETINGACTIVITYSCRDM; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_MARKETINGACTIVITYSCRDM; } }
         
 
         public override LanguageResource Caption

@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.EntityResolver;
 using Dorlevel.Core.UI.Actions;
 
 namespace Dorlevel.UIService.Core.CRM

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;

@@ -1,9 +1,8 @@
-using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
-using Dorlevel.Catalog.Catalogs.IDM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.IDM.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.POPS.Core.Catalog;
 using Dorlevel.POPS.Core.CRM;
 
 namespace Dorlevel.UIService.Core.CRM

@@ -3,23 +3,17 @@ using Dorlevel.UIService.Common;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.BLL;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DALS.Core.IFIND;
 using Dorlevel.DAL.Core.RQ;
 using Dorlevel.POPS.Core.RQ;
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.UI;
+using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.DAL.Core.Useful;
-using Dorlevel.DAL.Core.OrgStr;
-using Dorlevel.POPS.Core.OrgStr;
 
 namespace Dorlevel.UIService.Core.CRM
 {
@@ -46,7 +40,7 @@ namespace Dorlevel.UIService.Core.CRM
         public string GetNextQuotationNo(LogonDetail ld)
         {
             // Convert.ToString turns a null result into an empty string.
-            return Convert.ToString(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.RQ.TEKLIFMAS_DM, "GetNextDocNumber", ld, InvoiceUseType.CmrQuotation));
+            return Convert.ToString(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.RQ.TEKLIFMAS_DM, "GetNextDocNumber", ld, InvoiceUseType.iutCustomerQuotation));
         }
 
 
@@ -54,7 +48,7 @@ namespace Dorlevel.UIService.Core.CRM
         {
             // Convert.ToInt16 throws when the segment value does not fit a 16-bit integer.
             string result = Convert.ToString(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.RQ.TEKLIFMAS_DM, "GetCustomerCodeOfDocument", Convert.ToInt16(ld.PackageSegmentValue),
-                                                                               InvoiceUseType.CmrQuotation,
+                                                                               InvoiceUseType.iutCustomerQuotation,
                                                                                quoNo));
             // Only this exact reply means the quotation is absent. Any other text, an empty one
             // included, counts as an existing quotation.

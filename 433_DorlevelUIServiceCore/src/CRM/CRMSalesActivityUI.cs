@@ -1,15 +1,11 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
-using Dorlevel.Database.DM;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Catalog.Catalogs.HM.Core.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Database.MetaAttributes;
-using Dorlevel.UI;
 
 namespace Dorlevel.UIService.Core.CRM
 {

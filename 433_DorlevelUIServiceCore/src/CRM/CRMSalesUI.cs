@@ -7,7 +7,7 @@ namespace Dorlevel.UIService.Core.CRM
     /// <summary>
     /// CRMFilterUI pairs the sales-list POPS with its DAL record type.
     /// </summary>
-    public class CRMSalesUI : CRMFilterUI<POPS.IFDOfCrmSalesPOPS, RCInterfacesDAL.IFDOfCrmSales>
+    public class CRMSalesUI : CRMFilterUI<POPS.Core.CRM.IFDOfCrmSalesPOPS, RCInterfacesDAL.IFDOfCrmSales>
     {
         public override string BusinessObjectTypeName
         {

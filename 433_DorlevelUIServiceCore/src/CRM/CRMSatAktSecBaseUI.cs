@@ -6,7 +6,6 @@ using Dorlevel.POPS.Core.CRM;
 using System;
 using System.Collections.Generic;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Actions.Support;
 using Dorlevel.Database.SQLQuery;
 using System.Data;
 namespace Dorlevel.UIService.Core.CRM
@@ -79,7 +78,7 @@ namespace Dorlevel.UIService.Core.CRM
 			// reply throws instead of giving empty text.
 			return base.InvokeBll(this.CRMUsersObjectTypeName, "GetViewDataConstraint", new object[]
 			{
-				Dorlevel.DAL.Core.CRM.CRMRightControlType.ACTIVITY_SEE
+				Dorlevel.DAL.Core.CRM.CRMRightControlType.ActivityRight
 			}).ToString();
 		}
 
@@ -87,7 +86,7 @@ namespace Dorlevel.UIService.Core.CRM
 		{
 			return base.InvokeBll(this.CRMUsersObjectTypeName, "GetViewDataConstraintFilter", new object[]
 			{
-				Dorlevel.DAL.Core.CRM.CRMRightControlType.ACTIVITY_SEE
+				Dorlevel.DAL.Core.CRM.CRMRightControlType.ActivityRight
 			}) as Dorlevel.Database.SQLQuery.SQLOrGroup;
 		}
 
@@ -95,7 +94,7 @@ namespace Dorlevel.UIService.Core.CRM
 		{
 			return base.InvokeBll(this.CRMUsersObjectTypeName, "GetTotalSecurityConstraint", new object[]
 			{
-				Dorlevel.DAL.Core.CRM.CRMRightControlType.ACTIVITY_SEE,
+				Dorlevel.DAL.Core.CRM.CRMRightControlType.ActivityRight,
 				CustomerCode
 			}).ToString();
 		}
@@ -106,7 +105,7 @@ namespace Dorlevel.UIService.Core.CRM
 			// different right to the same server method.
 			return base.InvokeBll(this.CRMUsersObjectTypeName, "GetTotalSecurityFilter", new object[]
 			{
-				Dorlevel.DAL.Core.CRM.CRMRightControlType.ACTIVITY_SEE,
+				Dorlevel.DAL.Core.CRM.CRMRightControlType.ActivityRight,
 				customerCode
 			}) as Dorlevel.Database.SQLQuery.SQLAndGroup;
 		}

@@ -1,14 +1,12 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DALS.Core.IFIND;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.UIService.Common;
-using Dorlevel.Database.BLL;
 using Dorlevel.POPS.Core.Accounting;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.DAL.Core.Accounting;

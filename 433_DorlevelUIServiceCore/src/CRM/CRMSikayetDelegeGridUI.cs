@@ -3,27 +3,18 @@ using System.Collections.Generic;
 using Dorlevel.UIService.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DALS.Core.IFIND;
-using Dorlevel.Core.UI.Params;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Core.Useful;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.POPS.Core.Inventory.General;
-using Dorlevel.DAL.Core.TAIL;
-using Dorlevel.DAL.Core.Inventory.General;
 using Dorlevel.POPS.Core.Accounting;
-using Dorlevel.POPS.Core.TAIL;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.POPS.Core.OrgStr;
-using Dorlevel.DAL.Core.OrgStr;
 
 namespace Dorlevel.UIService.Core.CRM
 {

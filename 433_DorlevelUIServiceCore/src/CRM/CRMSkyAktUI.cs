@@ -39,7 +39,7 @@ namespace Dorlevel.UIService.Core.CRM
 		public string GetNextActivityCode(int CustomerRepresentative)
 		{
 			// The representative id is sent as text. ToString throws if the call returns null.
-			return InvokeBll(Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", CRMIncrementalField.Activity, CustomerRepresentative.ToString()).ToString();
+			return InvokeBll(Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", CRMIncrementalField.ComplaintActivity, CustomerRepresentative.ToString()).ToString();
 		}
 
 		protected override void DoPrepareActionsData(IBusinessControlContainer cc, Dictionary<string, UIActionData> list)

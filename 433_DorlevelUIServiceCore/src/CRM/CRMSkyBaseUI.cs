@@ -70,9 +70,9 @@ namespace Dorlevel.UIService.Core.CRM
 
         public string GetNextComplaintCode(string CustomerCode)
         {
-            // The customer code is passed along with the Complaint_Master counter, so the issued
+            // The customer code is passed along with the Complaint counter, so the issued
             // code can depend on the customer.
-            return InvokeBll(BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", CRMIncrementalField.Complaint_Master, CustomerCode).ToString();
+            return InvokeBll(BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", CRMIncrementalField.Complaint, CustomerCode).ToString();
         }
 
         /// <summary>
@@ -116,8 +116,8 @@ namespace Dorlevel.UIService.Core.CRM
             using (RCServiceFactory<IPageBLLManager> pageBLL = BllServiceFactory.CreateInstance<IPageBLLManager>())
             {
                 CRMParamDal ParamDal = pageBLL.Channel.GetModuleParameter(logonDetail, DM.Core.CRM.CRM_PARAM) as CRMParamDal;
-                // True only for Evet; any other value gives false.
-                return ParamDal.InventoryBaseComplaint == Dorlevel.DAL.Common.YesNo.Evet;
+                // True only for Yes; any other value gives false.
+                return ParamDal.InventoryBaseComplaint == Dorlevel.DAL.Common.YesNo.Yes;
             }
         }
     }

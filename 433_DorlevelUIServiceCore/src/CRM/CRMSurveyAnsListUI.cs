@@ -3,7 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Core.Common;
 
 namespace Dorlevel.UIService.Core.CRM
 {

@@ -3,7 +3,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.UIService.Core.CRM
 {
@@ -19,7 +19,7 @@ namespace Dorlevel.UIService.Core.CRM
 		{
 			// The name is taken from IDM rather than DM as in CRMAnkGrupUI. Keep that source when
 			// changing it, since the filter screen is identified by it.
-			get { return IDM.Core.CRM.CRM_USER_BASED_SURVEY_ANS_LIST; }
+			get { return Catalog.Catalogs.IDM.Core.CRM.CRM_USER_BASED_SURVEY_ANS_LIST; }
 		}
 
 		/// <summary>

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using Dorlevel.UIService.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DALS.Core.IFIND;
-using Dorlevel.Core.UI.Params;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Core.Useful;
 
 namespace Dorlevel.UIService.Core.CRM
 {
@@ -89,7 +86,7 @@ namespace Dorlevel.UIService.Core.CRM
         {
             // This is the same request as CRMCustomerRegistrationUI.GetNextCustomerCode, so the
             // two must change together if the incremental field changes.
-            object result = this.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", Dorlevel.DAL.Core.CRM.CRMIncrementalField.CustomerCodes, string.Empty);
+            object result = this.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", Dorlevel.DAL.Core.CRM.CRMIncrementalField.Customer, string.Empty);
             // An unassigned result yields an empty string, never null.
             return RCCoreLib.Assigned(result) ? result.ToString() : string.Empty;
         }

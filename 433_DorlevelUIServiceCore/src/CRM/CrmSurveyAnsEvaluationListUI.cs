@@ -3,7 +3,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.UIService.Core.CRM
 {
@@ -19,7 +19,7 @@ namespace Dorlevel.UIService.Core.CRM
 		{
 			// Like the user-based answer list, this takes its name from IDM. The name must stay
 			// distinct so the evaluation list reaches its own object.
-			get { return IDM.Core.CRM.CRM_SURVEY_ANS_EVALUATION_LIST; }
+			get { return Catalog.Catalogs.IDM.Core.CRM.CRM_SURVEY_ANS_EVALUATION_LIST; }
 		}
 
 		/// <summary>

@@ -1,5 +1,5 @@
 namespace Dorlevel.UIService.Core.CRM {
-    using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Core.CRM;
@@ -11,7 +11,7 @@ namespace Dorlevel.UIService.Core.CRM {
     /// </summary>
     public class MusteriIrtibatForHtmlRenderUI : NECOUI<MusteriIrtibatForHtmlRenderPOPS> {
 
-        public override string BusinessObjectTypeName { get { return CRM.CRM_CUSTOMERCONTACTS; } }
+        public override string BusinessObjectTypeName { get { return Catalog.Catalogs.DM.Core.CRM.CRM_CUSTOMERCONTACTS; } }
 
         public override LanguageResource Caption
         {

@@ -2,7 +2,6 @@ using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Core.Common;
 
 namespace Dorlevel.UIService.Core.CRM
 {

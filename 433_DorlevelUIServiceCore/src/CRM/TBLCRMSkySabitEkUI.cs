@@ -3,8 +3,6 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Database.DAL;
-using Dorlevel.Catalog.Catalogs.HM.Core.CRM;
-using Dorlevel.Database.MetaAttributes;
 using Dorlevel.UIService.Core.Common;
 
 namespace Dorlevel.UIService.Core.CRM

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.UIService.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.UI;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.DAL;
 using Dorlevel.POPS.Core.CRM;

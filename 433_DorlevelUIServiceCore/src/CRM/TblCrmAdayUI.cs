@@ -2,27 +2,16 @@ using System;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Controls;
-using Dorlevel.Core.UI.Criteria;
-using Dorlevel.Core.UI.Criteria.Filters;
-using Dorlevel.Core.UI.Criteria.Sortables;
-using Dorlevel.Core.UI.Misc;
-using Dorlevel.Core.UI.POPs.Actions;
-using Dorlevel.Core.UI.POPs.Filters;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 using Dorlevel.Core;
-using Dorlevel.Core.DAL;
-using Dorlevel.Core.TranslateService;
 
 using Dorlevel.DAL.Core.CRM;
 
 using Dorlevel.Database.DAL;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLQuery.Stokes;
-using Dorlevel.Database.Provider;
 
 namespace Dorlevel.UIService.Core.CRM
 {
@@ -56,7 +45,7 @@ namespace Dorlevel.UIService.Core.CRM
 
         public override LanguageResource Caption
         {
-            get { return new LanguageResource(CRM_Master, 1860); }//id: 1860 aday
+            get { return new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1860); }//id: 1860 aday
         }
     }
 }

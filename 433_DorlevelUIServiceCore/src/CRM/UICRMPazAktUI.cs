@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Core.UI.UIBasic;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.Core.UI.Actions;
 

@@ -2,6 +2,7 @@ namespace Dorlevel.UIService.Core.CRM
 {
     using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
     using Dorlevel.Core;
+    using Dorlevel.Core.UI;
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.POPS.Core.CRM;
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Core;
@@ -12,7 +12,7 @@ namespace Dorlevel.UIService.Core.CheckPromissoryNotes
     {
         public override string BusinessObjectTypeName
         {
-            get { return DM.Core.CheckPromissoryNotes.UIMCEKDM; }
+            get { return Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIMCEKDM; }
         }
 
         public override LanguageResource Caption

@@ -240,7 +240,7 @@ namespace Dorlevel.UIService.Core.Common
 
         public override PackageType GetPackageType()
         {
-            return PackageType.SoftwarePackage;
+            return PackageType.TEMELSET;
         }
         public override int GetModuleNo()
         {
@@ -300,7 +300,7 @@ namespace Dorlevel.UIService.Core.Common
 
         public override PackageType GetPackageType()
         {
-            return PackageType.SoftwarePackage;
+            return PackageType.TEMELSET;
         }
         public override int GetModuleNo()
         {

@@ -1,5 +1,5 @@
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;

@@ -1,8 +1,8 @@
 namespace Dorlevel.UIService.Core.Common
 {    
-    using Dorlevel.Catalog.Catalogs.DM.Core.Common;    
-    using Dorlevel.Catalog.Catalogs.DM.Common;    
-    using Dorlevel.Catalog.Catalogs.BLL.Core.Common;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Common;    
+    using static Dorlevel.Catalog.Catalogs.DM.Common;    
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.Common;
     using Dorlevel.Core.UI.Actions;    
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Core.Common;

@@ -20,5 +20,14 @@ namespace Dorlevel.UIService.Core.Common
         {
             InvokeBll(RCCatalogFramework.Catalogs.DM.Core.Common.REPORTINGTS_DM, "DeleteReport", ReportId);
         }
+
+        /// <summary>
+        /// The report body is read from REPORTINGCONTENTTS_DM; a result that is not a T comes back
+        /// as null.
+        /// </summary>
+        public override T GetActiveReport<T>(int ReportId)
+        {
+            return InvokeBll(RCCatalogFramework.Catalogs.DM.Core.Common.REPORTINGCONTENTTS_DM, "GetActiveReport", ReportId) as T;
+        }
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Common;
@@ -19,7 +19,7 @@ namespace Dorlevel.UIService.Core.Common
 		/// </summary>
 		public override string BusinessObjectTypeName
 		{
-			get { return DM.Core.NTF.UINTFDM; }
+			get { return Catalog.Catalogs.DM.Core.NTF.UINTFDM; }
 		}
 
 		/// <summary>

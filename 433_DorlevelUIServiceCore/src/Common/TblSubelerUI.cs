@@ -1,16 +1,12 @@
 using System.Collections.Generic;
 using Dorlevel.Core.UI;
 
-using Dorlevel.BLL.RCInterfaces;
 using Dorlevel.Core;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.UIService.Core.Currents;
 using Dorlevel.Catalog;
-using Dorlevel.POPS.Core.GeneralLedger;
 
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.UIService.Core.SheetBuilder;
 
 namespace Dorlevel.UIService.Core.Common
 {

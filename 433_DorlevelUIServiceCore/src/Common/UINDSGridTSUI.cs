@@ -1,5 +1,5 @@
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs.DM.Core.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Common;
 using Dorlevel.UIService.Common;
 using Dorlevel.POPS.Core.Common;
 using System.Collections.Generic;

@@ -27,28 +27,28 @@ namespace Dorlevel.UIService.Core.Customer
             {
                 // Each string is a property key in the POPS class, so renaming a property there
                 // means renaming it here too.
-                yield return POPS["CustomerCode"];
-                yield return POPS["CustomerName"];
-                yield return POPS["CurrentAddress"];
-                yield return POPS["CustomerPhone"];
-                yield return POPS["Fax"];
-                yield return POPS["CustomerProvince"];
-                yield return POPS["CountryCode"];
-                yield return POPS["CustomerType"];
-                yield return POPS["GroupCode"];
-                yield return POPS["ReportCode1"];
-                yield return POPS["ReportCode2"];
-                yield return POPS["ReportCode3"];
-                yield return POPS["ReportCode4"];
-                yield return POPS["ReportCode5"];
+                yield return NECOPOPS["CustomerCode"];
+                yield return NECOPOPS["CustomerName"];
+                yield return NECOPOPS["CurrentAddress"];
+                yield return NECOPOPS["CustomerPhone"];
+                yield return NECOPOPS["Fax"];
+                yield return NECOPOPS["CustomerProvince"];
+                yield return NECOPOPS["CountryCode"];
+                yield return NECOPOPS["CustomerType"];
+                yield return NECOPOPS["GroupCode"];
+                yield return NECOPOPS["ReportCode1"];
+                yield return NECOPOPS["ReportCode2"];
+                yield return NECOPOPS["ReportCode3"];
+                yield return NECOPOPS["ReportCode4"];
+                yield return NECOPOPS["ReportCode5"];
 
-                yield return POPS["CurrentDistrict"];
-                yield return POPS["TaxDept"];
-                yield return POPS["TaxNumber"];
+                yield return NECOPOPS["CurrentDistrict"];
+                yield return NECOPOPS["TaxDept"];
+                yield return NECOPOPS["TaxNumber"];
 
-                yield return POPS["ZipCode"];
+                yield return NECOPOPS["ZipCode"];
 
-                yield return POPS["DetailCode"];
+                yield return NECOPOPS["DetailCode"];
             }
 
         }
@@ -58,7 +58,7 @@ namespace Dorlevel.UIService.Core.Customer
             {
                 // Lists sort by customer code alone, so rows with equal codes have no defined
                 // order.
-                yield return POPS["CustomerCode"];
+                yield return NECOPOPS["CustomerCode"];
             }
 
         }
@@ -80,18 +80,18 @@ namespace Dorlevel.UIService.Core.Customer
             get
             {
                 // SelectCustomer is the only selection column in this grid.
-                yield return POPS["SelectCustomer"];
-                yield return POPS["CustomerCode"];
-                yield return POPS["CustomerName"];
-                yield return POPS["CustomerPhone"];
-                yield return POPS["Fax"];
-                yield return POPS["CurrentAddress"];
-                yield return POPS["CurrentDistrict"];
-                yield return POPS["CustomerProvince"];
-                yield return POPS["CountryCode"];
-                yield return POPS["ZipCode"];
-                yield return POPS["TaxDept"];
-                yield return POPS["TaxNumber"];
+                yield return NECOPOPS["SelectCustomer"];
+                yield return NECOPOPS["CustomerCode"];
+                yield return NECOPOPS["CustomerName"];
+                yield return NECOPOPS["CustomerPhone"];
+                yield return NECOPOPS["Fax"];
+                yield return NECOPOPS["CurrentAddress"];
+                yield return NECOPOPS["CurrentDistrict"];
+                yield return NECOPOPS["CustomerProvince"];
+                yield return NECOPOPS["CountryCode"];
+                yield return NECOPOPS["ZipCode"];
+                yield return NECOPOPS["TaxDept"];
+                yield return NECOPOPS["TaxNumber"];
             }
 
         }
@@ -100,7 +100,7 @@ namespace Dorlevel.UIService.Core.Customer
         {
             get
             {
-                yield return POPS["CustomerCode"];
+                yield return NECOPOPS["CustomerCode"];
             }
 
         }
@@ -111,7 +111,7 @@ namespace Dorlevel.UIService.Core.Customer
 
             // The empty string is passed as the extra argument of GetNextIncrementalField, and the
             // customer code counter is the field being advanced.
-            object nextId = InvokeBll(bllName, methodName, DAL.Core.CRM.CRMIncrementalField.CRM_KISILER_CUSTOMER_CODE, string.Empty);
+            object nextId = InvokeBll(bllName, methodName, DAL.Core.CRM.CRMIncrementalField.Customer, string.Empty);
             // An unassigned result from the business layer becomes an empty string, so callers
             // must treat "" as "no code available".
             if (!RCCoreLib.Assigned(nextId))
@@ -157,20 +157,20 @@ namespace Dorlevel.UIService.Core.Customer
             get
             {
                 // The three selection columns come first, ahead of the data columns.
-                yield return POPS["SelectCustomer"];
-                yield return POPS["SelectCandOppList"];
-                yield return POPS["SelectActivityList"];
-                yield return POPS["CustomerCode"];
-                yield return POPS["CustomerName"];
-                yield return POPS["CustomerProvince"];
-                yield return POPS["CurrentDistrict"];
-                yield return POPS["CurrentAddress"];
-                yield return POPS["CustomerPhone"];
-                yield return POPS["Fax"];
-                yield return POPS["CountryCode"];
-                yield return POPS["ZipCode"];
-                yield return POPS["TaxDept"];
-                yield return POPS["TaxNumber"];
+                yield return NECOPOPS["SelectCustomer"];
+                yield return NECOPOPS["SelectCandOppList"];
+                yield return NECOPOPS["SelectActivityList"];
+                yield return NECOPOPS["CustomerCode"];
+                yield return NECOPOPS["CustomerName"];
+                yield return NECOPOPS["CustomerProvince"];
+                yield return NECOPOPS["CurrentDistrict"];
+                yield return NECOPOPS["CurrentAddress"];
+                yield return NECOPOPS["CustomerPhone"];
+                yield return NECOPOPS["Fax"];
+                yield return NECOPOPS["CountryCode"];
+                yield return NECOPOPS["ZipCode"];
+                yield return NECOPOPS["TaxDept"];
+                yield return NECOPOPS["TaxNumber"];
             }
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace Dorlevel.UIService.Core.Customer
         {
             get
             {
-                yield return POPS["CustomerCode"];
+                yield return NECOPOPS["CustomerCode"];
             }
 
         }
@@ -204,7 +204,7 @@ namespace Dorlevel.UIService.Core.Customer
             string bllName = Catalogs.BLL.Core.CRM.CRMCommonBLL;
             String methodName = "GetNextIncrementalField";
 
-            object nextId = InvokeBll(bllName, methodName, DAL.Core.CRM.CRMIncrementalField.CRM_KISILER_CUSTOMER_CODE, string.Empty);
+            object nextId = InvokeBll(bllName, methodName, DAL.Core.CRM.CRMIncrementalField.Customer, string.Empty);
             if (!RCCoreLib.Assigned(nextId))
                 return string.Empty;
 
@@ -228,7 +228,7 @@ namespace Dorlevel.UIService.Core.Customer
             string bllName = Catalogs.BLL.Core.CRM.CRMCommonBLL;
             String methodName = "GetNextIncrementalField";
 
-            object nextId = InvokeBll(bllName, methodName, DAL.Core.CRM.CRMIncrementalField.CRM_KISILER_CUSTOMER_CODE, string.Empty);
+            object nextId = InvokeBll(bllName, methodName, DAL.Core.CRM.CRMIncrementalField.Customer, string.Empty);
             if (!RCCoreLib.Assigned(nextId))
                 return string.Empty;
 

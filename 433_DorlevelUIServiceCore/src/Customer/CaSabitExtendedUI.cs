@@ -6,7 +6,7 @@ using Dorlevel.POPS.Core.Customer;
 
 namespace Dorlevel.UIService.Core.Customer
 {
-    public class CaSabitExtendedUI : NECOUI<CustomerExPOPS>
+    public class CaSabitExtendedUI : NECOUI<CustomerExtendPOPS>
     {
         public override string BusinessObjectTypeName
         {

@@ -1,5 +1,6 @@
 using Dorlevel.Catalog;
 using Dorlevel.Core;
+using Dorlevel.Core.Enums;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.POPS.Core.Inventory;
 
@@ -13,7 +14,7 @@ namespace Dorlevel.UIService.Core.Inventory
     {
         public override string BusinessObjectTypeName
         {
-            get { return Catalogs.IDM.Core.Inventory.INV_TRANSACTION_LIST; }
+            get { return Catalogs.IDM.Core.Inventory.INVENTORY_TRANSACTION_LIST; }
         }
 
         public override LanguageResource Caption

@@ -1,10 +1,9 @@
 using System.Collections;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.DALS.Core.IFIND;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.UIService.Common;
 

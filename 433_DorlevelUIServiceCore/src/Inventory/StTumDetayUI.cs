@@ -1,11 +1,8 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Database.DAL;
-using Dorlevel.DALS.Core.IFIND;
 using Dorlevel.POPS.Core.Inventory;
-using Dorlevel.POPS.Core.Inventory.General;
-using Dorlevel.DAL.Core.Inventory.General;
 using Dorlevel.UIService.Common;
 using Dorlevel.UIService.Core.Common;
 

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.POPS.Core.Inventory;

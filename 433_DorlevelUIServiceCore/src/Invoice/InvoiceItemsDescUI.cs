@@ -1,6 +1,7 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.Invoice;
+using Dorlevel.POPS.Core.Inventory;
 
 namespace Dorlevel.UIService.Core.Invoice
 {

@@ -7,7 +7,6 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.Inventory;
 using System.Data;
-using Dorlevel.DAL.Core.InventoryTransaction;
 
 namespace Dorlevel.UIService.Core.Invoice
 {

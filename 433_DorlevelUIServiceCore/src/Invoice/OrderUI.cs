@@ -9,7 +9,7 @@ using Catalog = Dorlevel.Catalog;
 
 namespace Dorlevel.UIService.Core.Invoice
 {
-    public class OrderUI : NECOUI<POPS.OrderPOPS>
+    public class OrderUI : NECOUI<POPS.Core.Invoice.OrderPOPS>
     {
         public override string BusinessObjectTypeName
         {

@@ -11,7 +11,7 @@ namespace Dorlevel.UIService.Core.Invoice
     /// <summary>
     /// Grid view of order lines. Columns show in yield order, ending with CALCULATEDAMOUNT.
     /// </summary>
-    public class SipatraGridUI :GridNECOUI<POPS.SipatraPOPS>
+    public class SipatraGridUI :GridNECOUI<POPS.Core.Invoice.SipatraPOPS>
     {
         public override IEnumerable<NECOPOP> GridColumns
         {
@@ -46,7 +46,7 @@ namespace Dorlevel.UIService.Core.Invoice
     /// Uses the same POPS as SipatraGridUI but is routed to ORDER_EDM, the entry OrderUI uses.
     /// Caption -1010 is shared by all three screens.
     /// </summary>
-    public class OrderItemsUI : NECOUI<POPS.SipatraPOPS>
+    public class OrderItemsUI : NECOUI<POPS.Core.Invoice.SipatraPOPS>
     {
         public override string BusinessObjectTypeName
         {

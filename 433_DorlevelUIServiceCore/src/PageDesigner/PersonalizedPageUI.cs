@@ -2,17 +2,13 @@ using System;
 using System.Data;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
-using Dorlevel.Database.DM;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Catalog.Catalogs.HM.Core.Common;
 using Dorlevel.DAL.Common;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.Database.MetaAttributes;
 using Dorlevel.DAL.Core.PageDesigner;
 using Dorlevel.POPS.Core.PageDesigner;
-using Dorlevel.Catalog.Catalogs.HM.Core.PageDesigner;
 
 namespace Dorlevel.UIService.Core.PageDesigner
 {

@@ -67,7 +67,7 @@ namespace Dorlevel.POPS.Core.Inventory.Operations
                 transferConfigCode.IsDynamicComponent = true;
                 // Shown only under the KND package. There is no OrderIndex, so it is not placed in
                 // the 1–3 sequence.
-                transferConfigCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.KND)));
+                transferConfigCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("TransferConfigCode", transferConfigCode);

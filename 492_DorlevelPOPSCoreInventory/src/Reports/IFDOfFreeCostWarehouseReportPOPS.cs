@@ -25,7 +25,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 fxCost.IsDynamicComponent = true;
                 // With no using for Dorlevel.Packages, Packages.PackageMajorVersionType is
                 // resolved through the enclosing Dorlevel namespace.
-                fxCost.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                fxCost.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("FXCost", fxCost);
@@ -80,7 +80,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 warehouseCode.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(warehouseCode.CodeID)));
 
                 warehouseCode.IsDynamicComponent = true;
-                warehouseCode.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                warehouseCode.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("WarehouseCode", warehouseCode);
@@ -130,7 +130,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 balanceLowerBound.LanguageResource = new LanguageResource(4, 1392);
                 balanceLowerBound.OrderIndex = 10;
                 balanceLowerBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
-                balanceLowerBound.NDSType = NDSType.Optional;
+                balanceLowerBound.NDSType = NDSType.None;
             }
             Add("BalanceLowerBound", balanceLowerBound);
 
@@ -140,7 +140,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 balanceUpperBound.LanguageResource = new LanguageResource(4, 1392);
                 balanceUpperBound.OrderIndex = 11;
                 balanceUpperBound.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
-                balanceUpperBound.NDSType = NDSType.Optional;
+                balanceUpperBound.NDSType = NDSType.None;
             }
 
             Add("BalanceUpperBound", balanceUpperBound);
@@ -156,7 +156,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 // IncludeBranches, CreateCostOffSet, PurchaseAccount and SalesAccount. All others
                 // render in every package.
                 calculateFromCostAccounting.IsDynamicComponent = true;
-                calculateFromCostAccounting.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                calculateFromCostAccounting.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("CalculateFromCostAccounting", calculateFromCostAccounting);
@@ -180,7 +180,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 includeBranches.LanguageResource = new LanguageResource(4, 956);
                 includeBranches.OrderIndex = 14;
                 includeBranches.IsDynamicComponent = true;
-                includeBranches.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                includeBranches.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("IncludeBranches", includeBranches);
@@ -191,7 +191,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 createCostOffSet.LanguageResource = new LanguageResource(4, 1826);
                 createCostOffSet.OrderIndex = 15;
                 createCostOffSet.IsDynamicComponent = true;
-                createCostOffSet.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                createCostOffSet.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("CreateCostOffSet", createCostOffSet);
@@ -204,7 +204,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 purchaseAccount.LanguageResource = new LanguageResource(4, 770);
                 purchaseAccount.OrderIndex = 16;
                 purchaseAccount.IsDynamicComponent = true;
-                purchaseAccount.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                purchaseAccount.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 
             }
 
@@ -216,7 +216,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
                 salesAccount.LanguageResource = new LanguageResource(4, 772);
                 salesAccount.OrderIndex = 17;
                 salesAccount.IsDynamicComponent = true;
-                salesAccount.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.KND)));
+                salesAccount.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             }
 
             Add("SalesAccount", salesAccount);

@@ -31,7 +31,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
             pop.IsDynamicComponent = true;
             // The branch option is dynamic and is rendered depending on the
             // ELITE_ERP_TIGER_DATABASE package.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ELITE_ERP_TIGER_DATABASE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeBranches", pop);
         }
 

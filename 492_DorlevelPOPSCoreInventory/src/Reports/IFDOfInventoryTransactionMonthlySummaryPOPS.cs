@@ -26,7 +26,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
             // Warehouse selection is a dynamic field whose rendering depends on the
             // ELITE_ERP_TIGER_DATABASE package. It takes several codes from the DEPO_KODU lookup
             // and may not be left empty.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ELITE_ERP_TIGER_DATABASE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pop.LookUps.Add(new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory.INV_STOKDP_CODE, "DEPO_KODU"));
             pop.ShowLookUpAsMultipleSelection = true;
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
@@ -80,7 +80,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
             pop = new NECOPOPForInput();
             pop.LanguageResource = new LanguageResource(4, 917);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ELITE_ERP_TIGER_DATABASE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeBranches", pop);
 
             pop = new NECOPOPForInput();

@@ -23,7 +23,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
             pop.IsDynamicComponent = true;
             // Warehouse is a required multi-select from the DEPO_KODU lookup, rendered depending
             // on the ELITE_ERP_TIGER_DATABASE package.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ELITE_ERP_TIGER_DATABASE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pop.LookUps.Add(new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory.INV_STOKDP_CODE, "DEPO_KODU"));
             pop.ShowLookUpAsMultipleSelection = true;
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
@@ -61,7 +61,7 @@ namespace Dorlevel.POPS.Core.Inventory.Reports
             pop = new NECOPOPForInput();
             pop.LanguageResource = new LanguageResource(4, 917);
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ELITE_ERP_TIGER_DATABASE)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeBranches", pop);
 
             pop = new NECOPOPForInput();

@@ -1,11 +1,8 @@
 #region Using Directives
 
 using Dorlevel.Core;
-using Dorlevel.Core.Kernel;
-using Dorlevel.Core.Util;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
-using Dorlevel.DAL.Core.DBGlobals.TableStructures;
 using Dorlevel.Database.DAL;
 using Dorlevel.Resource.Common;
 using System;
@@ -14,11 +11,9 @@ using System.Linq;
 using System.Text;
 using Dorlevel.ReportingService;
 using Dorlevel.WCF;
-using Dorlevel.Catalog.Catalogs.WCF;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.CRM;
 using RCFRBridge;
-using Dorlevel.WCF.WFDMService.CRM;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Forerunner;
 
@@ -36,8 +31,8 @@ namespace Dorlevel.RCReporting.Common
         protected List<LanguageResource> prepareStatusResources()
         {
             return new List<LanguageResource>{
-                        new LanguageResource(ResourceModule.RC_WFEPlan, 184),
-                        new LanguageResource(ResourceModule.RC_WFEPlan, 185)
+                        new LanguageResource(42, 184),
+                        new LanguageResource(42, 185)
                     };
         }
 
@@ -180,7 +175,7 @@ namespace Dorlevel.RCReporting.Common
                 CRMParamDal cRMParam = RCSFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as Dorlevel.DAL.Core.CRM.CRMParamDal;
                 using (Dorlevel.Forerunner.FrBridgeGlobal frBridgeGlobal = new Dorlevel.Forerunner.FrBridgeGlobal(false))
                 {
-                    if ((frBridgeGlobal.RCBasisClass as IGV).FXSystem == true && cRMParam.FXFollow == "E" && cRMParam.FXType != 0)
+                    if ((frBridgeGlobal.RCBasisClass as IGV).FXSystem == true && cRMParam.FXFollow == Dorlevel.DAL.Common.YesNo.Yes && cRMParam.FXType != 0)
                     {
                         return true;
                     }
@@ -202,7 +197,7 @@ namespace Dorlevel.RCReporting.Common
             using (RCServiceFactory<WCF.WFDMService.IPageBLLManager> RCSFactory = BllServiceFactory.CreateInstance<WCF.WFDMService.IPageBLLManager>())
             {
                 CRMParamDal cRMParam = RCSFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as Dorlevel.DAL.Core.CRM.CRMParamDal;
-                if (cRMParam.ProductBaseTarget == "E")
+                if (cRMParam.ProductBaseTarget == Dorlevel.DAL.Common.YesNo.Yes)
                 {
                     return true;
                 }
@@ -216,7 +211,7 @@ namespace Dorlevel.RCReporting.Common
             using (RCServiceFactory<WCF.WFDMService.IPageBLLManager> RCSFactory = BllServiceFactory.CreateInstance<WCF.WFDMService.IPageBLLManager>())
             {
                 CRMParamDal cRMParam = RCSFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as Dorlevel.DAL.Core.CRM.CRMParamDal;
-                if (cRMParam.AmountBaseTarget == "E")
+                if (cRMParam.AmountBaseTarget == Dorlevel.DAL.Common.YesNo.Yes)
                 {
                     return true;
                 }
@@ -233,7 +228,7 @@ namespace Dorlevel.RCReporting.Common
             using (RCServiceFactory<WCF.WFDMService.IPageBLLManager> RCSFactory = BllServiceFactory.CreateInstance<WCF.WFDMService.IPageBLLManager>())
             {
                 CRMParamDal cRMParam = RCSFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as Dorlevel.DAL.Core.CRM.CRMParamDal;
-                if (cRMParam.AmountBaseTarget == "E")
+                if (cRMParam.AmountBaseTarget == Dorlevel.DAL.Common.YesNo.Yes)
                 {
                     return true;
                 }
@@ -251,7 +246,7 @@ namespace Dorlevel.RCReporting.Common
             using (RCServiceFactory<WCF.WFDMService.IPageBLLManager> RCSFactory = BllServiceFactory.CreateInstance<WCF.WFDMService.IPageBLLManager>())
             {
                 CRMParamDal cRMParam = RCSFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as Dorlevel.DAL.Core.CRM.CRMParamDal;
-                if (cRMParam.InternalControlReturns == "E")
+                if (cRMParam.InternalControlReturns == 'E')
                 {
                     return true;
                 }

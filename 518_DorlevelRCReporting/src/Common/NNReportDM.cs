@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using System.Text;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.RQ;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.RCReporting.Common
 {
@@ -134,7 +134,7 @@ namespace Dorlevel.RCReporting.Common
                     });
                 }
             }
-            else if (idCrmComplaint.StatusLowerBound == ComplaintStatus.Processing)
+            else if (idCrmComplaint.StatusLowerBound == ComplaintStatus.Open)
             {
                 if (idCrmComplaint.ClosingDateLowerBound.Assigned())
                 {
@@ -159,7 +159,7 @@ namespace Dorlevel.RCReporting.Common
                     });
                 }
                 // Added after the date bounds, this restricts the result to Processing complaints.
-                sbComplaint = createWhereSQL(sbComplaint, "CRMSKYSABITOTR.SIKAYETDURUMU = '" + new DBComplaintStatus(ComplaintStatus.Processing).ObjectValue + "'");
+                sbComplaint = createWhereSQL(sbComplaint, "CRMSKYSABITOTR.SIKAYETDURUMU = '" + new DBComplaintStatus(ComplaintStatus.Open).ObjectValue + "'");
             }
             else
             {

@@ -49,7 +49,7 @@ namespace Dorlevel.Installation.Report.UserInterface
         {
             base.DoInterfaceValidation();
 
-            base.SetNavigationControlDisplay(WizardNavigationButtonType.Close, false);
+            base.SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
 
             base.SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
 
@@ -77,9 +77,9 @@ namespace Dorlevel.Installation.Report.UserInterface
             base.DoInitInstaller(state);
 
             // Installer messages and step changes are routed to this form's progress display.
-            base.DorlevelInstaller = new Dorlevel.Configuration.Install.ReportInstaller(state);
+            base.DorlevelInstaller = new ReportInstaller(state);
             base.DorlevelInstaller.OnMessage += new MessageHandler(this.DoProggressMessage);
-            base.DorlevelInstaller.OnInstallationStep += new MessageHandler(DoSetCurrentProcStep);
+            base.DorlevelInstaller.OnInstallationStep += new MessageHandler(SetProgressBarTitle);
 
         }
         /// <summary>

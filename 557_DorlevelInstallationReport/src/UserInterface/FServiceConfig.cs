@@ -8,7 +8,7 @@ using Dorlevel.Installation.UserInterface;
 using Dorlevel.Configuration.Install;
 using Dorlevel.Configuration.Install.ServiceConfiguration;
 using Dorlevel.Configuration;
-using Dorlevel.Configuration.RCAppConfig;
+using static Dorlevel.Configuration.RCAppConfig;
 
 namespace Dorlevel.Installation.Report.UserInterface
 {
@@ -98,7 +98,7 @@ namespace Dorlevel.Installation.Report.UserInterface
 
             base.SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
 
-            base.SetNavigationControlDisplay(WizardNavigationButtonType.Close, false);
+            base.SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
 
             // The skip option stays hidden until a creation attempt has failed.
             chbxDoNotForce.Visible = false;

@@ -60,7 +60,7 @@ namespace Dorlevel.Installation.Report.UserInterface
 
             base.SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, true);
 
-            base.SetNavigationControlDisplay(WizardNavigationButtonType.Close, false);
+            base.SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
 
             base.SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
         }

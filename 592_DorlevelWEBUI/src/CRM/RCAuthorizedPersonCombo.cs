@@ -8,7 +8,7 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using System.ComponentModel;
 using Dorlevel.Resource.Common;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 namespace Dorlevel.WEB.UI.CRM
 {

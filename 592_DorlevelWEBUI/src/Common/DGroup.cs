@@ -56,13 +56,13 @@ namespace Dorlevel.WEB.UI.Common
             this.fCaption.InnerText = this.GroupCaption;
             // Without a logon detail, the user setting is not read and the description cell keeps
             // its default visibility.
-            bool flag = RCCoreLib.Assigned(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this.Page).LogonDetail);
+            bool flag = RCCoreLib.Assigned((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this.Page) as IBusinessControlContainer).LogonDetail);
             // The description has a parent only if Description was assigned when the children were
             // built.
             if (flag && RCCoreLib.Assigned(this.fDescription.Parent))
             {
                 // Hides the whole description cell, not just the text.
-                this.fDescription.Parent.Visible = ((PageViewSettings) UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this.Page).LogonDetail, UserSettingType.PageViewSettings)).ShowDGroupDesc;
+                this.fDescription.Parent.Visible = ((PageViewSettings) UserSettingsProvider.GetCurrentUserSettings((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this.Page) as IBusinessControlContainer).LogonDetail, UserSettingType.usrPageView)).ShowDGroupDesc;
             }
             // Visible reads false when the parent cell is hidden, so text is only filled for a
             // shown description.

@@ -8,9 +8,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.UltraWebNavigator;
-using Dorlevel.WEB.UI.Helpers;
 using Infragistics.WebUI.Misc;
-using Dorlevel.WEB.UI.Props;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 

@@ -7,18 +7,14 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Core.UI;
 using Microsoft.Win32;
 using System.Net.Mail;
-using Dorlevel.WEB.DataAccess.Interfaces;
 using Dorlevel.WEB.UI.ASPxLib;
 using Dorlevel.Database;
 using System.Data;
 using Dorlevel.Resource.Common;
-using Dorlevel.WEB.UI.UIDataBase;
 using Dorlevel.DAL.Core;
-using Dorlevel.DAL.Core.Services;
 using System.Xml.Serialization;
 using Dorlevel.WEB.UI.Grid;
 using System.Web;
-using Dorlevel.WEB.UI.MasterPage;
 using Infragistics.WebUI.UltraWebGrid;
 using Dorlevel.Database.DAL;
 

@@ -8,7 +8,6 @@ using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.WEB.UI.ASPxLib;
-using Dorlevel.WEB.UI.UIDialog;
 
 namespace Dorlevel.WEB.UI.Common
 {

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.ComponentModel;
 
-using Dorlevel.WEB.UI.Props;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;

@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core.UI;
 using System.Web.UI;
 using Dorlevel.Core;
+using Dorlevel.Database;
 using System.Collections;
 
 namespace Dorlevel.WEB.UI.Common
@@ -37,8 +38,8 @@ namespace Dorlevel.WEB.UI.Common
 
             LB = new LanguageBagExtender();
             Controls.Add(LB);
-            LB.AddControlPropRes(entitylbl, new Core.LanguageResource(5, 1808), "Text");
-            LB.AddControlPropRes(Branchlbl, new Core.LanguageResource(5, 1809), "Text");
+            LB.AddControlPropRes(entitylbl, new Dorlevel.Core.LanguageResource(5, 1808), "Text");
+            LB.AddControlPropRes(Branchlbl, new Dorlevel.Core.LanguageResource(5, 1809), "Text");
         }
 
         RequiredFieldValidator FieldValidator(string fvID, string IDtoValidate)

@@ -11,7 +11,6 @@ using Infragistics.Shared;
 using Infragistics.WebUI.WebControls;
 using Infragistics.WebUI.WebControls.Buttons;
 using Infragistics.WebUI.WebDataInput;
-using curValueArgs = Dorlevel.WEB.RCDataSourcesCurValuePluginEventArgs;
 
 namespace Dorlevel.WEB.UI.Common
 {
@@ -185,7 +184,7 @@ namespace Dorlevel.WEB.UI.Common
             // Designer values for these are overwritten.
             Alignments.VerticalImage = VerticalAlign.Middle;
             this.Appearance.ContentShift = ButtonContentShiftType.Default;
-            this.BrowserTarget = BrowserTarget.None;
+            this.BrowserTarget = BrowserTarget.Auto;
             // Wired in OnInit so the toggle handler is attached once per request, before postback
             // events are raised.
             this.Click += new ClickHandler(this.RCImgButton_Click);
@@ -281,7 +280,7 @@ namespace Dorlevel.WEB.UI.Common
 
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [DefaultValue(BrowserTarget.None)]
+        [DefaultValue(BrowserTarget.Auto)]
         public override BrowserTarget BrowserTarget
         {
             get { return base.BrowserTarget; }

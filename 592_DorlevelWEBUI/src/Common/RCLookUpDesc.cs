@@ -3,7 +3,6 @@ using System.Web.UI.WebControls;
 using System.Web;
 using System.Web.UI;
 using Dorlevel.Database;
-using Dorlevel.WEB.RCInterfaceSys;
 using Dorlevel.Core.UI;
 using System.ComponentModel;
 using System.Data;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
+using Dorlevel.Core;
 using System.ComponentModel;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.UltraWebToolbar;

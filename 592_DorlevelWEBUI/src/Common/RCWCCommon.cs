@@ -16,14 +16,11 @@ using Dorlevel.WEB.UI.Images;
 using System.Web;
 using System.IO;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.DAL.BusinessObjects;
 using Dorlevel.WEB.UI.ASPxLib;
-using Dorlevel.WEB.UI.ASPxLib.Exceptions;
 using Dorlevel.Resource.Common;
 using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.UltraWebChart;
 using Dorlevel.DAL.Common;
-using Dorlevel.UI.NECOCatalog;
 using Dorlevel.Data;
 
 namespace Dorlevel.WEB.UI.Common
@@ -161,13 +158,13 @@ namespace Dorlevel.WEB.UI.Common
         {
             switch (target)
             {
-                case NECOPOPHyperlinkAction.ActionTarget.Parent:
+                case NECOPOPHyperlinkAction.ActionTarget.parent:
                     return "[_parent]";
-                case NECOPOPHyperlinkAction.ActionTarget.Self:
+                case NECOPOPHyperlinkAction.ActionTarget.self:
                     return "[_self]";
-                case NECOPOPHyperlinkAction.ActionTarget.Top:
+                case NECOPOPHyperlinkAction.ActionTarget.top:
                     return "[_top]";
-                case NECOPOPHyperlinkAction.ActionTarget.Win:
+                case NECOPOPHyperlinkAction.ActionTarget.custom:
                     return String.Concat("[", customWinName, "]");
                 default:
                     return String.Empty;
@@ -541,7 +538,7 @@ namespace Dorlevel.WEB.UI.Common
         {
             // Requires an enclosing IBusinessControlContainer, whose logon selects the user's
             // shortcut settings.
-            return UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(ctrl).LogonDetail, UserSettingType.Shortcut) as ShortcutKeySettings;
+            return UserSettingsProvider.GetCurrentUserSettings((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(ctrl) as IBusinessControlContainer).LogonDetail, UserSettingType.usrShortcutKey) as ShortcutKeySettings;
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Dorlevel.WEB.UI.Container
         {
             // Does nothing when PostOnExit is off or no data source is given.
             if (this.PostOnExit && RCCoreLib.Assigned(ds))
-                ds.Navigate(Dorlevel.Database.DBNavigation.Post);
+                ds.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
         }
 
         protected override void OnPreRender(EventArgs e)

@@ -1098,7 +1098,7 @@ namespace Dorlevel.WEB.UI.Container
             // The control must sit inside an IBusinessControlContainer, whose LogonDetail selects
             // the user's shortcut settings.
             return UserSettingsProvider.GetCurrentUserSettings(((IBusinessControlContainer)RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(ctrl)).LogonDetail, 
-                UserSettingType.ShortcutKeySettings) as ShortcutKeySettings;
+                UserSettingType.usrShortcutKey) as ShortcutKeySettings;
         }
 
         /// <summary>
@@ -1276,7 +1276,7 @@ namespace Dorlevel.WEB.UI.Container
         [Browsable(true), DorlevelCategory]
         public String ValidationGroup { get; set; }
 
-        [IDReferenceProperty(typeof(RCBasePagePartView)), DefaultValue(""), DorlevelCategory]
+        [IDReferenceProperty(typeof(RCPagePartView)), DefaultValue(""), DorlevelCategory]
         public String ActivePagePartViewID
         {
             get { return RCWEBCoreLib.GetValue<String>(ViewState, "ActivePagePartID"); }

@@ -52,7 +52,7 @@ namespace Dorlevel.WEB.UI.Editors
             AllowAltPlusDigits = false;
 
             this.UseBrowserDefaults = true;
-            this.BrowserTarget = BrowserTarget.Window;
+            this.BrowserTarget = BrowserTarget.Auto;
             this.HideEnterKey = false;
             this.Section508Compliant = true;
 
@@ -195,7 +195,7 @@ namespace Dorlevel.WEB.UI.Editors
 
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [DefaultValue(BrowserTarget.ScriptDefined)]
+        [DefaultValue(BrowserTarget.Auto)]
         public new BrowserTarget BrowserTarget
         {
             get { return base.BrowserTarget; }

@@ -6,7 +6,6 @@ using Dorlevel.Database;
 using System.Web.UI.WebControls;
 using System.ComponentModel;
 using System.Data;
-using Dorlevel.Windows.UI;
 using Dorlevel.DAL.Common;
 using System.Drawing.Design;
 using System.Drawing;

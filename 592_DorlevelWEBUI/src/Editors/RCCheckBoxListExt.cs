@@ -37,8 +37,8 @@ namespace Dorlevel.WEB.UI.Editors
         private TBarButton fBtnSelectAll, fBtnClearAll;
         private string[] fLangResArr;
 
-        private Core.LanguageResource LR_CHECK_ALL_KEY = new Core.LanguageResource(2288);
-        private Core.LanguageResource LR_UNCHECK_ALL_KEY = new Core.LanguageResource(2289);
+        private Dorlevel.Core.LanguageResource LR_CHECK_ALL_KEY = new Dorlevel.Core.LanguageResource(2288);
+        private Dorlevel.Core.LanguageResource LR_UNCHECK_ALL_KEY = new Dorlevel.Core.LanguageResource(2289);
         private const string BTN_CHECK_ALL_KEY = "btnCheckAll";
         private const string BTN_UNCHECK_ALL_KEY = "btnUnCheckAll";
 
@@ -386,12 +386,12 @@ namespace Dorlevel.WEB.UI.Editors
         #region LangRes
         private void InitializeLangRes()
         {
-            List<Core.LanguageResource> lResList = new List<Core.LanguageResource>();
+            List<Dorlevel.Core.LanguageResource> lResList = new List<Dorlevel.Core.LanguageResource>();
             lResList.Add(LR_CHECK_ALL_KEY);
             lResList.Add(LR_UNCHECK_ALL_KEY);
             // Results come back in request order: index 0 is the check-all tooltip and index 1 the
             // uncheck-all one. Keep this list and the indexes below in step.
-            fLangResArr = Core.LanguageContext.GetResources(SLP.GetLogonDetails()[0], lResList);
+            fLangResArr = Dorlevel.Core.LanguageContext.GetResources(SLP.GetLogonDetails()[0], lResList);
 
             if (RCCoreLib.Assigned(fToolBar))
             {

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.Shared;
 using System.ComponentModel;
-using Dorlevel.Core.Utils;
 using Dorlevel.Core.UI;
 using System.Data;
 using Dorlevel.Database;

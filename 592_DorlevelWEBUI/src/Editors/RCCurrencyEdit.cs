@@ -5,7 +5,6 @@ using Dorlevel.WEB.UI.Common;
 using System.ComponentModel;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.Shared;
-using Dorlevel.WEB.UI.Advance.Common;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Infragistics.WebUI.WebDataInput;
@@ -35,7 +34,7 @@ namespace Dorlevel.WEB.UI.Editors
             ((WebTextEdit)this).Nullable = true;
             ((WebNumericEdit)this).MinDecimalPlaces = (MinDecimalPlaces)(-1);
             ((WebNumericEdit)this).UseBrowserDefaults = true;
-            ((WebNumericEdit)this).BrowserTarget = BrowserTarget.Window;
+            ((WebNumericEdit)this).BrowserTarget = BrowserTarget.Auto;
             ((WebTextEdit)this).SpinWrap = true;
             HideEnterKey = false;
             ((WebNumericEdit)this).Section508Compliant = true;
@@ -76,13 +75,13 @@ namespace Dorlevel.WEB.UI.Editors
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            ((Control)this).EnsureChildControls();
+            this.EnsureChildControls();
             // It runs after EnsureChildControls, so the defaults are already applied before the
             // shared data source setup.
             RCWCCommon.CommonInitDBOnLoad(this);
             // The common script is not registered here; that happens later, when the page raises
             // OnAfterLibraryFormLoad.
-            RCWEBCoreLib.AsRCPage((Control)((Control)this).Page).OnAfterLibraryFormLoad += new EventHandler(this.RCCurrencyEdit_OnAfterLibraryFormLoad);
+            RCWEBCoreLib.AsRCPage(((Control)this).Page).OnAfterLibraryFormLoad += new EventHandler(this.RCCurrencyEdit_OnAfterLibraryFormLoad);
         }
 
         protected override void CreateChildControls()

@@ -5,7 +5,6 @@ using Dorlevel.WEB.UI.Common;
 using System.ComponentModel;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.Shared;
-using Dorlevel.WEB.UI.Advance.Common;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Infragistics.WebUI.WebDataInput;
@@ -80,7 +79,7 @@ namespace Dorlevel.WEB.UI.Editors
             set { base.Section508Compliant = value; }
         }
 
-        [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), DefaultValue(BrowserTarget.Window)]
+        [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), DefaultValue(BrowserTarget.Auto)]
         public new BrowserTarget BrowserTarget
         {
             get { return base.BrowserTarget; }
@@ -213,7 +212,7 @@ namespace Dorlevel.WEB.UI.Editors
         public object GetValue()
         {
             // Empty text gives null rather than a number, so a cleared box reads as no value.
-            if (!((WebTextEdit)this).Text.IsAssigned())
+            if (!((WebTextEdit)this).Text.Assigned())
                 return null;
             return Value;
         }
@@ -224,7 +223,7 @@ namespace Dorlevel.WEB.UI.Editors
         {            
             // A null or unassigned value becomes an empty string, which clears the box instead of
             // storing zero.
-            this.Value = Value.IsAssigned() ? Value : string.Empty;
+            this.Value = Value.Assigned() ? Value : string.Empty;
         }
 
         #endregion
@@ -260,7 +259,7 @@ namespace Dorlevel.WEB.UI.Editors
             // "value" key. A missing or null entry leaves the current value as it is, so an empty
             // box saved earlier does not clear the box on return.
             object value = e.GetData(this.UniqueID, "value");
-            if (value.IsAssigned())
+            if (value.Assigned())
                 SetValue(value);
         }
         void ICollectContentData.CollectContentData(object sender, NavigateDataEventArgs e)

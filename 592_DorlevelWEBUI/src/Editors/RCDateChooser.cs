@@ -13,7 +13,6 @@ using Infragistics.WebUI.WebSchedule;
 using Infragistics.WebUI.Shared;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Metadata.MetaConnection;
 using Dorlevel.Core.UI;
 namespace Dorlevel.WEB.UI.Editors
 {
@@ -21,7 +20,7 @@ namespace Dorlevel.WEB.UI.Editors
     /// Dorlevel date chooser, editor helps you to choose a date value from dropdown calender
     /// </summary>
     [ToolboxData("<{0}:RCDateChooser runat=server></{0}:RCDateChooser>"), RCDesc(0, "Dorlevel date chooser, editor helps you to choose a date value from dropdown calender")]
-    public class RCDateChooser : WebDateChooser, IDataAware, IValueManagement, INECOPOPUIImplementation, Common.IRCWebControl, IContentDataManagement, ICollectContentData, IAsyncNavigate
+    public class RCDateChooser : WebDateChooser, IDataAware, IValueManagement, INECOPOPUIImplementation, Common.IRCWebControl, Common.IContentDataManagement, ICollectContentData, IAsyncNavigate
     {
         private DateChooserCompletedHandler fDateCompleted;
 

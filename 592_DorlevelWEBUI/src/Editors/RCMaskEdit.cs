@@ -50,7 +50,7 @@ namespace Dorlevel.WEB.UI.Editors
             DataMode = MaskDataMode.Raw;
             AllowAltPlusDigits = false;
             UseBrowserDefaults = true;
-            BrowserTarget = BrowserTarget.Inline;
+            BrowserTarget = BrowserTarget.Auto;
             HideEnterKey = false;
             Section508Compliant = true;
             EnableAppStyling = Infragistics.WebUI.Shared.DefaultableBoolean.False;
@@ -312,7 +312,7 @@ namespace Dorlevel.WEB.UI.Editors
         /// </summary>
         [System.ComponentModel.Browsable(false)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [System.ComponentModel.DefaultValue(BrowserTarget.Inline)]
+        [System.ComponentModel.DefaultValue(BrowserTarget.Auto)]
         public new BrowserTarget BrowserTarget
         {
             get

@@ -42,7 +42,7 @@ namespace Dorlevel.WEB.UI.Editors
             Nullable = true;
             MinDecimalPlaces = MinDecimalPlaces.Auto;
             UseBrowserDefaults = true;
-            BrowserTarget = BrowserTarget.Window;
+            BrowserTarget = BrowserTarget.Auto;
             HideEnterKey = false;
             Section508Compliant = true;
             SpinWrap = true;
@@ -99,7 +99,7 @@ namespace Dorlevel.WEB.UI.Editors
             // MinValue, MaxValue and Decimal.
             switch (DataMode)
             {
-                case NumericDataMode.BytePositive:
+                case NumericDataMode.Byte:
                     SetRange(0, 255, 0);
 
                     break;
@@ -345,10 +345,10 @@ namespace Dorlevel.WEB.UI.Editors
 
         [Bindable(true)]
         [DorlevelCategory]
-        [DefaultValue(NDSZeroType.WithoutZero)]
+        [DefaultValue(NDSZeroType.nztTrim)]
         public NDSZeroType NDSZeroType
         {
-            get { return RCWEBCoreLib.GetValue<NDSZeroType>(ViewState, "NDSZeroType", NDSZeroType.WithoutZero); }
+            get { return RCWEBCoreLib.GetValue<NDSZeroType>(ViewState, "NDSZeroType", NDSZeroType.nztTrim); }
             set { ViewState["NDSZeroType"] = value; }
         }
 
@@ -433,7 +433,7 @@ namespace Dorlevel.WEB.UI.Editors
 
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [DefaultValue(BrowserTarget.Window)]
+        [DefaultValue(BrowserTarget.Auto)]
         public new BrowserTarget BrowserTarget
         {
             get
@@ -1056,7 +1056,7 @@ namespace Dorlevel.WEB.UI.Editors
         {
             base.OnInit(e);
 
-            DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.BytePositive;
+            DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Byte;
         }
     }
 }

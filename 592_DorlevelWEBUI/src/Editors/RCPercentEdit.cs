@@ -7,7 +7,6 @@ namespace Dorlevel.WEB.UI.Editors
     using Dorlevel.WEB.UI;
     using Dorlevel.Core;
     using System.ComponentModel.Design;
-    using Dorlevel.WEB.UI.Design;
     using System.Web.UI.WebControls;
     using System.Web.UI;
     using System.Web.UI.Design.WebControls;

@@ -301,7 +301,7 @@ namespace Dorlevel.WEB.UI.Editors
 
                 // An attached handler's FieldExpression is used as the caption even when it is
                 // empty. DoGetUIFieldName is used only when no handler is attached.
-                if (Assigned(fOnDrawingDataField))
+                if (RCCoreLib.Assigned(fOnDrawingDataField))
                 {
                     DrawingDataFieldEventArgs drawArgs = new DrawingDataFieldEventArgs(lFieldName);
                     fOnDrawingDataField(drawArgs);
@@ -316,7 +316,7 @@ namespace Dorlevel.WEB.UI.Editors
 
                 var pInfo = ctl2.GetType().GetProperty("ToolTip");
 
-                if (Assigned(pInfo))
+                if (RCCoreLib.Assigned(pInfo))
                 {
                     pInfo.SetValue(ctl2, lCaption, null);
                     // The label text is replaced only when the control has a ToolTip property.
@@ -358,7 +358,7 @@ namespace Dorlevel.WEB.UI.Editors
                 lCaptionKey = DoGetUIPopKey(lFieldName);
                 lCaption = string.Empty;
 
-                if (Assigned(fOnDrawingDataField))
+                if (RCCoreLib.Assigned(fOnDrawingDataField))
                 {
                     DrawingDataFieldEventArgs drawArgs = new DrawingDataFieldEventArgs(lFieldName);
                     fOnDrawingDataField(drawArgs);
@@ -373,7 +373,7 @@ namespace Dorlevel.WEB.UI.Editors
 
                 var pInfo = itemEditor.GetType().GetProperty("ToolTip");
 
-                if (Assigned(pInfo))
+                if (RCCoreLib.Assigned(pInfo))
                 {
                     pInfo.SetValue(itemEditor, lCaption, null);
                 }
@@ -415,7 +415,7 @@ namespace Dorlevel.WEB.UI.Editors
         private Dictionary<string, Type> FilterCustomFields(Dictionary<string, Type> fieldNameTypePairs)
         {
 
-            if (Assigned(FilteredFields) && Assigned(fieldNameTypePairs))
+            if (RCCoreLib.Assigned(FilteredFields) && RCCoreLib.Assigned(fieldNameTypePairs))
             {
                 Dictionary<string, Type> lResultPairs = new Dictionary<string, Type>();
 
@@ -452,56 +452,56 @@ namespace Dorlevel.WEB.UI.Editors
         {
             if (dataType == typeof(Int16))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (Convert.DBNull);
 
                 return Convert.ToInt16(value);
             }
             else if (dataType == typeof(Int32))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (Convert.DBNull);
 
                 return Convert.ToInt32(value);
             }
             else if (dataType == typeof(Int64))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (Convert.DBNull);
 
                 return (Convert.ToInt64(value));
             }
             else if (dataType == typeof(string))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (null);
 
                 return (Convert.ToString(value));
             }
             else if (dataType == typeof(double))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (Convert.DBNull);
 
                 return (Convert.ToDouble(value));
             }
             else if (dataType == typeof(DateTime))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (Convert.DBNull);
 
                 return (Convert.ToDateTime(value));
             }
             else if (dataType == typeof(bool))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (null);
 
                 return (Convert.ToBoolean(value));
             }
             else if (dataType == typeof(byte))
             {
-                if (NotAssigned(value) || NotAssigned(value))
+                if (RCCoreLib.NotAssigned(value) || RCCoreLib.NotAssigned(value))
                     return (Convert.DBNull);
 
                 return (Convert.ToByte(value));
@@ -512,13 +512,13 @@ namespace Dorlevel.WEB.UI.Editors
 
         private Dictionary<string, string> GetBaseFieldDictionaryData(List<string> sortedFieldNameList)
         {
-            if (NotAssigned(sortedFieldNameList))
+            if (RCCoreLib.NotAssigned(sortedFieldNameList))
                 return (null);
 
             Dictionary<string, string> lResultDicData = new Dictionary<string, string>();
             foreach (string item in sortedFieldNameList)
             {
-                if (!NotAssigned(FieldNameTypePairs[item]))
+                if (!RCCoreLib.NotAssigned(FieldNameTypePairs[item]))
                 {
                     lResultDicData.Add(item, FieldNameTypePairs[item].ToString());
                 }
@@ -535,7 +535,7 @@ namespace Dorlevel.WEB.UI.Editors
         private QuickInputEditorSettings GetQuickInputEditorBaseData(Dictionary<string, Type> baseFieldTypePairsData)
         {
 
-            if (NotAssigned(baseFieldTypePairsData))
+            if (RCCoreLib.NotAssigned(baseFieldTypePairsData))
                 return (null);
 
             QuickInputEditorSettings resultData = new QuickInputEditorSettings();
@@ -577,7 +577,7 @@ namespace Dorlevel.WEB.UI.Editors
         /// </summary>
         private string GetValueOfInputControl(Control ctrl)
         {
-            if (NotAssigned(ctrl))
+            if (RCCoreLib.NotAssigned(ctrl))
                 return (string.Empty);
 
             if (ctrl is RCCheckBox)
@@ -586,7 +586,7 @@ namespace Dorlevel.WEB.UI.Editors
             }
             else if (ctrl is RCComboBox)
             {
-                if (!Assigned(((RCComboBox)ctrl).SelectedItem))
+                if (!RCCoreLib.Assigned(((RCComboBox)ctrl).SelectedItem))
                 {
                     return (string.Empty);
                 }
@@ -594,35 +594,35 @@ namespace Dorlevel.WEB.UI.Editors
             }
             else if (ctrl is RCTextEdit)
             {
-                if (!Assigned(((RCTextEdit)ctrl).Value))
+                if (!RCCoreLib.Assigned(((RCTextEdit)ctrl).Value))
                     return (string.Empty);
 
                 return ((RCTextEdit)ctrl).Value.ToString();
             }
             else if (ctrl is RCLabel)
             {
-                if (!Assigned(((RCLabel)ctrl).Text))
+                if (!RCCoreLib.Assigned(((RCLabel)ctrl).Text))
                     return (string.Empty);
 
                 return ((RCLabel)ctrl).Text;
             }
             else if (ctrl is RCNumericEdit)
             {
-                if (!Assigned(((RCNumericEdit)ctrl).Text))
+                if (!RCCoreLib.Assigned(((RCNumericEdit)ctrl).Text))
                     return (string.Empty);
 
                 return ((RCNumericEdit)ctrl).Value.ToString();
             }
             else if (ctrl is RCDateTimeEdit)
             {
-                if (!Assigned(((RCDateTimeEdit)ctrl).Value))
+                if (!RCCoreLib.Assigned(((RCDateTimeEdit)ctrl).Value))
                     return (string.Empty);
 
                 return ((RCDateTimeEdit)ctrl).Value.ToString();
             }
             else if (ctrl is RCDateChooser)
             {
-                if (!Assigned(((RCDateChooser)ctrl).Value))
+                if (!RCCoreLib.Assigned(((RCDateChooser)ctrl).Value))
                     return (string.Empty);
 
                 return ((RCDateChooser)ctrl).Value.ToString();
@@ -653,7 +653,7 @@ namespace Dorlevel.WEB.UI.Editors
         {
             get
             {
-                if (NotAssigned(fFieldNameTypePairs))
+                if (RCCoreLib.NotAssigned(fFieldNameTypePairs))
                 {
                     fFieldNameTypePairs = FilterCustomFields(DoGetFieldNameTypePairs());
                 }
@@ -671,7 +671,7 @@ namespace Dorlevel.WEB.UI.Editors
         {
             get
             {
-                return GetValue<Boolean>(ViewState, "fIsOpened", false);
+                return RCWEBCoreLib.GetValue<Boolean>(ViewState, "fIsOpened", false);
             }
             set
             {
@@ -693,7 +693,7 @@ namespace Dorlevel.WEB.UI.Editors
         /// </summary>
         public List<string> FilteredFields
         {
-            get { return GetValue<List<string>>(ViewState, "fFilteredFields", null); }
+            get { return RCWEBCoreLib.GetValue<List<string>>(ViewState, "fFilteredFields", null); }
             // Kept in view state so the filter survives postbacks. FilterCustomFields may reorder
             // or shorten it.
             set { ViewState["fFilteredFields"] = value; }
@@ -704,7 +704,7 @@ namespace Dorlevel.WEB.UI.Editors
         /// </summary>
         public List<string> RequiredFields
         {
-            get { return GetValue<List<string>>(ViewState, "fRequiredFields", null); }
+            get { return RCWEBCoreLib.GetValue<List<string>>(ViewState, "fRequiredFields", null); }
             set { ViewState["fRequiredFields"] = value; }
         }
 
@@ -714,7 +714,7 @@ namespace Dorlevel.WEB.UI.Editors
         /// </summary>
         public string Caption
         {
-            get { return (GetValue<String>(ViewState, "fCaption", "")); }
+            get { return (RCWEBCoreLib.GetValue<String>(ViewState, "fCaption", "")); }
             set { ViewState["fCaption"] = value; }
         }
 
@@ -757,7 +757,7 @@ namespace Dorlevel.WEB.UI.Editors
 
             lQuickInputData.Rows.Add(lrow);
 
-            if (Assigned(fOnGetFilter))
+            if (RCCoreLib.Assigned(fOnGetFilter))
             {
                 fOnGetFilter(new GettingFieldFilterEventArgs() { Filter = lQuickInputData });
             }
@@ -780,7 +780,7 @@ namespace Dorlevel.WEB.UI.Editors
 
             InternalDrawInnerControl();
 
-            if (Assigned(fOnClearFilter))
+            if (RCCoreLib.Assigned(fOnClearFilter))
             {
                 fOnClearFilter();
             }
@@ -857,10 +857,10 @@ namespace Dorlevel.WEB.UI.Editors
         private void SetControlUIPOPKey(Control ctrl, string fieldUIPOPKey)
         {
 
-            if (NotAssigned(ctrl) || NotAssigned(fieldUIPOPKey))
+            if (RCCoreLib.NotAssigned(ctrl) || RCCoreLib.NotAssigned(fieldUIPOPKey))
                 return;
 
-            if (NotAssigned(fieldUIPOPKey) || NotAssigned(fieldUIPOPKey) || (fieldUIPOPKey == ""))
+            if (RCCoreLib.NotAssigned(fieldUIPOPKey) || RCCoreLib.NotAssigned(fieldUIPOPKey) || (fieldUIPOPKey == ""))
                 return;
 
             if (ctrl is RCLabel)
@@ -930,7 +930,7 @@ namespace Dorlevel.WEB.UI.Editors
         private void InitializeControlValue(Control ctrl, string value, Type dataType)
         {
 
-            if (NotAssigned(ctrl))
+            if (RCCoreLib.NotAssigned(ctrl))
                 return;
 
             // The one-character limit is applied to char fields even when no value follows.
@@ -940,7 +940,7 @@ namespace Dorlevel.WEB.UI.Editors
                 (ctrl as RCTextEdit).Width = (Unit)5;
             }
 
-            if (NotAssigned(value) || value == "" || NotAssigned(value))
+            if (RCCoreLib.NotAssigned(value) || value == "" || RCCoreLib.NotAssigned(value))
                 return;
 
             object lTypedValue = GetFieldValueAsObject(value, dataType);
@@ -1006,14 +1006,14 @@ namespace Dorlevel.WEB.UI.Editors
 
             // The caption comes from an attached handler first, then from an assigned Caption
             // property, and last from DoGetCaption.
-            if (Assigned(fOnDrawingEditorCaption))
+            if (RCCoreLib.Assigned(fOnDrawingEditorCaption))
             {
                 DrawingEditorCaptionEventArgs lArgs = new DrawingEditorCaptionEventArgs();
                 lArgs.ControlType = this.GetType();
                 fOnDrawingEditorCaption(lArgs);
                 gv.Caption = lArgs.Caption;
             }
-            else if (Assigned(Caption))
+            else if (RCCoreLib.Assigned(Caption))
             {
                 gv.Caption = Caption;
             }

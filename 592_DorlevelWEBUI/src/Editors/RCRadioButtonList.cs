@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.Shared;
 using System.ComponentModel;
-using Dorlevel.Core.Utils;
 using Dorlevel.Database;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;

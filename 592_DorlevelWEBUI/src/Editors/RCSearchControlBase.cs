@@ -612,7 +612,7 @@ namespace Dorlevel.WEB.UI.Editors
             }
             else if (ctrl is RCNumericEdit)
             {
-                (ctrl as RCNumericEdit).DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.DoubleFloat;
+                (ctrl as RCNumericEdit).DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Double;
                 (ctrl as RCNumericEdit).Value = colValue;
             }
             else if (ctrl is RCDateTimeEdit)
@@ -941,28 +941,28 @@ namespace Dorlevel.WEB.UI.Editors
             {
                 items = new ListItem[] { new ListItem(GetLanguageText(LRTEXT_OP_EQUAL), SQLOperator.Equal.ToString()), 
                                          new ListItem(GetLanguageText(LRTEXT_OP_NOTEQUAL), SQLOperator.NotEqual.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATER), SQLOperator.GreaterThan.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATEROREQUAL), SQLOperator.GreaterThanEqual.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_LESS), SQLOperator.LessThan.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_LESSOREQUAL), SQLOperator.LessThanEqual.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATER), SQLOperator.Great.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATEROREQUAL), SQLOperator.GreatOrEqual.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_LESS), SQLOperator.Less.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_LESSOREQUAL), SQLOperator.LessOrEqual.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_CONTAINS), SQLOperator.Contains.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_DOESNOTCONTAINS), SQLOperator.NotContains.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_DOESNOTCONTAINS), SQLOperator.DoesNotContain.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_LIKE), SQLOperator.Like.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_NOTLIKE), SQLOperator.NotLike.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_STRTSWITH), SQLOperator.StartsWith.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_DOESNOTSTARTSWITH), SQLOperator.NotStartsWith.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_DOESNOTSTARTSWITH), SQLOperator.DoesNotStartWith.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_ENDSWITH), SQLOperator.EndsWith.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_DOESNOTENDWITH), SQLOperator.NotEndsWith.ToString())
+                                         new ListItem(GetLanguageText(LRTEXT_OP_DOESNOTENDWITH), SQLOperator.DoesNotEndWith.ToString())
                                      };
             }
             else if (opGroup == OperatorGroups.Numerical)
             {
                 items = new ListItem[] { new ListItem(GetLanguageText(LRTEXT_OP_EQUAL), SQLOperator.Equal.ToString()), 
                                          new ListItem(GetLanguageText(LRTEXT_OP_NOTEQUAL), SQLOperator.NotEqual.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATER), SQLOperator.GreaterThan.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATEROREQUAL), SQLOperator.GreaterThanEqual.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_LESS), SQLOperator.LessThan.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_LESSOREQUAL), SQLOperator.LessThanEqual.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATER), SQLOperator.Great.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATEROREQUAL), SQLOperator.GreatOrEqual.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_LESS), SQLOperator.Less.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_LESSOREQUAL), SQLOperator.LessOrEqual.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_BETWEEN), SQLOperator.Between.ToString())
                                      };
             }
@@ -970,10 +970,10 @@ namespace Dorlevel.WEB.UI.Editors
             {
                 items = new ListItem[] { new ListItem(GetLanguageText(LRTEXT_OP_EQUAL), SQLOperator.Equal.ToString()), 
                                          new ListItem(GetLanguageText(LRTEXT_OP_NOTEQUAL), SQLOperator.NotEqual.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATER), SQLOperator.GreaterThan.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATEROREQUAL), SQLOperator.GreaterThanEqual.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_LESS), SQLOperator.LessThan.ToString()),
-                                         new ListItem(GetLanguageText(LRTEXT_OP_LESSOREQUAL), SQLOperator.LessThanEqual.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATER), SQLOperator.Great.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_GREATEROREQUAL), SQLOperator.GreatOrEqual.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_LESS), SQLOperator.Less.ToString()),
+                                         new ListItem(GetLanguageText(LRTEXT_OP_LESSOREQUAL), SQLOperator.LessOrEqual.ToString()),
                                          new ListItem(GetLanguageText(LRTEXT_OP_BETWEEN), SQLOperator.Between.ToString())
                                      };
             }
@@ -1030,22 +1030,22 @@ namespace Dorlevel.WEB.UI.Editors
                         case SQLOperator.NotEqual:
                             sqlCondition = new SQLCondition(columnName, SQLOperator.NotEqual, operandValue);
                             break;
-                        case SQLOperator.GreaterThan:
-                            sqlCondition = new SQLCondition(columnName, SQLOperator.GreaterThan, operandValue);
+                        case SQLOperator.Great:
+                            sqlCondition = new SQLCondition(columnName, SQLOperator.Great, operandValue);
                             break;
-                        case SQLOperator.GreaterThanEqual:
-                            sqlCondition = new SQLCondition(columnName, SQLOperator.GreaterThanEqual, operandValue);
+                        case SQLOperator.GreatOrEqual:
+                            sqlCondition = new SQLCondition(columnName, SQLOperator.GreatOrEqual, operandValue);
                             break;
-                        case SQLOperator.LessThan:
-                            sqlCondition = new SQLCondition(columnName, SQLOperator.LessThan, operandValue);
+                        case SQLOperator.Less:
+                            sqlCondition = new SQLCondition(columnName, SQLOperator.Less, operandValue);
                             break;
-                        case SQLOperator.LessThanEqual:
-                            sqlCondition = new SQLCondition(columnName, SQLOperator.LessThanEqual, operandValue);
+                        case SQLOperator.LessOrEqual:
+                            sqlCondition = new SQLCondition(columnName, SQLOperator.LessOrEqual, operandValue);
                             break;
                         case SQLOperator.Contains:
                             sqlCondition = new SQLContainsCondition(columnName, operandValue);
                             break;
-                        case SQLOperator.NotContains:
+                        case SQLOperator.DoesNotContain:
                             sqlCondition = new SQLNotContainsCondition(columnName, operandValue);
                             break;
                         case SQLOperator.Like:
@@ -1057,21 +1057,21 @@ namespace Dorlevel.WEB.UI.Editors
                         case SQLOperator.StartsWith:
                             sqlCondition = new SQLStartsWithCondition(columnName, operandValue);
                             break;
-                        case SQLOperator.NotStartsWith:
+                        case SQLOperator.DoesNotStartWith:
                             sqlCondition = new SQLNotStartsWithCondition(columnName, operandValue);
                             break;
                         case SQLOperator.EndsWith:
                             sqlCondition = new SQLEndsWithCondition(columnName, operandValue);
                             break;
-                        case SQLOperator.NotEndsWith:
+                        case SQLOperator.DoesNotEndWith:
                             sqlCondition = new SQLNotEndsWithCondition(columnName, operandValue);
                             break;
                         case SQLOperator.Between:
                             {
                                 object operandValue2 = GetColumnValueAsObject(conditionInfo.Operands[1].Value.ToString(), conditionInfo.Operands[1].ValueType);
                                 SQLAndGroup opValue1AliOpValue2 = new SQLAndGroup();
-                                opValue1AliOpValue2.Filters.Add(new SQLCondition(columnName, SQLOperator.GreaterThanEqual, operandValue));
-                                opValue1AliOpValue2.Filters.Add(new SQLCondition(columnName, SQLOperator.LessThanEqual, operandValue2));
+                                opValue1AliOpValue2.Filters.Add(new SQLCondition(columnName, SQLOperator.GreatOrEqual, operandValue));
+                                opValue1AliOpValue2.Filters.Add(new SQLCondition(columnName, SQLOperator.LessOrEqual, operandValue2));
                                 sqlCondition = opValue1AliOpValue2;
                             }
                             break;
@@ -1119,16 +1119,16 @@ namespace Dorlevel.WEB.UI.Editors
                     case SQLOperator.NotEqual:
                         sqlCondition = " ( " + columnName + " <> " + operandValue + " ) ";
                         break;
-                    case SQLOperator.GreaterThan:
+                    case SQLOperator.Great:
                         sqlCondition = " ( " + columnName + " > " + operandValue + " ) ";
                         break;
-                    case SQLOperator.GreaterThanEqual:
+                    case SQLOperator.GreatOrEqual:
                         sqlCondition = " ( " + columnName + " >= " + operandValue + " ) ";
                         break;
-                    case SQLOperator.LessThan:
+                    case SQLOperator.Less:
                         sqlCondition = " ( " + columnName + " < " + operandValue + " ) ";
                         break;
-                    case SQLOperator.LessThanEqual:
+                    case SQLOperator.LessOrEqual:
                         sqlCondition = " ( " + columnName + " <= " + operandValue + " ) ";
                         break;
                     case SQLOperator.Like:
@@ -1140,13 +1140,13 @@ namespace Dorlevel.WEB.UI.Editors
                     case SQLOperator.StartsWith:
                         sqlCondition = " ( " + columnName + " LIKE " + operandValue + "+ '%' ) ";
                         break;
-                    case SQLOperator.NotStartsWith:
+                    case SQLOperator.DoesNotStartWith:
                         sqlCondition = " ( " + columnName + " NOT LIKE " + operandValue + " + '%' ) ";
                         break;
                     case SQLOperator.EndsWith:
                         sqlCondition = " ( " + columnName + " LIKE '%' + " + operandValue + " ) ";
                         break;
-                    case SQLOperator.NotEndsWith:
+                    case SQLOperator.DoesNotEndWith:
                         sqlCondition = " ( " + columnName + " NOT LIKE '%' + " + operandValue + " ) ";
                         break;
                     case SQLOperator.Between:

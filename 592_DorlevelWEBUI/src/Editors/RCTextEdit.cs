@@ -17,11 +17,8 @@ using System.ComponentModel.Design;
 
 using System.Collections;
 using System.Data;
-using RCUISys;
-using RCInterfaces;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.LookUp;
 
 namespace Dorlevel.WEB.UI.Editors
 {
@@ -45,7 +42,7 @@ namespace Dorlevel.WEB.UI.Editors
 
             AllowAltPlusDigits = false;
             UseBrowserDefaults = true;
-            BrowserTarget = BrowserTarget.Default;
+            BrowserTarget = BrowserTarget.Auto;
             HideEnterKey = false;
             Section508Compliant = true;
             EnableAppStyling = Infragistics.WebUI.Shared.DefaultableBoolean.False;
@@ -276,7 +273,7 @@ namespace Dorlevel.WEB.UI.Editors
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), DefaultValue(true)]
         public new bool Section508Compliant { get { return base.Section508Compliant; } set { base.Section508Compliant = value; } }
 
-        [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), DefaultValue(BrowserTarget.Default)]
+        [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), DefaultValue(BrowserTarget.Auto)]
         public new BrowserTarget BrowserTarget { get { return base.BrowserTarget; } set { base.BrowserTarget = value; } }
 
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,7 +8,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.WEB;
-using Dorlevel.WEB.RCSecurity;
 using Dorlevel.WEB.UI.Common;
 using System.Collections.Generic;
 

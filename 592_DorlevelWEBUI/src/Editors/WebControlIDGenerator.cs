@@ -4,11 +4,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Lookup;
-using Dorlevel.WEB.UI.Service;
-using Dorlevel.WEB.UI.Toolbars;
-using Dorlevel.WEB.UI.UserDefined;
-using Dorlevel.WEB.UI.UserMessages;
 using Dorlevel.Core;
 
 namespace Dorlevel.WEB.UI.Editors

@@ -18,7 +18,7 @@ namespace Dorlevel.WEB.UI.Editors
         public static void SetDecimal(this WebNumericEdit edit, int decimalDigit)
         {
 
-            edit.NumberFormat = Core.UI.PrintHelper.GetNumberFormatInfo(decimalDigit);
+            edit.NumberFormat = Dorlevel.Core.UI.PrintHelper.GetNumberFormatInfo(decimalDigit);
         }
         public static void SetNDSZeroType(this RCNumericEdit edit)
         {
@@ -32,7 +32,7 @@ namespace Dorlevel.WEB.UI.Editors
 
         public static void WithoutGroupSeperator(this RCNumericEdit edit)
         {
-            var numberFormatInfo = Core.UI.PrintHelper.GetNumberFormatInfo(0);
+            var numberFormatInfo = Dorlevel.Core.UI.PrintHelper.GetNumberFormatInfo(0);
             // The empty separator and group size 0 turn grouping off, so 1234567 shows as 1234567.
             numberFormatInfo.NumberGroupSeparator = "";
 

@@ -4,12 +4,9 @@ using System.Drawing.Design;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.RCWCommonImages;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Core.Service;
-using RCInterfaces;
 using System.Collections;
 
 namespace Dorlevel.WEB.UI.Extender
@@ -181,7 +178,7 @@ namespace Dorlevel.WEB.UI.Extender
                 {
                     if (RCCoreLib.NotAssigned(fDBDistinctListKeyShortcuts))
                     {
-                        fDBDistinctListKeyShortcuts = (UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this).LogonDetail, Dorlevel.DAL.Common.UserSettingType.ShortcutKeyShortcuts) as Dorlevel.DAL.Common.ShortcutKeySettings)
+                        fDBDistinctListKeyShortcuts = (UserSettingsProvider.GetCurrentUserSettings((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this) as IBusinessControlContainer).LogonDetail, Dorlevel.DAL.Common.UserSettingType.usrShortcutKey) as Dorlevel.DAL.Common.ShortcutKeySettings)
                             .DBDistinctListKeys;
                     }
 

@@ -2,7 +2,6 @@ namespace Dorlevel.WEB.UI.Grid
 {
     using Dorlevel.Core;
     using Dorlevel.Database.SQLQuery;
-    using Dorlevel.Database.SQLSupport;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -57,12 +56,12 @@ namespace Dorlevel.WEB.UI.Grid
             fDDList.ID = "rbl";
             // Six items in two columns render as three rows.
             fDDList.RepeatColumns = 2;
-            AddItem(fDDList, "Equals", ( (int)SQLOperator.opEQUAL ).ToString());
-            AddItem(fDDList, "Like", ( (int)SQLOperator.opLIKE ).ToString());
-            AddItem(fDDList, "Less Than", ( (int)SQLOperator.opLESS ).ToString());
-            AddItem(fDDList, "Greater than", ( (int)SQLOperator.opGREATER ).ToString());
-            AddItem(fDDList, "Starts With", ( (int)SQLOperator.opLIKE_BEGIN ).ToString());
-            AddItem(fDDList, "Ends with", ( (int)SQLOperator.opLIKE_END ).ToString());
+            AddItem(fDDList, "Equals", ( (int)SQLOperator.Equal ).ToString());
+            AddItem(fDDList, "Like", ( (int)SQLOperator.Like ).ToString());
+            AddItem(fDDList, "Less Than", ( (int)SQLOperator.Less ).ToString());
+            AddItem(fDDList, "Greater than", ( (int)SQLOperator.Great ).ToString());
+            AddItem(fDDList, "Starts With", ( (int)SQLOperator.StartsWith ).ToString());
+            AddItem(fDDList, "Ends with", ( (int)SQLOperator.EndsWith ).ToString());
             // Equals is the default; SetFilterValuesToControls may replace it with the existing
             // filter's operator.
             fDDList.SelectedIndex = 0;

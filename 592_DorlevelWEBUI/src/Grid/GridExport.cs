@@ -4,7 +4,6 @@ namespace Dorlevel.WEB.UI.Grid
     using Infragistics.WebUI.UltraWebGrid;
     using Dorlevel.Core;
     using Dorlevel.WEB.UI.Common;
-    using Dorlevel.WEB.UI.Design;
     using System;
     using System.ComponentModel;
     using System.IO;

@@ -7,7 +7,6 @@ using Infragistics.WebUI.UltraWebToolbar;
 using Infragistics.WebUI.UltraWebGrid;
 
 using Dorlevel.Core;
-using Dorlevel.WEB.UI.Templates;
 using Dorlevel.WEB.UI.Images;
 using Dorlevel.WEB.UI.Common;
 

@@ -1,6 +1,5 @@
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.Core.Utils;
 using Dorlevel.Core;
 using Infragistics.WebUI.UltraWebToolbar;
 using Infragistics.WebUI.Shared;

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using Dorlevel.Database.SQLQuery;
+using Dorlevel.Database.DAL;
 using System.Drawing;
 using Dorlevel.Core;
 using System.Web.UI.WebControls;
@@ -241,11 +242,11 @@ namespace Dorlevel.WEB.UI.Grid
                 SQLColumnSort ss = new SQLColumnSort(SortExpression);
                 if (this.SortDirection == System.Web.UI.WebControls.SortDirection.Ascending)
                 {
-                    ss.SortType = SQLSortType.ASC;
+                    ss.SortType = SQLSortType.Ascending;
                 }
                 else
                 {
-                    ss.SortType = SQLSortType.DESC;
+                    ss.SortType = SQLSortType.Descending;
                 }
                 orders.Add(ss);
                 fInnerDs.Orders = orders.ToArray();
@@ -303,9 +304,9 @@ namespace Dorlevel.WEB.UI.Grid
             CloneDS(fInnerIUDs, fInnerDs);
             // After a delete or a move to the last page, an empty current table switches the
             // navigation to Edit instead of the requested one.
-            if (RCCoreLib.isInList(dbNavigation, DBNavigation.AfterDelete, DBNavigation.Last) && fInnerDs.DataTable.Rows.Count == 0)
+            if (RCCoreLib.isInList(dbNavigation, DBNavigation.DeleteNFetchBack, DBNavigation.Last) && fInnerDs.DataTable.Rows.Count == 0)
             {
-                  fInnerDs.Navigate(DBNavigation.Edit);
+                  fInnerDs.Navigate(DBNavigation.Update);
             }
             else
             {
@@ -342,7 +343,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// herhangi bir filtreleme işlemi gerçekleştirilmeyecek ise boş gerçekleştirilecek ise SQLGroups aktarılmalıdır
         /// </summary>
-        [DorlevelCategoryAttribute()]        
+        [DorlevelCategory()]        
         [Browsable(false)]
         public Dorlevel.Database.SQLQuery.SQLFilter DefaultSQLFilter
         {
@@ -384,7 +385,7 @@ namespace Dorlevel.WEB.UI.Grid
             // The new-row template is a copy of the data as it is being browsed, with the key
             // removed, every column nullable and one empty row appended. For example, a 10-row
             // page gives an 11-row table whose last row is blank.
-            if (this.AllowEditing && currentState== RCDataState.Browse)
+            if (this.AllowEditing && currentState== RCDataState.Normal)
             {
                 fNewRecordDt = dataTable.Copy();
                 fNewRecordDt.PrimaryKey = null;
@@ -457,7 +458,7 @@ namespace Dorlevel.WEB.UI.Grid
 
 
 
-        [Browsable(true), Bindable(true), DorlevelCategoryAttribute()]
+        [Browsable(true), Bindable(true), DorlevelCategory()]
          [DefaultValue("")]
         [IDReferenceProperty(typeof(RCDataSource))]
         public string SourceRCDataSourceId {
@@ -477,7 +478,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Defaults to true when nothing is stored in ViewState.
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         [DefaultValue(true)]
         [Browsable(false)]
         public bool AutoAddPKeyColumnsAsHidden {
@@ -541,7 +542,7 @@ namespace Dorlevel.WEB.UI.Grid
         void fInnerIUDs_OnAfterDataChange(RCDataState currentState, DataTable dataTable)
         {
             
-            if (currentState == RCDataState.New)
+            if (currentState == RCDataState.Insert)
             {//New
 
                 fGrid.NewRecord(dataTable, fNewRecordDt);
@@ -603,8 +604,8 @@ namespace Dorlevel.WEB.UI.Grid
                     {
                         // Edit must locate the row by its keys before Post writes it. Current()
                         // then refreshes the displayed data.
-                        fInnerIUDs.Navigate(DBNavigation.Edit, pkValues.ToArray());
-                        fInnerIUDs.Navigate(DBNavigation.Post, pkValues.ToArray());
+                        fInnerIUDs.Navigate(DBNavigation.Update, pkValues.ToArray());
+                        fInnerIUDs.Navigate(DBNavigation.ApplyChanges, pkValues.ToArray());
                         Current();
                     }
                     break;
@@ -618,14 +619,14 @@ namespace Dorlevel.WEB.UI.Grid
                         // New comes before Post so the post creates a row instead of changing one.
                         // Keys that the posted row leaves empty go to Post as nulls.
                         fInnerIUDs.Navigate(DBNavigation.New);
-                        fInnerIUDs.Navigate(DBNavigation.Post, pkValues.ToArray());
+                        fInnerIUDs.Navigate(DBNavigation.ApplyChanges, pkValues.ToArray());
                         Current();
                     }
                     break;
             }
         }
 
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<CommandEventArgs> ClickCellButton;
 
         #endregion
@@ -634,7 +635,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Dışarı sızdırılıyor. (SQLFilter tipinde DataSource datatype için)
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnChangeDataTableEvent OnChangeDataTable {
             add { fInnerDs.OnChangeDataTable += value; }
             remove { fInnerDs.OnChangeDataTable -= value; }
@@ -643,7 +644,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// Forwarded to fInnerIUDs, the insert, update and delete source. OnBeforeInvokeDs forwards
         /// to the reading source. Both fields are created in OnInit, so subscribing earlier fails.
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnBeforeInvoke OnBeforeInvoke {
 
             add
@@ -655,7 +656,7 @@ namespace Dorlevel.WEB.UI.Grid
                 fInnerIUDs.OnBeforeInvoke -= value;
             }
         }
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnBeforeInvoke OnBeforeInvokeDs
         {
 
@@ -668,7 +669,7 @@ namespace Dorlevel.WEB.UI.Grid
                 fInnerDs.OnBeforeInvoke -= value;
             }
         }
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnCollectCustomMembersEvent OnCollectCustomMembers
         {
             add
@@ -684,7 +685,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Goes to fInnerIUDs, while OnCollectCustomMembers goes to the reading source.
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnCollectActiveMembers OnCollectActiveMembers
         {
             add
@@ -700,14 +701,14 @@ namespace Dorlevel.WEB.UI.Grid
 
 
         event EventHandler<RowCustomInsertEventArgs> OnCustomInsertHandler;
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<RowCustomInsertEventArgs> OnCustomInsert {
             add { OnCustomInsertHandler += value; }
             remove { OnCustomInsertHandler -= value; }
         }
 
         event EventHandler<RowCustomUpdateEventArgs> OnCustomUpdateHandler;
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<RowCustomUpdateEventArgs> OnCustomUpdate
         {
             add { OnCustomUpdateHandler += value; }
@@ -716,7 +717,7 @@ namespace Dorlevel.WEB.UI.Grid
 
         event EventHandler<RowCustomNewRecordEventArgs> OnCustomNewRecordHandler;
 
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<RowCustomNewRecordEventArgs> OnCustomNewRecord
         {
             add { OnCustomNewRecordHandler += value; }
@@ -741,7 +742,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Satır düzenlenme iptal edilirken oluşan olay
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<RowCustomCancelEventArgs> OnCustomCancel {
             add { OnCustomCancelHandler += value; }
             remove { OnCustomCancelHandler -= value; }
@@ -751,7 +752,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Hücre yeni tanımlanmıyorken, düzenleme için focus'lanırken oluşur
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<ArrangeModifyCommentsEventArgs> OnArrangeModifyComments {
             add { OnArrangeModifyCommentsHandler += value; }
             remove { OnArrangeModifyCommentsHandler -= value; }
@@ -761,7 +762,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Hücre düzenlenme için focus'lanmadan önce oluşur
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<ArrangeCodeIDEventArgs> OnArrangeCellCodeID {
             add { OnArrangeCellCodeIDHandler += value; }
             remove { OnArrangeCellCodeIDHandler -= value; }
@@ -771,7 +772,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Grid de kayıt silme event'i oluşur
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<RowCustomDeleteEventArgs> OnCustomDelete
         {
             add { OnCustomDeleteHandler += value; }
@@ -782,7 +783,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Grid UpdateEditor Template Column'da Bind edilirken template editor control'ü için
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnDrawEditorEvent OnDrawEditor
         {
             add { OnDrawEditorHandler += value; }
@@ -794,7 +795,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// Grid UpdateEditor Template Column'da firstControlId alanın templateControl altındaki  zuniqueID'nın tespit edilip 
         /// FirstControlUniqueId alanına atanması için oluşur
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnDrawEditorControlsEvent OnDrawEditorControls
         {
             add { OnDrawEditorControlsHandler += value; }
@@ -805,7 +806,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Grid UpdateEditor Template Column'da editor control'de yapılan değişin setlenmesi ve cellValue alanına atanması için oluşur
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event OnGetValueFromEditorEvent OnGetValueFromEditor
         {
             add { OnGetValueFromEditorHandler += value; }
@@ -816,7 +817,7 @@ namespace Dorlevel.WEB.UI.Grid
         /// <summary>
         /// Grid UpdateEditor Template Column'da 
         /// </summary>
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         public event EventHandler<CustomEditorDrawingEventArgs> OnCustomEditorDrawing
         {
             add { OnCustomEditorDrawingHandler += value; }
@@ -841,9 +842,9 @@ namespace Dorlevel.WEB.UI.Grid
 
             if (DisplayDeleteWarning && eventArgument.StartsWith(ALLOWDELETE))
                 fGrid.DeleteRecord(Convert.ToInt32(eventArgument.Replace(ALLOWDELETE, "")));
-            else if (eventArgument.StartsWith(clickButtonKey))
+            else if (eventArgument.StartsWith(NGridView.CELL_BUTTONCLICK_EVENTARGS_SEPARATOR))
             {
-                string s = eventArgument.Remove(0, clickButtonKey.Length);
+                string s = eventArgument.Remove(0, NGridView.CELL_BUTTONCLICK_EVENTARGS_SEPARATOR.Length);
                 string[] arr = s.Split(':');
                 if (RCCoreLib.Assigned(ClickCellButton))
                 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using NECOCat = NECOCatalog.POPProviders;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using MultiView = System.Web.UI.WebControls.MultiView;
@@ -16,8 +15,6 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.Database;
 using Dorlevel.Core.UI.Grid;
 using System.Drawing.Design;
-using Search;
-using Dorlevel.WEB.UI.Controls;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Customization;
@@ -144,7 +141,7 @@ namespace Dorlevel.WEB.UI.Grid
             {
                 // Insert does not bind; it only calls NewRecord. Every other direction rebinds
                 // through DataBind.
-                if (fDBNavigationType != DBNavigation.Insert)
+                if (fDBNavigationType != DBNavigation.New)
                 {
                     this.DataBind();
                 }
@@ -173,7 +170,7 @@ namespace Dorlevel.WEB.UI.Grid
 
                 switch (dbNavigation)
                 {
-                    case DBNavigation.Insert:
+                    case DBNavigation.New:
                         if (fGrid.AllowEditing)
                         {
                             fGrid.NewRecord();
@@ -193,18 +190,14 @@ namespace Dorlevel.WEB.UI.Grid
                         break;
                     case DBNavigation.Delete:
                         break;
-                    case DBNavigation.Edit:
+                    case DBNavigation.Update:
                         break;
-                    case DBNavigation.Save:
+                    case DBNavigation.ApplyChanges:
                         break;
-                    case DBNavigation.Undo:
+                    case DBNavigation.Cancel:
                         fGrid.Current();
                         break;
-                    case DBNavigation.Abort:
-                    case DBNavigation.Query:
-                    case DBNavigation.QueryAll:
                     case DBNavigation.Current:
-                    case DBNavigation.QueryAbort:
                         break;
                     default:
                         break;
@@ -509,7 +502,7 @@ namespace Dorlevel.WEB.UI.Grid
                 PageSize = this.PageSize,
                 ColumnData = this.ColumnData
             };
-            ChannelFactoryCache.WebFormWCFManager.Channel.SaveGridCustomization(container.LogonDetail, CustomizationLevel.Grid, RCWEBCoreLib.GetCustomizationUniqueKey(this), gridCustomData);
+            ChannelFactoryCache.WebFormWCFManager.Channel.SaveGridCustomization(container.LogonDetail, Dorlevel.Customization.CustomizationDivisionType.LSISDTUser, RCWEBCoreLib.GetCustomizationUniqueKey(this), gridCustomData);
         }
 
         void ngco_OnCancel(object sender, EventArgs e)
@@ -542,7 +535,7 @@ namespace Dorlevel.WEB.UI.Grid
                 return;
 
             var gcd = ChannelFactoryCache.WebFormWCFManager.Channel.LoadGridCustomization(container.LogonDetail,
-                                                CustomizationLevel.Grid, RCWEBCoreLib.GetCustomizationUniqueKey(this));
+                                                Dorlevel.Customization.CustomizationDivisionType.LSISDTUser, RCWEBCoreLib.GetCustomizationUniqueKey(this));
 
             if(gcd.NotAssigned())
                 return;
@@ -777,7 +770,7 @@ namespace Dorlevel.WEB.UI.Grid
 
                             // Long-date POPs use the general date-time pattern. Everything else
                             // uses the short date.
-                            bc.DataFormatString = pop.DateFormat.Equals(Dorlevel.Database.DAL.DateTimeFormat.LongDateFormat) ? FORMAT_LONGDATE : FORMAT_SHORTDATE;
+                            bc.DataFormatString = pop.DateFormat.Equals(Dorlevel.Database.DAL.DateTimeFormat.DateTime) ? FORMAT_LONGDATE : FORMAT_SHORTDATE;
 
                         }
                         else if (pop.POPType.Equals(typeof(double)))
@@ -787,7 +780,7 @@ namespace Dorlevel.WEB.UI.Grid
                             // A number format is only applied when a business container is found
                             // and the POP has an NDS type. Otherwise the double is shown without a
                             // format string.
-                            if (IBusinessControlContainer.Assigned() && pop.NDSType != NDSType.Undefined)
+                            if (IBusinessControlContainer.Assigned() && pop.NDSType != NDSType.None)
                             {
                                 bc.DataFormatString = "{0:" + PrintHelper.GetNumberFormat(IBusinessControlContainer.NDS[pop.NDSType], true, IBusinessControlContainer.NDS.ZeroType) + "}";
                             }

@@ -10,16 +10,14 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml;
 using AjaxControlToolkit;
-using Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Data;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Controls;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Master;
 
 namespace Dorlevel.WEB.UI.Grid
 {
@@ -490,7 +488,7 @@ namespace Dorlevel.WEB.UI.Grid
             this.GetCodeIDParametersForHover(pop, rowValues, cell, out codeID, out codeIDTable);
             if (codeID.Assigned())
             {
-                if (codeID.Equals(Common.EMPTY_CODE, StringComparison.InvariantCultureIgnoreCase))
+                if (codeID.Equals(Dorlevel.Catalog.Catalogs.Code.Common.EMPTY_CODE, StringComparison.InvariantCultureIgnoreCase))
                 {
                     cell.Text = this.GetCodeIDEmptyLink(imgUrl);
                 }
@@ -542,7 +540,7 @@ namespace Dorlevel.WEB.UI.Grid
             this.GetCodeIDParameters(pop, rowValues, cell, out codeID, out codeIDTable);
             if (codeID.Assigned())
             {
-                if (codeID.Equals(Common.EMPTY_CODE, StringComparison.InvariantCultureIgnoreCase))
+                if (codeID.Equals(Dorlevel.Catalog.Catalogs.Code.Common.EMPTY_CODE, StringComparison.InvariantCultureIgnoreCase))
                 {
                     cell.Text = this.GetCodeIDEmptyLink(imgUrl);
                 }
@@ -1153,7 +1151,7 @@ namespace Dorlevel.WEB.UI.Grid
                 editorCell.Attributes.Add("align", "center");
                 tbltmp.Rows.Add(tt);
                 tt.Cells.Add(editorCell);
-                ((OwnerNGrid as NDBGrid).Draw(editorCell));
+                (OwnerNGrid as NDBGrid).Draw(editorCell);
                 Panel pe = new Panel();
                 pe.ID = "customEditP";
                 pe.CssClass = "customEditPCss";
@@ -1541,7 +1539,7 @@ namespace Dorlevel.WEB.UI.Grid
                                     var nds = (OwnerNGrid.GridColumnsPOPs.Where(p => p.ColumnName.Equals((this.Columns[iColumn] as NBoundField).DataField)).SingleOrDefault());
                                     if (nds.Assigned())
                                     {
-                                        if (!(nds as NECOPOP).NDSType.isInList(NDSType.String))
+                                        if (!(nds as NECOPOP).NDSType.isInList(NDSType.None))
                                         {
                                             val = Convert.ToDouble(val);
                                         }

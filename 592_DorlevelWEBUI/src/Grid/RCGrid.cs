@@ -16,7 +16,6 @@ using System.ComponentModel;
 
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.WEB.UI.RCActions;
 
 using System.Collections.Generic;
 
@@ -26,10 +25,8 @@ using Infragistics.WebUI.UltraWebGrid;
 
 using Dorlevel.Database.SQLQuery;
 
-using Dorlevel.DDA.Action;
 using System.Linq;
 
-using Dorlevel.WEB.UI.ControlPanel;
 
 using Infragistics;
 
@@ -394,12 +391,12 @@ namespace Dorlevel.WEB.UI.Grid
                     {
                         switch ((RCSortDirection)ht[ugc.Key])
                         {
-                            case RCSortDirection.sdASC:
+                            case RCSortDirection.Ascending:
                                 {
                                     ugc.SortIndicator = SortIndicator.Ascending;
                                     break;
                                 }
-                            case RCSortDirection.sdDESC:
+                            case RCSortDirection.Descending:
                                 {
                                     ugc.SortIndicator = SortIndicator.Descending;
                                     break;
@@ -500,10 +497,10 @@ namespace Dorlevel.WEB.UI.Grid
                     {
                         SQLColumnSort tColSort = new SQLColumnSort(ugc.BaseColumnName);
                         if (ugc.SortIndicator == SortIndicator.Ascending)
-                            tColSort.SortType = SQLSortType.ASC;
+                            tColSort.SortType = SQLSortType.Ascending;
                         else
                             if (ugc.SortIndicator == SortIndicator.Descending)
-                                tColSort.SortType = SQLSortType.DESC;
+                                tColSort.SortType = SQLSortType.Descending;
                         ColSorts.Add(tColSort);
                     }
                 }
@@ -1472,7 +1469,7 @@ namespace Dorlevel.WEB.UI.Grid
                 RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(ExportDatasourceID), "ExportDatasourceID property must be set for data export");
                 RCDataSource exportDS = RCWCCommon.FindRCDS(this, ExportDatasourceID, true);
                 exportDS.PageSize = 0;
-                exportDS.Prepare(DBNavigation.bnFirst);
+                exportDS.Prepare(DBNavigation.First);
                 fRCGrid.DisplayLayout.Pager.AllowPaging = false;
                 fRCGrid.DisplayLayout.Pager.AllowCustomPaging = false;
                 fRCGrid.DataSourceID = ExportDatasourceID;
@@ -1542,7 +1539,7 @@ namespace Dorlevel.WEB.UI.Grid
                 DS.DMTypeName = fFlatDS.DMTypeName;
                 this.Controls.Add(DS);
 
-                DataTable DT = DS.GetNavigationDataTable(DBNavigation.bnNew);
+                DataTable DT = DS.GetNavigationDataTable(DBNavigation.New);
                 this.Controls.Remove(DS);
 
                 string RTResult = "";
@@ -1707,8 +1704,8 @@ namespace Dorlevel.WEB.UI.Grid
         public DBNavigation GetDBNavigationType()
         {
             if (RCCoreLib.Assigned(fFlatDS.DALProcessorTypeName) && RCCoreLib.Assigned(fFlatDS.ROPGuid))
-                return DBNavigation.bnCurrent;
-            return DBNavigation.bnFirst;
+                return DBNavigation.Current;
+            return DBNavigation.First;
         }
 
         /// <summary>
@@ -1728,7 +1725,7 @@ namespace Dorlevel.WEB.UI.Grid
         bool fManualBinding = false;
 
         [DefaultValue(false)]
-        [GridDBAccessCategoryAttribute()]
+        [GridDBAccessCategory()]
         public bool ManualBinding
         {
             get
@@ -1741,7 +1738,7 @@ namespace Dorlevel.WEB.UI.Grid
             }
         }
 
-        [GridDBAccessCategoryAttribute()]
+        [GridDBAccessCategory()]
         [DefaultValue("")]
         public string DataSourceID
         {
@@ -1760,7 +1757,7 @@ namespace Dorlevel.WEB.UI.Grid
 
         System.Data.DataSet fDataSource = null;
 
-        [GridDBAccessCategoryAttribute()]
+        [GridDBAccessCategory()]
         [Browsable(false)]
         public System.Data.DataSet DataSource
         {
@@ -2858,7 +2855,7 @@ namespace Dorlevel.WEB.UI.Grid
         }
 
         //Postback - OnPageIndexChange
-        private void RCGrid_PageIndexChanged(object sender, PageEventArgs e)
+        private void RCGrid_PageIndexChanged(object sender, Infragistics.WebUI.UltraWebGrid.PageEventArgs e)
         {
             if (CurrentEvent() != CONST_OPR_PAGE)
                 return;            
@@ -2919,14 +2916,14 @@ namespace Dorlevel.WEB.UI.Grid
         }
 
         /// <summary>
-        /// Only Opened and Selected states send the first and last row keys to the client and mark
+        /// Only the Normal state (data opened or selected) sends the first and last row keys to the client and marks
         /// DataRetrieved. Paging postbacks skip the link script.
         /// </summary>
         void fFlatDS_PageChange(Dorlevel.Database.RCDataState currentState, DataTable dataTable)
         {
             if (RCCoreLib.Assigned(dataTable))
             {
-                if ((currentState == RCDataState.Opened) || (currentState == RCDataState.Selected))
+                if (currentState == RCDataState.Normal)
                 {
                     AddPKValuesToClientReponse(dataTable.ExtendedProperties["__$RCDMPKVALUES__"], dataTable.ExtendedProperties["__$RCDMPKVALUESLAST__"]);
                     DataRetrieved = true;
@@ -2948,27 +2945,27 @@ namespace Dorlevel.WEB.UI.Grid
             {
                 case RCGridNavigation.rcnFirst:
                     SetPGPosValueToHdnFld(PGPOSStat.ppBOF);
-                    fFlatDS.Prepare(DBNavigation.bnFirst, AppliedFilter, AppliedSort);
+                    fFlatDS.Prepare(DBNavigation.First, AppliedFilter, AppliedSort);
                     break;
                 case RCGridNavigation.rcnPrior:
                     if (GetPKValuesfromHdnInp(ref PKVals, ref PKValsLastRow))
-                        fFlatDS.Prepare(DBNavigation.bnPrior, DALUtils.DeSerializePKValuesAsArray(this, PKVals), AppliedFilter, AppliedSort);
+                        fFlatDS.Prepare(DBNavigation.Prior, DALUtils.DeSerializePKValuesAsArray(this, PKVals), AppliedFilter, AppliedSort);
                     else
-                        fFlatDS.Prepare(DBNavigation.bnPrior, AppliedFilter, AppliedSort);
+                        fFlatDS.Prepare(DBNavigation.Prior, AppliedFilter, AppliedSort);
                     break;
                 case RCGridNavigation.rcnNext:
                     if (GetPKValuesfromHdnInp(ref PKVals, ref PKValsLastRow))
-                        fFlatDS.Prepare(DBNavigation.bnNext, DALUtils.DeSerializePKValuesAsArray(this, PKValsLastRow), AppliedFilter, AppliedSort);
+                        fFlatDS.Prepare(DBNavigation.Next, DALUtils.DeSerializePKValuesAsArray(this, PKValsLastRow), AppliedFilter, AppliedSort);
                     else
-                        fFlatDS.Prepare(DBNavigation.bnNext, AppliedFilter, AppliedSort);
+                        fFlatDS.Prepare(DBNavigation.Next, AppliedFilter, AppliedSort);
                     break;
                 case RCGridNavigation.rcnLast:
                     SetPGPosValueToHdnFld(PGPOSStat.ppEOF);
-                    fFlatDS.Prepare(DBNavigation.bnLast, AppliedFilter, AppliedSort);
+                    fFlatDS.Prepare(DBNavigation.Last, AppliedFilter, AppliedSort);
                     break;
                 case RCGridNavigation.rcnCurrent:
                     if (GetPKValuesfromHdnInp(ref PKVals, ref PKValsLastRow))
-                        fFlatDS.Prepare(DBNavigation.bnLocate, DALUtils.DeSerializePKValuesAsArray(this, PKVals), AppliedFilter, AppliedSort);
+                        fFlatDS.Prepare(DBNavigation.FindKey, DALUtils.DeSerializePKValuesAsArray(this, PKVals), AppliedFilter, AppliedSort);
                     else
                         fFlatDS.Prepare(GetDBNavigationType(), AppliedFilter, AppliedSort);
                     break;

@@ -45,7 +45,7 @@ namespace Dorlevel.WEB.UI.Grid {
         /// <summary>Left for Template Features in future</summary>
         protected Panel TemplatePanel;
         /// <summary>LanguageBag To Work with</summary>
-        protected Common.LanguageBagExtender LBEX;
+        protected LanguageBagExtender LBEX;
 
         /// <summary>Wraps the Control with an Panel</summary>
         [Browsable(false)]
@@ -223,7 +223,7 @@ namespace Dorlevel.WEB.UI.Grid {
         /// Sets the Language resources to Display according to Client Settings
         /// </summary>
         private void SetLangResources() {
-            Common.LanguageBagExtender fLBEX = Common.LanguageBagExtender.PrepareNewBag(this);
+            LanguageBagExtender fLBEX = LanguageBagExtender.PrepareNewBag(this);
             fLBEX.LanguageResources.Add(delCap);
             fLBEX.LanguageResources.Add(editCap);
             fLBEX.LanguageResources.Add(notFoundCap);
@@ -234,9 +234,9 @@ namespace Dorlevel.WEB.UI.Grid {
                 fLBEX.LoadLanguageResource();
             // Captions are read only after the bag has loaded, which is why the load call comes
             // first.
-            DelCap = Common.LanguageBagExtender.GetCaption(delCap);
-            EditCap = Common.LanguageBagExtender.GetCaption(editCap);
-            NotFoundCap = Common.LanguageBagExtender.GetCaption(notFoundCap);
+            DelCap = LanguageBagExtender.GetCaption(delCap);
+            EditCap = LanguageBagExtender.GetCaption(editCap);
+            NotFoundCap = LanguageBagExtender.GetCaption(notFoundCap);
         }
 
 
@@ -492,7 +492,7 @@ namespace Dorlevel.WEB.UI.Grid {
             UltraGridColumn fcc = Internal_AddColumn(ColName, HeaderText, typeof(DateTime));
             // Uses the current culture when the column is created. With en-US, wtfWithTime gives
             // "M/d/yyyy h:mm:ss tt" and any other value gives "M/d/yyyy".
-            fcc.Format = Format.Equals(DateTimeFormat.wtfWithTime) ? System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern + " " + System.Globalization.DateTimeFormatInfo.CurrentInfo.LongTimePattern :
+            fcc.Format = Format.Equals(DateTimeFormat.DateTime) ? System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern + " " + System.Globalization.DateTimeFormatInfo.CurrentInfo.LongTimePattern :
                                                                      System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
             return fcc;
         }
@@ -675,7 +675,7 @@ namespace Dorlevel.WEB.UI.Grid {
                 ASPTable.AddCell(ASPTable.AddRow(OrientationTable)).Controls.Add(ToolbarPanel);
                 if (GridTB.Assigned())
                     ToolbarPanel.Controls.Add(GridTB);
-                LBEX = Common.LanguageBagExtender.PrepareNewBag(this);
+                LBEX = LanguageBagExtender.PrepareNewBag(this);
             }
             GridHolderPanel = new Panel();
             GridHolderPanel.ID = "GridPane";
@@ -711,9 +711,9 @@ namespace Dorlevel.WEB.UI.Grid {
         protected void DoTraverseRows(object DatatoCarry, RowsCollection rows) {
             // Does nothing when no handler is subscribed or when rows is null.
             // Internal_DoTraverseRows depends on this check.
-            if (TraverseRows.IsNull())
+            if (TraverseRows.NotAssigned())
                 return;
-            if (rows.IsNull())
+            if (rows.NotAssigned())
                 return;
             Internal_DoTraverseRows(DatatoCarry, rows);
         }
@@ -723,9 +723,9 @@ namespace Dorlevel.WEB.UI.Grid {
         protected void DoTraverseRowByRef(ref object DatatoCarry, RowsCollection rows) {
             // Does nothing when no handler is subscribed or when rows is null.
             // Internal_DoTraverseRowsByRef depends on this check.
-            if (TraverseRowsByRef.IsNull())
+            if (TraverseRowsByRef.NotAssigned())
                 return;
-            if (rows.IsNull())
+            if (rows.NotAssigned())
                 return;
             Internal_DoTraverseRowsByRef(ref DatatoCarry, rows);
         }
@@ -870,7 +870,7 @@ namespace Dorlevel.WEB.UI.Grid {
                 if (fRCGrid.Bands.Count > 1)
                     return RCGridViewtype.rgvtHierarchical;
                 else
-                    return RCGridViewtype.rgvtSingle;
+                    return RCGridViewtype.rgvtFlat;
             }
         }
         /// <summary>The Argument Seperator,used to arrange a fragmented Hidden Field.(Readonly/default)</summary>

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
+using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using System.Collections;
-using Dorlevel.WEB.UI.WebDataInput;
 using System.Web.UI;
 using System.Web;
 using Dorlevel.WEB.Session.SLP;
@@ -10,11 +10,8 @@ using Dorlevel.WEB.UI.Common;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Data;
-using Dorlevel.DAL.Core.POP;
-using Dorlevel.PackageManagement.PackingInterface;
 using Dorlevel.WEB.UI.ASPxLib;
 using System.Drawing;
-using Dorlevel.Matrix;
 
 namespace Dorlevel.WEB.UI.Grid
 {

@@ -70,13 +70,13 @@ namespace Dorlevel.WEB.UI.Grid
       fSQLOperators.Add(FilterComparisionOperator.Contains, SQLOperator.Contains);
       fSQLOperators.Add(FilterComparisionOperator.DoesNotContain, SQLOperator.DoesNotContain);
       fSQLOperators.Add(FilterComparisionOperator.EndsWith, SQLOperator.EndsWith);
-      fSQLOperators.Add(FilterComparisionOperator.Equals, SQLOperator.Equals);
-      fSQLOperators.Add(FilterComparisionOperator.GreaterThan, SQLOperator.GreaterThan);
-      fSQLOperators.Add(FilterComparisionOperator.GreaterThanOrEqualsTo, SQLOperator.GreaterThanOrEqualsTo);
-      fSQLOperators.Add(FilterComparisionOperator.LessThan, SQLOperator.LessThan);
-      fSQLOperators.Add(FilterComparisionOperator.LessThanOrEqualTo, SQLOperator.LessThanOrEqualTo);
+      fSQLOperators.Add(FilterComparisionOperator.Equals, SQLOperator.Equal);
+      fSQLOperators.Add(FilterComparisionOperator.GreaterThan, SQLOperator.Great);
+      fSQLOperators.Add(FilterComparisionOperator.GreaterThanOrEqualTo, SQLOperator.GreatOrEqual);
+      fSQLOperators.Add(FilterComparisionOperator.LessThan, SQLOperator.Less);
+      fSQLOperators.Add(FilterComparisionOperator.LessThanOrEqualTo, SQLOperator.LessOrEqual);
       fSQLOperators.Add(FilterComparisionOperator.StartsWith, SQLOperator.StartsWith);
-      fSQLOperators.Add(FilterComparisionOperator.NotEquals, SQLOperator.NotEquals);
+      fSQLOperators.Add(FilterComparisionOperator.NotEquals, SQLOperator.NotEqual);
       fSQLOperators.Add(FilterComparisionOperator.Like, SQLOperator.Like);
       fSQLOperators.Add(FilterComparisionOperator.NotLike, SQLOperator.NotLike);
       // Empty and NotEmpty become IsNull and IsNotNull, not comparisons with an empty string.

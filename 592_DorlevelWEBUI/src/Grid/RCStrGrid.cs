@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using System.Web.UI.HtmlControls;
 using Infragistics.WebUI.UltraWebGrid;
-using Dorlevel.Core.Model;
 
 namespace Dorlevel.WEB.UI.Grid
 {

@@ -6,14 +6,8 @@ using Infragistics.WebUI.Shared;
 using Infragistics.WebUI.UltraWebNavigator;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Service;
-using Dorlevel.Core.Editor;
-using Dorlevel.Core.HelperClasses;
 using Dorlevel.WEB.UI.Common;
-using RCInterfaces;
 using System.Web;
-using Dorlevel.UI;
-using Dorlevel.WEB.UI.Common.Helper.DropDownHelper;
 
 namespace Dorlevel.WEB.UI.Tree
 {

@@ -34,7 +34,7 @@ namespace Dorlevel.POPS.Core.Cash.Reports
             pop.LanguageResource = new LanguageResource(6, 328);
             // Index 2 places the date right after the register code, which has index 1.
             pop.OrderIndex = 2;
-            pop.DateFormat = DateTimeFormat.ShortDate;
+            pop.DateFormat = DateTimeFormat.Date;
             pop.ValidationList.Add(new POPValidationData(
                 new POPRequiredValidation()
                 ));

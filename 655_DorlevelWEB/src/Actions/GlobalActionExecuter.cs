@@ -19,15 +19,15 @@ namespace Dorlevel.WEB.Actions
 
         public GlobalActionExecuter()
         {
-            fList[PackageType.Common] = typeof(CommonGlobalActions);
-            fList[PackageType.TS] = typeof(TSGlobalActions);
+            fList[PackageType.Base] = typeof(CommonGlobalActions);
+            fList[PackageType.TEMELSET] = typeof(TSGlobalActions);
         }
 
         private static GlobalActions CreateGlobalActions(PackageType packageType)
         {
             object o = fList[packageType];
             // A package with no registered action set falls back to the common actions.
-            if (RCCoreLib.NotAssigned(o)) o = fList[PackageType.Common];
+            if (RCCoreLib.NotAssigned(o)) o = fList[PackageType.Base];
             return TypeCaching.CreateInstance(o as Type) as GlobalActions;
         }
 

@@ -3,7 +3,6 @@ using Dorlevel.WEB;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Control;
 using Dorlevel.Packages;
 using Dorlevel.Database;
 using System.Web;

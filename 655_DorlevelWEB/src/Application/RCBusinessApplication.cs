@@ -5,9 +5,6 @@ using System.Web.SessionState;
 
 using Dorlevel.Core;
 using Dorlevel.Resource.Common;
-using DorlevelWSPermission = Dorlevel.WCF.WebServices.RCWSSecureBase.DorlevelWSPermission;
-using RCProviders = Dorlevel.Data.RCDataInitProvidersSection;
-using Dorlevel.WCF.WebServices.RCWSSecureBase;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.WEB.Configuration;
 using Dorlevel.Configuration;
@@ -20,9 +17,6 @@ using Dorlevel.Database;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Packages;
 using Dorlevel.WCF;
-using Dorlevel.Packages.SysConstant;
-using Dorlevel.Packages.FunctionRight;
-using Dorlevel.Packages.Security;
 
 using Dorlevel.WCF.WFDMService;
 

@@ -6,7 +6,6 @@ using System.Web.UI;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Data.Cache;
-using RCWEBCoreLib;
 
 namespace Dorlevel.WEB.Application
 {
@@ -39,7 +38,7 @@ namespace Dorlevel.WEB.Application
 
         private static string GetDBFileName()
         {
-            return RCWebApplication.ApplicationTempDirectory  + "_RCASPXState.SDF";
+            return RCWEBCoreLib.RCWebApplication.ApplicationTempDirectory  + "_RCASPXState.SDF";
         }
 
         #endregion Methods

@@ -12,19 +12,14 @@ using System.Text;
 using Dorlevel.Core;
 using Dorlevel.Configuration;
 using Dorlevel.Resource.Common;
-using DorlevelWSPermission = Dorlevel.WCF.WebServices.RCWSSecureBase.DorlevelWSPermission;
-using RCProviders = Dorlevel.Data.RCDataInitProvidersSection;
-using Dorlevel.WCF.WebServices.RCWSSecureBase;
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.WEB.Configuration;
 using Dorlevel.Data;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Packages;
-using Dorlevel.Packages.Attributes;
 using Dorlevel.Database;
 using Dorlevel.Diagnostics;
-using Dorlevel.Packages.Security;
 
 
 namespace Dorlevel.WEB.Application

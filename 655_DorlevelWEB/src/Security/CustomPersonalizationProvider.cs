@@ -9,7 +9,7 @@ using Dorlevel.Resource.Common;
 
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.Session.SLP;

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.BLL;
 using Dorlevel.Resource.Common;
 using Dorlevel.Core.Serialization;
 
@@ -48,7 +47,7 @@ namespace Dorlevel.WEB.UI
         protected RCDataState fDataState
         {
             // When the view state has no entry, the state reads as browse.
-            get { return RCWEBCoreLib.GetValue<RCDataState>(ViewState, "RCDataState", RCDataState.rdsBrowse); }
+            get { return RCWEBCoreLib.GetValue<RCDataState>(ViewState, "RCDataState", RCDataState.Normal); }
             set 
             {
                 // The handler runs only when the value actually changes. It runs before the value
@@ -132,7 +131,7 @@ namespace Dorlevel.WEB.UI
             Inserting += new ObjectDataSourceMethodEventHandler(RCDataSource_Inserting);
             Deleting += new ObjectDataSourceMethodEventHandler(RCDataSource_Deleting);
 
-            fAfterInitNavig = DBNavigation.nvgFIRST;
+            fAfterInitNavig = DBNavigation.First;
 		}
 
         private void RCDSObjectCreate(object sender, ObjectDataSourceEventArgs e)
@@ -144,7 +143,7 @@ namespace Dorlevel.WEB.UI
         {
             // A refresh goes back to the last PK values when they are set. Every other navigation,
             // and a refresh with no last values, uses the current PK values.
-            if (navigationType.Equals(DBNavigation.nvgREFRESH) && RCCoreLib.Assigned(fPKValuesLast))
+            if (navigationType.Equals(DBNavigation.Current) && RCCoreLib.Assigned(fPKValuesLast))
                 SetParametersByValue(navigationType, fPKValuesLast, supplementFilters, supplementOrders);
             else
                 SetParametersByValue(navigationType, fPKValues, supplementFilters, supplementOrders);
@@ -172,8 +171,8 @@ namespace Dorlevel.WEB.UI
 
             // Insert, delete and the PK refresh navigations get a tick count instead, so the
             // parameter set differs and a result cached moments earlier is not reused for them.
-            if (RCCoreLib.isInList(navigationType, DBNavigation.nvgINSERT, DBNavigation.nvgDELETE, 
-                DBNavigation.nvgREFRESH_LAST_PK, DBNavigation.nvgREFRESH_FIRST_PK))
+            if (RCCoreLib.isInList(navigationType, DBNavigation.Update, DBNavigation.Delete, 
+                DBNavigation.ApplyNFetchBack, DBNavigation.DeleteNFetchBack))
                 webRequestUserIdNumber = Environment.TickCount;
 
             SelectParameters.Add("WebRequestUniqueId", webRequestUserIdNumber.ToString());
@@ -244,20 +243,20 @@ namespace Dorlevel.WEB.UI
 
         private void RCDataSource_Deleting(object sender, ObjectDataSourceMethodEventArgs e)
         {
-            fDataState = RCDataState.rdsInsert;
-            SetDMLParameters(e.InputParameters, DBNavigation.nvgDELETE);
+            fDataState = RCDataState.Insert;
+            SetDMLParameters(e.InputParameters, DBNavigation.Delete);
         }
 
         private void RCDataSource_Inserting(object sender, ObjectDataSourceMethodEventArgs e)
         {
-            fDataState = RCDataState.rdsBrowse;
-            SetDMLParameters(e.InputParameters, DBNavigation.nvgINSERT);
+            fDataState = RCDataState.Normal;
+            SetDMLParameters(e.InputParameters, DBNavigation.Update);
         }
 
         private void RCDataSource_Updating(object sender, ObjectDataSourceMethodEventArgs e)
         {
-            fDataState = RCDataState.rdsInsert;
-            SetDMLParameters(e.InputParameters, DBNavigation.nvgINSERT);
+            fDataState = RCDataState.Insert;
+            SetDMLParameters(e.InputParameters, DBNavigation.Update);
         }
 
         /// <summary>
@@ -276,15 +275,15 @@ namespace Dorlevel.WEB.UI
                 fOnGetPostDataTable(additionalColumnsAndValues);
         }
 
-        private const DBNavigation FIRST_DATA_NVG = DBNavigation.nvgFIRST;
+        private const DBNavigation FIRST_DATA_NVG = DBNavigation.First;
         /// <summary>
         /// Used together with absolute expiry, so a cached select result expires 3 seconds after it
         /// was stored, whether or not it is reused.
         /// </summary>
         private const int INTERNAL_SELECT_DATA_DURATION = 3; // in seconds
-        private AfterInsertOpr fAfterInsertOpr = AfterInsertOpr.aioRefreshCurrent;
-        private AfterUpdateOpr fAfterUpdateOpr = AfterUpdateOpr.auoRefreshCurrent;
-        private AfterDeleteOpr fAfterDeleteOpr = AfterDeleteOpr.adoRefreshCurrent;
+        private AfterInsertOpr fAfterInsertOpr = AfterInsertOpr.RefreshCurrent;
+        private AfterUpdateOpr fAfterUpdateOpr = AfterUpdateOpr.RefreshCurrent;
+        private AfterDeleteOpr fAfterDeleteOpr = AfterDeleteOpr.GotoNextRow;
         private DBNavigation fAfterInitNavig;
         private event OnGetPostDataTable fOnGetPostDataTable;
         private event OnStateChange fOnStateChange;
@@ -309,7 +308,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DorlevelCategory]
-        [DefaultValue(AfterInsertOpr.aioRefreshCurrent), Browsable(true), Bindable(true)]
+        [DefaultValue(AfterInsertOpr.RefreshCurrent), Browsable(true), Bindable(true)]
         public AfterInsertOpr AfterInsertOperation
         {
             get { return fAfterInsertOpr; }
@@ -317,7 +316,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DorlevelCategory]
-        [DefaultValue(AfterUpdateOpr.auoRefreshCurrent), Browsable(true), Bindable(true)]
+        [DefaultValue(AfterUpdateOpr.RefreshCurrent), Browsable(true), Bindable(true)]
         public AfterUpdateOpr AfterUpdateOperation
         {
             get { return fAfterUpdateOpr; }
@@ -325,7 +324,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DorlevelCategory]
-        [DefaultValue(AfterDeleteOpr.adoRefreshCurrent), Browsable(true), Bindable(true)]
+        [DefaultValue(AfterDeleteOpr.GotoNextRow), Browsable(true), Bindable(true)]
         public AfterDeleteOpr AfterDeleteOperation
         {
             get { return fAfterDeleteOpr; }
@@ -333,7 +332,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DorlevelCategory]
-        [DefaultValue(DBNavigation.nvgFIRST), Browsable(true), Bindable(true)]
+        [DefaultValue(DBNavigation.First), Browsable(true), Bindable(true)]
         public DBNavigation AfterInitNavigation
         {
             get { return fAfterInitNavig; }

@@ -4,7 +4,7 @@ using System;
 using System.Collections;
 using System.Text;
 using System.Web;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
@@ -49,13 +49,13 @@ namespace Dorlevel.WEB.UI
             fList[Customer.CODE] = customerCodesMainFolder + "Accounts.aspx";
 
             string crmCodesMainFolder = "~/NPTemelset/CRM/";
-            fList[CRM.COMPLAINT_GROUP_CODE] = crmCodesMainFolder + "CrmComplaintGroup.aspx";
-            fList[CRM.SURVEY_CONTENT_GROUP_CODE] = crmCodesMainFolder + "CrmSurveyContentGroup.aspx";
-            fList[CRM.SURVEY_GROUP_CODE] = crmCodesMainFolder + "CRMSurveyCategory.aspx";
-            fList[CRM.SURVEY_CODE] = crmCodesMainFolder + "CRMSurveyDefinition.aspx";
-            fList[CRM.MARKETING_ACTIVITY_CODE] = crmCodesMainFolder + "CrmMarketing.aspx";
-            fList[CRM.SALES_AUTOMATION_RECORDS] = crmCodesMainFolder + "CrmSalesAutomationRecords.aspx";
-            fList[CRM.MONITORING] = crmCodesMainFolder + "CRMMonitoring.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.COMPLAINT_GROUP_CODE] = crmCodesMainFolder + "CrmComplaintGroup.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.SURVEY_CONTENT_GROUP_CODE] = crmCodesMainFolder + "CrmSurveyContentGroup.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.SURVEY_GROUP_CODE] = crmCodesMainFolder + "CRMSurveyCategory.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.SURVEY_CODE] = crmCodesMainFolder + "CRMSurveyDefinition.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.MARKETING_ACTIVITY_CODE] = crmCodesMainFolder + "CrmMarketing.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.SALES_AUTOMATION_RECORDS] = crmCodesMainFolder + "CrmSalesAutomationRecords.aspx";
+            fList[global::Dorlevel.Catalog.Catalogs.Code.Core.CRM.MONITORING] = crmCodesMainFolder + "CRMMonitoring.aspx";
 
             string accountingCodesMainFolder = "~/NPTemelset/Accounting/";
             fList[Account.PROJECT_CODE] = accountingCodesMainFolder + "ProjectCodeRegistration.aspx";

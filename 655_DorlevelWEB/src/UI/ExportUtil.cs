@@ -7,11 +7,8 @@ using Dorlevel.Packages.Globals;
 
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Query;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Query;
-using Dorlevel.Query.Condition;
 using Dorlevel.WEB.ClientWindow;
 
 

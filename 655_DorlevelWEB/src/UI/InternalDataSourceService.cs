@@ -10,7 +10,6 @@ using System.Collections.Specialized;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL;
-using Dorlevel.Database.Facades;
 
 namespace Dorlevel.WEB.UI
 {

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Collections.Generic;
 using Dorlevel.Core;
-using Dorlevel.Core.Extensions;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Reflection;
@@ -287,7 +286,7 @@ namespace Dorlevel.WEB.UI
                     // that attribute is left untouched.
                     if (cProp.PropName.NotAssigned())
                     {
-                        resArray = resControl.GetAttributes(typeof(DefaultPropertyAttribute), true);
+                        resArray = RCCoreLib.GetAttributes(resControl, typeof(DefaultPropertyAttribute), true);
                         if (resArray.ValidArray())
                         {
                             resObject = resControl.GetType().GetProperty(((DefaultPropertyAttribute)resArray[0]).Name);

@@ -150,7 +150,7 @@ namespace Dorlevel.WEB.UI
             Controls.Add(fUpdPanel);
         }
 
-        [DorlevelCategoryAttribute()]
+        [DorlevelCategory()]
         [DefaultValueAttribute("")]
         public String Caption
         {
@@ -167,7 +167,7 @@ namespace Dorlevel.WEB.UI
         [UrlProperty()]
         [DefaultValueAttribute(""), 
         EditorAttribute(typeof(System.Web.UI.Design.ImageUrlEditor), typeof(UITypeEditor)),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public String ImageUrl
         {
             get
@@ -183,7 +183,7 @@ namespace Dorlevel.WEB.UI
         [DefaultValueAttribute(""),
         EditorAttribute(typeof(System.Web.UI.Design.UrlEditor), typeof(UITypeEditor)),
         UrlProperty(),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public string pageUrl
         {
             get
@@ -197,7 +197,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DefaultValueAttribute("100"),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public int pageWidth
         {
             get
@@ -212,7 +212,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DefaultValueAttribute("100"),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public int pageHeight
         {
             get 
@@ -226,7 +226,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DefaultValueAttribute(false),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public bool ImageCellVisible
         {
             get
@@ -240,7 +240,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DefaultValueAttribute(true),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public bool LinkCellVisible
         {
             get
@@ -257,7 +257,7 @@ namespace Dorlevel.WEB.UI
         DesignerSerializationVisibility(DesignerSerializationVisibility.Content),
         PersistenceModeAttribute(PersistenceMode.InnerProperty),
         NotifyParentProperty(true),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public TableItemStyle ImageCellStyle
         {
             get
@@ -270,7 +270,7 @@ namespace Dorlevel.WEB.UI
         PersistenceModeAttribute(PersistenceMode.InnerProperty),
         NotifyParentProperty(true),
         DesignerSerializationVisibility(DesignerSerializationVisibility.Content),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public TableItemStyle LinkCellStyle
         {
             get
@@ -281,7 +281,7 @@ namespace Dorlevel.WEB.UI
 
 
         [DefaultValueAttribute(""),
-        DorlevelCategoryAttribute(),
+        DorlevelCategory(),
         TypeConverter(typeof(ControlIDConverter)),
         IDReferenceProperty(typeof(Control))]
         public string OKControlId
@@ -297,7 +297,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DefaultValueAttribute(""),
-        DorlevelCategoryAttribute(),
+        DorlevelCategory(),
         TypeConverter(typeof(ControlIDConverter)),
         IDReferenceProperty(typeof(Control))]
         public string CancelControlId
@@ -318,7 +318,7 @@ namespace Dorlevel.WEB.UI
         private string fCancelClientScript = "";
 
         [DefaultValueAttribute(""),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public string OKClientScript
         {
             get
@@ -332,7 +332,7 @@ namespace Dorlevel.WEB.UI
         }
 
         [DefaultValueAttribute(""),
-        DorlevelCategoryAttribute()]
+        DorlevelCategory()]
         public string CancelClientScript
         {
             get

@@ -1,11 +1,11 @@
 using System;
+using Dorlevel.WEB.Legacy;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Packages;
-using Dorlevel.WEB.UI.POP;
 using Dorlevel.Database;
 using Dorlevel.Data;
 using Dorlevel.WCF;
@@ -16,8 +16,6 @@ using Dorlevel.WEB.Session.SLP;
 using System.Web.Security;
 using System.Collections;
 using System.Web.UI;
-using Dorlevel.WEB.UI.SLV;
-using RCInterfaces;
 using System.Resources;
 
 namespace Dorlevel.WEB.UI

@@ -99,7 +99,7 @@ namespace Dorlevel.WEB.UI
         {
             // With all flags set, the first request applies every rule. A postback applies only
             // lookup, code id and validation, since the other settings come back from view state.
-            ApplyAllPOPFunctions(ControlBasedPOPFunction.All, bcc, IsPostBack, uiObject);
+            ApplyAllPOPFunctions(UIPOPUtil.ALL_POP_FUNCTIONS, bcc, IsPostBack, uiObject);
         }
                 
         /// <summary>
@@ -116,22 +116,22 @@ namespace Dorlevel.WEB.UI
             if (!IsPostBack)
             {
                 // Apply password
-                if ((cbpf & ControlBasedPOPFunction.PasswordBehavior) == ControlBasedPOPFunction.PasswordBehavior)
+                if ((cbpf & ControlBasedPOPFunction.Password) == ControlBasedPOPFunction.Password)
                     UIPOPUtil.ApplyPassword(bcc, uiObject);
 
                 // Apply max length
-                if ((cbpf & ControlBasedPOPFunction.MaxLengthBehavior) == ControlBasedPOPFunction.MaxLengthBehavior)
+                if ((cbpf & ControlBasedPOPFunction.MaxLength) == ControlBasedPOPFunction.MaxLength)
                     UIPOPUtil.ApplyMaxLength(bcc, uiObject);
 
                 // Applied on every first request whatever flags are passed.
                 UIPOPUtil.ApplyMinMaxValue(bcc, uiObject);                
                 
                 // Apply LANG
-                if ((cbpf & ControlBasedPOPFunction.LangResBehavior) == ControlBasedPOPFunction.LangResBehavior)
+                if ((cbpf & ControlBasedPOPFunction.LangRes) == ControlBasedPOPFunction.LangRes)
                     UIPOPUtil.ApplyLangResPOPFunction(bcc, uiObject);
 
                 // Apply NDS
-                if ((cbpf & ControlBasedPOPFunction.NDSBehavior) == ControlBasedPOPFunction.NDSBehavior)
+                if ((cbpf & ControlBasedPOPFunction.NDS) == ControlBasedPOPFunction.NDS)
                     UIPOPUtil.ApplyNDSPOPFunction(bcc, uiObject);
 
                 // Apply NFD
@@ -140,15 +140,15 @@ namespace Dorlevel.WEB.UI
             }
 
             // Apply LOOKUP
-            if ((cbpf & ControlBasedPOPFunction.LookUpBehavior) == ControlBasedPOPFunction.LookUpBehavior)
+            if ((cbpf & ControlBasedPOPFunction.LookUp) == ControlBasedPOPFunction.LookUp)
                 UIPOPUtil.ApplyLookup(bcc, uiObject);
 
             // Apply CODEID
-            if ((cbpf & ControlBasedPOPFunction.CodeIDBehavior) == ControlBasedPOPFunction.CodeIDBehavior)
+            if ((cbpf & ControlBasedPOPFunction.CodeId) == ControlBasedPOPFunction.CodeId)
                 UIPOPUtil.ApplyCodeId(bcc, uiObject);
 
             // Apply POPVALIDATION
-            if ((cbpf & ControlBasedPOPFunction.POPValidationLibraryBehavior) == ControlBasedPOPFunction.POPValidationLibraryBehavior)
+            if ((cbpf & ControlBasedPOPFunction.Validation) == ControlBasedPOPFunction.Validation)
                 UIPOPUtil.ApplyValidation(bcc, uiObject);
         }
 
@@ -249,14 +249,14 @@ namespace Dorlevel.WEB.UI
             // Query permission is checked first. The admin check applies only when the container
             // carries DorlevelAdminCanUseAttribute.
             if (!bcc.RCSecurity.AllowQuery)
-                throw new PackSecurityException(bcc.Package, DorlevelPackSecurityItem.Execution, bcc.ModuleId, 
+                throw new PackSecurityException(bcc.Package, DorlevelPackSecurityItem.Query, bcc.ModuleId, 
                     bcc.ProgramId, "You have no permission to display page/container object");
 
             // Inherited lookup, so subclasses of an admin-only container also require the admin
             // role.
             object[] attribs = RCCoreLib.GetAttributes(bcc, typeof(DorlevelAdminCanUseAttribute), true);
             if (RCCoreLib.ValidArray(attribs) && !bcc.LogonDetail.IsAdmin)
-                throw new PackSecurityException(bcc.Package, DorlevelPackSecurityItem.Execution, bcc.ModuleId,
+                throw new PackSecurityException(bcc.Package, DorlevelPackSecurityItem.Query, bcc.ModuleId,
                     bcc.ProgramId, "You must have administration role to display page/container object");
         }
         #endregion

@@ -14,8 +14,6 @@ using System.Collections.Specialized;
 using Dorlevel.WCF;
 using Dorlevel.Core.Serialization;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.Facades;
-using Dorlevel.WEB.Exceptions;
 using Dorlevel.DAL;
 
 namespace Dorlevel.WEB.UI
@@ -336,14 +334,14 @@ namespace Dorlevel.WEB.UI
 
                 switch (dnt)
                 {
-                    case DBNavigation.dnRefresh:
+                    case DBNavigation.Current:
                         // The after-operation code is sent as a byte, so enum values must fit in 0
                         // to 255.
                         AddMethodInformation(allParams, "GetAfterDMLTable", dnt, null, (byte)0);                        
                         break;
-                    case DBNavigation.dnInsert:
-                    case DBNavigation.dnExtendedInsert:                        
-                        if (fBaseRCDataSource.DataState == RCDataState.Inserted)
+                    case DBNavigation.Update:
+                    case DBNavigation.SetData:                        
+                        if (fBaseRCDataSource.DataState == RCDataState.Insert)
                         {
                             AddMethodInformation(allParams, "GetAfterDMLTable", dnt,
                         GetPostDataTable(inputParams, pkValues, false), (byte)fBaseRCDataSource.AfterUpdateOperation);
@@ -356,44 +354,44 @@ namespace Dorlevel.WEB.UI
                             // The row state is sent only for an extended insert with a DAL
                             // processor set, and only for the Inserted or Updated state. Any other
                             // state sends none.
-                            if (extendedParamsAssigned && dnt.Equals(DBNavigation.dnExtendedInsert))
+                            if (extendedParamsAssigned && dnt.Equals(DBNavigation.SetData))
                             {
-                                if (RCDataSource.DataState.Equals(RCDataState.Inserted))
+                                if (RCDataSource.DataState.Equals(RCDataState.Insert))
                                 {
-                                    AddRowStateParamForExtended(allParams, RowState.NewRow);
+                                    AddRowStateParamForExtended(allParams, RowState.Inserted);
                                 }
-                                else if (RCDataSource.DataState.Equals(RCDataState.Updated))
+                                else if (RCDataSource.DataState.Equals(RCDataState.Update))
                                 {
-                                    AddRowStateParamForExtended(allParams, RowState.Edited);
+                                    AddRowStateParamForExtended(allParams, RowState.Modified);
                                 }
                             }
                         break;
-                    case DBNavigation.dnDelete:
+                    case DBNavigation.Delete:
                         AddMethodInformation(allParams, "GetAfterDMLTable", dnt,
                         GetPostDataTable(inputParams, pkValues, true), (byte)fBaseRCDataSource.AfterDeleteOperation);
                         // Delete always carries RowState.Deleted, even without a DAL processor.
                         AddRowStateParamForExtended(allParams, RowState.Deleted);
                         break;
-                    case DBNavigation.dnCurLogRecord:
+                    case DBNavigation.FindKey:
                         AddMethodInformation(allParams, "GetCurrentDataSet", pkValues);
                         break;
-                    case DBNavigation.dnNext:
+                    case DBNavigation.Next:
                         AddMethodInformation(allParams, "GetNextDataSet", pkValues);
                         break;
-                    case DBNavigation.dnPrior:
+                    case DBNavigation.Prior:
                         AddMethodInformation(allParams, "GetPriorDataSet", pkValues);
                         break;
-                    case DBNavigation.dnNextOrEq:
+                    case DBNavigation.NextOrEqual:
                         AddMethodInformation(allParams, "GetNextOrEqualDataSet", pkValues);
                         break;
-                    case DBNavigation.dnPriorOrEq:
+                    case DBNavigation.PriorOrEqual:
                         AddMethodInformation(allParams, "GetPriorOrEqualDataSet", pkValues);
                         break;
-                    case DBNavigation.dnAppend:
+                    case DBNavigation.New:
                         // With forDelete true and no input params, page controls are not read. The
                         // post table then gets only a placeholder column and no row.
                         AddMethodInformation(allParams, "GetAfterDMLTable", dnt, GetPostDataTable(inputParams, pkValues, true), (byte)fBaseRCDataSource.AfterInsertOperation);
-                        AddRowStateParamForExtended(allParams, RowState.NewRow);
+                        AddRowStateParamForExtended(allParams, RowState.Inserted);
                         break;
                     default:
                         AddMethodInformation(allParams, "GetDataSet", dnt);
@@ -410,7 +408,7 @@ namespace Dorlevel.WEB.UI
                     // later hook are then skipped.
                     if (!args.Result)
                     {
-                        if (args.DBNavigation == DBNavigation.dnRefresh)
+                        if (args.DBNavigation == DBNavigation.Current)
                         {
                             object[] parameters = (object[])allParams["_METHODPARAMVALUES"];
                             // Returns the second method parameter when it is a DataTable. For the

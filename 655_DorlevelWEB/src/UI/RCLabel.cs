@@ -3,14 +3,12 @@ using System.ComponentModel;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.DAL.Admin;
 using Dorlevel.Security;
 using Dorlevel.WEB.Session;
-using Dorlevel.Control;
 
 namespace Dorlevel.WEB.UI
 {

@@ -8,6 +8,7 @@ using System.Data;
 using System.IO;
 using Dorlevel.Core;
 using Dorlevel.Data;
+using static Dorlevel.Data.RCRawDataItem;
 using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.WCF.DataCenter;
@@ -17,7 +18,7 @@ using Dorlevel.WEB.Session.SLP;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Customization;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core.Serialization;
 
@@ -91,7 +92,7 @@ namespace Dorlevel.WEB.UI
             Hashtable table = ((IDataCenterChannel)ChannelFactoryCache.DataCenter.Channel).GetWebFormParameters(new string[] { "Common.PackageMajorVersion" }, logonDetail);
             // Unboxing throws if the parameter is missing or null, so the data center must always
             // return this key.
-            return (PackageMajorVersionType)table["Common.PackageMajorVersion"] == PackageMajorVersionType.NetLite;
+            return (PackageMajorVersionType)table["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
         }
 
         #region Methods (Get Info From DataCenter)
@@ -190,7 +191,7 @@ namespace Dorlevel.WEB.UI
         private static RCEkFormListeDAL GetCustomFormMenuItems(LogonDetail ld)
         {
             string dmStr = PackageCatalogSelector.SelectCatalog(ld.Package,
-                            new PackCatalog(PackageType.NetOffice, Catalog.Catalogs.DM.Common.CUSTOMFORMLIST_DM));
+                            new PackCatalog(PackageType.TEMELSET, Catalog.Catalogs.DM.Common.CUSTOMFORMLIST_DM));
 
             return (RCEkFormListeDAL)((IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(
                         CreateFullHashTable(ld, null, "GetCustomFormMenuItems", null, dmStr));

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Dorlevel.Core;
-using Dorlevel.Core.ComponentModel;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Attributes;
 using System.Web.UI;
 using Dorlevel.WEB.UI;
 using Dorlevel.Database;
@@ -85,7 +83,7 @@ namespace Dorlevel.WEB.UI
         public object InvokeBll(string methodName)
         {
             // Passes a null type and null arguments to the three-argument overload.
-            return this.InvokeBll(null, methodName, null);
+            return this.InvokeBll((Type)null, methodName, null);
         }
         #endregion
 

@@ -1,4 +1,5 @@
 using System;
+using Dorlevel.WEB.Legacy;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
@@ -6,7 +7,6 @@ using System.Web.UI;
 using Dorlevel.Core;
 using System.Reflection;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.MultiLanguage;
 using System.Collections;
 using Dorlevel.Data;
 using Infragistics.WebUI.WebDataInput;
@@ -25,17 +25,17 @@ namespace Dorlevel.WEB.UI
         /// Flag combination of every POP function, for enabling all of them at once.
         /// </summary>
         public const ControlBasedPOPFunction ALL_POP_FUNCTIONS = ControlBasedPOPFunction.NDS
-                                                 | ControlBasedPOPFunction.LangResource
+                                                 | ControlBasedPOPFunction.LangRes
                                                  | ControlBasedPOPFunction.LookUp
-                                                 | ControlBasedPOPFunction.RadioButtonList
-                                                 | ControlBasedPOPFunction.CheckBoxList
-                                                 | ControlBasedPOPFunction.CodeID
+                                                 | ControlBasedPOPFunction.LookupReturnFld
+                                                 | ControlBasedPOPFunction.LookUpDescFld
+                                                 | ControlBasedPOPFunction.CodeId
                                                  | ControlBasedPOPFunction.Validation
-                                                 | ControlBasedPOPFunction.ToolTipAndDescription
+                                                 | ControlBasedPOPFunction.ToolTipDescription
                                                  | ControlBasedPOPFunction.AutoComplete
                                                  | ControlBasedPOPFunction.Password
                                                  | ControlBasedPOPFunction.MaxLength
-                                                 | ControlBasedPOPFunction.RequiredValidation
+                                                 | ControlBasedPOPFunction.Required
                                                  | ControlBasedPOPFunction.DynamicInterface;
 
         private static List<WebControlPOPData> GetPOPDataList(Control containerCtrl)
@@ -121,7 +121,7 @@ namespace Dorlevel.WEB.UI
         public static void EnabledRequired(Control ctrl)
         {
             // The required flag is written to the control's "Required" property.
-            AddPOPData(ControlBasedPOPFunction.RequiredValidation, ctrl, "Required");
+            AddPOPData(ControlBasedPOPFunction.Required, ctrl, "Required");
         }
 
         public static void EnabledMaxLength(Control ctrl)
@@ -131,7 +131,7 @@ namespace Dorlevel.WEB.UI
 
         public static void EnabledLangRes(Control ctrl, string captionPropertyName)
         {
-            AddPOPData(ControlBasedPOPFunction.LangResource, ctrl, captionPropertyName);
+            AddPOPData(ControlBasedPOPFunction.LangRes, ctrl, captionPropertyName);
         }
 
         public static void EnabledLookUp(Control ctrl)
@@ -142,12 +142,12 @@ namespace Dorlevel.WEB.UI
 
         public static void EnabledCodeId(Control ctrl)
         {
-            AddPOPData(ControlBasedPOPFunction.CodeID, ctrl);
+            AddPOPData(ControlBasedPOPFunction.CodeId, ctrl);
         }
 
         public static void EnabledToolTipDescription(Control ctrl, string propertyName)
         {
-            AddPOPData(ControlBasedPOPFunction.ToolTipAndDescription, ctrl, propertyName);
+            AddPOPData(ControlBasedPOPFunction.ToolTipDescription, ctrl, propertyName);
         }
 
         public static void EnabledToolTipDescription(Control ctrl)
@@ -183,7 +183,7 @@ namespace Dorlevel.WEB.UI
             if (RCCoreLib.Assigned(uiObject.Caption))
                 lbe.AddObjectPropRes(cc, uiObject.Caption, "ContainerCaption");
 
-            IEnumerable<WebControlPOPData> rows = GetPOPDataList(cc).Where(p => p.POPFunction == ControlBasedPOPFunction.LangResource);
+            IEnumerable<WebControlPOPData> rows = GetPOPDataList(cc).Where(p => p.POPFunction == ControlBasedPOPFunction.LangRes);
 
             if (rows.Count() > 0)
             {
@@ -198,7 +198,7 @@ namespace Dorlevel.WEB.UI
 
             }
 
-            rows = GetPOPDataList(cc).Where(p => p.POPFunction == ControlBasedPOPFunction.ToolTipAndDescription);
+            rows = GetPOPDataList(cc).Where(p => p.POPFunction == ControlBasedPOPFunction.ToolTipDescription);
 
             if (rows.Count() > 0)
             {
@@ -277,8 +277,8 @@ namespace Dorlevel.WEB.UI
         {
             IEnumerable<WebControlPOPData> rows = GetPOPDataList(cc)
                                                 .Where(p => p.POPFunction == ControlBasedPOPFunction.LookUp
-                                                            || p.POPFunction == ControlBasedPOPFunction.CheckBoxList
-                                                            || p.POPFunction == ControlBasedPOPFunction.RadioButtonList);
+                                                            || p.POPFunction == ControlBasedPOPFunction.LookUpDescFld
+                                                            || p.POPFunction == ControlBasedPOPFunction.LookupReturnFld);
 
             if (rows.Count().Equals(0)) return;
 
@@ -356,7 +356,7 @@ namespace Dorlevel.WEB.UI
         public static void ApplyCodeId(IControlContainer cc, BaseNECOUI uiObject)
         {
             IEnumerable<WebControlPOPData> rows = GetPOPDataList(cc)
-                                                .Where(p => p.POPFunction == ControlBasedPOPFunction.CodeID);
+                                                .Where(p => p.POPFunction == ControlBasedPOPFunction.CodeId);
 
             if (rows.Count().Equals(0)) return;
 
@@ -431,10 +431,10 @@ namespace Dorlevel.WEB.UI
                     switch (inputItem.POPType.ToString())
                     {
                         case "System.Double":
-                            cmpCtrl.DataMode = NumericDataMode.DoubleFloat;
+                            cmpCtrl.DataMode = NumericDataMode.Double;
                             break;
                         case "System.Single":
-                            cmpCtrl.DataMode = NumericDataMode.SingleFloat;
+                            cmpCtrl.DataMode = NumericDataMode.Single;
                             break;
                         case "System.Decimal":
                             cmpCtrl.DataMode = NumericDataMode.Decimal;
@@ -576,7 +576,7 @@ namespace Dorlevel.WEB.UI
                 }
             }
 
-            rows = GetPOPDataList(cc).Where(p => p.POPFunction == ControlBasedPOPFunction.RequiredValidation);
+            rows = GetPOPDataList(cc).Where(p => p.POPFunction == ControlBasedPOPFunction.Required);
             if (rows.Count().Equals(0)) return;
 
             NECOPOP nPopItem;

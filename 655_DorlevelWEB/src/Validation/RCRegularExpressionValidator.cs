@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI;
 using System.Web.UI.Design;
 using System.Web.UI.Design.WebControls;
-using Dorlevel.Core.Extensions;
 using Dorlevel.Core;
 
 namespace Dorlevel.WEB.Validation

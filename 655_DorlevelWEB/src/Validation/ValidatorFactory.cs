@@ -42,13 +42,13 @@ namespace Dorlevel.WEB.Validation
                 Hashtable result = new Hashtable();
                 // One creator per PopValidatorType; a new validator type needs both an entry here
                 // and a creator class.
-                result[PopValidatorType.RequiredFieldValidator] = new RCReqValCreator();
-                result[PopValidatorType.RegularExpressionValidator] = new RCRegularExpValCreator();
-                result[PopValidatorType.CodeIDValidator] = new RCCodeIDValCreator();
-                result[PopValidatorType.RequiredCheckBoxListValidation] = new RCRequiredCheckBoxListValidatorCreator();
-                result[PopValidatorType.RequiredWebTreeValidator] = new RCRequiredWebTreeValidatorCreator();
-                result[PopValidatorType.RangeValidator] = new RCRangeValidatorCreator();
-                result[PopValidatorType.CustomValidator] = new RCCustomValidatorCreator();
+                result[PopValidatorType.POPRequiredValidation] = new RCReqValCreator();
+                result[PopValidatorType.POPRegularExpressionValidation] = new RCRegularExpValCreator();
+                result[PopValidatorType.POPCodeIDValidation] = new RCCodeIDValCreator();
+                result[PopValidatorType.POPCBListValidation] = new RCRequiredCheckBoxListValidatorCreator();
+                result[PopValidatorType.POPWTreeReqValidation] = new RCRequiredWebTreeValidatorCreator();
+                result[PopValidatorType.POPRangeValidator] = new RCRangeValidatorCreator();
+                result[PopValidatorType.POPCustomValidator] = new RCCustomValidatorCreator();
                 return result;
             }
 

@@ -182,10 +182,10 @@ namespace Dorlevel.Installation.Web.UserInteface
 
             // Installation is over at this point, so Back, Next and Cancel are hidden and OK is
             // the only way out.
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBBack, false);
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBNext, false);
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBCancel, false);
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBOK, true);            
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.Back, false);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.Next, false);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.Cancel, false);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.OK, true);            
         }
 
         /// <summary>

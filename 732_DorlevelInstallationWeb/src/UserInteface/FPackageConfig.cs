@@ -320,10 +320,10 @@ namespace Dorlevel.Installation.Web.UserInteface
             base.DoInterfaceValidation();
 
             // OK is hidden on this middle page; the user leaves with Back, Next or Cancel.
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBCancel, true);
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBBack, true);
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBNext, true);
-            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.WNBOK, false);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.Cancel, true);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.Back, true);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.Next, true);
+            this.SetNavigationControlDisplay(Installation.UserInterface.WizardNavigationButtonType.OK, false);
             txtEncoding.Enabled = false;
         }
 
@@ -340,7 +340,7 @@ namespace Dorlevel.Installation.Web.UserInteface
                 RedcodePackage corePackage = new RedcodePackage();
                 
                 corePackage.Name = "Temelset";
-                corePackage.PackageType = PackageType.Core;
+                corePackage.PackageType = PackageType.TEMELSET;
                 corePackage.DbServerName = this.txtDBServerName.Text;
                 corePackage.DbName = this.txtDBName.Text;
                 corePackage.DbUser = this.txtDBUser.Text;

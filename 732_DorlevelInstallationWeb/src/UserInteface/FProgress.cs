@@ -70,9 +70,9 @@ namespace Dorlevel.Installation.Web.UserInteface
         {
             base.DoInterfaceValidation();
   
-            SetNavigationControlDisplay(WizardNavigationButtonType.Finish, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
             SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
-            SetNavigationControlDisplay(WizardNavigationButtonType.Abort, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, false);
             SetNavigationControlDisplay(WizardNavigationButtonType.Next, true);
 
             // Next stays disabled until DoProgressBar enables it after the install has signalled

@@ -74,7 +74,7 @@ namespace Dorlevel.Installation.Web.UserInteface
       base.DoInterfaceValidation();
 
       this.SetNavigationControlDisplay(WizardNavigationButtonType.Next, false);
-      this.SetNavigationControlDisplay(WizardNavigationButtonType.Finish, true);
+      this.SetNavigationControlDisplay(WizardNavigationButtonType.OK, true);
       this.SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, true);
       this.SetNavigationControlDisplay(WizardNavigationButtonType.Back, true);
     }

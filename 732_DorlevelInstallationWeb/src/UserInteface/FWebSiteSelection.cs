@@ -69,9 +69,9 @@ namespace Dorlevel.Installation.Web.UserInteface
             base.DoInterfaceValidation();
 
             SetNavigationControlDisplay(WizardNavigationButtonType.Back, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.Abort, true);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, true);
             SetNavigationControlDisplay(WizardNavigationButtonType.Next, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.Finish, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
 
             // With several sites none is checked yet, so Next starts disabled until the user
             // checks one. A single site is already checked by InitWebSiteList, and with no sites

@@ -54,11 +54,11 @@ namespace Dorlevel.Installation.Web.UserInteface
             base.DoInterfaceValidation();
 
             SetNavigationControlDisplay(WizardNavigationButtonType.Next, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.Abort, true);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, true);
             // Back returns to the step that created this one through PreviousStep; Finish stays
             // hidden until the last step.
             SetNavigationControlDisplay(WizardNavigationButtonType.Back, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.Finish, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
         }
 
         /// <summary>

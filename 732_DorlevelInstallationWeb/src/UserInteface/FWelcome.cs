@@ -68,9 +68,9 @@ namespace Dorlevel.Installation.Web.UserInteface
         {
             base.DoInterfaceValidation();
           
-            SetNavigationControlDisplay(WizardNavigationButtonType.Abort, true);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, true);
             SetNavigationControlDisplay(WizardNavigationButtonType.Next, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.Finish, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.OK, false);
             // This is the first step, so Back is hidden.
             SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
         }

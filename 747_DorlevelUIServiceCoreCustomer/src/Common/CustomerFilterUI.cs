@@ -1,21 +1,15 @@
 using System.Collections.Generic;
 using System.Collections;
-using Dorlevel.DAL.Core.Reporting.Proxy;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.UIService.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Common;
 using System.Drawing.Design;
-using Certi_20210125Debug.Common;
 using Dorlevel.UIService.Core;
 using System.Windows.Forms.Design;
 using Dorlevel.DAL.Core;
-using NSerisSDK.Browser.Web;
-using NSerisSDK.Browser;
-using Dorlevel.DAL.Core.Common.Schemas;
 namespace Dorlevel.UIService.Core.Customer.Common
 {
     /// <summary>

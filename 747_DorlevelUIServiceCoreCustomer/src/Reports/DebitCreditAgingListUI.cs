@@ -1,9 +1,6 @@
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.POPS.Core.Order;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.UIService.Core.Common.ActionParams;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.UIService.Core.Customer.Common;
 using Dorlevel.POPS.Core.Customer.Reports;

@@ -76,11 +76,11 @@ namespace Dorlevel.Installation.Outlook.UserInterface
         protected override void DoInterfaceValidation()
         {
             base.DoInterfaceValidation();
-            SetNavigationControlDisplay(WizardNavigationButtonType.NextButton, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.CancelButton, false);
-            SetNavigationControlDisplay(WizardNavigationButtonType.PreviewsButton, false);
-            SetNavigationControlDisplay(WizardNavigationButtonType.HelpButon, false);
-            SetNavigationControlEnable(WizardNavigationButtonType.NextButton, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Next, true);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Help, false);
+            SetNavigationControlEnable(WizardNavigationButtonType.Next, false);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace Dorlevel.Installation.Outlook.UserInterface
             {
                 DoCompleteProgressBar();
             }
-            SetNavigationControlEnable(WizardNavigationButtonType.NextButton, true);
+            SetNavigationControlEnable(WizardNavigationButtonType.Next, true);
         }
 
         /// <summary>

@@ -47,10 +47,10 @@ namespace Dorlevel.Installation.Outlook.UserInterface
         protected override void DoInterfaceValidation()
         {
             base.DoInterfaceValidation();
-            SetNavigationControlDisplay(WizardNavigationButtonType.PreviewsButton, false);
-            SetNavigationControlDisplay(WizardNavigationButtonType.HelpButon, false);
-            SetNavigationControlDisplay(WizardNavigationButtonType.CancelButton, true);
-            SetNavigationControlDisplay(WizardNavigationButtonType.NextButton, true);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Back, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Help, false);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Cancel, true);
+            SetNavigationControlDisplay(WizardNavigationButtonType.Next, true);
         }
 
         protected override void DoInitLanguageResource()

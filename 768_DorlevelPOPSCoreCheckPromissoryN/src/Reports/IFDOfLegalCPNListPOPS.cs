@@ -53,7 +53,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports
             pop.IsDynamicComponent = true;
             // Display follows the EInvoice package render rule, like the package-bound inputs of
             // CPNFilterInputDataPOPS.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.EInvoice)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("LookForChartOfAccounts", pop);
             #endregion
         }

@@ -1,8 +1,7 @@
 using Dorlevel.Core;
-using Dorlevel.DAL.Manager;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports.Common;
 
 namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports

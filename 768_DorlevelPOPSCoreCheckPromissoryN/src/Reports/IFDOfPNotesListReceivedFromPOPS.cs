@@ -1,8 +1,7 @@
 using Dorlevel.Core;
-using Dorlevel.DAL.Manager;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
 
 namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports
 {
@@ -21,7 +20,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports
             // Two strings follow the source here, against one on the protested screen.
             base["CPNGeneralCode"].LookUps.Add(
                 new POPForLookUp(
-                    Customer.CUSTOMER_MASTER_INFO,
+                    Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_MASTER_INFO,
                     "CARI_KOD",
                     "CARI_ISIM"));
 

@@ -53,7 +53,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 603);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("UseFXValues", nEcoPopForInput);
         }
 

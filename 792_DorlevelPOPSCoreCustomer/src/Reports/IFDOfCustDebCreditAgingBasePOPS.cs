@@ -30,26 +30,26 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             // according to the Shop package major version.
             pPop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
 
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase_ID.AutoFXDate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase.AutoFXDate), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_AUTO_FX_RATE);
             pPop.OrderIndex = 43;
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             // NUMERIC_NUMERIC makes the rate a numeric entry.
-            pPop.NDSType = Dorlevel.Data.NDSType.NUMERIC_NUMERIC;
+            pPop.NDSType = Dorlevel.Data.NDSType.Amount;
             pPop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase_ID.AutoFXRate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase.AutoFXRate), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_AUTO_FX_TL_CONVERSION);
             pPop.OrderIndex = 41;
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase_ID.AutoTLConversion, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase.AutoTLConversion), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.AUTO_SEND_SMS);
@@ -57,15 +57,15 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             // leaving room for subclass fields between them.
             pPop.OrderIndex = 50;
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase_ID.SendSMS, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase.SendSMS), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.AUTO_SEND_MAIL);
             pPop.OrderIndex = 31;
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase_ID.SendEmail, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingBase.SendEmail), pPop);
         }
     }
 
@@ -86,40 +86,40 @@ namespace Dorlevel.POPS.Core.Customer.Reports
                 (int)Catalogs.Language.Core.Customer.Customer,
                 (int)CUSTOMER_LANGUAGE_IDS.REPORT_PRINT_WEIGHTED_TOTAL);
             pPop.OrderIndex = 20;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.PrintWeightedTotal, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.PrintWeightedTotal), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_PRINT_GROUP_CODE);
             pPop.OrderIndex = 22;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.PrintGroupCodes, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.PrintGroupCodes), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.INSTALLMENT_CATEGORY);
             pPop.OrderIndex = 28;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.CaharDesc, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.CaharDesc), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.BREAK_NEW_PAGE_ON_EACH_CUSTOMER_GROUPING);
             pPop.OrderIndex = 30;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.PageBreakOnCustGrouping, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.PageBreakOnCustGrouping), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.PRINT_CUSTOMER_DETAILS);
             pPop.OrderIndex = 44;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.PrintCustomerDetails, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.PrintCustomerDetails), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.PRINT_BRANCH_CODE);
             pPop.OrderIndex = 45;
             // Branch code is the only field in this list tied to the product edition.
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.PrintBranchCode, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.PrintBranchCode), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.PRINT_INVOICE_DETAILS);
             pPop.OrderIndex = 46;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList_ID.PrintInvoiceDetails, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingList.PrintInvoiceDetails), pPop);
 
             
         }
@@ -140,15 +140,15 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_WRITE_PAYMENT_DAY_TO_USER_DEFINED_FIELD);
             pPop.OrderIndex = 19;
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingSummary_ID.WritePaymentDaysToUserDefinedFields, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingSummary.WritePaymentDaysToUserDefinedFields), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_INSERT_EXTRA_FIELDS);
             pPop.OrderIndex = 47;
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingSummary_ID.ExtraFieldsToUse, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustDebCreditAgingSummary.ExtraFieldsToUse), pPop);
         }
 
     }

@@ -40,7 +40,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             pInput1.LanguageResource = new LanguageResource(5, 0x609);
             pInput1.OrderIndex = 0x20;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             // The current balance check and its currency and amount fields are all tied to the
             // retail package.
             base.Add("CheckCurrBalance", pInput1);
@@ -50,14 +50,14 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             pInput1.LanguageResource = new LanguageResource(5, 0x140);
             pInput1.OrderIndex = 0x21;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pInput1.LookUps.Add(new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.KUR_LU, "SIRA", "ISIM"));
             base.Add("BalanceFXType", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x553);
             pInput1.OrderIndex = 0x22;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("BalanceAmount", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x2e1);

@@ -22,7 +22,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             pInput1.OrderIndex = 0x16;
             // Printing the salesperson code is offered only in the retail edition.
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("PrintSalesManCode", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x4e6);

@@ -53,7 +53,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             // report adds it with no package rule.
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 449);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("AgingListingType", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -81,7 +81,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 1954);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("PrintAccountDetail", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -103,7 +103,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 1515);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("PrintWithCustomerSubCodes", nEcoPopForInput);       
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -121,13 +121,13 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 2256);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("SendSMS", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 1319);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("SendEmail", nEcoPopForInput);
         }
 

@@ -19,11 +19,11 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             // The start and end transaction types share the TRAN_TYPES label and bound a range.
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.TRAN_TYPES);
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.BeginTraType, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.BeginTraType), pPop);
             
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.TRAN_TYPES);
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.EndTraType, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.EndTraType), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.YEAR);
@@ -32,27 +32,27 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             pPop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pPop.ValidationList.Add(new POPValidationData(new POPRegularExpressionValidation(@"[0-9][0-9][0-9][0-9]")));
             pPop.MaxLength = 4;
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.Year, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.Year), pPop);
 
             pPop = new NECOPOPForInput();
             // The month labels come from the catalog language set rather than the customer one,
             // and the start and end month share the BEGINMONTH label.
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Catalog.Core, (int)CATALOG_LANGUAGE_IDS.BEGINMONTH);
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.BeginMonth, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.BeginMonth), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Catalog.Core, (int)CATALOG_LANGUAGE_IDS.BEGINMONTH);
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.EndMonth, pPop); 
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.EndMonth), pPop); 
 
             pPop = new NECOPOPForInput();
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.AgingListingType, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.AgingListingType), pPop);
            
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_WITH_SUMMARY);
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.ReportWithSummary, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.ReportWithSummary), pPop);
 
             pPop = new NECOPOPForInput();
-            this.Add(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary_ID.ListInventoryThatOnlyHaveTransaction, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfCustomerTransactionMonthlySummary.ListInventoryThatOnlyHaveTransaction), pPop);
         }
     }
 }

@@ -21,17 +21,17 @@ namespace Dorlevel.POPS.Core.Customer.Reports
                 // OrderIndex sets the display position; 40, 41 and 42 show these three fields
                 // consecutively in this order.
                 pPop.OrderIndex = 40;
-                this.Add(DAL.Core.Customer.Reports.IFDOfDateIntervalSummaryReport_ID.BaseDate, pPop);
+                this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDateIntervalSummaryReport.BaseDate), pPop);
 
                 pPop = new NECOPOPForInput();
                 pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.DUE_DATE_LIMIT_DATE);
                 pPop.OrderIndex = 41;
-                this.Add(DAL.Core.Customer.Reports.IFDOfDateIntervalSummaryReport_ID.LimitDate, pPop);
+                this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDateIntervalSummaryReport.LimitDate), pPop);
 
                 pPop = new NECOPOPForInput();
                 pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.INCLUDE_OPENING_TRAN);
                 pPop.OrderIndex = 42;
-                this.Add(DAL.Core.Customer.Reports.IFDOfDateIntervalSummaryReport_ID.IncludeOpeningTransactions, pPop);
+                this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDateIntervalSummaryReport.IncludeOpeningTransactions), pPop);
         }
     }
 }

@@ -22,47 +22,47 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             // Both transaction date bounds are required, while the due date bounds and the
             // remaining fields are optional.
             pPop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.TraLowerDate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.TraLowerDate), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.TRANSACTION_LOWER_DATE);
             pPop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.TraUpperDate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.TraUpperDate), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.DUE_DATE_LOWER_LIMIT);
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.DueLowerDate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.DueLowerDate), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.DUE_DATE_LOWER_LIMIT);
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.DueUpperDate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.DueUpperDate), pPop);
 
 
             // The start and end transaction types share the TRAN_TYPES label and together bound a
             // range.
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.TRAN_TYPES);
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.BeginTraType, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.BeginTraType), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.TRAN_TYPES);
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.EndTraType, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.EndTraType), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.INCLUDE_ZERO_BALANCED);
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.IncludeZeroBalanced, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.IncludeZeroBalanced), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_PRINT_LAST_INVOICE_OR_PAY_DATE);
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.PrintLastInvoiceOrPayDate, pPop);
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.PrintLastInvoiceOrPayDate), pPop);
 
             pPop = new NECOPOPForInput();
             pPop.LanguageResource = new Dorlevel.Core.LanguageResource((int)Catalogs.Language.Core.Customer.Customer, (int)CUSTOMER_LANGUAGE_IDS.REPORT_PRINT_CUST_SUB_CODES);
             // This is the only field here that varies with the product edition; it is rendered
             // according to the Shop package major version.
             pPop.IsDynamicComponent = true;
-            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.Shop)));
-            this.Add(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList_ID.PrintWithCustomerSubCodes, pPop);
+            pPop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
+            this.Add(nameof(DAL.Core.Customer.Reports.IFDOfDebitCreditBalanceList.PrintWithCustomerSubCodes), pPop);
 		}
     }
 }

@@ -63,12 +63,12 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput.ValidationList.Add(new UI.POPValidationData(new UI.POPRequiredValidation()));
             // Both interest rates are set to NONDS. Only the monthly rate is required, so the
             // early payment rate may be left empty.
-            nEcoPopForInput.NDSType = Data.NDSType.NONDS;
+            nEcoPopForInput.NDSType = Data.NDSType.None;
             this.Add("MonthlyInterestRate", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 2216);
-            nEcoPopForInput.NDSType = Data.NDSType.NONDS;
+            nEcoPopForInput.NDSType = Data.NDSType.None;
             this.Add("EarlyPaymentInterestRate", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -97,7 +97,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             // A field marked dynamic with an Applications3 package render entry has its visibility
             // tied to that package major version. The same pattern is used for the later dynamic
             // fields.
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("InterestRatesInConditions", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -123,7 +123,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 1505);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("GroupingOnFXType", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -133,13 +133,13 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 448);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("ListByInternalAccountingType", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
             nEcoPopForInput.LanguageResource = new LanguageResource(5, 1612);
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("ListOnCompanyFXType", nEcoPopForInput);
 
             nEcoPopForInput = new UI.NECOPOPForInput();
@@ -153,7 +153,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports
             nEcoPopForInput.ValidationList.Add(new UI.POPValidationData(new UI.POPCodeIDValidation(nEcoPopForInput.CodeID)));
             nEcoPopForInput.LookUps.Add(new UI.POPForLookUp(Catalog.Catalogs.LookUp.Common.KUR_LU, "SIRA", "ISIM"));
             nEcoPopForInput.IsDynamicComponent = true;
-            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.Applications3)));
+            nEcoPopForInput.RenderList.Add(new UI.POPRenderData(new UI.POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("FXType", nEcoPopForInput);
         }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 using Dorlevel.Core;
-using Dorlevel.Components.Install;
 namespace Dorlevel.Installation.UserInterface
 {
     public partial class FProgressMain : FInstallationMain

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Dorlevel.Configuration.Install;
-using Dorlevel.Configuration.RCAppConfig;
+using static Dorlevel.Configuration.RCAppConfig;
 using Dorlevel.Core;
 
 namespace Dorlevel.Installation.UserInterface {
@@ -51,7 +51,7 @@ namespace Dorlevel.Installation.UserInterface {
                 TraceServiceMachineName = DorlevelSetupParameterManager.GetParameter(groupName, "traceserviceName");
                 NTFServiceMachineName = DorlevelSetupParameterManager.GetParameter(groupName, "ntfserviceName");
                 AJMServiceMachineName = DorlevelSetupParameterManager.GetParameter(groupName, "ajmserviceName");
-                ReportServiceMachineName = DorlevelSetupParameterManager.GetParameter(groupName, "ntfserviceName");
+                ReportServiceMachineName = DorlevelSetupParameterManager.GetParameter(groupName, "reportserviceName");
                 SQLReportingServiceProjectName = DorlevelSetupParameterManager.GetParameter(groupName, "sqlreportingserviceproject");
                 SQLReportingServiceAddress = DorlevelSetupParameterManager.GetParameter(groupName, "sqlreportingserviceurl");
                 SQLReportingServiceUserName = DorlevelSetupParameterManager.GetParameter(groupName, "sqlreportingserviceuser");
@@ -67,7 +67,7 @@ namespace Dorlevel.Installation.UserInterface {
                 TraceServicePortNumber = int.Parse(DorlevelSetupParameterManager.GetParameter(groupName, "traceservicePort"));
                 NTFServicePortNumber = int.Parse(DorlevelSetupParameterManager.GetParameter(groupName, "ntfservicePort"));
                 AJMServicePortNumber = int.Parse(DorlevelSetupParameterManager.GetParameter(groupName, "ajmservicePort"));
-                ReportServicePortNumber = int.Parse(DorlevelSetupParameterManager.GetParameter(groupName, "ntfservicePort"));
+                ReportServicePortNumber = int.Parse(DorlevelSetupParameterManager.GetParameter(groupName, "reportservicePort"));
             } else {
                 // AppConfigFilePath only decides which branch runs; the values themselves come
                 // from RedCodeGrupSection. If the path is unset, File.Exists returns false and the
@@ -366,8 +366,8 @@ namespace Dorlevel.Installation.UserInterface {
         }
         //RC reportUrl sanal dizin yolsuz
         public string SQLReportingServiceAddress {
-            get { return ServiceConfiguration.MSSQLWebReportingService.GetFullAddress(this.txtSQLReportingSvcURL.Text); }
-            set { this.txtSQLReportingSvcURL.Text = ServiceConfiguration.MSSQLWebReportingService.GetVirtualDirectoryAddress(value); }
+            get { return Dorlevel.Configuration.Install.ServiceConfiguration.MSSQLWebReportingService.GetFullAddress(this.txtSQLReportingSvcURL.Text); }
+            set { this.txtSQLReportingSvcURL.Text = Dorlevel.Configuration.Install.ServiceConfiguration.MSSQLWebReportingService.GetVirtualDirectoryAddress(value); }
         }
         public string SQLReportingServiceUserName {
             get { return this.txtSQLReportingSvcUserName.Text; }

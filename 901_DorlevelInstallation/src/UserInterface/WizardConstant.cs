@@ -13,6 +13,7 @@ namespace Dorlevel.Installation.UserInterface
         Next,
         Back,
         Cancel,
-        OK
+        OK,
+        Help
     }
 }

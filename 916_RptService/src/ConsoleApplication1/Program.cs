@@ -1,5 +1,5 @@
 using System.ServiceProcess;
-using Dorlevel.Configuration.RCAppConfig;
+using static Dorlevel.Configuration.RCAppConfig;
 using Dorlevel.Windows.Service;
 using Dorlevel.Implementation;
 

@@ -12,15 +12,12 @@ using System.Xml.XPath;
 using Dorlevel.Packages.Globals;
 using Dorlevel.Configuration;
 using Dorlevel.Reporting;
-using RptService.SQLReportingService;
 using Dorlevel.Workflow;
 using Dorlevel.Workflow.Activities;
 using Dorlevel.Database.DAL;
 using System.Net;
 using Dorlevel.Windows.Service;
-using Dorlevel.Windows.Service.Messages;
-using Dorlevel.Workflow.Activities.Decorators;
-using Dorlevel.Core.IDM;
+using RptService.SQLReportingService;
 
 namespace RptService
 {           
@@ -186,11 +183,11 @@ namespace RptService
         private Hashtable GetReportFormatList()
         {
             Hashtable reportFormatList = new Hashtable();
-            reportFormatList[ReportContentType.Image] = "IMAGE";
+            reportFormatList[ReportContentType.JPG] = "IMAGE";
             reportFormatList[ReportContentType.None] = "NULL";
-            reportFormatList[ReportContentType.Pdf] = "PDF";
+            reportFormatList[ReportContentType.PDF] = "PDF";
             reportFormatList[ReportContentType.WebArchive] = "MHTML";
-            reportFormatList[ReportContentType.Excel] = "EXCEL";
+            reportFormatList[ReportContentType.XLS] = "EXCEL";
 
             return reportFormatList;
         }

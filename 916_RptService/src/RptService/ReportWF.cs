@@ -1,17 +1,13 @@
 using System;
 using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
-using Dorlevel.Configuration.RCAppConfig;
+using static Dorlevel.Configuration.RCAppConfig;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.Diagnostics;
-using Dorlevel.Patterns.Decorator;
-using Dorlevel.Patterns.Decorator.Abstractions;
 using Dorlevel.Reporting;
-using Dorlevel.Reporting.Messages;
 using Dorlevel.Workflow;
 using Dorlevel.Workflow.Activities;
-using Dorlevel.Workflow.Activities.Decorators;
 
 namespace RptService
 {

@@ -46,7 +46,7 @@ namespace Dorlevel.LookUpUIService.Core.Accounting
                 // Keeps only rows whose AGM column equals 'M', passed as a char literal.
                 // Everything else comes from MuPlanLUUI.
                 return new Dorlevel.Database.SQLQuery.SQLCondition("AGM",
-                    Dorlevel.Database.SQLQuery.SQLOperator.Equals,
+                    Dorlevel.Database.SQLQuery.SQLOperator.Equal,
                     'M');
             }
         }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Dorlevel.Core.UI;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Core.Accounting;
-using Dorlevel.Core.Design.POPS;
 
 namespace Dorlevel.LookUpUIService.Core.Accounting
 {

@@ -7,7 +7,7 @@ namespace Dorlevel.LookUpUIService.Core.CRM
     /// <summary>
     /// Customer group lookup, sorted by group code alone.
     /// </summary>
-    public class CRMAnkGrupLUUI : Common.LookupUI<CRMAnkGrupLUPOPS>
+    public class CRMAnkGrupLUUI : LookUpUIService.Common.LookupUI<CRMAnkGrupLUPOPS>
     {
         public override LanguageResource GetCaption()
         {

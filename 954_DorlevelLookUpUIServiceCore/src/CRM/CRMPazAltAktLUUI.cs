@@ -7,7 +7,7 @@ namespace Dorlevel.LookUpUIService.Core.CRM
     /// <summary>
     /// Sorting uses only the note code, so notes of the same activity are not grouped together.
     /// </summary>
-    public class CRMPazAltAktLUUI : Common.LookupUI<CRMPazAltAktPOPS>
+    public class CRMPazAltAktLUUI : LookUpUIService.Common.LookupUI<CRMPazAltAktPOPS>
     {
         public override LanguageResource GetCaption()
         {

@@ -1,11 +1,8 @@
-using Dorlevel.Core.LookUpInterface;
 using Dorlevel.Core.UI;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Core.CRM;
 using System.Collections.Generic;
 using Dorlevel.POPS.Core;
-using Dorlevel.DALS.Core;
-using Dorlevel.UISys.Core;
 
 namespace Dorlevel.LookUpUIService.Core.CRM
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.UI.Service.Contracts;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
 {
-    public class BordroMasLUUI : Common.LookupUI<UIBordroMasPOPS>
+    public class BordroMasLUUI : LookUpUIService.Common.LookupUI<UIBordroMasPOPS>
     {
         public override LanguageResource GetCaption()
         {

@@ -15,7 +15,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
                 // Same SC_YERI rule as the protest list. Only the SC_SONDUR set differs, here 'B'
                 // or 'O', so 'B' rows appear in both lists.
                 var filter = new SQLAndGroup();
-                filter.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equals, "C"));
+                filter.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equal, "C"));
                 filter.Filters.Add(new SQLInCondition("SC_SONDUR",
                     new object[] { 'B', 'O' }
                 ));

@@ -15,7 +15,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
                 // The conditions are joined by AND, so a row needs SC_YERI equal to "C" and an
                 // SC_SONDUR of 'B', 'P' or 'I'.
                 var filter = new SQLAndGroup();
-                filter.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equals, "C"));
+                filter.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equal, "C"));
                 filter.Filters.Add(new SQLInCondition("SC_SONDUR",
                     new object[] { 'B', 'P', 'I' })
                     );

@@ -1,16 +1,9 @@
 using Dorlevel.Core;
-using Dorlevel.Core.Cache;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Data;
-using Dorlevel.Database.DataProcess;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.LookUpUIService.Helper;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.POPS.DesignService;
 using System.Collections.Generic;
-using Dorlevel.Log;
-using Dorlevel.Core.General;
 
 namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
 {
@@ -87,7 +80,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
             {
                 // Lists only slips whose SC_YERI is "C" (endorsement). The promissory-note
                 // endorsement list uses the same code, so both must change together.
-                return new SQLCondition("SC_YERI", SQLOperator.Equals, "C");
+                return new SQLCondition("SC_YERI", SQLOperator.Equal, "C");
             }
         }
     }
@@ -100,7 +93,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
             {
                 // Lists only slips whose SC_YERI is "T" (collection). This code matches the
                 // promissory-note collection list.
-                return new SQLCondition("SC_YERI", SQLOperator.Equals, "T");
+                return new SQLCondition("SC_YERI", SQLOperator.Equal, "T");
             }
         }
     }
@@ -113,7 +106,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
             {
                 // Lists only slips whose SC_YERI is "E" (guarantee). This code matches the
                 // promissory-note guarantee list.
-                return new SQLCondition("SC_YERI", SQLOperator.Equals, "E");
+                return new SQLCondition("SC_YERI", SQLOperator.Equal, "E");
             }
         }
     }
@@ -137,7 +130,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return new SQLCondition("SC_YERI", SQLOperator.Equals, "C");
+                return new SQLCondition("SC_YERI", SQLOperator.Equal, "C");
             }
         }
     }
@@ -148,7 +141,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return new SQLCondition("SC_YERI", SQLOperator.Equals, "T");
+                return new SQLCondition("SC_YERI", SQLOperator.Equal, "T");
             }
         }
     }
@@ -159,7 +152,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
         {
             get
             {
-                return new SQLCondition("SC_YERI", SQLOperator.Equals, "E");
+                return new SQLCondition("SC_YERI", SQLOperator.Equal, "E");
             }
         }
     }

@@ -72,7 +72,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
                 // Filters name the raw SC_ database columns, not the NECOPOPS property names used
                 // for grid columns.
                 var andFilters = new SQLAndGroup();
-                andFilters.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equals, 'C'));
+                andFilters.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equal, 'C'));
                 // With SC_YERI 'C', only rows whose SC_SONDUR is 'B' or 'P' are listed.
                 andFilters.Filters.Add(new SQLInCondition("SC_SONDUR", "B", "P"));
 
@@ -117,7 +117,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
             get
             {
                 var andFilters = new SQLAndGroup();
-                andFilters.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equals, "P"));
+                andFilters.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equal, "P"));
                 // Of the three filtered lookups, only this one adds 'I' to the 'B','P' status set.
                 andFilters.Filters.Add(new SQLInCondition("SC_SONDUR", 'B', 'P', 'I'));
 

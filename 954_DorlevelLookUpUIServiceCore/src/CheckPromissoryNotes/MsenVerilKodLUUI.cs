@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Dorlevel.Core.UI;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Core.Design.POPS;
 using Dorlevel.Database.SQLQuery;
 
 namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes

@@ -8,7 +8,7 @@ namespace Dorlevel.LookUpUIService.Core.CheckPromissoryNotes
     /// Abstract base; the constraint lets any UIBordroMasPOPS subtype reuse this caption, these
     /// columns and this sort.
     /// </summary>
-    public abstract class ReceivedSlipLUUI<gtPOPS> : Common.LookupUI<gtPOPS> where gtPOPS : UIBordroMasPOPS
+    public abstract class ReceivedSlipLUUI<gtPOPS> : LookUpUIService.Common.LookupUI<gtPOPS> where gtPOPS : UIBordroMasPOPS
     {
         public override LanguageResource GetCaption()
         {

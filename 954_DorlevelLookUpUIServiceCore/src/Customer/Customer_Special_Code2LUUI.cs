@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dorlevel.Common.POPS.Core.General;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.LookUpUIService.Common;

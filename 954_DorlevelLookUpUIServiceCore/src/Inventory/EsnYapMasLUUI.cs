@@ -44,7 +44,7 @@ namespace Dorlevel.LookUpUIService.Core.Inventory
             {
                 // Lists only rows whose YPLNDRSTOKKOD equals the empty string; each read builds a
                 // new condition.
-                return new SQLCondition("YPLNDRSTOKKOD", SQLOperator.EqualTo, string.Empty);
+                return new SQLCondition("YPLNDRSTOKKOD", SQLOperator.Equal, string.Empty);
             }
         }
     }

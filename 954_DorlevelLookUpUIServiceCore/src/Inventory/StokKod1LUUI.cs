@@ -1,6 +1,5 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.UI.Service.Contracts;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;

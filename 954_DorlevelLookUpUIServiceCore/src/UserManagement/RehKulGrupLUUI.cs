@@ -7,7 +7,6 @@ using Dorlevel.POPS;
 using Dorlevel.POPS.Core.Design;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Core.Design.POPS;
 
 namespace Dorlevel.LookUpUIService.Core.UserManagement
 {
@@ -45,7 +44,7 @@ namespace Dorlevel.LookUpUIService.Core.UserManagement
                 // is read again on each get, so it follows the current logon.
                 SQLAndGroup andFilter = new SQLAndGroup();
                 // Convert.ToInt16 throws when the segment value lies outside the Int16 range.
-                andFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.EqualTo, Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue)));
+                andFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.Equal, Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue)));
                 return andFilter;
             }
         }

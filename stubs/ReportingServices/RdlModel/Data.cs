@@ -79,5 +79,11 @@ namespace Microsoft.ReportingServices.Design.RdlModel
     public class ReportParameters : ArrayList
     {
         public enum DataType { Boolean, DateTime, Integer, Float, String }
+
+        public new ReportParameter this[int index]
+        {
+            get { return (ReportParameter)base[index]; }
+            set { base[index] = value; }
+        }
     }
 }

@@ -30,6 +30,19 @@ namespace Microsoft.ReportingServices.Design.RdlModel
 
         public double Value { get { return fValue; } }
 
+        /// <summary>Sum of two sizes, in the left one's unit (an unset side adds nothing).</summary>
+        public static Unit operator +(Unit a, Unit b)
+        {
+            if (!b.fAssigned) return a;
+            if (!a.fAssigned) return b;
+            return new Unit(a.fValue + b.InPoints() / new Unit(1, a.fType).InPoints(), a.fType);
+        }
+
+        private double InPoints()
+        {
+            return fType == UnitType.Cm ? fValue * 72 / 2.54 : fType == UnitType.Inch ? fValue * 72 : fValue;
+        }
+
         public override string ToString()
         {
             if (!fAssigned)

@@ -1,6 +1,5 @@
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common.ReportModule;

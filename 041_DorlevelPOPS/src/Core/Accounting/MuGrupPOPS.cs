@@ -1,9 +1,7 @@
 using System;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.Core.UI.Validation;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Accounting;
 using Dorlevel.Core;
 
 namespace Dorlevel.POPS.Core.Accounting
@@ -20,7 +18,7 @@ namespace Dorlevel.POPS.Core.Accounting
             NECOPOPForDAL GroupCode = new NECOPOPForDAL();
             GroupCode.LanguageResource = new LanguageResource(12, 537);
             // The lookup takes the group code and also reads the group name column.
-            GroupCode.LookUps.Add(new POPForLookUp(Catalog.Catalogs.LookUp.Core.Accounting.ACCOUNT_GROUP_CODE.CODE, "GRUP_KOD", "GRUP_ISIM"));
+            GroupCode.LookUps.Add(new POPForLookUp(Catalog.Catalogs.LookUp.Core.Accounting.ACCOUNT_GROUP_CODE, "GRUP_KOD", "GRUP_ISIM"));
             this.Add("GroupCode", GroupCode);
 
             NECOPOPForDAL GroupName = new NECOPOPForDAL();

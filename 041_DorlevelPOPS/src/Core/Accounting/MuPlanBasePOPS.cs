@@ -1,12 +1,10 @@
 using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Core.App;
-using Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.Common;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Packages;
 using Dorlevel.Framework.Common.User.UI;
-using Dorlevel.Web.Mine;
 
 namespace Dorlevel.POPS.Core.Accounting
 {
@@ -75,7 +73,7 @@ namespace Dorlevel.POPS.Core.Accounting
             internalExcludedBranchDef.IsDynamicComponent = true;
             // Display is tied to the VersionA package render rule. The same rule marks the FX type
             // and calculate type fields below.
-            internalExcludedBranchDef.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            internalExcludedBranchDef.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("InternalExcludedBranchDef", internalExcludedBranchDef);
 
             NECOPOPForDAL fxType = new NECOPOPForDAL();
@@ -86,13 +84,13 @@ namespace Dorlevel.POPS.Core.Accounting
             // The FX type has a code check but no required check.
             fxType.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(fxType.CodeID), "AccountRegistration"));
             fxType.IsDynamicComponent = true;
-            fxType.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            fxType.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("FXType", fxType);
 
             NECOPOPForDAL internalCalculateType = new NECOPOPForDAL();
             internalCalculateType.LanguageResource = new LanguageResource((int)LanguageMode.Group_Account, (int)WebResources.Calculate_Type);
             internalCalculateType.IsDynamicComponent = true;
-            internalCalculateType.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            internalCalculateType.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("InternalCalculateType", internalCalculateType);
         }
 
@@ -121,13 +119,13 @@ namespace Dorlevel.POPS.Core.Accounting
             NECOPOPForDAL reservedChar5 = new NECOPOPForDAL();
             reservedChar5.LanguageResource = new LanguageResource((int)LanguageMode.Group_Account, (int)WebResources.Character5);
             reservedChar5.IsDynamicComponent = true;
-            reservedChar5.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            reservedChar5.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ReservedChar5", reservedChar5);
 
             NECOPOPForDAL reservedChar6 = new NECOPOPForDAL();
             reservedChar6.LanguageResource = new LanguageResource((int)LanguageMode.Group_Account, (int)WebResources.Character6);
             reservedChar6.IsDynamicComponent = true;
-            reservedChar6.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            reservedChar6.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ReservedChar6", reservedChar6);
 
             NECOPOPForDAL infDifferenceAccountCode = new NECOPOPForDAL();
@@ -138,14 +136,14 @@ namespace Dorlevel.POPS.Core.Accounting
             infDifferenceAccountCode.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACCOUNT_CODE, "HESAP_KODU", "HS_ADI"));
             infDifferenceAccountCode.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(infDifferenceAccountCode.CodeID), "AccountRegistration"));
             infDifferenceAccountCode.IsDynamicComponent = true;
-            infDifferenceAccountCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            infDifferenceAccountCode.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("InfDifferenceAccountCode", infDifferenceAccountCode);
 
             // No label resource is set on this field. It only carries the dynamic flag and the
             // VersionA render rule.
             NECOPOPForDAL entityBranchAvailability = new NECOPOPForDAL();
             entityBranchAvailability.IsDynamicComponent = true;
-            entityBranchAvailability.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.VersionA)));
+            entityBranchAvailability.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("EntityBranchAvailability", entityBranchAvailability);
         }
 	}

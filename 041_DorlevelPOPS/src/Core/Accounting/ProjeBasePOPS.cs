@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Core;
 

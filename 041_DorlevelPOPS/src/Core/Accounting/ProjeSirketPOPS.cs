@@ -1,7 +1,7 @@
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Core.UI;
-using Dorlevel.Framework.Common.User.UI;
 using Dorlevel.Core.Common;
+using Dorlevel.Framework.Common.User.UI;
 using Dorlevel.Core;
 
 

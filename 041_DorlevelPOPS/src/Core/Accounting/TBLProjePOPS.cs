@@ -3,7 +3,7 @@ namespace Dorlevel.POPS.Core.Accounting {
 	using DAL.Core.Accounting;
     using Dorlevel.Catalog;
     using Dorlevel.Data;
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
 
 	/// <summary>
 	/// Binds the ProjeBasePOPS fields to TBLProjeDAL and adds none of its own.

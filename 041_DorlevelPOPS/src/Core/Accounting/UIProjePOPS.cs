@@ -1,6 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
 
 namespace Dorlevel.POPS.Core.Accounting

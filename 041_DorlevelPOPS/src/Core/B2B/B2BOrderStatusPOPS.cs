@@ -1,18 +1,15 @@
 using System;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Accessor;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.DAL.Core.Basket;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.Data;
 using Dorlevel.Database.DAL;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.UI;
 
 namespace Dorlevel.POPS.Core.B2B
 {
@@ -61,7 +58,7 @@ namespace Dorlevel.POPS.Core.B2B
             //############### SİPARİŞ TARİHİ ###############
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(1, 503);
-            control.DateFormat = DateTimeFormat.DateOnly;
+            control.DateFormat = DateTimeFormat.Date;
             Add("OrderDate", control);
 
             //############### ONAY TARİHİ ###############
@@ -74,7 +71,7 @@ namespace Dorlevel.POPS.Core.B2B
             //############### İSTENEN TESLİM TARİHİ ###############
             control = new NECOPOPForDAL();
             control.LanguageResource = new LanguageResource(1, 519);
-            control.DateFormat = DateTimeFormat.DateOnly;
+            control.DateFormat = DateTimeFormat.Date;
             Add("PreferredDeliveryDate", control);
 
             //############### TESLİM KOŞULU ###############

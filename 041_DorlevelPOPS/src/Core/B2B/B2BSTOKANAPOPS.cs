@@ -1,9 +1,7 @@
 using System;
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.Core.UI.Validation;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.B2B;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.B2B;
 using Dorlevel.Core;
 
 namespace Dorlevel.POPS.Core.B2B
@@ -22,10 +20,10 @@ namespace Dorlevel.POPS.Core.B2B
             // Clearing first leaves CODE with only the B2B item lookup. Without it, the base
             // lookups would stay next to the new one.
             this["CODE"].LookUps.Clear();
-            this["CODE"].LookUps.Add(new POPForLookUp(B2B_ITEM_CODE.CODE, "STOK_KODU"));
+            this["CODE"].LookUps.Add(new POPForLookUp(B2B_ITEM_CODE, "STOK_KODU"));
 
             // NAME is not cleared, so it keeps its base lookups and gains this one.
-            this["NAME"].LookUps.Add(new POPForLookUp(B2B_ITEM_CODE.CODE, "STOK_ADI"));
+            this["NAME"].LookUps.Add(new POPForLookUp(B2B_ITEM_CODE, "STOK_ADI"));
 
             // Caption-only description fields. None has a lookup, required check or length limit.
             this.Add("GroupDesc", new NECOPOPForDAL { LanguageResource = new LanguageResource(4, 1964) });

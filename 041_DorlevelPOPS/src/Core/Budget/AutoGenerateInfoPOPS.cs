@@ -1,8 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Core.UI.Validation;
 using Dorlevel.Core;
-using Dorlevel.Core.Budget;
 
 namespace Dorlevel.POPS.Core.Budget
 {

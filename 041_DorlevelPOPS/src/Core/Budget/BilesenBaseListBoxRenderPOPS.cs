@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.Budget
 {

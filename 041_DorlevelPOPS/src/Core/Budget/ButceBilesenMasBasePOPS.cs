@@ -8,7 +8,7 @@ using LookUpAccounting = Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
 using LookUpCommon = Dorlevel.Catalog.Catalogs.LookUp.Common;
 using CodeBudget = Dorlevel.Catalog.Catalogs.Code.Core.Budget;
 using CodeAccount = Dorlevel.Catalog.Catalogs.Code.Core.Account;
-using Dorlevel.Core.LanguageResource;
+using NecLangRes = Dorlevel.Core.LanguageResource;
 using Dorlevel.Data;
 namespace Dorlevel.POPS.Core.Budget
 {
@@ -218,7 +218,7 @@ namespace Dorlevel.POPS.Core.Budget
                 LanguageResource = new NecLangRes(45
                     , 608
                     ),
-                NDSType = NDSType.Rate,
+                NDSType = NDSType.Ratio,
                 MaxLength = 2,
             });
             #endregion

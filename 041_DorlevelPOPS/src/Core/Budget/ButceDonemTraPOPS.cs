@@ -1,6 +1,5 @@
 using System.Web;
 using Dorlevel.Core.UI;
-using NS.CC.Core.Catalog;
 using Dorlevel.DAL.Core.Budget;
 namespace Dorlevel.POPS.Core.Budget
 {

@@ -3,7 +3,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Core.LanguageResource;
+using NecLangRes = Dorlevel.Core.LanguageResource;
 using LookUpBudget = Dorlevel.Catalog.Catalogs.LookUp.Core.Budget;
 
 namespace Dorlevel.POPS.Core.Budget
@@ -15,6 +15,23 @@ namespace Dorlevel.POPS.Core.Budget
     public abstract class ButceMasBasePOPS : NECOPOPS
     {
         public ButceMasBasePOPS(Type BudgetMasDALType) : base(BudgetMasDALType) { }
+
+        /// <summary>
+        /// The budget code field, which the budget grids show first.
+        /// </summary>
+        public NECOPOP BudgetCompntCode
+        {
+            get { return this["BudgetCode"]; }
+        }
+
+        /// <summary>
+        /// The budget name field, which the budget grids show beside the code.
+        /// </summary>
+        public NECOPOP BudgetCompntDesc
+        {
+            get { return this["BudgetName"]; }
+        }
+
         protected override void DoInit()
         {
             #region IncKeyNo

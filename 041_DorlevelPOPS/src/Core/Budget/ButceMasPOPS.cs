@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using Dorlevel.Core.UI;
-using NS.CC.Core.Catalog;
 using Dorlevel.DAL.Core.Budget;
 namespace Dorlevel.POPS.Core.Budget
 {

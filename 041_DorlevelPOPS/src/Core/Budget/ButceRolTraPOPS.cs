@@ -1,14 +1,9 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Common;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Core.App;
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Framework.Core.WebApp.Common;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database.DAL;
-using Dorlevel.Web.Mine;
-using Dorlevel.Client.WEB.UI.CommandProcess;
 
 namespace Dorlevel.POPS.Core.Budget
 {

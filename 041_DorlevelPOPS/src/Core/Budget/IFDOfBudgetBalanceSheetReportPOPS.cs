@@ -1,4 +1,3 @@
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Entity;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Budget;

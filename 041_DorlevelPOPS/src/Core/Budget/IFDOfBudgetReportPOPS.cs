@@ -1,21 +1,10 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.POP;
-using Dorlevel.Core.UI.Attributes;
-using Dorlevel.Core.BusinessRules;
-using Dorlevel.Core.BusinessRules.Attributes;
-using Dorlevel.Core.Base;
-using Dorlevel.Core.UI.Response;
-using Dorlevel.Core.Interfaces;
-using Dorlevel.Core.Interfaces.POP;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.Data;
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel;
 using Dorlevel.Data;
-using Dorlevel.Data.Element;
-using Dorlevel.Data.Element.Interfaces;
-using Dorlevel.Core.Exceptions;
 
 
 namespace Dorlevel.POPS.Core.Budget
@@ -85,7 +74,7 @@ namespace Dorlevel.POPS.Core.Budget
             NECOPOPForDAL PrintRatioPOP = new NECOPOPForDAL();
             PrintRatioPOP.LanguageResource = new LanguageResource(45, 594); //Hane Sayısı	PrintRatio
             // Gives the print ratio field the amount input mask.
-            PrintRatioPOP.NDSType = NDSType.AmountMask;
+            PrintRatioPOP.NDSType = NDSType.Amount;
             this.Add("PrintRatio", PrintRatioPOP);
 
         }

@@ -3,7 +3,7 @@ using Dorlevel.DAL.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.LanguageResource;
+using NecLangRes = Dorlevel.Core.LanguageResource;
 using LookUpBudget = Dorlevel.Catalog.Catalogs.LookUp.Core.Budget;
 using CodeBudget = Dorlevel.Catalog.Catalogs.Code.Core.Budget;
 namespace Dorlevel.POPS.Core.Budget

@@ -2,7 +2,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Budget;
-using Dorlevel.Core.LanguageResource;
+using NecLangRes = Dorlevel.Core.LanguageResource;
 using LookUpCommon = Dorlevel.Catalog.Catalogs.LookUp.Common;
 
 namespace Dorlevel.POPS.Core.Budget

@@ -3,8 +3,9 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Enums;
+using Dorlevel.Core;
 using System.Linq.Expressions;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Budget;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Budget;
 
 /// <summary>
 /// TBLButceOdePlanMas POPS

@@ -2,13 +2,11 @@ using System;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
-using Dorlevel.Core.App;
-using Dorlevel.Framework.Common.User.UI;
 using Dorlevel.Core.Common;
+using Dorlevel.Framework.Common.User.UI;
 using Dorlevel.Packages;
-using Dorlevel.Web.Mine;
 
 namespace Dorlevel.POPS.Core.Budget 
 {
@@ -39,7 +37,7 @@ namespace Dorlevel.POPS.Core.Budget
 			NECOPOPForDAL revolTaxValue = new NECOPOPForDAL();
 			// This value is typed as a rate, while the account and interest rates further down are
 			// typed as weights.
-			revolTaxValue.NDSType = NDSType.Rate;
+			revolTaxValue.NDSType = NDSType.Ratio;
 			revolTaxValue.LanguageResource = new LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Budget, (int)WebResources.Revolve_Tax_Value);
 			this.Add("RevolvingTaxValue", revolTaxValue);
 
@@ -72,7 +70,7 @@ namespace Dorlevel.POPS.Core.Budget
 			this.Add("DebitTaxAccCode", debitTaxAccCode);
 
 			NECOPOPForDAL debitTaxAccRate = new NECOPOPForDAL();
-			debitTaxAccRate.NDSType = NDSType.Weight;
+			debitTaxAccRate.NDSType = NDSType.Quantity;
 			debitTaxAccRate.LanguageResource = new LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Budget, (int)WebResources.Revolve_Tax_Debit_Account_Rate);
 			this.Add("DebitTaxAccRate", debitTaxAccRate);
 
@@ -84,7 +82,7 @@ namespace Dorlevel.POPS.Core.Budget
 			this.Add("CreditTaxAccCode", creditTaxAccCode);
 
 			NECOPOPForDAL creditTaxAccRate = new NECOPOPForDAL();
-			creditTaxAccRate.NDSType = NDSType.Weight;
+			creditTaxAccRate.NDSType = NDSType.Quantity;
 			creditTaxAccRate.LanguageResource = new LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Budget, (int)WebResources.Revolve_Tax_Credit_Account_Rate);
 			this.Add("CreditTaxAccRate", creditTaxAccRate);
 
@@ -105,12 +103,12 @@ namespace Dorlevel.POPS.Core.Budget
 			this.Add("CreditPaymentPlanCode", creditPaymentPlanCode);
 
             NECOPOPForDAL repoInterestRate = new NECOPOPForDAL();
-            repoInterestRate.NDSType = NDSType.Weight;
+            repoInterestRate.NDSType = NDSType.Quantity;
             repoInterestRate.LanguageResource = new LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Budget, (int)WebResources.Repo_Interest_Rate);
             this.Add("RepoInterestRate", repoInterestRate);
 
             NECOPOPForDAL creditInterestRate = new NECOPOPForDAL();
-            creditInterestRate.NDSType = NDSType.Weight;
+            creditInterestRate.NDSType = NDSType.Quantity;
             // The CreditInterestRate key is shown with the reverse repo interest rate label.
             creditInterestRate.LanguageResource = new LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Budget, (int)WebResources.Reverse_Repo_Interest_Rate);
             this.Add("CreditInterestRate", creditInterestRate);

@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Budget;
@@ -22,7 +22,7 @@ namespace Dorlevel.POPS.Core.Budget
             control.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // The currency type is picked from the KUR_LU list, bound through its SIRA and ISIM
             // columns.
-            control.LookUps.Add(new POPForLookUp(KUR_LU.GetInstance, "SIRA", "ISIM"));
+            control.LookUps.Add(new POPForLookUp(KUR_LU, "SIRA", "ISIM"));
             Add("FXType", control);
             #endregion
             #region TermId
@@ -33,7 +33,7 @@ namespace Dorlevel.POPS.Core.Budget
             control = new NECOPOPForDAL();
             control.LanguageResource = NewCommonLangRes(207);
             control.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
-            control.NDSType = NDSType.Rate;
+            control.NDSType = NDSType.Ratio;
             Add("ExchangeRate", control);
             #endregion
         }

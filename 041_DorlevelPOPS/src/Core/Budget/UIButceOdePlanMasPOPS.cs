@@ -2,6 +2,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Enums;
+using Dorlevel.Core;
 
 namespace Dorlevel.POPS.Core.Budget
 {

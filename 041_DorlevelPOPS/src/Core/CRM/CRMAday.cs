@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Utility;
 
 namespace Dorlevel.POPS.Core.CRM
 {

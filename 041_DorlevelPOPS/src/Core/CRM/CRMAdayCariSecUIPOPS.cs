@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Dorlevel.Utility;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;

@@ -1,6 +1,5 @@
 using System;
 
-using Dorlevel.Core.Security;
 
 using Dorlevel;
 using Dorlevel.Core;
@@ -9,14 +8,13 @@ using Dorlevel.Data;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.Code.Common;
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Security;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.Code.Common;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
 
 namespace Dorlevel.POPS.Core.CRM 
 {
@@ -48,7 +46,7 @@ namespace Dorlevel.POPS.Core.CRM
 			// below. The casts throw InvalidCastException unless NECOPOPForDAL derives from
 			// NECOPOPForInput.
 			item0.LanguageResource = new LanguageResource(42, 1231);
-			item0.LookUps.Add(new POPForLookUp(CRM_INVENTORY_MASTER.NAME, "STOK_KODU", "STOK_ADI"));
+			item0.LookUps.Add(new POPForLookUp(CRM_INVENTORY_MASTER, "STOK_KODU", "STOK_ADI"));
             // OrderIndex leaves gaps that the UI subclass fills. The full order is Order 1,
             // Item_Code 10, ItemName 20, UnitOfMeasureName 25, Conversion 30, UnitOfMeasure 35,
             // Quantity 40, FxType 50, FxName 55, FxPrice 60, Price 70, CalculatedAmount 80,
@@ -69,7 +67,7 @@ namespace Dorlevel.POPS.Core.CRM
 			//Fiyat
 			item0 = new NECOPOPForDAL(); 
 			item0.LanguageResource = new LanguageResource(42, 37);   
-            item0.NDSType = NDSType.Money;
+            item0.NDSType = NDSType.Amount;
             item0.OrderIndex = 70;
 			Add("Price", item0);
 			
@@ -82,7 +80,7 @@ namespace Dorlevel.POPS.Core.CRM
 			//Proje Kodu
 			item0 = new NECOPOPForDAL();
 			item0.LanguageResource = new LanguageResource(42, 384);
-			item0.LookUps.Add(new POPForLookUp(ACC_PROJECT_CODE.NAME, "PROJE_KODU", "PROJE_ACIKLAMA"));
+			item0.LookUps.Add(new POPForLookUp(ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
             ((NECOPOPForInput)item0).MaxLength = 15;  
 			((NECOPOPForInput)item0).ValidationList.Add(new POPValidationData(new POPRequiredValidation(),"CandOppInventoryVal"));
 			item0.OrderIndex = 90;
@@ -93,23 +91,23 @@ namespace Dorlevel.POPS.Core.CRM
 			item0.LanguageResource = new LanguageResource(42, 296);
 			// FxType is checked against the FXTYPE_VALIDATION code list and also offers the KUR_LU
 			// lookup.
-			item0.CodeID = FXTYPE_VALIDATION.NAME;
-			((NECOPOPForInput)item0).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(FXTYPE_VALIDATION.NAME)));			
-			item0.LookUps.Add(new POPForLookUp(KUR_LU.NAME, "SIRA", "ISIM"));
+			item0.CodeID = FXTYPE_VALIDATION;
+			((NECOPOPForInput)item0).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(FXTYPE_VALIDATION)));			
+			item0.LookUps.Add(new POPForLookUp(KUR_LU, "SIRA", "ISIM"));
 			item0.OrderIndex = 50;
 			Add("FxType", item0);
 			
 			//Fiyat
 			item0 = new NECOPOPForDAL(); 
 			item0.LanguageResource = new LanguageResource(42, 1363);   
-            item0.NDSType = NDSType.Money;
+            item0.NDSType = NDSType.Amount;
             item0.OrderIndex = 60;
 			Add("FxPrice", item0);
 			
 			//Dönüşüm Kodu
 			item0 = new NECOPOPForDAL(); 
 			item0.LanguageResource = new LanguageResource(42, 1331);   
-            item0.NDSType = NDSType.Factor;
+            item0.NDSType = NDSType.Ratio;
             item0.OrderIndex = 30;
             ((NECOPOPForInput)item0).Decimal = 14;
 			Add("Conversion", item0);

@@ -1,12 +1,11 @@
 using System;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Framework.Common.User.UI;
 using Dorlevel.Core.Common;
-using Dorlevel.Core.App;
 
 namespace Dorlevel.POPS.Core.CRM
 {

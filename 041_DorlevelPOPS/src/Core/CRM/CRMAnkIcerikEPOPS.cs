@@ -1,18 +1,5 @@
-using Dorlevel.Catalog.Catalogs.Code.Core.FOA;
 using Dorlevel.Core;
-using Dorlevel.Core.Common.Constant.Helper;
-using Dorlevel.Core.Common.Constant.Presentation;
-using Dorlevel.Core.Labels;
-using Dorlevel.Core.Labels.LabelManagement;
-using Dorlevel.Core.Labels.LabelPOPManagement;
-using Dorlevel.Core.Labels.LabelReportManagement;
-using Dorlevel.Core.Labels.LabelRuleManagement;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Enum;
-using Dorlevel.Core.UI.Helper;
-using Dorlevel.Core.UI.Helper.Config.POP;
-using Dorlevel.Core.UI.Renders;
-using Dorlevel.Core.UI.Validation;
 using Dorlevel.DAL.Core.CRM;
 
 namespace Dorlevel.POPS.Core.CRM

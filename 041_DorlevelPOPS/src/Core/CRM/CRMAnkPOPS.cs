@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.CRM;
 namespace Dorlevel.POPS.Core.CRM
 {
@@ -73,55 +73,43 @@ namespace Dorlevel.POPS.Core.CRM
 
             #region Rezerve Alanlar
 
-            //Serbest Metin 1
-            NECOPCol = new NECOPOPForDAL()
-            {
-                LanguageResource = new LanguageResource(42, 0),
-            };
-            // Reserved fields have no lookups or checks and carry label id 0.
-            this.Add("ReservedString1", NECOPCol);
-
-            //Serbest Metin 2
-            NECOPCol = new NECOPOPForDAL()
-            {
-                LanguageResource = new LanguageResource(42, 0),
-            };
-            this.Add("ReservedString2", NECOPCol);
+            // Reserved fields have no lookups or checks and carry label id 0. They are the C_, I_, F_ and
+            // D_YEDEK columns of CRMANKDAL, which has no free-text reserve column.
 
             //Serbest Sayý 1
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedDouble1", NECOPCol);
+            this.Add("F_YEDEK1", NECOPCol);
 
             //Serbest Sayý 2
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedDouble2", NECOPCol);
+            this.Add("F_YEDEK2", NECOPCol);
 
             //Karakter Alanlarý 1
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedChar1", NECOPCol);
+            this.Add("C_YEDEK1", NECOPCol);
 
             //Karakter Alanlarý 2
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedChar2", NECOPCol);
+            this.Add("C_YEDEK2", NECOPCol);
 
             //Tam Sayý 1
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedInt1", NECOPCol);
+            this.Add("I_YEDEK1", NECOPCol);
 
             //Tam Sayý 2
             NECOPCol = new NECOPOPForDAL()
@@ -129,21 +117,21 @@ namespace Dorlevel.POPS.Core.CRM
                 LanguageResource = new LanguageResource(42, 1158),
             };
             // This is the only reserved field here with a non-zero label id.
-            this.Add("ReservedInt2", NECOPCol);
+            this.Add("I_YEDEK2", NECOPCol);
 
             //Ý.Tarih Alanlarý 1
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedDateTime1", NECOPCol);
+            this.Add("D_YEDEK1", NECOPCol);
 
             //Ý.Tarih Alanlarý 2
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 0),
             };
-            this.Add("ReservedDateTime2", NECOPCol);
+            this.Add("D_YEDEK2", NECOPCol);
 
             #endregion
         }
@@ -252,7 +240,7 @@ namespace Dorlevel.POPS.Core.CRM
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 1153),
-                NDSType = Data.NDSType.Decimal
+                NDSType = Data.NDSType.Amount
             };
             // Weight is the only decimal-typed entry in this set; the rest keep the default type.
             this.Add("Weight", NECOPCol);

@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.POPS.Core.CRM
@@ -38,14 +38,14 @@ namespace Dorlevel.POPS.Core.CRM
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42,152);
-			// Both survey dates use the same SQL Server date string format, so they stay
+			// Both survey dates use the same date-only format, so they stay
 			// comparable.
-			pop.DateFormat = DateTimeFormat.SQLServerDateString;
+			pop.DateFormat = DateTimeFormat.Date;
 			this.Add("BeginDate", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42,153);
-			pop.DateFormat = DateTimeFormat.SQLServerDateString;
+			pop.DateFormat = DateTimeFormat.Date;
 			this.Add("EndDate", pop);
 
 			pop = new NECOPOPForDAL();
@@ -73,12 +73,12 @@ namespace Dorlevel.POPS.Core.CRM
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42,1175);
-			// EnetsisUsage and EnetsisUsageAsBool share one caption resource.
+			// EnetsisUsage and EDorlevelUsageAsBool share one caption resource.
 			this.Add("EnetsisUsage", pop);
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42,1175);
-			this.Add("EnetsisUsageAsBool", pop);
+			this.Add("EDorlevelUsageAsBool", pop);
 
 
 

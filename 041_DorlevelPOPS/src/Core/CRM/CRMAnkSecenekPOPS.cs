@@ -2,28 +2,15 @@ using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.NTF;
-using Dorlevel.DAL.Core.SLS;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.Core.App;
 using Dorlevel.Core.Common;
-using Dorlevel.Data.RightSys;
-using Dorlevel.DAL.Core.Account;
-using Dorlevel.Core.Sys;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Core.Web;
-using Dorlevel.Client.WEB.UI.CommandProcess;
-using Dorlevel.Core.OS;
-using Dorlevel.Core.Patterns.Observer;
-using Dorlevel.Framework.Core.WebApp.Common;
-using Dorlevel.MSS;
-using Dorlevel.Web.Mine;
 using Dorlevel.Framework.Common.User.UI;
 using Dorlevel.Packages;
-using Dorlevel.Framework.Core.WebApp.MasterDetail;
 
 namespace Dorlevel.POPS.Core.CRM
 {
@@ -56,7 +43,7 @@ namespace Dorlevel.POPS.Core.CRM
             NECOPOPForDAL weight = new NECOPOPForDAL();
             weight.LanguageResource = new LanguageResource((int)LanguageMode.Group_CRM, (int)Framework.Common.User.UI.WebResources.Answer_Weight);
             // The score is typed as an integer and has no required check in this set.
-            weight.NDSType = NDSType.Integer;
+            weight.NDSType = NDSType.None;
             this.Add("Weight", weight);
         }
 	}

@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.CRM;
 namespace Dorlevel.POPS.Core.CRM
 {
@@ -162,7 +162,7 @@ namespace Dorlevel.POPS.Core.CRM
             {
                 LanguageResource = new LanguageResource(42, 1)
             };
-            // The keys here are ReservedDate1/2, not ReservedDateTime1/2 as in CRMAnkPOPS.
+            // The keys here are ReservedDate1/2, not D_YEDEK1/2 as in CRMAnkPOPS.
             this.Add("ReservedDate1", NECOPCol);
 
             //Ý.Tarih Alanlarý 2
@@ -261,7 +261,7 @@ namespace Dorlevel.POPS.Core.CRM
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 2554),
-                NDSType = Data.NDSType.Decimal
+                NDSType = Data.NDSType.Amount
             };
             // Both grades are decimal typed.
             this.Add("SurveyGrade", NECOPCol);
@@ -270,7 +270,7 @@ namespace Dorlevel.POPS.Core.CRM
             NECOPCol = new NECOPOPForDAL()
             {
                 LanguageResource = new LanguageResource(42, 2556),
-                NDSType = Data.NDSType.Decimal
+                NDSType = Data.NDSType.Amount
             };
             // The key is spelled ParticipiantGrade, and lookups by name must use that spelling.
             this.Add("ParticipiantGrade", NECOPCol);

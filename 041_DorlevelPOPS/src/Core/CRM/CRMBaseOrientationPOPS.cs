@@ -17,6 +17,14 @@ public class CRMBaseOrientationPOPS : NECOPOPS
     {
 
     }
+
+    /// <summary>
+    /// For a screen whose input data extends IDOfCRMLeadOppOrientation with its own fields.
+    /// </summary>
+    protected CRMBaseOrientationPOPS(System.Type persistObjectType) :
+        base(persistObjectType)
+    {
+    }
     /// <summary>
     /// POP'ların arayüzde nasıl görüntüleneceği belirlenir. 
     /// DoInit fonksiyonu override edilmek sureti ile DomainObjectProperty'lere 

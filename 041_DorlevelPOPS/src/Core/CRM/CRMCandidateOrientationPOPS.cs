@@ -1,38 +1,18 @@
-using Dorlevel.Core.LanguageDictionary;
-using Dorlevel.Core.Resources.Script;
-using Dorlevel.Core.Settings;
-using Dorlevel.Dal;
-using Dorlevel.Dal.Settings;
-using Dorlevel.Dal.Settings.TableSettings;
-using Dorlevel.POPS.Core.Sys;
-using Dorlevel.POPS.Settings;
 using Dorlevel.Workflow;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Resources.Message;
-using Dorlevel.Core.UI.Interface;
-using Dorlevel.POPS.Core.SchemaSys;
-using Dorlevel.Core.CommonTypes;
-using Dorlevel.NEOFilter.Convert;
 using Dorlevel.Core;
-using Dorlevel.NECOCatalog.Common;
-using Dorlevel.NECOCatalog.Catalogs.Settings;
-using Dorlevel.POPS.Core.SchemaSys.DataSources;
-using Dorlevel.Core.Web.WebServices;
-using Dorlevel.Core.Resources.WebService;
-using Dorlevel.Core.UI.Designer;
-using Dorlevel.Core.LicenseProvider;
-using Dorlevel.Core.Encryption.Base;
-using TenantSettings = Dorlevel.POPS.Core.ClientSys.Tenant.TenantSettings;
-using Dorlevel.POPS.Core.CRM.Funnel;
-using Dorlevel.POPS.Core.CRM.CandOpp;
-using Dorlevel.POPS.Core.CRM.Opportunity;
-using Dorlevel.POPS.Core.CRM.Candidate;
 
 
 namespace Dorlevel.POPS.Core.CRM
 {
     public class CRMCandidateOrientationPOPS : CRMBaseOrientationPOPS
     {
+        // CandOppNewOwner is a field of the candidate screen's own input data.
+        public CRMCandidateOrientationPOPS()
+            : base(typeof(Dorlevel.DAL.Core.CRM.IDOfCRMCandOppOrientation))
+        {
+        }
+
         protected override void DoInit()
         {
             // Shared orientation setup runs first, so this override only adds the new-owner popup

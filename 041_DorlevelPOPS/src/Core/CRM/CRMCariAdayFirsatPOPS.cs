@@ -40,11 +40,11 @@ namespace Dorlevel.POPS.Core.CRM
             {
                 LanguageResource = new Dorlevel.Core.LanguageResource(42, 1892)
             });
-            // UBYTE limits Probability to 0 through 255.
+            // Probability is a whole number (NDSType.None).
             Add("Probability", new NECOPOPForDAL
             {
                 LanguageResource = new Dorlevel.Core.LanguageResource(42, 175),
-                NDSType = Dorlevel.Data.NDSType.UBYTE
+                NDSType = Dorlevel.Data.NDSType.None
             });
             Add("State", new NECOPOPForDAL
             {
@@ -61,7 +61,7 @@ namespace Dorlevel.POPS.Core.CRM
             Add("SalesValue", new NECOPOPForDAL
             {
                 LanguageResource = new Dorlevel.Core.LanguageResource(42, 263),
-                NDSType = Dorlevel.Data.NDSType.INT64
+                NDSType = Dorlevel.Data.NDSType.None
             });
             Add("CAUSEOFLOSSCODEDESC", new NECOPOPForDAL
             {

@@ -67,7 +67,7 @@ public class BaseCariEmailPOPS<gtDAL> : NECOPOPS
         base.Add("Task", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 655) });
 
         // CountryTelCode, CountryTel2Code and CountryDirectTelCode use the same COUNTRY_LU lookup,
-        // ULKETELKODU column, Char type and 5-character limit. Keep all three in step.
+        // ULKETELKODU column, NDSType.None and 5-character limit. Keep all three in step.
         base.Add("CountryTelCode", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(42, 1349),
@@ -75,7 +75,7 @@ public class BaseCariEmailPOPS<gtDAL> : NECOPOPS
             {
                 new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.COUNTRY_LU, "ULKETELKODU"),
             },
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 5
         });
 
@@ -84,21 +84,21 @@ public class BaseCariEmailPOPS<gtDAL> : NECOPOPS
         base.Add("Phone", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(1367),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 15
         });
 
         base.Add("PhoneExtention", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(42, 654),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 5
         });
 
         base.Add("GSMNo", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(42, 1237),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 20
         });
 
@@ -147,7 +147,7 @@ public class BaseCariEmailPOPS<gtDAL> : NECOPOPS
         base.Add("GSMNo2", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(42, 2007),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 20
         });
         base.Add("CountryTel2Code", new NECOPOPForDAL
@@ -157,21 +157,21 @@ public class BaseCariEmailPOPS<gtDAL> : NECOPOPS
             {
                 new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.COUNTRY_LU, "ULKETELKODU"),
             },
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 5
         });
 
         base.Add("Phone2", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(4348),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 15
         });
 
         base.Add("PhoneExtention2", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(4349),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 5
         });
 
@@ -182,14 +182,14 @@ public class BaseCariEmailPOPS<gtDAL> : NECOPOPS
             {
                 new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.COUNTRY_LU, "ULKETELKODU"),
             },
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 5
         });
 
         base.Add("DirectPhone", new NECOPOPForDAL
         {
             LanguageResource = new LanguageResource(4350),
-            NDSType = NDSType.Char,
+            NDSType = NDSType.None,
             MaxLength = 15
         });
         base.Add("PrivateEmail", new NECOPOPForDAL

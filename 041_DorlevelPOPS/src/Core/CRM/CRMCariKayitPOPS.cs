@@ -1,21 +1,12 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Common;
+using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Core.UI.Catalog.LookUp;
-using Dorlevel.POPS.Core.Common.Filter;
-using Dorlevel.POPS.LookUp.Critic;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Accounting;
-using Dorlevel.POPS.Common.Catalog;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.LookUp.Common.Standart;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Point;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Tax;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Project;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Branch;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Location;
 
 namespace Dorlevel.POPS.Core.CRM
 {

@@ -1,8 +1,7 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.LanguageResources;
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.Customer;

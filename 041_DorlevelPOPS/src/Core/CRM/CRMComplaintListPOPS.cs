@@ -18,13 +18,13 @@ namespace Dorlevel.POPS.Core.CRM
             // Complaint codes allow 35 characters, matching the complaint group code limit.
             this.Add("ComplaintCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 959),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 959),
                 MaxLength = 35,
             });
 
             this.Add("ComplaintCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 959),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 959),
                 MaxLength = 35,
             });
 
@@ -32,7 +32,7 @@ namespace Dorlevel.POPS.Core.CRM
             // customer CODE format rather than the account code format.
             this.Add("CustomerCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 973),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 973),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_KOD"),
@@ -43,7 +43,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("CustomerCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 973),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 973),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_KOD"),
@@ -55,51 +55,51 @@ namespace Dorlevel.POPS.Core.CRM
             // Option field carrying only a caption, with no bound pair.
             this.Add("ListOnlyOverdueComplaints", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2549),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2549),
             });
 
             // Need-to-close date bounds, caption only, like the other date pairs.
             this.Add("NeedToCloseDateLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1024),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1024),
             });
 
             this.Add("NeedToCloseDateUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1024),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1024),
             });
 
             // The print options below are individual fields with captions only. Each one is
             // registered under its own key.
             this.Add("PrintComplGroupDetails", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2545),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2545),
             });
 
             this.Add("PrintComplaintActivityDetails", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1109),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1109),
             });
 
             this.Add("PrintProjectCodeDetails", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2547),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2547),
             });
 
             this.Add("PrintStockTracingInfo", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2548),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2548),
             });
 
             this.Add("PrintComplaintDescription", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1020),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1020),
             });
 
             // Single grouping choice, caption only.
             this.Add("ComplaintListGroupBy", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1804),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1804),
             });
         }
     }

@@ -25,29 +25,29 @@ namespace Dorlevel.POPS.Core.CRM
             // offers a lookup.
             this.Add("ComplaintDateLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 960),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 960),
             });
 
             this.Add("ComplaintDateUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 960),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 960),
             });
 
             this.Add("StatusLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 151),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 151),
             });
 
             this.Add("StatusUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 151),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 151),
             });
 
             // Complaint group codes allow 35 characters. That is far longer than the 8-character
             // customer group codes, so the two cannot share settings.
             this.Add("ComplaintGroupCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1019),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1019),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.CRM.CRM_COMPLAINTGROUP, "GRUP_KOD"),
@@ -58,7 +58,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("ComplaintGroupCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 1019),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 1019),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.CRM.CRM_COMPLAINTGROUP, "GRUP_KOD"),
@@ -71,7 +71,7 @@ namespace Dorlevel.POPS.Core.CRM
             // while the caption comes from the CRM resources. Limited to 15 characters.
             this.Add("ProjectCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 384),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 384),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU"),
@@ -82,7 +82,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("ProjectCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 384),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 384),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU"),
@@ -94,30 +94,30 @@ namespace Dorlevel.POPS.Core.CRM
             // Closing date bounds, like the complaint date pair, carry only a caption.
             this.Add("ClosingDateLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 266),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 266),
             });
 
             this.Add("ClosingDateUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 266),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 266),
             });
 
             // Single field, not a bound pair.
             this.Add("ComplaintTracingType", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2393),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2393),
             });
 
             // Tracing code bounds have no lookup or length limit, unlike the group and project
             // code pairs.
             this.Add("TracingCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2394),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2394),
             });
 
             this.Add("TracingCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 2394),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 2394),
             });
         }
     }

@@ -24,7 +24,7 @@ namespace Dorlevel.POPS.Core.CRM
             // and are formatted as account codes with a limit of 15 characters.
             this.Add("AccountCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 256),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 256),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_KOD"),
@@ -35,7 +35,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("AccountCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 256),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 256),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_KOD"),
@@ -48,7 +48,7 @@ namespace Dorlevel.POPS.Core.CRM
             // no code formatting, only the 100-character limit.
             this.Add("AccountNameLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 445),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 445),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_ISIM"),
@@ -58,7 +58,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("AccountNameUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 445),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 445),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_ISIM"),
@@ -70,7 +70,7 @@ namespace Dorlevel.POPS.Core.CRM
             // characters. That is shorter than the account code's 15.
             this.Add("GroupCodeLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 446),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 446),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_GROUP_CODE, "GRUP_KOD"),
@@ -81,7 +81,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("GroupCodeUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 446),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 446),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_GROUP_CODE, "GRUP_KOD"),
@@ -94,7 +94,7 @@ namespace Dorlevel.POPS.Core.CRM
             // customer code formats and a 15-character limit.
             this.Add("ProvinceLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 456),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 456),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Common.SEHIR_SABIT_LU, "SEHIRKODU"),
@@ -105,7 +105,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("ProvinceUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 456),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 456),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Common.SEHIR_SABIT_LU, "SEHIRKODU"),
@@ -118,7 +118,7 @@ namespace Dorlevel.POPS.Core.CRM
             // format.
             this.Add("DistrictLowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 457),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 457),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Common.ILCE_SABIT_LU, "ILCEKODU"),
@@ -129,7 +129,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("DistrictUpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 457),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 457),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Common.ILCE_SABIT_LU, "ILCEKODU"),
@@ -143,7 +143,7 @@ namespace Dorlevel.POPS.Core.CRM
             // limit.
             this.Add("Code1LowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 447),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 447),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_1, "GRUP_KOD"),
@@ -154,7 +154,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("Code1UpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 447),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 447),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_1, "GRUP_KOD"),
@@ -166,7 +166,7 @@ namespace Dorlevel.POPS.Core.CRM
             // Same layout as Code1, with the CODE_2 lookup and format.
             this.Add("Code2LowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 448),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 448),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_2, "GRUP_KOD"),
@@ -177,7 +177,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("Code2UpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 448),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 448),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_2, "GRUP_KOD"),
@@ -189,7 +189,7 @@ namespace Dorlevel.POPS.Core.CRM
             // Same layout as Code1, with the CODE_3 lookup and format.
             this.Add("Code3LowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 449),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 449),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_3, "GRUP_KOD"),
@@ -200,7 +200,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("Code3UpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 449),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 449),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_3, "GRUP_KOD"),
@@ -212,7 +212,7 @@ namespace Dorlevel.POPS.Core.CRM
             // Same layout as Code1, with the CODE_4 lookup and format.
             this.Add("Code4LowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 450),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 450),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_4, "GRUP_KOD"),
@@ -223,7 +223,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("Code4UpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 450),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 450),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_4, "GRUP_KOD"),
@@ -235,7 +235,7 @@ namespace Dorlevel.POPS.Core.CRM
             // Same layout as Code1, with the CODE_5 lookup and format.
             this.Add("Code5LowerBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 451),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 451),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_5, "GRUP_KOD"),
@@ -246,7 +246,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             this.Add("Code5UpperBound", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 451),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 451),
                 LookUps = 
                 {
                     new POPForLookUp(Catalog.Catalogs.LookUp.Core.Customer.CUSTOMER_CUSTOMER_CODE_5, "GRUP_KOD"),

@@ -1,6 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Core;
 

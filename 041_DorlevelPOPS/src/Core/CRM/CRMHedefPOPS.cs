@@ -1,15 +1,13 @@
-using Dorlevel.Core.Security;
 
 using Dorlevel;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.Code.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Security;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.Code.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
 
 namespace Dorlevel.POPS.Core.CRM
 {

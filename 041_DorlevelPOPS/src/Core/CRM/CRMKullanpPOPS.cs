@@ -1,7 +1,7 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.CRM
 {

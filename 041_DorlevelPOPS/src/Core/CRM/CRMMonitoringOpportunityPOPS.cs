@@ -1,6 +1,5 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Core.CRM.Reports;
 
 namespace Dorlevel.POPS.Core.CRM
 {

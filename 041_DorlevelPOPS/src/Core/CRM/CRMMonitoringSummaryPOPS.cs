@@ -1,13 +1,10 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Common;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Core.UI.Catalog.LookUp;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Common;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.POPS.Core.Common.Catalog;
-using Dorlevel.POPS.PendingRej;
 
 namespace Dorlevel.POPS.Core.CRM
 {

@@ -1,6 +1,6 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
-using Dorlevel.Catalog.Catalogs.Code.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.Code.Core.CRM;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.CRM;
 

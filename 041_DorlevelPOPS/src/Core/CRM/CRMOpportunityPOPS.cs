@@ -1,10 +1,9 @@
 using System;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
-using Dorlevel.Catalog.Catalogs.Code.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.Code.Core.CRM;
 using Dorlevel.Data;
-using Dorlevel.Catalog.Catalogs.CustomField.Core.CRM;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.POPS.Core.CRM
@@ -74,12 +73,12 @@ namespace Dorlevel.POPS.Core.CRM
 
             Add("Description", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 30) });
 
-            // NDSType sets the value kind: Integer for Probability, Money for SalesValues and
-            // FXMoney for FXSalesValue.
-            Add("Probability", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 175), NDSType = NDSType.Integer });
-            Add("SalesValues", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 263), NDSType = NDSType.Money });
+            // NDSType sets the value kind: None for Probability, Amount for SalesValues and
+            // CurAmount for FXSalesValue.
+            Add("Probability", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 175), NDSType = NDSType.None });
+            Add("SalesValues", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 263), NDSType = NDSType.Amount });
             Add("FXType", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 187) });
-            Add("FXSalesValue", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 716), NDSType = NDSType.FXMoney });
+            Add("FXSalesValue", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 716), NDSType = NDSType.CurAmount });
             Add("ClosingDate", new NECOPOPForDAL { LanguageResource = new Dorlevel.Core.LanguageResource(42, 266) });
 
             Add("EstimatedClosingDate", new NECOPOPForDAL

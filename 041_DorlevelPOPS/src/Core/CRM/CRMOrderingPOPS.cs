@@ -1,6 +1,6 @@
 using System;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
@@ -54,7 +54,7 @@ namespace Dorlevel.POPS.Core.CRM
             control.LanguageResource = new LanguageResource(42, 738);
             // The warehouse is picked from the INV_STOKDP_CODE list, bound through its DEPO_KODU
             // and DEPO_ISMI columns.
-            control.LookUps.Add(new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory.INV_STOKDP_CODE.GetInstance, "DEPO_KODU", "DEPO_ISMI"));
+            control.LookUps.Add(new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory.INV_STOKDP_CODE, "DEPO_KODU", "DEPO_ISMI"));
             control.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CRMOrdVal"));
             Add("WarehouseCode", control);
 

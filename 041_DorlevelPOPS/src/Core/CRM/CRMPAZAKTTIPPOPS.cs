@@ -2,8 +2,6 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.UI.Validation;
-using Dorlevel.Core.UI.Renders;
 using Dorlevel.Core.CRM;
 using Dorlevel.Core;
 

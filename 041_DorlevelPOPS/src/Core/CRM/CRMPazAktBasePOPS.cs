@@ -1,6 +1,7 @@
 using System;
+using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
 
 namespace Dorlevel.POPS.Core.CRM
@@ -59,25 +60,25 @@ namespace Dorlevel.POPS.Core.CRM
                 ValidationList = { new POPValidationData(new POPRequiredValidation()) }
             });
 
-            // Each budget has its own number format: expected as double, plan as integer, real as
-            // money, and the FX budgets as Integer_17. Changing NDSType changes how the value is
+            // Each budget has its own number format: expected and real as amounts, plan
+            // and the FX budgets as None. Changing NDSType changes how the value is
             // entered and shown.
             Add("ExpectedBudget", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 154),
-                NDSType = NDSType.Double
+                NDSType = NDSType.Amount
             });
 
             Add("PlanBudget", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 155),
-                NDSType = NDSType.Integer
+                NDSType = NDSType.None
             });
 
             Add("RealBudget", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 156),
-                NDSType = NDSType.Money
+                NDSType = NDSType.Amount
             });
 
             
@@ -91,19 +92,19 @@ namespace Dorlevel.POPS.Core.CRM
             Add("FXExpectedBudget", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 157),
-                NDSType = NDSType.Integer_17
+                NDSType = NDSType.None
             });
 
             Add("FXPlanBudget", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 158),
-                NDSType = NDSType.Integer_17
+                NDSType = NDSType.None
             });
 
             Add("FXRealBudget", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 159),
-                NDSType = NDSType.Integer_17
+                NDSType = NDSType.None
             });
 
             Add("LongDescription" , new NECOPOPForDAL

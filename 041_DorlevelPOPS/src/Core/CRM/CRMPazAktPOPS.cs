@@ -1,6 +1,6 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 
 namespace Dorlevel.POPS.Core.CRM

@@ -1,6 +1,7 @@
 using System;
+using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
 
 namespace Dorlevel.POPS.Core.CRM

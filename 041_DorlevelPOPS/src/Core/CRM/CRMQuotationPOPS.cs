@@ -1,6 +1,5 @@
 using System;
 
-using Dorlevel.Core.Security;
 
 using Dorlevel;
 using Dorlevel.Core;
@@ -8,12 +7,11 @@ using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.Code.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Security;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.Code.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
 
 namespace Dorlevel.POPS.Core.CRM 
 {
@@ -67,7 +65,7 @@ namespace Dorlevel.POPS.Core.CRM
 			item0 = new NECOPOPForInput();
 			item0.LanguageResource = new LanguageResource(42, 738);
 			// WarehouseCode is the only quotation field with a lookup.
-			item0.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE.NAME, "DEPO_KODU", "DEPO_ISMI"));
+			item0.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE, "DEPO_KODU", "DEPO_ISMI"));
 			((NECOPOPForInput)item0).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CRMQuoVal"));
 			Add("WarehouseCode", item0);
 		}

@@ -1,6 +1,6 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 

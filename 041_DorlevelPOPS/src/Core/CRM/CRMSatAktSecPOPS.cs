@@ -1,6 +1,6 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp;
-using Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;

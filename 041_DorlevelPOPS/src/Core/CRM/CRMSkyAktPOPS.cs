@@ -1,11 +1,7 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Interfaces.POP;
-using Dorlevel.Core.UI.Attributes;
-using Dorlevel.Catalog.Catalogs.LookUp;
-using Dorlevel.Core.BusinessRules;
-using Dorlevel.Core.BusinessRules.Attributes;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel;
 using Dorlevel.POPS.Core.Common;

@@ -1,12 +1,12 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.UserManagement;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.UserManagement;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
 
 namespace Dorlevel.POPS.Core.CRM
 {

@@ -3,12 +3,12 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.UserManagement;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.UserManagement;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
 
 namespace Dorlevel.POPS.Core.CRM
 {
@@ -53,7 +53,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 35;
 
-            pop.LookUps.Add(new POPForLookUp(CRM_COMPLAINTCODE.LOOKUPID, "SIKAYET_KODU"));
+            pop.LookUps.Add(new POPForLookUp(CRM_COMPLAINTCODE, "SIKAYET_KODU"));
 
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "ComplaintRecord"));
 
@@ -71,7 +71,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 15;
 
-            pop.LookUps.Add(new POPForLookUp(CUSTOMER_ALL_CUSTOMER.LOOKUPID, "CARI_KOD", "CARI_ISIM"));
+            pop.LookUps.Add(new POPForLookUp(CUSTOMER_ALL_CUSTOMER, "CARI_KOD", "CARI_ISIM"));
             
             pop.CodeID = Dorlevel.Catalog.Catalogs.Code.Core.Customer.CODE;
 
@@ -127,7 +127,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.LanguageResource = new LanguageResource(LRComponents.CRMSky, 1019);
 
-            pop.LookUps.Add(new POPForLookUp(CRM_COMPLAINTGROUP.LOOKUPID, "GRUP_KOD", "ACIKLAMA"));
+            pop.LookUps.Add(new POPForLookUp(CRM_COMPLAINTGROUP, "GRUP_KOD", "ACIKLAMA"));
 
             pop.CodeID = Dorlevel.Catalog.Catalogs.Code.Core.CRM.COMPLAINT_GROUP_CODE;
 
@@ -147,7 +147,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.LanguageResource = new LanguageResource(LRComponents.CRMSky, 384);
 
-            pop.LookUps.Add(new POPForLookUp(ACC_PROJECT_CODE.LOOKUPID, "PROJE_KODU", "PROJE_ACIKLAMA"));
+            pop.LookUps.Add(new POPForLookUp(ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
 
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "ComplaintRecord"));
 
@@ -199,7 +199,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.LanguageResource = new LanguageResource(LRComponents.CRMSky, 363);
 
-            pop.LookUps.Add(new POPForLookUp(USRMNG_USER_CODE.LOOKUPID, "KULLANICI_NO", "KULLANICI_ISIM"));
+            pop.LookUps.Add(new POPForLookUp(USRMNG_USER_CODE, "KULLANICI_NO", "KULLANICI_ISIM"));
 
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "ComplaintRecord"));
 
@@ -418,7 +418,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_MASTER_CODE.LOOKUPID, "STOK_KODU","STOK_ADI")); 
+            pop.LookUps.Add(new POPForLookUp(INV_MASTER_CODE, "STOK_KODU","STOK_ADI")); 
 
             this.Add("ComplaintTracingCodeInventoryCode", pop);
             #endregion
@@ -431,7 +431,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_CODE_1.LOOKUPID, "GRUP_KOD","GRUP_ISIM")); 
+            pop.LookUps.Add(new POPForLookUp(INV_CODE_1, "GRUP_KOD","GRUP_ISIM")); 
 
             this.Add("ComplaintTracingCodeReportCode1", pop);
             #endregion
@@ -444,7 +444,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_CODE_2.LOOKUPID, "GRUP_KOD","GRUP_ISIM")); 
+            pop.LookUps.Add(new POPForLookUp(INV_CODE_2, "GRUP_KOD","GRUP_ISIM")); 
 
             this.Add("ComplaintTracingCodeReportCode2", pop);
             #endregion
@@ -457,7 +457,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_CODE_3.LOOKUPID, "GRUP_KOD","GRUP_ISIM")); 
+            pop.LookUps.Add(new POPForLookUp(INV_CODE_3, "GRUP_KOD","GRUP_ISIM")); 
 
             this.Add("ComplaintTracingCodeReportCode3", pop);
             #endregion
@@ -470,7 +470,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_CODE_4.LOOKUPID, "GRUP_KOD","GRUP_ISIM")); 
+            pop.LookUps.Add(new POPForLookUp(INV_CODE_4, "GRUP_KOD","GRUP_ISIM")); 
 
             this.Add("ComplaintTracingCodeReportCode4", pop);
             #endregion
@@ -483,7 +483,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_CODE_5.LOOKUPID, "GRUP_KOD","GRUP_ISIM")); 
+            pop.LookUps.Add(new POPForLookUp(INV_CODE_5, "GRUP_KOD","GRUP_ISIM")); 
 
             this.Add("ComplaintTracingCodeReportCode5", pop);
             #endregion
@@ -496,7 +496,7 @@ namespace Dorlevel.POPS.Core.CRM
 
             pop.MaxLength = 12;
 
-            pop.LookUps.Add(new POPForLookUp(INV_GRP_CODE.LOOKUPID, "GRUP_KOD","GRUP_ISIM")); 
+            pop.LookUps.Add(new POPForLookUp(INV_GRP_CODE, "GRUP_KOD","GRUP_ISIM")); 
 
             this.Add("ComplaintTracingCodeGroupCode", pop);
             #endregion

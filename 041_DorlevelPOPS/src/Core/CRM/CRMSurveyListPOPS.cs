@@ -1,7 +1,7 @@
 namespace Dorlevel.POPS.Core.CRM{
     using Core.Common;
     using DAL.Core.CRM;
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
     using Dorlevel.Core;
     using Dorlevel.Core.UI;    
 

@@ -1,7 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Core.UI.Validation;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
 using Dorlevel.Core;
 
 namespace Dorlevel.POPS.Core.CRM

@@ -19,7 +19,7 @@ namespace Dorlevel.POPS.Core.CRM
             // from the moment it is registered.
             NECOPOPForDAL pop = new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, key: 30),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 30),
             };
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             this.Add("Description", pop);

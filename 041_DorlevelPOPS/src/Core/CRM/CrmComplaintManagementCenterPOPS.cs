@@ -22,27 +22,27 @@ namespace Dorlevel.POPS.Core.CRM
         {
             this.Add("ExpiredOCompCount", new NECOPOPForDAL
                  {
-                     LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 967),
+                     LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 967),
                  });
 
             this.Add("NotExpiredOCompCount", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 969),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 969),
             });
 
             this.Add("TotalOCompCount", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 970),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 970),
             });
 
             this.Add("TotalCCompCount", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 971),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 971),
             });
 
             this.Add("TotalCompCount", new NECOPOPForDAL
             {
-                LanguageResource = new LanguageResource((int)Dorlevel.Catalog.Catalogs.LanguageResource.CRM_DataManager, 972),
+                LanguageResource = new LanguageResource((int)CRMResourceTypes.CRM_RESOURCE, 972),
             });
         }
     }

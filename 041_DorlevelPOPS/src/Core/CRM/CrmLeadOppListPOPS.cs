@@ -1,15 +1,10 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.UI.Validation;
-using Dorlevel.Core.UI.Renders;
 using Dorlevel.Core;
-using Dorlevel.Core.Constants;
 using Dorlevel.Core.CRM;
-using Dorlevel.POPS.Core.Common.Helper;
-using Dorlevel.Core.UI.Config;
 
 namespace Dorlevel.POPS.Core.CRM
 {
@@ -33,9 +28,9 @@ namespace Dorlevel.POPS.Core.CRM
             // Müşteri Potansiyeli mi Satış mı?
             this.Add("RecordType", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 732) });
             // Müşteri Kodu Başlangıç
-            this.Add("CustomerCodeLB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 973), MaxLength = 15, LookUps = { new POPForLookUp(CUSTOMER_ALL_CUSTOMER.CODE, "CARI_KOD") } });
+            this.Add("CustomerCodeLB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 973), MaxLength = 15, LookUps = { new POPForLookUp(CUSTOMER_ALL_CUSTOMER, "CARI_KOD") } });
             // Müşteri Kodu Bitiş
-            this.Add("CustomerCodeUB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 973), MaxLength = 15, LookUps = { new POPForLookUp(CUSTOMER_ALL_CUSTOMER.CODE, "CARI_KOD") } });
+            this.Add("CustomerCodeUB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 973), MaxLength = 15, LookUps = { new POPForLookUp(CUSTOMER_ALL_CUSTOMER, "CARI_KOD") } });
             // Firma Sorumlorları
             this.Add("LeadOppOwners", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 391) });
             // Firma Durumu
@@ -43,7 +38,7 @@ namespace Dorlevel.POPS.Core.CRM
             // Satış Derecesi
             this.Add("SalesLevelCodes", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 43) });
             // Pazarlama Aktivite Kodu
-            this.Add("MarketingActivityCodeLB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 257), ShowLookUpAsMultipleSelection = true, LookUps = { new POPForLookUp(CRM_MARKACT_CODE.CODE, "PAZAKTKOD") } });
+            this.Add("MarketingActivityCodeLB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 257), ShowLookUpAsMultipleSelection = true, LookUps = { new POPForLookUp(CRM_MARKACT_CODE, "PAZAKTKOD") } });
             // Fırsat (%)
             this.Add("ProbabilityLB", new NECOPOPForDAL { LanguageResource = new LanguageResource(42, 175) });
             // Fırsat (%)

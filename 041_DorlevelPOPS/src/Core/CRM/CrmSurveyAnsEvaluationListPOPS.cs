@@ -1,10 +1,9 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
-using Dorlevel.Catalog.Catalogs.Code.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.Code.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.Core.Constants;
 using Dorlevel.Core.CRM;
 
 namespace Dorlevel.POPS.Core.CRM
@@ -26,8 +25,8 @@ namespace Dorlevel.POPS.Core.CRM
             this.Add("SurveyCode", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(42, 1165),
-                LookUps = { new POPForLookUp(CRM_SURVEY_CODE.CODE, "ANKETKODU") },
-                CodeID = SURVEY_CODE._CODE,
+                LookUps = { new POPForLookUp(CRM_SURVEY_CODE, "ANKETKODU") },
+                CodeID = SURVEY_CODE,
                 MaxLength = 15
             });
         }

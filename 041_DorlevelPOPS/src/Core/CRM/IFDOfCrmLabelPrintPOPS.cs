@@ -3,7 +3,6 @@ using Dorlevel.Catalog;
 using System.Data.SqlClient;
 using Dorlevel.DAL;
 using Dorlevel.Core.UI;
-using Dorlevel.SelectModeOptions;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.CRM;
 

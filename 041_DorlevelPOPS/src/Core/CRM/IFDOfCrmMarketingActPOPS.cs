@@ -1,10 +1,8 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.DataLayer;
-using Dorlevel.Core.Info;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.CRM
 {

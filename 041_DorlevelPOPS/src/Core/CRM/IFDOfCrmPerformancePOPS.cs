@@ -1,6 +1,5 @@
 using System.Web;
 using Dorlevel.Core.UI;
-using NS.CC.Core.Catalog;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Common;

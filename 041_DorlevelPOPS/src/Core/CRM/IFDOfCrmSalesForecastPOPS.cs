@@ -1,5 +1,5 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;
 

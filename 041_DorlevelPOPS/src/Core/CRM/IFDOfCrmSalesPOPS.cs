@@ -1,22 +1,10 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Constant;
-using Dorlevel.Core.POP;
-using Dorlevel.Core.UI.Attributes;
-using Dorlevel.Core.BusinessRules;
-using Dorlevel.Core.BusinessRules.Attributes;
-using Dorlevel.Core.Base;
-using Dorlevel.Core.UI.Response;
-using Dorlevel.Core.Interfaces;
-using Dorlevel.Core.Interfaces.POP;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core.Data;
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel;
 using Dorlevel.Data;
-using Dorlevel.Data.Element;
-using Dorlevel.Data.Element.Interfaces;
-using Dorlevel.Core.Exceptions;
 using Dorlevel.POPS.Core.Common;
 
 namespace Dorlevel.POPS.Core.CRM

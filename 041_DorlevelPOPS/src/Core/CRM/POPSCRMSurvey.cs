@@ -1,9 +1,8 @@
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp;
-using Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.Core;
-using Dorlevel.DAL.Core.CRM.SurveyResultsAndQuestionnaires;
 using Dorlevel.Data;
 
 

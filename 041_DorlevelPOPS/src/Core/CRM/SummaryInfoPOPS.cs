@@ -1,14 +1,12 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Common;
+using Dorlevel.Core;
+using Dorlevel.Data;
 using Dorlevel.Core.Data;
-using Dorlevel.Database.DAL.FilterInputData.Core.CRM;
-using Dorlevel.Database.DAL.FilterInputData.Core;
 using Dorlevel.POPS.Common;
-using Dorlevel.POPS.Core.Common.Filter;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.POPS.Common.Critic.GLMasters.Filter;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
 using Dorlevel.DAL.Core.CRM;
 
 namespace Dorlevel.POPS.Core.CRM
@@ -28,26 +26,26 @@ namespace Dorlevel.POPS.Core.CRM
 		protected override void DoInit()
 		{
 			#region  ClosedOpportunities
-			// NDSType sets each field's value type. The three opportunity counts are Int32; every
-			// amount from TotalOpportunityAmount onward is Currency. Keep a new field's type in
+			// NDSType sets each field's value type. The three opportunity counts are None; every
+			// amount from TotalOpportunityAmount onward is CurAmount. Keep a new field's type in
 			// line with whether it holds a count or money.
 			NECOPOPForInput popClosedOpportunities = new NECOPOPForInput();
 			popClosedOpportunities.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.ClosedOpportunities);
-			popClosedOpportunities.NDSType = NDSType.Int32;
+			popClosedOpportunities.NDSType = NDSType.None;
 			Add("ClosedOpportunities", popClosedOpportunities);
 			#endregion  ClosedOpportunities
 
 			#region  ReminingOpportunities
 			NECOPOPForInput popReminingOpportunities = new NECOPOPForInput();
 			popReminingOpportunities.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.RemainingOpportunities);
-			popReminingOpportunities.NDSType = NDSType.Int32;
+			popReminingOpportunities.NDSType = NDSType.None;
 			Add("ReminingOpportunities", popReminingOpportunities);
 			#endregion  ReminingOpportunities
 
 			#region  TotalOpportunities
 			NECOPOPForInput popTotalOpportunities = new NECOPOPForInput();
 			popTotalOpportunities.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.TotalOpportunities);
-			popTotalOpportunities.NDSType = NDSType.Int32;
+			popTotalOpportunities.NDSType = NDSType.None;
 			Add("TotalOpportunities", popTotalOpportunities);
 			#endregion  TotalOpportunities
 
@@ -55,21 +53,21 @@ namespace Dorlevel.POPS.Core.CRM
 			// From here on every field is a money figure typed as Currency.
 			NECOPOPForInput popTotalOpportunityAmount = new NECOPOPForInput();
 			popTotalOpportunityAmount.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.TotalOpportunities);
-			popTotalOpportunityAmount.NDSType = NDSType.Currency;
+			popTotalOpportunityAmount.NDSType = NDSType.CurAmount;
 			Add("TotalOpportunityAmount", popTotalOpportunityAmount);
 			#endregion  TotalOpportunityAmount
 
 			#region  WeightedOpportunityAmount
 			NECOPOPForInput popWeightedOpportunityAmount = new NECOPOPForInput();
 			popWeightedOpportunityAmount.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.WeightedOpportunities);
-			popWeightedOpportunityAmount.NDSType = NDSType.Currency;
+			popWeightedOpportunityAmount.NDSType = NDSType.CurAmount;
 			Add("WeightedOpportunityAmount", popWeightedOpportunityAmount);
 			#endregion  WeightedOpportunityAmount
 
 			#region  TargetOpportunityAmount
 			NECOPOPForInput popTargetOpportunityAmount = new NECOPOPForInput();
 			popTargetOpportunityAmount.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.TargetOpportunities);
-			popTargetOpportunityAmount.NDSType = NDSType.Currency;
+			popTargetOpportunityAmount.NDSType = NDSType.CurAmount;
 			Add("TargetOpportunityAmount", popTargetOpportunityAmount);
 			#endregion  TargetOpportunityAmount
 
@@ -78,21 +76,21 @@ namespace Dorlevel.POPS.Core.CRM
 			// the opportunity amounts.
 			NECOPOPForInput popCommittedSales = new NECOPOPForInput();
 			popCommittedSales.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.CommittedSales);
-			popCommittedSales.NDSType = NDSType.Currency;
+			popCommittedSales.NDSType = NDSType.CurAmount;
 			Add("CommittedSales", popCommittedSales);
 			#endregion  CommittedSales
 
 			#region  SalesEstimate
 			NECOPOPForInput popSalesEstimate = new NECOPOPForInput();
 			popSalesEstimate.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.SalesEstimate);
-			popSalesEstimate.NDSType = NDSType.Currency;
+			popSalesEstimate.NDSType = NDSType.CurAmount;
 			Add("SalesEstimate", popSalesEstimate);
 			#endregion  SalesEstimate
 
 			#region  SalesTarget
 			NECOPOPForInput popSalesTarget = new NECOPOPForInput();
 			popSalesTarget.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.SalesTarget);
-			popSalesTarget.NDSType = NDSType.Currency;
+			popSalesTarget.NDSType = NDSType.CurAmount;
 			Add("SalesTarget", popSalesTarget);
 			#endregion  SalesTarget
 		}

@@ -1,6 +1,5 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.CustomField.Core.CRM;
 using Dorlevel.Database.DAL;
 
 namespace Dorlevel.POPS.Core.CRM

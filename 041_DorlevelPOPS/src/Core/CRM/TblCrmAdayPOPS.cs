@@ -2,7 +2,6 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Database.CustomFields;
 using Dorlevel.Database.DAL;
 
 

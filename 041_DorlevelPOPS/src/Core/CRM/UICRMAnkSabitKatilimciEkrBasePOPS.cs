@@ -37,14 +37,14 @@ namespace Dorlevel.POPS.Core.CRM
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 2554);
-			// Both grade fields use NDSType.ByteArray.
-			pop.NDSType = NDSType.ByteArray;
+			// Both grade fields use NDSType.None.
+			pop.NDSType = NDSType.None;
 			this.Add("SurveyGrade", pop);
 
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 2555);
-			pop.NDSType = NDSType.ByteArray;
+			pop.NDSType = NDSType.None;
 			this.Add("SurveyAverageGrade", pop);
 			#endregion
 		}

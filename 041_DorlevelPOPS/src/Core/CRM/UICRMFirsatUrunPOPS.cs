@@ -1,4 +1,3 @@
-using Dorlevel.Core.Security;
 
 using Dorlevel;
 using Dorlevel.Core.UI;
@@ -6,14 +5,13 @@ using Dorlevel.Data;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.Code.Common;
-using Dorlevel.Catalog.Catalogs.Code.CRM;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Security;
-using Dorlevel.Catalog.Catalogs.LookUp.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.Code.Common;
+using static Dorlevel.Catalog.Catalogs.Code.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
 
 namespace Dorlevel.POPS.Core.CRM 
 {

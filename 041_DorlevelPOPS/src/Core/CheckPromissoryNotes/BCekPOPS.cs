@@ -2,7 +2,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Core.LanguageResource;
+using NecLangRes = Dorlevel.Core.LanguageResource;
 
 namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 {

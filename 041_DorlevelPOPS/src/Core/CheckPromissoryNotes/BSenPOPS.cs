@@ -1,13 +1,7 @@
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Core.UI.Validation;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.ArgumentSign.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes;
 using Dorlevel.Core;
-using Dorlevel.Core.UI.Helper;
-using Dorlevel.Core.UI.Enum;
-using Dorlevel.Core.UI.Helper.Config.POP;
 
 namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 {

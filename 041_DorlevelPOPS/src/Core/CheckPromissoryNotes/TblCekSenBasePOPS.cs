@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 {

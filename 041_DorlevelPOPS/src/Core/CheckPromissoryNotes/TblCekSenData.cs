@@ -1,6 +1,6 @@
 #region Using Directives
 using System;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
@@ -54,9 +54,9 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 204);
             newPOP.OrderIndex = 3;
-            // The four entry dates use DateTimeFormat.Custom. LastReturnDate and SalesManDate
+            // The four entry dates use DateTimeFormat.Date. LastReturnDate and SalesManDate
             // leave DateFormat unset.
-            newPOP.DateFormat = DateTimeFormat.Custom;
+            newPOP.DateFormat = DateTimeFormat.Date;
             newPOP.IsDynamicComponent = true;
             newPOP.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CheckPNoteRegistration"));
             Add("ReceivedDate", newPOP);
@@ -64,7 +64,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 538);
             newPOP.OrderIndex = 5;
-            newPOP.DateFormat = DateTimeFormat.Custom;
+            newPOP.DateFormat = DateTimeFormat.Date;
             newPOP.IsDynamicComponent = true;
             newPOP.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CheckPNoteRegistration"));
             Add("DueDate", newPOP);
@@ -72,7 +72,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 206);
             newPOP.OrderIndex = 7;
-            newPOP.DateFormat = DateTimeFormat.Custom;
+            newPOP.DateFormat = DateTimeFormat.Date;
             newPOP.IsDynamicComponent = true;
             newPOP.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CheckPNoteRegistration"));
             Add("PaymentDate", newPOP);
@@ -80,10 +80,10 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 544);           
             newPOP.OrderIndex = 9;
-            // Amount and ExchangeDifference share NDSType.CheckPromissoryAmount. FXAmount and
+            // Amount and ExchangeDifference share NDSType.Amount. FXAmount and
             // CompanyFXAmount each use their own foreign-amount type, so changing one type does
             // not move the others.
-            newPOP.NDSType = NDSType.CheckPromissoryAmount;
+            newPOP.NDSType = NDSType.Amount;
             newPOP.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CheckPNoteRegistration"));
             // The required check and the greater-than-zero check are added separately, so an empty
             // amount and a zero amount are each rejected by their own rule.
@@ -185,9 +185,9 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP.MaxLength = 8;
             newPOP.IsDynamicComponent = true;
             newPOP.LookUps.Add(new POPForLookUp(LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU", "PLASIYER_ACIKLAMA"));
-            // Render rule tied to PackageMajorVersionType.POSetV2. The same rule is attached to
+            // Render rule tied to PackageMajorVersionType.pmvtLowest. The same rule is attached to
             // ProjectCode, ExchangeDifference, FXType and FXAmount.
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.POSetV2)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             newPOP.CodeID = Code.Core.Customer.SALESMAN_CODE;
             // POPCodeIDValidation receives the value of newPOP.CodeID at the moment it is built,
             // so CodeID must be assigned on the line above. Set afterwards, the check would be
@@ -201,7 +201,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP.OrderIndex = 39;
             newPOP.MaxLength = 15;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.POSetV2)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             newPOP.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_MUAVIN_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
             newPOP.CodeID = Code.Core.Account.PROJECT_CODE;
             newPOP.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(newPOP.CodeID), "CheckPNoteRegistration"));
@@ -235,7 +235,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             newPOP.LanguageResource = new LanguageResource(9, 207);
             newPOP.IsDynamicComponent = true;
             newPOP.OrderIndex = 6;
-            newPOP.DateFormat = DateTimeFormat.Custom;
+            newPOP.DateFormat = DateTimeFormat.Date;
             newPOP.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CheckPNoteRegistration"));
             Add("IssuedDate", newPOP);
 
@@ -290,9 +290,9 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 562);
-            newPOP.NDSType = NDSType.CheckPromissoryAmount;
+            newPOP.NDSType = NDSType.Amount;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.POSetV2)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExchangeDifference", newPOP);
 
             newPOP = new NECOPOPForDAL();
@@ -315,14 +315,14 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 219);
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.POSetV2)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             newPOP.IsDynamicComponent = true;
             Add("FXType", newPOP);
 
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 220);
-            newPOP.NDSType = NDSType.CheckPromissoryForeignAmount;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.POSetV2)));
+            newPOP.NDSType = NDSType.CurAmount;
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             newPOP.IsDynamicComponent = true;
             Add("FXAmount", newPOP);
 
@@ -338,7 +338,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
 
             newPOP = new NECOPOPForDAL();
             newPOP.LanguageResource = new LanguageResource(9, 222);
-            newPOP.NDSType = NDSType.CheckPromissoryCompanyForeignAmount;
+            newPOP.NDSType = NDSType.FirmCurAmount;
             newPOP.IsDynamicComponent = true;
             Add("CompanyFXAmount", newPOP);
 

@@ -7,6 +7,6 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
     /// </summary>
     public class UIMCekPOPS:UICekSenPOPS
     {
-        public UIMCekPOPS() : base(typeof(DAL.UIMCekDAL)) { }
+        public UIMCekPOPS() : base(typeof(Dorlevel.DAL.Core.CheckPromissoryNotes.UIMCekDAL)) { }
     }
 }

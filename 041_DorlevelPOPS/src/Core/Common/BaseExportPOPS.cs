@@ -1,7 +1,5 @@
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DM.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.Utility;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;

@@ -1,13 +1,6 @@
-using Dorlevel.Core.Labels.LabelPOPManagement;
-using Dorlevel.Core.Labels;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Core.Labels.LabelManagement;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.FOA;
-using Dorlevel.Core.UI.Validation;
-using Dorlevel.Core.Labels.LabelRuleManagement;
-using Dorlevel.Core.Labels.LabelReportManagement;
 
 namespace Dorlevel.POPS.Core.Common
 {
@@ -24,7 +17,7 @@ namespace Dorlevel.POPS.Core.Common
         {
             NECOPOPForDAL customerCode = new NECOPOPForDAL();
             customerCode.LanguageResource = new LanguageResource(langModId, langResId);
-            customerCode.LookUps.Add(new POPForLookUp(CUSTOMER_MASTER_INFO.CODE, "CARI_KOD"));
+            customerCode.LookUps.Add(new POPForLookUp(CUSTOMER_MASTER_INFO, "CARI_KOD"));
             // Same 15-character limit as the customer code bounds in the lead filter.
             customerCode.MaxLength = 15;
 

@@ -1,14 +1,8 @@
-using Dorlevel.Client.UI.Database.UI.Windows.Messages;
 
-using Dorlevel.Core.App;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Common;
 using Dorlevel.Core;
-using Dorlevel.Framework.Core.WebApp.Window;
-using Dorlevel.Web.Mine;
 using Dorlevel.POPS.Common;
 using Dorlevel.DAL.Core.NTF;
-using Dorlevel.Framework.Common.User.UI.RCrmMsgPool;
 
 
 namespace Dorlevel.POPS.Core.Common
@@ -16,7 +10,7 @@ namespace Dorlevel.POPS.Core.Common
 	public class TSNTFPoolPOPS : BaseNTFPoolPOPS
 	{
         public TSNTFPoolPOPS()
-            : base(typeof(Dorlevel.DAL.Core.NTF.TSTBLNTFPOOLDAL))
+            : base(typeof(Dorlevel.DAL.Core.NTF.TSNTFPOOLDAL))
         {
         }
 

@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.Common
 {

@@ -24,7 +24,7 @@ namespace Dorlevel.POPS.Core.Common
             {
                 IsDynamicComponent = true,
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             Add("BranchName", new NECOPOPForDAL()
@@ -36,7 +36,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 41),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             // The country lookup names two columns, ULKEKODU and ULKEADI. The district and
@@ -46,7 +46,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1043),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 LookUps = {
                     new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.COUNTRY_LU, "ULKEKODU", "ULKEADI")
@@ -58,7 +58,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1041),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 LookUps = {
                     new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.ILCE_SABIT_LU, "ILCEADI")
@@ -70,7 +70,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1042),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 LookUps = {
                     new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Common.SEHIR_SABIT_LU, "SEHIRADI")
@@ -81,7 +81,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1044),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             Add("TaxNumber", new NECOPOPForDAL()
@@ -89,7 +89,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1045),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             // WebAddress is the only field with a validation, a URL check registered as
@@ -99,7 +99,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1046),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 ValidationList = {
                     new POPValidationData(new POPURLValidation(), "WebAddressURL")
@@ -112,7 +112,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1040),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
             Add("IsActive", new NECOPOPForDAL()
@@ -120,7 +120,7 @@ namespace Dorlevel.POPS.Core.Common
                 IsDynamicComponent = true,
                 LanguageResource = new Dorlevel.Core.LanguageResource(22, 1070),
                 RenderList = {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.SubeYonetimi))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 }
             });
         }

@@ -1,11 +1,9 @@
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Core.Cache;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.SelectModeOptions;
 using System;
 using System.Data.SqlClient;
 

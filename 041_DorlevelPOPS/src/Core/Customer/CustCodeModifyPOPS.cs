@@ -1,7 +1,7 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core;
-using Dorlevel.Catalog.Catalogs.Code;
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 

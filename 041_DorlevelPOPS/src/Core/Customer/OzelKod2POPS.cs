@@ -1,14 +1,5 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.BusinessRules;
-using Dorlevel.Core.BusinessRules.Attributes;
-using Dorlevel.Core.Base;
-using Dorlevel.Core.UI.Response;
-using Dorlevel.Core.LookUp;
-using Dorlevel.Core.LookUp.Attributes;
-using Dorlevel.Core.Interfaces;
-using Dorlevel.Core.Interfaces.POP;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Exceptions;
 using Dorlevel.DAL.Core.Customer;
 using System.Runtime.Serialization.Json;
 using Dorlevel.Data;

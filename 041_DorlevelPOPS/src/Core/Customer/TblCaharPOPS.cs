@@ -2,13 +2,11 @@ using System;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.Code.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Gui.Adapters.Pemi.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.Code.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
 using Dorlevel.Packages;
-using Dorlevel.Messaging;
 using System.Data.SqlClient;
 using Dorlevel.Data;
 
@@ -55,44 +53,44 @@ namespace Dorlevel.POPS.Core.Customer
             {
                 LanguageResource = new LanguageResource(5, 305),
                 MaxLength = 15,
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 OrderIndex = 1,
             });
             Add("DATE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 362),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 OrderIndex = 3,
             });
             Add("VOUCHERNO", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 364),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 MaxLength = 15,
                 OrderIndex = 5,
             });
             Add("EXPLANATION", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 365),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 MaxLength = 50,
                 OrderIndex = 6,
             });
             Add("DUEDATE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 366),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 OrderIndex = 11,
             });
             // DEBIT is required at transaction registration, the same as CREDIT.
             Add("DEBIT", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 367),
-                NDSType = NDSType.NumEdit,
+                NDSType = NDSType.None,
                 OrderIndex = 12,
                 ValidationList =
                 {
-                    new POPValidationData(new POPRequiredValidation(), POPValidationType.TransactionReg)
+                    new POPValidationData(new POPRequiredValidation(), "TransactionReg")
                 },
             });
             // CREDIT is required at transaction registration and also runs a custom check named by
@@ -101,18 +99,18 @@ namespace Dorlevel.POPS.Core.Customer
             Add("CREDIT", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 368),
-                NDSType = NDSType.NumEdit,
+                NDSType = NDSType.None,
                 OrderIndex = 13,
                 ValidationList =
                 {
-                    new POPValidationData(new POPRequiredValidation(), POPValidationType.TransactionReg),
-                    new POPValidationData(new POPCustomValidation("Borç/Alacak tutarı 0 geçilemez!!", "DoValidateAmount"), POPValidationType.TransactionReg)
+                    new POPValidationData(new POPRequiredValidation(), "TransactionReg"),
+                    new POPValidationData(new POPCustomValidation("Borç/Alacak tutarı 0 geçilemez!!", "DoValidateAmount"), "TransactionReg")
                 }
             });
             Add("BALANCE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 369),
-                NDSType = NDSType.NumEdit,
+                NDSType = NDSType.None,
                 OrderIndex = 15,
             });
             // FXVALUE is declared after BALANCE but has order index 8, which places it ahead of
@@ -120,7 +118,7 @@ namespace Dorlevel.POPS.Core.Customer
             Add("FXVALUE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 381),
-                NDSType = NDSType.FxRateEdit,
+                NDSType = NDSType.FX,
                 OrderIndex = 8,
             });
             // The currency type is picked through the KUR_LU lookup, using its SIRA and ISIM
@@ -129,33 +127,33 @@ namespace Dorlevel.POPS.Core.Customer
             Add("FXTYPE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 320),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.UPA_2019_2))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 LookUps =
                 {
-                    new POPForLookUp(KUR_LU.LOOKUP_ID, "SIRA", "ISIM")
+                    new POPForLookUp(KUR_LU, "SIRA", "ISIM")
                 },
                 OrderIndex = 9,
             });
             Add("AMOUNT", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 372),
-                NDSType = NDSType.FocusableEdit,
+                NDSType = NDSType.None,
                 IsDynamicComponent = true,
                 OrderIndex = 25,
             });
             Add("SETTLEDAMOUNT", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 396),
-                NDSType = NDSType.NumEdit,
+                NDSType = NDSType.None,
                 IsDynamicComponent = true,
                 RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.UPA_2019_2))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 OrderIndex = 27,
             });
@@ -164,7 +162,7 @@ namespace Dorlevel.POPS.Core.Customer
             {
                 LanguageResource = new LanguageResource(5, 398),
                 MaxLength = 1,
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 IsDynamicComponent = true,
                 OrderIndex = 29,
             });
@@ -172,7 +170,7 @@ namespace Dorlevel.POPS.Core.Customer
             {
                 LanguageResource = new LanguageResource(5, 399),
                 MaxLength = 15,
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 IsDynamicComponent = true,
                 OrderIndex = 31,
             });
@@ -183,22 +181,22 @@ namespace Dorlevel.POPS.Core.Customer
             Add("SALESMANCODE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 371),
-                CodeID = SALESMAN_CODE.CODE_ID,
-                NDSType = NDSType.Edit,
+                CodeID = SALESMAN_CODE,
+                NDSType = NDSType.None,
                 MaxLength = 8,
                 LookUps =
                 {
-                    new POPForLookUp(CUSTOMER_SALESMAN_CODE.LOOKUP_ID, "PLASIYER_KODU", "PLASIYER_ACIKLAMA")
+                    new POPForLookUp(CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU", "PLASIYER_ACIKLAMA")
                 },
                 ValidationList =
                 {
-                    new POPValidationData(new POPCodeIDValidation(SALESMAN_CODE.CODE_ID), POPValidationType.TransactionReg),
-                     new POPValidationData(new POPRequiredValidation(), POPValidationType.TransactionReg)
+                    new POPValidationData(new POPCodeIDValidation(SALESMAN_CODE), "TransactionReg"),
+                     new POPValidationData(new POPRequiredValidation(), "TransactionReg")
                 },
                 IsDynamicComponent = true,
                  RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.UPA_2019_2))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 OrderIndex = 33,
             });
@@ -208,22 +206,22 @@ namespace Dorlevel.POPS.Core.Customer
                 MaxLength = 15,
                 LookUps =
                 {
-                    new POPForLookUp(ACC_PROJECT_CODE.LOOKUP_ID, "PROJE_KODU", "PROJE_ACIKLAMA")
+                    new POPForLookUp(ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA")
                 },
                 IsDynamicComponent = true,
                  RenderList =
                 {
-                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.UPA_2019_2))
+                    new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest))
                 },
                 OrderIndex = 35,
             });
             (this["BranchId"] as NECOPOPForDAL).OrderIndex = 37;
-            (this["BranchId"] as NECOPOPForDAL).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.UPA_2019_2)));
+            (this["BranchId"] as NECOPOPForDAL).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             // Unlike the package-bound fields, Point uses a custom render rule.
             Add("Point", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 1507),
-                NDSType = NDSType.NumEdit,
+                NDSType = NDSType.None,
                 IsDynamicComponent = true,
                 RenderList =
                 {
@@ -234,12 +232,12 @@ namespace Dorlevel.POPS.Core.Customer
             Add("INTERNALTRANSACTIONTYPE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 324),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
             });
             Add("EXTRAREPORTCODE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 1956),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
                 MaxLength = 2,
             });
 
@@ -247,17 +245,17 @@ namespace Dorlevel.POPS.Core.Customer
             Add("PAYMENTDAY", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 397),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
             });
             Add("COMPANYFXTYPE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 390),
-                NDSType = NDSType.Edit,
+                NDSType = NDSType.None,
             });
             Add("COMPANYFXVALUE", new NECOPOPForDAL
             {
                 LanguageResource = new LanguageResource(5, 391),
-                NDSType = NDSType.FxRateEdit
+                NDSType = NDSType.FX
             });
             // Reserved columns are registered with a label only and no input settings.
             Add("RESERVEDSTRING1", new NECOPOPForDAL

@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
 using Dorlevel.Core;
 using Dorlevel.Data;
 
@@ -34,7 +34,7 @@ namespace Dorlevel.POPS.Core.Inventory
             pPOP.MaxLength = 35;
             // The item code is the only field whose lookup names two catalog columns; every other
             // lookup in this method passes a single column name.
-            pPOP.LookUps.Add(new POPForLookUp(INV_MASTER_CODE.Instance, "KODU", "ADI"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_MASTER_CODE, "KODU", "ADI"));
             Add("CODE", pPOP);
             // A new settings object is created before each field, so a MaxLength, lookup or
             // NDSType set for one field does not carry over to the next one registered.
@@ -43,13 +43,13 @@ namespace Dorlevel.POPS.Core.Inventory
             Add("INVENTORY_BRANCHCODE", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1958);//Genel Bilgiler
-            pPOP.LookUps.Add(new POPForLookUp(INV_MANUFACTURER_CODE.Instance, "URETICI_KODU"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_MANUFACTURER_CODE, "URETICI_KODU"));
             Add("MANUFACTURER_CODE", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1908);//Genel Bilgiler
             // This depot field and DEPOT_CODE further down both look up INV_STOKDP_CODE with the
             // same column name. A change to one lookup should be made to the other as well.
-            pPOP.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE.Instance, "DEPO_KODU"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE, "DEPO_KODU"));
             Add("INVENTORY_DEPOTCODE", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1957);//Genel Bilgiler
@@ -68,27 +68,27 @@ namespace Dorlevel.POPS.Core.Inventory
             pPOP.LanguageResource = new LanguageResource(4, 521);//Kod bilgisi
             // CODE_1 to CODE_5 each use their own catalog instance but the same column name as
             // GROUP_CODE. A further code field in this group would follow the same pattern.
-            pPOP.LookUps.Add(new POPForLookUp(INV_GRP_CODE.Instance, "GRUP_KOD"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_GRP_CODE, "GRUP_KOD"));
             Add("GROUP_CODE", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 522);//Kod bilgisi
-            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_1.Instance, "GRUP_KOD"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_1, "GRUP_KOD"));
             Add("CODE_1", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 523);//VARDI MU
-            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_2.Instance, "GRUP_KOD"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_2, "GRUP_KOD"));
             Add("CODE_2", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1749);//VARDI MU
-            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_3.Instance, "GRUP_KOD"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_3, "GRUP_KOD"));
             Add("CODE_3", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1751);//VARDI MU
-            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_4.Instance, "GRUP_KOD"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_4, "GRUP_KOD"));
             Add("CODE_4", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1753);//VARDI MU
-            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_5.Instance, "GRUP_KOD"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_CODE_5, "GRUP_KOD"));
             Add("CODE_5", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1753); //Tedarikci Kod Bilgisi
@@ -249,7 +249,7 @@ namespace Dorlevel.POPS.Core.Inventory
             pPOP.OrderIndex = 46;
             // Shares the INV_STOKDP_CODE lookup and column with INVENTORY_DEPOTCODE in the general
             // information group.
-            pPOP.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE.Instance, "DEPO_KODU"));
+            pPOP.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE, "DEPO_KODU"));
             Add("DEPOT_CODE", pPOP);
             pPOP = new NECOPOPForDAL();
             pPOP.LanguageResource = new LanguageResource(4, 1590);//Promosyon Kodu

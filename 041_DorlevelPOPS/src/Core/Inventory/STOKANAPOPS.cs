@@ -1,12 +1,8 @@
 using System;
 using Dorlevel.DAL.Core.Inventory;
-using Dorlevel.Core.UI.Validation;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.GeneralLedger;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Account;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.CRM;
 
 namespace Dorlevel.POPS.Core.Inventory
 {

@@ -22,15 +22,15 @@ namespace Dorlevel.POPS.Core.Inventory
 			newPOP = new NECOPOPForDAL();
 			newPOP.IsFindKeyField = true;
 			newPOP.LanguageResource = new LanguageResource(42, 30);
-			this.Add("ACIKLAMA1", newPOP);
+			this.Add("Description1", newPOP);
 			
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(42, 30);
-			this.Add("ACIKLAMA2", newPOP);
+			this.Add("Description2", newPOP);
 			
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(42, 30);
-			this.Add("ACIKLAMA3", newPOP);
+			this.Add("Description3", newPOP);
 		}
 	}
 }

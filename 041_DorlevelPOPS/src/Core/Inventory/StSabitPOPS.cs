@@ -1,9 +1,6 @@
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel.Core;
-using Dorlevel.Core.BusinessRules;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.POP;
-using Dorlevel.Core.UI.POP.Static;
 using Dorlevel.DAL.Core.Inventory;
 
 namespace Dorlevel.POPS.Core.Inventory
@@ -29,7 +26,7 @@ namespace Dorlevel.POPS.Core.Inventory
             //Stok Adı
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(4, 507);
-            this.Add("INVENTORY_NAME", pop);
+            this.Add("NAME", pop);
         }
     }
 }

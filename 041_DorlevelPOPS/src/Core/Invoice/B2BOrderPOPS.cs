@@ -34,14 +34,14 @@ public class B2BOrderPOPS : NECOPOPS
         base.Add("FATIRS_NO", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 1621) });
         // TARIH, SIPARIS_TEST and ODEMETARIHI are the only fields here given a DateFormat, and all
         // use StandartDate. A new date column needs the same setting to display the same way.
-        base.Add("TARIH", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 503), DateFormat = DateTimeFormat.StandartDate });
-        base.Add("SIPARIS_TEST", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 528), DateFormat = DateTimeFormat.StandartDate });
+        base.Add("TARIH", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 503), DateFormat = DateTimeFormat.Date });
+        base.Add("SIPARIS_TEST", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 528), DateFormat = DateTimeFormat.Date });
         // TIPI reuses FTIRSIP's caption resource (1, 1814), so both fields show the same label.
         base.Add("TIPI", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 1814) });
         base.Add("KOD1", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 2524) });
         base.Add("KOD2", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 2525) });
         base.Add("ACIKLAMA", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 2388) });
-        base.Add("ODEMETARIHI", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 521), DateFormat = DateTimeFormat.StandartDate });
+        base.Add("ODEMETARIHI", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 521), DateFormat = DateTimeFormat.Date });
         // MaxLength limits entry to 15 characters. CARI_KOD2 carries the same 15-character limit.
         base.Add("CARI_KODU", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 943), MaxLength = 15 });//#F14#
         base.Add("CARI_ISIM", new NECOPOPForDAL { LanguageResource = new LanguageResource(1, 1122) });

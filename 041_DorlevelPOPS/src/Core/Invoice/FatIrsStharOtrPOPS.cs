@@ -100,13 +100,13 @@ namespace Dorlevel.POPS.Core.Invoice
             // totals use ND5 and quantities use ND1. Code and text columns leave NDSType unset.
             objPop.LanguageResource = new LanguageResource(1, 504);	    //504	NetPrice	Net Fiyat
             objPop.OrderIndex = 14;
-            objPop.NDSType = NDSType.ND6;
+            objPop.NDSType = NDSType.Price;
             Add("NetPrice", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(1, 505);	    //505	GrossPrice	Brüt Fiyat
             objPop.OrderIndex = 15;
-            objPop.NDSType = NDSType.ND6;
+            objPop.NDSType = NDSType.Price;
             Add("GrossPrice", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -116,7 +116,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // record their headings.
             objPop.LanguageResource = new LanguageResource(4, 0);	    //STHAR KDV	Döviz Kdv Toplamı
             objPop.OrderIndex = 16;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("STHAR_IAF", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -140,13 +140,13 @@ namespace Dorlevel.POPS.Core.Invoice
             // column, unlike the purchase block.
             objPop.LanguageResource = new LanguageResource(14, 517);	//517	QuantityPurchased	Alınan Miktar 1
             objPop.OrderIndex = 20;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("QuantityPurchased", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 518);	//518	QuantityPurchased2	Alınan Miktar 2
             objPop.OrderIndex = 21;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("QuantityPurchased2", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -154,73 +154,73 @@ namespace Dorlevel.POPS.Core.Invoice
             // argument 4. When reusing a label, copy both arguments, not just the id.
             objPop.LanguageResource = new LanguageResource(14, 519);	//519	QuantityPurchased3	Alınan Miktar 3
             objPop.OrderIndex = 22;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("QuantityPurchased3", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 520);	//520	NetPurchaseTotal	Net Alım Tutarı
             objPop.OrderIndex = 23;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("NetPurchaseTotal", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 521);	//521	GrossPurchaseTotal	Brüt Alım Tutarı
             objPop.OrderIndex = 24;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("GrossPurchaseTotal", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 522);	//522	ReturnedPurchaseTotal	İade Alım Tutarı
             objPop.OrderIndex = 25;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("ReturnedPurchaseTotal", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 523);	//523	QuantitySold	Satılan Miktar 1
             objPop.OrderIndex = 26;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("QuantitySold", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 524);	//524	QuantitySold2	Satılan Miktar 2
             objPop.OrderIndex = 27;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("QuantitySold2", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 525);	//525	QuantitySold3	Satılan Miktar 3
             objPop.OrderIndex = 28;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("QuantitySold3", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 526);	//526	NetSalesTotal	Net Satış Tutarı
             objPop.OrderIndex = 29;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("NetSalesTotal", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 527);	//527	GrossSalesTotal	Brüt Satış Tutarı
             objPop.OrderIndex = 30;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("GrossSalesTotal", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 211);	//211	Onhand	Ambar Miktarı 1
             objPop.OrderIndex = 31;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("Onhand", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 212);	//212	Onhand2	Ambar Miktarı 2
             objPop.OrderIndex = 32;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("Onhand2", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 213);	//213	Onhand3	Ambar Miktarı 3
             objPop.OrderIndex = 33;
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("Onhand3", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -228,13 +228,13 @@ namespace Dorlevel.POPS.Core.Invoice
             // purchase and sales totals. Look them up separately rather than counting on from 527.
             objPop.LanguageResource = new LanguageResource(14, 3515);	//3515	NetBalanceAmount	Net Bakiye Tutarı
             objPop.OrderIndex = 34;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("NetBalanceAmount", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(14, 3516);	//3516	GrossBalanceAmount	Brüt Tutarı
             objPop.OrderIndex = 35;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("GrossBalanceAmount", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -250,7 +250,7 @@ namespace Dorlevel.POPS.Core.Invoice
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(4, 0);	    //MCIKTUT	Maliyet Tutarı
             objPop.OrderIndex = 38;
-            objPop.NDSType = NDSType.ND3;
+            objPop.NDSType = NDSType.Amount;
             Add("MCIKTUT", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -348,13 +348,13 @@ namespace Dorlevel.POPS.Core.Invoice
             objPop.OrderIndex = 56;
             // CompanyFXTotal and CompanyFXGift are the only ND5 columns. Keep the pair on the same
             // NDSType if either one changes.
-            objPop.NDSType = NDSType.ND5;
+            objPop.NDSType = NDSType.FirmCurAmount;
             Add("CompanyFXTotal", objPop);
 
             objPop = new NECOPOPForDAL();
             objPop.LanguageResource = new LanguageResource(4, 607);	    //607	CompanyFXGift	Firma Döviz Iskonto Toplam
             objPop.OrderIndex = 57;
-            objPop.NDSType = NDSType.ND5;
+            objPop.NDSType = NDSType.FirmCurAmount;
             Add("CompanyFXGift", objPop);
 
             objPop = new NECOPOPForDAL();
@@ -377,7 +377,7 @@ namespace Dorlevel.POPS.Core.Invoice
             objPop.OrderIndex = 61;
             // GiftDiscount takes ND1, the same type as the quantity columns, and not the ND3 used
             // for amounts.
-            objPop.NDSType = NDSType.ND1;
+            objPop.NDSType = NDSType.Quantity;
             Add("GiftDiscount", objPop);
 
             objPop = new NECOPOPForDAL();

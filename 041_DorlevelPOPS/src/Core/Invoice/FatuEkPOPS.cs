@@ -46,70 +46,70 @@ namespace Dorlevel.POPS.Core.Invoice
 			// alike when changing one.
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("Description1", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1373);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description2", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1374);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description3", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1375);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description4", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1376);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description5", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1377);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description6", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1378);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description7", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1379);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description8", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1380);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description9", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 1381);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description10", newPOP);
 
 
@@ -119,28 +119,28 @@ namespace Dorlevel.POPS.Core.Invoice
 			newPOP.LanguageResource = new LanguageResource(4, 2693);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description11", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 2694);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description12", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 2695);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description13", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 2696);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description14", newPOP);
 
 			// Here the label ids jump again, to 2937 and 2938.
@@ -148,14 +148,14 @@ namespace Dorlevel.POPS.Core.Invoice
 			newPOP.LanguageResource = new LanguageResource(4, 2937);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description15", newPOP);
 
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(4, 2938);
 			newPOP.MaxLength = 100;
             newPOP.IsDynamicComponent = true;
-            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+            newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("Description16", newPOP);
 		}
 	}

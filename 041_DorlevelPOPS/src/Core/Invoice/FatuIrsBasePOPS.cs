@@ -58,7 +58,7 @@ namespace Dorlevel.POPS.Core.Invoice
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_DELIVERYDATE);
             ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("DeliveryDate", item);
 
             item = new NECOPOPForDAL();
@@ -71,31 +71,31 @@ namespace Dorlevel.POPS.Core.Invoice
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_NET_TOTAL);
             // NPrice formats the value as a price amount. The other totals, discounts, VAT and
             // costs use the same setting.
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("FinalTotal", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_TOTAL);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("Total", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT1);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GeneralDiscount1", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_FREEGIFT);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FreeGiftDiscount", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_VAT);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("VAT", item);
 
             item = new NECOPOPForDAL();
@@ -110,7 +110,7 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_INCLUDEVAT);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeVAT", item);
 
             // Project code checks run with no validation group, so they are not part of
@@ -123,7 +123,7 @@ namespace Dorlevel.POPS.Core.Invoice
             item.CodeID = Catalogs.Code.Core.Account.PROJECT_CODE;
             ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(item.CodeID)));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ProjectCode", item);
 
             item = new NECOPOPForDAL();
@@ -132,24 +132,24 @@ namespace Dorlevel.POPS.Core.Invoice
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_VATINCLUDEDGROSSTOTAL);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("VATIncludedGrossTotal", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_VATOFFREEGIFT);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("VATofFreeGift", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_FXVALUE);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FXValue", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_FXTYPE);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FXType", item);
 
             // The delivery account uses the all-customers lookup, while CustomerId uses
@@ -161,7 +161,7 @@ namespace Dorlevel.POPS.Core.Invoice
             item.CodeID = Catalogs.Code.Core.Customer.CODE;
             ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Catalogs.Code.Core.Customer.CODE)));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("DeliveryCurrentAccount", item);
 
 
@@ -170,44 +170,44 @@ namespace Dorlevel.POPS.Core.Invoice
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SPECIALCODE1);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SPECIAL_CODE1, "OZELKOD"));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SpecialCode1", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SPECIALCODE2);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SPECIAL_CODE2, "OZELKOD"));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SpecialCode2", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_LINEDISCOUNTTOTAL);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("LineDiscountTotal", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT2);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GeneralDiscount2", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT3);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GeneralDiscount3", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SUBTOTAL);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             Add("SubTotal", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_DESCRIPTION);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Description", item);
 
             item = new NECOPOPForDAL();
@@ -227,53 +227,53 @@ namespace Dorlevel.POPS.Core.Invoice
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SATICI);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU"));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SalesRepresantative", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.PRICEDATE);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PriceDate", item);
 
             // This ratio uses NAll0 formatting instead of NPrice. The range check compares it as a
             // Double between "0" and "100", so 12.5 passes and 150 fails.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT1);
-            item.NDSType = NDSType.NAll0;
+            item.NDSType = NDSType.None;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPRangeValidation("0", "100", ValidationDataType.Double)));
             Add("GenDisc1Ratio", item);
 
             // Unlike GenDisc1Ratio, the second and third ratios register no range check.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT2);
-            item.NDSType = NDSType.NAll0;
+            item.NDSType = NDSType.None;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GenDisc2Ratio", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT3);
-            item.NDSType = NDSType.NAll0;
+            item.NDSType = NDSType.None;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GenDisc3Ratio", item);
 
             // Costs are formatted as prices and shown per package, with no checks.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALCOST1);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Cost1", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALCOST2);
-            item.NDSType = NDSType.NPrice;
+            item.NDSType = NDSType.Price;
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Cost2", item);
 
             // The condition code and payment code fields only offer a lookup, on KOSUL_KOD and
@@ -282,32 +282,32 @@ namespace Dorlevel.POPS.Core.Invoice
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATURIRS_CONDITIONCODE);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Invoice.CONDITION_CODE, "KOSUL_KOD"));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ConditionCode", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATURIRS_PAYMENTCODE);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_PAYMENT_CODE, "ODEKOD"));
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PaymentCode", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATURIRS_CONDITIONCODEDATE);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ConditionDate", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.EXPORT_TYPE);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExportType", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.EXPORT_REFNO);
             ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.NetOpenXPackage)));
+            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExportRefNo", item);
 
             item = new NECOPOPForDAL();

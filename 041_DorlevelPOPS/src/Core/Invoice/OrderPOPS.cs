@@ -1,8 +1,6 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Interfaces.POP;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.LookUp;
-using Dorlevel.Core.BusinessRules;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 
 namespace Dorlevel.POPS.Core.Invoice
 {

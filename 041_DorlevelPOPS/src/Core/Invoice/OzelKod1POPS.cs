@@ -9,6 +9,17 @@ namespace Dorlevel.POPS.Core.Invoice
     /// </summary>
     public class OzelKod1POPS : NECOPOPS
     {
+        /// <summary>
+        /// Names under which DoInit registers the fields (the lookup screens index the POPS by them).
+        /// </summary>
+        public static class COLUMN_NAMES
+        {
+            public const string SpecialCode = "SpecialCode";
+            public const string SpecialCodeExplanation = "SpecialCodeExplanation";
+            public const string AccountCode = "AccountCode";
+            public const string WhichPrice = "WhichPrice";
+        }
+
         public OzelKod1POPS()
             : base(typeof(TBLOZELKOD1DAL))
         { }

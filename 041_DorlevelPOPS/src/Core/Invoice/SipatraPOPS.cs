@@ -42,7 +42,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			// This uses the same resource pair as Total (4, 642), so both fields show the same
 			// caption text.
 			pop.LanguageResource = new LanguageResource(4, 642);
-			pop.NDSType = NDSType.FLOAT;
+			pop.NDSType = NDSType.Amount;
 			base.Add("CalculatedAmount", pop);
 			// Code is the only field marked as the find key. Its 35-character limit is separate
 			// from the 100-character limit on ItemName.
@@ -113,12 +113,12 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop.OrderIndex = 13;
 			// Quantity and Quantity2 are the only INTEGER fields. CalculatedAmount, NetTotal and
 			// Total are FLOAT, and the rates, discounts and reserved floats are DOUBLE.
-			pop.NDSType = NDSType.INTEGER;
+			pop.NDSType = NDSType.None;
 			base.Add("Quantity", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 2669);
 			pop.OrderIndex = 14;
-			pop.NDSType = NDSType.INTEGER;
+			pop.NDSType = NDSType.None;
 			base.Add("Quantity2", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 2989);
@@ -127,22 +127,22 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(4, 2305);
 			pop.OrderIndex = 16;
-			pop.NDSType = NDSType.FLOAT;
+			pop.NDSType = NDSType.Amount;
 			base.Add("NetTotal", pop);
 			pop = new NECOPOPForDAL();
 			pop.OrderIndex = 17;
 			pop.LanguageResource = new LanguageResource(4, 642);
-			pop.NDSType = NDSType.FLOAT;
+			pop.NDSType = NDSType.Amount;
 			base.Add("Total", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 1);
 			pop.OrderIndex = 18;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("STHAR_IAF", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 507);
 			pop.OrderIndex = 19;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("VAT", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 508);
@@ -151,17 +151,17 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 1617);
 			pop.OrderIndex = 21;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("LineDisc", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 22;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("GiftDiscount", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 1618);
 			pop.OrderIndex = 23;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("LineDisc2", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
@@ -180,7 +180,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 515);
 			pop.OrderIndex = 27;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("FXPrice", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(4, 651);
@@ -189,22 +189,22 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 537);
 			pop.OrderIndex = 29;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("LineDiscount3", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 2127);
 			pop.OrderIndex = 30;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("LineDiscount4", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 2128);
 			pop.OrderIndex = 31;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("LineDiscount5", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(1, 2129);
 			pop.OrderIndex = 32;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("LineDiscount6", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
@@ -249,7 +249,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 43;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("DenQuantiy", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
@@ -270,12 +270,12 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 48;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("CompanyFXTotal", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 49;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("CompanyFXGift", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
@@ -332,17 +332,17 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 63;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("ReservedFloat3", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 64;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("ReservedFloat4", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 65;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("ReservedFloat5", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
@@ -407,12 +407,12 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 81;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("ExportQuantity", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 82;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("MixAssortFreeGift", pop);
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
@@ -429,7 +429,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 0);
 			pop.OrderIndex = 86;
-			pop.NDSType = NDSType.DOUBLE;
+			pop.NDSType = NDSType.Amount;
 			base.Add("SctPrice", pop);
 		}
 	}

@@ -85,7 +85,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.LanguageResource = new LanguageResource(4, 556);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             // The warehouse lookup returns DEPO_KODU as the code and DEPO_ISMI as the name. The
             // chosen code must pass the warehouse code check and is required.
             pop.LookUps.Add(new POPForLookUp(InventoryLookUps.INV_STOKDP_CODE, "DEPO_KODU", "DEPO_ISMI"));
@@ -113,7 +113,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.MaxLength = 8;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pop.LookUps.Add(new POPForLookUp(CustomerLookUps.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU", "PLASIYER_ACIKLAMA"));
             pop.CodeID = CustomerCodes.SALESMAN_CODE;
             // As with WHCode, CodeID is read when the validation is built, so it must already be
@@ -129,7 +129,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.OrderIndex = 36;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("STHAR_BGTIP", pop);
 
             pop = new NECOPOPForDAL();
@@ -138,15 +138,15 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.OrderIndex = 38;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("STHAR_IAF", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(4, 604);
-            pop.NDSType = NDSType.Currency;
+            pop.NDSType = NDSType.CurAmount;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pop.OrderIndex = 40;
             Add("FXPrice", pop);
 
@@ -155,7 +155,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.MaxLength = 15;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             // The project lookup returns PROJE_KODU and PROJE_ACIKLAMA. The entry is limited to 15
             // characters, must pass the project code check and is required.
             pop.LookUps.Add(new POPForLookUp(AccountingLookUps.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
@@ -171,13 +171,13 @@ namespace Dorlevel.POPS.Core.Invoice
             (base["BranchID"] as NECOPOPForDAL).OrderIndex = 44;
             (base["BranchID"] as NECOPOPForDAL).IsDynamicComponent = true;
             (base["BranchId"] as NECOPOPForDAL).RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(4, 1982);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pop.OrderIndex = 46;
             Add("ConfCode", pop);
 
@@ -224,7 +224,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.NDSType = NDSType.Quantity;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Quantity2", pop);
 
             pop = new NECOPOPForDAL();
@@ -238,15 +238,15 @@ namespace Dorlevel.POPS.Core.Invoice
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 507);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             Add("VAT", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 1617);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             // Only LineDisc gets a range check. Values run from 0 to 100 and are compared as
             // doubles, so 12.5 passes and 150 fails. GiftDiscount and LineDisc2 to LineDiscount6
             // carry no range check here.
@@ -256,117 +256,117 @@ namespace Dorlevel.POPS.Core.Invoice
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 2450);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GiftDiscount", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 1618);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("LineDisc2", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(40, 234);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FXType", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(4, 651);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PaymentDay", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 537);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("LineDiscount3", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 2127);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("LineDiscount4", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 2128);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("LineDiscount5", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 2129);
-            pop.NDSType = NDSType.Percent;
+            pop.NDSType = NDSType.Ratio;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("LineDiscount6", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 1058);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExtraField", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 1619);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExtraField1", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 1907);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ConditionCode", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 926);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("DueDate", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(4, 757);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("UOM", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(42, 1331);
-            pop.NDSType = NDSType.Normal;
+            pop.NDSType = NDSType.None;
             // Fourteen decimal places let a conversion factor keep fine fractions. For example,
             // one third is kept as 0.33333333333333 instead of 0.33.
             pop.Decimal = 14;
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Conversion", pop);
 
             pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(1, 2309);
             pop.IsDynamicComponent = true;
             pop.RenderList.Add(
-                new POPRenderData(new POPPackageRender(PackageMajorVersionType.Five)));
+                new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExtraFieldUse", pop);
 
             // RecordId and RecPos get only a label, with no format, length, order or validation.

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Core.UI;
-using Dorlevel.Locker;
 using Dorlevel.Packages;
 
 namespace Dorlevel.POPS.Core.Invoice
@@ -41,17 +40,17 @@ namespace Dorlevel.POPS.Core.Invoice
 			// Tutar
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(1, 961);
-			newPOP.NDSType = NDSType.Decimal;
+			newPOP.NDSType = NDSType.Amount;
 			this.Add("CalculatedAmount", newPOP);
 
 			// Dövizli Tutar
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(42, 1232);
-			newPOP.NDSType = NDSType.Stream;
+			newPOP.NDSType = NDSType.None;
 			newPOP.IsDynamicComponent = true;
 			// The currency, unit, currency name and project columns are dynamic components tied to
 			// the Scalable package render.
-			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("FxCalculatedAmount", newPOP);
 
 			// Birim
@@ -59,7 +58,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			newPOP.LanguageResource = new LanguageResource(42, 1331);
 			newPOP.MaxLength = 10;
 			newPOP.IsDynamicComponent = true;
-			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("UnitOfMeasureName", newPOP);
 
 			// Döviz Adı
@@ -67,7 +66,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			newPOP.LanguageResource = new LanguageResource(42, 296);
 			newPOP.MaxLength = 30;
 			newPOP.IsDynamicComponent = true;
-			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("FxName", newPOP);
 
 			// Proje Adı
@@ -75,7 +74,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			newPOP.LanguageResource = new LanguageResource(42, 384);
 			newPOP.MaxLength = 66;
 			newPOP.IsDynamicComponent = true;
-			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Scalable)));
+			newPOP.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
 			this.Add("ProjectName", newPOP);
 
 			// Order indexes step by 10, so a new column can go between two others without

@@ -1,9 +1,7 @@
-using Dorlevel.Core.BusinessRules;
-using Dorlevel.Core.Constant;
 using Dorlevel.Core.Data;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Common;
-using Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.LookUp;
 using Dorlevel.DAL.Core.Inventory;
 
 

@@ -11,7 +11,7 @@ namespace Dorlevel.POPS.Core.Stok
     /// </summary>
     public class StokHareketOtrPOPS : NECOPOPS
     {
-        public StokHareketOtrPOPS() : base(typeof(StokHareketOtrDAL)) { }
+        public StokHareketOtrPOPS() : base(typeof(StHarDAL)) { }
 
         protected override void DoInit()
         {

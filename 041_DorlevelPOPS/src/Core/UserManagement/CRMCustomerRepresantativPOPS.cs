@@ -1,6 +1,6 @@
 using System;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.UserManagement;
 
@@ -24,7 +24,7 @@ namespace Dorlevel.POPS.Core.UserManagement
             pop.LookUps.Add(new POPForLookUp(Dorlevel.Catalog.Catalogs.LookUp.Core.UserManagement.USRMNG_USER_CODE, "KULLANICI_NO", "KULLANICI_ISIM"));
             // The code may not be left empty; the check is tagged CustomerRepCode.
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CustomerRepCode"));
-            pop.NDSType = NDSType.String;
+            pop.NDSType = NDSType.None;
             this.Add("CustomerRepresantativeCode", pop);
             pop = new NECOPOPForInput();
             pop.LanguageResource = base.NewCommonLangRes(766);

@@ -3,7 +3,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.UserManagement
 {
@@ -20,7 +20,7 @@ namespace Dorlevel.POPS.Core.UserManagement
 			popforinput.LanguageResource = this.NewCommonLangRes(568);
 			popforinput.LookUps.Add(new POPForLookUp(LookUp.Core.UserManagement.USRMNG_USER_CODE, "KULLANICI_NO", "KULLANICI_ISIM"));
 			popforinput.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CustomerRepCode"));
-			popforinput.NDSType = NDSType.Where;
+			popforinput.NDSType = NDSType.None;
 			this.Add("CustomerRepresantativeCode", popforinput);
 
 			// A new instance is needed before reuse, or the name settings would overwrite the

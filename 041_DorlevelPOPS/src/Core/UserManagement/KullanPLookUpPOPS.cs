@@ -3,7 +3,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.UserManagement;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.POPS.Core.UserManagement
 {

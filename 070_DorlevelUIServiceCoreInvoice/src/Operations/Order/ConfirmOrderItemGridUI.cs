@@ -1,7 +1,6 @@
 using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.POPS.Core.Invoice.Operations.Order;
 using System.Collections.Generic;
 
 namespace Dorlevel.UIService.Core.Invoice.Operations.Order
@@ -9,7 +8,7 @@ namespace Dorlevel.UIService.Core.Invoice.Operations.Order
     /// <summary>
     /// Order Item Grid Ui Class
     /// </summary>
-    public class ConfirmOrderItemGridUI : GridNECOUI<ConfirmOrderPOPS>
+    public class ConfirmOrderItemGridUI : GridNECOUI<Dorlevel.POPS.Core.Invoice.SipatraPOPS>
     {
         public override IEnumerable<NECOPOP> GridColumns
         {

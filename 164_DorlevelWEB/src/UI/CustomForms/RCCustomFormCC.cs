@@ -59,7 +59,7 @@ namespace Dorlevel.WEB.UI.CustomForms
                     dpCustomFormGrid = AddCustomFormUCDPart(dpartMng, GRID_DPART_ID, new RCCustomFormGridUC(CustomForm));
                     // A DefaultView other than Grid or Form leaves ActiveDPartID unset.
                     switch (CustomForm.DefaultView) {
-                        case BBS.CustomFormView.Grid:
+                        case BBS.CustomFormView.GridView:
                             dpartMng.ActiveDPartID = dpCustomFormGrid.ID;
                             break;
                         case BBS.CustomFormView.Form:

@@ -20,12 +20,12 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Database.DAL.CustomForms;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Cataloging;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UserControls.Common;
+using Unit = System.Web.UI.WebControls.Unit;
 
 namespace Dorlevel.WEB.UI.CustomForms
 {
@@ -343,8 +343,8 @@ namespace Dorlevel.WEB.UI.CustomForms
             base.DoFormLoad(sender, e);
             ActiveDataSource.PageSize = 0;
 
-            ActiveDataSource.AfterInsertOperation = AfterInsertOpr.ReturnToLastActive;
-            ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.ReturnToLastActive;
+            ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+            ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
 
             ActiveDataSource.DMTypeName = Catalogs.DM.Common.CUSTOMFORM_GENERIC_DM;
 
@@ -358,7 +358,7 @@ namespace Dorlevel.WEB.UI.CustomForms
             // made from the grid can find it.
             Grid.OnBeforeInvokeDs += new OnBeforeInvoke(Grid_OnBeforeInvokeDs);
             Grid.OnCollectCustomMembers += new OnCollectCustomMembersEvent(Grid_OnCollectCustomMembers);
-            Grid.GridColumnsPOPs = new List<Core.UI.NECOPOP>(this.UIObject.GridColumns);
+            Grid.GridColumnsPOPs = new List<Dorlevel.Core.UI.NECOPOP>(this.UIObject.GridColumns);
             Grid.AllowFiltering = false;
             Grid.AllowSorting = true;
                 

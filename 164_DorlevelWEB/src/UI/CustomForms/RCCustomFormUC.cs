@@ -191,7 +191,7 @@ namespace Dorlevel.WEB.UI.CustomForms {
 
         private void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable) {
             // Expressions are evaluated only once the data source is back in Browse state.
-            if (currentState != RCDataState.Browse)
+            if (currentState != RCDataState.Normal)
                 return;
 
             if (fExpressionList.Count == 0)
@@ -230,7 +230,7 @@ namespace Dorlevel.WEB.UI.CustomForms {
             // only when a print view exists and the data source is not in Browse state.
             if (RCCoreLib.Assigned(CustomForm.GridFields))
                 actions.Add(new UILocalAction(new UIActionData("ListRecords") { Description = new LanguageResource(4439) }));
-            if (RCCoreLib.Assigned(CustomForm.PrintView) && ActiveDataSource.DataState != RCDataState.Browse)
+            if (RCCoreLib.Assigned(CustomForm.PrintView) && ActiveDataSource.DataState != RCDataState.Normal)
                 actions.Add(new UILocalAction(cwo.ClientID + ".open('');", new UIActionData("OpenPrinterFriendly") { Description = new LanguageResource(4585) }));
         }
 
@@ -249,7 +249,7 @@ namespace Dorlevel.WEB.UI.CustomForms {
         /// </summary>
         private void cwo_OnCollectParameters(ClientWindow.ClientWindowOpener clientWindowOpener, string eventArgument) {
             Hashtable parameters = new Hashtable(1);
-            ActiveDataSource.Navigate(DBNavigation.DBEditURI);
+            ActiveDataSource.Navigate(DBNavigation.Current);
 
             string cfRenderedHTML = InvokeBll(CCB.CUSTOMFORM_BLL, "GetPrinterFriendlyPage", new object[] { ActiveDataSource.DataTable, CustomForm }).ToString();
             parameters["cf"] = cfRenderedHTML;
@@ -286,7 +286,7 @@ namespace Dorlevel.WEB.UI.CustomForms {
         protected override void DoActivationDataBind() {
             base.DoActivationDataBind();
             if (RCCoreLib.NotAssigned(PartData)) {
-                ActiveDataSource.Navigate(DBNavigation.DBFirstRecord);
+                ActiveDataSource.Navigate(DBNavigation.First);
                 return;
             }
 
@@ -296,7 +296,7 @@ namespace Dorlevel.WEB.UI.CustomForms {
             string pkeyValue = PartData[0] as string;
             string[] pkeys = pkeyValue.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
 
-            ActiveDataSource.Navigate(DBNavigation.DBEditURI, pkeys.Cast<object>().ToArray());
+            ActiveDataSource.Navigate(DBNavigation.FindKey, pkeys.Cast<object>().ToArray());
         }
 
         public void ListRecords() {

@@ -32,7 +32,7 @@ namespace Dorlevel.WEB.UI.Part {
         }
 
         protected ShortcutKeySettings GetCurrUserKeyStrokes(Control ctrl) {
-            return UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(ctrl).LogonDetail, UserSettingType.KeyboardShorcuts) as ShortcutKeySettings;
+            return UserSettingsProvider.GetCurrentUserSettings((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(ctrl) as IBusinessControlContainer).LogonDetail, UserSettingType.usrShortcutKey) as ShortcutKeySettings;
         }
 
         protected void RegisterShortcutScript() {
@@ -77,7 +77,7 @@ namespace Dorlevel.WEB.UI.Part {
         }
 
         protected override KeyOperation ActiveKeyOperation() {
-            return KeyOperation.ActivatePrevIDPart;
+            return KeyOperation.KeyForPreviousDPart;
         }
     }
 
@@ -99,7 +99,7 @@ namespace Dorlevel.WEB.UI.Part {
         }
 
         protected override KeyOperation ActiveKeyOperation() {
-            return KeyOperation.ActivateNextIDPart;
+            return KeyOperation.KeyForNextDPart;
         }
     }
 }

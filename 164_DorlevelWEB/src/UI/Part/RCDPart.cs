@@ -42,7 +42,7 @@ namespace Dorlevel.WEB.UI.Part
 
         protected override KeyOperation ActiveKeyOperation()
         {
-            return KeyOperation.ViewAllDPartMap;
+            return KeyOperation.KeyForAllMapItem;
         }
     }
 
@@ -73,7 +73,7 @@ namespace Dorlevel.WEB.UI.Part
 
         protected override KeyOperation ActiveKeyOperation()
         {
-            return KeyOperation.ViewSingleDPartMap;
+            return KeyOperation.KeyForSingleMapItem;
         }
     }
 

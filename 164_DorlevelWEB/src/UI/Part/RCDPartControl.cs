@@ -6,14 +6,10 @@ using System.ComponentModel;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.Config.Entity;
 
-using Dorlevel.Core.Config.DataLoader;
 using Dorlevel.Data;
-using Dorlevel.Core.Config;
 using Dorlevel.WEB.UI.Common;
 
-using Dorlevel.Core.UI.LayoutConfig;
 namespace Dorlevel.WEB.UI.Part {
 	/// <summary>
 	///       Abstract class that acts as a base class for all DParts.
@@ -74,7 +70,7 @@ namespace Dorlevel.WEB.UI.Part {
 			if (RCCoreLib.Assigned(fHeading)) {
 				// When the session asks for DPart ids, the id is appended in braces. For example,
 				// caption "Orders" with id "dp1" shows "Orders {dp1} ".
-				fHeading.Text = (RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this).LogonDetail.Session.ShowDPartId) ? this.Caption + " {" + this.DPartID + "} " : this.Caption;
+				fHeading.Text = ((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this) as IBusinessControlContainer).LogonDetail.Session.ShowDPartId) ? this.Caption + " {" + this.DPartID + "} " : this.Caption;
 			}
 		}
 

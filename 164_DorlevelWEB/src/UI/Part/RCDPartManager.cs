@@ -7,7 +7,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.Atag.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
@@ -42,7 +41,7 @@ namespace Dorlevel.WEB.UI.Part
             {
                 // When isPropValues is set, only dpartData[0] is used, as the PropertyParam array.
                 // Any further elements are ignored.
-                if (Assigned(dpartData) && isPropValues != false)
+                if (RCCoreLib.Assigned(dpartData) && isPropValues != false)
                     fActiveDPart.SetControlPropertyValues(dpartData[0] as PropertyParam[]);
                 else
                     fActiveDPart.SetData(dpartData);
@@ -111,7 +110,7 @@ namespace Dorlevel.WEB.UI.Part
         /// </summary>
         private DPartHistoryItem GetActiveDPartHistoryItem()
         {
-            if (Assigned(BrowsedDParts))
+            if (RCCoreLib.Assigned(BrowsedDParts))
             {
                 IEnumerable<DPartHistoryItem> dPartHistoryList = BrowsedDParts.Cast<DPartHistoryItem>().Where
                 (
@@ -139,7 +138,7 @@ namespace Dorlevel.WEB.UI.Part
                 return;
 
             // Try active default part
-            if (Assigned(ActiveDPartID))
+            if (RCCoreLib.Assigned(ActiveDPartID))
             {
                 ActivateDPart(ActiveDPartID);
                 return;
@@ -163,7 +162,7 @@ namespace Dorlevel.WEB.UI.Part
             // Looks for a DPartPassData post parameter addressed to this manager's ID, ignoring
             // case. The first match wins.
             Hashtable postParams = RCWEBCoreLib.AsRCPage(Page).PostParameters;
-            if(NotAssigned(postParams))
+            if(RCCoreLib.NotAssigned(postParams))
                 return false;
 
             foreach (DictionaryEntry item in postParams)
@@ -194,7 +193,7 @@ namespace Dorlevel.WEB.UI.Part
         /// </summary>
         private void fMultiView_ActiveViewChanged(object sender, EventArgs e)
         {
-            if (Assigned(fOnDPartActivate))
+            if (RCCoreLib.Assigned(fOnDPartActivate))
             {
                 fOnDPartActivate(fActiveDPart.ID);
             }
@@ -269,7 +268,7 @@ namespace Dorlevel.WEB.UI.Part
                 ContainerDataKey[] cdkey = keys.ToArray();
                 ContainerDataValue[] cdValue = ChannelFactoryCache.DataCenter.Channel.GetContainerData(cdkey);
 
-                if (!ValidArray(cdValue))
+                if (!RCCoreLib.ValidArray(cdValue))
                     return;
 
                 Hashtable ht = new Hashtable();
@@ -353,7 +352,7 @@ namespace Dorlevel.WEB.UI.Part
 
         void ICollectBehaviourData.CollectBehaviourData(object sender, NavigateDataEventArgs e)
         {
-            if (Assigned(fLastHistoryItem))
+            if (RCCoreLib.Assigned(fLastHistoryItem))
                 e.AddData(UniqueID, "fLastHistoryItem", fLastHistoryItem);
         }
 
@@ -365,7 +364,7 @@ namespace Dorlevel.WEB.UI.Part
         {
             DPartHistoryItem pL = e.GetData(UniqueID, "fLastHistoryItem") as DPartHistoryItem;
 
-            if (NotAssigned(pL))
+            if (RCCoreLib.NotAssigned(pL))
                 return;
 
             ActivateByHistoryItem(pL);
@@ -414,7 +413,7 @@ namespace Dorlevel.WEB.UI.Part
         {
             DPartHistoryItem dpHisIt = GetActiveDPartHistoryItem();
 
-            if (!Assigned(BrowsedDParts) || !Assigned(dpHisIt))
+            if (!RCCoreLib.Assigned(BrowsedDParts) || !RCCoreLib.Assigned(dpHisIt))
                 return -1;
 
             return BrowsedDParts.IndexOf(dpHisIt);
@@ -425,7 +424,7 @@ namespace Dorlevel.WEB.UI.Part
         /// </summary>
         public void ActivateNextDPart()
         {
-            if (Assigned(BrowsedDParts))
+            if (RCCoreLib.Assigned(BrowsedDParts))
             {
                 int index = GetActiveDPartHistoryItemIndex();
 
@@ -466,7 +465,7 @@ namespace Dorlevel.WEB.UI.Part
         /// </summary>
         public void ActivatePreviousDPart()
         {
-            if (Assigned(BrowsedDParts))
+            if (RCCoreLib.Assigned(BrowsedDParts))
             {
                 int index = GetActiveDPartHistoryItemIndex();
 
@@ -484,7 +483,7 @@ namespace Dorlevel.WEB.UI.Part
         {
             RCDPartControl rcDPC = FindDPart(dPartID);
 
-            RaiseErrByCondition(NotAssigned(rcDPC), this, typeof(RCException<RCDPartManager>),
+            RaiseErrByCondition(RCCoreLib.NotAssigned(rcDPC), this, typeof(RCException<RCDPartManager>),
                                 TextResource.CouldNotFound("dpart ( DPartID : " + dPartID + " )"));
             
             ActivateDPart(rcDPC);
@@ -530,7 +529,7 @@ namespace Dorlevel.WEB.UI.Part
         public bool CheckDisplayCondition(string dPartID)
         {
             RCDPartControl rcDPC = FindDPart(dPartID);
-            if (NotAssigned(rcDPC))
+            if (RCCoreLib.NotAssigned(rcDPC))
                 return false;
 
             return rcDPC.CheckDisplayCondition();
@@ -586,7 +585,7 @@ namespace Dorlevel.WEB.UI.Part
         {
             get
             {
-                if (!Assigned(this.ViewState.GetValue<List<DPartHistoryItem>>(HISTORY_ID)))
+                if (!RCCoreLib.Assigned(this.ViewState.GetValue<List<DPartHistoryItem>>(HISTORY_ID)))
                     this.ViewState[HISTORY_ID] = new List<DPartHistoryItem>();
 
                 return this.ViewState.GetValue<List<DPartHistoryItem>>(HISTORY_ID);
@@ -600,7 +599,7 @@ namespace Dorlevel.WEB.UI.Part
         /// </summary>
         public ContainerDataValue GetContainerDataValue(IBusinessControlContainer bcc)
         {
-            if (Assigned(ContainerDataList))
+            if (RCCoreLib.Assigned(ContainerDataList))
                 return ContainerDataList[GetNewCDK(bcc).GetHashCode()] as ContainerDataValue;
 
             return null;
@@ -616,7 +615,7 @@ namespace Dorlevel.WEB.UI.Part
         /// </summary>
         public static RCDPartManager FindDPartManager(Control ctrl)
         {
-            for (Control ctrlParent = ctrl.Parent; Assigned(ctrlParent); ctrlParent = ctrlParent.Parent)
+            for (Control ctrlParent = ctrl.Parent; RCCoreLib.Assigned(ctrlParent); ctrlParent = ctrlParent.Parent)
             {
                 if (ctrlParent.GetType().Equals(typeof(RCDPartManager)))
                     return ctrlParent as RCDPartManager;
@@ -629,7 +628,7 @@ namespace Dorlevel.WEB.UI.Part
         {
             RCDPartManager resDPM = FindDPartManager(ctrl);
 
-            if (NotAssigned(resDPM))
+            if (RCCoreLib.NotAssigned(resDPM))
                 RaiseErr(null, typeof(RCException<RCUserControl>), TextResource.CouldNotFound("RCDPartManager"));
 
             return resDPM;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Middleware;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 

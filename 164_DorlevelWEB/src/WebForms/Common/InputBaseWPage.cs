@@ -8,10 +8,6 @@ using Dorlevel.POPS.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core.UI.Filter;
 using Dorlevel.WEB.UI;
-using Dorlevel.DAL.Core.SystemParameter;
-using Dorlevel.Catalog.Catalogs.BLL.Core.SystemParameter;
-using Dorlevel.Core.UI.Barcode;
-using Dorlevel.Core.UI.Invoice;
 using System.Web.UI;
 using Dorlevel.IDM;
 using System.Web.UI.WebControls;
@@ -194,9 +190,60 @@ namespace Dorlevel.WEB.WebForms.Common
         /// The as cast gives null for input of another type, and a result that is not an
         /// RCOperationResult also comes back as null.
         /// </summary>
-        RCOperationResult IFilterWPage.Execute(FilterInputData filterInputData)
+        public RCOperationResult? Execute(FilterInputData filterInputData)
         {
-            return DoExecute(filterInputData as gtFilterInputData) as RCOperationResult;
+            return DoExecute(filterInputData as gtFilterInputData) as RCOperationResult?;
+        }
+
+        /// <summary>
+        /// A new input data filled from the page's POP controls.
+        /// </summary>
+        protected gtFilterInputData GetFilterInputData()
+        {
+            gtFilterInputData filterInputData = (gtFilterInputData)TypeCaching.CreateInstance(typeof(gtFilterInputData));
+            InputDataUIHelper.ReadFromUI(ActivePOPControls, filterInputData);
+            return filterInputData;
+        }
+
+        protected void SetFilterInputDataValues(gtFilterInputData filterInputData)
+        {
+            InputDataUIHelper.WriteToUI(ActivePOPControls, filterInputData);
+        }
+
+        /// <summary>
+        /// The stored input data to show; a page that keeps none loads nothing.
+        /// </summary>
+        protected virtual gtFilterInputData DoLoadUIData()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Stores the input data taken from the page; a page that keeps none drops it.
+        /// </summary>
+        protected virtual void DoSaveUIData(gtFilterInputData filterInputData)
+        {
+        }
+
+        /// <summary>
+        /// Runs the page on the values of its controls, unless DoCheckExecute blocks it.
+        /// </summary>
+        public void Execute()
+        {
+            gtFilterInputData filterInputData = GetFilterInputData();
+            DoBeforeExecute(filterInputData);
+            if (!DoCheckExecute(filterInputData))
+                return;
+            gtResult result = DoExecute(filterInputData);
+            DoAfterExecute(result, filterInputData);
+        }
+
+        public void SaveUIData()
+        {
+            gtFilterInputData filterInputData = GetFilterInputData();
+            DoBeforeSaveUIData(filterInputData);
+            DoSaveUIData(filterInputData);
+            DoAfterSaveUIData(filterInputData);
         }
 
         public void LoadUIData()

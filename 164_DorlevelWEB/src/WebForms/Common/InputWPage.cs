@@ -4,6 +4,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
 
 
 using Dorlevel.WEB.UI;
@@ -14,11 +15,9 @@ using Dorlevel.Database.DAL;
 using Dorlevel.POPS.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
-using Dorlevel.Resource.ResourceManager.Common;
 using Dorlevel.UIService.Common;
 using Dorlevel.Reporting;
 using Dorlevel.Data;
-using Dorlevel.Catalog.Packages.DAL.Common;
 
 //Naming: InputWPage = InputWebPage
 namespace Dorlevel.WEB.WebForms.Common
@@ -187,6 +186,74 @@ namespace Dorlevel.WEB.WebForms.Common
             // With no OnInfoMessage subscriber the message is dropped without error. ReportWPage
             // sends its result message through here.
             if (fOnInfoMessage.Assigned()) fOnInfoMessage(caption, description);
+        }
+
+        /// <summary>
+        /// A new input data filled from the page's POP controls.
+        /// </summary>
+        protected gtFilterInputData GetFilterInputData()
+        {
+            gtFilterInputData filterInputData = (gtFilterInputData)TypeCaching.CreateInstance(typeof(gtFilterInputData));
+            InputDataUIHelper.ReadFromUI(ActivePOPControls, filterInputData);
+            return filterInputData;
+        }
+
+        protected void SetFilterInputDataValues(gtFilterInputData filterInputData)
+        {
+            InputDataUIHelper.WriteToUI(ActivePOPControls, filterInputData);
+        }
+
+        /// <summary>
+        /// The stored input data to show; a page that keeps none loads nothing.
+        /// </summary>
+        protected virtual gtFilterInputData DoLoadUIData()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Stores the input data taken from the page; a page that keeps none drops it.
+        /// </summary>
+        protected virtual void DoSaveUIData(gtFilterInputData filterInputData)
+        {
+        }
+
+        public void Execute()
+        {
+            gtFilterInputData filterInputData = GetFilterInputData();
+            DoBeforeExecute(filterInputData);
+            gtResult result = DoExecute(filterInputData);
+            DoAfterExecute(result, filterInputData);
+        }
+
+        public void SaveUIData()
+        {
+            gtFilterInputData filterInputData = GetFilterInputData();
+            DoBeforeSaveUIData(filterInputData);
+            DoSaveUIData(filterInputData);
+            DoAfterSaveUIData(filterInputData);
+        }
+
+        public event EventHandler<FilterFieldInfoEventArgs> OnGetFieldInfo;
+
+        protected virtual Unit GetPanelWidth()
+        {
+            return Unit.Percentage(100);
+        }
+
+        public Unit PanelWidth
+        {
+            get { return GetPanelWidth(); }
+        }
+
+        public BaseNECOUI FilterUIObject
+        {
+            get { return UIObject.FilterUIObject; }
+        }
+
+        public IEnumerable<NECOPOP> FilterPOPS
+        {
+            get { return UIObject.FilterPOPS; }
         }
     }
 

@@ -10,7 +10,6 @@ using System.Text;
 using Dorlevel.WEB.UI;
 using System.Web.UI;
 using Dorlevel.Exceptions;
-using Dorlevel.Resource.Exceptions;
 using Dorlevel.Packages;
 using Dorlevel.Core.Common;
 

@@ -5,7 +5,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Reporting;
-using Dorlevel.WEB.HttpService.UI;
 using System.Web.UI;
 using System.Text;
 

@@ -1,6 +1,5 @@
-using Dorlevel.Catalog.Catalogs.DAL.Common;
+using static Dorlevel.Catalog.Catalogs.DAL.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.NetopenRM;
 using Dorlevel.POPS.Common;
 using Dorlevel.UIService.Common;
 using Dorlevel.WCF.WFDMService;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Dorlevel.Database;
+using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
@@ -17,6 +18,18 @@ namespace Dorlevel.WEB.WebForms.Common {
 
         public IEnumerable<NECOPOP> GridInputColumns {
             get { return UIObject.GridInputColumns; }
+        }
+
+        public IEnumerable<NECOPOP> GridColumns {
+            get { return UIObject.GridColumns; }
+        }
+
+        public IEnumerable<NECOPOP> GridOrderColumns {
+            get { return UIObject.GridOrderColumns; }
+        }
+
+        public SQLFilter GridFilters {
+            get { return UIObject.GridFilters; }
         }
 
         #endregion

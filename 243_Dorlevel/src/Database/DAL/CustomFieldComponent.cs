@@ -8,6 +8,9 @@ namespace Dorlevel.Database.DAL
     {
         Text,
         cfcCombobox,
-        cfcOptionButton
+        cfcOptionButton,
+        Memo,
+        CheckBox,
+        TimeBox
     }
 }

@@ -8,6 +8,7 @@ namespace Dorlevel.Database.DAL
         None,
         Date,
         DateTime,
-        DateTimeWithMS
+        DateTimeWithMS,
+        Time
     }
 }

@@ -789,12 +789,12 @@ namespace Dorlevel.Database.SQLQuery
     [Serializable]
     public sealed class SQLInCondition : SQLInBaseCondition
     {
-        public SQLInCondition(DataColumn dc, object[] values)
+        public SQLInCondition(DataColumn dc, params object[] values)
             : base(dc, values)
         {
         }
 
-        public SQLInCondition(string colName, object[] values)
+        public SQLInCondition(string colName, params object[] values)
             : base(colName, values)
         {
         }
@@ -809,12 +809,12 @@ namespace Dorlevel.Database.SQLQuery
     [Serializable]
     public sealed class SQLNotInCondition : SQLInBaseCondition
     {
-        public SQLNotInCondition(DataColumn dc, object[] values)
+        public SQLNotInCondition(DataColumn dc, params object[] values)
             : base(dc, values)
         {
         }
 
-        public SQLNotInCondition(string colName, object[] values)
+        public SQLNotInCondition(string colName, params object[] values)
             : base(colName, values)
         {
         }

@@ -24,6 +24,7 @@ namespace Dorlevel.Database.SQLQuery
         In,
         NotIn,
         BitwiseAnd,
-        BitwiseOr
+        BitwiseOr,
+        Between
     }
 }

@@ -6,6 +6,7 @@ namespace Dorlevel.Database.SQLQuery
     public enum SQLSortType
     {
         Ascending,
-        Descending
+        Descending,
+        None
     }
 }

@@ -10,22 +10,22 @@ namespace RCDesign.design
 		/// </summary>
 		public static DesignField CreateField(int ft)
 		{
-			FieldType tip = (FieldType)ft;
+			int tip = ft;
 			switch (tip)
 			{
-				case FieldType.PrgField:
+				case FieldType.PROGRAM:
 					return new ProgramField();
-				case FieldType.LblField:
+				case FieldType.LABEL:
 					return new LabelField();
-				case FieldType.ScpField:
+				case FieldType.SCRIPT:
 					return new VBScriptField();
-				case FieldType.SQLField:
+				case FieldType.SQL:
 					return new SQLField();
-				case FieldType.CommField:
+				case FieldType.COMMENT:
 					return new CommentField();
-				case FieldType.CalcField:
+				case FieldType.CALCULATE:
 					return new CalculateField();
-				case FieldType.PictField:
+				case FieldType.PICTURE:
 					return new PictureField();
 				default:
 					return null;

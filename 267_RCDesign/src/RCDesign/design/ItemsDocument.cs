@@ -1,5 +1,4 @@
 using System;
-using RCSystem;
 
 namespace RCDesign.design
 {

@@ -1,6 +1,5 @@
 using System;
 using RCDesign.design;
-using RCSystem;
 
 namespace RCDesign.structure
 {

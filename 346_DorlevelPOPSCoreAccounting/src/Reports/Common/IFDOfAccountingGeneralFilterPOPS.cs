@@ -1,7 +1,6 @@
 using System.Web.UI.WebControls;
 
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Core.Collections;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Accounting.Reports.Common;
 using Dorlevel.DAL.Core.Enum.Common;
@@ -90,7 +89,7 @@ namespace Dorlevel.POPS.Core.Accounting.Reports.Common
             // This is the only field in this class that is marked dynamic and given a package
             // render rule.
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.RC2000_V3)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(Packages.PackageMajorVersionType.pmvtLowest)));
             this.Add("AccountNameType", pop);
         }
     }

@@ -12,11 +12,11 @@ namespace Dorlevel.Implementation
         private RCWCFHost rcpWCFHost;
         private RCWCFHost ntfWCFhost;
 
-        public NTFWindowsService(string[] args) : base(args, ServiceName.RCNTFService) { }
+        public NTFWindowsService(string[] args) : base(args, Data.ServiceName.Notification) { }
 
         protected override void RCOnStart(string[] args)
         {
-            rcpWCFHost = RCPClientImplementation.OpenRCPHost(ServiceName.RCNTFService,
+            rcpWCFHost = RCPClientImplementation.OpenRCPHost(Data.ServiceName.Notification,
                 RCWCFConfig.NTFService.Machine, RCWCFConfig.NTFService.Port);
 
             ntfWCFhost = new RCWCFHost(typeof(RCNTFService.RCNTFServiceImplementation));

@@ -6,7 +6,6 @@ using Dorlevel.DM.Core.Invoice;
 using Dorlevel.POPS.Params;
 using Dorlevel.POPS.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DM;
 using System.Web.UI;
 
 namespace Dorlevel.UIService.Common
@@ -43,5 +42,10 @@ namespace Dorlevel.UIService.Common
         /// </summary>
         /// <returns></returns>
         public Type UIType() { return this.GetType(); }
+
+        /// <summary>
+        /// Parametrelerin okunup yazıldığı DAL tipini döndürür.
+        /// </summary>
+        public Type DALType() { return typeof(paramDAL); }
     }
 }

@@ -4,14 +4,9 @@ namespace Dorlevel.UIService.Common
     using System.Collections.Generic;
     using System.Web.UI;
 
-    using Dorlevel.Core.Collections;
-    using Dorlevel.Core.RCForms;
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
-    using Dorlevel.Data.Params;
     using Dorlevel.POPS.Common;
-    using Dorlevel.POPService;
-    using Dorlevel.UIService.Params.UI;
     using Dorlevel.WEB;
 
     /// <summary>

@@ -7,7 +7,6 @@ using Dorlevel.DM.Core.Invoice;
 using Dorlevel.POPS.Params;
 using Dorlevel.POPS.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DM;
 using System.Web.UI;
 
 namespace Dorlevel.UIService.Common

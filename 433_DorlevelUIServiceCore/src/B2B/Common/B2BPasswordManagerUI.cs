@@ -1,5 +1,5 @@
 using Dorlevel.POPS.Core.B2B.Login;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Database;
@@ -21,7 +21,7 @@ namespace Dorlevel.UIService.Core.B2B.Common
 		{
 			// All four password calls go to this business logic name, so changing it redirects
 			// every one of them.
-			get { return BLL.Core.B2B.USERMANAGEMENT_BLL; }
+			get { return Catalog.Catalogs.BLL.Core.B2B.USERMANAGEMENT_BLL; }
 		}
 
 		public bool ValidateUser(LogonDetail logonDetail, string EDorlevelUserName)

@@ -4,7 +4,6 @@ using Dorlevel.Catalog;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.B2B.Login;
 using Dorlevel.DAL.Common;
-using Dorlevel.Core.B2B.Login;
 using System.Collections.Specialized;
 using System.Data;
 using System.Security.Principal;

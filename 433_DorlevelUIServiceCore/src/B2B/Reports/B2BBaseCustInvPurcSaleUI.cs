@@ -2,7 +2,6 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Core.B2B.Reports;
 using Dorlevel.POPS.Core.B2B.Reports;
 using Dorlevel.UIService.Common;
 using Dorlevel.UIService.Core.B2B.Common;

@@ -1,6 +1,5 @@
-    using Dorlevel.Catalog.Catalogs.DM;
+    using static Dorlevel.Catalog.Catalogs.DM;
     using Dorlevel.Core;
-    using Dorlevel.Database.BLL;
     using Dorlevel.DAL.Core.B2B.Reports;
     using Dorlevel.Database.DAL;
     using Dorlevel.POPS.Core.B2B.Reports;

@@ -1,7 +1,6 @@
 using Dorlevel.POPS.Core.B2B.Reports;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.HM.Core.B2B;
 
 namespace Dorlevel.UIService.Core.B2B.Reports
 {

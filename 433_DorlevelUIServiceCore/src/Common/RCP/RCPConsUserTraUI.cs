@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.Common.RCP;
 using Dorlevel.DAL.Core.Common.RCP;

@@ -4,8 +4,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.UI;
-using Dorlevel.Core.Service;
 using Dorlevel.DAL.Core.Common.RCP;
 
 namespace Dorlevel.UIService.Core.Common.RCP

@@ -1,6 +1,5 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.BusinessInterfaces;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.DAL.Core.Common.RCP;
 using Dorlevel.UIService.Common.RCP;

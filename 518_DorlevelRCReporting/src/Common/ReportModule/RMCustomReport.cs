@@ -117,26 +117,26 @@ namespace Dorlevel.RCReporting.Common.ReportModule
 
                     switch (footerField.Function)
                     {
-                        case RMFooterExpressionFunction.Ortalama:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Ortalama));
+                        case RMFooterExpressionFunction.Avg:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Avg));
                             continue;
-                        case RMFooterExpressionFunction.Toplam:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Toplam));
+                        case RMFooterExpressionFunction.Sum:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Sum));
                             continue;
-                        case RMFooterExpressionFunction.Enküçük:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Enküçük));
+                        case RMFooterExpressionFunction.Min:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Min));
                             continue;
-                        case RMFooterExpressionFunction.Sayı:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Sayı));
+                        case RMFooterExpressionFunction.Count:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Count));
                             continue;
-                        case RMFooterExpressionFunction.Enbüyük:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Enbüyük));
+                        case RMFooterExpressionFunction.Max:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Max));
                             continue;
-                        case RMFooterExpressionFunction.SayıSütun:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.SayıSütun));
+                        case RMFooterExpressionFunction.DistinctCount:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.CountDistinct));
                             continue;
-                        case RMFooterExpressionFunction.Miktar:
-                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Miktar));
+                        case RMFooterExpressionFunction.Sample:
+                            footerFields.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.First));
                             continue;
                         default:
                             continue;
@@ -181,26 +181,26 @@ namespace Dorlevel.RCReporting.Common.ReportModule
 
                     switch (footerField.Function)
                     {
-                        case RMFooterExpressionFunction.Ortalama:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Ortalama));
+                        case RMFooterExpressionFunction.Avg:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Avg));
                             continue;
-                        case RMFooterExpressionFunction.Toplam:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Toplam));
+                        case RMFooterExpressionFunction.Sum:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Sum));
                             continue;
-                        case RMFooterExpressionFunction.Enküçük:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Enküçük));
+                        case RMFooterExpressionFunction.Min:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Min));
                             continue;
-                        case RMFooterExpressionFunction.Sayı:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Sayı));
+                        case RMFooterExpressionFunction.Count:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Count));
                             continue;
-                        case RMFooterExpressionFunction.Enbüyük:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Enbüyük));
+                        case RMFooterExpressionFunction.Max:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Max));
                             continue;
-                        case RMFooterExpressionFunction.SayıSütun:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.SayıSütun));
+                        case RMFooterExpressionFunction.DistinctCount:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.CountDistinct));
                             continue;
-                        case RMFooterExpressionFunction.Miktar:
-                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.Miktar));
+                        case RMFooterExpressionFunction.Sample:
+                            groupFooter.AddFooterField(0, footerField.IndexInTable - RMInputData.RMGroupingFields.Count, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList[footerField.FieldName], RCRDLFunctions.First));
                             continue;
                         default:
                             continue;
@@ -309,7 +309,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                 headerTextBox.CanShrink = true;
                 headerTextBox.Left = new Unit(RMInputData.ReportHeader.Left);
 
-                if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.HtmlArchive, ReportContentType.Html))
+                if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.WebArchive, ReportContentType.Html40))
                 {
                     headerTextBox.Left = headerTextBox.Left + new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
                 }
@@ -348,7 +348,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                 {
                     RMImage image = reportItem as RMImage;
                     rItem = CreateImage(image.Name, new Unit(image.Top), new Unit(image.Left), new Unit(image.Height), new Unit(image.Width), image.url);
-                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.HtmlArchive, ReportContentType.Html))
+                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.WebArchive, ReportContentType.Html40))
                     {
                         rItem.Left = rItem.Left + new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
                     }
@@ -364,7 +364,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                     rItem = CreateFunctionField(func.Name, new Unit(func.Top), new Unit(func.Left), new Unit(func.Height), new Unit(func.Width), func.GetRdlValue());
                     rItem.Style = new Style();
 
-                    if (func.FunctionType == RMFunctionType.DateTime)
+                    if (func.FunctionType == RMFunctionType.ExecutionTime)
                     {
                         rItem.Width = new Unit(4, UnitType.Cm);
                         rItem.Style.FontFamily = fReportStyleInfo.GlobalDefaultCellStyle.FontFamily;
@@ -375,12 +375,12 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                             rItem.Style.Color.ColorExpression = (string)fReportStyleInfo.HeaderPart.TimeStampColor;
                         }
                     }
-                    else if (func.FunctionType == RMFunctionType.Page)
+                    else if (func.FunctionType == RMFunctionType.PageNumber)
                     {
                         rItem.Width = new Unit(1.28968, UnitType.Cm);
                     }
 
-                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.HtmlArchive, ReportContentType.Html))
+                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.WebArchive, ReportContentType.Html40))
                     {
 
                         rItem.Left = rItem.Left + new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
@@ -409,7 +409,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                 {
                     RMImage image = reportItem as RMImage;
                     rItem = CreateImage(image.Name, new Unit(image.Top), new Unit(image.Left), new Unit(image.Height), new Unit(image.Width), image.url);
-                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.HtmlArchive, ReportContentType.Html))
+                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.WebArchive, ReportContentType.Html40))
                     {
                         rItem.Left = rItem.Left + new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
                     }
@@ -425,7 +425,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                     rItem = CreateFunctionField(func.Name, new Unit(func.Top), new Unit(func.Left), new Unit(func.Height), new Unit(func.Width), func.GetRdlValue());
                     rItem.Style = new Style();
 
-                    if (func.FunctionType == RMFunctionType.DateTime)
+                    if (func.FunctionType == RMFunctionType.ExecutionTime)
                     {
                         rItem.Width = new Unit(4, UnitType.Cm);
                         rItem.Style.FontFamily = fReportStyleInfo.GlobalDefaultCellStyle.FontFamily;
@@ -436,12 +436,12 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                             rItem.Style.Color.ColorExpression = (string)fReportStyleInfo.HeaderPart.TimeStampColor;
                         }
                     }
-                    else if (func.FunctionType == RMFunctionType.Page)
+                    else if (func.FunctionType == RMFunctionType.PageNumber)
                     {
                         rItem.Width = new Unit(1.28968, UnitType.Cm);
                     }
 
-                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.HtmlArchive, ReportContentType.Html))
+                    if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.WebArchive, ReportContentType.Html40))
                     {
 
                         rItem.Left = rItem.Left + new Unit(0, UnitType.Cm);
@@ -484,7 +484,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
             ti.CanGrow = true;
             ti.CanShrink = true;
             ti.Left = new Unit(pText.Left);
-            if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.HtmlArchive, ReportContentType.Html))
+            if (Dorlevel.Core.RCCoreLib.isInList((((Dorlevel.Database.DAL.FilterInputData)this.fReportData.InputData).File.OutputContentType), ReportContentType.WebArchive, ReportContentType.Html40))
             {
                 ti.Left = ti.Left + new Unit(fWebArchiveFTypeLeftMargin, UnitType.Cm);
             }

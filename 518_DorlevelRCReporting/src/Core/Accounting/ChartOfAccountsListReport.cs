@@ -17,12 +17,8 @@ using Dorlevel.DAL.Core.Accounting.Reports.Common;
 using Dorlevel.POPS.Core.Accounting.Reports.Common;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Database.DM;
 using RCFRBridge;
-using RCBasisBridge;
 using Dorlevel.Reporting.Style;
-using Dorlevel.DAL.Core.InvoiceDAL;
-using Dorlevel.DAL.Core.Customer.Reports.Type1;
 using RCReporting.Common.Accounting;
 using Dorlevel.POPS.Core.Cash.Reports;
 
@@ -191,7 +187,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
         CreateWhereClausesforAccounting(inData, strSQL, ref reportParameters);
 
         ///Bring only specified kind of accounts
-        if (inData.AccountKind != AccountKind.Both)
+        if (inData.AccountKind != AccountKind.None)
         {
           // createWhereSQL returns the builder to continue with, so its result is assigned back.
           strSQL = this.createWhereSQL(strSQL, "(MUPLAN.AGM = " + RCDBCoreLib.GetParam("ACCOUNTKIND") + ")");
@@ -243,10 +239,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
             break;
           case AccountOrderType.Name:
             {
-              if (inData.AccountNameType == AccountNameType.Default)
+              if (inData.AccountNameType == AccountNameType.Turkish)
                 strSQL.Append(" ORDER BY MUPLAN.HS_ADI");
               else
-                if (inData.AccountNameType == AccountNameType.Foreign)
+                if (inData.AccountNameType == AccountNameType.Other)
                   strSQL.Append(" ORDER BY MUPLAN.HS_YD_ADI");
             }
             break;
@@ -281,13 +277,13 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
       // Row 0 shows the caption and the value of the name field being grouped on. It is the same
       // field that DoFillGroupingInformation groups by.
-      if (fIdChartOfAccList.AccountNameType == AccountNameType.Default)
+      if (fIdChartOfAccList.AccountNameType == AccountNameType.Turkish)
       {
         commonFooterData.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ACC_NAME"]), new RCReportCellStyle().GetGroupHeaderCellStyle());
         commonFooterData.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_NAME"]), 3);
       }
       else
-        if (fIdChartOfAccList.AccountNameType == AccountNameType.Foreign)
+        if (fIdChartOfAccList.AccountNameType == AccountNameType.Other)
         {
           commonFooterData.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ACC_FOREIGNNAME"]), new RCReportCellStyle().GetGroupHeaderCellStyle());
           commonFooterData.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_FOREIGNNAME"]), 3);
@@ -297,12 +293,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
       // same name-type and FX checks. Change both together or the captions drift out of line with
       // the columns.
       commonFooterData.AddFooterField(1, columnIndex++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ACC_CODE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
-      if (fIdChartOfAccList.AccountNameType == AccountNameType.Default)
+      if (fIdChartOfAccList.AccountNameType == AccountNameType.Turkish)
       {
         commonFooterData.AddFooterField(1, columnIndex++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ACC_NAME"]), new RCReportCellStyle().GetTableHeaderCellStyle());
       }
       else
-        if (fIdChartOfAccList.AccountNameType == AccountNameType.Foreign)
+        if (fIdChartOfAccList.AccountNameType == AccountNameType.Other)
         {
           commonFooterData.AddFooterField(1, columnIndex++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ACC_FOREIGNNAME"]), new RCReportCellStyle().GetTableHeaderCellStyle());
         }
@@ -347,10 +343,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
       IFDOfChartOfAccountsListPOPS["AccountCodeLowerBound"].LanguageResource = new LanguageResource(12, 503);
       RFields.AddRCReportFieldWithPop("ACC_CODE", columnIndex++, IFDOfChartOfAccountsListPOPS["AccountCodeLowerBound"]).ColumnWidth = 200;
 
-      if (fIdChartOfAccList.AccountNameType == AccountNameType.Default)
+      if (fIdChartOfAccList.AccountNameType == AccountNameType.Turkish)
         RFields.AddRCReportTextField("ACC_NAME", columnIndex++, 12, 706).ColumnWidth = 200;
       else
-        if (fIdChartOfAccList.AccountNameType == AccountNameType.Foreign)
+        if (fIdChartOfAccList.AccountNameType == AccountNameType.Other)
           RFields.AddRCReportTextField("ACC_FOREIGNNAME", columnIndex++, 12, 706).ColumnWidth = 200;
       RFields.AddRCReportTextField("ACC_KINDASNAMES", columnIndex++, 12, 852).ColumnWidth = 70;
       RFields.AddRCReportTextField("ACC_UNIT", columnIndex++, 12, 853).ColumnWidth = 50;
@@ -381,10 +377,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
         {
           case AccountOrderType.Name:
             RCTableGroup RTG = GInfo.AddNewTableGroup(0, 2, 0);
-            if (fIdChartOfAccList.AccountNameType == AccountNameType.Default)
+            if (fIdChartOfAccList.AccountNameType == AccountNameType.Turkish)
               RTG.Grouping.GroupingFieldsList.Add(RCReportFieldList["ACC_NAME"]);
             else
-              if (fIdChartOfAccList.AccountNameType == AccountNameType.Foreign)
+              if (fIdChartOfAccList.AccountNameType == AccountNameType.Other)
                 RTG.Grouping.GroupingFieldsList.Add(RCReportFieldList["ACC_FOREIGNNAME"]);
             RTG.EnableToggling = true;
             RTG.GroupHeaderDataList = CreateGroupHeaderForAccNameGroup();

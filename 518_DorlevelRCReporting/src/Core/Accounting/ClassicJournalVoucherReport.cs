@@ -12,12 +12,11 @@ using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Database;
 using Dorlevel.Forerunner;
 using Dorlevel.Packages;
 using RCFRBridge;
-using Dorlevel.Language;
 
 namespace Dorlevel.RCReporting.Core.Accounting
 {
@@ -54,12 +53,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // The order of these five resources matters. fvalues[i] is paired with the i-th
                 // character key in setColumnRTMExpression, so adding, removing or reordering
                 // entries here changes which voucher type gets which name.
-                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 702));
-                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 703));
-                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 704));
+                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 702));
+                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 703));
+                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 704));
 
-                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1353));
-                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1358));
+                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1353));
+                resList.Add(new Dorlevel.Core.LanguageResource((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1358));
 
                 fvalues = Dorlevel.Core.LanguageContext.GetResources(Dorlevel.Database.LogonDetail.currentLogonDetail, resList);
             }
@@ -143,7 +142,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // DocumentDate modes both get the document date. The field list and the group
                 // header choose the column with the same test, so all three must agree, or the
                 // report will reference a column the query did not return.
-                if (fd.DateVoucherIntervalType == DateVoucherIntervalType.Date)
+                if (fd.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                 {
                     sql.Append(", MUHFIS.TARIH ACC_VOUCHERDATE");
                 }
@@ -348,8 +347,8 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // filter and no ORDER BY.
                 switch (fd.DateVoucherIntervalType)
                 {
-                    #region  DateVoucherIntervalType.Date
-                    case DateVoucherIntervalType.Date:
+                    #region  DateVoucherIntervalType.VoucherDate
+                    case DateVoucherIntervalType.VoucherDate:
                         sql = createWhereSQL(sql, "(MUHFIS.TARIH BETWEEN " + RCDBCoreLib.GetParam("VOUCHERDATELOWER") + " AND " + RCDBCoreLib.GetParam("VOUCHERDATEUPPER") + ")");
 
                         param = new BasicDBParameter()
@@ -377,10 +376,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         break;
                     #endregion
 
-                    #region DateVoucherIntervalType.Number:
+                    #region DateVoucherIntervalType.VoucherNo:
                     // Number mode restricts to a single month code. The voucher number bounds are
                     // sent as strings, so the BETWEEN compares text.
-                    case DateVoucherIntervalType.Number:
+                    case DateVoucherIntervalType.VoucherNo:
                         sql = createWhereSQL(sql, "(MUHFIS.AY_KODU = " + RCDBCoreLib.GetParam("MONTHCODE") + ")");
                         param = new BasicDBParameter()
                         {
@@ -489,10 +488,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 //Mahsup Fişi'nin fiş tipi
                 retFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_VOUCHERTYPEASNAMES"]));
                 //'Tarihi:'
-                retFooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 533), cellStyle.GetGroupHeaderCellStyle());
+                retFooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateCustomRDLExpression((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 533), cellStyle.GetGroupHeaderCellStyle());
                 // Mirrors the column choice in the query and in DoFillRCFieldsList. Date mode
                 // shows the voucher date, and the other modes show the document date.
-                if (fIdClassicJournalVoucher.DateVoucherIntervalType == DateVoucherIntervalType.Date)
+                if (fIdClassicJournalVoucher.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                 {
                     //fişin tarihi
                     retFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_VOUCHERDATE"]));
@@ -531,7 +530,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 if (fIdClassicJournalVoucher.PrintAccountName)
                 {
                     //'Hesap Adı'
-                    if (fIdClassicJournalVoucher.AccountNameType == AccountNameType.Local)
+                    if (fIdClassicJournalVoucher.AccountNameType == AccountNameType.Turkish)
                     {
                         retFooterDataList.AddFooterField(4, whichColumn++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ACC_NAME"]), cellStyle.GetTableHeaderCellStyle());
                     }
@@ -628,7 +627,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             {
                 whichColumn = 0;
             }
-            retFooterDataList.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateCustomRDLExpression(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 644));//AKTARIM Verirken 
+            retFooterDataList.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateCustomRDLExpression((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 644));//AKTARIM Verirken 
             retFooterDataList.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTD"], RCRDLFunctions.Sum));//AKTARIM Verirken Borc alana SUM lar cekilir
             retFooterDataList.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTC"], RCRDLFunctions.Sum));//AKTARIM Verirken Alac alana SUM lar cekilir
             
@@ -637,9 +636,9 @@ namespace Dorlevel.RCReporting.Core.Accounting
             // rows only when this flag is set.
             if(fIdClassicJournalVoucher.PrintPreparedControlledConfirmedBy)
             {
-                retFooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 724));
-                retFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 824));
-                retFooterDataList.AddFooterField(1, 2, RCRDLExpressionFactory.CreateCustomRDLExpression(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 725));
+                retFooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateCustomRDLExpression((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 724));
+                retFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateCustomRDLExpression((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 824));
+                retFooterDataList.AddFooterField(1, 2, RCRDLExpressionFactory.CreateCustomRDLExpression((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 725));
 
                 retFooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(fIdClassicJournalVoucher.PreparedBy == null ? string.Empty : fIdClassicJournalVoucher.PreparedBy));
                 retFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(fIdClassicJournalVoucher.ControlledBy == null ? string.Empty : fIdClassicJournalVoucher.ControlledBy));
@@ -717,20 +716,20 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // field uses the same flag as its SELECT part.
                 int whichColumn = 0;
                 #region Table Columns
-                ((RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", whichColumn++, true, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 532)).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
-                if (fIdClassicJournalVoucher.DateVoucherIntervalType == DateVoucherIntervalType.Date)
+                ((RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 532)).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
+                if (fIdClassicJournalVoucher.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                 {
-                    RFields.AddRCReportDateField("ACC_VOUCHERDATE", whichColumn++, true, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 533);
+                    RFields.AddRCReportDateField("ACC_VOUCHERDATE", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 533);
                 }
                 else
                 {
-                    RFields.AddRCReportDateField("ACC_DOCUMENTDATE", whichColumn++, true, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 533);
+                    RFields.AddRCReportDateField("ACC_DOCUMENTDATE", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 533);
                     //"TARİHİ:"
                 }
-                RFields.AddRCReportTextField("ACC_VOUCHERTYPEASNAMES", whichColumn++, true, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 714);
+                RFields.AddRCReportTextField("ACC_VOUCHERTYPEASNAMES", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 714);
                 if (fIdClassicJournalVoucher.PrintLegalJournalNo)
                 {
-                    RFields.AddRCReportIntegerField("ACC_LEGALJOURNALNO", whichColumn++, true, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1238);
+                    RFields.AddRCReportIntegerField("ACC_LEGALJOURNALNO", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1238);
                 }
 
                 RFields.AddRCReportTextField("ACC_USERNO1", whichColumn++, true, "");
@@ -746,65 +745,65 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                 if (fIdClassicJournalVoucher.PrintAccountCode)
                 {
-                    ((RCReportField)RFields.AddRCReportTextField("ACC_CODE", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 503)).Url = "Code.GetAccountUrl(Fields!ACC_CODE.Value)";
+                    ((RCReportField)RFields.AddRCReportTextField("ACC_CODE", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 503)).Url = "Code.GetAccountUrl(Fields!ACC_CODE.Value)";
                 }
                 if (fIdClassicJournalVoucher.PrintAccountName)
                 {
                     //'Hesap Adı'
-                    if (fIdClassicJournalVoucher.AccountNameType == AccountNameType.Local)
+                    if (fIdClassicJournalVoucher.AccountNameType == AccountNameType.Turkish)
                     {
-                        ((RCReportField)RFields.AddRCReportTextField("ACC_NAME", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 706)).ColumnWidth = 250;
+                        ((RCReportField)RFields.AddRCReportTextField("ACC_NAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 706)).ColumnWidth = 250;
                     }
                     else
                     {
-                        ((RCReportField)RFields.AddRCReportTextField("ACC_FOREIGNNAME", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 706)).ColumnWidth = 250;
+                        ((RCReportField)RFields.AddRCReportTextField("ACC_FOREIGNNAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 706)).ColumnWidth = 250;
                     }
                 }
                 if (fIdClassicJournalVoucher.PrintDescription)
                 {
-                    RFields.AddRCReportTextField("ACC_DESC", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 541);
+                    RFields.AddRCReportTextField("ACC_DESC", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 541);
                 }
                 if (fIdClassicJournalVoucher.PrintQuantity)
                 {
-                    RFields.AddRCReportFloatPointField("ACC_QUANTITY", whichColumn++, Dorlevel.Data.NDSType.Quantity, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 609);
+                    RFields.AddRCReportFloatPointField("ACC_QUANTITY", whichColumn++, Dorlevel.Data.NDSType.Quantity, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 609);
                 }
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", whichColumn++, Dorlevel.Data.NDSType.Amount, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 522);
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", whichColumn++, Dorlevel.Data.NDSType.Amount, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 523);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", whichColumn++, Dorlevel.Data.NDSType.Amount, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 522);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", whichColumn++, Dorlevel.Data.NDSType.Amount, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 523);
                 if (!PackageLib.IsPrgNetLite && G_V.FXSystem && fIdClassicJournalVoucher.PrintOperationFX)
                 {
-                    RFields.AddRCReportTextField("ACC_FXTYPE", whichColumn++,Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS,580);
-                    RFields.AddRCReportTextField("ACC_FXNAME", whichColumn++,Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS,715);
-                    RFields.AddRCReportFloatPointField("ACC_FXAMOUNT", whichColumn++, Dorlevel.Data.NDSType.Amount, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 716);
+                    RFields.AddRCReportTextField("ACC_FXTYPE", whichColumn++,(int)Dorlevel.Core.Common.LanguageMode.Group_Account,580);
+                    RFields.AddRCReportTextField("ACC_FXNAME", whichColumn++,(int)Dorlevel.Core.Common.LanguageMode.Group_Account,715);
+                    RFields.AddRCReportFloatPointField("ACC_FXAMOUNT", whichColumn++, Dorlevel.Data.NDSType.Amount, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 716);
                 }
                 if (!PackageLib.IsPrgNetLite && G_V.FXSystem && fIdClassicJournalVoucher.PrintFirmFX)
                 {
-                    RFields.AddRCReportTextField("ACC_FIRMFXTYPE", whichColumn++,Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS,717);
-                    RFields.AddRCReportTextField("ACC_FIRMFXNAME", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 718);
-                    RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNT", whichColumn++, Dorlevel.Data.NDSType.Amount, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 719);
+                    RFields.AddRCReportTextField("ACC_FIRMFXTYPE", whichColumn++,(int)Dorlevel.Core.Common.LanguageMode.Group_Account,717);
+                    RFields.AddRCReportTextField("ACC_FIRMFXNAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 718);
+                    RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNT", whichColumn++, Dorlevel.Data.NDSType.Amount, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 719);
                 }
                 if (!PackageLib.IsPrgNetLite && G_V.RefCodeSupport && fIdClassicJournalVoucher.PrintReferenceCode)
                 {
-                    RFields.AddRCReportTextField("ACC_REFCODE", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 539);
+                    RFields.AddRCReportTextField("ACC_REFCODE", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 539);
                 }
                 if (!PackageLib.IsPrgNetLite && G_V.RefCodeSupport && fIdClassicJournalVoucher.PrintReferenceDescription)
                 {
-                    RFields.AddRCReportTextField("ACC_REFDESC", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1825);
+                    RFields.AddRCReportTextField("ACC_REFDESC", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1825);
                 }
                 if(!PackageLib.IsPrgNetLite && G_V.ProjectSupport && fIdClassicJournalVoucher.PrintProjectCode)
                 {
-                    RFields.AddRCReportTextField("ACC_PROJECT_CODE", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1249);
+                    RFields.AddRCReportTextField("ACC_PROJECT_CODE", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1249);
                 }
                 if(!PackageLib.IsPrgNetLite && G_V.ProjectSupport && fIdClassicJournalVoucher.PrintProjectDescription)
                 {
-                    RFields.AddRCReportTextField("ACC_PROJECT_DESC", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1223);
+                    RFields.AddRCReportTextField("ACC_PROJECT_DESC", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1223);
                 }
                 if (fIdClassicJournalVoucher.PrintDescription2)
                 {
-                    RFields.AddRCReportTextField("ACC_DESC2", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 536);
+                    RFields.AddRCReportTextField("ACC_DESC2", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 536);
                 }
                 if (fIdClassicJournalVoucher.PrintDescription3)
                 {
-                    RFields.AddRCReportTextField("ACC_DESC3", whichColumn++, Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 1813);
+                    RFields.AddRCReportTextField("ACC_DESC3", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 1813);
                 }
                 #endregion
 
@@ -828,7 +827,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             {
                 reportDescription.SetReportDescription(new Dorlevel.Core.CaptionResource[] { 
                         ((Dorlevel.DAL.Core.Accounting.Reports.IFDOfJournalVoucherCommon)this.fIdClassicJournalVoucher).MonthCode.ToString(),
-                        LangResFactory.New(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 818)});
+                        LangResFactory.New((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 818)});
 
             }
         }
@@ -920,7 +919,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 whichColumn = 0;
             }
             //Önceki sayfadan devreden
-            footerFields.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateCustomRDLExpression(Dorlevel.Core.ResClientModule.ID_RESMODULE_REPORTS, 644));//AKTARIM Verirken 
+            footerFields.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateCustomRDLExpression((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 644));//AKTARIM Verirken 
             footerFields.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTD"], RCRDLFunctions.Sum));//AKTARIM Verirken Borc alana SUM lar cekilir
             footerFields.AddFooterField(0, whichColumn++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTC"], RCRDLFunctions.Sum));//AKTARIM Verirken Alac alana SUM lar cekilir
         }

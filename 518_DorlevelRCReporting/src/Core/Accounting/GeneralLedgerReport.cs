@@ -7,34 +7,19 @@ namespace Dorlevel.RCReporting.Core.Accounting
 	using System.Data.SqlClient;
 	using System.Linq;
 
-	using Dorlevel.Towns;
 
 	using Dorlevel.Core;
 	using Dorlevel.Core.UI;
 	using Dorlevel.Core.Common;
 	using Dorlevel.Core.Customer;
-	using Dorlevel.Core.Document;
-	using Dorlevel.Core.Invoice;
-	using Dorlevel.Core.Inventory;
-	using Dorlevel.Core.RQ;
-	using Dorlevel.Core.Productions;
-	using Dorlevel.Catalog.PoP.Core;
-	using Dorlevel.Document.PoP.Core;
-	using Dorlevel.CheckPromissoryNotes.PoP.Core;
 	using Dorlevel.DAL.Common;
 	using Dorlevel.DAL.Core;
-	using Dorlevel.POPS.Core.UI;
 	using Dorlevel.POPS.Core.Cash;
 	using Dorlevel.POPS.Core.Common;
 	using Dorlevel.Security;
-	using Dorlevel.Catalog.Catalogs;
-	using Dorlevel.Catalog.Catalogs.Code;
-	using Dorlevel.Cash.PoP.Core;
+	using static Dorlevel.Catalog.Catalogs;
+	using static Dorlevel.Catalog.Catalogs.Code;
 
-	using Dorlevel.MainSystem.Business;
-	using Dorlevel.MainSystem.Common;
-	using Dorlevel.MainSystem.Structs;
-	using Dorlevel.MainSystem.Catalog;
 	using Dorlevel.WCF;
 	using Dorlevel.WCF.WFDMService;
 	using Dorlevel.Reporting;
@@ -42,18 +27,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
 	using Dorlevel.Reporting.Grouping;
 	using Dorlevel.Database;
 	using Dorlevel.Database.DAL;
-	using Dorlevel.Catalog.UI;
-	using Dorlevel.Catalog.PrOP;
 	using Dorlevel.Forerunner;
-	using Dorlevel.Core.Accounting;
-	using Dorlevel.Core.Customer.UI;
-	using Dorlevel.Core.Inventory.UI;
 	using Dorlevel.RCReporting.Common;
 	using Dorlevel.POPS.Core.Accounting.Reports.Common;
-	using Dorlevel.POPS.Core.UI;
-	using Dorlevel.CheckPromissoryNotes.PoP.Core.Reports;
-	using Dorlevel.Catalog.Catalogs.DM.Core;
-	using Dorlevel.RCReporting.Core.Common;
+	using static Dorlevel.Catalog.Catalogs.DM.Core;
 	using Dorlevel.DAL.Core.Accounting.Reports;
 
 
@@ -806,41 +783,41 @@ namespace Dorlevel.RCReporting.Core.Accounting
 			RCReportField rField;
 
 			IFDOfAccountingGeneralFilterPOPS<Dorlevel.DAL.Core.Accounting.Reports.Common.IFDOfAccountingGeneralFilter> pop = new IFDOfAccountingGeneralFilterPOPS<Dorlevel.DAL.Core.Accounting.Reports.Common.IFDOfAccountingGeneralFilter>();
-			pop["AccountCodeLowerBound"].LanguageResource = new LanguageResource((int)ResourceTypes.PopUpResources, 503);
+			pop["AccountCodeLowerBound"].LanguageResource = new LanguageResource((int)12, 503);
 
 			rField = RFields.AddRCReportFieldWithPop("ACC_CODE", id++,pop["AccountCodeLowerBound"]);
 			rField.ColumnWidth = 200;			
 			
 			// Only one name column is added, chosen by AccountNameType; any other value adds none.
-			if (this.fIdGeneralLedger.AccountNameType == Dorlevel.DAL.Core.Common.AccountNameType.LocalName)
+			if (this.fIdGeneralLedger.AccountNameType == Dorlevel.DAL.Core.Common.AccountNameType.Turkish)
 			{
-				rField = RFields.AddRCReportTextField("ACC_NAME", id++, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.AccountName);
+				rField = RFields.AddRCReportTextField("ACC_NAME", id++, (int)12,706);
 				rField.ColumnWidth = 250;
 			
-			}else if (this.fIdGeneralLedger.AccountNameType == Dorlevel.DAL.Core.Common.AccountNameType.ForeingName)
+			}else if (this.fIdGeneralLedger.AccountNameType == Dorlevel.DAL.Core.Common.AccountNameType.Other)
 			{ 
 				
-				rField = RFields.AddRCReportTextField("ACC_FOREIGNNAME", id++, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.AccountName);
+				rField = RFields.AddRCReportTextField("ACC_FOREIGNNAME", id++, (int)12,706);
 				rField.ColumnWidth = 250;
 				
 			}
 
-			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", id++,Dorlevel.Data.NDSType.CUR, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.PortalCommonCumulativeDebitAmounnt);
+			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", id++,Dorlevel.Data.NDSType.CurAmount, (int)12,731);
 					
-			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", id++,Dorlevel.Data.NDSType.CUR, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.PortalCommonCumulativeCreditAmounnt);
+			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", id++,Dorlevel.Data.NDSType.CurAmount, (int)12,732);
 				
-			rField = RFields.AddRCReportFloatPointField("ACC_AMOUNT_BALANCE", id++, Dorlevel.Data.NDSType.CUR, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.AmountBalance);
+			rField = RFields.AddRCReportFloatPointField("ACC_AMOUNT_BALANCE", id++, Dorlevel.Data.NDSType.CurAmount, (int)12,772);
 
 			// These fields must match the quantity columns GetDataSet creates under the same
 			// PrintQuantity flag.
 			if (this.fIdGeneralLedger.PrintQuantity)
 			{
 
-				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", id++,Dorlevel.Data.NDSType.QNT, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.PortalCommonCumulativeDebitQuantity);
+				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", id++,Dorlevel.Data.NDSType.Quantity, (int)12,737);
 					
-				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", id++,Dorlevel.Data.NDSType.QNT, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.PortalCommonCumulativeCreditQuantity);
+				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", id++,Dorlevel.Data.NDSType.Quantity, (int)12,738);
 				
-				rField = RFields.AddRCReportFloatPointField("ACC_QUANTITY_BALANCE", id++, Dorlevel.Data.NDSType.QNT, (int)ResourceTypes.PopUpResources,(int)PopupLanguageResources.QuantityBalance);
+				rField = RFields.AddRCReportFloatPointField("ACC_QUANTITY_BALANCE", id++, Dorlevel.Data.NDSType.Quantity, (int)12,1279);
 				
 			}
 

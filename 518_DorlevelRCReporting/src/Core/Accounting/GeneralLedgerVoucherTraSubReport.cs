@@ -3,7 +3,7 @@ using RCReporting.Common.Accounting;
 using Dorlevel.DAL.Core.Accounting.Reports;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.DAL.Core.Common;
 using System.Data;
 using Dorlevel.Core.UI;
@@ -47,15 +47,15 @@ namespace Dorlevel.RCReporting.Core.Accounting
             int baseFieldIndex = 7;
             int fieldIndex;
             fieldIndex = baseFieldIndex;
-            result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTD"], RCRDLFunctions.recfSUM));
-            result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTC"], RCRDLFunctions.recfSUM));
+            result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTD"], RCRDLFunctions.Sum));
+            result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTC"], RCRDLFunctions.Sum));
 
             if (fIdGeneralLedgerDetail.PrintQuantity)
             {
                 // One cell is left empty between the amount pair and the quantity pair.
                 fieldIndex++;
-                result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_QUANTITYD"], RCRDLFunctions.recfSUM));
-                result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_QUANTITYC"], RCRDLFunctions.recfSUM));
+                result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_QUANTITYD"], RCRDLFunctions.Sum));
+                result.AddFooterField(0, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_QUANTITYC"], RCRDLFunctions.Sum));
             }
 
             // Row 1: totals carried to the end of the month. The data module writes cumulative
@@ -64,14 +64,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
             // than SUM.
             result.AddFooterField(1, 6, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 792));
             fieldIndex = baseFieldIndex;
-            result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTD"], RCRDLFunctions.recfLAST));
-            result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTC"], RCRDLFunctions.recfLAST));
+            result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTD"], RCRDLFunctions.Last));
+            result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTC"], RCRDLFunctions.Last));
 
             if (fIdGeneralLedgerDetail.PrintQuantity)
             {
                 fieldIndex++;
-                result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYD"], RCRDLFunctions.recfLAST));
-                result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYC"], RCRDLFunctions.recfLAST));
+                result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYD"], RCRDLFunctions.Last));
+                result.AddFooterField(1, fieldIndex++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYC"], RCRDLFunctions.Last));
             }
 
             string expression=string.Empty;
@@ -202,21 +202,21 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 reportFieldAccCode.ColumnWidth = 200;
 
                 //Hesap Adı - Karşı Hesap Adı Alanı
-                if (fIdGeneralLedgerDetail.AccountNameType == AccountNameType.AccountNameType_LocalName)
+                if (fIdGeneralLedgerDetail.AccountNameType == AccountNameType.Turkish)
                 {
                     RFields.AddRCReportTextField("ACC_NAME", i++, 12, 706);
                 }
-                else if (fIdGeneralLedgerDetail.AccountNameType == AccountNameType.AccountNameType_ForeignName)
+                else if (fIdGeneralLedgerDetail.AccountNameType == AccountNameType.Other)
                 {
                     RFields.AddRCReportTextField("ACC_FOREIGNNAME", i++, 12, 706);
                 }
                 
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", i++, NDSType.Float, 12, 522);
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", i++, NDSType.Float, 12, 523);
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTBALANCE", i++, NDSType.Float, 12, 772);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", i++, NDSType.Amount, 12, 522);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", i++, NDSType.Amount, 12, 523);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTBALANCE", i++, NDSType.Amount, 12, 772);
 
-                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", i++, true, NDSType.Float, 12, 522);
-                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", i++, true, NDSType.Float, 12, 523);
+                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", i++, true, NDSType.Amount, 12, 522);
+                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", i++, true, NDSType.Amount, 12, 523);
 
                 // Quantity columns exist only when quantities are printed. The data module adds
                 // the matching table columns under the same flag.

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
@@ -171,7 +171,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // hesap ismi
                 if (fIdJournalVoucher.PrintAccountName)
                 {
-                    if (fIdJournalVoucher.AccountNameType == AccountNameType.AccountName)
+                    if (fIdJournalVoucher.AccountNameType == AccountNameType.Turkish)
                         RFields.AddRCReportTextField("ACC_NAME", alanNo++, 12, 706);
                     else
                         RFields.AddRCReportTextField("ACC_FOREIGNNAME", alanNo++, 12, 706);
@@ -202,10 +202,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 }
 
                 // borç tutarı
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", alanNo++, NDSType.Money, 12, 522);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", alanNo++, NDSType.Amount, 12, 522);
 
                 // alacak tutarı
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", alanNo++, NDSType.Money, 12, 523);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", alanNo++, NDSType.Amount, 12, 523);
 
                 // referans kod
                 if (fIdJournalVoucher.PrintReferenceCode)
@@ -229,7 +229,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     {
                         RFields.AddRCReportTextField("ACC_FXTYPE", alanNo++, 12, 580);
                         RFields.AddRCReportTextField("ACC_FXNAME", alanNo++, 12, 715);
-                        RFields.AddRCReportFloatPointField("ACC_FXAMOUNT", alanNo++, NDSType.Money, 12, 716);
+                        RFields.AddRCReportFloatPointField("ACC_FXAMOUNT", alanNo++, NDSType.Amount, 12, 716);
                     }
 
                     // firma dövizi
@@ -237,7 +237,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     {
                         RFields.AddRCReportTextField("ACC_FIRMFXTYPE", alanNo++, 12, 717);
                         RFields.AddRCReportTextField("ACC_FIRMFXNAME", alanNo++, 12, 718);
-                        RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNT", alanNo++, NDSType.Money, 12, 719);
+                        RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNT", alanNo++, NDSType.Amount, 12, 719);
                     }
 
                     // proje kodu
@@ -460,7 +460,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 sbSelect.Append(" FROM " + RCDBCoreLib.GetDBFromTable("MUHFIS") + " INNER JOIN " + RCDBCoreLib.GetDBFromTable("MUHMAS") + " ON ((MUHFIS.AY_KODU = MUHMAS.AY_KODU) AND (MUHFIS.FISNO = MUHMAS.MAS_FISNO)");
                 // For Opening no voucher-type condition is added, so vouchers of every type are
                 // included.
-                if (inputData.VoucherType != Dorlevel.DAL.Core.Common.VoucherType.Opening)
+                if (inputData.VoucherType != Dorlevel.DAL.Core.Common.VoucherType.OpeningVoucher)
                 {
                     sbSelect.Append(" AND (MUHMAS.FISTIP = " + RCDBCoreLib.GetParam("VOUCHERTYPE") + ")");
                     dbParam = new BasicDBParameter()
@@ -597,7 +597,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         sbSelect.Append(" ORDER BY MUHFIS.TARIH, MUHFIS.FISNO, MUHFIS.SIRA");
                         break;
                     // The month code is sent as a byte and the voucher-number bounds as strings.
-                    case DateVoucherIntervalType.MonthCodeAndVoucherNo:
+                    case DateVoucherIntervalType.VoucherNo:
                         sbSelect = createWhereSQL(sbSelect, "(MUHFIS.AY_KODU = " + RCDBCoreLib.GetParam("MONTHCODE") + ")");
                         dbParam = new BasicDBParameter()
                         {

@@ -2,22 +2,15 @@ using System.Data.OleDb;
 using System.Data;
 using Dorlevel.Data;
 using Dorlevel.Reporting;
-using Dorlevel.Reporting.DataDefs;
 using Dorlevel.Forerunner;
 using Dorlevel.Database;
-using Dorlevel.Report;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Reporting.ReportClasses;
 using System.Data.Common;
 using Dorlevel.DAL.Core.Customer.Reports;
-using Dorlevel.DAL.Core.Persistency;
-using Dorlevel.Reporting.Parameter;
 using Dorlevel.ReportingService;
 using Dorlevel.DAL.Core.Accounting.Reports;
-using Dorlevel.DAL.RCCustomer;
-using Dorlevel.DAL.RCCustomer.Reports;
 using RCReporting.Common.Accounting;
 
 namespace Dorlevel.RCReporting.Core.Accounting
@@ -35,14 +28,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
             RFields.AddRCReportTextField("ACC_CODE", colIndice++, 12, 503);
             // Only one name column is added, always at position 1, so the unit and amount columns
             // keep the same positions for either account name type.
-            if(fIdLegalJournal.AccountNameType == AccountNameType.Tr) {
+            if(fIdLegalJournal.AccountNameType == AccountNameType.Turkish) {
                 RFields.AddRCReportTextField("ACC_NAME", colIndice++, 12, 706).ColumnWidth = 250;
             } else {
                 RFields.AddRCReportTextField("ACC_FOREIGNNAME", colIndice++, 12, 706).ColumnWidth = 250;
             }
             RFields.AddRCReportTextField("ACC_UNIT", colIndice++, 12, 728).ColumnWidth = 30;
-            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", colIndice++, NDSType.Currency, 12, 729);
-            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", colIndice++, NDSType.Currency, 12, 730);
+            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", colIndice++, NDSType.CurAmount, 12, 729);
+            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", colIndice++, NDSType.CurAmount, 12, 730);
 
         }
 

@@ -491,7 +491,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                  RCRDLExpressionFactory.CreateFieldValueRDLExpression(this.RCReportFieldList["ACC_CODE"]));
 
             // The account name shown is the local or the foreign name, depending on the input.
-            if (fIdOfMonthlySummary.AccountNameType==AccountNameType.Name)
+            if (fIdOfMonthlySummary.AccountNameType==AccountNameType.Turkish)
                 groupHeaderData.AddFooterField(0, 2,
                     RCRDLExpressionFactory.CreateFieldValueRDLExpression(this.RCReportFieldList["ACC_NAME"]), 3);
             else
@@ -563,19 +563,19 @@ namespace Dorlevel.RCReporting.Core.Accounting
             int k=0;
 
             RFields.AddRCReportTextField("ACC_MONTHASNAME", k++, 12, 900);
-            RFields.AddRCReportFloatPointField("ACC_AMOUNTD", k++, NDSType.Double, 12, 729);
-            RFields.AddRCReportFloatPointField("ACC_AMOUNTC", k++, NDSType.Double, 12, 730);
+            RFields.AddRCReportFloatPointField("ACC_AMOUNTD", k++, NDSType.Amount, 12, 729);
+            RFields.AddRCReportFloatPointField("ACC_AMOUNTC", k++, NDSType.Amount, 12, 730);
 
-            RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", k++, NDSType.Double, 12, 731);
-            RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", k++, NDSType.Double, 12, 732);
-            RFields.AddRCReportFloatPointField("ACC_AMOUNT_BALANCE", k++, NDSType.Double, 12, 1305);
+            RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", k++, NDSType.Amount, 12, 731);
+            RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", k++, NDSType.Amount, 12, 732);
+            RFields.AddRCReportFloatPointField("ACC_AMOUNT_BALANCE", k++, NDSType.Amount, 12, 1305);
 
-            RFields.AddRCReportFloatPointField("ACC_QUANTITYD", k++, NDSType.Double, 12, 735);
-            RFields.AddRCReportFloatPointField("ACC_QUANTITYC", k++, NDSType.Double, 12, 736);
+            RFields.AddRCReportFloatPointField("ACC_QUANTITYD", k++, NDSType.Amount, 12, 735);
+            RFields.AddRCReportFloatPointField("ACC_QUANTITYC", k++, NDSType.Amount, 12, 736);
 
-            RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", k++, NDSType.Double, 12, 737);
-            RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", k++, NDSType.Double, 12, 738);
-            RFields.AddRCReportFloatPointField("ACC_QUANTITY_BALANCE", k++, NDSType.Double, 12, 1306);
+            RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", k++, NDSType.Amount, 12, 737);
+            RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", k++, NDSType.Amount, 12, 738);
+            RFields.AddRCReportFloatPointField("ACC_QUANTITY_BALANCE", k++, NDSType.Amount, 12, 1306);
 
             IFDOfAccountingGeneralFilterPOPS<IFDOfAccountingGeneralFilter> accountingGeneralFilterPOPS = new IFDOfAccountingGeneralFilterPOPS<IFDOfAccountingGeneralFilter>();
 

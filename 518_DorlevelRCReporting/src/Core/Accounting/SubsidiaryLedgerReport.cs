@@ -5,8 +5,8 @@ using System.Linq;
 using System.Text;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Core.Accounting.Reports;
@@ -204,9 +204,9 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 }
 
                 // The currency type filter applies whenever PrintOnlyTL is set. Otherwise it
-                // applies only for AccountFXType.Account with a nonzero FXType, and FXType 0 in
+                // applies only for AccountFXType.OperationFX with a nonzero FXType, and FXType 0 in
                 // that mode leaves every currency type in.
-                if ((report.PrintOnlyTL) || (!report.PrintOnlyTL && report.AccountFXType == AccountFXType.Account && report.FXType != 0))
+                if ((report.PrintOnlyTL) || (!report.PrintOnlyTL && report.AccountFXType == AccountFXType.OperationFX && report.FXType != 0))
                 {
                     SQL = createWhereSQL(SQL, "(MUHFIS.DOVIZTIP = " + RCDBCoreLib.GetParam("FXTYPE") + ")");
                     param = new BasicDBParameter() { Name = "FXTYPE", NativeType = typeof(byte), Value = report.FXType };
@@ -237,7 +237,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 SQL1.Append(SQL.ToString());
                 switch (report.DateVoucherIntervalType)
                 {
-                    case DateVoucherIntervalType.EntryDate:
+                    case DateVoucherIntervalType.VoucherDate:
                         {
                             // Postings strictly before the upper bound decide whether an account's
                             // balance is zero. These are opening plus in-period movement.
@@ -378,11 +378,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                 if (!report.PrintOnlyTL)
                 {
-                    if (report.AccountFXType == AccountFXType.Account)
+                    if (report.AccountFXType == AccountFXType.OperationFX)
                     {
                         SQL.Append(", " + RCDBCoreLib.RCDBIsNull("SUM(MUHFIS.DOVIZTUT)", "0") + " ACC_FXAMOUNT");
                     }
-                    else if (report.AccountFXType == AccountFXType.Firm)
+                    else if (report.AccountFXType == AccountFXType.FirmFX)
                     {
                         SQL.Append(", " + RCDBCoreLib.RCDBIsNull("SUM(MUHFIS.FIRMADOVTUT)", "0") + " ACC_FIRMFXAMOUNT");
                     }
@@ -491,7 +491,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     }
                 }
 
-                if ((report.PrintOnlyTL) || (!report.PrintOnlyTL && report.AccountFXType == AccountFXType.Account && report.FXType != 0))
+                if ((report.PrintOnlyTL) || (!report.PrintOnlyTL && report.AccountFXType == AccountFXType.OperationFX && report.FXType != 0))
                 {
                     SQL.Append(" AND (MUHFIS.DOVIZTIP = " + RCDBCoreLib.GetParam("FXTYPE") + ")");
                     param = new BasicDBParameter() { Name = "FXTYPE", NativeType = typeof(byte), Value = report.FXType };
@@ -515,7 +515,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                 switch (report.DateVoucherIntervalType)
                 {
-                    case DateVoucherIntervalType.EntryDate:
+                    case DateVoucherIntervalType.VoucherDate:
                         {
                             // Opening amounts take only postings strictly before the period start.
                             // A posting dated on the lower bound itself belongs to the period, not
@@ -656,11 +656,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                     }
                                     if (!report.PrintOnlyTL)
                                     {
-                                        if (report.AccountFXType == AccountFXType.Account)
+                                        if (report.AccountFXType == AccountFXType.OperationFX)
                                         {
                                             DR_["ACC_OPENINGFXBALANCE"] = 0;
                                         }
-                                        else if (report.AccountFXType == AccountFXType.Firm)
+                                        else if (report.AccountFXType == AccountFXType.FirmFX)
                                         {
                                             DR_["ACC_OPENINGFIRMFXBALANCE"] = 0;
                                         }
@@ -669,12 +669,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                                 if (!report.PrintOnlyTL)
                                 {
-                                    if (report.AccountFXType == AccountFXType.Account)
+                                    if (report.AccountFXType == AccountFXType.OperationFX)
                                     {
                                         DR_["ACC_FXAMOUNTD"] = 0;
                                         DR_["ACC_FXAMOUNTC"] = 0;
                                     }
-                                    else if (report.AccountFXType == AccountFXType.Firm)
+                                    else if (report.AccountFXType == AccountFXType.FirmFX)
                                     {
                                         DR_["ACC_FIRMFXAMOUNTD"] = 0;
                                         DR_["ACC_FIRMFXAMOUNTC"] = 0;
@@ -710,11 +710,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 }
                                 if (!report.PrintOnlyTL)
                                 {
-                                    if (report.AccountFXType == AccountFXType.Account)
+                                    if (report.AccountFXType == AccountFXType.OperationFX)
                                     {
                                         DR_["ACC_OPENINGFXBALANCE"] = 0;
                                     }
-                                    else if (report.AccountFXType == AccountFXType.Firm)
+                                    else if (report.AccountFXType == AccountFXType.FirmFX)
                                     {
                                         DR_["ACC_OPENINGFIRMFXBALANCE"] = 0;
                                     }
@@ -723,12 +723,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                             if (!report.PrintOnlyTL)
                             {
-                                if (report.AccountFXType == AccountFXType.Account)
+                                if (report.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     DR_["ACC_FXAMOUNTD"] = 0;
                                     DR_["ACC_FXAMOUNTC"] = 0;
                                 }
-                                else if (report.AccountFXType == AccountFXType.Firm)
+                                else if (report.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     DR_["ACC_FIRMFXAMOUNTD"] = 0;
                                     DR_["ACC_FIRMFXAMOUNTC"] = 0;
@@ -750,11 +750,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                             if (!report.PrintOnlyTL)
                             {
-                                if (report.AccountFXType == AccountFXType.Account)
+                                if (report.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     FXAmountD_ = FXAmountD_ + Convert.ToDouble(dr["ACC_FXAMOUNT"]);
                                 }
-                                else if (report.AccountFXType == AccountFXType.Firm)
+                                else if (report.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     FirmFXAmountD_ = FirmFXAmountD_ + Convert.ToDouble(dr["ACC_FIRMFXAMOUNT"]);
                                 }
@@ -772,11 +772,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                             if (!report.PrintOnlyTL)
                             {
-                                if (report.AccountFXType == AccountFXType.Account)
+                                if (report.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     FXAmountC_ = FXAmountC_ + Convert.ToDouble(dr["ACC_FXAMOUNT"]);
                                 }
-                                else if (report.AccountFXType == AccountFXType.Firm)
+                                else if (report.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     FirmFXAmountC_ = FirmFXAmountC_ + Convert.ToDouble(dr["ACC_FIRMFXAMOUNT"]);
                                 }
@@ -804,11 +804,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!report.PrintOnlyTL)
                             {
-                                if (report.AccountFXType == AccountFXType.Account)
+                                if (report.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     toRetTable.Rows[toRetTable.Rows.Count - 1]["ACC_OPENINGFXBALANCE"] = FXAmountD_ - FXAmountC_;
                                 }
-                                else if (report.AccountFXType == AccountFXType.Firm)
+                                else if (report.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     toRetTable.Rows[toRetTable.Rows.Count - 1]["ACC_OPENINGFIRMFXBALANCE"] = FirmFXAmountD_ - FirmFXAmountC_;
                                 }
@@ -817,12 +817,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                         if (!report.PrintOnlyTL)
                         {
-                            if (report.AccountFXType == AccountFXType.Account)
+                            if (report.AccountFXType == AccountFXType.OperationFX)
                             {
                                 toRetTable.Rows[toRetTable.Rows.Count - 1]["ACC_FXAMOUNTD"] = FXAmountD_;
                                 toRetTable.Rows[toRetTable.Rows.Count - 1]["ACC_FXAMOUNTC"] = FXAmountC_;
                             }
-                            else if (report.AccountFXType == AccountFXType.Firm)
+                            else if (report.AccountFXType == AccountFXType.FirmFX)
                             {
                                 toRetTable.Rows[toRetTable.Rows.Count - 1]["ACC_FIRMFXAMOUNTD"] = FirmFXAmountD_;
                                 toRetTable.Rows[toRetTable.Rows.Count - 1]["ACC_FIRMFXAMOUNTC"] = FirmFXAmountC_;
@@ -854,54 +854,54 @@ namespace Dorlevel.RCReporting.Core.Accounting
             // when an option is off.
             int i = 0;
             IFDOfAccountingGeneralFilterPOPS<IFDOfAccountingGeneralFilter> accountingFilterPops = new IFDOfAccountingGeneralFilterPOPS<IFDOfAccountingGeneralFilter>();
-            accountingFilterPops["AccountCodeLowerBound"].LanguageResource = new LanguageResource(Module.Catalog, WordIndex.AccountCode);
+            accountingFilterPops["AccountCodeLowerBound"].LanguageResource = new LanguageResource(12, 503);
             RFields.AddRCReportFieldWithPop("ACC_CODE", i++, accountingFilterPops["AccountCodeLowerBound"]).ColumnWidth = 200.0;
-            // The name column shows ACC_NAME for AccountNameType.Account and ACC_FOREIGNNAME for
+            // The name column shows ACC_NAME for AccountNameType.Turkish and ACC_FOREIGNNAME for
             // any other value.
-            if (fIdSubsidiaryLedger.AccountNameType == AccountNameType.Account)
+            if (fIdSubsidiaryLedger.AccountNameType == AccountNameType.Turkish)
             {
-                RFields.AddRCReportTextField("ACC_NAME", i++, Module.Catalog, WordIndex.AccountName).ColumnWidth = 250.0;
+                RFields.AddRCReportTextField("ACC_NAME", i++, 12, 706).ColumnWidth = 250.0;
             }
             else
             {
-                RFields.AddRCReportTextField("ACC_FOREIGNNAME", i++, Module.Catalog, WordIndex.AccountName).ColumnWidth = 250.0;
+                RFields.AddRCReportTextField("ACC_FOREIGNNAME", i++, 12, 706).ColumnWidth = 250.0;
             }
             if (fIdSubsidiaryLedger.PrintQuantity)
             {
-                RFields.AddRCReportFloatPointField("ACC_OPENINGQUANTITYD", i++, NDSType.Qty, Module.Catalog, WordIndex.OpeningQuantityDebit);
-                RFields.AddRCReportFloatPointField("ACC_OPENINGQUANTITYC", i++, NDSType.Qty, Module.Catalog, WordIndex.OpeningQuantityCredit);
+                RFields.AddRCReportFloatPointField("ACC_OPENINGQUANTITYD", i++, NDSType.Quantity, 12, 524);
+                RFields.AddRCReportFloatPointField("ACC_OPENINGQUANTITYC", i++, NDSType.Quantity, 12, 525);
             }
-            RFields.AddRCReportFloatPointField("ACC_OPENINGAMOUNTD", i++, NDSType.Currency, Module.Catalog, WordIndex.OpeningAmountDebit);
-            RFields.AddRCReportFloatPointField("ACC_OPENINGAMOUNTC", i++, NDSType.Currency, Module.Catalog, WordIndex.OpeningAmountCredit);
+            RFields.AddRCReportFloatPointField("ACC_OPENINGAMOUNTD", i++, NDSType.CurAmount, 12, 522);
+            RFields.AddRCReportFloatPointField("ACC_OPENINGAMOUNTC", i++, NDSType.CurAmount, 12, 523);
             if (!(fIdSubsidiaryLedger.PrintOnlyTL))
             {
-                if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Account)
+                if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.OperationFX)
                 {
-                    RFields.AddRCReportFloatPointField("ACC_FXAMOUNTD", i++, NDSType.Currency, Module.Catalog, WordIndex.FXAmountDebit).ColumnWidth = 100;
-                    RFields.AddRCReportFloatPointField("ACC_FXAMOUNTC", i++, NDSType.Currency, Module.Catalog, WordIndex.FXAmountCredit).ColumnWidth = 100;
+                    RFields.AddRCReportFloatPointField("ACC_FXAMOUNTD", i++, NDSType.CurAmount, 12, 770).ColumnWidth = 100;
+                    RFields.AddRCReportFloatPointField("ACC_FXAMOUNTC", i++, NDSType.CurAmount, 12, 771).ColumnWidth = 100;
                 }
-                else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Firm)
+                else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.FirmFX)
                 {
-                    RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTD", i++, NDSType.Currency, Module.Catalog, WordIndex.FXAmountDebit).ColumnWidth = 100;
-                    RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTC", i++, NDSType.Currency, Module.Catalog, WordIndex.FXAmountCredit).ColumnWidth = 100;
+                    RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTD", i++, NDSType.CurAmount, 12, 770).ColumnWidth = 100;
+                    RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTC", i++, NDSType.CurAmount, 12, 771).ColumnWidth = 100;
                 }
             }
             if (fIdSubsidiaryLedger.PrintBalanceAmount)
             {
                 if (fIdSubsidiaryLedger.PrintQuantity)
                 {
-                    RFields.AddRCReportFloatPointField("ACC_OPENINGQUANTITYBALANCE", i++, NDSType.Qty, Module.Catalog, WordIndex.OpeningQuantityBalance);
+                    RFields.AddRCReportFloatPointField("ACC_OPENINGQUANTITYBALANCE", i++, NDSType.Quantity, 12, 1279);
                 }
-                RFields.AddRCReportFloatPointField("ACC_OPENINGAMOUNTBALANCE", i++, NDSType.Currency, Module.Catalog, WordIndex.OpeningAmountBalance);
+                RFields.AddRCReportFloatPointField("ACC_OPENINGAMOUNTBALANCE", i++, NDSType.CurAmount, 12, 772);
                 if (!(fIdSubsidiaryLedger.PrintOnlyTL))
                 {
-                    if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Account)
+                    if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.OperationFX)
                     {
-                        RFields.AddRCReportFloatPointField("ACC_OPENINGFXBALANCE", i++, NDSType.Currency, Module.Catalog, WordIndex.OpeningFXBalance).ColumnWidth = 100;
+                        RFields.AddRCReportFloatPointField("ACC_OPENINGFXBALANCE", i++, NDSType.CurAmount, 12, 772).ColumnWidth = 100;
                     }
-                    else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Firm)
+                    else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.FirmFX)
                     {
-                        RFields.AddRCReportFloatPointField("ACC_OPENINGFIRMFXBALANCE", i++, NDSType.Currency, Module.Catalog, WordIndex.OpeningFXBalance).ColumnWidth = 100;
+                        RFields.AddRCReportFloatPointField("ACC_OPENINGFIRMFXBALANCE", i++, NDSType.CurAmount, 12, 772).ColumnWidth = 100;
                     }
                 }
             }
@@ -944,7 +944,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             // the base grouping remains.
             if (fIdSubsidiaryLedger.PageBreakOnAccountCode)
             {
-                RCTableGroup rcTableGroup1 = GInfo.AddNewTableGroup();
+                RCTableGroup rcTableGroup1 = GInfo.AddNewTableGroup(0, 0, 0);
                 rcTableGroup1.Grouping.GroupingFieldsList.Add(RCReportFieldList["ACC_CODE"]);
             }
         }
@@ -972,14 +972,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
             }
             if (!fIdSubsidiaryLedger.PrintOnlyTL)
             {
-                if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Account)
+                if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.OperationFX)
                 {
                     org.AddParameter("ACC_FXAMOUNTD", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_FXAMOUNTD"]));
                     org.AddParameter("ACC_FXAMOUNTC", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_FXAMOUNTC"]));
                     org.AddParameter("ACC_FIRMFXAMOUNTD", RCRDLExpressionFactory.CreateCustomRDLExpression(string.Empty));
                     org.AddParameter("ACC_FIRMFXAMOUNTC", RCRDLExpressionFactory.CreateCustomRDLExpression(string.Empty));
                 }
-                else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Firm)
+                else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.FirmFX)
                 {
                     org.AddParameter("ACC_FIRMFXAMOUNTD", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_FIRMFXAMOUNTD"]));
                     org.AddParameter("ACC_FIRMFXAMOUNTC", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_FIRMFXAMOUNTC"]));
@@ -1007,12 +1007,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 org.AddParameter("ACC_OPENINGAMOUNTBALANCE", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_OPENINGAMOUNTBALANCE"]));
                 if (!fIdSubsidiaryLedger.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Account)
+                    if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.OperationFX)
                     {
                         org.AddParameter("ACC_OPENINGFXBALANCE", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_OPENINGFXBALANCE"]));
                         org.AddParameter("ACC_OPENINGFIRMFXBALANCE", RCRDLExpressionFactory.CreateCustomRDLExpression(string.Empty));
                     }
-                    else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.Firm)
+                    else if (fIdSubsidiaryLedger.AccountFXType == AccountFXType.FirmFX)
                     {
                         org.AddParameter("ACC_OPENINGFIRMFXBALANCE", RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["ACC_OPENINGFIRMFXBALANCE"]));
                         org.AddParameter("ACC_OPENINGFXBALANCE", RCRDLExpressionFactory.CreateCustomRDLExpression(string.Empty));

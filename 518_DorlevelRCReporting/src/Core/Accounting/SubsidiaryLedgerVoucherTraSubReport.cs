@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Collections.Generic;
 
-using RCBLLSys;
-using RCDALS;
 using RCFRBridge;
 
 using Dorlevel;
@@ -16,18 +14,11 @@ using Dorlevel.Data;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Core.Accounting.Reports;
-using Dorlevel.DAL.Core.Common.DM;
 using Dorlevel.Database.DAL;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Forerunner;
-using Dorlevel.Catalog.Catalogs.Code.WorkFlow;
-using Dorlevel.Catalog.Catalogs.Menu.Core;
-using Dorlevel.Catalog.Catalogs.Policy.Core;
-using Dorlevel.Catalog.Catalogs.Policy.WorkFlow;
-using Dorlevel.Catalog.Catalogs.Manager;
-using Dorlevel.Catalog.Catalogs.Manager.WorkFlow;
 
 namespace Dorlevel.RCReporting.Core.Accounting
 {
@@ -60,7 +51,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             using (FrBridgeGlobal frBridge = new FrBridgeGlobal())
             {
                 IGV RCGeneralViewGlobal = frBridge.RCBasisClass as IGV;
-                FFDatas.AddFooterField(0, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(RTMLanguageResourceDefService.ASSAT, 644));
+                FFDatas.AddFooterField(0, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 644));
 
                 // The seven cases below amount to 3 plus the number of description flags that are
                 // set, giving 3 to 6. For example, with Description1 and Description3 printed the
@@ -114,12 +105,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // looked up here, so keep the two conditions identical.
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FXAMOUNTD"], RCRDLFunctions.Sum));
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FXAMOUNTC"], RCRDLFunctions.Sum));
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FIRMFXAMOUNTD"], RCRDLFunctions.Sum));
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FIRMFXAMOUNTC"], RCRDLFunctions.Sum));
@@ -129,7 +120,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // Row 1 reads the cumulative TOTAL fields with ReportItem instead of Sum. Each
                 // data row already carries the running total from the opening amounts onward, so
                 // summing those rows would count earlier rows again.
-                FFDatas.AddFooterField(1, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(RTMLanguageResourceDefService.ASSAT, 774));
+                FFDatas.AddFooterField(1, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 774));
 
                 // Restarts the column position so the row 1 and row 2 cells line up under the row
                 // 0 sums.
@@ -137,27 +128,27 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 if (fIdSubsidiaryLedgerDetail.PrintQuantity)
                 {
                     currenntFColCount++;
-                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYD"], RCRDLFunctions.ReportItem));
-                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYC"], RCRDLFunctions.ReportItem));
+                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYD"], RCRDLFunctions.First));
+                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYC"], RCRDLFunctions.First));
                 }
-                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTD"], RCRDLFunctions.ReportItem));
-                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTC"], RCRDLFunctions.ReportItem));
+                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTD"], RCRDLFunctions.First));
+                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTC"], RCRDLFunctions.First));
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTD"], RCRDLFunctions.ReportItem));
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTC"], RCRDLFunctions.ReportItem));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTD"], RCRDLFunctions.First));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTC"], RCRDLFunctions.First));
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTD"], RCRDLFunctions.ReportItem));
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTC"], RCRDLFunctions.ReportItem));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTD"], RCRDLFunctions.First));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTC"], RCRDLFunctions.First));
                     }
                 }
 
                 string Expcol = string.Empty;
-                FFDatas.AddFooterField(2, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(RTMLanguageResourceDefService.ASSAT, 647));
+                FFDatas.AddFooterField(2, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 647));
                 currenntFColCount = fColCount;
                 if (fIdSubsidiaryLedgerDetail.PrintQuantity)
                 {
@@ -180,14 +171,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
                         Expcol = "=cdbl(IIf((last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4)) > 0),Round(last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4)),4),0))";
                         FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
                         Expcol = "=cdbl(IIf((last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4)) > 0),Round(last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4)),4),0))";
                         FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
                         Expcol = "=cdbl(IIf((last(Round(Fields!ACC_TOTALFIRMFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFIRMFXAMOUNTC.Value,4)) > 0),Round(last(Round(Fields!ACC_TOTALFIRMFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFIRMFXAMOUNTC.Value,4)),4),0))";
                         FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
@@ -214,7 +205,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             using (FrBridgeGlobal frBridge = new FrBridgeGlobal())
             {
                 IGV RCGeneralViewGlobal = frBridge.RCBasisClass as IGV;
-                FFDatas.AddFooterField(0, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(RTMLanguageResourceDefService.ASSAT, 644));
+                FFDatas.AddFooterField(0, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 644));
 
                 // Same column offset rule as the account-code footer: 3 plus one for each printed
                 // description.
@@ -262,45 +253,45 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FXAMOUNTD"], RCRDLFunctions.Sum));
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FXAMOUNTC"], RCRDLFunctions.Sum));
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FIRMFXAMOUNTD"], RCRDLFunctions.Sum));
                         FFDatas.AddFooterField(0, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_FIRMFXAMOUNTC"], RCRDLFunctions.Sum));
                     }
                 }
 
-                FFDatas.AddFooterField(1, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(RTMLanguageResourceDefService.ASSAT, 774));
+                FFDatas.AddFooterField(1, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 774));
 
                 currenntFColCount = fColCount;
                 if (fIdSubsidiaryLedgerDetail.PrintQuantity)
                 {
                     currenntFColCount++;
-                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYD"], RCRDLFunctions.ReportItem));
-                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYC"], RCRDLFunctions.ReportItem));
+                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYD"], RCRDLFunctions.First));
+                    FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALQUANTITYC"], RCRDLFunctions.First));
                 }
-                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTD"], RCRDLFunctions.ReportItem));
-                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTC"], RCRDLFunctions.ReportItem));
+                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTD"], RCRDLFunctions.First));
+                FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALAMOUNTC"], RCRDLFunctions.First));
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTD"], RCRDLFunctions.ReportItem));
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTC"], RCRDLFunctions.ReportItem));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTD"], RCRDLFunctions.First));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFXAMOUNTC"], RCRDLFunctions.First));
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTD"], RCRDLFunctions.ReportItem));
-                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTC"], RCRDLFunctions.ReportItem));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTD"], RCRDLFunctions.First));
+                        FFDatas.AddFooterField(1, currenntFColCount++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_TOTALFIRMFXAMOUNTC"], RCRDLFunctions.First));
                     }
                 }
 
                 string Expcol = string.Empty;
-                FFDatas.AddFooterField(2, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(RTMLanguageResourceDefService.ASSAT, 647));
+                FFDatas.AddFooterField(2, 1, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 647));
                 currenntFColCount = fColCount;
                 if (fIdSubsidiaryLedgerDetail.PrintQuantity)
                 {
@@ -318,14 +309,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
                         Expcol = "=cdbl(IIf((last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4)) > 0),Round(last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4)),4),0))";
                         FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
                         Expcol = "=cdbl(IIf((last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4)) > 0),Round(last(Round(Fields!ACC_TOTALFXAMOUNTC.Value,4))-last(Round(Fields!ACC_TOTALFXAMOUNTD.Value,4)),4),0))";
                         FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
                         Expcol = "=cdbl(IIf((last(Round(Fields!ACC_TOTALFIRMFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFIRMFXAMOUNTC.Value,4)) > 0),Round(last(Round(Fields!ACC_TOTALFIRMFXAMOUNTD.Value,4))-last(Round(Fields!ACC_TOTALFIRMFXAMOUNTC.Value,4)),4),0))";
                         FFDatas.AddFooterField(2, currenntFColCount++, RCRDLExpressionFactory.CreateCustomRDLExpression(Expcol)).TextAlign = TextAlign.Right.ToString();
@@ -367,23 +358,23 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
         protected override void DoFillReportParameterList(RCReportParameters reportParamterList)
         {
-            reportParamterList.Add(new RCReportParameterDef("ACC_CODE", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGAMOUNTD", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGAMOUNTC", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGQUANTITYD", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGQUANTITYC", RCReportParameters.DataType.DTString, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_CODE", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGAMOUNTD", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGAMOUNTC", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGQUANTITYD", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGQUANTITYC", RCReportParameters.DataType.String, true));
             // Despite their names, these four are opening FX D/C amounts; GetDataSet seeds the
             // running FX totals with them.
-            reportParamterList.Add(new RCReportParameterDef("ACC_FXAMOUNTD", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_FXAMOUNTC", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_FIRMFXAMOUNTD", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_FIRMFXAMOUNTC", RCReportParameters.DataType.DTString, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_FXAMOUNTD", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_FXAMOUNTC", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_FIRMFXAMOUNTD", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_FIRMFXAMOUNTC", RCReportParameters.DataType.String, true));
             // Opening balances seed the running balance columns. They are kept apart from the
             // opening D/C amounts and are not derived from them.
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGQUANTITYBALANCE", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGAMOUNTBALANCE", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGFXBALANCE", RCReportParameters.DataType.DTString, true));
-            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGFIRMFXBALANCE", RCReportParameters.DataType.DTString, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGQUANTITYBALANCE", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGAMOUNTBALANCE", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGFXBALANCE", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("ACC_OPENINGFIRMFXBALANCE", RCReportParameters.DataType.String, true));
         }
 
         /// <summary>
@@ -398,8 +389,8 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 IGV RCGeneralViewGlobal = frBridge.RCBasisClass as IGV;
                 int RCol = 0;
                 RFields.AddRCReportTextField("ACC_CODE", RCol++, true, "");
-                RFields.AddRCReportDateField("ACC_DATE", RCol++, RTMLanguageResourceDefService.ASSAT, 533);
-                ((RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", RCol++, RTMLanguageResourceDefService.ASSAT, 532)).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
+                RFields.AddRCReportDateField("ACC_DATE", RCol++, 12, 533);
+                ((RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", RCol++, 12, 532)).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
                 // The voucher-number link above reads Fields!ACC_MONTHCODE, so this field must
                 // stay registered.
                 RFields.AddRCReportTextField("ACC_MONTHCODE", RCol++, true, string.Empty);
@@ -408,55 +399,55 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // one column and the footer offsets stay the same.
                 if (fIdSubsidiaryLedgerDetail.PrintJournalItemNo)
                 {
-                    RFields.AddRCReportTextField("ACC_JOURNALITEMNO", RCol++, RTMLanguageResourceDefService.ASSAT, 1346);
+                    RFields.AddRCReportTextField("ACC_JOURNALITEMNO", RCol++, 12, 1346);
                 }
                 else
                 {
-                    RFields.AddRCReportTextField("ACC_NO", RCol++, RTMLanguageResourceDefService.ASSAT, 1393);
+                    RFields.AddRCReportTextField("ACC_NO", RCol++, 12, 1393);
                 }
                 if (fIdSubsidiaryLedgerDetail.PrintDescription1)
                 {
-                    RFields.AddRCReportTextField("ACC_DESC1", RCol++, RTMLanguageResourceDefService.ASSAT, 541);
+                    RFields.AddRCReportTextField("ACC_DESC1", RCol++, 12, 541);
                 }
                 if (fIdSubsidiaryLedgerDetail.PrintDescription2)
                 {
-                    RFields.AddRCReportTextField("ACC_DESC2", RCol++, RTMLanguageResourceDefService.ASSAT, 536);
+                    RFields.AddRCReportTextField("ACC_DESC2", RCol++, 12, 536);
                 }
                 if (fIdSubsidiaryLedgerDetail.PrintDescription3)
                 {
-                    RFields.AddRCReportTextField("ACC_DESC3", RCol++, RTMLanguageResourceDefService.ASSAT, 1813);
+                    RFields.AddRCReportTextField("ACC_DESC3", RCol++, 12, 1813);
                 }
                 if (fIdSubsidiaryLedgerDetail.PrintQuantity)
                 {
-                    RFields.AddRCReportTextField("ACC_UNIT", RCol++, RTMLanguageResourceDefService.ASSAT, 728);
-                    RFields.AddRCReportFloatPointField("ACC_QUANTITYD", RCol++, NDSType.RCDQuantity, RTMLanguageResourceDefService.ASSAT, 524);
-                    RFields.AddRCReportFloatPointField("ACC_QUANTITYC", RCol++, NDSType.RCDQuantity, RTMLanguageResourceDefService.ASSAT, 525);
+                    RFields.AddRCReportTextField("ACC_UNIT", RCol++, 12, 728);
+                    RFields.AddRCReportFloatPointField("ACC_QUANTITYD", RCol++, NDSType.Quantity, 12, 524);
+                    RFields.AddRCReportFloatPointField("ACC_QUANTITYC", RCol++, NDSType.Quantity, 12, 525);
                     // TOTAL fields hold the cumulative values that the footers read through
                     // ReportItem and last(). They must be registered under the same flag the
                     // footers check.
-                    RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYD", RCol++, true, NDSType.RCDQuantity, RTMLanguageResourceDefService.ASSAT, 524);
-                    RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYC", RCol++, true, NDSType.RCDQuantity, RTMLanguageResourceDefService.ASSAT, 525);
+                    RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYD", RCol++, true, NDSType.Quantity, 12, 524);
+                    RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYC", RCol++, true, NDSType.Quantity, 12, 525);
                 }
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 522);
-                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 523);
-                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", RCol++, true, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 522);
-                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", RCol++, true, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 523);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTD", RCol++, NDSType.Amount, 12, 522);
+                RFields.AddRCReportFloatPointField("ACC_AMOUNTC", RCol++, NDSType.Amount, 12, 523);
+                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", RCol++, true, NDSType.Amount, 12, 522);
+                RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", RCol++, true, NDSType.Amount, 12, 523);
                 // Keep in step with the matching checks in both footer builders.
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
-                        RFields.AddRCReportFloatPointField("ACC_FXAMOUNTD", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 770);
-                        RFields.AddRCReportFloatPointField("ACC_FXAMOUNTC", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 771);
-                        RFields.AddRCReportFloatPointField("ACC_TOTALFXAMOUNTD", RCol++, true, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 770);
-                        RFields.AddRCReportFloatPointField("ACC_TOTALFXAMOUNTC", RCol++, true, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 771);
+                        RFields.AddRCReportFloatPointField("ACC_FXAMOUNTD", RCol++, NDSType.Amount, 12, 770);
+                        RFields.AddRCReportFloatPointField("ACC_FXAMOUNTC", RCol++, NDSType.Amount, 12, 771);
+                        RFields.AddRCReportFloatPointField("ACC_TOTALFXAMOUNTD", RCol++, true, NDSType.Amount, 12, 770);
+                        RFields.AddRCReportFloatPointField("ACC_TOTALFXAMOUNTC", RCol++, true, NDSType.Amount, 12, 771);
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
-                        RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTD", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 770);
-                        RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTC", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 771);
-                        RFields.AddRCReportFloatPointField("ACC_TOTALFIRMFXAMOUNTD", RCol++, true, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 770);
-                        RFields.AddRCReportFloatPointField("ACC_TOTALFIRMFXAMOUNTC", RCol++, true, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 771);
+                        RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTD", RCol++, NDSType.Amount, 12, 770);
+                        RFields.AddRCReportFloatPointField("ACC_FIRMFXAMOUNTC", RCol++, NDSType.Amount, 12, 771);
+                        RFields.AddRCReportFloatPointField("ACC_TOTALFIRMFXAMOUNTD", RCol++, true, NDSType.Amount, 12, 770);
+                        RFields.AddRCReportFloatPointField("ACC_TOTALFIRMFXAMOUNTC", RCol++, true, NDSType.Amount, 12, 771);
                     }
                 }
 
@@ -466,52 +457,52 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 {
                     if (fIdSubsidiaryLedgerDetail.PrintQuantity)
                     {
-                        RFields.AddRCReportFloatPointField("ACC_QUANTITYBALANCE", RCol++, NDSType.RCDQuantity, RTMLanguageResourceDefService.ASSAT, 1279);
+                        RFields.AddRCReportFloatPointField("ACC_QUANTITYBALANCE", RCol++, NDSType.Quantity, 12, 1279);
                     }
 
-                    RFields.AddRCReportFloatPointField("ACC_AMOUNTBALANCE", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 772);
+                    RFields.AddRCReportFloatPointField("ACC_AMOUNTBALANCE", RCol++, NDSType.Amount, 12, 772);
 
                     if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                     {
-                        if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                        if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                         {
-                            RFields.AddRCReportFloatPointField("ACC_FXBALANCE", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 769);
+                            RFields.AddRCReportFloatPointField("ACC_FXBALANCE", RCol++, NDSType.Amount, 12, 769);
                         }
-                        else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                        else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                         {
-                            RFields.AddRCReportFloatPointField("ACC_FIRMFXBALANCE", RCol++, NDSType.RCDTL, RTMLanguageResourceDefService.ASSAT, 769);
+                            RFields.AddRCReportFloatPointField("ACC_FIRMFXBALANCE", RCol++, NDSType.Amount, 12, 769);
                         }
                     }
                 }
 
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.FXSystem && !fIdSubsidiaryLedgerDetail.PrintOnlyTL)
                 {
-                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC)
+                    if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.OperationFX)
                     {
-                        RFields.AddRCReportIntegerField("ACC_FXTYPE", RCol++, RTMLanguageResourceDefService.ASSAT, 580);
-                        RFields.AddRCReportTextField("ACC_FXNAME", RCol++, RTMLanguageResourceDefService.ASSAT, 715);
+                        RFields.AddRCReportIntegerField("ACC_FXTYPE", RCol++, 12, 580);
+                        RFields.AddRCReportTextField("ACC_FXNAME", RCol++, 12, 715);
                     }
-                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FC2)
+                    else if (fIdSubsidiaryLedgerDetail.AccountFXType == AccountFXType.FirmFX)
                     {
-                        RFields.AddRCReportIntegerField("ACC_FIRMFXTYPE", RCol++, RTMLanguageResourceDefService.ASSAT, 717);
-                        RFields.AddRCReportTextField("ACC_FIRMFXNAME", RCol++, RTMLanguageResourceDefService.ASSAT, 718);
+                        RFields.AddRCReportIntegerField("ACC_FIRMFXTYPE", RCol++, 12, 717);
+                        RFields.AddRCReportTextField("ACC_FIRMFXNAME", RCol++, 12, 718);
                     }
                 }
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.RefCodeSupport)
                 {
-                    RFields.AddRCReportTextField("ACC_REFCODE", RCol++, RTMLanguageResourceDefService.ASSAT, 630);
-                    RFields.AddRCReportTextField("ACC_REFNAME", RCol++, RTMLanguageResourceDefService.ASSAT, 1825);
+                    RFields.AddRCReportTextField("ACC_REFCODE", RCol++, 12, 630);
+                    RFields.AddRCReportTextField("ACC_REFNAME", RCol++, 12, 1825);
                 }
                 if (!PackageLib.IsPrgNetLite && RCGeneralViewGlobal.ProjectSupport)
                 {
-                    RFields.AddRCReportTextField("ACC_PROJECT_CODE", RCol++, RTMLanguageResourceDefService.ASSAT, 1222);
-                    RFields.AddRCReportTextField("ACC_PROJECT_NAME", RCol++, RTMLanguageResourceDefService.ASSAT, 1223);
+                    RFields.AddRCReportTextField("ACC_PROJECT_CODE", RCol++, 12, 1222);
+                    RFields.AddRCReportTextField("ACC_PROJECT_NAME", RCol++, 12, 1223);
                 }
                 if (fIdSubsidiaryLedgerDetail.PrintVoucherType)
                 {
                     // Filled from the computed column that arrangeDataTableRTMColumns adds in the
                     // data module.
-                    RFields.AddRCReportTextField("ACC_VOUCHERTYPEASNAMES", RCol++, RTMLanguageResourceDefService.ASSAT, 714);
+                    RFields.AddRCReportTextField("ACC_VOUCHERTYPEASNAMES", RCol++, 12, 714);
                 }
             }
         }
@@ -594,11 +585,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
             private void beginSetColumnRTMExpression()
             {
                 List<LanguageResource> resArray = new List<LanguageResource>();
-                resArray.Add(new LanguageResource(RTMLanguageResourceDefService.ASSAT, 702));
-                resArray.Add(new LanguageResource(RTMLanguageResourceDefService.ASSAT, 703));
-                resArray.Add(new LanguageResource(RTMLanguageResourceDefService.ASSAT, 704));
-                resArray.Add(new LanguageResource(RTMLanguageResourceDefService.ASSAT, 1353));
-                resArray.Add(new LanguageResource(RTMLanguageResourceDefService.ASSAT, 1358));
+                resArray.Add(new LanguageResource(12, 702));
+                resArray.Add(new LanguageResource(12, 703));
+                resArray.Add(new LanguageResource(12, 704));
+                resArray.Add(new LanguageResource(12, 1353));
+                resArray.Add(new LanguageResource(12, 1358));
 
                 fvalues = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resArray);
             }
@@ -753,7 +744,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // layout does not show.
                 if (!fdata.PrintOnlyTL)
                 {
-                    if (fdata.AccountFXType == AccountFXType.FC)
+                    if (fdata.AccountFXType == AccountFXType.OperationFX)
                     {
                         dtc.Columns.Add("ACC_FXTYPE", typeof(Byte));
                         dtc.Columns.Add("ACC_FXNAME", typeof(string));
@@ -762,7 +753,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         dtc.Columns.Add("ACC_TOTALFXAMOUNTD", typeof(Double));
                         dtc.Columns.Add("ACC_TOTALFXAMOUNTC", typeof(Double));
                     }
-                    else if (fdata.AccountFXType == AccountFXType.FC2)
+                    else if (fdata.AccountFXType == AccountFXType.FirmFX)
                     {
                         dtc.Columns.Add("ACC_FIRMFXTYPE", typeof(Byte));
                         dtc.Columns.Add("ACC_FIRMFXNAME", typeof(string));
@@ -789,11 +780,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     }
                     if (!fdata.PrintOnlyTL)
                     {
-                        if (fdata.AccountFXType == AccountFXType.FC)
+                        if (fdata.AccountFXType == AccountFXType.OperationFX)
                         {
                             dtc.Columns.Add("ACC_FXBALANCE", typeof(Double));
                         }
-                        else if (fdata.AccountFXType == AccountFXType.FC2)
+                        else if (fdata.AccountFXType == AccountFXType.FirmFX)
                         {
                             dtc.Columns.Add("ACC_FIRMFXBALANCE", typeof(Double));
                         }
@@ -823,7 +814,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 }
                 if (!fdata.PrintOnlyTL)
                 {
-                    if (fdata.AccountFXType == AccountFXType.FC)
+                    if (fdata.AccountFXType == AccountFXType.OperationFX)
                     {
                         if (RCCoreLib.NotAssigned(dataParameters["ACC_FXAMOUNTD"]) ||
                             RCCoreLib.NotAssigned(dataParameters["ACC_FXAMOUNTC"]))
@@ -831,7 +822,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             return GetInitializedDT(dt);
                         }
                     }
-                    if (fdata.AccountFXType == AccountFXType.FC2)
+                    if (fdata.AccountFXType == AccountFXType.FirmFX)
                     {
                         if (RCCoreLib.NotAssigned(dataParameters["ACC_FIRMFXAMOUNTD"]) ||
                             RCCoreLib.NotAssigned(dataParameters["ACC_FIRMFXAMOUNTC"]))
@@ -857,13 +848,13 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     }
                     if (!fdata.PrintOnlyTL)
                     {
-                        if (fdata.AccountFXType == AccountFXType.FC &&
+                        if (fdata.AccountFXType == AccountFXType.OperationFX &&
                             RCCoreLib.NotAssigned(dataParameters["ACC_OPENINGFXBALANCE"])
                             )
                         {
                             return GetInitializedDT(dt);
                         }
-                        if (fdata.AccountFXType == AccountFXType.FC2 &&
+                        if (fdata.AccountFXType == AccountFXType.FirmFX &&
                             RCCoreLib.NotAssigned(dataParameters["ACC_OPENINGFIRMFXBALANCE"])
                             )
                         {
@@ -998,7 +989,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // filter is added and ACC_DATE is never set on the rows.
                 switch (fdata.DateVoucherIntervalType)
                 {
-                    case DateVoucherIntervalType.voucherdate:
+                    case DateVoucherIntervalType.VoucherDate:
                         strSQL = createWhereSQL(strSQL, "(MUHFIS.TARIH BETWEEN " + RCDBCoreLib.GetParam("VOUCHERDATELOWER") + " AND " + RCDBCoreLib.GetParam("VOUCHERDATEUPPER") + ")");
                         param = new BasicDBParameter() { Name = "VOUCHERDATELOWER", NativeType = typeof(DateTime), Value = fdata.VoucherDateLowerBound };
                         if (!sqlparams.Keys.Contains(param.Name))
@@ -1011,7 +1002,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             sqlparams.Add(param.Name, param);
                         }
                         break;
-                    case DateVoucherIntervalType.documentdate:
+                    case DateVoucherIntervalType.DocumentDate:
                         strSQL = createWhereSQL(strSQL, "(MUHFIS.EVRAKTARIHI BETWEEN " + RCDBCoreLib.GetParam("DOCUMENTDATELOWER") + " AND " + RCDBCoreLib.GetParam("DOCUMENTDATEUPPER") + ")");
                         param = new BasicDBParameter() { Name = "DOCUMENTDATELOWER", NativeType = typeof(DateTime), Value = fdata.DocumentDateLowerBound };
                         if (!sqlparams.Keys.Contains(param.Name))
@@ -1028,7 +1019,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // Under PrintOnlyTL the DOVIZTIP filter always applies, even when FXType is 0. For
                 // an FC account it applies only when FXType is nonzero, so 0 there leaves DOVIZTIP
                 // unfiltered. An FC2 account gets this filter only under PrintOnlyTL.
-                if (fdata.PrintOnlyTL || (!fdata.PrintOnlyTL && fdata.AccountFXType == AccountFXType.FC && fdata.FXType != 0))
+                if (fdata.PrintOnlyTL || (!fdata.PrintOnlyTL && fdata.AccountFXType == AccountFXType.OperationFX && fdata.FXType != 0))
                 {
                     strSQL = createWhereSQL(strSQL, "(MUHFIS.DOVIZTIP = " + RCDBCoreLib.GetParam("FXTYPE") + ")");
                     param = new BasicDBParameter() { Name = "FXTYPE", NativeType = typeof(byte), Value = fdata.FXType };
@@ -1057,11 +1048,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 {
                     strSQL.Append(" ORDER BY MUHFIS.AY_KODU, MUHFIS.TARIH, MUHFIS.FISNO, MUHFIS.SIRA");
                 }
-                else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.voucherdate)
+                else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                 {
                     strSQL.Append(" ORDER BY MUHFIS.HES_KOD, MUHFIS.TARIH, MUHFIS.FISNO, MUHFIS.SIRA");
                 }
-                else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.documentdate)
+                else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.DocumentDate)
                 {
                     strSQL.Append(" ORDER BY MUHFIS.HES_KOD, MUHFIS.EVRAKTARIHI, MUHFIS.FISNO, MUHFIS.SIRA");
                 }
@@ -1108,12 +1099,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 }
                 if (!fdata.PrintOnlyTL)
                 {
-                    if (fdata.AccountFXType == AccountFXType.FC)
+                    if (fdata.AccountFXType == AccountFXType.OperationFX)
                     {
                         grptotaldfxamount = Convert.ToDouble(dataParameters["ACC_FXAMOUNTD"].Value);
                         grptotalcfxamount = Convert.ToDouble(dataParameters["ACC_FXAMOUNTC"].Value);
                     }
-                    if (fdata.AccountFXType == AccountFXType.FC2)
+                    if (fdata.AccountFXType == AccountFXType.FirmFX)
                     {
                         grptotaldfirfxamount = Convert.ToDouble(dataParameters["ACC_FIRMFXAMOUNTD"].Value);
                         grptotalcfirfxamount = Convert.ToDouble(dataParameters["ACC_FIRMFXAMOUNTC"].Value);
@@ -1128,11 +1119,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     }
                     if (!fdata.PrintOnlyTL)
                     {
-                        if (fdata.AccountFXType == AccountFXType.FC)
+                        if (fdata.AccountFXType == AccountFXType.OperationFX)
                         {
                             tmpOpBalanceFXBalance = Convert.ToDouble(dataParameters["ACC_OPENINGFXBALANCE"].Value);
                         }
-                        if (fdata.AccountFXType == AccountFXType.FC2)
+                        if (fdata.AccountFXType == AccountFXType.FirmFX)
                         {
                             tmpOpBalanceFirFXBalance = Convert.ToDouble(dataParameters["ACC_OPENINGFIRMFXBALANCE"].Value);
                         }
@@ -1167,11 +1158,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                     }
                                     if (!fdata.PrintOnlyTL)
                                     {
-                                        if (fdata.AccountFXType == AccountFXType.FC)
+                                        if (fdata.AccountFXType == AccountFXType.OperationFX)
                                         {
                                             tmpOpBalanceFXBalance += (tmpTotalDDovTut - tmpTotalCDovTut);
                                         }
-                                        else if (fdata.AccountFXType == AccountFXType.FC2)
+                                        else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                         {
                                             tmpOpBalanceFirFXBalance += (tmpTotalDFirDovTut - tmpTotalCFirDovTut);
                                         }
@@ -1198,13 +1189,13 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 dtl["ACC_REFNAME"] = dr["REF_ISIM"];
                                 dtl["ACC_PROJECT_CODE"] = dr["PROJE_KODU"];
                                 dtl["ACC_PROJECT_NAME"] = dr["PROJE_ACIKLAMA"];
-                                if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.voucherdate)
+                                if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                                 {
                                     // ACC_DATE comes from the same date column that the filter and
                                     // the ordering use.
                                     dtl["ACC_DATE"] = dr["TARIH"].ToString() != "" ? Convert.ToDateTime(dr["TARIH"]) : dr["TARIH"];
                                 }
-                                else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.documentdate)
+                                else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.DocumentDate)
                                 {
                                     dtl["ACC_DATE"] = dr["EVRAKTARIHI"].ToString() != "" ? Convert.ToDateTime(dr["EVRAKTARIHI"]) : dr["EVRAKTARIHI"];
                                 }
@@ -1248,11 +1239,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                     }
                                     if (!fdata.PrintOnlyTL)
                                     {
-                                        if (fdata.AccountFXType == AccountFXType.FC)
+                                        if (fdata.AccountFXType == AccountFXType.OperationFX)
                                         {
                                             dtl["ACC_FXBALANCE"] = 0;
                                         }
-                                        else if (fdata.AccountFXType == AccountFXType.FC2)
+                                        else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                         {
                                             dtl["ACC_FIRMFXBALANCE"] = 0;
                                         }
@@ -1260,7 +1251,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 }
                                 if (!fdata.PrintOnlyTL)
                                 {
-                                    if (fdata.AccountFXType == AccountFXType.FC)
+                                    if (fdata.AccountFXType == AccountFXType.OperationFX)
                                     {
                                         // A missing DOVIZTIP becomes 0; values above 255 throw in
                                         // Convert.ToByte.
@@ -1269,7 +1260,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                         dtl["ACC_FXAMOUNTD"] = 0;
                                         dtl["ACC_FXAMOUNTC"] = 0;
                                     }
-                                    else if (fdata.AccountFXType == AccountFXType.FC2)
+                                    else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                     {
                                         dtl["ACC_FIRMFXTYPE"] = (dr["FIRMADOVTIP"].ToString() != "" ? Convert.ToByte(dr["FIRMADOVTIP"]) : 0);
                                         dtl["ACC_FIRMFXNAME"] = dr["FIRMADOVISIM"];
@@ -1295,11 +1286,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             dtl["ACC_REFNAME"] = dr["REF_ISIM"];
                             dtl["ACC_PROJECT_CODE"] = dr["PROJE_KODU"];
                             dtl["ACC_PROJECT_NAME"] = dr["PROJE_ACIKLAMA"];
-                            if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.voucherdate)
+                            if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                             {
                                 dtl["ACC_DATE"] = dr["TARIH"].ToString() != "" ? Convert.ToDateTime(dr["TARIH"]) : dr["TARIH"];
                             }
-                            else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.documentdate)
+                            else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.DocumentDate)
                             {
                                 dtl["ACC_DATE"] = dr["EVRAKTARIHI"].ToString() != "" ? Convert.ToDateTime(dr["EVRAKTARIHI"]) : dr["EVRAKTARIHI"];
                             }
@@ -1340,11 +1331,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 }
                                 if (!fdata.PrintOnlyTL)
                                 {
-                                    if (fdata.AccountFXType == AccountFXType.FC)
+                                    if (fdata.AccountFXType == AccountFXType.OperationFX)
                                     {
                                         dtl["ACC_FXBALANCE"] = 0;
                                     }
-                                    else if (fdata.AccountFXType == AccountFXType.FC2)
+                                    else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                     {
                                         dtl["ACC_FIRMFXBALANCE"] = 0;
                                     }
@@ -1352,14 +1343,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     dtl["ACC_FXTYPE"] = (dr["DOVIZTIP"].ToString() != "" ? Convert.ToByte(dr["DOVIZTIP"]) : 0);
                                     dtl["ACC_FXNAME"] = dr["DOVIZISIM"];
                                     dtl["ACC_FXAMOUNTD"] = 0;
                                     dtl["ACC_FXAMOUNTC"] = 0;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     dtl["ACC_FIRMFXTYPE"] = (dr["FIRMADOVTIP"].ToString() != "" ? Convert.ToByte(dr["FIRMADOVTIP"]) : 0);
                                     dtl["ACC_FIRMFXNAME"] = dr["FIRMADOVISIM"];
@@ -1388,12 +1379,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     tmpTotalDDovTut += dr["DOVIZTUT"].ToString() != "" ? Convert.ToDouble(dr["DOVIZTUT"]) : 0;
                                     grptotaldfxamount += dr["DOVIZTUT"].ToString() != "" ? Convert.ToDouble(dr["DOVIZTUT"]) : 0;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     tmpTotalDFirDovTut += dr["FIRMADOVTUT"].ToString() != "" ? Convert.ToDouble(dr["FIRMADOVTUT"]) : 0;
                                     grptotaldfirfxamount += dr["FIRMADOVTUT"].ToString() != "" ? Convert.ToDouble(dr["FIRMADOVTUT"]) : 0;
@@ -1411,12 +1402,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     tmpTotalCDovTut += dr["DOVIZTUT"].ToString() != "" ? Convert.ToDouble(dr["DOVIZTUT"]) : 0;
                                     grptotalcfxamount += dr["DOVIZTUT"].ToString() != "" ? Convert.ToDouble(dr["DOVIZTUT"]) : 0;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     tmpTotalCFirDovTut += dr["FIRMADOVTUT"].ToString() != "" ? Convert.ToDouble(dr["FIRMADOVTUT"]) : 0;
                                     grptotalcfirfxamount += dr["FIRMADOVTUT"].ToString() != "" ? Convert.ToDouble(dr["FIRMADOVTUT"]) : 0;
@@ -1448,11 +1439,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     dtc.Rows[dtc.Rows.Count - 1]["ACC_FXBALANCE"] = tmpOpBalanceFXBalance + (tmpTotalDDovTut - tmpTotalCDovTut);
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     dtc.Rows[dtc.Rows.Count - 1]["ACC_FIRMFXBALANCE"] = tmpOpBalanceFirFXBalance + (tmpTotalDFirDovTut - tmpTotalCFirDovTut);
                                 }
@@ -1460,14 +1451,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         }
                         if (!fdata.PrintOnlyTL)
                         {
-                            if (fdata.AccountFXType == AccountFXType.FC)
+                            if (fdata.AccountFXType == AccountFXType.OperationFX)
                             {
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FXAMOUNTD"] = tmpTotalDDovTut;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FXAMOUNTC"] = tmpTotalCDovTut;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_TOTALFXAMOUNTD"] = grptotaldfxamount;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_TOTALFXAMOUNTC"] = grptotalcfxamount;
                             }
-                            else if (fdata.AccountFXType == AccountFXType.FC2)
+                            else if (fdata.AccountFXType == AccountFXType.FirmFX)
                             {
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FIRMFXAMOUNTD"] = tmpTotalDFirDovTut;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FIRMFXAMOUNTC"] = tmpTotalCFirDovTut;
@@ -1500,11 +1491,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         dtl["ACC_REFNAME"] = dr["REF_ISIM"];
                         dtl["ACC_PROJECT_CODE"] = dr["PROJE_KODU"];
                         dtl["ACC_PROJECT_NAME"] = dr["PROJE_ACIKLAMA"];
-                        if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.voucherdate)
+                        if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                         {
                             dtl["ACC_DATE"] = dr["TARIH"].ToString() != "" ? Convert.ToDateTime(dr["TARIH"]) : dr["TARIH"];
                         }
-                        else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.documentdate)
+                        else if (fdata.DateVoucherIntervalType == DateVoucherIntervalType.DocumentDate)
                         {
                             dtl["ACC_DATE"] = dr["EVRAKTARIHI"].ToString() != "" ? Convert.ToDateTime(dr["EVRAKTARIHI"]) : dr["EVRAKTARIHI"];
                         }
@@ -1545,11 +1536,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     dtl["ACC_FXBALANCE"] = 0;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     dtl["ACC_FIRMFXBALANCE"] = 0;
                                 }
@@ -1557,14 +1548,14 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         }
                         if (!fdata.PrintOnlyTL)
                         {
-                            if (fdata.AccountFXType == AccountFXType.FC)
+                            if (fdata.AccountFXType == AccountFXType.OperationFX)
                             {
                                 dtl["ACC_FXTYPE"] = (dr["DOVIZTIP"].ToString() != "" ? Convert.ToByte(dr["DOVIZTIP"]) : 0);
                                 dtl["ACC_FXNAME"] = dr["DOVIZISIM"];
                                 dtl["ACC_FXAMOUNTD"] = 0;
                                 dtl["ACC_FXAMOUNTC"] = 0;
                             }
-                            else if (fdata.AccountFXType == AccountFXType.FC2)
+                            else if (fdata.AccountFXType == AccountFXType.FirmFX)
                             {
                                 dtl["ACC_FIRMFXTYPE"] = (dr["FIRMADOVTIP"].ToString() != "" ? Convert.ToByte(dr["FIRMADOVTIP"]) : 0);
                                 dtl["ACC_FIRMFXNAME"] = dr["FIRMADOVISIM"];
@@ -1584,11 +1575,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     tmpTotalDDovTut += dr["DOVIZTUT"].ToString() != "" ? Convert.ToDouble(dr["DOVIZTUT"]) : 0;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     tmpTotalDFirDovTut += dr["FIRMADOVTUT"].ToString() != "" ? Convert.ToDouble(dr["FIRMADOVTUT"]) : 0;
                                 }
@@ -1603,11 +1594,11 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     tmpTotalCDovTut += dr["DOVIZTUT"].ToString() != "" ? Convert.ToDouble(dr["DOVIZTUT"]) : 0;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     tmpTotalCFirDovTut += dr["FIRMADOVTUT"].ToString() != "" ? Convert.ToDouble(dr["FIRMADOVTUT"]) : 0;
                                 }
@@ -1643,12 +1634,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             if (!fdata.PrintOnlyTL)
                             {
-                                if (fdata.AccountFXType == AccountFXType.FC)
+                                if (fdata.AccountFXType == AccountFXType.OperationFX)
                                 {
                                     tmpOpBalanceFXBalance += (tmpTotalDDovTut - tmpTotalCDovTut);
                                     dtc.Rows[dtc.Rows.Count - 1]["ACC_FXBALANCE"] = tmpOpBalanceFXBalance;
                                 }
-                                else if (fdata.AccountFXType == AccountFXType.FC2)
+                                else if (fdata.AccountFXType == AccountFXType.FirmFX)
                                 {
                                     tmpOpBalanceFirFXBalance += (tmpTotalDFirDovTut - tmpTotalCFirDovTut);
                                     dtc.Rows[dtc.Rows.Count - 1]["ACC_FIRMFXBALANCE"] = tmpOpBalanceFirFXBalance;
@@ -1657,7 +1648,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         }
                         if (!fdata.PrintOnlyTL)
                         {
-                            if (fdata.AccountFXType == AccountFXType.FC)
+                            if (fdata.AccountFXType == AccountFXType.OperationFX)
                             {
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FXAMOUNTD"] = tmpTotalDDovTut;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FXAMOUNTC"] = tmpTotalCDovTut;
@@ -1666,7 +1657,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_TOTALFXAMOUNTD"] = grptotaldfxamount;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_TOTALFXAMOUNTC"] = grptotalcfxamount;
                             }
-                            else if (fdata.AccountFXType == AccountFXType.FC2)
+                            else if (fdata.AccountFXType == AccountFXType.FirmFX)
                             {
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FIRMFXAMOUNTD"] = tmpTotalDFirDovTut;
                                 dtc.Rows[dtc.Rows.Count - 1]["ACC_FIRMFXAMOUNTC"] = tmpTotalCFirDovTut;

@@ -6,27 +6,18 @@ using Dorlevel.ReportingService;
 using Dorlevel.Reporting;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.RCUISys;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Data;
-using Dorlevel.DAL.Provider;
 using Dorlevel.DAL.Core;
-using Dorlevel.DAL.Core.CRM.Campagin;
 using Dorlevel.POPS.Core.Accounting.Reports.Common;
 using Dorlevel.DAL.Core.Accounting.Reports;
-using Dorlevel.DAL.Core.Log;
 using System.Data;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.POPS.Common.Common.Report;
-using Dorlevel.RCMNG;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Accounting.Reports.Common;
 using Dorlevel.BLL.Common;
-using Dorlevel.RCMNG.Core.Accounting;
-using Dorlevel.BLL.Common.Common;
-using Dorlevel.Core.Controls;
 using Dorlevel.Forerunner;
 using Dorlevel.Core;
 using RCFRBridge;
@@ -77,7 +68,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             //
             // account name
             //
-            if (fIdTrialBalance.AccountNameType == AccountNameType.Native)
+            if (fIdTrialBalance.AccountNameType == AccountNameType.Turkish)
             {
                 // Only one name column is shown. GetDataSet selects both ACC_NAME and
                 // ACC_FOREIGNNAME, so switching AccountNameType needs no change to the data.
@@ -95,34 +86,34 @@ namespace Dorlevel.RCReporting.Core.Accounting
             //
             // account totalAmount debit
             //
-            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", RowIndex++, NDSType.NDecimal, 12, 729);
+            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTD", RowIndex++, NDSType.Amount, 12, 729);
             //
             // account totalAmount credit
             //
-            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", RowIndex++, NDSType.NDecimal, 12, 730);
+            RFields.AddRCReportFloatPointField("ACC_TOTALAMOUNTC", RowIndex++, NDSType.Amount, 12, 730);
          
             // The cumulative columns are declared only for TesktereBakiye. They are filled by the
             // non-AnaHesap path of GetDataSet, which sums from the accounting start month up to
             // MonthCode.
-            if (fIdTrialBalance.AccountCalculationKind == AccountCalculationKind.TesktereBakiye)
+            if (fIdTrialBalance.AccountCalculationKind == AccountCalculationKind.Cumulative)
             {
                 //
                 // cumulative totalAmount debit
                 //
-                RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", RowIndex++, NDSType.NDecimal, 12, 731);
+                RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", RowIndex++, NDSType.Amount, 12, 731);
                 //
                 // cumulative totalAmount credit
                 //
-                RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", RowIndex++, NDSType.NDecimal, 12, 732);
+                RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", RowIndex++, NDSType.Amount, 12, 732);
             }
             //
             // amount balance debit
             //
-            RFields.AddRCReportFloatPointField("ACC_BALANCEAMOUNTD", RowIndex++, NDSType.NDecimal, 12, 733);
+            RFields.AddRCReportFloatPointField("ACC_BALANCEAMOUNTD", RowIndex++, NDSType.Amount, 12, 733);
             //
             // amount balance credit
             //
-            RFields.AddRCReportFloatPointField("ACC_BALANCEAMOUNTC", RowIndex++, NDSType.NDecimal, 12, 734);
+            RFields.AddRCReportFloatPointField("ACC_BALANCEAMOUNTC", RowIndex++, NDSType.Amount, 12, 734);
 
             //-----------------
             // Quantity Columns
@@ -131,34 +122,34 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 //
                 // quantity totalAmount debit
                 //
-                RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYD", RowIndex++, NDSType.NQuantity, 12, 735);
+                RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYD", RowIndex++, NDSType.Quantity, 12, 735);
                 //
                 // quantity totalAmount credit
                 //
-                RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYC", RowIndex++, NDSType.NQuantity, 12, 736);
+                RFields.AddRCReportFloatPointField("ACC_TOTALQUANTITYC", RowIndex++, NDSType.Quantity, 12, 736);
 
                 // The quantity block follows the same TesktereBakiye rule as the amounts. The
                 // whole block needs PrintQuantity, which is also what makes GetDataSet produce the
                 // quantity columns.
-                if (fIdTrialBalance.AccountCalculationKind == AccountCalculationKind.TesktereBakiye)
+                if (fIdTrialBalance.AccountCalculationKind == AccountCalculationKind.Cumulative)
                 {
                     //
                     // cumulative quantity totalAmount debit
                     //
-                    RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", RowIndex++, NDSType.NDecimal, 12, 737);
+                    RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", RowIndex++, NDSType.Amount, 12, 737);
                     //
                     // cumulative quantity totalAmount credit
                     //
-                    RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", RowIndex++, NDSType.NDecimal, 12, 738);
+                    RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", RowIndex++, NDSType.Amount, 12, 738);
                 }
                 //
                 // quantity balance debit
                 //
-                RFields.AddRCReportFloatPointField("ACC_BALANCEQUANTITYD", RowIndex++, NDSType.NDecimal, 12, 739);
+                RFields.AddRCReportFloatPointField("ACC_BALANCEQUANTITYD", RowIndex++, NDSType.Amount, 12, 739);
                 //
                 // quantity balance credit
                 //
-                RFields.AddRCReportFloatPointField("ACC_BALANCEQUANTITYC", RowIndex++, NDSType.NDecimal, 12, 740);
+                RFields.AddRCReportFloatPointField("ACC_BALANCEQUANTITYC", RowIndex++, NDSType.Amount, 12, 740);
             }
         }
 
@@ -176,7 +167,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             {
                 // AnaHesap uses the 749 label and every other kind uses the 750 label.
                 // DoubleBalance adds a second label, 742, after a dash.
-                if (fIdTrialBalance.AccountCalculationKind == AccountCalculationKind.AnaHesap)
+                if (fIdTrialBalance.AccountCalculationKind == AccountCalculationKind.Monthly)
                 {
                     if (fIdTrialBalance.DoubleBalance)
                     {
@@ -345,7 +336,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     // code named by two accounts appears twice in dtSource.
                     Sql.Append("SELECT MUPLAN.HESAP_KODU ACC_CODE, MUPLANFARK.HESAP_KODU ACC_SOURCECODE,");
 
-                    if (ReportFilters.AccountCalculationKind == AccountCalculationKind.TesktereBakiye)
+                    if (ReportFilters.AccountCalculationKind == AccountCalculationKind.Cumulative)
                     {
                         int dStartMonth = 1;
                         int dMonthCode = ReportFilters.MonthCode;
@@ -517,7 +508,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // AnaHesap uses month-only figures, with balances worked out in SQL. Every other
                 // AccountCalculationKind takes the else branch, where month ranges and balances
                 // are computed in memory.
-                if (ReportFilters.AccountCalculationKind == AccountCalculationKind.AnaHesap)
+                if (ReportFilters.AccountCalculationKind == AccountCalculationKind.Monthly)
                 {
                     Sql = new StringBuilder("");
                     // ACC_AGM is selected so that later steps can tell the rows apart: 'A', 'G'
@@ -542,7 +533,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     // ends up in it is sent with the Fill below.
                     CreateWhereClausesforAccounting(ReportFilters, Sql, ref DBParams);
 
-                    if (ReportFilters.AccountKind != AccountKind.Tümü)
+                    if (ReportFilters.AccountKind != AccountKind.None)
                     {
                         // The parameter name is added to DBParams only once. The same ACCOUNTKIND
                         // value serves every later query that uses the placeholder.
@@ -740,7 +731,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         // would shift every later pairing.
                         CreateWhereClausesforAccounting(ReportFilters, Sql, ref DBParams);
 
-                        if (ReportFilters.AccountKind != AccountKind.Tümü)
+                        if (ReportFilters.AccountKind != AccountKind.None)
                         {
                             Sql = createWhereSQL(Sql, "(MUPLAN.AGM = " + RCDBCoreLib.GetParam("ACCOUNTKIND") + ")");
                             DBParam = new BasicDBParameter { Name = "ACCOUNTKIND", NativeType = typeof(System.Char), Value = new DBAccountKind(ReportFilters.AccountKind).ObjectValue };
@@ -1144,7 +1135,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                         Sql.Append("SELECT * FROM " + RCDBCoreLib.GetDBFromTable(fnDBName + " MUPLAN "));
                                         CreateWhereClausesforAccounting(ReportFilters, Sql, ref DBParams);
 
-                                        if (ReportFilters.AccountKind != AccountKind.Tümü)
+                                        if (ReportFilters.AccountKind != AccountKind.None)
                                         {
                                             Sql = createWhereSQL(Sql, "(AGM = " + RCDBCoreLib.GetParam("ACCOUNTKIND") + ")");
                                             DBParam = new BasicDBParameter { Name = "ACCOUNTKIND", NativeType = typeof(System.Char), Value = new DBAccountKind(ReportFilters.AccountKind).ObjectValue };
@@ -1409,7 +1400,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                                                                                 // because dt is not filtered by them either.
                                                                                                                 CreateWhereClausesforAccounting(ReportFilters, Sql, ref DBParams);
 
-                                                                                                                if (ReportFilters.AccountKind != AccountKind.Tümü)
+                                                                                                                if (ReportFilters.AccountKind != AccountKind.None)
                                                                                                                 {
                                                                                                                     Sql = createWhereSQL(Sql, "(MUPLAN.AGM = " + RCDBCoreLib.GetParam("ACCOUNTKIND") + ")");
                                                                                                                     DBParam = new BasicDBParameter { Name = "ACCOUNTKIND", NativeType = typeof(System.Char), Value = new DBAccountKind(ReportFilters.AccountKind).ObjectValue };

@@ -9,7 +9,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.Proxy.B2B;
 using Dorlevel.RCReporting.Common;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
@@ -65,17 +64,17 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // The customer code must match SC_VERENK for Customer and All, or SC_VERILENK for
                 // Reference and ReferenceAll. Each branch also appends the user's customer filter
                 // on that same column.
-                if (dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.Customer ||
-                    dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.All)
+                if (dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.CustomerCheck ||
+                    dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.CustomerPNote)
                 {
                     sbExpression = createWhereSQL(sbExpression, " SC_VERENK = " + RCDBCoreLib.GetParam("CUSTOMERCODE") + " ");
-                    sbExpression = createWhereSQL(sbExpression, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] { "", "SC_VERENK", EnetFilterType.Customer }));
+                    sbExpression = createWhereSQL(sbExpression, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] { "", "SC_VERENK", EnetFilterType.CustomerFilter }));
                 }
-                else if (dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.Reference ||
-                    dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.ReferenceAll)
+                else if (dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.CompanyCheck ||
+                    dCheckpNInfo.CheckPNoteTblName == CheckPromissoryNoteTblName.CompanyPNote)
                 {
                     sbExpression = createWhereSQL(sbExpression, " SC_VERILENK = " + RCDBCoreLib.GetParam("CUSTOMERCODE") + " ");
-                    sbExpression = createWhereSQL(sbExpression, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] { "", "SC_VERILENK", EnetFilterType.Customer }));
+                    sbExpression = createWhereSQL(sbExpression, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] { "", "SC_VERILENK", EnetFilterType.CustomerFilter }));
                 }
 
                 // Both due-date bounds are inclusive and each is optional. An unassigned bound
@@ -206,7 +205,7 @@ namespace Dorlevel.RCReporting.Core.B2B
             RFields.AddRCReportTextField("SC_VERILENK", 5, 0x2C, 0x574);
             RFields.AddRCReportTextField("CHECKPNSTATUS", 6, 0x5DE);
             RFields.AddRCReportTextField("PLACE", 7, 0x2C, 0x5FD);
-            RFields.AddRCReportFloatPointField("TUTAR", 8, NDSType.Money, 0x2C, 0x4F3);
+            RFields.AddRCReportFloatPointField("TUTAR", 8, NDSType.Amount, 0x2C, 0x4F3);
         }
 
         protected override void DoFillHeaderFooterRowCounts(FootersRowDimentions footerRowDim)

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using Dorlevel.Data;
-using Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
-using Dorlevel.Core.B2B.System;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
 using Dorlevel.DAL.Core.B2B;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.Reporting;
@@ -45,8 +44,8 @@ namespace Dorlevel.RCReporting.Core.B2B
             // Balance is shown only to internal users. The footer below reads
             // RCReportFieldList["BAKIYE"], so both places must keep the same InternalUser
             // condition.
-            if ((bool)InvokeBll(COMMON_BLL.BLL_NAME, "InternalUser"))
-                            RFields.AddRCReportFloatPointField("BAKIYE", 8, NDSType.Double, 416);
+            if ((bool)InvokeBll(COMMON_BLL, "InternalUser"))
+                            RFields.AddRCReportFloatPointField("BAKIYE", 8, NDSType.Amount, 416);
         }
 
         protected override void DoFillPageFooterDataList(FooterFieldDatas footerFields)
@@ -56,7 +55,7 @@ namespace Dorlevel.RCReporting.Core.B2B
 
             // Footer rows are added only for internal users, matching the visibility of the
             // balance field.
-            if ((bool)InvokeBll(COMMON_BLL.BLL_NAME, "InternalUser"))
+            if ((bool)InvokeBll(COMMON_BLL, "InternalUser"))
             {
                 aFooterFieldData = FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134));
                 footerFields.Add(aFooterFieldData);
@@ -130,7 +129,7 @@ namespace Dorlevel.RCReporting.Core.B2B
 
                 // Filters by customer type only when one was chosen. The type is sent as a single
                 // char.
-                if (!(aCustMas.CustType == CustomerType.UnSelected))
+                if (!(aCustMas.CustType == CustomerType.All))
                 {
 
                     m_sb = createWhereSQL(m_sb, " CARI_TIP = " + RCDBCoreLib.GetParam("CUST_TYPE") + " ");
@@ -225,7 +224,7 @@ namespace Dorlevel.RCReporting.Core.B2B
 
                 // Limits rows to the trading partners this user may see. The fragment comes from
                 // the common BLL and is appended like any other condition.
-                m_sb = createWhereSQL(m_sb, (string)parentReport.InvokeBll(COMMON_BLL.BLL_NAME, "GetUserFilterSQL", "", "CARI_KOD", EnetFilterType.TradingPartner));
+                m_sb = createWhereSQL(m_sb, (string)parentReport.InvokeBll(COMMON_BLL, "GetUserFilterSQL", "", "CARI_KOD", EnetFilterType.CustomerFilter));
 
 
                 // ORDER BY must be appended after every WHERE condition, or the built SQL would be

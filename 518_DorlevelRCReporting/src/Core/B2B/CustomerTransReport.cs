@@ -42,7 +42,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 SQL.Append(" (CAHAR.CARI_KOD + '-' + CASABIT.CARI_ISIM) CARI_ACIKLAMA ");
                 SQL.Append(" FROM CAHAR, CASABIT ");
                 SQL = createWhereSQL(SQL, " CAHAR.CARI_KOD = CASABIT.CARI_KOD ");
-                SQL = createWhereSQL(SQL, (string)parentReport.InvokeBll(Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[3] { "CASABIT", "CARI_KOD", DAL.Core.B2B.EnetFilterType.ReadCurrentAccount }));
+                SQL = createWhereSQL(SQL, (string)parentReport.InvokeBll(Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[3] { "CASABIT", "CARI_KOD", DAL.Core.B2B.EnetFilterType.CustomerFilter }));
                 // Each filter is added only when its input is assigned, and its value goes in as a
                 // bound parameter.
                 if (RCCoreLib.Assigned(fdCustTrans.CustomerCode))
@@ -120,16 +120,16 @@ namespace Dorlevel.RCReporting.Core.B2B
         protected override void DoFillRCFieldsList(RCReportFields RFields)
         {
             // This field backs the CARI_KOD grouping below.
-            RFields.AddRCReportTextField("CARI_KOD", -1, true);
+            RFields.AddRCReportTextField("CARI_KOD", -1, true, "");
             RFields.AddRCReportTextField("CARI_ACIKLAMA", 0, 44, 1362).ColumnWidth = 150;
             RFields.AddRCReportDateField("TARIH", 1, 198);
             RFields.AddRCReportTextField("BELGE_NO", 2, 44, 1363);
             RFields.AddRCReportTextField("ACIKLAMA", 3, 201).ColumnWidth = 150;
             RFields.AddRCReportDateField("VADE_TARIHI", 4, 44, 1364);
-            RFields.AddRCReportFloatPointField("BORC", 5, NDSType.FCPrice, 44, 1365);
-            RFields.AddRCReportFloatPointField("ALACAK", 6, NDSType.FCPrice, 44, 1366);
-            RFields.AddRCReportFloatPointField("BORCBAKIYE", 7, NDSType.FCPrice, 44, 1367);
-            RFields.AddRCReportFloatPointField("ALACAKBAKIYE", 8, NDSType.FCPrice, 44, 1368);
+            RFields.AddRCReportFloatPointField("BORC", 5, NDSType.CurPrice, 44, 1365);
+            RFields.AddRCReportFloatPointField("ALACAK", 6, NDSType.CurPrice, 44, 1366);
+            RFields.AddRCReportFloatPointField("BORCBAKIYE", 7, NDSType.CurPrice, 44, 1367);
+            RFields.AddRCReportFloatPointField("ALACAKBAKIYE", 8, NDSType.CurPrice, 44, 1368);
         }
         protected override void DoFillPageFooterDataList(FooterFieldDatas footerFields)
         {
@@ -142,7 +142,7 @@ namespace Dorlevel.RCReporting.Core.B2B
         protected override void DoFillGroupingInformation(RCReportGroupingInformation GInfo)
         {
             base.DoFillGroupingInformation(GInfo);
-            RCTableGroup gr1 = GInfo.AddNewTableGroup(0);
+            RCTableGroup gr1 = GInfo.AddNewTableGroup(0, 0, 0);
             gr1.Grouping.GroupingFieldsList.Add(RCReportFieldList["CARI_KOD"]);
         }
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParameters)

@@ -3,26 +3,20 @@ using System.Data;
 using System.Collections.Generic;
 using System.Text;
 using Dorlevel.Reporting;
-using Dorlevel.Report.Behaviors;
-using Dorlevel.Database.DAL.System;
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.Reporting.Library.DAL;
 
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Common;
-using Dorlevel.Catalog.POPS;
 using Dorlevel.Database.DAL;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Database.SQLTypes;
 using System.Xml.Serialization;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.ReportingService;
 using Dorlevel.RCReporting.Common;
 
-using Dorlevel.Database.DAL.System;
 namespace Dorlevel.RCReporting.Core.B2B
 {
     public class DeliveryDetailedOrderSummaryReport : RCStandardReport
@@ -113,10 +107,10 @@ namespace Dorlevel.RCReporting.Core.B2B
                     ssql = createWhereSQL(ssql, " SIPAMAS.FTIRSIP = " + RCDBCoreLib.GetParam("ORDERRECEIVEDORISSUEDTOASSTR") + @" ");
                     paramList.Add(new BasicDBParameter() { Name = "ORDERRECEIVEDORISSUEDTOASSTR", NativeType = typeof(char), Value = (new DBOrderType(dInfo.OrderReceivedOrIssuedTo)).ObjectValue });
                 }
-                // OrderKind.STHAR_HTUR_ALL means no open or closed restriction, so no clause or
+                // OrderKind.Both means no open or closed restriction, so no clause or
                 // parameter is added for it.
                 if (RCCoreLib.Assigned(dInfo.OrderOpenOrClosed))
-                    if (dInfo.OrderOpenOrClosed != OrderKind.STHAR_HTUR_ALL)
+                    if (dInfo.OrderOpenOrClosed != OrderKind.Both)
                     {
                         ssql = createWhereSQL(ssql, " SIPATRA.STHAR_HTUR = " + RCDBCoreLib.GetParam("ORDEROPENORCLOSEASSTRING") + @" ");
                         paramList.Add(new BasicDBParameter() { Name = "ORDEROPENORCLOSEASSTRING", NativeType = typeof(char), Value = (new DBOrderKind(dInfo.OrderOpenOrClosed)).ObjectValue });
@@ -200,9 +194,9 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // The per-user access filters are appended after every optional filter, and each
                 // one comes back from the BLL as a ready SQL fragment. The TESCASABIT filter
                 // applies to the LEFT-joined delivery customer.
-                ssql = createWhereSQL(ssql, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "SIPATRA", "STOK_KODU", EnetFilterType.STOK_KODU));
-                ssql = createWhereSQL(ssql, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "SIPAMAS", "CARI_KODU", EnetFilterType.CARI_KODU));
-                ssql = createWhereSQL(ssql, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "TESCASABIT", "CARI_KOD", EnetFilterType.CARI_KODU));
+                ssql = createWhereSQL(ssql, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "SIPATRA", "STOK_KODU", EnetFilterType.InventoryFilter));
+                ssql = createWhereSQL(ssql, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "SIPAMAS", "CARI_KODU", EnetFilterType.CustomerFilter));
+                ssql = createWhereSQL(ssql, (string)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "TESCASABIT", "CARI_KOD", EnetFilterType.CustomerFilter));
 
                 // ORDER BY has to be appended after all WHERE fragments. Sorting on order number
                 // and then line key keeps each order's rows together for the order-number
@@ -244,11 +238,11 @@ namespace Dorlevel.RCReporting.Core.B2B
 
             RFields.AddRCReportDateField("TESLIM_TAR", FieldOrder, (int)FldStyle.DATE, (int)RCReportResources.RCREPORT_CAPTION_DELIVERY_DATE);
             FieldOrder = FieldOrder + 1;
-            RFields.AddRCReportFloatPointField("SIP_MIK", FieldOrder, NDSType.ndsFloat3, (int)FldStyle.QUANTITY, (int)RCReportResources.SIPARIS_MIKTARI);
+            RFields.AddRCReportFloatPointField("SIP_MIK", FieldOrder, NDSType.Quantity, (int)FldStyle.QUANTITY, (int)RCReportResources.SIPARIS_MIKTARI);
             FieldOrder = FieldOrder + 1;
-            RFields.AddRCReportFloatPointField("TESLIM_MIK", FieldOrder, NDSType.ndsFloat3, (int)FldStyle.QUANTITY, (int)RCReportResources.TESLIM_MIKTARI);
+            RFields.AddRCReportFloatPointField("TESLIM_MIK", FieldOrder, NDSType.Quantity, (int)FldStyle.QUANTITY, (int)RCReportResources.TESLIM_MIKTARI);
             FieldOrder = FieldOrder + 1;
-            RFields.AddRCReportFloatPointField("FARK", FieldOrder, NDSType.ndsFloat3, (int)FldStyle.QUANTITY, (int)RCReportResources.FAT_TES_FARK_MIK_CAPTION);
+            RFields.AddRCReportFloatPointField("FARK", FieldOrder, NDSType.Quantity, (int)FldStyle.QUANTITY, (int)RCReportResources.FAT_TES_FARK_MIK_CAPTION);
             FieldOrder = FieldOrder + 1;
 
             if (rdDeliveryDetailedOrderInfo.ListDeliveryDateOfOrder)

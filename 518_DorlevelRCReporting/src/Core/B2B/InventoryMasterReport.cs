@@ -23,14 +23,14 @@ namespace Dorlevel.RCReporting.Core.B2B
         {
             RFields.AddRCReportTextField("STOK_KODU", 0, 241);
             ((RCReportingLib.RCReportField)RFields.AddRCReportTextField("STOK_ADI", 1, 44, 1349)).ColumnWidth = 200;
-            RFields.AddRCReportFloatPointField("BAKIYE", 2, Data.NDSType.FTNumeric10_2, 416);
-            RFields.AddRCReportFloatPointField("SON_GIRIS_FIYAT", 3, Data.NDSType.FTNumeric18_6, 44, 1350);
+            RFields.AddRCReportFloatPointField("BAKIYE", 2, Data.NDSType.Amount, 416);
+            RFields.AddRCReportFloatPointField("SON_GIRIS_FIYAT", 3, Data.NDSType.Amount, 44, 1350);
         }
 
         protected override void DoFillPageFooterDataList(RCReportingLib.FooterFieldDatas footerFields)
         {
             footerFields.Add(RCReportingLib.FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134)));
-            footerFields.Add(RCReportingLib.FooterFieldDataFactory.CreateFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["BAKIYE"])));
+            footerFields.Add(RCReportingLib.FooterFieldDataFactory.CreateFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["BAKIYE"], Dorlevel.ReportingService.RCRDLFunctions.Sum)));
         }
 
         protected override DataTable DoGetDataTable(RCReportingLib.RCDataParameterCollection dataParameters)
@@ -114,11 +114,11 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // appear only when no balance filter is chosen.
                 if (RCCoreLib.Assigned(masterInfo.BalanceStatus))
                 {
-                    if (masterInfo.BalanceStatus == BalanceStatus.HasBalance)
+                    if (masterInfo.BalanceStatus == BalanceStatus.Exist)
                     {
                         SQLText = createWhereSQL(SQLText, "(STOKPH.TOP_GIRIS_MIK - STOKPH.TOP_CIKIS_MIK) > 0 ");
                     }
-                    else if (masterInfo.BalanceStatus == BalanceStatus.HasNoBalance)
+                    else if (masterInfo.BalanceStatus == BalanceStatus.NotExist)
                     {
                         SQLText = createWhereSQL(SQLText, "(STOKPH.TOP_GIRIS_MIK - STOKPH.TOP_CIKIS_MIK) <= 0");
                     }
@@ -201,7 +201,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // The user filter is added after all other conditions. ORDER BY must stay after
                 // it, since no condition can follow the ORDER BY clause.
                 SQLText = createWhereSQL(SQLText, (string)parentReport.InvokeBll(
-                    Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] { "STSABIT", "STOK_KODU", EnetFilterType.ItemMaster }));
+                    Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] { "STSABIT", "STOK_KODU", EnetFilterType.InventoryFilter }));
                 SQLText.Append(" ORDER BY STSABIT.STOK_KODU");
 
                 dataTable = this.Fill(SQLText.ToString(), parameterList.ToArray());

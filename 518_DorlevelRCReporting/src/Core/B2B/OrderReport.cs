@@ -7,17 +7,14 @@ using Dorlevel.Reporting;
 using Dorlevel.RCReporting.Common;
 using Dorlevel.RCReporting.Core.B2B;
 using Dorlevel.ReportingService;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
-using Dorlevel.Core.RCSystem;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.Core.RCCoreLib;
+using static Dorlevel.Core.RCCoreLib;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.DAL.DB;
-using Dorlevel.RCReporting.DAL.Core.B2B;
 using Dorlevel.Data;
 
 
@@ -35,7 +32,7 @@ namespace Dorlevel.RCReporting.Core.B2B
 
             int i = 0;
 
-            if (Assigned(idOrderInfo.ReportAsDetailedOrSummary))
+            if (Dorlevel.Core.RCCoreLib.Assigned(idOrderInfo.ReportAsDetailedOrSummary))
             {
                 if (idOrderInfo.ReportAsDetailedOrSummary == ReportType.Detailed)
                 {
@@ -64,17 +61,17 @@ namespace Dorlevel.RCReporting.Core.B2B
                     RFields.AddRCReportTextField("YAPACIK", i, 44, 1377);
                     i++;
                 }
-                RFields.AddRCReportFloatPointField("SIPMIK", i, NDSType.M20, 44, 1382);
+                RFields.AddRCReportFloatPointField("SIPMIK", i, NDSType.Amount, 44, 1382);
                 i++;
-                RFields.AddRCReportFloatPointField("SIPTUT", i, NDSType.M9, 44, 1383);
+                RFields.AddRCReportFloatPointField("SIPTUT", i, NDSType.Amount, 44, 1383);
                 i++;
-                RFields.AddRCReportFloatPointField("TESMIK", i, NDSType.M20, 44, 1384);
+                RFields.AddRCReportFloatPointField("TESMIK", i, NDSType.Amount, 44, 1384);
                 i++;
-                RFields.AddRCReportFloatPointField("TESTUT", i, NDSType.M9, 44, 1385);
+                RFields.AddRCReportFloatPointField("TESTUT", i, NDSType.Amount, 44, 1385);
                 i++;
-                RFields.AddRCReportFloatPointField("KALANMIK", i, NDSType.M20, 44, 1386);
+                RFields.AddRCReportFloatPointField("KALANMIK", i, NDSType.Amount, 44, 1386);
                 i++;
-                RFields.AddRCReportFloatPointField("KALANTUT", i, NDSType.M9, 1990);
+                RFields.AddRCReportFloatPointField("KALANTUT", i, NDSType.Amount, 1990);
                 i++;
                 
             }
@@ -84,16 +81,16 @@ namespace Dorlevel.RCReporting.Core.B2B
             {
                 if (NECOReportDM.HasVariantConf())
                 {
-                    RFields.AddRCReportFloatPointField("SEVKMIK", i, NDSType.M20, 44, 1387);
+                    RFields.AddRCReportFloatPointField("SEVKMIK", i, NDSType.Amount, 44, 1387);
                     i += 1;
-                    RFields.AddRCReportFloatPointField("YUKMIK", i, NDSType.M20, 44, 1388);
+                    RFields.AddRCReportFloatPointField("YUKMIK", i, NDSType.Amount, 44, 1388);
                     
                 }
                 else
                 {
-                    RFields.AddRCReportFloatPointField("SEVKMIK", i, NDSType.M20, 44, 1387);
+                    RFields.AddRCReportFloatPointField("SEVKMIK", i, NDSType.Amount, 44, 1387);
                     i += 1;
-                    RFields.AddRCReportFloatPointField("YUKMIK", i, NDSType.M20, 44, 1388);
+                    RFields.AddRCReportFloatPointField("YUKMIK", i, NDSType.Amount, 44, 1388);
                     
                 }
             }
@@ -110,7 +107,7 @@ namespace Dorlevel.RCReporting.Core.B2B
         {
             IFDOfB2BOrder idOrderInfo = this.GetReportData.InputData as IFDOfB2BOrder;
             int i = 1;
-            if (Assigned(idOrderInfo.ReportAsDetailedOrSummary))
+            if (Dorlevel.Core.RCCoreLib.Assigned(idOrderInfo.ReportAsDetailedOrSummary))
             {
                 if (idOrderInfo.ReportAsDetailedOrSummary == ReportType.Detailed)
                 {
@@ -142,7 +139,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                         this.RCRDLExpressionFactory.CreateFunctionedRDLExpression
                         (
                             this.RCReportFieldList["SIPMIK"],
-                            RCRDLFunctions.SUM
+                            RCRDLFunctions.Sum
                         )
                     )
                 );
@@ -156,7 +153,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                         this.RCRDLExpressionFactory.CreateFunctionedRDLExpression
                         (
                             this.RCReportFieldList["SIPTUT"],
-                            RCRDLFunctions.SUM
+                            RCRDLFunctions.Sum
                         )
                     )
                 );
@@ -170,7 +167,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                         this.RCRDLExpressionFactory.CreateFunctionedRDLExpression
                         (
                             this.RCReportFieldList["TESMIK"],
-                            RCRDLFunctions.SUM
+                            RCRDLFunctions.Sum
                         )
                     )
                 );
@@ -184,7 +181,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                         this.RCRDLExpressionFactory.CreateFunctionedRDLExpression
                         (
                             this.RCReportFieldList["TESTUT"],
-                           RCRDLFunctions.SUM
+                           RCRDLFunctions.Sum
                         )
                     )
                 );
@@ -199,7 +196,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                         this.RCRDLExpressionFactory.CreateFunctionedRDLExpression
                         (
                             this.RCReportFieldList["KALANMIK"],
-                            RCRDLFunctions.SUM
+                            RCRDLFunctions.Sum
                         )
                     )
                 );
@@ -213,7 +210,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                         this.RCRDLExpressionFactory.CreateFunctionedRDLExpression
                         (
                             this.RCReportFieldList["KALANTUT"],
-                            RCRDLFunctions.SUM
+                            RCRDLFunctions.Sum
                         )
                     )
                 );
@@ -270,7 +267,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 StringBuilder sbOrder = new StringBuilder("");
                 DataTable dtOrder = new DataTable();
                 List<BasicDBParameter> parameters = new List<BasicDBParameter>();
-                if (Assigned(idOrderInfo.ReportAsDetailedOrSummary))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrderInfo.ReportAsDetailedOrSummary))
                 {
                     if (idOrderInfo.ReportAsDetailedOrSummary == ReportType.Detailed)
                     {
@@ -291,8 +288,8 @@ namespace Dorlevel.RCReporting.Core.B2B
             {
                 // This is true only when the flag is assigned and set. It controls both the
                 // shipping columns and the YUKLEMEVIEW join.
-                bool listShip = (Assigned(idOrder.ListShippingInfo) && idOrder.ListShippingInfo) ? true : false;
-                if (Assigned(idOrder.OrderReceivedOrIssuedTo))
+                bool listShip = (Dorlevel.Core.RCCoreLib.Assigned(idOrder.ListShippingInfo) && idOrder.ListShippingInfo) ? true : false;
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderReceivedOrIssuedTo))
                 {
                     // Received orders match 'C' movements, and every other assigned direction
                     // matches 'G'. The field is set only when a direction is assigned.
@@ -313,8 +310,8 @@ namespace Dorlevel.RCReporting.Core.B2B
                                     " SUM(STHAR.STHAR_GCMIK) TESMIK, " +
                                     " SUM(STHAR.STHAR_GCMIK * STHAR.STHAR_NF) TESTUT, " +
                                     " SIPATRA.STHAR_TESTAR, " +
-                                    " (" + RCDBIsNull("MAX(SIPATRA.STHAR_GCMIK)", "0") + " - " + RCDBIsNull("SUM(STHAR.STHAR_GCMIK)", "0") + ") KALANMIK, " +
-                                    " (" + RCDBIsNull("MAX(SIPATRA.STHAR_GCMIK * SIPATRA.STHAR_NF)", "0") + " - " + RCDBIsNull("SUM(STHAR.STHAR_GCMIK * STHAR.STHAR_NF)", "0") + ") KALANTUT ");
+                                    " (" + RCDBCoreLib.RCDBIsNull("MAX(SIPATRA.STHAR_GCMIK)", "0") + " - " + RCDBCoreLib.RCDBIsNull("SUM(STHAR.STHAR_GCMIK)", "0") + ") KALANMIK, " +
+                                    " (" + RCDBCoreLib.RCDBIsNull("MAX(SIPATRA.STHAR_GCMIK * SIPATRA.STHAR_NF)", "0") + " - " + RCDBCoreLib.RCDBIsNull("SUM(STHAR.STHAR_GCMIK * STHAR.STHAR_NF)", "0") + ") KALANTUT ");
                 if (listShip)
                 {
                     sbOrder.Append(", SUM(SEVK_MIKTAR) SEVKMIK, SUM(YUKLEME_MIKTARI) YUKMIK ");
@@ -358,7 +355,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 {
                     sbOrder.Append(" LEFT OUTER JOIN ESNYAPMAS ON (SIPATRA.YAPKOD=ESNYAPMAS.YAPKOD) ");
                 }
-                if (Assigned(idOrder.OrderReceivedOrIssuedTo))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderReceivedOrIssuedTo))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPAMAS.FTIRSIP = " + RCDBCoreLib.GetParam("ORDERRECEIVEDORISSUEDTOASSTR") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -369,7 +366,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.DateLowerBound))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.DateLowerBound))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPAMAS.TARIH >= " + RCDBCoreLib.GetParam("DATELOWERBOUND") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -380,7 +377,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.DateUpperBound))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.DateUpperBound))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPAMAS.TARIH <= " + RCDBCoreLib.GetParam("DATEUPPERBOUND") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -391,7 +388,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.OrderNoLB))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderNoLB))
                 {
                     // Order numbers are bound as strings, so the bounds compare as text: "100"
                     // sorts below "99" unless the numbers share a width.
@@ -404,7 +401,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.OrderNoUB))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderNoUB))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPAMAS.FATIRS_NO <= " + RCDBCoreLib.GetParam("ORDERNOUB") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -415,7 +412,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.CustomerCode))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.CustomerCode))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPAMAS.CARI_KODU = " + RCDBCoreLib.GetParam("CUSTOMERCODE") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -426,7 +423,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.InventoryCode))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.InventoryCode))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.STOK_KODU = " + RCDBCoreLib.GetParam("INVENTORYCODE") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -437,8 +434,8 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                // OrderKind.All adds no condition, so open and closed lines are both listed.
-                if (Assigned(idOrder.OrderOpenOrClosed) && idOrder.OrderOpenOrClosed != OrderKind.All)
+                // OrderKind.Both adds no condition, so open and closed lines are both listed.
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderOpenOrClosed) && idOrder.OrderOpenOrClosed != OrderKind.Both)
                 {
                     // The placeholder name must match the Name of the parameter added below.
                     // Summary uses its own spelling, which is consistent within that method.
@@ -453,9 +450,9 @@ namespace Dorlevel.RCReporting.Core.B2B
 
                 // The user's group and project restrictions are appended after the input filters,
                 // on the line's item code and STHAR_ACIKLAMA.
-                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL.BLL_NAME, "GetUserFilterSQL", "SIPATRA", "STOK_KODU", EnetFilterType.Group));
+                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL, "GetUserFilterSQL", "SIPATRA", "STOK_KODU", EnetFilterType.InventoryFilter));
 
-                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL.BLL_NAME, "GetUserFilterSQL", "SIPATRA", "STHAR_ACIKLAMA", EnetFilterType.Project));
+                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL, "GetUserFilterSQL", "SIPATRA", "STHAR_ACIKLAMA", EnetFilterType.CustomerFilter));
 
                 // The branch filter applies only when the master data is not private, and it uses
                 // the logged-on package segment. Convert.ToInt16 throws if that value is not a
@@ -490,7 +487,7 @@ namespace Dorlevel.RCReporting.Core.B2B
 
             private DataTable Summary(IFDOfB2BOrder idOrder, StringBuilder sbOrder, DataTable dtOrder, List<BasicDBParameter> parameters)
             {
-                if (Assigned(idOrder.OrderReceivedOrIssuedTo))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderReceivedOrIssuedTo))
                 {
                     fGCKod = (idOrder.OrderReceivedOrIssuedTo == OrderType.Received) ? 'C' : 'G';
                 }
@@ -501,10 +498,10 @@ namespace Dorlevel.RCReporting.Core.B2B
                 sbOrder.Append(" SELECT SIPATRA.STOK_KODU, STSABIT.STOK_ADI, SIPATRA.STRA_SIPKONT, " +
                                     " SUM(SIPATRA.STHAR_GCMIK) SIPMIK, " +
                                     " SUM(SIPATRA.STHAR_GCMIK * SIPATRA.STHAR_NF) SIPTUT, " +
-                                    " SUM(" + RCDBIsNull("STHAR.STHAR_GCMIK", "0") + ") TESMIK, " +
-                                    " SUM(" + RCDBIsNull("STHAR.STHAR_GCMIK * STHAR.STHAR_NF", "0") + ") TESTUT, " +
-                                    " SUM(SIPATRA.STHAR_GCMIK) - SUM(" + RCDBIsNull("STHAR.STHAR_GCMIK", "0") + ") KALANMIK, " +
-                                    " SUM(SIPATRA.STHAR_GCMIK * SIPATRA.STHAR_NF) - SUM(" + RCDBIsNull("STHAR.STHAR_GCMIK * STHAR.STHAR_NF", "0") + ") KALANTUT ");
+                                    " SUM(" + RCDBCoreLib.RCDBIsNull("STHAR.STHAR_GCMIK", "0") + ") TESMIK, " +
+                                    " SUM(" + RCDBCoreLib.RCDBIsNull("STHAR.STHAR_GCMIK * STHAR.STHAR_NF", "0") + ") TESTUT, " +
+                                    " SUM(SIPATRA.STHAR_GCMIK) - SUM(" + RCDBCoreLib.RCDBIsNull("STHAR.STHAR_GCMIK", "0") + ") KALANMIK, " +
+                                    " SUM(SIPATRA.STHAR_GCMIK * SIPATRA.STHAR_NF) - SUM(" + RCDBCoreLib.RCDBIsNull("STHAR.STHAR_GCMIK * STHAR.STHAR_NF", "0") + ") KALANTUT ");
 
 
                 if (NECOReportDM.HasVariantConf())
@@ -525,7 +522,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 {
                     sbOrder.Append(" LEFT OUTER JOIN ESNYAPMAS ON (SIPATRA.YAPKOD=ESNYAPMAS.YAPKOD)");
                 }
-                if (Assigned(idOrder.OrderReceivedOrIssuedTo))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderReceivedOrIssuedTo))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.STHAR_FTIRSIP = " + RCDBCoreLib.GetParam("ORDERRECEIVEDORISSUEDTOASSTR") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -546,7 +543,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.DateLowerBound))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.DateLowerBound))
                 {
                     // Dates are filtered on the line date, which the detailed query requires to
                     // equal the master order date.
@@ -559,7 +556,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.DateUpperBound))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.DateUpperBound))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.STHAR_TARIH <= " + RCDBCoreLib.GetParam("DATEUPPERBOUND") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -570,7 +567,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.OrderNoLB))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderNoLB))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.FISNO >= " + RCDBCoreLib.GetParam("ORDERNOLB") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -581,7 +578,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.OrderNoUB))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderNoUB))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.FISNO <= " + RCDBCoreLib.GetParam("ORDERNOUB") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -592,7 +589,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.CustomerCode))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.CustomerCode))
                 {
                     // This query has no master view, so the customer is matched on the line's
                     // STHAR_ACIKLAMA. That is the column the detailed query joins to
@@ -606,7 +603,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.InventoryCode))
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.InventoryCode))
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.STOK_KODU = " + RCDBCoreLib.GetParam("INVENTORYCODE") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -617,7 +614,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                if (Assigned(idOrder.OrderOpenOrClosed) && idOrder.OrderOpenOrClosed != OrderKind.All)
+                if (Dorlevel.Core.RCCoreLib.Assigned(idOrder.OrderOpenOrClosed) && idOrder.OrderOpenOrClosed != OrderKind.Both)
                 {
                     sbOrder = createWhereSQL(sbOrder, " SIPATRA.STHAR_HTUR = " + RCDBCoreLib.GetParam("ORDEROPENORCLOSEASSTRING") + " ");
                     parameters.Add(new BasicDBParameter()
@@ -628,9 +625,9 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL.BLL_NAME, "GetUserFilterSQL", "SIPATRA", "STOK_KODU", EnetFilterType.Group));
+                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL, "GetUserFilterSQL", "SIPATRA", "STOK_KODU", EnetFilterType.InventoryFilter));
 
-                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL.BLL_NAME, "GetUserFilterSQL", "SIPATRA", "STHAR_ACIKLAMA", EnetFilterType.Project));
+                sbOrder = createWhereSQL(sbOrder, (string)parentReport.InvokeBll(COMMON_BLL, "GetUserFilterSQL", "SIPATRA", "STHAR_ACIKLAMA", EnetFilterType.CustomerFilter));
 
                 // There is no ORDER BY here, so SQL Server returns the summary rows in no
                 // guaranteed order.

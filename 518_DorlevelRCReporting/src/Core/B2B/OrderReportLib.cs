@@ -3,7 +3,6 @@ namespace Dorlevel.RCReporting.Core.B2B
     using System;
     using Dorlevel.Core;
     using Dorlevel.Forerunner;
-    using Dorlevel.Utility;
 
     class OrderReportMasterData
     {
@@ -22,7 +21,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     // Without a B2B/SIPARISRAPOR group value, the default view is used.
                     if(!frBridle.RCBasisClass.CustomParams.FindGrpVal("B2B", "SIPARISRAPOR")) return NewOrderMasterData();
 
-                    String sipRap = frBridle.RCBasisClass.CustomParams.GrpStrValue["B2B", "SIPARISRAPOR"];
+                    String sipRap = frBridle.RCBasisClass.CustomParams.get_GrpStrValue("B2B", "SIPARISRAPOR");
                     
                     // A non-empty value names a custom view and marks it Private. An empty value
                     // falls back to the default.

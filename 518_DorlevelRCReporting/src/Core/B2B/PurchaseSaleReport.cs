@@ -4,27 +4,22 @@ using System.Data;
 using System.Text;
 
 using Dorlevel.Core;
-using Dorlevel.CS.DAL;
 using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RTM;
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.DAL.Core.CI.DAL;
-using Dorlevel.DAL.Core.CS.DAL;
 using Dorlevel.DAL.Core.B2B.Reports;
 
 using Dorlevel.RCReporting.Common;
 
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.RCRDLClasses;
 using Dorlevel.ReportingService;
 
-using Dorlevel.Catalog.Catalogs.BLL.Core;
+using static Dorlevel.Catalog.Catalogs.BLL.Core;
 
 namespace Dorlevel.RCReporting.Core.B2B
 {
@@ -265,24 +260,24 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // value leaves both purchases and sales in the result.
                 if (RCCoreLib.Assigned(filterData.PurchSaleType))
                 {
-                    if (filterData.PurchSaleType.Equals(PurchaseSaleType.SaleInvoice))
+                    if (filterData.PurchSaleType.Equals(PurchaseSaleType.Sale))
                     {
                         sqlCmd = createWhereSQL(sqlCmd, "STHAR_GCKOD = " + RCDBCoreLib.GetParam("SALE"));
                         basicDBParameters.Add(new BasicDBParameter()
                         {
                             Name = "SALE",
                             NativeType = typeof(Char),
-                            Value = new DBPurchaseSaleType(PurchaseSaleType.SaleInvoice).ObjectValue
+                            Value = new DBPurchaseSaleType(PurchaseSaleType.Sale).ObjectValue
                         });
                     }
-                    else if (filterData.PurchSaleType.Equals(PurchaseSaleType.PurchaseInvoice))
+                    else if (filterData.PurchSaleType.Equals(PurchaseSaleType.Purchase))
                     {
                         sqlCmd = createWhereSQL(sqlCmd, "STHAR_GCKOD = " + RCDBCoreLib.GetParam("PURCHASE"));
                         basicDBParameters.Add(new BasicDBParameter()
                         {
                             Name = "PURCHASE",
                             NativeType = typeof(Char),
-                            Value = new DBPurchaseSaleType(PurchaseSaleType.PurchaseInvoice).ObjectValue
+                            Value = new DBPurchaseSaleType(PurchaseSaleType.Purchase).ObjectValue
                         });
                     }
                 }
@@ -290,9 +285,9 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // Per-user restrictions come from the business layer, one on stock code and one on
                 // STHAR_ACIKLAMA. A non-string result makes the cast throw.
                 sqlCmd = createWhereSQL(sqlCmd, (String)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL,
-                    "GetUserFilterSQL", new object[] { "STHAR", "STOK_KODU", EnetFilterType.EFT0 }));
+                    "GetUserFilterSQL", new object[] { "STHAR", "STOK_KODU", EnetFilterType.InventoryFilter }));
                 sqlCmd = createWhereSQL(sqlCmd, (String)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL,
-                    "GetUserFilterSQL", new object[] { "STHAR", "STHAR_ACIKLAMA", EnetFilterType.EFT1 }));
+                    "GetUserFilterSQL", new object[] { "STHAR", "STHAR_ACIKLAMA", EnetFilterType.CustomerFilter }));
 
                 // ORDER BY must be appended after every WHERE condition, so it stays last.
                 sqlCmd.Append(" ORDER BY STHAR_TARIH, STHAR.STOK_KODU");
@@ -388,9 +383,9 @@ namespace Dorlevel.RCReporting.Core.B2B
             }
 
             RFields.AddRCReportTextField("ALSAT", fieldIndex, 44, 1374); fieldIndex++;
-            RFields.AddRCReportFloatPointField("STHAR_GCMIK", fieldIndex, NDSType.Stock, 44, 1253); fieldIndex++;
-            RFields.AddRCReportFloatPointField("STHAR_BF", fieldIndex, NDSType.MoneyBase, 44, 1375); fieldIndex++;
-            RFields.AddRCReportFloatPointField("STHAR_NF", fieldIndex, NDSType.MoneyBase, 44, 1376);
+            RFields.AddRCReportFloatPointField("STHAR_GCMIK", fieldIndex, NDSType.Quantity, 44, 1253); fieldIndex++;
+            RFields.AddRCReportFloatPointField("STHAR_BF", fieldIndex, NDSType.Amount, 44, 1375); fieldIndex++;
+            RFields.AddRCReportFloatPointField("STHAR_NF", fieldIndex, NDSType.Amount, 44, 1376);
         }
 
         protected override void DoFillPageFooterDataList(FooterFieldDatas footerFields)
@@ -400,7 +395,7 @@ namespace Dorlevel.RCReporting.Core.B2B
 
             // Sums STHAR_GCMIK, so this field name must stay in the field list.
             footerFields.Add(FooterFieldDataFactory.CreateFooterField(       
-                0, 7, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["STHAR_GCMIK"], RCRDLFunctions.SumFunction)));
+                0, 7, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["STHAR_GCMIK"], RCRDLFunctions.Sum)));
         }
 
         protected override void DoFillGroupingInformation(RCReportGroupingInformation GInfo)

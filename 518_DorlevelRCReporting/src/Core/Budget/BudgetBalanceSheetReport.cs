@@ -318,8 +318,8 @@ namespace Dorlevel.RCReporting.Core.Budget
             // list has no FakeColumn1 and no HESAPKOD, which is why its positions are lower.
             switch (((IFDOfBudgetBalanceSheet)GetReportData.InputData).DetailType)
             {
-                case ReportDetailType.DetailedWithMain:
-                case ReportDetailType.DetailedWithSub:
+                case ReportDetailType.Detailed:
+                case ReportDetailType.ComponentBased:
                     {
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn1, FieldIndex++, 12, 811).ColumnWidth = 20;
                         RFields.AddRCReportTextField("AKTIF_PASIF", FieldIndex++, true, 12, 811);
@@ -327,14 +327,14 @@ namespace Dorlevel.RCReporting.Core.Budget
                         RFields.AddRCReportTextField("GRUPKOD", FieldIndex++, true, 42, 1165);
                         RFields.AddRCReportTextField("GRUPKOD_ISIM", FieldIndex++, true, 42, 1165);
                         RFields.AddRCReportTextField("ANAKOD_ISIM", FieldIndex++, true, 42, 1165);
-                        RFields.AddRCReportFloatPointField("GERCEK_TOPLAM", FieldIndex++, true, NDSType.Cash, 42, 1165);
-                        RFields.AddRCReportFloatPointField("TAHMIN_TOPLAM", FieldIndex++, true, NDSType.Cash, 42, 1165);
+                        RFields.AddRCReportFloatPointField("GERCEK_TOPLAM", FieldIndex++, true, NDSType.Amount, 42, 1165);
+                        RFields.AddRCReportFloatPointField("TAHMIN_TOPLAM", FieldIndex++, true, NDSType.Amount, 42, 1165);
                         RFields.AddRCReportTextField("HESAPKOD", FieldIndex++, 42, 1165).ColumnWidth = 60;
                         RFields.AddRCReportTextField("HESAP_ISIM", FieldIndex++, 42, 1165).ColumnWidth = 200;
-                        RFields.AddRCReportFloatPointField("TAHMINLENEN", FieldIndex++, NDSType.Cash, 42, 1165).ColumnWidth = 60;
+                        RFields.AddRCReportFloatPointField("TAHMINLENEN", FieldIndex++, NDSType.Amount, 42, 1165).ColumnWidth = 60;
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn2, FieldIndex++, 12, 811).ColumnWidth = 75;
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn3, FieldIndex++, 12, 811).ColumnWidth = 60;
-                        RFields.AddRCReportFloatPointField("GERCEKLESEN", FieldIndex++, NDSType.Cash, 42, 1165).ColumnWidth = 60;
+                        RFields.AddRCReportFloatPointField("GERCEKLESEN", FieldIndex++, NDSType.Amount, 42, 1165).ColumnWidth = 60;
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn4, FieldIndex++, 12, 811).ColumnWidth = 75;
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn5, FieldIndex++, 12, 811).ColumnWidth = 60;
                         break;
@@ -346,13 +346,13 @@ namespace Dorlevel.RCReporting.Core.Budget
                         RFields.AddRCReportTextField("AKTIF_PASIF", FieldIndex++, true, 12, 811);
                         RFields.AddRCReportTextField("ANAKOD", FieldIndex++, true, 42, 1165);
                         RFields.AddRCReportTextField("ANAKOD_ISIM", FieldIndex++, true, 42, 1165);
-                        RFields.AddRCReportFloatPointField("GERCEK_TOPLAM", FieldIndex++, true, NDSType.Cash, 42, 1165);
-                        RFields.AddRCReportFloatPointField("TAHMIN_TOPLAM", FieldIndex++, true, NDSType.Cash, 42, 1165);
+                        RFields.AddRCReportFloatPointField("GERCEK_TOPLAM", FieldIndex++, true, NDSType.Amount, 42, 1165);
+                        RFields.AddRCReportFloatPointField("TAHMIN_TOPLAM", FieldIndex++, true, NDSType.Amount, 42, 1165);
                         RFields.AddRCReportTextField("GRUPKOD", FieldIndex++, 42, 1165).ColumnWidth = 60;
                         RFields.AddRCReportTextField("GRUPKOD_ISIM", FieldIndex++, 42, 1165).ColumnWidth = 200;
-                        RFields.AddRCReportFloatPointField("TAHMINLENEN", FieldIndex++, NDSType.Cash, 42, 1165).ColumnWidth = 75;
+                        RFields.AddRCReportFloatPointField("TAHMINLENEN", FieldIndex++, NDSType.Amount, 42, 1165).ColumnWidth = 75;
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn1, FieldIndex++, 42, 1165).ColumnWidth = 60;
-                        RFields.AddRCReportFloatPointField("GERCEKLESEN", FieldIndex++, NDSType.Cash, 42, 1165).ColumnWidth = 75;
+                        RFields.AddRCReportFloatPointField("GERCEKLESEN", FieldIndex++, NDSType.Amount, 42, 1165).ColumnWidth = 75;
                         RFields.AddRCReportTextField(ColumnCatalog.Other.FakeColumn2, FieldIndex++, 42, 1165).ColumnWidth = 60;
                         break;
                     }
@@ -370,14 +370,14 @@ namespace Dorlevel.RCReporting.Core.Budget
                 // Summary, and any other value, gives one row per two-character prefix.
                 switch (((IFDOfBudgetBalanceSheet)GetReportData.InputData).DetailType)
                 {
-                    case ReportDetailType.DetailedWithSub:
+                    case ReportDetailType.ComponentBased:
                         {
                             using (BudgetComponentBasedDM dataMan = new BudgetComponentBasedDM())
                             {
                                 return dataMan.GetDataSet(GetReportData, RCReportFieldList);
                             }
                         }
-                    case ReportDetailType.DetailedWithMain:
+                    case ReportDetailType.Detailed:
                         {
                             using (DetailedBalanceSheetDM dataMan = new DetailedBalanceSheetDM())
                             {
@@ -622,9 +622,9 @@ namespace Dorlevel.RCReporting.Core.Budget
                         " DEGER.HESAP_KODU HESAPKOD" + ",",
                         " SUM( CASE WHEN DEGER_TIPI='P' THEN TUTAR ELSE 0 END ) TAHMINLENEN,",
                         " SUM( CASE WHEN DEGER_TIPI='G' THEN TUTAR ELSE 0 END ) GERCEKLESEN," +
-                        (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MP.HS_ADI" : "MP.HS_YD_ADI") + " HESAP_ISIM,",
-                        (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGG.GRUP_ISIM" : "MGG.INGILIZCE_ISIM") + " GRUPKOD_ISIM,",
-                        (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGA.GRUP_ISIM" : "MGA.INGILIZCE_ISIM") + " ANAKOD_ISIM"
+                        (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MP.HS_ADI" : "MP.HS_YD_ADI") + " HESAP_ISIM,",
+                        (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGG.GRUP_ISIM" : "MGG.INGILIZCE_ISIM") + " GRUPKOD_ISIM,",
+                        (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGA.GRUP_ISIM" : "MGA.INGILIZCE_ISIM") + " ANAKOD_ISIM"
                 ));
 
 
@@ -735,9 +735,9 @@ namespace Dorlevel.RCReporting.Core.Budget
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 3) + " " + "HESAPKOD" + ",",
                     " SUM( CASE WHEN DEGER_TIPI='P' THEN TUTAR ELSE 0 END ) TAHMINLENEN,",
                     " SUM( CASE WHEN DEGER_TIPI='G' THEN TUTAR ELSE 0 END ) GERCEKLESEN," +
-                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGH.GRUP_ISIM" : "MGH.INGILIZCE_ISIM") + " HESAP_ISIM,",
-                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGG.GRUP_ISIM" : "MGG.INGILIZCE_ISIM") + " GRUPKOD_ISIM,",
-                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGA.GRUP_ISIM" : "MGA.INGILIZCE_ISIM") + " ANAKOD_ISIM"
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGH.GRUP_ISIM" : "MGH.INGILIZCE_ISIM") + " HESAP_ISIM,",
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGG.GRUP_ISIM" : "MGG.INGILIZCE_ISIM") + " GRUPKOD_ISIM,",
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGA.GRUP_ISIM" : "MGA.INGILIZCE_ISIM") + " ANAKOD_ISIM"
                 ));
 
                 if (RCCoreLib.Assigned(filter.TopComponents) && filter.TopComponents.Length > 0)
@@ -836,8 +836,8 @@ namespace Dorlevel.RCReporting.Core.Budget
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 2) + " " + "GRUPKOD" + ", " +
                     " SUM( CASE WHEN DEGER_TIPI='P' THEN TUTAR ELSE 0 END ) TAHMINLENEN,",
                     " SUM( CASE WHEN DEGER_TIPI='G' THEN TUTAR ELSE 0 END ) GERCEKLESEN," +
-                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGA.GRUP_ISIM" : "MGA.INGILIZCE_ISIM") + " ANAKOD_ISIM,",
-                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.Turkish ? "MGG.GRUP_ISIM" : "MGG.INGILIZCE_ISIM") + " GRUPKOD_ISIM"
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGA.GRUP_ISIM" : "MGA.INGILIZCE_ISIM") + " ANAKOD_ISIM,",
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGG.GRUP_ISIM" : "MGG.INGILIZCE_ISIM") + " GRUPKOD_ISIM"
                 ));
 
                 if (RCCoreLib.Assigned(filter.TopComponents) && filter.TopComponents.Length > 0)

@@ -58,10 +58,10 @@ namespace Dorlevel.RCReporting.Core.Budget
             // from 2 on, in TermDataList order. TOPLAM has no footer total.
             footerFields.Add(RCReportingLib.FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134)));
             int i = 1;
-            footerFields.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["T_DEVIR"]));
+            footerFields.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["T_DEVIR"], Dorlevel.ReportingService.RCRDLFunctions.Sum));
             foreach (TermData tdItem in (GetReportData.InputData as IFDOfBudgetCashFlow).TermDataList)
             {
-                footerFields.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["T_" + tdItem.TermId.ToString()]));
+                footerFields.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["T_" + tdItem.TermId.ToString()], Dorlevel.ReportingService.RCRDLFunctions.Sum));
             }
         }
 
@@ -78,7 +78,7 @@ namespace Dorlevel.RCReporting.Core.Budget
         /// <param name="RFields"></param>
         protected override void DoFillRCFieldsList(RCReportingLib.RCReportFields RFields)
         {
-            NDSType fieldType = NDSType.FTNumeric10_2;
+            NDSType fieldType = NDSType.Amount;
             int fieldIndex = 0;
             // fieldIndex gives positions in the order fields are added. The term columns must
             // therefore keep TermDataList order, the same order the footer uses.

@@ -14,10 +14,6 @@ using Dorlevel.Database.DAL;
 using System.Text;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
-using Dorlevel.ReportingService.Common;
-using Dorlevel.ReportingService.Etiket;
-using Dorlevel.ReportingService.RDL.RCRDLElements;
-using Dorlevel.ReportingService.RDL.RCRDLExpressions;
 using Dorlevel.RCReporting.Common;
 #endregion
 
@@ -91,19 +87,19 @@ namespace Dorlevel.RCReporting.Core.Budget
             // needs at least 13 entries. Reordering either list changes every caption.
             return new Dictionary<Enum, string>
             {
-                {FilterType.Sales,langs[0]}, 
-                {FilterType.MonthlySales,langs[1]}, 
-                {FilterType.Purchase,langs[2]},
+                {FilterType.Estimate,langs[0]}, 
+                {FilterType.Plan,langs[1]}, 
+                {FilterType.Accounting,langs[2]},
                 {FilterType.Revised,langs[3]},
                 {FilterType.Actual,langs[4]},
                 {DataProvider.Quantity,langs[5]},
                 {DataProvider.Price,langs[6]},
                 {DataProvider.Total,langs[7]},
-                {DataProvider.ForeignCurrrencyPrice,langs[8]},
-                {DataProvider.ForeignCurrrencyTotal,langs[9]},
-                {DataProvider.Percent,langs[10]},
-                {DataProvider.Gerceklesen,langs[11]},
-                {DataProvider.Revised,langs[12]}
+                {DataProvider.FirmFXPrice,langs[8]},
+                {DataProvider.FirmFXAmount,langs[9]},
+                {DataProvider.Ratio,langs[10]},
+                {DataProvider.Amount,langs[11]},
+                {DataProvider.Deviation,langs[12]}
             };
         }
         #endregion
@@ -118,11 +114,11 @@ namespace Dorlevel.RCReporting.Core.Budget
         {
             return new Hashtable 
             {
-                {GetDataKey(DataProvider.Quantity),NDSType.Double}, 
-                {GetDataKey(DataProvider.Price), NDSType.Money}, 
-                {GetDataKey(DataProvider.Total), NDSType.Integer}, 
-                {GetDataKey(DataProvider.ForeignCurrrencyPrice),NDSType.Currency}, 
-                {GetDataKey(DataProvider.ForeignCurrrencyTotal),NDSType.FloatPoint}
+                {GetDataKey(DataProvider.Quantity),NDSType.Amount}, 
+                {GetDataKey(DataProvider.Price), NDSType.Amount}, 
+                {GetDataKey(DataProvider.Total), NDSType.None}, 
+                {GetDataKey(DataProvider.FirmFXPrice),NDSType.CurAmount}, 
+                {GetDataKey(DataProvider.FirmFXAmount),NDSType.Amount}
             };
         }
 
@@ -138,7 +134,7 @@ namespace Dorlevel.RCReporting.Core.Budget
             return new Hashtable 
             {
                 {GetFilterKey(FilterType.Actual, DataProvider.Price), "(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_TUTAR/DEGTRA.G_ADET END)"}, 
-                {GetFilterKey(FilterType.Sales, DataProvider.Total), "(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_FIRMADOVTUTAR/DEGTRA.G_ADET END)"}
+                {GetFilterKey(FilterType.Estimate, DataProvider.Total), "(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_FIRMADOVTUTAR/DEGTRA.G_ADET END)"}
             };
         }
         #endregion
@@ -148,40 +144,40 @@ namespace Dorlevel.RCReporting.Core.Budget
         {
             return new Hashtable 
             {
-                {GetFilterKey(FilterType.Sales,DataProvider.Quantity),"G_MIKTAR"},
-                {GetFilterKey(FilterType.Sales,DataProvider.Total),"G_TUTAR"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.Price),"G_FIYAT"},
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyTotal),"G_FIRMADOVTUTAR"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyPrice),"G_FIRMADOVFIYAT"},
-                {GetFilterKey(FilterType.Sales,DataProvider.Deviation),"MIKTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.TotalDeviation),"TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyTotalDeviation),"FIRMFXTUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Quantity),"G_MIKTAR"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Total),"G_TUTAR"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.Price),"G_FIYAT"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXAmount),"G_FIRMADOVTUTAR"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXPrice),"G_FIRMADOVFIYAT"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Deviation),"MIKTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.AmountDeviation),"TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXAmountDeviation),"FIRMFXTUTAR_DEVIATION"},
 
 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Quantity),"P_MIKTAR"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Total),"P_TUTAR"}, 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Price),"P_FIYAT"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyTotal),"P_FIRMADOVTUTAR"}, 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyPrice),"P_FIRMADOVFIYAT"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Deviation),"MIKTAR_DEVIATION"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.TotalDeviation),"TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyTotalDeviation),"FIRMFXTUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.Quantity),"P_MIKTAR"},
+                {GetFilterKey(FilterType.Plan,DataProvider.Total),"P_TUTAR"}, 
+                {GetFilterKey(FilterType.Plan,DataProvider.Price),"P_FIYAT"},
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXAmount),"P_FIRMADOVTUTAR"}, 
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXPrice),"P_FIRMADOVFIYAT"},
+                {GetFilterKey(FilterType.Plan,DataProvider.Deviation),"MIKTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.AmountDeviation),"TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXAmountDeviation),"FIRMFXTUTAR_DEVIATION"},
 
 
                 {GetFilterKey(FilterType.Actual,DataProvider.Quantity),"G_ADET"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Total),"G_TUTAR"}, 
                 {GetFilterKey(FilterType.Actual,DataProvider.Price),"G_FIYAT"},
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyTotal),"G_FIRMADOVTUTAR"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyPrice),"G_FIRMADOVFIYAT"},
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmount),"G_FIRMADOVTUTAR"}, 
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPrice),"G_FIRMADOVFIYAT"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Deviation),"MIKTAR_DEVIATION"},
                 {GetFilterKey(FilterType.Actual,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
-                {GetFilterKey(FilterType.Actual,DataProvider.TotalDeviation),"TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyTotalDeviation),"FIRMFXTUTAR_DEVIATION"}
+                {GetFilterKey(FilterType.Actual,DataProvider.AmountDeviation),"TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmountDeviation),"FIRMFXTUTAR_DEVIATION"}
             };
         }
         #endregion
@@ -194,15 +190,15 @@ namespace Dorlevel.RCReporting.Core.Budget
                 {GetFilterKey(FilterType.Actual,DataProvider.Quantity),"G_MIKTAR_DEVIATION"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Price),"G_FIYAT_DEVIATION"}, 
                 {GetFilterKey(FilterType.Actual,DataProvider.Total),"G_TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyPrice),"G_FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyTotal),"G_FIRMFXTUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPrice),"G_FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmount),"G_FIRMFXTUTAR_DEVIATION"},
 
 
-                {GetFilterKey(FilterType.Sales,DataProvider.Quantity),"G_MIKTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.Price),"G_FIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.Total),"G_TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyPrice),"G_FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyTotal),"G_FIRMFXTUTAR_DEVIATION"}
+                {GetFilterKey(FilterType.Estimate,DataProvider.Quantity),"G_MIKTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Price),"G_FIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.Total),"G_TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXPrice),"G_FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXAmount),"G_FIRMFXTUTAR_DEVIATION"}
             };
         }
         #endregion
@@ -215,15 +211,15 @@ namespace Dorlevel.RCReporting.Core.Budget
                 {GetFilterKey(FilterType.Actual,DataProvider.Quantity),"G_MIKTAR_ORAN"}, 
                 {GetFilterKey(FilterType.Actual,DataProvider.Price),"G_FIYAT_ORAN"},  
                 {GetFilterKey(FilterType.Actual,DataProvider.Total),"G_TUTAR_ORAN"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyPrice),"G_FIRMFXFIYAT_ORAN"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyTotal),"G_FIRMFXTUTAR_ORAN"},
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPrice),"G_FIRMFXFIYAT_ORAN"}, 
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmount),"G_FIRMFXTUTAR_ORAN"},
 
 
-                {GetFilterKey(FilterType.Sales,DataProvider.Quantity),"G_MIKTAR_ORAN"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.Price),"G_FIYAT_ORAN"},
-                {GetFilterKey(FilterType.Sales,DataProvider.Total),"G_TUTAR_ORAN"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyPrice),"G_FIRMFXFIYAT_ORAN"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyTotal),"G_FIRMFXTUTAR_ORAN"}
+                {GetFilterKey(FilterType.Estimate,DataProvider.Quantity),"G_MIKTAR_ORAN"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.Price),"G_FIYAT_ORAN"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Total),"G_TUTAR_ORAN"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXPrice),"G_FIRMFXFIYAT_ORAN"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXAmount),"G_FIRMFXTUTAR_ORAN"}
             };
         }
         #endregion
@@ -233,40 +229,40 @@ namespace Dorlevel.RCReporting.Core.Budget
         {
             return new Hashtable 
             {
-                {GetFilterKey(FilterType.Sales,DataProvider.Quantity),"G_MIKTAR"},
-                {GetFilterKey(FilterType.Sales,DataProvider.Total),"G_TUTAR"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.Price),"G_FIYAT"},
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyTotal),"G_FIRMADOVTUTAR"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyPrice),"G_FIRMADOVFIYAT"},
-                {GetFilterKey(FilterType.Sales,DataProvider.Deviation),"MIKTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.TotalDeviation),"TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Sales,DataProvider.ForeignCurrrencyTotalDeviation),"FIRMFXTUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Quantity),"G_MIKTAR"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Total),"G_TUTAR"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.Price),"G_FIYAT"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXAmount),"G_FIRMADOVTUTAR"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXPrice),"G_FIRMADOVFIYAT"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.Deviation),"MIKTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.AmountDeviation),"TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Estimate,DataProvider.FirmFXAmountDeviation),"FIRMFXTUTAR_DEVIATION"},
 
 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Quantity),"P_MIKTAR"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Total),"P_TUTAR"}, 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Price),"P_FIYAT"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyTotal),"P_FIRMADOVTUTAR"}, 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyPrice),"P_FIRMADOVFIYAT"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.Deviation),"MIKTAR_DEVIATION"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.TotalDeviation),"TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.MonthlySales,DataProvider.ForeignCurrrencyTotalDeviation),"FIRMFXTUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.Quantity),"P_MIKTAR"},
+                {GetFilterKey(FilterType.Plan,DataProvider.Total),"P_TUTAR"}, 
+                {GetFilterKey(FilterType.Plan,DataProvider.Price),"P_FIYAT"},
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXAmount),"P_FIRMADOVTUTAR"}, 
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXPrice),"P_FIRMADOVFIYAT"},
+                {GetFilterKey(FilterType.Plan,DataProvider.Deviation),"MIKTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.AmountDeviation),"TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Plan,DataProvider.FirmFXAmountDeviation),"FIRMFXTUTAR_DEVIATION"},
 
 
                 {GetFilterKey(FilterType.Actual,DataProvider.Quantity),"G_ADET"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Total),"G_TUTAR"}, 
                 {GetFilterKey(FilterType.Actual,DataProvider.Price),"(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_TUTAR/DEGTRA.G_ADET END) M_FIYAT"},
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyTotal),"G_FIRMADOVTUTAR"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyPrice),"(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_FIRMADOVTUTAR/DEGTRA.G_ADET END) G_FIRMADOVFIYAT"},
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmount),"G_FIRMADOVTUTAR"}, 
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPrice),"(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_FIRMADOVTUTAR/DEGTRA.G_ADET END) G_FIRMADOVFIYAT"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Deviation),"MIKTAR_DEVIATION"},
                 {GetFilterKey(FilterType.Actual,DataProvider.PriceDeviation),"FIYAT_DEVIATION"},
-                {GetFilterKey(FilterType.Actual,DataProvider.TotalDeviation),"TUTAR_DEVIATION"},
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.ForeignCurrrencyTotalDeviation),"FIRMFXTUTAR_DEVIATION"}
+                {GetFilterKey(FilterType.Actual,DataProvider.AmountDeviation),"TUTAR_DEVIATION"},
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPriceDeviation),"FIRMFXFIYAT_DEVIATION"}, 
+                {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmountDeviation),"FIRMFXTUTAR_DEVIATION"}
             };
         }
         #endregion
@@ -322,7 +318,7 @@ namespace Dorlevel.RCReporting.Core.Budget
 
             // Deviation and ratio columns are built only for filters other than MonthlySales,
             // which is the baseline.
-            IEnumerable<FilterType> fts = ifRep.FilterTypes.Where(x => x != FilterType.MonthlySales);
+            IEnumerable<FilterType> fts = ifRep.FilterTypes.Where(x => x != FilterType.Plan);
             for (int i = 0; i < termNames.Length; i++)
             {
                 foreach (DataProvider dataCol in ifRep.DataProviders)
@@ -363,7 +359,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                             ColumnHeader = BudgetReportDM.GenerateFieldName("T" + i.ToString(), colDev, i);
 
                             RFields.AddRCReportFloatPointField(ColumnHeader, colIndex++, (NDSType)fHtDataProviders[GetDataKey(dataCol)],
-                                GenerateFieldCaption(fDictAll[ft] + ' ' + fDictAll[DataProvider.Revised]));
+                                GenerateFieldCaption(fDictAll[ft] + ' ' + fDictAll[DataProvider.Deviation]));
                         }
                     }
                 }
@@ -376,7 +372,7 @@ namespace Dorlevel.RCReporting.Core.Budget
             int ix = 0;
             // Prices are kept out of this group because their totals are averaged over terms
             // rather than summed.
-            IEnumerable<DataProvider> dps = ifRep.DataProviders.Where(x => x != DataProvider.Price && x != DataProvider.ForeignCurrrencyPrice);
+            IEnumerable<DataProvider> dps = ifRep.DataProviders.Where(x => x != DataProvider.Price && x != DataProvider.FirmFXPrice);
             foreach (DataProvider dp in dps)
             {
                 if (filterCount == 1)
@@ -394,7 +390,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                     }
             }
 
-            dps = ifRep.DataProviders.Where(x => x == DataProvider.Price || x == DataProvider.ForeignCurrrencyPrice);
+            dps = ifRep.DataProviders.Where(x => x == DataProvider.Price || x == DataProvider.FirmFXPrice);
             foreach (DataProvider dp in dps)
             {
                 if (filterCount == 1)
@@ -412,7 +408,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                     }
             }
             // dps is reset here because the price filter above replaced it.
-            dps = ifRep.DataProviders.Where(x => x != DataProvider.Price && x != DataProvider.ForeignCurrrencyPrice);
+            dps = ifRep.DataProviders.Where(x => x != DataProvider.Price && x != DataProvider.FirmFXPrice);
             if (ifRep.PrintDeviation)
                 foreach (DataProvider dp in dps)
                     foreach (FilterType ft in fts)
@@ -429,11 +425,11 @@ namespace Dorlevel.RCReporting.Core.Budget
                     foreach (FilterType ft in fts)
                     {
                         RFields.AddRCReportFloatPointField("TOTAL" + ix.ToString(), colIndex++, (NDSType)fHtDataProviders[GetDataKey(dp)],
-                            GenerateFieldCaption(fDictAll[ft] + ' ' + fDictAll[DataProvider.Revised]));
+                            GenerateFieldCaption(fDictAll[ft] + ' ' + fDictAll[DataProvider.Deviation]));
                         ix++;
                     }
 
-            dps = ifRep.DataProviders.Where(x => x == DataProvider.Price || x == DataProvider.ForeignCurrrencyPrice);
+            dps = ifRep.DataProviders.Where(x => x == DataProvider.Price || x == DataProvider.FirmFXPrice);
             if (ifRep.PrintDeviation)
                 foreach (DataProvider dp in dps)
                     foreach (FilterType ft in fts)
@@ -448,7 +444,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                     foreach (FilterType ft in fts)
                     {
                         RFields.AddRCReportFloatPointField("TOTAL" + ix.ToString(), colIndex++, (NDSType)fHtDataProviders[GetDataKey(dp)],
-                            GenerateFieldCaption(fDictAll[ft] + ' ' + fDictAll[DataProvider.Revised]));
+                            GenerateFieldCaption(fDictAll[ft] + ' ' + fDictAll[DataProvider.Deviation]));
                         ix++;
                     }
             #endregion Totals
@@ -613,8 +609,8 @@ namespace Dorlevel.RCReporting.Core.Budget
         private string GeneratePercentFieldCaption(FilterType FType, bool flag)
         {
             return flag ?
-                GenerateFieldCaption((string)fDictAll[FType] + ' ' + (string)fDictAll[DataProvider.Percent] + "(%)") :
-                GenerateFieldCaption((string)fDictAll[FType] + ' ' + (string)fDictAll[DataProvider.Percent].ToString());
+                GenerateFieldCaption((string)fDictAll[FType] + ' ' + (string)fDictAll[DataProvider.Ratio] + "(%)") :
+                GenerateFieldCaption((string)fDictAll[FType] + ' ' + (string)fDictAll[DataProvider.Ratio].ToString());
         }
         #endregion  Helper Methods
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -796,16 +792,16 @@ namespace Dorlevel.RCReporting.Core.Budget
                 #region Deviations and rates
                 // These are expression columns, so they are computed from the rolled-up values
                 // present in each row. For example, Sales with Quantity gives "G_MIKTAR-P_MIKTAR".
-                var fss_epiphan = idBudgetReport.FilterTypes.Where(x => x != FilterType.MonthlySales);
+                var fss_epiphan = idBudgetReport.FilterTypes.Where(x => x != FilterType.Plan);
                 foreach (FilterType ftepi in fss_epiphan)
                     foreach (DataProvider dpepi in idBudgetReport.DataProviders)
                         dt.Columns.Add(new DataColumn((string)fHtDeviations[GetFilterKey(ftepi, dpepi)], typeof(double),
                             (idBudgetReport.PrintRatio) ?
                             (string)fHtFilterProviders[GetFilterKey(ftepi, dpepi)] + "-" +
-                            (string)fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, dpepi)] + "/" +
-                            "IIf(" + (string)fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, dpepi)] + ">0," + (string)fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, dpepi)] + ",1)*" +
-                            "IIf(" + (string)fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, dpepi)] + ">0,1,0)" :
-                            (string)fHtFilterProviders[GetFilterKey(ftepi, dpepi)] + "-" + (string)fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, dpepi)]
+                            (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + "/" +
+                            "IIf(" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + ">0," + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + ",1)*" +
+                            "IIf(" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + ">0,1,0)" :
+                            (string)fHtFilterProviders[GetFilterKey(ftepi, dpepi)] + "-" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)]
                             ));
                 #endregion
 
@@ -861,7 +857,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 string
                     s = string.Empty;
 
-                var fss = filters.Where(x => x != FilterType.MonthlySales);
+                var fss = filters.Where(x => x != FilterType.Plan);
 
                 // The index steps one component at a time. The row count must be a multiple of
                 // terms.Length, or Rows[j + i] runs past the end.
@@ -939,7 +935,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 // The grand-total row. The string "-1" is converted to the int column type.
                 row["MASKey"] = "-1";
                 // The caption comes from resource index 11 via fDictAll.
-                row["COMPNAME"] = (string)fDictAll[DataProvider.Gerceklesen];
+                row["COMPNAME"] = (string)fDictAll[DataProvider.Amount];
                 row["PARENTID"] = -1;
                 Hashtable pclsTotalDP = new Hashtable();
                 #region First For
@@ -955,7 +951,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                             pclsTotalDP[dpKey] = Convert.ToDouble(pclsTotalDP[dpKey]) + Convert.ToDouble(FSumValues[getSumkey(ft, dp, termIx)]);
                         }
                 #endregion
-                fss = idReportData.FilterTypes.Where(x => x != FilterType.MonthlySales);
+                fss = idReportData.FilterTypes.Where(x => x != FilterType.Plan);
 
                 for (int termIx = 0; termIx < terms.Length; termIx++)
                 {
@@ -979,11 +975,11 @@ namespace Dorlevel.RCReporting.Core.Budget
                                 // than a difference. The percent form below divides by that same
                                 // baseline, so it never divides by 0. For example, 120 against 100
                                 // gives 20, or 20 percent.
-                                row[ColumnHeader] = Convert.ToDouble(FSumValues[getSumkey(FilterType.MonthlySales, dp, termIx)]) == 0.0 ? 0 :
+                                row[ColumnHeader] = Convert.ToDouble(FSumValues[getSumkey(FilterType.Plan, dp, termIx)]) == 0.0 ? 0 :
                                     Convert.ToDouble(FSumValues[getSumkey(ft, dp, termIx)]) -
-                                    Convert.ToDouble(FSumValues[getSumkey(FilterType.MonthlySales, dp, termIx)]);
+                                    Convert.ToDouble(FSumValues[getSumkey(FilterType.Plan, dp, termIx)]);
                                 if (idReportData.IsPercentDeviation && Convert.ToDouble(row[ColumnHeader]) != 0)
-                                    row[ColumnHeader] = (Convert.ToDouble(row[ColumnHeader]) / Convert.ToDouble(FSumValues[getSumkey(FilterType.MonthlySales, dp, termIx)])) * 100;
+                                    row[ColumnHeader] = (Convert.ToDouble(row[ColumnHeader]) / Convert.ToDouble(FSumValues[getSumkey(FilterType.Plan, dp, termIx)])) * 100;
                             }
                         }
                         if (idReportData.PrintRatio)
@@ -998,8 +994,8 @@ namespace Dorlevel.RCReporting.Core.Budget
                                 // baseline total of 80 and per-term values 10, 20 and 30, term 1
                                 // gives 30 / 80 * 100 = 37.5.
                                 row[ColumnHeader] =
-                                    Convert.ToDouble(pclsTotalDP[GetFilterKey(FilterType.MonthlySales, dp)]) == 0 ? 0
-                                    : (getCumulativeValue(ft, dp, termIx) / Convert.ToDouble(pclsTotalDP[GetFilterKey(FilterType.MonthlySales, dp)])) * 100;
+                                    Convert.ToDouble(pclsTotalDP[GetFilterKey(FilterType.Plan, dp)]) == 0 ? 0
+                                    : (getCumulativeValue(ft, dp, termIx) / Convert.ToDouble(pclsTotalDP[GetFilterKey(FilterType.Plan, dp)])) * 100;
                             }
                         }
                     }
@@ -1029,7 +1025,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 #region Column totals
                 //Here it makes pure addition according to given filter types and data privider. 
                 int ix = 0;
-                var dps = providers.Where(x => x != DataProvider.Price && x != DataProvider.ForeignCurrrencyPrice);
+                var dps = providers.Where(x => x != DataProvider.Price && x != DataProvider.FirmFXPrice);
                 foreach (DataProvider dp in dps)
                     foreach (FilterType ft in filters)
                     {
@@ -1039,7 +1035,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                         string.Join("+", (fStrExpTable[GetFilterKey(ft, dp)] as List<string>).ToArray()));
                         ix++;
                     }
-                dps = providers.Where(x => x == DataProvider.Price || x == DataProvider.ForeignCurrrencyPrice);
+                dps = providers.Where(x => x == DataProvider.Price || x == DataProvider.FirmFXPrice);
                 foreach (DataProvider dp in dps)
                     foreach (FilterType ft in filters)
                     {
@@ -1049,9 +1045,9 @@ namespace Dorlevel.RCReporting.Core.Budget
                           string.Join("+", (fStrExpTable[GetFilterKey(ft, dp)] as List<string>).ToArray()) + "/" + terms.Length);
                         ix++;
                     }
-                dps = providers.Where(x => x != DataProvider.Price && x != DataProvider.ForeignCurrrencyPrice);
+                dps = providers.Where(x => x != DataProvider.Price && x != DataProvider.FirmFXPrice);
                 IEnumerable<FilterType> fss;
-                fss = filters.Where(x => x != FilterType.MonthlySales);
+                fss = filters.Where(x => x != FilterType.Plan);
                 string[] strTolArr = null;
                 if (idReportData.PrintDeviation)
                     foreach (DataProvider dp in dps)
@@ -1074,7 +1070,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                         }
 
 
-                dps = providers.Where(x => x == DataProvider.Price || x == DataProvider.ForeignCurrrencyPrice);
+                dps = providers.Where(x => x == DataProvider.Price || x == DataProvider.FirmFXPrice);
 
                 if (idReportData.PrintDeviation)
                     foreach (DataProvider dp in dps)
@@ -1116,7 +1112,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 drRoot["PARENTID"] = object.Equals(dtBudgetReport.Rows[0]["UST_BILESEN_ID"], System.DBNull.Value) ?
                     (object)-1 : dtBudgetReport.Rows[0]["UST_BILESEN_ID"];
                 //Creating Columns
-                var fss = filters.Where(x => x != FilterType.MonthlySales);
+                var fss = filters.Where(x => x != FilterType.Plan);
                 for (int j = 0; j < terms.Length; j++)
                 {
                     foreach (DataProvider dp in providers)
@@ -1214,7 +1210,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 {
                     case DataProvider.Total:
                         return 1;
-                    case DataProvider.ForeignCurrrencyTotal:
+                    case DataProvider.FirmFXAmount:
                         return 2;
                     case DataProvider.Quantity:
                         return 3;
@@ -1227,19 +1223,19 @@ namespace Dorlevel.RCReporting.Core.Budget
 
             private string getDevSQL(FilterType first, FilterType second, DataProvider data, Boolean isDeviationPercent)
             {
-                if (data == DataProvider.ForeignCurrrencyPrice || data == DataProvider.Price)
+                if (data == DataProvider.FirmFXPrice || data == DataProvider.Price)
                 {
                     if (first == FilterType.Actual)
                     {
                         // Empty prefix because the fHtAPStDev expression already qualifies its own
                         // columns.
                         return string.Format(getFormatDev(isDeviationPercent), string.Empty, fHtAPStDev[GetFilterKey(FilterType.Actual, data)],
-                            fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, data)], fHtDeviations[GetFilterKey(first, data)]);
+                            fHtFilterProviders[GetFilterKey(FilterType.Plan, data)], fHtDeviations[GetFilterKey(first, data)]);
                     }
                 }
 
                 return string.Format(getFormatDev(isDeviationPercent), viewName, fHtFilterProviders[GetFilterKey(first, data)],
-                    fHtFilterProviders[GetFilterKey(FilterType.MonthlySales, data)], fHtDeviations[GetFilterKey(first, data)]);
+                    fHtFilterProviders[GetFilterKey(FilterType.Plan, data)], fHtDeviations[GetFilterKey(first, data)]);
             }
 
             private string getDevRat(FilterType first, DataProvider data)
@@ -1251,7 +1247,7 @@ namespace Dorlevel.RCReporting.Core.Budget
 
             private string getRatioSQL(IFDOfBudgetReport idBudgetReport)
             {
-                var fss = idBudgetReport.FilterTypes.Where(x => x != FilterType.MonthlySales);
+                var fss = idBudgetReport.FilterTypes.Where(x => x != FilterType.Plan);
                 // Returns an empty string when the flag is off, otherwise a leading comma so it
                 // can follow an existing select list.
                 if (!idBudgetReport.PrintRatio || !RCCoreLib.Assigned(fss)) return string.Empty;
@@ -1267,14 +1263,14 @@ namespace Dorlevel.RCReporting.Core.Budget
 
             private string getDeviationSQL(IFDOfBudgetReport idBudgetReport)
             {
-                var fss = idBudgetReport.FilterTypes.Where(x => x != FilterType.MonthlySales);
+                var fss = idBudgetReport.FilterTypes.Where(x => x != FilterType.Plan);
                 // Same contract as getRatioSQL: empty when the flag is off, otherwise prefixed
                 // with a comma.
                 if (!idBudgetReport.PrintDeviation || !RCCoreLib.Assigned(fss)) return string.Empty;
                 List<string> strTolArr = new List<string>();
                 foreach (FilterType ft in fss)
                     foreach (DataProvider cf in idBudgetReport.DataProviders)
-                        strTolArr.Add(getDevSQL(ft, FilterType.MonthlySales, cf, idBudgetReport.IsPercentDeviation));
+                        strTolArr.Add(getDevSQL(ft, FilterType.Plan, cf, idBudgetReport.IsPercentDeviation));
 
 
                 if (strTolArr.Count > 0)
@@ -1292,7 +1288,7 @@ namespace Dorlevel.RCReporting.Core.Budget
             protected string addFilterDataSql(FilterType filter, DataProvider dataCol)
             {
                 //Because base table is DEGTRA.
-                return (dataCol != DataProvider.ForeignCurrrencyPrice && dataCol != DataProvider.Price ? viewName : "") + fHtFilterProviders[GetFilterKey(filter, dataCol)];
+                return (dataCol != DataProvider.FirmFXPrice && dataCol != DataProvider.Price ? viewName : "") + fHtFilterProviders[GetFilterKey(filter, dataCol)];
             }
             #endregion
             #endregion

@@ -4,7 +4,6 @@ using ReportingLib = Dorlevel.Reporting;
 using System.Collections.Generic;
 using RCDBLib = Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Core.DAL;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Localization;
 using System.Data;
@@ -40,8 +39,8 @@ namespace Dorlevel.RCReporting.Core.Budget
             footerFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134));
             // Footer columns 2 and 3 total the actual and planned fields at the same indexes.
             // SAPMA at index 4 gets no footer total.
-            footerFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["GERCEKLESEN"]));
-            footerFields.AddFooterField(0, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["PLANLANAN"]));
+            footerFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["GERCEKLESEN"], Dorlevel.ReportingService.RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["PLANLANAN"], Dorlevel.ReportingService.RCRDLFunctions.Sum));
         }
 
         /// <summary>
@@ -67,14 +66,14 @@ namespace Dorlevel.RCReporting.Core.Budget
         /// <param name="RFields"></param>
         protected override void DoFillRCFieldsList(RCReportingLib.RCReportFields RFields)
         {
-            NDSType fieldType = NDSType.FTNumeric10_2;
+            NDSType fieldType = NDSType.Amount;
             RFields.AddRCReportTextField("KOD", 0, 12, 503);
             ((RCReportingLib.RCReportField)RFields.AddRCReportTextField("HESISIM", 1, 12, 504)).ColumnWidth = 150;
             RFields.AddRCReportFloatPointField("GERCEKLESEN", 2, fieldType, 45, 560);
             RFields.AddRCReportFloatPointField("PLANLANAN", 3, fieldType, 45, 561);
             // SAPMA is not returned by the query. GetDataSet adds it as a computed column after
             // Fill, so its name must stay in step with that column.
-            RFields.AddRCReportFloatPointField("SAPMA", 4, NDSType.FTNumeric10_0, 45, 524);
+            RFields.AddRCReportFloatPointField("SAPMA", 4, NDSType.Amount, 45, 524);
         }
 
 

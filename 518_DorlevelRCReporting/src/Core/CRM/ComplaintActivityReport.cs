@@ -14,6 +14,7 @@ using Dorlevel.ReportingService;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.DAL;
+using Dorlevel.RCReporting.Common;
 
 namespace Dorlevel.RCReporting.Core.CRM
 {

@@ -5,10 +5,8 @@ using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Base;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.DBUtility;
 using Dorlevel.Forerunner;
 using RCFRBridge;
 using Dorlevel.Core;
@@ -103,7 +101,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             // header already displays.
             RFields.AddRCReportTextField("SIKAYETGRUPACIKLAMA", index++, !fID.PrintComplGroupDetails, 42, 203);
             RFields.AddRCReportTextField("ILGILENENMUSTERITEMSILCISI", index++, true, 42, 951);
-            RFields.AddRCReportTextField("ILGILENENMUSTEMISIM", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.RepresenterCode), 42, 951);
+            RFields.AddRCReportTextField("ILGILENENMUSTEMISIM", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustRepresenter), 42, 951);
             RFields.AddRCReportTextField("MUSTERI_KODU", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustomerCode), 42, 973);
             ((RCReportField)RFields.AddRCReportTextField("MUSTERI_ISMI", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustomerCode), 42, 974)).ColumnWidth = 180;
             ((RCReportField)RFields.AddRCReportTextField("SIKAYETKONUSU", index++, 1384)).ColumnWidth = 180;
@@ -115,7 +113,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             RFields.AddRCReportDateField("KAPGEREKENTARIH", index++, 42, 1024);
             // The flag is true when only open complaints are listed.
             RFields.AddRCReportDateField("KAPANISTARIHI", index++, (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open), 42, 266);
-            ((RCReportField)RFields.AddRCReportTextField("OVERDUEWARNING", index++, (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.InProgress), 42, 987)).ColumnWidth = 60;
+            ((RCReportField)RFields.AddRCReportTextField("OVERDUEWARNING", index++, (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open), 42, 987)).ColumnWidth = 60;
 
             if (fID.PrintProjectCodeDetails)
             {
@@ -142,7 +140,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             {
                 reportDescription.SetReportDescription(LangResFactory.New(42, 928), " : ", LangResFactory.New(42, 184));
             }
-            else if (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.InProgress)
+            else if (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open)
             {
                 reportDescription.SetReportDescription(LangResFactory.New(42, 928), " : ", LangResFactory.New(42, 185));
             }
@@ -434,7 +432,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                         });
                     }
                 }
-                else if (fd.StatusLowerBound == ComplaintStatus.InProgress)
+                else if (fd.StatusLowerBound == ComplaintStatus.Open)
                 {
                     // This branch and the Closed branch reuse the CLOSINGDATE parameter names.
                     // Only one branch runs, so no name is added twice.
@@ -460,7 +458,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     }
                     // Unlike the Closed branch, closing-date bounds here apply without an
                     // exception, and only in-progress rows are kept.
-                    SQLQuery = createWhereSQL(SQLQuery, "CRMSKYSABITOTR.SIKAYETDURUMU = '" + new DBComplaintStatus(ComplaintStatus.InProgress).ObjectValue + "'");
+                    SQLQuery = createWhereSQL(SQLQuery, "CRMSKYSABITOTR.SIKAYETDURUMU = '" + new DBComplaintStatus(ComplaintStatus.Open).ObjectValue + "'");
                 }
                 else
                 {
@@ -527,7 +525,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             RCTableGroup pGrp = GInfo.AddNewTableGroup(0, 1, 1);
             switch (fID.ComplaintListGroupBy)
             {
-                case ComplaintListGroupBy.GroupCode:
+                case ComplaintListGroupBy.ComplaintGroupCode:
                     pGrp.Grouping.GroupingFieldsList.Add(RCReportFieldList["SIKAYETGRUPKODU"]);
                     pGrp.GroupHeaderDataList = CreateCompGroupInfoHeader();
                     pGrp.GroupFooterDataList = FillOrCreateFooterFieldsData();
@@ -537,7 +535,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     pGrp.GroupHeaderDataList = CreateCustomerInfoHeader();
                     pGrp.GroupFooterDataList = FillOrCreateFooterFieldsData();
                     break;
-                case ComplaintListGroupBy.RepresenterCode:
+                case ComplaintListGroupBy.CustRepresenter:
                     pGrp.Grouping.GroupingFieldsList.Add(RCReportFieldList["ILGILENENMUSTERITEMSILCISI"]);
                     pGrp.GroupHeaderDataList = CreateCustRepresenterInfoHeader();
                     pGrp.GroupFooterDataList = FillOrCreateFooterFieldsData();

@@ -11,10 +11,8 @@ namespace Dorlevel.RCReporting.Core.CRM
     using Dorlevel.ReportingService;
     using Dorlevel.RCReporting.Common;
     using Dorlevel.Core;
-    using Dorlevel.Core.RCSLLLib;
     using Dorlevel.Data;
     using Dorlevel.Database.RCCommand;
-    using Dorlevel.Database.Parameter;
     using Dorlevel.DAL.Core.CRM;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database;

@@ -8,7 +8,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.RCReporting.Common;
 using Dorlevel.Reporting;
-using Dorlevel.Reporting.Binding;
 using Dorlevel.Reporting.Style;
 using Dorlevel.ReportingService;
 

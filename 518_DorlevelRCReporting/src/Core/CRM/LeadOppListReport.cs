@@ -8,7 +8,6 @@ using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DM.Core.CRM;
 using Dorlevel.RCReporting.Common;
-using Dorlevel.RCReporting.Common.BLL;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.ReportingService;
@@ -46,7 +45,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     langResRecord = new LanguageResource(42, 1833);
                     langResDesc = new LanguageResource(42, 287);
                     break;
-                case LeadOppRecordType.Opp:
+                case LeadOppRecordType.Opportunity:
                     langResRecord = new LanguageResource(42, 1832);
                     langResDesc = new LanguageResource(42, 285);
                     break;
@@ -65,8 +64,8 @@ namespace Dorlevel.RCReporting.Core.CRM
             fCarikod.ColumnWidth = 200;
             RFields.AddRCReportTextField("SATASAMAKOD", (ushort)3, true, 42, 173);
             RFields.AddRCReportTextField("CLC_SATASAMA_ISIM", (ushort)4, 42, 173);
-            RFields.AddRCReportFloatPointField("SATISDEGER", (ushort)5, NDSType.NUMBER2Decimal, 42, 263);
-            RFields.AddRCReportFloatPointField("OLASILIK", (ushort)6, NDSType.NUMBER6Decimal, 42, 175);
+            RFields.AddRCReportFloatPointField("SATISDEGER", (ushort)5, NDSType.Amount, 42, 263);
+            RFields.AddRCReportFloatPointField("OLASILIK", (ushort)6, NDSType.Amount, 42, 175);
 
             RFields.AddRCReportTextField("DURUM", (ushort)7, true, 42, 151);
             // This is a computed column added to the DataTable after the fill, not one read from
@@ -93,16 +92,16 @@ namespace Dorlevel.RCReporting.Core.CRM
             // step with the one in FillGroupHeaderDataList.
             switch (dataSource.GroupBy)
             {
-                case GroupBy.SalesPerson:
+                case GroupBy.gbUser:
                     groupingFields.Add(this.RCReportFieldList["CRMKULKOD"]);
                     break;
-                case GroupBy.MarketingActivity:
+                case GroupBy.gbMarketingAct:
                     groupingFields.Add(this.RCReportFieldList["PAZAKTKOD"]);
                     break;
-                case GroupBy.Status:
+                case GroupBy.gbStatus:
                     groupingFields.Add(this.RCReportFieldList["DURUM"]);
                     break;
-                case GroupBy.SalesLevel:
+                case GroupBy.gbSalesLevel:
                     groupingFields.Add(this.RCReportFieldList["SATASAMAKOD"]);
                     break;
             }
@@ -119,19 +118,19 @@ namespace Dorlevel.RCReporting.Core.CRM
             // name, such as CRMKULKOD grouped and CLC_KULLANICI_ISIM shown.
             switch (dataSource.GroupBy)
             {
-                case GroupBy.SalesPerson:
+                case GroupBy.gbUser:
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 1)));
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(this.RCReportFieldList["CLC_KULLANICI_ISIM"]), 2));
                     break;
-                case GroupBy.MarketingActivity:
+                case GroupBy.gbMarketingAct:
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 257)));
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(this.RCReportFieldList["CLC_PAZAKTISIM"]), 2));
                     break;
-                case GroupBy.Status:
+                case GroupBy.gbStatus:
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 151)));
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(this.RCReportFieldList["STATUSASSTRING"]), 2));
                     break;
-                case GroupBy.SalesLevel:
+                case GroupBy.gbSalesLevel:
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(42, 173)));
                     newobj.Add(FooterFieldDataFactory.CreateFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(this.RCReportFieldList["CLC_SATASAMA_ISIM"]), 2));
                     break;
@@ -170,7 +169,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                 case LeadOppRecordType.Lead:
                     current = LangResFactory.New(42, 1947);
                     break;
-                case LeadOppRecordType.Opp:
+                case LeadOppRecordType.Opportunity:
                     current = LangResFactory.New(42, 1948);
                     break;
                 default:
@@ -257,7 +256,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                 // the range open. The probability and date ranges below follow the same rule.
                 if (RCCoreLib.Assigned(id.CustomerCodeLB))
                 {
-                    filterGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.GreaterOrEqual, id.CustomerCodeLB));
+                    filterGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.GreatOrEqual, id.CustomerCodeLB));
                 }
                 if (RCCoreLib.Assigned(id.CustomerCodeUB))
                 {
@@ -276,9 +275,9 @@ namespace Dorlevel.RCReporting.Core.CRM
 
                 // All adds no status condition. Open keeps only rows whose DURUM is 'O'. Every
                 // other choice keeps all rows that are not 'O', whatever their code.
-                if (id.Status != RecordStatus.All)
+                if (id.Status != RecordStatus.rsAll)
                 {
-                    if (id.Status == RecordStatus.Open)
+                    if (id.Status == RecordStatus.rsOpen)
                     {
                         filterGroup.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equal, "O"));
                     }
@@ -305,7 +304,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
                 if (RCCoreLib.Assigned(id.ProbabilityLB))
                 {
-                    filterGroup.Filters.Add(new SQLCondition("OLASILIK", SQLOperator.GreaterOrEqual, id.ProbabilityLB));
+                    filterGroup.Filters.Add(new SQLCondition("OLASILIK", SQLOperator.GreatOrEqual, id.ProbabilityLB));
                 }
                 if (RCCoreLib.Assigned(id.ProbabilityUB))
                 {
@@ -314,7 +313,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
                 if (RCCoreLib.Assigned(id.EstimatedClosingDateLB))
                 {
-                    filterGroup.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.GreaterOrEqual, id.EstimatedClosingDateLB));
+                    filterGroup.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.GreatOrEqual, id.EstimatedClosingDateLB));
                 }
                 if (RCCoreLib.Assigned(id.EstimatedClosingDateUB))
                 {
@@ -323,7 +322,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
                 if (RCCoreLib.Assigned(id.InsertDateLB))
                 {
-                    filterGroup.Filters.Add(new SQLCondition("KAYITTARIHI", SQLOperator.GreaterOrEqual, id.InsertDateLB));
+                    filterGroup.Filters.Add(new SQLCondition("KAYITTARIHI", SQLOperator.GreatOrEqual, id.InsertDateLB));
                 }
                 if (RCCoreLib.Assigned(id.InsertDateUB))
                 {
@@ -346,7 +345,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                             uiCRMAdayDm.PrepareStringSQL((IDbCommand)comm, selectedColumns.ToArray(), "LEAD", (SQLFilter)filterGroup);
                         ((IDbCommand)comm).CommandText = ((IDbCommand)comm).CommandText.Replace("ADAYKOD", "ADAYKOD KOD");
                         break;
-                    case LeadOppRecordType.Opp:
+                    case LeadOppRecordType.Opportunity:
                         selectedColumns.Add("FIRSATKOD");
                         using (UICRMFirsatDM uiCrmFirsatDm = new UICRMFirsatDM())
                             uiCrmFirsatDm.PrepareStringSQL((IDbCommand)comm, selectedColumns.ToArray(), "OPP", (SQLFilter)filterGroup);

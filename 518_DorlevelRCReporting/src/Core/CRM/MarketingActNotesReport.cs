@@ -9,7 +9,6 @@ using System.Data;
 using Dorlevel.Data;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Module.Accounting;
 using Dorlevel.RCReporting.Common;
 using Dorlevel.ReportingService;
 

@@ -7,7 +7,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.ReportingService;
 using Dorlevel.ReportingService.DataItems;
-using RDLColors = Dorlevel.ReportingService.RDLColors;
 using Dorlevel.Core;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
@@ -41,8 +40,8 @@ namespace Dorlevel.RCReporting.Core.CRM
             // Expected budget takes its format from the ExpectedBudget entry of the activity POPS.
             // The other two budgets use a fixed currency format.
             RFields.AddRCReportFieldWithPop("BEKLENENBUTCE", 6, crmactivityPOPS["ExpectedBudget"]);
-            RFields.AddRCReportFloatPointField("PLANBUTCE", 7, NDSType.Currency, 42, 155);
-            RFields.AddRCReportFloatPointField("GERCEKBUTCE", 8, NDSType.Currency, 42, 156);
+            RFields.AddRCReportFloatPointField("PLANBUTCE", 7, NDSType.CurAmount, 42, 155);
+            RFields.AddRCReportFloatPointField("GERCEKBUTCE", 8, NDSType.CurAmount, 42, 156);
             // The same PrintFX flag gates the FX footer cells in both the page footer and the
             // group footer, so fields 9 to 12 and footer columns 9 to 11 appear or vanish
             // together.
@@ -78,7 +77,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
         protected override RCReportChart DoCreateRCReportChartInstance(RCReportChartFactory chartFactory)
         {
-            RCReportColumnChart rcReportColumnChart = chartFactory.CreateColumnChart();
+            RCReportColumnChart rcReportColumnChart = chartFactory.CreateColumnChart(StackableChartSubType.Plain);
 
             rcReportColumnChart.AddCategoryFieldItem(base.RCReportFieldList["ISIM"]);
 
@@ -86,21 +85,21 @@ namespace Dorlevel.RCReporting.Core.CRM
             // the sum, so each bar shows its own total.
             RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(
                 base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["BEKLENENBUTCE"],
-                RCRDLFunctions.SUM));
+                RCRDLFunctions.Sum));
             dataItem.DataPointLabel = dataItem.Value_Expr;
             dataItem.LegendSaticLabel = base.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(base.RCReportFieldList["BEKLENENBUTCE"]);
             rcReportColumnChart.AddDataFieldItem(dataItem);
 
             dataItem = RCReportChartDataItemFactory.CreateStdDataItem(
                 base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["PLANBUTCE"], 
-                RCRDLFunctions.SUM));
+                RCRDLFunctions.Sum));
             dataItem.DataPointLabel = dataItem.Value_Expr;
             dataItem.LegendSaticLabel = base.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(base.RCReportFieldList["PLANBUTCE"]);
             rcReportColumnChart.AddDataFieldItem(dataItem);
 
             dataItem = RCReportChartDataItemFactory.CreateStdDataItem(
                 base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["GERCEKBUTCE"], 
-                RCRDLFunctions.SUM));
+                RCRDLFunctions.Sum));
             dataItem.DataPointLabel = dataItem.Value_Expr;
             dataItem.LegendSaticLabel = base.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(base.RCReportFieldList["GERCEKBUTCE"]);
             rcReportColumnChart.AddDataFieldItem(dataItem);
@@ -115,15 +114,15 @@ namespace Dorlevel.RCReporting.Core.CRM
         {
             footerFields.AddFooterField(0, 0, base.RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134));
 
-            footerFields.AddFooterField(0, 5, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["BEKLENENBUTCE"], RCRDLFunctions.SUM));
-            footerFields.AddFooterField(0, 6, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["PLANBUTCE"], RCRDLFunctions.SUM));
-            footerFields.AddFooterField(0, 7, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["GERCEKBUTCE"], RCRDLFunctions.SUM));
+            footerFields.AddFooterField(0, 5, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["BEKLENENBUTCE"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 6, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["PLANBUTCE"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 7, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["GERCEKBUTCE"], RCRDLFunctions.Sum));
 
             if ((GetReportData.InputData as NECODAL_CRM::IFDOfCrmMarketingAct).PrintFX)
             {
-                footerFields.AddFooterField(0, 9, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVBEKLENENBUTCE"], RCRDLFunctions.SUM));
-                footerFields.AddFooterField(0, 10, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVPLANBUTCE"], RCRDLFunctions.SUM));
-                footerFields.AddFooterField(0, 11, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVGERCEKBUTCE"], RCRDLFunctions.SUM));
+                footerFields.AddFooterField(0, 9, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVBEKLENENBUTCE"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, 10, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVPLANBUTCE"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, 11, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVGERCEKBUTCE"], RCRDLFunctions.Sum));
             }
         }
 
@@ -145,15 +144,15 @@ namespace Dorlevel.RCReporting.Core.CRM
 
             footerFields.AddFooterField(0, 0, base.RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134));
 
-            footerFields.AddFooterField(0, 5, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["BEKLENENBUTCE"], RCRDLFunctions.SUM));
-            footerFields.AddFooterField(0, 6, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["PLANBUTCE"], RCRDLFunctions.SUM));
-            footerFields.AddFooterField(0, 7, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["GERCEKBUTCE"], RCRDLFunctions.SUM));
+            footerFields.AddFooterField(0, 5, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["BEKLENENBUTCE"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 6, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["PLANBUTCE"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 7, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["GERCEKBUTCE"], RCRDLFunctions.Sum));
 
             if ((GetReportData.InputData as NECODAL_CRM::IFDOfCrmMarketingAct).PrintFX)
             {
-                footerFields.AddFooterField(0, 9, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVBEKLENENBUTCE"], RCRDLFunctions.SUM));
-                footerFields.AddFooterField(0, 10, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVPLANBUTCE"], RCRDLFunctions.SUM));
-                footerFields.AddFooterField(0, 11, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVGERCEKBUTCE"], RCRDLFunctions.SUM));
+                footerFields.AddFooterField(0, 9, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVBEKLENENBUTCE"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, 10, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVPLANBUTCE"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, 11, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["DOVGERCEKBUTCE"], RCRDLFunctions.Sum));
             }
             return footerFields;
         }
@@ -182,19 +181,19 @@ namespace Dorlevel.RCReporting.Core.CRM
 
             switch (fdInputData.ActivityStatus)
             {
-                case NECODAL_CRM.ActivityStatusType.Opened:
+                case NECODAL_CRM.ActivityStatusType.Plan:
                     inputDataStatus = LangResFactory.New(42, 219);
                     break;
-                case NECODAL_CRM.ActivityStatusType.Suspended:
+                case NECODAL_CRM.ActivityStatusType.WithoutPlan:
                     inputDataStatus = LangResFactory.New(42, 220);
                     break;
-                case NECODAL_CRM.ActivityStatusType.Cancelled:
+                case NECODAL_CRM.ActivityStatusType.Canceled:
                     inputDataStatus = LangResFactory.New(42, 221);
                     break;
-                case NECODAL_CRM.ActivityStatusType.Forwarded:
+                case NECODAL_CRM.ActivityStatusType.Valid:
                     inputDataStatus = LangResFactory.New(42, 222);
                     break;
-                case NECODAL_CRM.ActivityStatusType.Completed:
+                case NECODAL_CRM.ActivityStatusType.OK:
                     inputDataStatus = LangResFactory.New(42, 223);
                     break;
                 default:

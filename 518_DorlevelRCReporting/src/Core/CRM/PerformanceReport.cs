@@ -125,11 +125,11 @@ namespace Dorlevel.RCReporting.Core.CRM
         /// </summary>
         private void AddRCFieldsHelper(int iYear, int imo)
         {
-            RCReportFieldList.AddRCReportFloatPointField(GenerateFieldName(imo, colType.Realized, iYear), colIndex++, NDSType.Double
+            RCReportFieldList.AddRCReportFloatPointField(GenerateFieldName(imo, colType.Realized, iYear), colIndex++, NDSType.Amount
                 , GenerateFieldCaption(imo, colType.Realized, iYear));
-            RCReportFieldList.AddRCReportFloatPointField(GenerateFieldName(imo, colType.Target, iYear), colIndex++, NDSType.Double
+            RCReportFieldList.AddRCReportFloatPointField(GenerateFieldName(imo, colType.Target, iYear), colIndex++, NDSType.Amount
                 , GenerateFieldCaption(imo, colType.Target, iYear));
-            RCReportFieldList.AddRCReportFloatPointField(GenerateFieldName(imo, colType.Success, iYear), colIndex++, NDSType.Long
+            RCReportFieldList.AddRCReportFloatPointField(GenerateFieldName(imo, colType.Success, iYear), colIndex++, NDSType.None
                 , GenerateFieldCaption(imo, colType.Success, iYear));
         }
 
@@ -267,12 +267,12 @@ namespace Dorlevel.RCReporting.Core.CRM
             #region Constructor
             public CRMPerformanceDM(RCBaseReport parent)
             {
-                htCultures.Add(DorlevelCultureType.Turkish, new System.Globalization.CultureInfo("tr-TR"));
+                htCultures.Add(DorlevelCultureType.nctTurkey, new System.Globalization.CultureInfo("tr-TR"));
                 htCultures.Add(DorlevelCultureType.English, new System.Globalization.CultureInfo("en-US"));
                 htCultures.Add(DorlevelCultureType.Farsi, new System.Globalization.CultureInfo("fa-IR"));
                 htCultures.Add(DorlevelCultureType.Russian, new System.Globalization.CultureInfo("ru-RU"));
                 htCultures.Add(DorlevelCultureType.Azerbaijan, new System.Globalization.CultureInfo("az-Latn-AZ"));
-                htCultures.Add(DorlevelCultureType.Ukrainian, new System.Globalization.CultureInfo("uk-UA"));
+                htCultures.Add(DorlevelCultureType.Ukraine, new System.Globalization.CultureInfo("uk-UA"));
                 this.parent = parent;
             }
             #endregion Constructor

@@ -336,10 +336,10 @@ namespace Dorlevel.RCReporting.Core.CRM
             // footer count are still registered.
             switch (id.ActivityGroupBy)
             {
-                case ActivityGroupByType.GroupByActivityType:
+                case ActivityGroupByType.ActivityType:
                     tg.Grouping.GroupingFieldsList.Add(RCReportFieldList["SATAKTTIPKOD"]);
                     break;
-                case ActivityGroupByType.GroupByUser:
+                case ActivityGroupByType.User:
                     tg.Grouping.GroupingFieldsList.Add(RCReportFieldList["CRMKULKOD"]);
                     break;
                 default:
@@ -362,13 +362,13 @@ namespace Dorlevel.RCReporting.Core.CRM
 
             switch (id.ActivityGroupBy)
             {
-                case ActivityGroupByType.GroupByActivityType:
-                    geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["TIPACIKLAMA"]), GroupWithType.Key));
+                case ActivityGroupByType.ActivityType:
+                    geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["TIPACIKLAMA"])));
                     geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["SATAKTTIPKOD"])));
                     geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 2, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["TIPACIKLAMA"])));
                     break;
-                case ActivityGroupByType.GroupByUser:
-                    geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["KULLANICI_ISIM"]), GroupWithType.Key));
+                case ActivityGroupByType.User:
+                    geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["KULLANICI_ISIM"])));
                     geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["CRMKULKOD"])));
                     geaderFields.Add(FooterFieldDataFactory.CreateFooterField(0, 2, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["KULLANICI_ISIM"])));
                     break;
@@ -411,7 +411,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
         protected override RCReportChart DoCreateRCReportChartInstance(RCReportChartFactory chartFactory)
         {
-            RCReportColumnChart stdReportChart = chartFactory.CreateColumnChart(StackableChartSubType.Normal);
+            RCReportColumnChart stdReportChart = chartFactory.CreateColumnChart(StackableChartSubType.Plain);
 
             // Categories are user names, so each user gets one group of columns.
             stdReportChart.AddCategoryFieldItem(this.RCReportFieldList["KULLANICI_ISIM"],
@@ -857,7 +857,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     {
                         Name = "STATUS",
                         NativeType = typeof(char),
-                        Value = (new DBStatus((Status)idCrmSalesActivity.Status)).ObjectValue
+                        Value = (new Dorlevel.DAL.Core.CRM.DBStatus((Dorlevel.DAL.Core.CRM.Status)idCrmSalesActivity.Status)).ObjectValue
                     });
                 }
                 //-------------------------------------------

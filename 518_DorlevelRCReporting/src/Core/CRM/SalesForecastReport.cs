@@ -8,7 +8,7 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Catalog;
 using System.Data;
 using Dorlevel.Database.DAL;
@@ -35,18 +35,18 @@ namespace Dorlevel.RCReporting.Core.CRM
             // contiguous.
             RFields.AddRCReportDateField("TEKLIFTARIHI", 0, 42, 402);
             RFields.AddRCReportTextField("DONEMTIP", 1, true, 42, 200);
-            RFields.AddRCReportFloatPointField("ENIYI", 2, NDSType.Double, 42, 404);
-            RFields.AddRCReportFloatPointField("TAHMIN", 3, NDSType.Double, 42, 405);
-            RFields.AddRCReportFloatPointField("ENKOTU", 4, NDSType.Double, 42, 406);
-            RFields.AddRCReportFloatPointField("TOPLAM", 5, NDSType.Double, 42, 407);
-            RFields.AddRCReportFloatPointField("AGIRTOPLAM", 6, NDSType.Double, 42, 408);
-            RFields.AddRCReportFloatPointField("GERCEKLESEN", 7, NDSType.Double, 42, 409);
-            RFields.AddRCReportFloatPointField("SATILAN", 8, NDSType.Double, 42, 410);
+            RFields.AddRCReportFloatPointField("ENIYI", 2, NDSType.Amount, 42, 404);
+            RFields.AddRCReportFloatPointField("TAHMIN", 3, NDSType.Amount, 42, 405);
+            RFields.AddRCReportFloatPointField("ENKOTU", 4, NDSType.Amount, 42, 406);
+            RFields.AddRCReportFloatPointField("TOPLAM", 5, NDSType.Amount, 42, 407);
+            RFields.AddRCReportFloatPointField("AGIRTOPLAM", 6, NDSType.Amount, 42, 408);
+            RFields.AddRCReportFloatPointField("GERCEKLESEN", 7, NDSType.Amount, 42, 409);
+            RFields.AddRCReportFloatPointField("SATILAN", 8, NDSType.Amount, 42, 410);
             if (NECOReportDM.isItemBased())
             {
                 RFields.AddRCReportTextField("URUNGRUP", 9, 42, 1324);
             }
-            RFields.AddRCReportFloatPointField("PERFORMANS", 10, NDSType.Double, 42, 411);
+            RFields.AddRCReportFloatPointField("PERFORMANS", 10, NDSType.Amount, 42, 411);
         }
 
         protected override void DoFillGroupingInformation(RCReportGroupingInformation GInfo)
@@ -420,7 +420,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                 string selectUrunBaz = "SELECT URUNBAZHEDEFTIP FROM TBLCRMPARAM CRMPARAM";
                 using (System.Data.IDbCommand cmd = this.DBConnection.CreateCommand())
                 {
-                    RCCommand.IRCDBCommand cmd2 = cmd as RCCommand.IRCDBCommand;
+                    Dorlevel.Database.RCCommand.IRCDBCommand cmd2 = cmd as Dorlevel.Database.RCCommand.IRCDBCommand;
                     cmd2.CommandText = selectUrunBaz;
                     dtUrunBaz = this.Fill(cmd2);
                     return code[Convert.ToByte(dtUrunBaz.Rows[1].ItemArray[0])];
@@ -436,7 +436,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                                        "WHERE CRMKULKOD=" + RCDBCoreLib.GetParam("USERCODE");
                 using (System.Data.IDbCommand cmd = this.DBConnection.CreateCommand())
                 {
-                    RCCommand.IRCDBCommand cmd2 = cmd as RCCommand.IRCDBCommand;
+                    Dorlevel.Database.RCCommand.IRCDBCommand cmd2 = cmd as Dorlevel.Database.RCCommand.IRCDBCommand;
                     cmd2.CommandText = selectSlsmnCod;
                     cmd2.AddParameter("USERCODE", System.Data.DbType.AnsiString, usercode);
                     DataTable dts = this.Fill(cmd2);

@@ -178,18 +178,18 @@ namespace Dorlevel.RCReporting.Core.CRM
       rF_CUSTOMER_NAME.ColumnWidth = 250;
       RCReportTextField rF_NOTES = RFields.AddRCReportTextField("ACIKLAMA", 4, 42, 44);
       rF_NOTES.ColumnWidth = 400;
-      RFields.AddRCReportFloatPointField("NETTUTAR", 5, NDSType.ftNDSMf, 42, 399);
+      RFields.AddRCReportFloatPointField("NETTUTAR", 5, NDSType.Quantity, 42, 399);
 
       // GetDataSet adds the currency and quantity SQL only when these fields exist. These two
       // settings therefore decide both the columns and the query.
       if (NECOReportDM.isFXFollowup())
       {
         RFields.AddRCReportTextField("DOVIZISIM", 6, 42, 187);
-        RFields.AddRCReportFloatPointField("DOVIZTUT", 7, NDSType.ftNDSMfc, 42, 381);
+        RFields.AddRCReportFloatPointField("DOVIZTUT", 7, NDSType.Quantity, 42, 381);
       }
       if (NECOReportDM.isAmountBaseTarget())
       {
-        RFields.AddRCReportFloatPointField("MIKTAR", 8, NDSType.ftNDSMiktar, 42, 227);
+        RFields.AddRCReportFloatPointField("MIKTAR", 8, NDSType.Quantity, 42, 227);
       }
     }
     protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -225,7 +225,7 @@ namespace Dorlevel.RCReporting.Core.CRM
       FooterFieldDatas footerFields = new FooterFieldDatas();
       footerFields.Add(FooterFieldDataFactory.CreateFooterField(0, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["NETTUTAR"],
-        RCRDLFunctions.rfSum)));
+        RCRDLFunctions.Sum)));
       return footerFields;
     }
     private FooterFieldDatas CreateHeader1DataList()
@@ -245,13 +245,13 @@ namespace Dorlevel.RCReporting.Core.CRM
         RCRDLExpressionFactory.CreateCustomRDLExpression(42, 134)));
       footerFields.Add(FooterFieldDataFactory.CreateFooterField(0, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["NETTUTAR"],
-        RCRDLFunctions.rfSum)));
+        RCRDLFunctions.Sum)));
     }
     protected override RCReportChart DoCreateRCReportChartInstance(RCReportChartFactory chartFactory)
     {
-      RCReportPieChart chart = chartFactory.CreatePieChart(ExplodableChartSubType.Pie);
+      RCReportPieChart chart = chartFactory.CreatePieChart(ExplodableChartSubType.Plain);
       chart.AddCategoryFieldItem(RCReportFieldList["SATIS_ELEMANI"], RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["SATIS_ELEMANI"]));
-      RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["NETTUTAR"], RCRDLFunctions.rfSum));
+      RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["NETTUTAR"], RCRDLFunctions.Sum));
       dataItem.LegendSaticLabel = RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["SATIS_ELEMANI"]);
       // Reusing the value expression labels each slice with its salesperson's NETTUTAR sum.
       dataItem.DataPointLabel = dataItem.Value_Expr;

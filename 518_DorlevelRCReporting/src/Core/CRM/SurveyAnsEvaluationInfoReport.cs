@@ -31,8 +31,8 @@ namespace Dorlevel.RCReporting.Core.CRM
         protected override void DoFillRCFieldsList(RCReportFields RFields)
         {
             RFields.AddRCReportTextField("SECENEKKODU", 0, 42, 1142);
-            RFields.AddRCReportFloatPointField("SAYISI", 1, Data.NDSType.ND_1, 42, 58);
-            RFields.AddRCReportFloatPointField("YUZDE", 2, Data.NDSType.ND_2, 42, 1337);
+            RFields.AddRCReportFloatPointField("SAYISI", 1, Data.NDSType.Amount, 42, 58);
+            RFields.AddRCReportFloatPointField("YUZDE", 2, Data.NDSType.Amount, 42, 1337);
         }
 
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -48,23 +48,23 @@ namespace Dorlevel.RCReporting.Core.CRM
 
         protected override RCReportChart DoCreateRCReportChartInstance(RCReportChartFactory chartFactory)
         {
-            RCReportColumnChart reportChart = chartFactory.CreateColumnChart(StackableChartSubType.SideBySide, 42, 349);
+            RCReportColumnChart reportChart = chartFactory.CreateColumnChart(StackableChartSubType.Plain, 42, 349);
 
             reportChart.AddCategoryFieldItem(RCReportFieldList["SECENEKKODU"], RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["SECENEKKODU"]));
 
             RCReportChartStdDataItem dataItem;
-            dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["YUZDE"], RCRDLFunctions.None));
+            dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["YUZDE"], RCRDLFunctions.First));
             dataItem.LegendSaticLabel = RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["YUZDE"]); ;
             dataItem.DataPointLabel = RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["YUZDE"]);
             reportChart.AddDataFieldItem(dataItem);
 
-            dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["SAYISI"], RCRDLFunctions.None));
+            dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["SAYISI"], RCRDLFunctions.First));
             dataItem.LegendSaticLabel = RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["SAYISI"]);
             dataItem.DataPointLabel = RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["SAYISI"]);
             reportChart.AddDataFieldItem(dataItem);
 
-            reportChart.XAxisTitle = Resources.LangResFactory.New(42, 1142);
-            reportChart.YAxisTitle = Resources.LangResFactory.New(42, 1337);
+            reportChart.XAxisTitle = LangResFactory.New(42, 1142);
+            reportChart.YAxisTitle = LangResFactory.New(42, 1337);
 
             return reportChart;
         }

@@ -18,7 +18,7 @@ namespace Dorlevel.RCReporting.Core.CRM
         {
             // This name must match the key read in GetDataSet, or the survey-code filter is never
             // applied.
-            RCReportParameterDef prmSurveyCode = new RCReportParameterDef("ANKET_KODU", RCReportParameters.DataType.dtString, true);
+            RCReportParameterDef prmSurveyCode = new RCReportParameterDef("ANKET_KODU", RCReportParameters.DataType.String, true);
             reportParamterList.Add(prmSurveyCode);
         }
 
@@ -39,9 +39,9 @@ namespace Dorlevel.RCReporting.Core.CRM
             RFields.AddRCReportTextField("CARI_IL", 10, 42, 609);
             RFields.AddRCReportTextField("CARI_ILCE", 11, 42, 457);
             RFields.AddRCReportTextField("KULGRUP_ISIM", 12, 42, 1215);
-            RFields.AddRCReportFloatPointField("ANKETAGIRLIK", 13, NDSType.Rate, 42, 1199);
-            RFields.AddRCReportFloatPointField("KATILIMCIAGIRLIK", 14, NDSType.Rate, 42, 1209);
-            RFields.AddRCReportFloatPointField("KATILIMCIYUZDEAGIRLIK", 15, NDSType.Rate, 42, 1200);
+            RFields.AddRCReportFloatPointField("ANKETAGIRLIK", 13, NDSType.Ratio, 42, 1199);
+            RFields.AddRCReportFloatPointField("KATILIMCIAGIRLIK", 14, NDSType.Ratio, 42, 1209);
+            RFields.AddRCReportFloatPointField("KATILIMCIYUZDEAGIRLIK", 15, NDSType.Ratio, 42, 1200);
             // GOSTERIMSIRASI is the alias the query gives to ICERIKSIRA.
             RFields.AddRCReportTextField("GOSTERIMSIRASI", 16, 42, 27);
             RFields.AddRCReportTextField("ICERIK", 17, 42, 1206);

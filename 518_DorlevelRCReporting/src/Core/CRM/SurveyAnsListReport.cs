@@ -9,20 +9,13 @@ using System.Data.SqlClient;
 
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.WCF.Customer;
 using Dorlevel.RCReporting.Common;
 using Dorlevel.Core;
-using Dorlevel.WCF.RCReporting;
-using Dorlevel.DAL.Core.Master;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Utility.Printing;
 using Dorlevel.Reporting.Style;
-using Dorlevel.ReportingService.Subreport;
-using Dorlevel.SCWS;
 using RCFRBridge;
-using Dorlevel.Core.Mapping;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.WCF;
@@ -99,7 +92,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             CaptionResource PartType;
 
             // Trm_Musteri shows the 1251 caption; every other participation type shows 1176.
-            if (fID.ParticipationType == ParticipationType.Trm_Musteri)
+            if (fID.ParticipationType == ParticipationType.Account)
             {
                 PartType = LangResFactory.New(42, 1251);
             }
@@ -284,7 +277,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                 string sb = string.Empty;
                 // SQL Server takes TOP 1 and Oracle takes ROWNUM < 2. Both return at most one row
                 // for the header.
-                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.SQL)
+                if (RCGlobals.Current.CurrentDB.DType == DataBaseType.MSSQL)
                 {
                     sb = "SELECT TOP 1 ANKETKODU,ANKETKONU,ANKETACIKLAMA FROM "
                 + RCDBCoreLib.GetDBFromTable("CRMANKCEVAPRAPOR")

@@ -32,9 +32,9 @@ namespace Dorlevel.RCReporting.Core.CRM
             RFields.AddRCReportTextField("KATEGORITIPI", 5, 42, 1155);
             RFields.AddRCReportTextField("CEVAPTIPI", 6, 42, 1156);
             RFields.AddRCReportTextField("ICERIK", 7, 42, 1206);
-            RFields.AddRCReportFloatPointField("ICERIKAGIRLIK", 8, NDSType.Percent, 42, 1153);
+            RFields.AddRCReportFloatPointField("ICERIKAGIRLIK", 8, NDSType.Ratio, 42, 1153);
             RFields.AddRCReportTextField("SECENEK", 9, 42, 1158);
-            RFields.AddRCReportFloatPointField("SECENEKYUZDEAGIRLIK", 10, NDSType.Percent, 42, 1157);
+            RFields.AddRCReportFloatPointField("SECENEKYUZDEAGIRLIK", 10, NDSType.Ratio, 42, 1157);
             RFields.AddRCReportIntegerField("ISLETME_KODU", 11, 42, 455);
             RFields.AddRCReportIntegerField("SUBE_KODU", 12, 42, 454);
         }

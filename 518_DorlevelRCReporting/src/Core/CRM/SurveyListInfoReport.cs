@@ -4,7 +4,6 @@ using System.Data;
 
 using Dorlevel.ReportingService;
 using Dorlevel.DM.Core.CRM;
-using Dorlevel.Database.LibraryBridge;
 using Dorlevel.RCReporting.Common;
 using Dorlevel.Core;
 using Dorlevel.Database;
@@ -27,7 +26,7 @@ namespace Dorlevel.RCReporting.Core.CRM
       {
          // This is the report's only parameter, and its name is the key GetDataSet reads from the
          // data parameters.
-         RCReportParameterDef itemResult = new RCReportParameterDef("ANKET_KODU", RCReportParameters.DataType._string, true);
+         RCReportParameterDef itemResult = new RCReportParameterDef("ANKET_KODU", RCReportParameters.DataType.String, true);
 
          reportParamterList.Add(itemResult);
       }

@@ -21,7 +21,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
         protected override void DoFillReportParameterList(RCReportParameters reportParamterList)
         {
-            RCReportParameterDef rpINCKEYNO = new RCReportParameterDef("INCKEYNO", RCReportParameters.DataType.INTEGER, true);
+            RCReportParameterDef rpINCKEYNO = new RCReportParameterDef("INCKEYNO", RCReportParameters.DataType.Integer, true);
             reportParamterList.Add(rpINCKEYNO);
         }
 
@@ -37,9 +37,9 @@ namespace Dorlevel.RCReporting.Core.CRM
             RFields.AddRCReportTextField("SECENEKKODU", 5, false, 42, 1142);
             RFields.AddRCReportTextField("SECENEK", 6, false, 42, 1158);
             RFields.AddRCReportTextField("SERBESTCEVAP", 7, false, 42, 1207);
-            RFields.AddRCReportFloatPointField("ICERIKAGIRLIK", 8, false, NDSType.MONEY, 42, 1153);
-            RFields.AddRCReportFloatPointField("SECENEKYUZDEAGIRLIK", 9, false, NDSType.MONEY, 42, 1157);
-            RFields.AddRCReportFloatPointField("CEVAPAGIRLIK", 10, false, NDSType.MONEY, 42, 340);
+            RFields.AddRCReportFloatPointField("ICERIKAGIRLIK", 8, false, NDSType.Amount, 42, 1153);
+            RFields.AddRCReportFloatPointField("SECENEKYUZDEAGIRLIK", 9, false, NDSType.Amount, 42, 1157);
+            RFields.AddRCReportFloatPointField("CEVAPAGIRLIK", 10, false, NDSType.Amount, 42, 340);
 
         }
 
@@ -61,7 +61,7 @@ namespace Dorlevel.RCReporting.Core.CRM
         /// </summary>
         protected override RCReportChart DoCreateRCReportChartInstance(RCReportChartFactory chartFactory)
         {
-            var pieChart = chartFactory.CreatePieChart(ExplodableChartSubType.NONE, 42, 349);
+            var pieChart = chartFactory.CreatePieChart(ExplodableChartSubType.Plain, 42, 349);
 
             // A missing option code is shown as a single space, so those rows share one blank
             // category instead of a null label.
@@ -70,7 +70,7 @@ namespace Dorlevel.RCReporting.Core.CRM
 
             // The slice value is the sum of ICERIKSIRA per option code. With sums 3 and 1, the
             // slices take 75% and 25%. The data point label shows that same sum.
-            RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["ICERIKSIRA"], RCRDLFunctions.SUM));
+            RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["ICERIKSIRA"], RCRDLFunctions.Sum));
             dataItem.LegendSaticLabel = RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["SECENEKKODU"]);
             dataItem.DataPointLabel = dataItem.Value_Expr;
 

@@ -13,7 +13,6 @@ using Dorlevel.DM.Core.CRM;
 
 using Dorlevel.Database.SQLQuery;
 
-using Dorlevel.Database.ClientDB;
 
 using Dorlevel.ReportingService;
 
@@ -21,9 +20,6 @@ using Dorlevel.Reporting;
 
 using Dorlevel.Core;
 
-using R = Dorlevel.Catalog.Catalogs.Reports;
-using FI = Dorlevel.Catalog.Catalogs.Reports.CRM.UserBasedSurveyAnsListReportIndex;
-using I = Dorlevel.Catalog.Catalogs.Reports.CRM.UserBasedSurveyInfoReportIndex;
 
 namespace Dorlevel.RCReporting.Core.CRM
 {

@@ -223,7 +223,7 @@ namespace Dorlevel.RCReporting.Core.Cash
 					// the header shows a date.
 					drMain["TARIH"] = Database.DALUtils.IsNull(drDB["TARIH"]) ? fReportData.CashDate.Date : drDB["TARIH"];
 					drMain["TIP"] = drDB["TIP"];
-					drMain["IO"] = Database.DALUtils.IsNull(drDB["IO"]) ? new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tahsilat).ObjectValue.ToString() : drDB["IO"];
+					drMain["IO"] = Database.DALUtils.IsNull(drDB["IO"]) ? new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Input).ObjectValue.ToString() : drDB["IO"];
 					drMain["FISNO"] = drDB["FISNO"];
 					drMain["KOD"] = drDB["KOD"];
 					drMain["KOD_ISIM"] = drDB["KOD_ISIM"];
@@ -233,7 +233,7 @@ namespace Dorlevel.RCReporting.Core.Cash
 					drMain["TUTAR"] = drDB["TUTAR"];
 					// Rows whose IO equals the Tahsilat value add to TOPLAMGIDER; every other row
 					// adds to TOPLAMGELIR.
-					if (new FRDataRow(drDB).FieldByName("IO").AsChar == new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tahsilat).ObjectValue) TOPLAMGIDER += new FRDataRow(drDB).FieldByName("TUTAR").AsDouble;
+					if (new FRDataRow(drDB).FieldByName("IO").AsChar == new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Input).ObjectValue) TOPLAMGIDER += new FRDataRow(drDB).FieldByName("TUTAR").AsDouble;
 					else TOPLAMGELIR += new FRDataRow(drDB).FieldByName("TUTAR").AsDouble;
 					SONDEVIR = new FRDataRow(drDB).FieldByName("KSSONDEV_T").AsDouble;
 					// The WHERE pins every row to the KASAKODU cash master, so SONDEVIR and both
@@ -269,7 +269,7 @@ namespace Dorlevel.RCReporting.Core.Cash
 				// row carrying the Tediye value when no row has IO 'C', so the payment group still
 				// exists and its footer totals can print. It copies the cash code and name from
 				// row 0, hence the Count > 0 guard.
-				if (PrintType == DAL.Core.Cash.Print.EnFazlaAyniAnda
+				if (PrintType == DAL.Core.Cash.Print.DoublePage
 					&& MainTable.Rows.Count > 0
 					&& MainTable.Select("IO='C'").Length == 0)
 				{
@@ -277,7 +277,7 @@ namespace Dorlevel.RCReporting.Core.Cash
 					drMain["KSMAS_KOD"] = MainTable.Rows[0]["KSMAS_KOD"];
 					drMain["KSMAS_NAME"] = MainTable.Rows[0]["KSMAS_NAME"];
 					drMain["TARIH"] = fReportData.CashDate.Date;
-					drMain["IO"] = new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tediye).ObjectValue.ToString();
+					drMain["IO"] = new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Output).ObjectValue.ToString();
 					// The filler row repeats the same totals as the other rows so its group footer
 					// shows the same figures; its TAHSIL, TEDIYE and TUTAR fall back to the column
 					// default of 0.
@@ -334,26 +334,26 @@ namespace Dorlevel.RCReporting.Core.Cash
 			// captions there and values at 5 and 6.
 			fFooterGroupingStartIndex = iCounter;
 			RFields.AddRCReportTextField("ACIKLAMA", iCounter++, 6, 420);
-			if (new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.EnFazlaAyniAnda)
+			if (new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.DoublePage)
 			{
 				// In this layout TUTAR comes before TAHSIL and TEDIYE, so index 5 holds TUTAR. The
 				// double-page header puts its IO-dependent caption over that column. In the other
 				// branch, 5 and 6 hold TAHSIL and TEDIYE, matching the single-page header.
-				RFields.AddRCReportFloatPointField("TUTAR", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.TekliAyri, NDSType.AmountMoney, 6, 335);
-				RFields.AddRCReportFloatPointField("TAHSIL", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.EnFazlaAyniAnda, NDSType.AmountMoney, 6, 421);
-				RFields.AddRCReportFloatPointField("TEDIYE", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.EnFazlaAyniAnda, NDSType.AmountMoney, 6, 422);
+				RFields.AddRCReportFloatPointField("TUTAR", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.SinglePage, NDSType.Amount, 6, 335);
+				RFields.AddRCReportFloatPointField("TAHSIL", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.DoublePage, NDSType.Amount, 6, 421);
+				RFields.AddRCReportFloatPointField("TEDIYE", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.DoublePage, NDSType.Amount, 6, 422);
 			}
 			else
 			{
-				RFields.AddRCReportFloatPointField("TAHSIL", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.EnFazlaAyniAnda, NDSType.AmountMoney, 6, 421);
-				RFields.AddRCReportFloatPointField("TEDIYE", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.EnFazlaAyniAnda, NDSType.AmountMoney, 6, 422);
-				RFields.AddRCReportFloatPointField("TUTAR", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.TekliAyri, NDSType.AmountMoney, 6, 335);
+				RFields.AddRCReportFloatPointField("TAHSIL", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.DoublePage, NDSType.Amount, 6, 421);
+				RFields.AddRCReportFloatPointField("TEDIYE", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.DoublePage, NDSType.Amount, 6, 422);
+				RFields.AddRCReportFloatPointField("TUTAR", iCounter++, new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.SinglePage, NDSType.Amount, 6, 335);
 			}
-            RFields.AddRCReportFloatPointField("KASATOPLAMHESAP", iCounter++, true, NDSType.AmountMoney, 6, 424);
-            RFields.AddRCReportFloatPointField("ONCEKIHAREKETLER", iCounter++, true, NDSType.AmountMoney, 6, 429);
-            RFields.AddRCReportFloatPointField("TOPLAMGELIR", iCounter++, true, NDSType.AmountMoney, 6, 430);
-            RFields.AddRCReportFloatPointField("TOPLAMGIDER", iCounter++, true, NDSType.AmountMoney, 6, 470);
-            RFields.AddRCReportFloatPointField("DEVREDEN", iCounter++, true, NDSType.AmountMoney, 6, 425);
+            RFields.AddRCReportFloatPointField("KASATOPLAMHESAP", iCounter++, true, NDSType.Amount, 6, 424);
+            RFields.AddRCReportFloatPointField("ONCEKIHAREKETLER", iCounter++, true, NDSType.Amount, 6, 429);
+            RFields.AddRCReportFloatPointField("TOPLAMGELIR", iCounter++, true, NDSType.Amount, 6, 430);
+            RFields.AddRCReportFloatPointField("TOPLAMGIDER", iCounter++, true, NDSType.Amount, 6, 470);
+            RFields.AddRCReportFloatPointField("DEVREDEN", iCounter++, true, NDSType.Amount, 6, 425);
 			RFields.AddRCReportTextField("KSMAS_KOD", iCounter++, true, 0, 0);
 			RFields.AddRCReportTextField("KSMAS_NAME", iCounter++, true, 6, 319);
 			RFields.AddRCReportDateField("TARIH", iCounter++, true, 6, 415);
@@ -563,7 +563,7 @@ namespace Dorlevel.RCReporting.Core.Cash
 		{
 			base.DoFillGroupingInformation(GInfo);
 
-			if (new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.TekliAyri)
+			if (new DAL.Core.Cash.DBPrint(fCashInfo.CashBookPrintType).EnumValue == DAL.Core.Cash.Print.SinglePage)
 			{
 				// 3 and 4 agree with the header rows 0 to 2 and footer rows 0 to 3 built by the
 				// single-page methods; keep them in step when rows are added.
@@ -586,11 +586,11 @@ namespace Dorlevel.RCReporting.Core.Cash
 				// Footer rows 0 to 2 have their visibility tied to IO being the Tediye value and
 				// rows 3 and 4 to the Tahsilat value, so each page carries its own part of the
 				// totals.
-				TableGroup.SetGroupFooterRowVisibility(0, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tediye).ObjectValue.ToString()));
-				TableGroup.SetGroupFooterRowVisibility(1, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tediye).ObjectValue.ToString()));
-				TableGroup.SetGroupFooterRowVisibility(2, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tediye).ObjectValue.ToString()));
-				TableGroup.SetGroupFooterRowVisibility(3, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tahsilat).ObjectValue.ToString()));
-				TableGroup.SetGroupFooterRowVisibility(4, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Tahsilat).ObjectValue.ToString()));
+				TableGroup.SetGroupFooterRowVisibility(0, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Output).ObjectValue.ToString()));
+				TableGroup.SetGroupFooterRowVisibility(1, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Output).ObjectValue.ToString()));
+				TableGroup.SetGroupFooterRowVisibility(2, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Output).ObjectValue.ToString()));
+				TableGroup.SetGroupFooterRowVisibility(3, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Input).ObjectValue.ToString()));
+				TableGroup.SetGroupFooterRowVisibility(4, string.Format("=Fields!IO.Value=\"{0}\"", new DAL.Core.Cash.DBIO(DAL.Core.Cash.IO.Input).ObjectValue.ToString()));
 				TableGroup.Grouping.PageBreakAtEnd = true;
 
 			}

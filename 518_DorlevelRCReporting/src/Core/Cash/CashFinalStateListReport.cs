@@ -284,17 +284,17 @@ namespace Dorlevel.RCReporting.Core.Cash
             RFields.AddRCReportTextField("CASH_CODE", i++, 6, 318);
             RFields.AddRCReportTextField("CASH_NAME", i++, 6, 319);
             RFields.AddRCReportDateField("CASH_LASTCLOSED_DATE", i++, 6, 302);
-            RFields.AddRCReportFloatPointField("CASH_LASTCLOSED_AMOUNT", i++, NDSType.NDSMONEY, 6, 303);
-            RFields.AddRCReportFloatPointField("CASH_TOTAL_INCOME", i++, NDSType.NDSMONEY, 6, 326);
-            RFields.AddRCReportFloatPointField("CASH_TOTAL_EXPENSE", i++, NDSType.NDSMONEY, 6, 327);
-            RFields.AddRCReportFloatPointField("CASH_TOTAL_REMAINDER", i++, NDSType.NDSMONEY, 6, 433);
+            RFields.AddRCReportFloatPointField("CASH_LASTCLOSED_AMOUNT", i++, NDSType.Amount, 6, 303);
+            RFields.AddRCReportFloatPointField("CASH_TOTAL_INCOME", i++, NDSType.Amount, 6, 326);
+            RFields.AddRCReportFloatPointField("CASH_TOTAL_EXPENSE", i++, NDSType.Amount, 6, 327);
+            RFields.AddRCReportFloatPointField("CASH_TOTAL_REMAINDER", i++, NDSType.Amount, 6, 433);
             if (!Packages.PackageLib.IsPrgNetLite)
             {
                 RFields.AddRCReportIntegerField("CASH_FXTYPE", i++, 6, 309);
-                RFields.AddRCReportFloatPointField("CASH_LASTCLOSED_FXAMOUNT", i++, NDSType.NDSMONEY, 6, 324);
-                RFields.AddRCReportFloatPointField("CASH_TOTAL_FXINCOME", i++, NDSType.NDSMONEY, 6, 211);
-                RFields.AddRCReportFloatPointField("CASH_TOTAL_FXEXPENSE", i++, NDSType.NDSMONEY, 6, 212);
-                RFields.AddRCReportFloatPointField("CASH_TOTAL_FXREMAINDER", i++, NDSType.NDSMONEY, 6, 1062);
+                RFields.AddRCReportFloatPointField("CASH_LASTCLOSED_FXAMOUNT", i++, NDSType.Amount, 6, 324);
+                RFields.AddRCReportFloatPointField("CASH_TOTAL_FXINCOME", i++, NDSType.Amount, 6, 211);
+                RFields.AddRCReportFloatPointField("CASH_TOTAL_FXEXPENSE", i++, NDSType.Amount, 6, 212);
+                RFields.AddRCReportFloatPointField("CASH_TOTAL_FXREMAINDER", i++, NDSType.Amount, 6, 1062);
             }
             #endregion
         }
@@ -305,10 +305,10 @@ namespace Dorlevel.RCReporting.Core.Cash
             // Starts at 3 so the sums sit under CASH_LASTCLOSED_AMOUNT and the three fields after
             // it, in field order. Foreign-currency columns get no footer totals.
             int k = 3;
-            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_LASTCLOSED_AMOUNT"], RCRDLFunctions.raFSum));
-            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_TOTAL_INCOME"], RCRDLFunctions.raFSum));
-            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_TOTAL_EXPENSE"], RCRDLFunctions.raFSum));
-            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_TOTAL_REMAINDER"], RCRDLFunctions.raFSum));
+            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_LASTCLOSED_AMOUNT"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_TOTAL_INCOME"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_TOTAL_EXPENSE"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, k++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CASH_TOTAL_REMAINDER"], RCRDLFunctions.Sum));
         }
 
         /// <summary>

@@ -12,11 +12,10 @@ namespace Dorlevel.RCReporting.Core.Customer
     using Dorlevel.ReportingService;
     using Dorlevel.RCReporting.Common;
     using Dorlevel.Core;
-    using Dorlevel.Core.RCSLLLib;
     using Dorlevel.DAL;
     using Dorlevel.Database;
     using Dorlevel.Data;
-    using Dorlevel.Catalog.Catalogs.Code.Core;
+    using static Dorlevel.Catalog.Catalogs.Code.Core;
     
     /// <summary>
     /// Sub-report that lists the accounting vouchers for one customer transaction, selected by
@@ -26,8 +25,8 @@ namespace Dorlevel.RCReporting.Core.Customer
     {
         protected override void DoFillReportParameterList(RCReportParameters reportParamterList)
         {
-            reportParamterList.Add(new RCReportParameterDef("CUST_ENT_REF_KEY", RCReportParameters.DataType.TypeSTR, true));
-            reportParamterList.Add(new RCReportParameterDef("CUST_DESCRIPTION", RCReportParameters.DataType.TypeSTR, true));
+            reportParamterList.Add(new RCReportParameterDef("CUST_ENT_REF_KEY", RCReportParameters.DataType.String, true));
+            reportParamterList.Add(new RCReportParameterDef("CUST_DESCRIPTION", RCReportParameters.DataType.String, true));
         }
 
         /// <summary>
@@ -78,7 +77,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             RFields.AddRCReportDateField("ACC_DATE", fieldInd++, 5, 362);
             RFields.AddRCReportIntegerField("ACC_MONTHCODE", fieldInd++, 5, 2229);
-            RFields.AddRCReportFloatPointField("ACC_AMOUNT", fieldInd++, NDSType.TypeMONEY, 5, 422);
+            RFields.AddRCReportFloatPointField("ACC_AMOUNT", fieldInd++, NDSType.Amount, 5, 422);
             RFields.AddRCReportTextField("ACC_LEGALVCHRNO", fieldInd++, 5, 2228);
         }
 

@@ -1,6 +1,3 @@
-using RCBLLSys;
-using Dorlevel.BllSys;
-using Dorlevel.BllSys.Common;
 using RCFRBridge;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Customer;
@@ -176,20 +173,20 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // foreign-currency amounts in FX mode.
                 if (fIdCompoundInterest.UseFXValues)
                 {
-                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.FParaBirimi, 5, 367);
-                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.FParaBirimi, 5, 368);
-                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.FParaBirimi, 5, 369);
+                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.CurAmount, 5, 367);
+                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.CurAmount, 5, 368);
+                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.CurAmount, 5, 369);
                 }
                 else
                 {
-                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.Money, 5, 367);
-                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.Money, 5, 368);
-                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.Money, 5, 369);
+                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.Amount, 5, 367);
+                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.Amount, 5, 368);
+                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.Amount, 5, 369);
                 }
 
                 RFields.AddRCReportFloatPointField("CUST_TERM", col++, 5, 453);
-                RFields.AddRCReportFloatPointField("CUST_WEIGHTEDTOTAL", col++, NDSType.Money, 5, 454);
-                RFields.AddRCReportFloatPointField("CUST_INTEREST", col++, NDSType.Money, 5, 455);
+                RFields.AddRCReportFloatPointField("CUST_WEIGHTEDTOTAL", col++, NDSType.Amount, 5, 454);
+                RFields.AddRCReportFloatPointField("CUST_INTEREST", col++, NDSType.Amount, 5, 455);
             }
             else
             {
@@ -214,24 +211,24 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 if (fIdCompoundInterest.UseFXValues)
                 {
-                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.FParaBirimi, 5, 367);
-                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.FParaBirimi, 5, 368);
-                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.FParaBirimi, 5, 369);
-                    RFields.AddRCReportFloatPointField("CUST_TOTALBALANCE", col++, true, NDSType.FParaBirimi, 5, 369);
+                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.CurAmount, 5, 367);
+                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.CurAmount, 5, 368);
+                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.CurAmount, 5, 369);
+                    RFields.AddRCReportFloatPointField("CUST_TOTALBALANCE", col++, true, NDSType.CurAmount, 5, 369);
                 }
                 else
                 {
-                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.Money, 5, 367);
-                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.Money, 5, 368);
-                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.Money, 5, 369);
-                    RFields.AddRCReportFloatPointField("CUST_TOTALBALANCE", col++, true, NDSType.Money, 5, 369);
+                    RFields.AddRCReportFloatPointField("CUST_DEBIT", col++, NDSType.Amount, 5, 367);
+                    RFields.AddRCReportFloatPointField("CUST_CREDIT", col++, NDSType.Amount, 5, 368);
+                    RFields.AddRCReportFloatPointField("CUST_BALANCE", col++, NDSType.Amount, 5, 369);
+                    RFields.AddRCReportFloatPointField("CUST_TOTALBALANCE", col++, true, NDSType.Amount, 5, 369);
                 }
 
                 RFields.AddRCReportFloatPointField("CUST_TERM", col++, 5, 453);
                 RFields.AddRCReportFloatPointField("CUST_TOTALTERM", col++, true, 5, 453);
-                RFields.AddRCReportFloatPointField("CUST_WEIGHTEDTOTAL", col++, NDSType.Money, 5, 454);
-                RFields.AddRCReportFloatPointField("CUST_INTERESTRATE", col++, true, NDSType.YuzdeOran, 5, 458);
-                RFields.AddRCReportFloatPointField("CUST_INTEREST", col++, true, NDSType.Money, 5, 455);
+                RFields.AddRCReportFloatPointField("CUST_WEIGHTEDTOTAL", col++, NDSType.Amount, 5, 454);
+                RFields.AddRCReportFloatPointField("CUST_INTERESTRATE", col++, true, NDSType.Ratio, 5, 458);
+                RFields.AddRCReportFloatPointField("CUST_INTEREST", col++, true, NDSType.Amount, 5, 455);
             }
         }
 

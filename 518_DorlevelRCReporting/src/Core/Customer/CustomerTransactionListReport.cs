@@ -387,7 +387,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             // The transaction-date range applies only when both bounds are set; a single bound is
             // ignored. Due-date bounds apply one at a time.
-            if (Assigned(fIdCustTra.TraLowerDate) && Assigned(fIdCustTra.TraUpperDate))
+            if (RCCoreLib.Assigned(fIdCustTra.TraLowerDate) && RCCoreLib.Assigned(fIdCustTra.TraUpperDate))
             {
               dbCMD.CommandText +=
                 " AND (CAHAR.TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE") + ")";
@@ -399,13 +399,13 @@ namespace Dorlevel.RCReporting.Core.Customer
                 dbCMD.AddParameter("TRAUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)),
                    fIdCustTra.TraUpperDate);
             }
-            if (Assigned(fIdCustTra.DueLowerDate))
+            if (RCCoreLib.Assigned(fIdCustTra.DueLowerDate))
             {
               dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI >= " + RCDBCoreLib.GetParam("DUELOWERDATE") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUELOWERDATE")))
                 dbCMD.AddParameter("DUELOWERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueLowerDate);
             }
-            if (Assigned(fIdCustTra.DueUpperDate))
+            if (RCCoreLib.Assigned(fIdCustTra.DueUpperDate))
             {
               dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI <= " + RCDBCoreLib.GetParam("DUEUPPERDATE") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUEUPPERDATE")))
@@ -413,7 +413,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             }
             // This is skipped only for the pair ctAll and ctNone. Any other pair becomes a BETWEEN
             // on HAREKET_TURU.
-            if ((fIdCustTra.BeginTraType != CustomerTransactionType.ctAll) || (fIdCustTra.EndTraType != CustomerTransactionType.ctNone))
+            if ((fIdCustTra.BeginTraType != CustomerTransactionType.TransferFromOldYear) || (fIdCustTra.EndTraType != CustomerTransactionType.Miscellaneous))
             {
               dbCMD.CommandText +=
                 " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -425,13 +425,13 @@ namespace Dorlevel.RCReporting.Core.Customer
                 dbCMD.AddParameter("UPPERTRATYPE", DBTypeConvert.FromType(typeof(char)), new DBCustomerTransactionType(fIdCustTra.EndTraType).ObjectValue);
             }
 
-            if (Assigned(fIdCustTra.SalesManCodeLowerBound))
+            if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeLowerBound))
             {
               dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
                 dbCMD.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), fIdCustTra.SalesManCodeLowerBound);
             }
-            if (Assigned(fIdCustTra.SalesManCodeUpperBound))
+            if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeUpperBound))
             {
               dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
@@ -442,7 +442,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (fIdCustTra.NotIncludeBranchTrans)
               dbCMD.CommandText += " AND (CAHAR.SUBE_KODU = " + Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue) + ")";
 
-            if (Assigned(fIdCustTra.TraDesc))
+            if (RCCoreLib.Assigned(fIdCustTra.TraDesc))
             {
               // LIKE uses TraDesc as given, so any wildcard has to be part of the value.
               dbCMD.CommandText += " AND (CAHAR.ACIKLAMA LIKE " + RCDBCoreLib.GetParam("CUSTDESC") + ")";
@@ -460,7 +460,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           // rows without a project.
           if (fIdCustTra.GroupingOnProjectCode)
           {
-            if (Assigned(fIdCustTra.ProjectCode))
+            if (RCCoreLib.Assigned(fIdCustTra.ProjectCode))
             {
               dbCMD.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON (PROJE.PROJE_KODU = CAHAR.PROJE_KODU";
               ApplyMultipleOrSingleFilter(dbCMD, "CAHAR", "PROJE_KODU", fIdCustTra.ProjectCode);
@@ -478,7 +478,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           {
             dbCMD.CommandText += " WHERE (1 = 1) ";
 
-            if (Assigned(fIdCustTra.TraLowerDate) && Assigned(fIdCustTra.TraUpperDate))
+            if (RCCoreLib.Assigned(fIdCustTra.TraLowerDate) && RCCoreLib.Assigned(fIdCustTra.TraUpperDate))
             {
               dbCMD.CommandText +=
                 " AND (CAHAR.TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE") + ")";
@@ -490,19 +490,19 @@ namespace Dorlevel.RCReporting.Core.Customer
                 dbCMD.AddParameter("TRAUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)),
                    fIdCustTra.TraUpperDate);
             }
-            if (Assigned(fIdCustTra.DueLowerDate))
+            if (RCCoreLib.Assigned(fIdCustTra.DueLowerDate))
             {
               dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI >= " + RCDBCoreLib.GetParam("DUELOWERDATE") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUELOWERDATE")))
                 dbCMD.AddParameter("DUELOWERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueLowerDate);
             }
-            if (Assigned(fIdCustTra.DueUpperDate))
+            if (RCCoreLib.Assigned(fIdCustTra.DueUpperDate))
             {
               dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI <= " + RCDBCoreLib.GetParam("DUEUPPERDATE") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUEUPPERDATE")))
                 dbCMD.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueUpperDate);
             }
-            if ((fIdCustTra.BeginTraType != CustomerTransactionType.ctAll) || (fIdCustTra.EndTraType != CustomerTransactionType.ctNone))
+            if ((fIdCustTra.BeginTraType != CustomerTransactionType.TransferFromOldYear) || (fIdCustTra.EndTraType != CustomerTransactionType.Miscellaneous))
             {
               dbCMD.CommandText +=
                 " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -514,13 +514,13 @@ namespace Dorlevel.RCReporting.Core.Customer
                 dbCMD.AddParameter("UPPERTRATYPE", DBTypeConvert.FromType(typeof(char)), new DBCustomerTransactionType(fIdCustTra.EndTraType).ObjectValue);
             }
 
-            if (Assigned(fIdCustTra.SalesManCodeLowerBound))
+            if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeLowerBound))
             {
               dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
                 dbCMD.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), fIdCustTra.SalesManCodeLowerBound);
             }
-            if (Assigned(fIdCustTra.SalesManCodeUpperBound))
+            if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeUpperBound))
             {
               dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
@@ -529,7 +529,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (fIdCustTra.NotIncludeBranchTrans)
               dbCMD.CommandText += " AND (CAHAR.SUBE_KODU = " + Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue) + ")";
 
-            if (Assigned(fIdCustTra.TraDesc))
+            if (RCCoreLib.Assigned(fIdCustTra.TraDesc))
             {
               dbCMD.CommandText += " AND (CAHAR.ACIKLAMA LIKE " + RCDBCoreLib.GetParam("CUSTDESC") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("CUSTDESC")))
@@ -568,7 +568,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
           // AgingListingType chooses between record date and due date here, and wherever dates are
           // compared or grouped later.
-          if (fIdCustTra.AgingListingType == DateTypeKV.dkTransaction)
+          if (fIdCustTra.AgingListingType == DateTypeKV.RecordDate)
           {
             if (fIdCustTra.GroupingOnProjectCode)
               sortCriteria1 += ", CAHAR.PROJE_KODU, CAHAR.TARIH, CAHAR.INC_KEY_NUMBER";
@@ -577,10 +577,10 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             sortCriteria2 = ApplySort(fIdCustTra);
 
-            if (Assigned(sortCriteria2))
+            if (RCCoreLib.Assigned(sortCriteria2))
               sortCriteria1 = "," + sortCriteria2 + sortCriteria1;
 
-            if (Assigned(sortCriteria1))
+            if (RCCoreLib.Assigned(sortCriteria1))
               dbCMD.CommandText += " ORDER BY " + sortCriteria1.TrimStart(',');
           }
           else
@@ -592,10 +592,10 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             sortCriteria2 = ApplySort(fIdCustTra);
 
-            if (Assigned(sortCriteria2))
+            if (RCCoreLib.Assigned(sortCriteria2))
               sortCriteria1 = "," + sortCriteria2 + sortCriteria1;
 
-            if (Assigned(sortCriteria1))
+            if (RCCoreLib.Assigned(sortCriteria1))
               dbCMD.CommandText += " ORDER BY " + sortCriteria1.TrimStart(',');
           }
 
@@ -664,8 +664,8 @@ namespace Dorlevel.RCReporting.Core.Customer
               }
 
               // Firma Paket Yetki Kontrolü
-              if (Packages.DorlevelPackageSecurity.IsPackageSecurityOK(Packages.PackageType.ptCore, modulNo, programNo,
-                  Packages.DorlevelPackSecurityItem.psiBusiness))
+              if (Packages.DorlevelPackageSecurity.IsPackageSecurityOK(Packages.PackageType.TEMELSET, modulNo, programNo,
+                  Packages.DorlevelPackSecurityItem.Query))
               {
                 // The mapping is 1 → 'C' and 'F', 2 → 'G' and 'F', 3 → 'C' and 'I', and any other
                 // number → 'G' and 'I'.
@@ -723,7 +723,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
           if (fIdCustTra.GroupingOnProjectCode)
           {
-            if (Assigned(fIdCustTra.ProjectCode))
+            if (RCCoreLib.Assigned(fIdCustTra.ProjectCode))
             {
               dbCMD.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON (PROJE.PROJE_KODU = CAHAR.PROJE_KODU";
               ApplyMultipleOrSingleFilter(dbCMD, "CAHAR", "PROJE_KODU", fIdCustTra.ProjectCode);
@@ -735,26 +735,26 @@ namespace Dorlevel.RCReporting.Core.Customer
 
           //*** Hareket süz. ***//
           dbCMD.CommandText += " WHERE (1 = 1) ";
-          if (Assigned(fIdCustTra.TraLowerDate))
+          if (RCCoreLib.Assigned(fIdCustTra.TraLowerDate))
           {
             dbCMD.CommandText += " AND (TARIH < " + RCDBCoreLib.GetParam("DATE") + ")";
 
             if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DATE")))
               dbCMD.AddParameter("DATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.TraLowerDate);
           }
-          if (Assigned(fIdCustTra.DueLowerDate))
+          if (RCCoreLib.Assigned(fIdCustTra.DueLowerDate))
           {
             dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI >= " + RCDBCoreLib.GetParam("DUELOWERDATE") + ")";
             if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUELOWERDATE")))
               dbCMD.AddParameter("DUELOWERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueLowerDate);
           }
-          if (Assigned(fIdCustTra.DueUpperDate))
+          if (RCCoreLib.Assigned(fIdCustTra.DueUpperDate))
           {
             dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI <= " + RCDBCoreLib.GetParam("DUEUPPERDATE") + ")";
             if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUEUPPERDATE")))
               dbCMD.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueUpperDate);
           }
-          if ((fIdCustTra.BeginTraType != CustomerTransactionType.ctAll) || (fIdCustTra.EndTraType != CustomerTransactionType.ctNone))
+          if ((fIdCustTra.BeginTraType != CustomerTransactionType.TransferFromOldYear) || (fIdCustTra.EndTraType != CustomerTransactionType.Miscellaneous))
           {
             dbCMD.CommandText +=
               " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -766,13 +766,13 @@ namespace Dorlevel.RCReporting.Core.Customer
               dbCMD.AddParameter("UPPERTRATYPE", DBTypeConvert.FromType(typeof(char)), new DBCustomerTransactionType(fIdCustTra.EndTraType).ObjectValue);
           }
 
-          if (Assigned(fIdCustTra.SalesManCodeLowerBound))
+          if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeLowerBound))
           {
             dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
             if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
               dbCMD.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), fIdCustTra.SalesManCodeLowerBound);
           }
-          if (Assigned(fIdCustTra.SalesManCodeUpperBound))
+          if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeUpperBound))
           {
             dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
             if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
@@ -781,7 +781,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           if (fIdCustTra.NotIncludeBranchTrans)
             dbCMD.CommandText += " AND (CAHAR.SUBE_KODU = " + Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue) + ")";
 
-          if (Assigned(fIdCustTra.TraDesc))
+          if (RCCoreLib.Assigned(fIdCustTra.TraDesc))
           {
             dbCMD.CommandText += " AND (CAHAR.ACIKLAMA LIKE " + RCDBCoreLib.GetParam("CUSTDESC") + ")";
             if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("CUSTDESC")))
@@ -827,7 +827,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             if (fIdCustTra.GroupingOnProjectCode)
             {
-              if (Assigned(fIdCustTra.ProjectCode))
+              if (RCCoreLib.Assigned(fIdCustTra.ProjectCode))
               {
                 dbCMD.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON (PROJE.PROJE_KODU = CAHAR.PROJE_KODU";
                 ApplyMultipleOrSingleFilter(dbCMD, "CAHAR", "PROJE_KODU", fIdCustTra.ProjectCode);
@@ -839,26 +839,26 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             //*** Hareket süz. ***//
             dbCMD.CommandText += " WHERE (1 = 1) ";
-            if (Assigned(fIdCustTra.TraLowerDate))
+            if (RCCoreLib.Assigned(fIdCustTra.TraLowerDate))
             {
               dbCMD.CommandText += " AND (TARIH < " + RCDBCoreLib.GetParam("DATE") + ")";
 
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DATE")))
                 dbCMD.AddParameter("DATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.TraLowerDate);
             }
-            if (Assigned(fIdCustTra.DueLowerDate))
+            if (RCCoreLib.Assigned(fIdCustTra.DueLowerDate))
             {
               dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI >= " + RCDBCoreLib.GetParam("DUELOWERDATE") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUELOWERDATE")))
                 dbCMD.AddParameter("DUELOWERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueLowerDate);
             }
-            if (Assigned(fIdCustTra.DueUpperDate))
+            if (RCCoreLib.Assigned(fIdCustTra.DueUpperDate))
             {
               dbCMD.CommandText += " AND (CAHAR.VADE_TARIHI <= " + RCDBCoreLib.GetParam("DUEUPPERDATE") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("DUEUPPERDATE")))
                 dbCMD.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), fIdCustTra.DueUpperDate);
             }
-            if ((fIdCustTra.BeginTraType != CustomerTransactionType.ctAll) || (fIdCustTra.EndTraType != CustomerTransactionType.ctNone))
+            if ((fIdCustTra.BeginTraType != CustomerTransactionType.TransferFromOldYear) || (fIdCustTra.EndTraType != CustomerTransactionType.Miscellaneous))
             {
               dbCMD.CommandText +=
                 " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -870,13 +870,13 @@ namespace Dorlevel.RCReporting.Core.Customer
                 dbCMD.AddParameter("UPPERTRATYPE", DBTypeConvert.FromType(typeof(char)), new DBCustomerTransactionType(fIdCustTra.EndTraType).ObjectValue);
             }
 
-            if (Assigned(fIdCustTra.SalesManCodeLowerBound))
+            if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeLowerBound))
             {
               dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
                 dbCMD.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), fIdCustTra.SalesManCodeLowerBound);
             }
-            if (Assigned(fIdCustTra.SalesManCodeUpperBound))
+            if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeUpperBound))
             {
               dbCMD.CommandText += " AND (CAHAR.PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
@@ -885,7 +885,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (fIdCustTra.NotIncludeBranchTrans)
               dbCMD.CommandText += " AND (CAHAR.SUBE_KODU = " + Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue) + ")";
 
-            if (Assigned(fIdCustTra.TraDesc))
+            if (RCCoreLib.Assigned(fIdCustTra.TraDesc))
             {
               dbCMD.CommandText += " AND (CAHAR.ACIKLAMA LIKE " + RCDBCoreLib.GetParam("CUSTDESC") + ")";
               if (!dbCMD.Parameters.Contains(RCDBCoreLib.GetParam("CUSTDESC")))
@@ -923,7 +923,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
         // sortFilter orders what DataTable.Select returns, so the anchor is the earliest row by
         // the same date the listing is sorted on.
-        if (fIdCustTra.AgingListingType == DateTypeKV.dkTransaction)
+        if (fIdCustTra.AgingListingType == DateTypeKV.RecordDate)
           sortFilter = "CUST_RECORDDATE ASC";
         else
           sortFilter = "CUST_DUEDATE ASC";
@@ -1095,7 +1095,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             }
             if (fIdCustTra.GroupingOnDate)
             {
-              if (fIdCustTra.AgingListingType == DateTypeKV.dkTransaction)
+              if (fIdCustTra.AgingListingType == DateTypeKV.RecordDate)
               {
                 if (!dataTable.Rows[0]["CUST_RECORDDATE"].ToString().Equals(dataTable.Rows[1]["CUST_RECORDDATE"].ToString()))
                 {
@@ -1132,12 +1132,12 @@ namespace Dorlevel.RCReporting.Core.Customer
               {
                 // Math.Round rounds halves to the even neighbour by default, so 2.5 prints as 2
                 // and 3.5 as 4.
-                emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                 emailTemplate = emailTemplate.Replace("[V_Opening_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 367)) + ")");
               }
               else if (double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString()) > 0)
               {
-                emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                 emailTemplate = emailTemplate.Replace("[V_Opening_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 368)) + ")");
               }
               else
@@ -1154,12 +1154,12 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             if (double.Parse(dataTable.Rows[0]["CUST_DEBITBALANCE"].ToString()) > 0)
             {
-              emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+              emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
               emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 367)) + ")");
             }
             else if (double.Parse(dataTable.Rows[0]["CUST_CREDITBALANCE"].ToString()) > 0)
             {
-              emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+              emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
               emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 368)) + ")");
             }
             else
@@ -1168,8 +1168,8 @@ namespace Dorlevel.RCReporting.Core.Customer
               emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "");
             }
 
-            emailTemplate = emailTemplate.Replace("[V_TotalDebit]", PrintHelper.Print(Math.Round(cariTotalDebit), 0, true, NDSZeroType.S01AlwaysBoth));
-            emailTemplate = emailTemplate.Replace("[V_TotalCredit]", PrintHelper.Print(Math.Round(cariTotalCredit), 0, true, NDSZeroType.S01AlwaysBoth));
+            emailTemplate = emailTemplate.Replace("[V_TotalDebit]", PrintHelper.Print(Math.Round(cariTotalDebit), 0, true, NDSZeroType.nztShowExact));
+            emailTemplate = emailTemplate.Replace("[V_TotalCredit]", PrintHelper.Print(Math.Round(cariTotalCredit), 0, true, NDSZeroType.nztShowExact));
             emailTemplate = m.FinalizeMailTemplate(emailTemplate);
 
             // Only customers with an entry in emailAddress are counted, and the first address in
@@ -1256,12 +1256,12 @@ namespace Dorlevel.RCReporting.Core.Customer
               {
                 if (double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString()) > 0)
                 {
-                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                   emailTemplate = emailTemplate.Replace("[V_Opening_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 367)) + ")");
                 }
                 else if (double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString()) > 0)
                 {
-                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                   emailTemplate = emailTemplate.Replace("[V_Opening_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 368)) + ")");
                 }
                 else
@@ -1278,12 +1278,12 @@ namespace Dorlevel.RCReporting.Core.Customer
 
               if (double.Parse(dataTable.Rows[i]["CUST_DEBITBALANCE"].ToString()) > 0)
               {
-                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                 emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 367)) + ")");
               }
               else if (double.Parse(dataTable.Rows[i]["CUST_CREDITBALANCE"].ToString()) > 0)
               {
-                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                 emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 368)) + ")");
               }
               else
@@ -1292,8 +1292,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                 emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "");
               }
 
-              emailTemplate = emailTemplate.Replace("[V_TotalDebit]", PrintHelper.Print(Math.Round(cariTotalDebit), 0, true, NDSZeroType.S01AlwaysBoth));
-              emailTemplate = emailTemplate.Replace("[V_TotalCredit]", PrintHelper.Print(Math.Round(cariTotalCredit), 0, true, NDSZeroType.S01AlwaysBoth));
+              emailTemplate = emailTemplate.Replace("[V_TotalDebit]", PrintHelper.Print(Math.Round(cariTotalDebit), 0, true, NDSZeroType.nztShowExact));
+              emailTemplate = emailTemplate.Replace("[V_TotalCredit]", PrintHelper.Print(Math.Round(cariTotalCredit), 0, true, NDSZeroType.nztShowExact));
               emailTemplate = m.FinalizeMailTemplate(emailTemplate);
 
               if (emailAddress.Keys.Contains(dataTable.Rows[i]["CUST_CODE"].ToString()))
@@ -1334,7 +1334,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           // balance.
           if (fIdCustTra.GroupingOnDate)
           {
-            if (fIdCustTra.AgingListingType == DateTypeKV.dkTransaction)
+            if (fIdCustTra.AgingListingType == DateTypeKV.RecordDate)
             {
               if (!dataTable.Rows[i]["CUST_RECORDDATE"].ToString().Equals(dataTable.Rows[i + 1]["CUST_RECORDDATE"].ToString()))
               {
@@ -1395,12 +1395,12 @@ namespace Dorlevel.RCReporting.Core.Customer
               {
                 if (double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString()) > 0)
                 {
-                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                   emailTemplate = emailTemplate.Replace("[V_Opening_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 367)) + ")");
                 }
                 else if (double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString()) > 0)
                 {
-                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                  emailTemplate = emailTemplate.Replace("[V_Opening_Amount]", PrintHelper.Print(Math.Round(double.Parse(dtrRows[0]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                   emailTemplate = emailTemplate.Replace("[V_Opening_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 368)) + ")");
                 }
                 else
@@ -1417,12 +1417,12 @@ namespace Dorlevel.RCReporting.Core.Customer
 
               if (double.Parse(dataTable.Rows[i]["CUST_DEBITBALANCE"].ToString()) > 0)
               {
-                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_DEBITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                 emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 367)) + ")");
               }
               else if (double.Parse(dataTable.Rows[i]["CUST_CREDITBALANCE"].ToString()) > 0)
               {
-                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.S01AlwaysBoth));
+                emailTemplate = emailTemplate.Replace("[V_TotalBalance]", PrintHelper.Print(Math.Round(double.Parse(dataTable.Rows[i]["CUST_CREDITBALANCE"].ToString())), 0, true, NDSZeroType.nztShowExact));
                 emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "(" + LanguageContext.GetResource(new LanguageResource(5, 368)) + ")");
               }
               else
@@ -1431,8 +1431,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                 emailTemplate = emailTemplate.Replace("[V_DebitOrCredit]", "");
               }
 
-              emailTemplate = emailTemplate.Replace("[V_TotalDebit]", PrintHelper.Print(Math.Round(cariTotalDebit), 0, true, NDSZeroType.S01AlwaysBoth));
-              emailTemplate = emailTemplate.Replace("[V_TotalCredit]", PrintHelper.Print(Math.Round(cariTotalCredit), 0, true, NDSZeroType.S01AlwaysBoth));
+              emailTemplate = emailTemplate.Replace("[V_TotalDebit]", PrintHelper.Print(Math.Round(cariTotalDebit), 0, true, NDSZeroType.nztShowExact));
+              emailTemplate = emailTemplate.Replace("[V_TotalCredit]", PrintHelper.Print(Math.Round(cariTotalCredit), 0, true, NDSZeroType.nztShowExact));
               emailTemplate = m.FinalizeMailTemplate(emailTemplate);
 
               if (emailAddress.Keys.Contains(dataTable.Rows[i]["CUST_CODE"].ToString()))
@@ -1536,7 +1536,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       result.AddFooterField(3, 3, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["CUST_FAX"]));
 
       // CUST_RECORDDATE
-      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
       {
         // With date grouping, the leading date is shown by the date group header, so its caption
         // is left out.
@@ -1560,7 +1560,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       result.AddFooterField(4, n++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["CUST_DESCRIPTION"]),
                             new RCReportCellStyle().GetTableHeaderCellStyle());
 
-      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
       {
         // CUST_DUEDATE
         result.AddFooterField(4, n++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["CUST_DUEDATE"]),
@@ -1621,7 +1621,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       {
         // The salesman column appears only when a salesman bound is set, the same condition
         // DoFillRCFieldsList uses.
-        if (Assigned(fIdCustTra.SalesManCodeLowerBound) || Assigned(fIdCustTra.SalesManCodeUpperBound))
+        if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeLowerBound) || RCCoreLib.Assigned(fIdCustTra.SalesManCodeUpperBound))
         {
           result.AddFooterField(4, n++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["CUST_SALESMANCODE"]),
                                 new RCReportCellStyle().GetTableHeaderCellStyle());
@@ -1669,9 +1669,9 @@ namespace Dorlevel.RCReporting.Core.Customer
       // The caption goes in the column just left of the debit total.
       result.AddFooterField(0, n - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(5, 575));
       // CUST_DEBIT
-      result.AddFooterField(0, n++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_DEBIT"], RCRDLFunctions.rfSum));
+      result.AddFooterField(0, n++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_DEBIT"], RCRDLFunctions.Sum));
       // CUST_CREDIT
-      result.AddFooterField(0, n++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_CREDIT"], RCRDLFunctions.rfSum));
+      result.AddFooterField(0, n++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_CREDIT"], RCRDLFunctions.Sum));
       // CUST_CURDEBITBALANCE
       result.AddFooterField(0, n++, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["CUST_CURDEBITBALANCE"]));
       // CUST_CURCREDITBALANCE
@@ -1689,7 +1689,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       FooterFieldDatas result = new FooterFieldDatas();
 
       // CUST_RECORDDATE
-      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
       {
         result.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["CUST_RECORDDATE"]),
                               new RCReportCellStyle().GetGroupHeaderCellStyle());
@@ -1751,9 +1751,9 @@ namespace Dorlevel.RCReporting.Core.Customer
       }
 
 
-      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_DEBIT"], RCRDLFunctions.rfSum));
+      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_DEBIT"], RCRDLFunctions.Sum));
       // CUST_CREDIT
-      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_CREDIT"], RCRDLFunctions.rfSum));
+      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_CREDIT"], RCRDLFunctions.Sum));
       // DATE_CURDEBITBALANCE
       result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["DATE_CURDEBITBALANCE"]));
       // DATE_CURCREDITBALANCE
@@ -1794,9 +1794,9 @@ namespace Dorlevel.RCReporting.Core.Customer
         }
       }
 
-      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_DEBIT"], RCRDLFunctions.rfSum));
+      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_DEBIT"], RCRDLFunctions.Sum));
       // CUST_CREDIT
-      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_CREDIT"], RCRDLFunctions.rfSum));
+      result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_CREDIT"], RCRDLFunctions.Sum));
       // PROJECT_CURDEBITBALANCE
       result.AddFooterField(0, i++, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["PROJECT_CURDEBITBALANCE"]));
       // PROJECT_CURCREDITBALANCE
@@ -2006,7 +2006,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       RFields.AddRCReportTextField("CUST_ENT_REF_KEY", n++, true, "CUST_ENT_REF_KEY");
       RFields.AddRCReportTextField("CUST_F9SC", n++, true, "CUST_F9SC");
 
-      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
       {
         // CUST_RECORDDATE
         if (fIdCustTra.GroupingOnDate)
@@ -2031,7 +2031,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       // CUST_DESCRIPTION
       RFields.AddRCReportTextField("CUST_DESCRIPTION", n++, 5, 365);
 
-      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+      if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
       {
         // CUST_DUEDATE
         RFields.AddRCReportDateField("CUST_DUEDATE", n++, 5, 366);
@@ -2051,46 +2051,46 @@ namespace Dorlevel.RCReporting.Core.Customer
         if (fPrintAddField2)
           RFields.AddRCReportTextField("CUST_INVADDFIELD2", n++, "Ek Alan-2");
         // CUST_INVQTY
-        RFields.AddRCReportFloatPointField("CUST_INVQTY", n++, Dorlevel.Data.NDSType.S01NDS1, 5, 372);
+        RFields.AddRCReportFloatPointField("CUST_INVQTY", n++, Dorlevel.Data.NDSType.Amount, 5, 372);
         // CUST_INVFOC
-        RFields.AddRCReportFloatPointField("CUST_INVFOC", n++, Dorlevel.Data.NDSType.S01NDS1, 5, 2057);
+        RFields.AddRCReportFloatPointField("CUST_INVFOC", n++, Dorlevel.Data.NDSType.Amount, 5, 2057);
         if (fIdCustTra.PrintQuantity2)
         {
           // CUST_INVQTY2
-          RFields.AddRCReportFloatPointField("CUST_INVQTY2", n++, Dorlevel.Data.NDSType.S01NDS1, 5, 1208);
+          RFields.AddRCReportFloatPointField("CUST_INVQTY2", n++, Dorlevel.Data.NDSType.Amount, 5, 1208);
         }
         // CUST_INVPRICE
-        RFields.AddRCReportFloatPointField("CUST_INVPRICE", n++, Dorlevel.Data.NDSType.S01NDS6, 1713);
+        RFields.AddRCReportFloatPointField("CUST_INVPRICE", n++, Dorlevel.Data.NDSType.Amount, 1713);
         // CUST_INVOICEADDCOST1_DEF
         RFields.AddRCReportTextField("CUST_INVOICEADDCOST1_DEF", n++, true, 1, 2455);
         // CUST_INVOICEADDCOST1
-        RFields.AddRCReportFloatPointField("CUST_INVOICEADDCOST1", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1183);
+        RFields.AddRCReportFloatPointField("CUST_INVOICEADDCOST1", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1183);
         // CUST_INVOICEADDCOST2_DEF
         RFields.AddRCReportTextField("CUST_INVOICEADDCOST2_DEF", n++, true, 1, 2456);
         // CUST_INVOICEADDCOST2
-        RFields.AddRCReportFloatPointField("CUST_INVOICEADDCOST2", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1184);
+        RFields.AddRCReportFloatPointField("CUST_INVOICEADDCOST2", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1184);
       }
 
       // CUST_DEBIT
-      RFields.AddRCReportFloatPointField("CUST_DEBIT", n++, Dorlevel.Data.NDSType.S01NDS3, 5, 2165);
+      RFields.AddRCReportFloatPointField("CUST_DEBIT", n++, Dorlevel.Data.NDSType.Amount, 5, 2165);
       // CUST_CREDIT
-      RFields.AddRCReportFloatPointField("CUST_CREDIT", n++, Dorlevel.Data.NDSType.S01NDS3, 5, 2166);
+      RFields.AddRCReportFloatPointField("CUST_CREDIT", n++, Dorlevel.Data.NDSType.Amount, 5, 2166);
       // CUST_DEBITBALANCE
-      RFields.AddRCReportFloatPointField("CUST_DEBITBALANCE", n++, false, Dorlevel.Data.NDSType.S01NDS3, 5, 1030);
+      RFields.AddRCReportFloatPointField("CUST_DEBITBALANCE", n++, false, Dorlevel.Data.NDSType.Amount, 5, 1030);
       // CUST_CREDITBALANCE
-      RFields.AddRCReportFloatPointField("CUST_CREDITBALANCE", n++, false, Dorlevel.Data.NDSType.S01NDS3, 5, 1031);
+      RFields.AddRCReportFloatPointField("CUST_CREDITBALANCE", n++, false, Dorlevel.Data.NDSType.Amount, 5, 1031);
 
       // CUST_CURDEBITBALANCE - CUST_CURCREDITBALANCE
-      RFields.AddRCReportFloatPointField("CUST_CURDEBITBALANCE", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1030);
-      RFields.AddRCReportFloatPointField("CUST_CURCREDITBALANCE", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1031);
+      RFields.AddRCReportFloatPointField("CUST_CURDEBITBALANCE", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1030);
+      RFields.AddRCReportFloatPointField("CUST_CURCREDITBALANCE", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1031);
 
       // PROJECT_CURDEBITBALANCE - PROJECT_CURCREDITBALANCE
-      RFields.AddRCReportFloatPointField("PROJECT_CURDEBITBALANCE", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1030);
-      RFields.AddRCReportFloatPointField("PROJECT_CURCREDITBALANCE", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1031);
+      RFields.AddRCReportFloatPointField("PROJECT_CURDEBITBALANCE", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1030);
+      RFields.AddRCReportFloatPointField("PROJECT_CURCREDITBALANCE", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1031);
 
       // DATE_CURDEBITBALANCE - DATE_CURCREDITBALANCE
-      RFields.AddRCReportFloatPointField("DATE_CURDEBITBALANCE", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1030);
-      RFields.AddRCReportFloatPointField("DATE_CURCREDITBALANCE", n++, true, Dorlevel.Data.NDSType.S01NDS3, 5, 1031);
+      RFields.AddRCReportFloatPointField("DATE_CURDEBITBALANCE", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1030);
+      RFields.AddRCReportFloatPointField("DATE_CURCREDITBALANCE", n++, true, Dorlevel.Data.NDSType.Amount, 5, 1031);
       // CHECK_PLACE - PNOTE_PLACE
       RFields.AddRCReportTextField("CHECK_PLACE", n++, true, "");
       RFields.AddRCReportTextField("PNOTE_PLACE", n++, true, "");
@@ -2101,7 +2101,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
       if (!Packages.PackageLib.IsPrgNetLite && fG_V.SalesmanSystem)
       {
-        if (Assigned(fIdCustTra.SalesManCodeLowerBound) || Assigned(fIdCustTra.SalesManCodeUpperBound))
+        if (RCCoreLib.Assigned(fIdCustTra.SalesManCodeLowerBound) || RCCoreLib.Assigned(fIdCustTra.SalesManCodeUpperBound))
         {
           RFields.AddRCReportTextField("CUST_SALESMANCODE", n++, 5, 316);
         }
@@ -2164,7 +2164,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         tgroup.GroupFooterDataList = CreateGroupFooterForSecondLevelProjectGroup();
         // CUST_RECORDDATE-CUST_DUEDATE
         tgroup = GInfo.AddNewTableGroup(2, 1, 1);
-        if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+        if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
         {
           tgroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["CUST_RECORDDATE"]);
         }
@@ -2209,7 +2209,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
           // CUST_RECORDDATE-CUST_DUEDATE
           tgroup = GInfo.AddNewTableGroup(1, 1, 1);
-          if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.dkTransaction)
+          if (fIdCustTra.AgingListingType == Dorlevel.DAL.Core.Common.DateTypeKV.RecordDate)
           {
             tgroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["CUST_RECORDDATE"]);
           }

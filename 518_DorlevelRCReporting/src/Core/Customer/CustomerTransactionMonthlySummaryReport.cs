@@ -162,7 +162,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     distictData.Rows.Add(newRow);
                 }
 
-                if (idCustTraMonSum.AgingListingType == DateTypeKV.Transaction)
+                if (idCustTraMonSum.AgingListingType == DateTypeKV.RecordDate)
                 {
                     aging = " CAHAR.TARIH";
                 }
@@ -211,8 +211,8 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                         // The transaction-type condition is added only when the range is narrower
                         // than Standard through All. The full range adds no condition.
-                        if ((idCustTraMonSum.BeginTraType != CustomerTransactionType.Standard) ||
-                            (idCustTraMonSum.EndTraType != CustomerTransactionType.All))
+                        if ((idCustTraMonSum.BeginTraType != CustomerTransactionType.TransferFromOldYear) ||
+                            (idCustTraMonSum.EndTraType != CustomerTransactionType.Miscellaneous))
                         {
                             dbCommand.CommandText += " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
                             // The Contains checks keep each named parameter added only once on the
@@ -227,7 +227,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                             }
                         }
 
-                        if (idCustTraMonSum.AgingListingType == DateTypeKV.Transaction)
+                        if (idCustTraMonSum.AgingListingType == DateTypeKV.RecordDate)
                         {
                             dbCommand.CommandText += " AND (CAHAR.TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE") + ")";
                         }
@@ -275,8 +275,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                         // The always-true condition lets every following condition begin with AND.
                         dbCommand.CommandText += " WHERE (1 = 1) ";
 
-                        if ((idCustTraMonSum.BeginTraType != CustomerTransactionType.Standard) ||
-                            (idCustTraMonSum.EndTraType != CustomerTransactionType.All))
+                        if ((idCustTraMonSum.BeginTraType != CustomerTransactionType.TransferFromOldYear) ||
+                            (idCustTraMonSum.EndTraType != CustomerTransactionType.Miscellaneous))
                         {
                             dbCommand.CommandText += " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
                             if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("LOWERTRATYPE")))
@@ -289,7 +289,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                             }
                         }
 
-                        if (idCustTraMonSum.AgingListingType == DateTypeKV.Transaction)
+                        if (idCustTraMonSum.AgingListingType == DateTypeKV.RecordDate)
                         {
                             dbCommand.CommandText += " AND (CAHAR.TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE") + ")";
                         }
@@ -583,13 +583,13 @@ namespace Dorlevel.RCReporting.Core.Customer
             // CUST_MONTHASNAME
             RFields.AddRCReportTextField("CUST_MONTHASNAME", i++, 5, 466);
             // CUST_AMOUNTD
-            RFields.AddRCReportFloatPointField("CUST_AMOUNTD", i++, NDSType.Single, 5, 2165);
+            RFields.AddRCReportFloatPointField("CUST_AMOUNTD", i++, NDSType.Amount, 5, 2165);
             // CUST_AMOUNTC
-            RFields.AddRCReportFloatPointField("CUST_AMOUNTC", i++, NDSType.Single, 5, 2166);
+            RFields.AddRCReportFloatPointField("CUST_AMOUNTC", i++, NDSType.Amount, 5, 2166);
             // CUST_BALANCED
-            RFields.AddRCReportFloatPointField("CUST_BALANCED", i++, NDSType.Single, 5, 1030);
+            RFields.AddRCReportFloatPointField("CUST_BALANCED", i++, NDSType.Amount, 5, 1030);
             // CUST_BALANCEC
-            RFields.AddRCReportFloatPointField("CUST_BALANCEC", i++, NDSType.Single, 5, 1031);
+            RFields.AddRCReportFloatPointField("CUST_BALANCEC", i++, NDSType.Amount, 5, 1031);
             if (!fIdCustTraMonSum.ReportWithSummary)
             {
                 CariAnaPOPS pops = new CariAnaPOPS(); //Customer Code Button

@@ -5,6 +5,7 @@ using System.Data;
 
 using Dorlevel.Forerunner;
 using Dorlevel.Database;
+using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Data;
@@ -16,11 +17,8 @@ using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Style;
-using Dorlevel.RCReporting.Core.CommonItems;
 
-using RCReporting.Core.Inventory.InventoryCommonFunctions;
 
-using Dorlevel.RDL.DAL;
 using RCReporting.Common.Customer;
 using Dorlevel.DAL.Core.Common;
 namespace Dorlevel.RCReporting.Core.Customer
@@ -103,11 +101,11 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
                 result.AddFooterField(0, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(0, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(1, 0,
 
@@ -131,11 +129,11 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // block.
                 result.AddFooterField(2, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(2, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.Sum));
             }
             else
             {
@@ -145,11 +143,11 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 result.AddFooterField(1, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(1, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.Sum));
             }
 
             return result;
@@ -221,21 +219,21 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
                 result.AddFooterField(0, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(0, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.Sum));
             }
             else
             {
                 result.AddFooterField(0, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(0, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(1, 0,
 
@@ -255,11 +253,11 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 result.AddFooterField(2, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.Sum));
 
                 result.AddFooterField(2, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.Sum));
             }
 
             return result;
@@ -285,13 +283,13 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             RFields.AddRCReportTextField("CUST_TRATYPEASNAME", cellNumber++, 5, 394);
 
-            RFields.AddRCReportFloatPointField("CUST_TOTALD", cellNumber++, NDSType.DOUBLE, 5, 347);
+            RFields.AddRCReportFloatPointField("CUST_TOTALD", cellNumber++, NDSType.Amount, 5, 347);
 
-            RFields.AddRCReportFloatPointField("CUST_PERCENTAGED", cellNumber++, NDSType.DOUBLE, 5, 486);
+            RFields.AddRCReportFloatPointField("CUST_PERCENTAGED", cellNumber++, NDSType.Amount, 5, 486);
 
-            RFields.AddRCReportFloatPointField("CUST_TOTALC", cellNumber++, NDSType.DOUBLE, 5, 348);
+            RFields.AddRCReportFloatPointField("CUST_TOTALC", cellNumber++, NDSType.Amount, 5, 348);
 
-            RFields.AddRCReportFloatPointField("CUST_PERCENTAGEC", cellNumber++, NDSType.DOUBLE, 5, 486);
+            RFields.AddRCReportFloatPointField("CUST_PERCENTAGEC", cellNumber++, NDSType.Amount, 5, 486);
 
             if (!fIdCustTraSum.ReportWithSummary)
             {
@@ -301,13 +299,13 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 RFields.AddRCReportTextField("CUST_NAME", cellNumber++, true, 5, 307);
 
-                RFields.AddRCReportFloatPointField("CUST_PRETOTALD", cellNumber++, true, NDSType.DOUBLE, 5, 1435);
+                RFields.AddRCReportFloatPointField("CUST_PRETOTALD", cellNumber++, true, NDSType.Amount, 5, 1435);
 
-                RFields.AddRCReportFloatPointField("CUST_PRETOTALC", cellNumber++, true, NDSType.DOUBLE, 5, 1435);
+                RFields.AddRCReportFloatPointField("CUST_PRETOTALC", cellNumber++, true, NDSType.Amount, 5, 1435);
 
-                RFields.AddRCReportFloatPointField("CUST_OVERALLTOTALD", cellNumber++, true, NDSType.DOUBLE, 5, 575);
+                RFields.AddRCReportFloatPointField("CUST_OVERALLTOTALD", cellNumber++, true, NDSType.Amount, 5, 575);
 
-                RFields.AddRCReportFloatPointField("CUST_OVERALLTOTALC", cellNumber++, true, NDSType.DOUBLE, 5, 575);
+                RFields.AddRCReportFloatPointField("CUST_OVERALLTOTALC", cellNumber++, true, NDSType.Amount, 5, 575);
             }
 
             CommCustWithProjOptID cComCustOpt = (CommCustWithProjOptID)fIdCustTraSum;
@@ -376,11 +374,11 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 footerFields.AddFooterField(0, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALD"], RCRDLFunctions.Sum));
 
                 footerFields.AddFooterField(0, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_TOTALC"], RCRDLFunctions.Sum));
             }
             else
             {
@@ -390,11 +388,11 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 footerFields.AddFooterField(0, 1,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALD"], RCRDLFunctions.Sum));
 
                 footerFields.AddFooterField(0, 3,
 
-                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.SUM));
+                    RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUST_OVERALLTOTALC"], RCRDLFunctions.Sum));
             }
         }
 
@@ -727,8 +725,8 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                     // The type filter is added only when the range is narrower than A to L.
                     // BETWEEN is inclusive at both ends.
-                    if (idCustTraSum.BeginTraType != CustomerTransactionType.A ||
-                        idCustTraSum.EndTraType != CustomerTransactionType.L)
+                    if (idCustTraSum.BeginTraType != CustomerTransactionType.TransferFromOldYear ||
+                        idCustTraSum.EndTraType != CustomerTransactionType.Miscellaneous)
                     {
                         dbCommand.CommandText +=
                             " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " +
@@ -839,8 +837,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                                                        idCustTraSum.TraUpperDate);
                         }
 
-                        if (idCustTraSum.BeginTraType != CustomerTransactionType.A ||
-                        idCustTraSum.EndTraType != CustomerTransactionType.L)
+                        if (idCustTraSum.BeginTraType != CustomerTransactionType.TransferFromOldYear ||
+                        idCustTraSum.EndTraType != CustomerTransactionType.Miscellaneous)
                         {
                             dbCommand.CommandText +=
                                 " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " +
@@ -924,8 +922,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                                                        idCustTraSum.TraUpperDate);
                         }
 
-                        if (idCustTraSum.BeginTraType != CustomerTransactionType.A ||
-                            idCustTraSum.EndTraType != CustomerTransactionType.L)
+                        if (idCustTraSum.BeginTraType != CustomerTransactionType.TransferFromOldYear ||
+                            idCustTraSum.EndTraType != CustomerTransactionType.Miscellaneous)
                         {
                             dbCommand.CommandText +=
                                 " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " +

@@ -11,15 +11,14 @@ using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 using RCFRBridge;
 using Dorlevel.Forerunner;
-using Dorlevel.RCReporting.Core.Report;
 using Dorlevel.Reporting;
-using Dorlevel.Catalog.Catalogs.DM.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Customer;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Reporting.Style;
 using Dorlevel.Data;
@@ -111,17 +110,17 @@ namespace Dorlevel.RCReporting.Core.Customer
             // parse. The red colour follows that value rather than the displayed VDate, and
             // applies when it lies before today.
             RFields.AddRCReportDateField("CAHAR_VADE_TARIHI", rFieldCounter++, 5, 366).CellStyle.TextColor = "=IIF(DateDiff(DateInterval.Day,Fields!CURRENTDATE.Value,Today) > 0, \"Red\", \"Black\")";
-            NDSType type = NDSType.ftAmount;
+            NDSType type = NDSType.Amount;
             // RealAmount uses FX formatting only when the FX system is on and FXType is non-zero;
             // Remainder and Balance always use the local amount format.
             if (fG_V.FXSystem && ((CustomerAgingCommonInputData)id).FXType > 0)
-                type = NDSType.ftFXAmount;
+                type = NDSType.CurAmount;
             RFields.AddRCReportFloatPointField("RealAmount", rFieldCounter++, type, 5, 544);
             // Captured after RealAmount's post-increment, so this holds the index of Remainder
             // (5).
             fAmountColIndex = rFieldCounter;
-            RFields.AddRCReportFloatPointField("Remainder", rFieldCounter++, NDSType.ftAmount, 5, 424);
-            RFields.AddRCReportFloatPointField("Balance", rFieldCounter++, NDSType.ftAmount, 5, 369);
+            RFields.AddRCReportFloatPointField("Remainder", rFieldCounter++, NDSType.Amount, 5, 424);
+            RFields.AddRCReportFloatPointField("Balance", rFieldCounter++, NDSType.Amount, 5, 369);
             RFields.AddRCReportIntegerField("DAY", rFieldCounter++, 5, 453);
 
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.ProjectSupport)
@@ -158,7 +157,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             }
 
             if(id.Listpendingchecks)
-                RFields.AddRCReportFloatPointField("PendingCheckTotal", rFieldCounter++, true, Dorlevel.Data.NDSType.ftAmount, 5, 1534);
+                RFields.AddRCReportFloatPointField("PendingCheckTotal", rFieldCounter++, true, Dorlevel.Data.NDSType.Amount, 5, 1534);
 
             if (id.PrintGroupCodes)
                 RFields.AddRCReportTextField("GRUP_KODU", rFieldCounter++, true, 5, 317);
@@ -171,9 +170,9 @@ namespace Dorlevel.RCReporting.Core.Customer
             RFields.AddRCReportTextField("CARI_IL", rFieldCounter++, true, "CARI_IL");
             RFields.AddRCReportIntegerField("DOVIZ_TURU", rFieldCounter++, true, 5, 320);
             RFields.AddRCReportIntegerField("DOVIZ_ISIM", rFieldCounter++, true, 5, 320);
-            RFields.AddRCReportFloatPointField("OverdueAmount", rFieldCounter++, true, NDSType.ftAmount, 5, 574);
-            RFields.AddRCReportFloatPointField("RealOverDueAmount", rFieldCounter++, true, NDSType.ftAmount, "RealOverDueAmount");
-            RFields.AddRCReportFloatPointField("ADAT", rFieldCounter++, true, NDSType.ftAmount, 5, 454);
+            RFields.AddRCReportFloatPointField("OverdueAmount", rFieldCounter++, true, NDSType.Amount, 5, 574);
+            RFields.AddRCReportFloatPointField("RealOverDueAmount", rFieldCounter++, true, NDSType.Amount, "RealOverDueAmount");
+            RFields.AddRCReportFloatPointField("ADAT", rFieldCounter++, true, NDSType.Amount, 5, 454);
             RFields.AddRCReportDateField("CURRENTDATE", rFieldCounter++, true, "");
         }
         #endregion
@@ -673,7 +672,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             #region CheckFXControlOK
             /// <summary>
             /// Customer-level balance filter. Under FX grouping it always passes, because the
-            /// per-type test on fDovToplam takes over. For DebitCredit.Borc it tests the excess of
+            /// per-type test on fDovToplam takes over. For DebitCredit.Debit it tests the excess of
             /// CustomerCreditTotal over CustomerDebitTotal, otherwise the reverse; a negative
             /// difference counts as 0. The difference is divided by the BalanceFXType rate at
             /// BaseDate and must reach BalanceAmount. Example: debit 5000, credit 2000, not Borc,
@@ -686,7 +685,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 Double overdue;
 
-                if (((CustomerAgingCommonInputData)id).DebitCredit == DebitCredit.Borc)
+                if (((CustomerAgingCommonInputData)id).DebitCredit == DebitCredit.Debit)
                 {
                     if (caridal.CustomerCreditTotal > caridal.CustomerDebitTotal)
                         overdue = caridal.CustomerCreditTotal - caridal.CustomerDebitTotal;
@@ -841,8 +840,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                                             // Both bounds are inclusive. VadeTarih filters on the
                                             // due date and Deftarih on the document date; any
                                             // other DateIntervalTypeKV lists no rows.
-                                            if ((dateIntervalType == DateTypeKV.VadeTarih && dueDate >= idDCAging.BeginDate && dueDate <= ((CustomerAgingCommonInputData)idDCAging).LimitDate) ||
-                                                (((CustomerAgingCommonInputData)idDCAging).DateIntervalTypeKV == DateTypeKV.Deftarih && DateTime.Parse(aging.Date) >= idDCAging.BeginDate && DateTime.Parse(aging.Date) <= ((CustomerAgingCommonInputData)idDCAging).LimitDate))
+                                            if ((dateIntervalType == DateTypeKV.DueDate && dueDate >= idDCAging.BeginDate && dueDate <= ((CustomerAgingCommonInputData)idDCAging).LimitDate) ||
+                                                (((CustomerAgingCommonInputData)idDCAging).DateIntervalTypeKV == DateTypeKV.RecordDate && DateTime.Parse(aging.Date) >= idDCAging.BeginDate && DateTime.Parse(aging.Date) <= ((CustomerAgingCommonInputData)idDCAging).LimitDate))
                                             {
                                                 // Under FX grouping the running balance restarts
                                                 // whenever the FX type differs from the previous

@@ -12,7 +12,6 @@ using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Customer.Reports;
-using Dorlevel.Catalog.Catalogs.DM.Erp01.Inventory.Report;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 using Dorlevel.ReportingService;
 using Dorlevel.Core;
@@ -185,7 +184,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               {
                 tam += PAgingDal.Amount;
 
-                if (idDCAging.DateIntervalTypeKV == DateTypeKV.VADE)
+                if (idDCAging.DateIntervalTypeKV == DateTypeKV.DueDate)
                 {
                   // By due date, an item whose VDate does not parse falls back to its document
                   // Date. DateTime.Parse throws FormatException if Date does not parse either.
@@ -351,7 +350,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       if (id.DateIntervalList)
       {
         string fieldName = DateIntervalAgingSummaryReport.DateIntervalAgingSummaryReportDM.GetIntervalFieldName(0);
-        RFields.AddRCReportFloatPointField(fieldName, i++, NDSType.Double, 5, 589);
+        RFields.AddRCReportFloatPointField(fieldName, i++, NDSType.Amount, 5, 589);
 
         // Interval_0 keeps the fixed caption. Interval_j for j >= 1 is captioned from
         // DateIntervals[IntrvalCount - j], so with IntrvalCount 3, Interval_1 uses
@@ -361,10 +360,10 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
           caption = DateIntervalAgingSummaryReport.DateIntervalAgingSummaryReportDM.GetIntervalCaption(id.DateIntervals[k]);
           fieldName = DateIntervalAgingSummaryReport.DateIntervalAgingSummaryReportDM.GetIntervalFieldName(id.IntrvalCount - k);
-          RFields.AddRCReportFloatPointField(fieldName, i++, NDSType.Double, caption);
+          RFields.AddRCReportFloatPointField(fieldName, i++, NDSType.Amount, caption);
         }
         caption = DateIntervalAgingSummaryReport.DateIntervalAgingSummaryReportDM.GetIntervalCaption(id.DateIntervals[0]);
-        RFields.AddRCReportFloatPointField("UndueCaption", i++, NDSType.Double, caption);
+        RFields.AddRCReportFloatPointField("UndueCaption", i++, NDSType.Amount, caption);
       }
       else
       {
@@ -372,11 +371,11 @@ namespace Dorlevel.RCReporting.Core.Customer
         // stay aligned with the fields.
         if (id.PrintPrevTotal)
         {
-          RFields.AddRCReportFloatPointField("Previous", i++, NDSType.Double, 5, 589);
+          RFields.AddRCReportFloatPointField("Previous", i++, NDSType.Amount, 5, 589);
         }
-        RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Double, 5, 422);
+        RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Amount, 5, 422);
       }
-      RFields.AddRCReportFloatPointField("Total", i++, NDSType.Double, 5, 575);
+      RFields.AddRCReportFloatPointField("Total", i++, NDSType.Amount, 5, 575);
     }
 
     protected override void DoFillPageFooterDataList(ReportingService.FooterFieldDatas footerFields)

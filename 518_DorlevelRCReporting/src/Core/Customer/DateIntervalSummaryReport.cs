@@ -9,7 +9,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Data;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.GlobalResources;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Style;
 using Dorlevel.DAL.Core.Customer.Reports.Common;

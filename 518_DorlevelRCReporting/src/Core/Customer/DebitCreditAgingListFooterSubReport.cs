@@ -31,7 +31,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 			fxNameField.ColumnWidth = 120;
 			fxNameField.CellStyle.TextColor = (Dorlevel.Reporting.Style.RCColor)System.Drawing.Color.DarkRed;
 			fxNameField.CellStyle.FontWeight = "Bold";
-			RFields.AddRCReportFloatPointField("AMOUNT", index++, NDSType.NDecimal, 5, 2176).ColumnWidth = 120;
+			RFields.AddRCReportFloatPointField("AMOUNT", index++, NDSType.Amount, 5, 2176).ColumnWidth = 120;
 			// Interval columns exist only when grouping by currency with date intervals. Otherwise
 			// the footer has just the name and amount columns.
 			if (fId.GroupingOnFXType && fId.DateIntervalList)
@@ -41,7 +41,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 				// "<90".
 				string caption = "<" + DebitCreditAgingListFooterSubReportDM.GetIntervalCaption(TimeSpan.FromTicks(fId.DateIntervals[0].Ticks - fId.DateIntervals[(fId.IntrvalCount - 1)].Ticks).Days);
 				string str2 = DebitCreditAgingListFooterSubReportDM.GetIntervalFieldName(0);
-				RFields.AddRCReportFloatPointField(str2, index++, NDSType.NDecimal, caption).ColumnWidth = 120;
+				RFields.AddRCReportFloatPointField(str2, index++, NDSType.Amount, caption).ColumnWidth = 120;
 				// Walks the remaining dates from oldest to newest, so field numbers rise from 1 to
 				// IntrvalCount-1. With IntrvalCount 4, i=2 gives Interval_1, i=1 gives Interval_2,
 				// and i=0 gives Interval_3 with caption "0". The data table holds only Interval_0
@@ -50,11 +50,11 @@ namespace Dorlevel.RCReporting.Core.Customer
 				{
 					caption = DebitCreditAgingListFooterSubReportDM.GetIntervalCaption(TimeSpan.FromTicks(fId.DateIntervals[0].Ticks - fId.DateIntervals[i].Ticks).Days);
 					str2 = DebitCreditAgingListFooterSubReportDM.GetIntervalFieldName(fId.IntrvalCount - i - 1);
-					RFields.AddRCReportFloatPointField(str2, index++, NDSType.NDecimal, caption).ColumnWidth = 120;
+					RFields.AddRCReportFloatPointField(str2, index++, NDSType.Amount, caption).ColumnWidth = 120;
 				}
 				// Open-ended not-yet-due column, starting the day after DateIntervals[0].
 				caption = DebitCreditAgingListFooterSubReportDM.GetUndueCaption(fId.DateIntervals[0].AddDays(1));
-				RFields.AddRCReportFloatPointField("UndueCaption", index++, NDSType.NDecimal, caption).ColumnWidth = 120;
+				RFields.AddRCReportFloatPointField("UndueCaption", index++, NDSType.Amount, caption).ColumnWidth = 120;
 			}
 		}
 

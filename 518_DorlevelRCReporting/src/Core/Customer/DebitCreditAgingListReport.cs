@@ -8,7 +8,6 @@ namespace Dorlevel.RCReporting.Core.Customer
     using System.Text;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
-    using Dorlevel.Database.DBContext;
     using Dorlevel.DAL.Core.Customer;
     using Dorlevel.DAL.Core.Customer.Reports;
     using Dorlevel.DAL.Core.Customer.Reports.Common;
@@ -611,16 +610,16 @@ namespace Dorlevel.RCReporting.Core.Customer
             RFields.AddRCReportDateField("CAHAR_VADE_TARIHI", fieldIndex++, 5, 366);
             // Amount
             fAmountColIndex = fieldIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", fieldIndex++, NDSType.TLPrice, 5, 422);
+            RFields.AddRCReportFloatPointField("AMOUNT", fieldIndex++, NDSType.Price, 5, 422);
             // Caption and number type depend on the conversion mode. Automatic conversion shows a
             // local amount; otherwise the column holds an FX amount.
             if (!PackageLib.IsPrgNetLite && fG_V.FXSystem)
             {
                 fDovTutarColInd = fieldIndex;
                 if (id.AutoTLConversion)
-                    RFields.AddRCReportFloatPointField("FDovTutar", fieldIndex++, NDSType.TLPrice, 5, 1571);
+                    RFields.AddRCReportFloatPointField("FDovTutar", fieldIndex++, NDSType.Price, 5, 1571);
                 else
-                    RFields.AddRCReportFloatPointField("FDovTutar", fieldIndex++, NDSType.FXPrice, 5, 1088);
+                    RFields.AddRCReportFloatPointField("FDovTutar", fieldIndex++, NDSType.CurPrice, 5, 1088);
             }
 
             if (id.IncludePayingRecordsYetUndue)
@@ -640,13 +639,13 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (id.PrintWeightedTotal)
             {
                 fAdatColumnindex = fieldIndex;
-                RFields.AddRCReportFloatPointField("ADAT", fieldIndex++, NDSType.TLPrice, 5, 454);
+                RFields.AddRCReportFloatPointField("ADAT", fieldIndex++, NDSType.Price, 5, 454);
             }
             else
             {
                 // ADAT stays registered, outside the column sequence, when weighted totals are
                 // off. The average-day expression in the customer footer reads Fields!ADAT.
-                RFields.AddRCReportFloatPointField("ADAT", int.MaxValue, true, NDSType.TLPrice, 5, 454);
+                RFields.AddRCReportFloatPointField("ADAT", int.MaxValue, true, NDSType.Price, 5, 454);
             }
 
             // Project columns go in the body only when not grouping by project. Otherwise they are
@@ -667,7 +666,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 caption = "<" + DebitCreditAgingListDM.GetIntervalCaption(TimeSpan.FromTicks(id.DateIntervals[0].Ticks - id.DateIntervals[id.IntrvalCount - 1].Ticks).Days);
                 fieldName = DebitCreditAgingListDM.GetIntervalFieldName(0);
                 fIntervalColInd = fieldIndex;
-                RFields.AddRCReportFloatPointField(fieldName, fieldIndex++, NDSType.TLPrice, caption);
+                RFields.AddRCReportFloatPointField(fieldName, fieldIndex++, NDSType.Price, caption);
 
                 // Interval_1 through Interval_{IntrvalCount-1} follow Interval_0 directly, with
                 // UndueCaption right after. The footers address them as fIntervalColInd + k.
@@ -675,14 +674,14 @@ namespace Dorlevel.RCReporting.Core.Customer
                 {
                     caption = DebitCreditAgingListDM.GetIntervalCaption(TimeSpan.FromTicks(id.DateIntervals[0].Ticks - id.DateIntervals[k].Ticks).Days);
                     fieldName = DebitCreditAgingListDM.GetIntervalFieldName((id.IntrvalCount - k) - 1);
-                    RFields.AddRCReportFloatPointField(fieldName, fieldIndex++, NDSType.TLPrice, caption);
+                    RFields.AddRCReportFloatPointField(fieldName, fieldIndex++, NDSType.Price, caption);
                 }
                 caption = DebitCreditAgingListDM.GetUndueCaption(id.DateIntervals[0].AddDays(1));
-                RFields.AddRCReportFloatPointField("UndueCaption", fieldIndex++, NDSType.TLPrice, caption);
+                RFields.AddRCReportFloatPointField("UndueCaption", fieldIndex++, NDSType.Price, caption);
             }
 
-            RFields.AddRCReportFloatPointField("BORC", fieldIndex++, NDSType.TLPrice, 5, 467);
-            RFields.AddRCReportFloatPointField("ALACAK", fieldIndex++, NDSType.TLPrice, 5, 468);
+            RFields.AddRCReportFloatPointField("BORC", fieldIndex++, NDSType.Price, 5, 467);
+            RFields.AddRCReportFloatPointField("ALACAK", fieldIndex++, NDSType.Price, 5, 468);
 
             if (id.DateIntervalList)
             {
@@ -691,7 +690,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 for (int i = 0; i < id.IntrvalCount + 1; i++)
                 {
                     fieldName = DebitCreditAgingListDM.GetTarAraAdatFieldName(i);
-                    RFields.AddRCReportFloatPointField(fieldName, fieldIndex++, true, NDSType.TLPrice, fieldName);
+                    RFields.AddRCReportFloatPointField(fieldName, fieldIndex++, true, NDSType.Price, fieldName);
                 }
             }
 
@@ -719,9 +718,9 @@ namespace Dorlevel.RCReporting.Core.Customer
 
 
             RFields.AddRCReportIntegerField("TotalDelayDay", fieldIndex++, true, "TotalDelayDay");
-            RFields.AddRCReportFloatPointField("TotalFAmount", fieldIndex++, true, NDSType.FXPrice, "TotalFAmount");
+            RFields.AddRCReportFloatPointField("TotalFAmount", fieldIndex++, true, NDSType.CurPrice, "TotalFAmount");
             RFields.AddRCReportIntegerField("TotalFatDay", fieldIndex++, true, "TotalFatDay");
-            RFields.AddRCReportFloatPointField("VadesiGecmisToplam", fieldIndex++, true, NDSType.TLPrice, 5, 1348);
+            RFields.AddRCReportFloatPointField("VadesiGecmisToplam", fieldIndex++, true, NDSType.Price, 5, 1348);
             
             RFields.AddRCReportTextField("GRUP_KODU", fieldIndex++, true, 5, 317);
             RFields.AddRCReportTextField("CARI_KOD", fieldIndex++, true, 5, 2339);
@@ -1309,7 +1308,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             subReport = RCSubReports.CreateSubReport<DebitCreditAgingListFooterSubReport>();
 
-            subReport.SubReportLocation = SubReportLocation.PageFooter;
+            subReport.SubReportLocation = SubReportLocation.EndOfTable;
             subReportList.Add(subReport);
         }
         #endregion

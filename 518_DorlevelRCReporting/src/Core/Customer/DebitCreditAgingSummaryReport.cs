@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Customer;
-using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
-using Dorlevel.Catalog.Catalogs.DM.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Customer;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
@@ -108,7 +108,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             // The footers place totals by these captured indices, so each index must be taken just
             // before its own field is added.
             fAmountColIndex = colind;
-            RFields.AddRCReportFloatPointField("AMOUNT", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.DecColTotal.Code);
+            RFields.AddRCReportFloatPointField("AMOUNT", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.DecColTotal.Code);
             if (id.IncludePayingRecordsYetUndue)
             {
                 fRiskAmountColInd = colind;
@@ -118,21 +118,21 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (!id.IncludeUnderdueRecords)
             {
                 RFields.AddRCReportIntegerField("FATDAY", colind++, CatalogType.Strings, StringsCatalog.DefaultDelayInterest.Code);
-                RFields.AddRCReportFloatPointField("OverdueAmount", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.OverdueSummaryHeader8.Code);
+                RFields.AddRCReportFloatPointField("OverdueAmount", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.OverdueSummaryHeader8.Code);
             }
 
             fDayColumnIndex = colind;
             RFields.AddRCReportIntegerField("DAY", colind++, CatalogType.Strings, StringsCatalog.InterestDay.Code);
-            RFields.AddRCReportFloatPointField("InterestAmount", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.InterestTotAmound.Code);
+            RFields.AddRCReportFloatPointField("InterestAmount", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.InterestTotAmound.Code);
 
             if (!PackageLib.IsPrgNetLite && fG_V.FXSystem)
                 RFields.AddRCReportTextField("DOVIZ_ISIM", colind++, CatalogType.Strings, StringsCatalog.CurrSelCurrType.Code);
 
             if (id.AutoTLConversion)
-                RFields.AddRCReportFloatPointField("TLTutar", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.AutoTLConversion.Code);
+                RFields.AddRCReportFloatPointField("TLTutar", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.AutoTLConversion.Code);
 
             fUnsettledAmountColIndex = colind;
-            RFields.AddRCReportFloatPointField("UnsettledAmount", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.RemainderFormat.Code);
+            RFields.AddRCReportFloatPointField("UnsettledAmount", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.RemainderFormat.Code);
 
             if (id.DateIntervalList)
             {
@@ -146,29 +146,29 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // adjacent, because the table footer addresses them as fIntervalColInd + k and
                 // fIntervalColInd + IntrvalCount.
                 fIntervalColInd = colind;
-                RFields.AddRCReportFloatPointField(fieldName, colind++, NDSType.Currency, summaryHeader);
+                RFields.AddRCReportFloatPointField(fieldName, colind++, NDSType.CurAmount, summaryHeader);
                 for (int i = id.IntrvalCount - 2; i >= 0; i--)
                 {
                     summaryHeader = DebitCreditAgingSummaryDM.GetIntervalCaption((TimeSpan.FromTicks(id.DateIntervals[0].Ticks - id.DateIntervals[i].Ticks)).Days);
                     fieldName = DebitCreditAgingSummaryDM.GetIntervalFieldName(id.IntrvalCount - i - 1);
-                    RFields.AddRCReportFloatPointField(fieldName, colind++, NDSType.Currency, summaryHeader);
+                    RFields.AddRCReportFloatPointField(fieldName, colind++, NDSType.CurAmount, summaryHeader);
                 }
                 // The undue caption is the day after DateIntervals[0] followed by "-", which
                 // matches the undue test that takes only due dates later than DateIntervals[0].
                 summaryHeader = DebitCreditAgingSummaryDM.GetUndueCaption(id.DateIntervals[0].AddDays(1));
-                RFields.AddRCReportFloatPointField("UndueCaption", colind++, NDSType.Currency, summaryHeader);
+                RFields.AddRCReportFloatPointField("UndueCaption", colind++, NDSType.CurAmount, summaryHeader);
             }
 
             fCreditColindex = colind;
-            RFields.AddRCReportFloatPointField("ALACAK", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.SmmAlacak.Code);
+            RFields.AddRCReportFloatPointField("ALACAK", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.SmmAlacak.Code);
             fDebitcolindex = colind;
-            RFields.AddRCReportFloatPointField("BORC", colind++, NDSType.Currency, CatalogType.Strings, StringsCatalog.SmmBorc.Code);
+            RFields.AddRCReportFloatPointField("BORC", colind++, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.SmmBorc.Code);
 
             if (fG_V.IsHeadQuarter && id.IncludeBranchTrans)
                 RFields.AddRCReportTextField("SUBE_KODU", colind++, CatalogType.Strings, StringsCatalog.BranchCodeParameter.Code);
 
             RFields.AddRCReportDateField("CAHAR_VADE_TARIHI", colind++, CatalogType.Strings, StringsCatalog.SmmVadeTarihi.Code);
-            RFields.AddRCReportFloatPointField("ADAT", colind++, true, NDSType.Currency, CatalogType.Strings, StringsCatalog.AdatColumnCaption.Code);
+            RFields.AddRCReportFloatPointField("ADAT", colind++, true, NDSType.CurAmount, CatalogType.Strings, StringsCatalog.AdatColumnCaption.Code);
 
             if (!PackageLib.IsPrgNetLite && fG_V.FXSystem)
                 RFields.AddRCReportIntegerField("DOVIZ_TURU", colind++, true, CatalogType.Strings, StringsCatalog.SmmDovizTuru.Code);
@@ -274,7 +274,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (id.GroupingOnFXType)
             {
                 RCSubReport subReport = RCSubReports.CreateSubReport<DebitCreditAgingListFooterSubReport>();
-                subReport.SubReportLocation = SubReportLocation.InReportFooter;
+                subReport.SubReportLocation = SubReportLocation.EndOfTable;
                 subReportList.Add(subReport);
             }
         }

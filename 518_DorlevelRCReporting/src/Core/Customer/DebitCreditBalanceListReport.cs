@@ -168,7 +168,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 					// The type range is added only when it differs from the full range of 0 to
 					// LastCheckTransaction. Each bound goes through DBCustomerTransactionType to
 					// get the char value stored in HAREKET_TURU.
-					if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.LastCheckTransaction)
+					if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
 					{
 						IDbCommand obj2 = iRCDBCommand;
 						obj2.CommandText = obj2.CommandText + " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -304,7 +304,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 								iRCDBCommand2.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), iFDOfDebitCreditBalanceList.DueUpperDate);
 							}
 						}
-						if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.LastCheckTransaction)
+						if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
 						{
 							IDbCommand obj4 = iRCDBCommand2;
 							obj4.CommandText = obj4.CommandText + " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -418,7 +418,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 								iRCDBCommand3.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), iFDOfDebitCreditBalanceList.DueUpperDate);
 							}
 						}
-						if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.LastCheckTransaction)
+						if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
 						{
 							IDbCommand obj6 = iRCDBCommand3;
 							obj6.CommandText = obj6.CommandText + " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -716,27 +716,27 @@ namespace Dorlevel.RCReporting.Core.Customer
 			CariAnaPOPS cariAnaPOPS = new CariAnaPOPS();
 			if (((CommCustWithProjOptID)(object)fIdDebitCreditBalance).GroupingOnProjectCode)
 			{
-				RFields.AddRCReportTextField("CUST_PROJECT_CODE", num++, isGroupingField: true, 5, 1052);
-				RFields.AddRCReportTextField("CUST_PROJECT_DESC", num++, isGroupingField: true, 5, 1053);
-				RFields.AddRCReportFieldWithPop("CUST_CODE", num++, ((NECOPOPS)(object)cariAnaPOPS)["CustomerCode"], isGroupingField: true);
-				RFields.AddRCReportTextField("CUST_NAME", num++, isGroupingField: true, 5, 1016);
-				RFields.AddRCReportTextField("CUST_CITY", num++, isGroupingField: true, 5, 1020);
-				RFields.AddRCReportTextField("CUST_DISTRICT", num++, isGroupingField: true, 5, 1021);
-				RFields.AddRCReportTextField("CUST_PHONE", num++, isGroupingField: true, 5, 1023);
+				RFields.AddRCReportTextField("CUST_PROJECT_CODE", num++, isHidenColumn: true, 5, 1052);
+				RFields.AddRCReportTextField("CUST_PROJECT_DESC", num++, isHidenColumn: true, 5, 1053);
+				RFields.AddRCReportFieldWithPop("CUST_CODE", num++, ((NECOPOPS)(object)cariAnaPOPS)["CustomerCode"], isHidenColumn: true);
+				RFields.AddRCReportTextField("CUST_NAME", num++, isHidenColumn: true, 5, 1016);
+				RFields.AddRCReportTextField("CUST_CITY", num++, isHidenColumn: true, 5, 1020);
+				RFields.AddRCReportTextField("CUST_DISTRICT", num++, isHidenColumn: true, 5, 1021);
+				RFields.AddRCReportTextField("CUST_PHONE", num++, isHidenColumn: true, 5, 1023);
 				RFields.AddRCReportTextField("BLANK", num++, "");
 			}
 			else
 			{
 				RFields.AddRCReportFieldWithPop("CUST_CODE", num++, ((NECOPOPS)(object)cariAnaPOPS)["CustomerCode"]);
-				RFields.AddRCReportTextField("CUST_NAME", num++, isGroupingField: false, 5, 1016);
-				RFields.AddRCReportTextField("CUST_CITY", num++, isGroupingField: false, 5, 1020);
-				RFields.AddRCReportTextField("CUST_DISTRICT", num++, isGroupingField: false, 5, 1021);
-				RFields.AddRCReportTextField("CUST_PHONE", num++, isGroupingField: false, 5, 1023);
+				RFields.AddRCReportTextField("CUST_NAME", num++, isHidenColumn: false, 5, 1016);
+				RFields.AddRCReportTextField("CUST_CITY", num++, isHidenColumn: false, 5, 1020);
+				RFields.AddRCReportTextField("CUST_DISTRICT", num++, isHidenColumn: false, 5, 1021);
+				RFields.AddRCReportTextField("CUST_PHONE", num++, isHidenColumn: false, 5, 1023);
 			}
-			RFields.AddRCReportFloatPointField("CUST_TOTALD", num++, NDSType.NDSMoney, 5, 367);
-			RFields.AddRCReportFloatPointField("CUST_TOTALC", num++, NDSType.NDSMoney, 5, 368);
-			RFields.AddRCReportFloatPointField("CUST_BALANCED", num++, NDSType.NDSMoney, 5, 1030);
-			RFields.AddRCReportFloatPointField("CUST_BALANCEC", num++, NDSType.NDSMoney, 5, 1031);
+			RFields.AddRCReportFloatPointField("CUST_TOTALD", num++, NDSType.Amount, 5, 367);
+			RFields.AddRCReportFloatPointField("CUST_TOTALC", num++, NDSType.Amount, 5, 368);
+			RFields.AddRCReportFloatPointField("CUST_BALANCED", num++, NDSType.Amount, 5, 1030);
+			RFields.AddRCReportFloatPointField("CUST_BALANCEC", num++, NDSType.Amount, 5, 1031);
 			if (fIdDebitCreditBalance.PrintLastInvoiceOrPayDate)
 			{
 				RFields.AddRCReportDateField("CUST_INVOICEDATE", num++, 5, 763);

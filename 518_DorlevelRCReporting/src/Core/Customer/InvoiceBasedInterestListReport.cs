@@ -100,7 +100,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             "CUST_DUEDATE"]),
               new RCReportCellStyle().GetTableHeaderCellStyle());
       if (fIdInvoiceBasedInterest.BasedOperation ==
-        DebitCredit.dcDebit)
+        DebitCredit.Debit)
       {
         lfooterFieldDatas.AddFooterField(3, j++,
           RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
@@ -159,79 +159,79 @@ namespace Dorlevel.RCReporting.Core.Customer
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_UNPAIDTOTAL_CAPTION"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_UNPAIDTOTAL_DEBIT"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_UNPAIDTOTAL_CREDIT"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_UNPAIDTOTAL_DAY"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 7,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_UNPAIDTOTAL_INTEREST"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(1, 3,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_PAIDTOTAL_CAPTION"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_PAIDTOTAL_DEBIT"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_PAIDTOTAL_CREDIT"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_PAIDTOTAL_DAY"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 7,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_PAIDTOTAL_INTEREST"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(2, 3,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_GENERALTOTAL_CAPTION"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_GENERALTOTAL_DEBIT"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_GENERALTOTAL_CREDIT"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_GENERALTOTAL_DAY"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 7,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
             "CUST_GENERALTOTAL_INTEREST"],
-              RCRDLFunctions.rfFirst));
+              RCRDLFunctions.First));
 
       // Rows 3 and 4 pair each caption cell with its value cell.
       lfooterFieldDatas.AddFooterField(3, 3,
@@ -241,7 +241,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(3, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_ACCEPTABLEDAY"], RCRDLFunctions.rfFirst));
+            "CUST_ACCEPTABLEDAY"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(3, 5,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
@@ -249,7 +249,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(3, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_ACCEPTABLEDATE"], RCRDLFunctions.rfFirst));
+            "CUST_ACCEPTABLEDATE"], RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(4, 3,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
@@ -258,7 +258,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(4, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_AVERAGEDUEDATE"], RCRDLFunctions.rfFirst));
+            "CUST_AVERAGEDUEDATE"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(4, 5,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
@@ -266,7 +266,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(4, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_AVERAGEDAY"], RCRDLFunctions.rfFirst));
+            "CUST_AVERAGEDAY"], RCRDLFunctions.First));
 
       return lfooterFieldDatas;
     }
@@ -313,65 +313,65 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(0, 3,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_UNPAIDTOTAL_CAPTION"], RCRDLFunctions.rfFirst));
+            "CUST_UNPAIDTOTAL_CAPTION"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_UNPAIDTOTAL_DEBIT"], RCRDLFunctions.rfFirst));
+            "CUST_UNPAIDTOTAL_DEBIT"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_UNPAIDTOTAL_CREDIT"], RCRDLFunctions.rfFirst));
+            "CUST_UNPAIDTOTAL_CREDIT"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_UNPAIDTOTAL_DAY"], RCRDLFunctions.rfFirst));
+            "CUST_UNPAIDTOTAL_DAY"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(0, 7,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_UNPAIDTOTAL_INTEREST"], RCRDLFunctions.rfFirst));
+            "CUST_UNPAIDTOTAL_INTEREST"], RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(1, 3,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_PAIDTOTAL_CAPTION"], RCRDLFunctions.rfFirst));
+            "CUST_PAIDTOTAL_CAPTION"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_PAIDTOTAL_DEBIT"], RCRDLFunctions.rfFirst));
+            "CUST_PAIDTOTAL_DEBIT"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_PAIDTOTAL_CREDIT"], RCRDLFunctions.rfFirst));
+            "CUST_PAIDTOTAL_CREDIT"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_PAIDTOTAL_DAY"], RCRDLFunctions.rfFirst));
+            "CUST_PAIDTOTAL_DAY"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(1, 7,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_PAIDTOTAL_INTEREST"], RCRDLFunctions.rfFirst));
+            "CUST_PAIDTOTAL_INTEREST"], RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(2, 3,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_GENERALTOTAL_CAPTION"], RCRDLFunctions.rfFirst));
+            "CUST_GENERALTOTAL_CAPTION"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_GENERALTOTAL_DEBIT"], RCRDLFunctions.rfFirst));
+            "CUST_GENERALTOTAL_DEBIT"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_GENERALTOTAL_CREDIT"], RCRDLFunctions.rfFirst));
+            "CUST_GENERALTOTAL_CREDIT"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_GENERALTOTAL_DAY"], RCRDLFunctions.rfFirst));
+            "CUST_GENERALTOTAL_DAY"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(2, 7,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_GENERALTOTAL_INTEREST"], RCRDLFunctions.rfFirst));
+            "CUST_GENERALTOTAL_INTEREST"], RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(3, 3,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
@@ -380,7 +380,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(3, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_ACCEPTABLEDAY"], RCRDLFunctions.rfFirst));
+            "CUST_ACCEPTABLEDAY"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(3, 5,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
@@ -388,7 +388,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(3, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_ACCEPTABLEDATE"], RCRDLFunctions.rfFirst));
+            "CUST_ACCEPTABLEDATE"], RCRDLFunctions.First));
 
       lfooterFieldDatas.AddFooterField(4, 3,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
@@ -397,7 +397,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(4, 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_AVERAGEDUEDATE"], RCRDLFunctions.rfFirst));
+            "CUST_AVERAGEDUEDATE"], RCRDLFunctions.First));
       lfooterFieldDatas.AddFooterField(4, 5,
         RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
@@ -405,7 +405,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       lfooterFieldDatas.AddFooterField(4, 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_AVERAGEDAY"], RCRDLFunctions.rfFirst));
+            "CUST_AVERAGEDAY"], RCRDLFunctions.First));
 
       return lfooterFieldDatas;
     }
@@ -458,48 +458,48 @@ namespace Dorlevel.RCReporting.Core.Customer
           "CUST_DUEDATE", j++, 5, 366)).ColumnWidth = 150;
         // The amount column order follows BasedOperation, as in the group header captions.
         if (fIdInvoiceBasedInterest.BasedOperation ==
-          Dorlevel.DAL.Core.Common.DebitCredit.dcDebit)
+          Dorlevel.DAL.Core.Common.DebitCredit.Debit)
         {
           RFields.AddRCReportFloatPointField("CUST_DEBIT", j++,
-            Dorlevel.Data.NDSType.ndsCurrency, 5, 367);
+            Dorlevel.Data.NDSType.CurAmount, 5, 367);
           RFields.AddRCReportFloatPointField("CUST_CREDIT", j++,
-            Dorlevel.Data.NDSType.ndsCurrency, 5, 368);
+            Dorlevel.Data.NDSType.CurAmount, 5, 368);
         }
         else
         {
           RFields.AddRCReportFloatPointField("CUST_CREDIT", j++,
-            Dorlevel.Data.NDSType.ndsCurrency, 5, 368);
+            Dorlevel.Data.NDSType.CurAmount, 5, 368);
           RFields.AddRCReportFloatPointField("CUST_DEBIT", j++,
-            Dorlevel.Data.NDSType.ndsCurrency, 5, 367);
+            Dorlevel.Data.NDSType.CurAmount, 5, 367);
         }
         RFields.AddRCReportFloatPointField("CUST_DAY", j++, 5, 453);
         RFields.AddRCReportFloatPointField("CUST_INTERESTAMOUNT", j++,
-          Dorlevel.Data.NDSType.ndsCurrency, 5, 455);
+          Dorlevel.Data.NDSType.CurAmount, 5, 455);
         // Footer-only values, filled on the last row of each group.
         RFields.AddRCReportTextField("CUST_UNPAIDTOTAL_CAPTION", j++, true, "");
         RFields.AddRCReportFloatPointField("CUST_UNPAIDTOTAL_DEBIT", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportFloatPointField("CUST_UNPAIDTOTAL_CREDIT", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportFloatPointField("CUST_UNPAIDTOTAL_DAY", j++, true, "");
         RFields.AddRCReportFloatPointField("CUST_UNPAIDTOTAL_INTEREST", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportTextField("CUST_PAIDTOTAL_CAPTION", j++, true, "");
         RFields.AddRCReportFloatPointField("CUST_PAIDTOTAL_DEBIT", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportFloatPointField("CUST_PAIDTOTAL_CREDIT", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportFloatPointField("CUST_PAIDTOTAL_DAY", j++, true, "");
         RFields.AddRCReportFloatPointField("CUST_PAIDTOTAL_INTEREST", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportTextField("CUST_GENERALTOTAL_CAPTION", j++, true, "");
         RFields.AddRCReportFloatPointField("CUST_GENERALTOTAL_DEBIT", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportFloatPointField("CUST_GENERALTOTAL_CREDIT", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportFloatPointField("CUST_GENERALTOTAL_DAY", j++, true, "");
         RFields.AddRCReportFloatPointField("CUST_GENERALTOTAL_INTEREST", j++, true,
-          Dorlevel.Data.NDSType.ndsCurrency, "");
+          Dorlevel.Data.NDSType.CurAmount, "");
         RFields.AddRCReportTextField("CUST_AVERAGEDUEDATE", j++, true, 5, 1842);
         RFields.AddRCReportFloatPointField("CUST_AVERAGEDAY", j++, true, 5, 453);
         RFields.AddRCReportFloatPointField("CUST_ACCEPTABLEDAY", j++, true, 5, 457);
@@ -530,16 +530,16 @@ namespace Dorlevel.RCReporting.Core.Customer
         }
 
         RFields.AddRCReportFloatPointField("CUST_DEBIT", j++,
-          Dorlevel.Data.NDSType.ndsCurrency, 5, 367);
+          Dorlevel.Data.NDSType.CurAmount, 5, 367);
         RFields.AddRCReportFloatPointField("CUST_CREDIT", j++,
-          Dorlevel.Data.NDSType.ndsCurrency, 5, 368);
+          Dorlevel.Data.NDSType.CurAmount, 5, 368);
         RFields.AddRCReportFloatPointField("CUST_BALANCE", j++,
-          Dorlevel.Data.NDSType.ndsCurrency, 5, 369);
+          Dorlevel.Data.NDSType.CurAmount, 5, 369);
         RFields.AddRCReportFloatPointField("CUST_DUEDAY", j++, 5, 558);
         RFields.AddRCReportFloatPointField("CUST_PAYDAY", j++, 5, 397);
         RFields.AddRCReportFloatPointField("CUST_DAY", j++, 5, 453);
         RFields.AddRCReportFloatPointField("CUST_INTERESTAMOUNT", j++,
-          Dorlevel.Data.NDSType.ndsCurrency, 5, 455);
+          Dorlevel.Data.NDSType.CurAmount, 5, 455);
         RFields.AddRCReportDateField("CUST_DATE", j++, 5, 362);
         RFields.AddRCReportFloatPointField("CUST_CUSTDUEDAY", j++, 5, 2232);
         RFields.AddRCReportFloatPointField("CUST_DUEDIFFDAY", j++, 5, 2233);
@@ -580,31 +580,31 @@ namespace Dorlevel.RCReporting.Core.Customer
       footerFields.AddFooterField(0, j,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_DEBIT"], RCRDLFunctions.rfSum));
+            "CUST_DEBIT"], RCRDLFunctions.Sum));
       footerFields.AddFooterField(0, j + 1,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_CREDIT"], RCRDLFunctions.rfSum));
+            "CUST_CREDIT"], RCRDLFunctions.Sum));
       footerFields.AddFooterField(0, j + 2,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_BALANCE"], RCRDLFunctions.rfSum));
+            "CUST_BALANCE"], RCRDLFunctions.Sum));
       footerFields.AddFooterField(0, j + 3,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_FOOTERDUEDAY"], RCRDLFunctions.rfFirst));
+            "CUST_FOOTERDUEDAY"], RCRDLFunctions.First));
       footerFields.AddFooterField(0, j + 4,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_FOOTERPAYDAY"], RCRDLFunctions.rfFirst));
+            "CUST_FOOTERPAYDAY"], RCRDLFunctions.First));
       footerFields.AddFooterField(0, j + 5,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_FOOTERDAY"], RCRDLFunctions.rfFirst));
+            "CUST_FOOTERDAY"], RCRDLFunctions.First));
       footerFields.AddFooterField(0, j + 6,
         RCRDLExpressionFactory.CreateFunctionedRDLExpression(
           ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-            "CUST_INTERESTAMOUNT"], RCRDLFunctions.rfSum));
+            "CUST_INTERESTAMOUNT"], RCRDLFunctions.Sum));
     }
 
     /// <summary>
@@ -651,7 +651,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           // In istInvoice mode PrepareDetailTable writes no unpaid or general totals, so rows 0
           // and 2 get the constant "true".
           if (fIdInvoiceBasedInterest.InvoiceSituation ==
-            InvoiceSituationType.istInvoice)
+            InvoiceSituationType.Paid)
           {
             tableGroup.SetGroupFooterRowVisibility(0, "true");
             tableGroup.SetGroupFooterRowVisibility(2, "true");
@@ -663,7 +663,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               "(Last(Fields!CUST_DEBIT.Value)=0) And " +
               "(Last(Fields!CUST_CREDIT.Value)=0))");
           if (fIdInvoiceBasedInterest.InvoiceSituation !=
-            InvoiceSituationType.istInvoice)
+            InvoiceSituationType.Paid)
           {
             tableGroup.SetGroupFooterRowVisibility(0, "=" +
               "((Len(Last(Fields!CUST_RECORDDATE.Value))=0) And " +
@@ -708,7 +708,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             tableGroupProject.SetGroupFooterRowVisibility(3,
               "=Last(Fields!CUST_ACCEPTABLEDAY.Value)<=0");
             if (fIdInvoiceBasedInterest.InvoiceSituation ==
-              InvoiceSituationType.istInvoice)
+              InvoiceSituationType.Paid)
             {
               tableGroupProject.SetGroupFooterRowVisibility(0, "true");
               tableGroupProject.SetGroupFooterRowVisibility(2, "true");
@@ -718,7 +718,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 "(Last(Fields!CUST_DEBIT.Value)=0) And " +
                 "(Last(Fields!CUST_CREDIT.Value)=0))");
             if (fIdInvoiceBasedInterest.InvoiceSituation !=
-              InvoiceSituationType.istInvoice)
+              InvoiceSituationType.Paid)
             {
               tableGroupProject.SetGroupFooterRowVisibility(0, "=" +
                 "((Len(Last(Fields!CUST_RECORDDATE.Value))=0) And " +
@@ -964,7 +964,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               // Example: debit 1000 and credit 400 leave 600 open; if that is 20 days overdue, day
               // = 12000 and CUST_DAY = 20. A zero or negative balance gives 0, so there is no
               // division by it.
-              if (fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+              if (fd.InvoiceSituation == InvoiceSituationType.Unpaid)
               {
                 if ((debit - credit) > 0)
                 {
@@ -1013,7 +1013,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               // Invoice mode averages over what was paid: CUST_DAY = uninterestAmount / credit.
               // The interest is the paid-side sum interestallAmount, whatever
               // InterestRatesInConditions says.
-              if (fd.InvoiceSituation == InvoiceSituationType.istInvoice)
+              if (fd.InvoiceSituation == InvoiceSituationType.Paid)
               {
                 if (credit > 0)
                 {
@@ -1043,7 +1043,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               // All mode covers both sides over the whole debit: (open day sum + paid day sum) /
               // debit. day and ccday are first replaced by dayall and ccdayall, and the replaced
               // values also feed the all* totals below.
-              if (fd.InvoiceSituation == InvoiceSituationType.istAll)
+              if (fd.InvoiceSituation == InvoiceSituationType.All)
               {
                 day = dayall;
                 if (debit > 0)
@@ -1143,7 +1143,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             statusForResidual = false;
             days = 0;
           }
-          if (fd.BasedOperation == DebitCredit.dcDebit)
+          if (fd.BasedOperation == DebitCredit.Debit)
           {
             amount = double.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_DEBIT"].ToString());
           }
@@ -1217,7 +1217,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             // inner test needs an empty queue. So in that mode an invoice with no payment left
             // adds nothing. In the other modes such an invoice counts as open from its due date up
             // to TraBaseDate.
-            if ((fd.InvoiceSituation != InvoiceSituationType.istInvoice) ||
+            if ((fd.InvoiceSituation != InvoiceSituationType.Paid) ||
               (clearedTable.Rows.Count > 0))
             {
               if (clearedTable.Rows.Count == 0)
@@ -1383,7 +1383,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               if (DateTime.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_RECORDDATE"].ToString()) >= fd.TraLowerDate &&
                 (duedate >= fd.DueLowerDate))
               {
-                if (fd.InvoiceSituation != InvoiceSituationType.istInvoice)
+                if (fd.InvoiceSituation != InvoiceSituationType.Paid)
                 {
                   days = (fd.TraBaseDate - duedate).Days;
                   if (days > 0 || fd.NotAffectedByEarlyPay)
@@ -1441,7 +1441,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               drow["CUST_CREDIT"] = credit;
               drow["CUST_BALANCE"] = debit - credit;
               drow["CUST_CUSTDUEDAY"] = double.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_CUSTDUEDAY"].ToString());
-              if (fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+              if (fd.InvoiceSituation == InvoiceSituationType.Unpaid)
               {
                 if ((debit - credit) > 0)
                 {
@@ -1478,7 +1478,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                       dtInvoiceBasedInterest.Rows[i]["CUST_CUSTDUEDAY"].ToString());
                 }
               }
-              if (fd.InvoiceSituation == InvoiceSituationType.istInvoice)
+              if (fd.InvoiceSituation == InvoiceSituationType.Paid)
               {
                 if (credit > 0)
                 {
@@ -1505,7 +1505,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   drow["CUST_DUEDIFFDAY"] = 0 - double.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_CUSTDUEDAY"].ToString());
                 }
               }
-              if (fd.InvoiceSituation == InvoiceSituationType.istAll)
+              if (fd.InvoiceSituation == InvoiceSituationType.All)
               {
                 day = dayall;
                 if (debit > 0)
@@ -1556,7 +1556,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               // summing.
               switch (fd.InvoiceSituation)
               {
-                case InvoiceSituationType.istVoucher:
+                case InvoiceSituationType.Unpaid:
                   if ((allDebit - allCredit) > 0)
                   {
                     drow["CUST_FOOTERDAY"] = Math.Round(allDay / (allDebit - allCredit));
@@ -1568,7 +1568,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     drow["CUST_FOOTERPAYDAY"] = 0;
                   }
                   break;
-                case InvoiceSituationType.istInvoice:
+                case InvoiceSituationType.Paid:
                   if (allCredit > 0)
                   {
                     drow["CUST_FOOTERDAY"] = Math.Round(allUninterestAmount / allCredit);
@@ -1580,7 +1580,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     drow["CUST_FOOTERPAYDAY"] = 0;
                   }
                   break;
-                case InvoiceSituationType.istAll:
+                case InvoiceSituationType.All:
                   if (allDebit > 0)
                   {
                     drow["CUST_FOOTERDAY"] = Math.Round((allDay + allUninterestAmount) / allDebit);
@@ -1746,8 +1746,8 @@ namespace Dorlevel.RCReporting.Core.Customer
               {
                 if (!fd.InterestRatesInConditions)
                 {
-                  if (fd.InvoiceSituation == InvoiceSituationType.istAll ||
-                    fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+                  if (fd.InvoiceSituation == InvoiceSituationType.All ||
+                    fd.InvoiceSituation == InvoiceSituationType.Unpaid)
                   {
                     detailTable.Rows[detailTable.Rows.Count - 1]["CUST_UNPAIDTOTAL_CAPTION"] =
                       Dorlevel.Core.LanguageContext.GetResource(new Dorlevel.Core.LanguageResource(5, 555));
@@ -1758,9 +1758,9 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // is debit - credit and may be negative. CUST_UNPAIDTOTAL_CREDIT shows only an
                 // excess of credit.
                 if ((fd.InterestRatesInConditions == false &&
-                  fd.InvoiceSituation != InvoiceSituationType.istInvoice) ||
+                  fd.InvoiceSituation != InvoiceSituationType.Paid) ||
                   (fd.InterestRatesInConditions == true &&
-                      fd.InvoiceSituation == InvoiceSituationType.istVoucher))
+                      fd.InvoiceSituation == InvoiceSituationType.Unpaid))
                 {
                   detailTable.Rows[detailTable.Rows.Count - 1]["CUST_UNPAIDTOTAL_DEBIT"] = debit - credit;
                   if (credit > debit)
@@ -1810,8 +1810,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                 }
                 if (!fd.InterestRatesInConditions)
                 {
-                  if (fd.InvoiceSituation == InvoiceSituationType.istAll ||
-                  fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+                  if (fd.InvoiceSituation == InvoiceSituationType.All ||
+                  fd.InvoiceSituation == InvoiceSituationType.Unpaid)
                   {
                     detailTable.Rows[detailTable.Rows.Count - 1]["CUST_PAIDTOTAL_CAPTION"] = Dorlevel.Core.LanguageContext.GetResource(new Dorlevel.Core.LanguageResource(5, 556));
                   }
@@ -1820,7 +1820,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // istInvoice mode.
                 if (fd.InterestRatesInConditions == false ||
                   (fd.InterestRatesInConditions == true &&
-                      fd.InvoiceSituation == InvoiceSituationType.istInvoice))
+                      fd.InvoiceSituation == InvoiceSituationType.Paid))
                 {
                   detailTable.Rows[detailTable.Rows.Count - 1]["CUST_PAIDTOTAL_CREDIT"] = credit;
                   if (credit > 0)
@@ -1841,7 +1841,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // General totals over the whole group, outside istInvoice mode. day is first
                 // replaced by day_all. CUST_GENERALTOTAL_DAY shows the rounded average, while the
                 // interest without condition rates uses the unrounded value.
-                if (fd.InvoiceSituation != InvoiceSituationType.istInvoice)
+                if (fd.InvoiceSituation != InvoiceSituationType.Paid)
                 {
                   if (fd.InterestRatesInConditions == true)
                   {
@@ -1948,7 +1948,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           rowPaidInterest = 0;
 
           amount = 0;
-          if (fd.BasedOperation == DebitCredit.dcDebit)
+          if (fd.BasedOperation == DebitCredit.Debit)
           {
             amount = double.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_DEBIT"].ToString());
           }
@@ -2024,7 +2024,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               ((CommCustWithProjOptID)fd).NotIncludeBranchTrans == false;
             if (isBranchCompliant)
             {
-              if (fd.InvoiceSituation != InvoiceSituationType.istInvoice ||
+              if (fd.InvoiceSituation != InvoiceSituationType.Paid ||
                   clearedTable.Rows.Count != 0)
               {
                 // Rows dated before OpeningBaseDate still count in the totals, but their detail
@@ -2033,7 +2033,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // OpeningBaseDate every row is shown.
                 if (fd.OpeningBaseDate.Assigned())
                 {
-                  if (fd.AgingListingType == DateTypeKV.tPrintDate)
+                  if (fd.AgingListingType == DateTypeKV.RecordDate)
                   {
                     if (DateTime.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_RECORDDATE"].ToString()) < fd.OpeningBaseDate)
                     {
@@ -2087,7 +2087,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   drow["CUST_DUEDATE"] = duedate;
                   drow["CUST_VCHRNO"] = dtInvoiceBasedInterest.Rows[i]["CUST_VCHRNO"];
                   drow["CUST_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_DESC"];
-                  if (fd.BasedOperation == DebitCredit.dcDebit)
+                  if (fd.BasedOperation == DebitCredit.Debit)
                   {
                     drow["CUST_DEBIT"] = amount;
                     drow["CUST_CREDIT"] = 0;
@@ -2118,7 +2118,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     if (FBG.RCBasisClass.CustomParams.FindGrpVal("CARI", "FATBAZGUN"))
                     {
-                      if (fd.AgingListingType == DateTypeKV.tPrintDate)
+                      if (fd.AgingListingType == DateTypeKV.RecordDate)
                       {
                         days = (fd.TraBaseDate - DateTime.Parse(
                             dtInvoiceBasedInterest.Rows[i]["CUST_RECORDDATE"].ToString())).Days;
@@ -2181,7 +2181,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (DateTime.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_RECORDDATE"].ToString()) >= fd.TraLowerDate && (duedate >= fd.DueLowerDate))
             {
               if (isBranchCompliant &&
-                fd.InvoiceSituation != InvoiceSituationType.istVoucher)
+                fd.InvoiceSituation != InvoiceSituationType.Unpaid)
               {
                 if (isTrasactionDateCompliant)
                 {
@@ -2230,11 +2230,11 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     interestratecount = fd.EarlyPaymentInterestRate;
                   }
-                  if (fd.InvoiceSituation != InvoiceSituationType.istVoucher)
+                  if (fd.InvoiceSituation != InvoiceSituationType.Unpaid)
                   {
                     if (isTrasactionDateCompliant)
                     {
-                      if (fd.BasedOperation == DebitCredit.dcDebit)
+                      if (fd.BasedOperation == DebitCredit.Debit)
                       {
                         drow["CUST_DEBIT"] = 0;
                         drow["CUST_CREDIT"] = double.Parse(clearedTable.Rows[0]["CUST_AMOUNT"].ToString());
@@ -2308,11 +2308,11 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     interestratecount = fd.EarlyPaymentInterestRate;
                   }
-                  if (fd.InvoiceSituation != InvoiceSituationType.istVoucher)
+                  if (fd.InvoiceSituation != InvoiceSituationType.Unpaid)
                   {
                     if (isTrasactionDateCompliant)
                     {
-                      if (fd.BasedOperation == DebitCredit.dcDebit)
+                      if (fd.BasedOperation == DebitCredit.Debit)
                       {
                         drow["CUST_DEBIT"] = 0;
                         drow["CUST_CREDIT"] = amount;
@@ -2351,7 +2351,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             rowPaidAmount = rowAmount;
             if (isTrasactionDateCompliant)
             {
-              if (fd.InvoiceSituation != InvoiceSituationType.istVoucher)
+              if (fd.InvoiceSituation != InvoiceSituationType.Unpaid)
               {
                 if (isBranchCompliant)
                 {
@@ -2361,7 +2361,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                   }
-                  if (fd.BasedOperation == DebitCredit.dcDebit)
+                  if (fd.BasedOperation == DebitCredit.Debit)
                   {
                     drow["CUST_DEBIT"] = rowAmount;
                     drow["CUST_CREDIT"] = rowPaidAmount;
@@ -2418,11 +2418,11 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
               if (DateTime.Parse(dtInvoiceBasedInterest.Rows[i]["CUST_RECORDDATE"].ToString()) >= fd.TraLowerDate && (duedate >= fd.DueLowerDate))
               {
-                if (fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+                if (fd.InvoiceSituation == InvoiceSituationType.Unpaid)
                 {
                   detailTable.Rows.RemoveAt(detailTable.Rows.Count - 1);
                 }
-                if (fd.InvoiceSituation == InvoiceSituationType.istVoucher &&
+                if (fd.InvoiceSituation == InvoiceSituationType.Unpaid &&
                     detailTable.Rows.Count != 0)
                 {
                   if (detailTable.Rows[detailTable.Rows.Count - 1]["CUST_RECORDDATE"].ToString() == "" &&
@@ -2432,7 +2432,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     detailTable.Rows.RemoveAt(detailTable.Rows.Count - 1);
                   }
                 }
-                if (fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+                if (fd.InvoiceSituation == InvoiceSituationType.Unpaid)
                 {
                   drow = detailTable.NewRow();
                   drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
@@ -2454,7 +2454,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   rowPaidAmount = rowAmount - amount;
                 }
                 if (isTrasactionDateCompliant &&
-                  fd.InvoiceSituation != InvoiceSituationType.istVoucher)
+                  fd.InvoiceSituation != InvoiceSituationType.Unpaid)
                 {
                   drow = detailTable.NewRow();
                   drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
@@ -2462,7 +2462,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                   }
-                  if (fd.BasedOperation == DebitCredit.dcDebit)
+                  if (fd.BasedOperation == DebitCredit.Debit)
                   {
                     drow["CUST_DEBIT"] = rowAmount;
                     drow["CUST_CREDIT"] = rowPaidAmount;
@@ -2487,7 +2487,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 }
                 // Outside istInvoice the open rest gets its own row, with a resource text appended
                 // to its description. It counts as open up to TraBaseDate.
-                if (fd.InvoiceSituation != InvoiceSituationType.istInvoice)
+                if (fd.InvoiceSituation != InvoiceSituationType.Paid)
                 {
                   drow = detailTable.NewRow();
                   if (isTrasactionDateCompliant)
@@ -2506,7 +2506,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     drow["CUST_DUEDATE"] = duedate;
                     drow["CUST_VCHRNO"] = dtInvoiceBasedInterest.Rows[i]["CUST_VCHRNO"];
                     drow["CUST_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_DESC"].ToString() + " " + Dorlevel.Core.LanguageContext.GetResource(new Dorlevel.Core.LanguageResource(5, 369));
-                    if (fd.BasedOperation == DebitCredit.dcDebit)
+                    if (fd.BasedOperation == DebitCredit.Debit)
                     {
                       drow["CUST_DEBIT"] = amount;
                       drow["CUST_CREDIT"] = 0;
@@ -2522,7 +2522,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     if (FBG.RCBasisClass.CustomParams.FindGrpVal("CARI", "FATBAZGUN"))
                     {
-                      if (fd.AgingListingType == DateTypeKV.tPrintDate)
+                      if (fd.AgingListingType == DateTypeKV.RecordDate)
                       {
                         days = (fd.TraBaseDate - DateTime.Parse(
                             dtInvoiceBasedInterest.Rows[i]["CUST_RECORDDATE"].ToString())).Days;
@@ -2597,17 +2597,17 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
           if (!fd.InterestRatesInConditions)
           {
-            if (fd.InvoiceSituation == InvoiceSituationType.istAll ||
-              fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+            if (fd.InvoiceSituation == InvoiceSituationType.All ||
+              fd.InvoiceSituation == InvoiceSituationType.Unpaid)
             {
               detailTable.Rows[detailTable.Rows.Count - 1]["CUST_UNPAIDTOTAL_CAPTION"] =
                 Dorlevel.Core.LanguageContext.GetResource(new Dorlevel.Core.LanguageResource(5, 555));
             }
           }
           if ((fd.InterestRatesInConditions == false &&
-            fd.InvoiceSituation != InvoiceSituationType.istInvoice) ||
+            fd.InvoiceSituation != InvoiceSituationType.Paid) ||
             (fd.InterestRatesInConditions == true &&
-                fd.InvoiceSituation == InvoiceSituationType.istVoucher))
+                fd.InvoiceSituation == InvoiceSituationType.Unpaid))
           {
             detailTable.Rows[detailTable.Rows.Count - 1]["CUST_UNPAIDTOTAL_DEBIT"] = debit - credit;
             if (credit > debit)
@@ -2652,8 +2652,8 @@ namespace Dorlevel.RCReporting.Core.Customer
           }
           if (!fd.InterestRatesInConditions)
           {
-            if (fd.InvoiceSituation == InvoiceSituationType.istAll ||
-              fd.InvoiceSituation == InvoiceSituationType.istVoucher)
+            if (fd.InvoiceSituation == InvoiceSituationType.All ||
+              fd.InvoiceSituation == InvoiceSituationType.Unpaid)
             {
               detailTable.Rows[detailTable.Rows.Count - 1]["CUST_PAIDTOTAL_CAPTION"] =
                 Dorlevel.Core.LanguageContext.GetResource(new Dorlevel.Core.LanguageResource(5, 556));
@@ -2661,7 +2661,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           }
           if (fd.InterestRatesInConditions == false ||
             (fd.InterestRatesInConditions == true &&
-                fd.InvoiceSituation == InvoiceSituationType.istInvoice))
+                fd.InvoiceSituation == InvoiceSituationType.Paid))
           {
             detailTable.Rows[detailTable.Rows.Count - 1]["CUST_PAIDTOTAL_CREDIT"] = credit;
             if (credit > 0)
@@ -2679,7 +2679,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             detailTable.Rows[detailTable.Rows.Count - 1]["CUST_PAIDTOTAL_DAY"] = dayAverage_All;
             detailTable.Rows[detailTable.Rows.Count - 1]["CUST_PAIDTOTAL_INTEREST"] = interestallAmount;
           }
-          if (fd.InvoiceSituation != InvoiceSituationType.istInvoice)
+          if (fd.InvoiceSituation != InvoiceSituationType.Paid)
           {
             if (fd.InterestRatesInConditions == true)
             {
@@ -2944,7 +2944,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           command.CommandText += " WHERE (1 = 1) ";
           // Records are the side opposite to BasedOperation: credit rows close debit invoices, and
           // the other way round.
-          if (fd.BasedOperation == DebitCredit.dcDebit)
+          if (fd.BasedOperation == DebitCredit.Debit)
           {
             command.CommandText += " AND (CAHAR.ALACAK > 0)";
           }
@@ -2959,7 +2959,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             fd.ExcludePayRecordsAfterBaseDate == true)
           {
             if (fd.CorrespondingAccountsBaseDateType ==
-              DateTypeKV.tPrintDate)
+              DateTypeKV.RecordDate)
             {
               command.CommandText +=
                 " AND (" + RCDBCoreLib.RCDBIsNull("CAHAR.TARIH",
@@ -3017,7 +3017,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           // goes in front. TrimStart removes the leading comma, so ", CAHAR.TARIH, ..." becomes "
           // CAHAR.TARIH, ...".
           string addSQL = string.Empty;
-          if (fd.AgingListingType == DateTypeKV.tPrintDate)
+          if (fd.AgingListingType == DateTypeKV.RecordDate)
           {
             addSQL += ", CAHAR.TARIH, CAHAR.INC_KEY_NUMBER";
           }
@@ -3063,10 +3063,10 @@ namespace Dorlevel.RCReporting.Core.Customer
           // tPrintDate. duedate here falls back to the record date, as in the SQL IsNull.
           if (((fd.ExcludePayRecordsAfterBaseDate == false) ||
               (fd.ExcludePayRecordsAfterBaseDate == true && duedate <= fd.TraBaseDate &&
-                fd.CorrespondingAccountsBaseDateType == DateTypeKV.tDueDate) ||
+                fd.CorrespondingAccountsBaseDateType == DateTypeKV.DueDate) ||
               (fd.ExcludePayRecordsAfterBaseDate == true &&
                   DateTime.Parse(dr["CUST_RECORDDATE"].ToString()) <= fd.TraBaseDate &&
-                  fd.CorrespondingAccountsBaseDateType == DateTypeKV.tPrintDate)))
+                  fd.CorrespondingAccountsBaseDateType == DateTypeKV.RecordDate)))
           {
             dtrow = dtInvoiceBasedRecords.NewRow();
             dtrow["CUST_CODE"] = dr["CUST_CODE"].ToString();
@@ -3083,7 +3083,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             dtrow["CUST_VCHRNO"] = dr["CUST_VCHRNO"].ToString();
             dtrow["CUST_DESC"] = dr["CUST_DESC"].ToString();
             // The record amount comes from the side opposite to the invoices.
-            if (fd.BasedOperation == DebitCredit.dcDebit)
+            if (fd.BasedOperation == DebitCredit.Debit)
             {
               dtrow["CUST_AMOUNT"] = double.Parse(dr["CUST_CREDIT"].ToString());
             }
@@ -3189,7 +3189,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           ApplyFilter(command, fd);
           command.CommandText +=
             " AND (CARIANA.CM_BORCT + CARIANA.CM_ALACT > 0))";
-          if (fd.BasedOperation == DebitCredit.dcDebit)
+          if (fd.BasedOperation == DebitCredit.Debit)
           {
             command.CommandText += " AND (CAHAR.BORC> 0)";
           }
@@ -3280,7 +3280,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           string addSQL = string.Empty;
           if (fd.ReportWithSummary)
           {
-            if (fd.AgingListingType == DateTypeKV.tPrintDate)
+            if (fd.AgingListingType == DateTypeKV.RecordDate)
             {
               addSQL += projectSortSQL + ", CAHAR.TARIH, CAHAR.INC_KEY_NUMBER";
             }
@@ -3291,7 +3291,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           }
           else
           {
-            if (fd.AgingListingType == DateTypeKV.tPrintDate)
+            if (fd.AgingListingType == DateTypeKV.RecordDate)
             {
               addSQL += projectSortSQL +
                 ", CAHAR.HKA DESC, CAHAR.TARIH ASC, CAHAR.INC_KEY_NUMBER ASC";

@@ -8,7 +8,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Data;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.GlobalResources;
 using Dorlevel.Packages;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Style;
@@ -144,7 +143,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                                 // The query runs only when package security allows this invoice
                                 // type. Otherwise the empty table is returned.
-                                if (DorlevelPackageSecurity.IsPackageSecurityOK(PackageType.Invoice, moduleNo, invoiceType, DorlevelPackSecurityItem.InvoiceCustomerForm))
+                                if (DorlevelPackageSecurity.IsPackageSecurityOK(PackageType.TEMELSET, moduleNo, invoiceType, DorlevelPackSecurityItem.Query))
                                 {
                                     string desc = LanguageContext.GetResource(new LanguageResource(5, 522));
                                     // Doubling single quotes keeps the caption a valid SQL string

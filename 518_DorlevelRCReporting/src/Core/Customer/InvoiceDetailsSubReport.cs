@@ -7,19 +7,15 @@ namespace Dorlevel.RCReporting.Core.Customer
     using Dorlevel.Data;
     using Dorlevel.DAL.Core.Customer;
     using Dorlevel.Packages;
-    using Dorlevel.RCReporting.Core.RCReportHelper;
-    using Dorlevel.RCReporting.Core.RCReports;
     using Dorlevel.Reporting;
-    using Dorlevel.Reporting.Helpers;
     using Dorlevel.ReportingService;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
-    using Dorlevel.NECOCatalog.DAL.Core.Cash;
     using Dorlevel.POPS.Core.Invoice;
     using Dorlevel.Forerunner;
     using RCFRBridge;
     using System;
-    using Catalog.Catalogs.Code.Core;
+    using static Catalog.Catalogs.Code.Core;
     using global::RCReporting.Common.Customer;
     using Dorlevel.DAL.Core.Customer.Reports;
 
@@ -71,8 +67,8 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             if (!PackageLib.IsPrgNetLite && this.fG_V.FXSystem)/* netlite da kurlar olmadığı için set etmeye gerek yok  */
             {
-                RFields.AddRCReportFloatPointField("STHAR_DOVFIAT", fieldIndex++, NDSType.CurrencyValue, 1714);
-                RFields.AddRCReportFloatPointField("STHAR_GCMIK_mul_STHAR_DOVFIAT", fieldIndex++, NDSType.CurrencyAmount, 5, 564);
+                RFields.AddRCReportFloatPointField("STHAR_DOVFIAT", fieldIndex++, NDSType.CurAmount, 1714);
+                RFields.AddRCReportFloatPointField("STHAR_GCMIK_mul_STHAR_DOVFIAT", fieldIndex++, NDSType.CurAmount, 5, 564);
             }
         }
 

@@ -73,15 +73,15 @@ namespace Dorlevel.RCReporting.Core.Customer
                 RFields.AddRCReportFloatPointField("CUST_INVQTY2", i++, NDSType.Quantity, 5, 1208); // Fatura Miktar 2
             }
 
-            RFields.AddRCReportFloatPointField("CUST_INVGROSSPRICE", i++, NDSType.PriceBF, 5, 2226); // Fatura Br Fiyat
+            RFields.AddRCReportFloatPointField("CUST_INVGROSSPRICE", i++, NDSType.Price, 5, 2226); // Fatura Br Fiyat
 
             if (fIdCaHar.PrintOnlyGrossAmount)
             {
-                RFields.AddRCReportFloatPointField("CUST_INVNETPRICE", i++, true, NDSType.PriceBF, 5, 2227); // Fatura Birim Fiyat
+                RFields.AddRCReportFloatPointField("CUST_INVNETPRICE", i++, true, NDSType.Price, 5, 2227); // Fatura Birim Fiyat
             }
             else
             {
-                RFields.AddRCReportFloatPointField("CUST_INVNETPRICE", i++, false, NDSType.PriceBF, 5, 2227); // Fatura Birim Fiyat
+                RFields.AddRCReportFloatPointField("CUST_INVNETPRICE", i++, false, NDSType.Price, 5, 2227); // Fatura Birim Fiyat
             }
 
             RFields.AddRCReportFloatPointField("CUST_INVAMOUNT", i++, NDSType.Amount, 5, 422); // Fatura Tutar
@@ -91,8 +91,8 @@ namespace Dorlevel.RCReporting.Core.Customer
             // on.
             if (!PackageLib.IsPrgNetLite && fG_V.FXSystem)
             {
-                RFields.AddRCReportFloatPointField("CUST_INVFXPRICE", i++, NDSType.FXUnitPrice, 1714); // Fatura Dövizli Birim Fiyat
-                RFields.AddRCReportFloatPointField("CUST_INVFXAMOUNT", i++, NDSType.FXAmount, 5, 564); // Fatura Dövizli Tutar
+                RFields.AddRCReportFloatPointField("CUST_INVFXPRICE", i++, NDSType.CurPrice, 1714); // Fatura Dövizli Birim Fiyat
+                RFields.AddRCReportFloatPointField("CUST_INVFXAMOUNT", i++, NDSType.CurAmount, 5, 564); // Fatura Dövizli Tutar
             }
 
             if (!PackageLib.IsPrgNetLite && fG_V.SalesmanSystem)
@@ -248,7 +248,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                                 // Types that fail the package check, including 0 from a failed
                                 // parse, get an empty table.
-                                if (DorlevelPackageSecurity.IsPackageSecurityOK(PackageType.prgNetLite, CUST_MAINSRS, iFatUirsCustIOType, DorlevelPackSecurityItem.prgEnabled))
+                                if (DorlevelPackageSecurity.IsPackageSecurityOK(PackageType.TEMELSET, CUST_MAINSRS, iFatUirsCustIOType, DorlevelPackSecurityItem.Query))
                                 {
                                     // Types 1 and 3 map to 'C'. Every other type maps to 'G'.
                                     if (iFatUirsCustIOType == 1 || iFatUirsCustIOType == 3) // Fatura Müsteri Satis or Iade Irsaliye 
@@ -323,19 +323,19 @@ namespace Dorlevel.RCReporting.Core.Customer
                                         dbCommand.CommandText += " AND (FATUIRS.FATIRS_NO = " + RCDBCoreLib.GetParam("FATNO") + ")";
                                         if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("FATNO")))
                                         {
-                                            dbCommand.AddParameter("FATNO", typeof(string).FromType(), dataParameters["CUST_VCHRNO"].Value.ToString());
+                                            dbCommand.AddParameter("FATNO", DBTypeConvert.FromType(typeof(string)), dataParameters["CUST_VCHRNO"].Value.ToString());
                                         }
                                         dbCommand.CommandText += " AND (FATUIRS.CARI_KODU = " + RCDBCoreLib.GetParam("CUSTCODE") + ")";
                                         if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("CUSTCODE")))
                                         {
-                                            dbCommand.AddParameter("CUSTCODE", typeof(string).FromType(), dataParameters["CUST_CODE"].Value.ToString());
+                                            dbCommand.AddParameter("CUSTCODE", DBTypeConvert.FromType(typeof(string)), dataParameters["CUST_CODE"].Value.ToString());
                                         }
                                         dbCommand.CommandText += " AND (FATUIRS.FTIRSIP = " + RCDBCoreLib.GetParam("FTIRSIP") + ")";
                                         if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("FTIRSIP")))
                                         {
                                             // FTIRSIP is bound as the digit's text, for example
                                             // "1".
-                                            dbCommand.AddParameter("FTIRSIP", typeof(string).FromType(), iFatUirsCustIOType.ToString());
+                                            dbCommand.AddParameter("FTIRSIP", DBTypeConvert.FromType(typeof(string)), iFatUirsCustIOType.ToString());
                                         }
                                         dbCommand.CommandText += ")";
 
@@ -345,17 +345,17 @@ namespace Dorlevel.RCReporting.Core.Customer
                                         // whatever invGCKOD holds.
                                         if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("GCKOD")))
                                         {
-                                            dbCommand.AddParameter("GCKOD", typeof(char).FromType(), invGCKOD);
+                                            dbCommand.AddParameter("GCKOD", DBTypeConvert.FromType(typeof(char)), invGCKOD);
                                         }
                                         dbCommand.CommandText += " AND (STHAR.STHAR_BGTIP = " + RCDBCoreLib.GetParam("BGTIP") + ")";
                                         if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("BGTIP")))
                                         {
-                                            dbCommand.AddParameter("BGTIP", typeof(char).FromType(), invBGTIP);
+                                            dbCommand.AddParameter("BGTIP", DBTypeConvert.FromType(typeof(char)), invBGTIP);
                                         }
                                         dbCommand.CommandText += " AND (STHAR.FISNO = " + RCDBCoreLib.GetParam("FISNO") + ")";
                                         if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("FISNO")))
                                         {
-                                            dbCommand.AddParameter("FISNO", typeof(string).FromType(), dataParameters["CUST_VCHRNO"].Value.ToString());
+                                            dbCommand.AddParameter("FISNO", DBTypeConvert.FromType(typeof(string)), dataParameters["CUST_VCHRNO"].Value.ToString());
                                         }
                                         // This reuses the CUSTCODE parameter added with the
                                         // FATUIRS.CARI_KODU condition and adds no parameter of its
@@ -367,7 +367,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                             dbCommand.CommandText += " AND (STHAR.PROJE_KODU = " + RCDBCoreLib.GetParam("PROJECTCODE") + ")";
                                             if (!dbCommand.Parameters.Contains(RCDBCoreLib.GetParam("PROJECTCODE")))
                                             {
-                                                dbCommand.AddParameter("PROJECTCODE", typeof(string).FromType(), dataParameters["CUST_PROJECT_CODE"].Value.ToString());
+                                                dbCommand.AddParameter("PROJECTCODE", DBTypeConvert.FromType(typeof(string)), dataParameters["CUST_PROJECT_CODE"].Value.ToString());
                                             }
                                         }
                                         // SIRA keeps the lines in document order.

@@ -75,7 +75,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             RFields.AddRCReportTextField("PNC_FROM", rfIndex++, 5, 524);
             RFields.AddRCReportTextField("PNC_TO", rfIndex++, 5, 525);
             RFields.AddRCReportDateField("PNC_DUEDATE", rfIndex++, 5, 366);
-            RFields.AddRCReportFloatPointField("PNC_AMOUNT", rfIndex++, Dorlevel.Data.NDSType.Tutar, 5, 422);
+            RFields.AddRCReportFloatPointField("PNC_AMOUNT", rfIndex++, Dorlevel.Data.NDSType.Amount, 5, 422);
             RFields.AddRCReportTextField("PNC_SIT", rfIndex++, 5, 2230);
             RFields.AddRCReportTextField("PNC_ACTENDOR", rfIndex++, 5, 527);
             RFields.AddRCReportTextField("PNC_PLACE", rfIndex++, 1827);
@@ -220,7 +220,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 }
 
                 // Without the Run right on the menu item for this table, the result is empty.
-                if (!DorlevelPackageSecurity.IsPackageSecurityOK(PackageType.Menu, menuNo, itemNo, DorlevelPackSecurityItem.Run))
+                if (!DorlevelPackageSecurity.IsPackageSecurityOK(PackageType.TEMELSET, menuNo, itemNo, DorlevelPackSecurityItem.Query))
                 {
                     return GetInitializedDT(resultTable);
                 }

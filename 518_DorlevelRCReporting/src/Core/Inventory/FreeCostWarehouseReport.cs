@@ -12,7 +12,6 @@ using System.Linq;
 using System.Data;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.POPS.Core.Inventory.Reports;
-using Dorlevel.WCF.WFDMService.Inventory;
 using RCReporting.Common.Inventory;
 #endregion
 
@@ -94,14 +93,14 @@ namespace Dorlevel.RCReporting.Core.Inventory
             RFields.AddRCReportFieldWithPop("INV_CODE", fIndex++, pdto["ItemCode"]);
             RFields.AddRCReportTextField("INV_NAME", fIndex++, 4, 507).ColumnWidth = 350;
             RFields.AddRCReportTextField("INV_UNIT", fIndex++, 4, 744).ColumnWidth = 50;
-            RFields.AddRCReportFloatPointField("INV_OPENINGQ", fIndex++, NDSType.Double, 4, 760);
+            RFields.AddRCReportFloatPointField("INV_OPENINGQ", fIndex++, NDSType.Amount, 4, 760);
             RFields.AddRCReportFloatPointField("INV_OPENINGA", fIndex++, NDSType.Amount, 4, 761);
-            RFields.AddRCReportFloatPointField("INV_RECEIVEDQ", fIndex++, NDSType.Double, 4, 557);
+            RFields.AddRCReportFloatPointField("INV_RECEIVEDQ", fIndex++, NDSType.Amount, 4, 557);
             RFields.AddRCReportFloatPointField("INV_RECEIVEDA", fIndex++, NDSType.Amount, 4, 818);
-            RFields.AddRCReportFloatPointField("INV_ISSUEDQ", fIndex++, NDSType.Double, 4, 558);
+            RFields.AddRCReportFloatPointField("INV_ISSUEDQ", fIndex++, NDSType.Amount, 4, 558);
             RFields.AddRCReportFloatPointField("INV_ISSUEDA", fIndex++, NDSType.Amount, 4, 561);
-            RFields.AddRCReportFloatPointField("INV_DIFFQ", fIndex++, NDSType.Double, 4, 675);
-            RFields.AddRCReportFloatPointField("INV_BALANCEQ", fIndex++, NDSType.Double, 4, 762);
+            RFields.AddRCReportFloatPointField("INV_DIFFQ", fIndex++, NDSType.Amount, 4, 675);
+            RFields.AddRCReportFloatPointField("INV_BALANCEQ", fIndex++, NDSType.Amount, 4, 762);
             RFields.AddRCReportFloatPointField("INV_UNITPRICE", fIndex++, NDSType.Quantity, 4, 819);
             RFields.AddRCReportFloatPointField("INV_BALANCEA", fIndex++, NDSType.Amount, 4, 763);
             RFields.AddRCReportFloatPointField("INV_RECEIVEDDAY", fIndex++, 4, 764);
@@ -111,9 +110,9 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
             // The four return fields come after INV_ACTUALAMOUNT at index 16, so adding them moved
             // no column that a footer points at.
-            RFields.AddRCReportFloatPointField("INV_RETURNRECEIVEDQ", fIndex++, true, NDSType.Double, "");
+            RFields.AddRCReportFloatPointField("INV_RETURNRECEIVEDQ", fIndex++, true, NDSType.Amount, "");
             RFields.AddRCReportFloatPointField("INV_RETURNRECEIVEDA", fIndex++, true, NDSType.Amount, "");
-            RFields.AddRCReportFloatPointField("INV_RETURNISSUEDQ", fIndex++, true, NDSType.Double, "");
+            RFields.AddRCReportFloatPointField("INV_RETURNISSUEDQ", fIndex++, true, NDSType.Amount, "");
             RFields.AddRCReportFloatPointField("INV_RETURNISSUEDA", fIndex++, true, NDSType.Amount, "");
         }
         #endregion

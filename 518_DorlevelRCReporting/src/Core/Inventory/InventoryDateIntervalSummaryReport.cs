@@ -31,22 +31,22 @@ namespace Dorlevel.RCReporting.Core.Inventory
                 RFields.AddRCReportIntegerField("INV_WAREHOUSE_CODE", SEQ++, 4, 556);
             }
             RFields.AddRCReportTextField("INV_UNIT", SEQ++, 4, 744).ColumnWidth = 50;
-            RFields.AddRCReportFloatPointField("INV_OPENINGQ", SEQ++, NDSType._QTY, 4, 760).ColumnWidth = 150;
+            RFields.AddRCReportFloatPointField("INV_OPENINGQ", SEQ++, NDSType.Quantity, 4, 760).ColumnWidth = 150;
             if (fIdInvDateIntervalSum.PrintAmount)
             {
-                RFields.AddRCReportFloatPointField("INV_OPENINGA", SEQ++, NDSType._AMOUNT, 4, 761);
-                RFields.AddRCReportFloatPointField("INV_RQ", SEQ++, NDSType._QTY, 4, 557).ColumnWidth = 150;
-                RFields.AddRCReportFloatPointField("INV_RA", SEQ++, NDSType._AMOUNT, 4, 818);
-                RFields.AddRCReportFloatPointField("INV_IQ", SEQ++, NDSType._QTY, 4, 558).ColumnWidth = 150;
-                RFields.AddRCReportFloatPointField("INV_IA", SEQ++, NDSType._AMOUNT, 4, 561);
-                RFields.AddRCReportFloatPointField("INV_REMAINQ", SEQ++, NDSType._QTY, 4, 767).ColumnWidth = 150;
-                RFields.AddRCReportFloatPointField("INV_REMAINA", SEQ++, NDSType._AMOUNT, 4, 763);
+                RFields.AddRCReportFloatPointField("INV_OPENINGA", SEQ++, NDSType.Amount, 4, 761);
+                RFields.AddRCReportFloatPointField("INV_RQ", SEQ++, NDSType.Quantity, 4, 557).ColumnWidth = 150;
+                RFields.AddRCReportFloatPointField("INV_RA", SEQ++, NDSType.Amount, 4, 818);
+                RFields.AddRCReportFloatPointField("INV_IQ", SEQ++, NDSType.Quantity, 4, 558).ColumnWidth = 150;
+                RFields.AddRCReportFloatPointField("INV_IA", SEQ++, NDSType.Amount, 4, 561);
+                RFields.AddRCReportFloatPointField("INV_REMAINQ", SEQ++, NDSType.Quantity, 4, 767).ColumnWidth = 150;
+                RFields.AddRCReportFloatPointField("INV_REMAINA", SEQ++, NDSType.Amount, 4, 763);
             }
             else
             {
-                RFields.AddRCReportFloatPointField("INV_RQ", SEQ++, NDSType._QTY, 4, 557).ColumnWidth = 150;
-                RFields.AddRCReportFloatPointField("INV_IQ", SEQ++, NDSType._QTY, 4, 558).ColumnWidth = 150;
-                RFields.AddRCReportFloatPointField("INV_REMAINQ", SEQ++, NDSType._QTY, 4, 767).ColumnWidth = 150;
+                RFields.AddRCReportFloatPointField("INV_RQ", SEQ++, NDSType.Quantity, 4, 557).ColumnWidth = 150;
+                RFields.AddRCReportFloatPointField("INV_IQ", SEQ++, NDSType.Quantity, 4, 558).ColumnWidth = 150;
+                RFields.AddRCReportFloatPointField("INV_REMAINQ", SEQ++, NDSType.Quantity, 4, 767).ColumnWidth = 150;
             }
         }
 
@@ -77,21 +77,21 @@ namespace Dorlevel.RCReporting.Core.Inventory
             // forward.
             if (this.fIdInvDateIntervalSum.PrintAmount)
             {
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_OPENINGQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_OPENINGA"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_RQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_RA"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_IQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_IA"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_REMAINQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_REMAINA"], RCRDLFunctions._sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_OPENINGQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_OPENINGA"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_IA"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_REMAINA"], RCRDLFunctions.Sum));
             }
             else
             {
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_OPENINGQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_RQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_IQ"], RCRDLFunctions._sum));
-                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_REMAINQ"], RCRDLFunctions._sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_OPENINGQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, col++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Sum));
             }
         }
 
@@ -169,21 +169,21 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     StCheckDB.CommandText += "SELECT STOKANA.STOK_KODU INV_CODE, STOKANA.STOK_ADI INV_NAME, STHAR.DEPO_KODU INV_WAREHOUSE_CODE,";
                     switch (dateIntervalSum.MeasurementUnit)
                     {
-                        case MeasurementUnit._FirstMeasurement:
+                        case MeasurementUnit.Unit1:
                             // Constant 1s keep the select list the same shape for every unit, so
                             // INV_DIV and INV_DEN always exist. For the other units a null or zero
                             // factor becomes 1, so the later division never divides by zero.
                             StCheckDB.CommandText += " OLCU_BR1 INV_UNIT, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DIV, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DEN,"; break;
-                        case MeasurementUnit._SecondMeasurement:
+                        case MeasurementUnit.Unit2:
                             StCheckDB.CommandText += " OLCU_BR2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + " END) INV_DIV,";
                             StCheckDB.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + " END) INV_DEN,"; break;
-                        case MeasurementUnit._ThirdMeasurement:
+                        case MeasurementUnit.Unit3:
                             StCheckDB.CommandText += " OLCU_BR3 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + " END) INV_DIV,";
                             StCheckDB.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + " END) INV_DEN,"; break;
-                        case MeasurementUnit._FourthMeasurement:
+                        case MeasurementUnit.SelectedUnit1:
                             StCheckDB.CommandText += " BS1 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + " END) INV_DIV,";
                             StCheckDB.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + " END) INV_DEN,"; break;
-                        case MeasurementUnit._FifthMeasurrement:
+                        case MeasurementUnit.SelectedUnit2:
                             StCheckDB.CommandText += " BS2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + " END) INV_DIV,";
                             StCheckDB.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + " END) INV_DEN,"; break;
                     }
@@ -312,15 +312,15 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     // used, or the grouped query is invalid.
                     switch (dateIntervalSum.MeasurementUnit)
                     {
-                        case MeasurementUnit._FirstMeasurement:
+                        case MeasurementUnit.Unit1:
                             StCheckDB.CommandText += " OLCU_BR1"; break;
-                        case MeasurementUnit._SecondMeasurement:
+                        case MeasurementUnit.Unit2:
                             StCheckDB.CommandText += " OLCU_BR2, PAY_1, PAYDA_1"; break;
-                        case MeasurementUnit._ThirdMeasurement:
+                        case MeasurementUnit.Unit3:
                             StCheckDB.CommandText += " OLCU_BR3, PAY2, PAYDA2"; break;
-                        case MeasurementUnit._FourthMeasurement:
+                        case MeasurementUnit.SelectedUnit1:
                             StCheckDB.CommandText += " BS1, BS1PAY, BS1PAYDA"; break;
-                        case MeasurementUnit._FifthMeasurrement:
+                        case MeasurementUnit.SelectedUnit2:
                             StCheckDB.CommandText += " BS2, BS2PAY, BS2PAYDA"; break;
                     }
                     StCheckDB.CommandText += " ORDER BY STOKANA.STOK_KODU";

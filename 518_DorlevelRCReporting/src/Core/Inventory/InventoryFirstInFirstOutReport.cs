@@ -11,7 +11,7 @@ using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.ReportingService;
 using Dorlevel.POPS.Core.Inventory.Reports;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 
 namespace Dorlevel.RCReporting.Core.Inventory
 {
@@ -43,8 +43,8 @@ namespace Dorlevel.RCReporting.Core.Inventory
             RFields.AddRCReportTextField("INV_UNIT", columnIndex++, 4, 744).ColumnWidth = 50;
             RFields.AddRCReportDateField("INV_DATE", columnIndex++, 4, 588);
             RFields.AddRCReportFloatPointField("INV_QUANTITY", columnIndex++, NDSType.Quantity, 4, 767);
-            RFields.AddRCReportFloatPointField("INV_PRICE", columnIndex++, NDSType.InvoicePrice, 4, 826);
-            RFields.AddRCReportFloatPointField("INV_AMOUNT", columnIndex++, NDSType.TotalWithVat, 4, 642);
+            RFields.AddRCReportFloatPointField("INV_PRICE", columnIndex++, NDSType.Price, 4, 826);
+            RFields.AddRCReportFloatPointField("INV_AMOUNT", columnIndex++, NDSType.Amount, 4, 642);
             RFields.AddRCReportIntegerField("INV_DAY", columnIndex++, 4, 1527);
             RFields.AddRCReportFloatPointField("INV_TOTALQTY", columnIndex++, true, NDSType.Quantity, 4, 1180);
             RFields.AddRCReportFloatPointField("INV_AVGDAY", columnIndex++, true, 4, 1181);
@@ -145,9 +145,9 @@ namespace Dorlevel.RCReporting.Core.Inventory
                 dt.Columns.Add("INV_AVGDAY", typeof(System.Double));
 
 
-                // LifoFifo.Fifo selects first-in-first-out order from the shared DoLIFOFIFO
+                // LifoFifo.FIFO selects first-in-first-out order from the shared DoLIFOFIFO
                 // routine.
-                InventoryLIFOFIFOInfoListContract _inventoryList = (InventoryLIFOFIFOInfoListContract)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Inventory.COST_AND_PROFIT_BLL, "DoLIFOFIFO", fdi, LifoFifo.Fifo);
+                InventoryLIFOFIFOInfoListContract _inventoryList = (InventoryLIFOFIFOInfoListContract)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Inventory.COST_AND_PROFIT_BLL, "DoLIFOFIFO", fdi, LifoFifo.FIFO);
 
 
 

@@ -49,7 +49,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
         {
             FooterFieldDatas Result = new FooterFieldDatas();
             // Per-project totals, in the same columns as the page footer.
-            Result.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageResources.StdRptLanguageStrings, 822));
+            Result.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 822));
             Result.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
             Result.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
             Result.AddFooterField(0, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
@@ -63,7 +63,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             if (!fIdInvGenSum.PrintWithChart)
                 return null;
 
-            RCReportLineChart LineChart = chartFactory.CreateLineChart(LineChartSubType.Default);
+            RCReportLineChart LineChart = chartFactory.CreateLineChart(LineChartSubType.Plain);
             
             if (this.fIdInvGenSum.GroupingOnProjectCode)
                 LineChart.ThreeDPropertyEnabled = true;
@@ -78,18 +78,18 @@ namespace Dorlevel.RCReporting.Core.Inventory
                 LineChart.AddSeriesFieldItem(base.RCReportFieldList["INV_PROJECT_DESC"]);
 
             RCReportChartStdDataItem xDataField = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["INV_RA"]));
-            xDataField.LegendSaticLabel = RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageResources.StdRptLanguageStrings, 818);
+            xDataField.LegendSaticLabel = RCRDLExpressionFactory.CreateCustomRDLExpression(4, 818);
             // Each point is labelled with its own value.
             xDataField.DataPointLabel = xDataField.Value_Expr;
             LineChart.AddDataFieldItem(xDataField);
 
             xDataField = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["INV_IA"]));
-            xDataField.LegendSaticLabel = RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageResources.StdRptLanguageStrings, 561);
+            xDataField.LegendSaticLabel = RCRDLExpressionFactory.CreateCustomRDLExpression(4, 561);
             xDataField.DataPointLabel = xDataField.Value_Expr;
             LineChart.AddDataFieldItem(xDataField);
 
-            LineChart.XAxisTitle = LangResFactory.New(LanguageResources.StdRptLanguageStrings, 740);
-            LineChart.YAxisTitle = LangResFactory.New(LanguageResources.StdRptLanguageStrings,  642);
+            LineChart.XAxisTitle = LangResFactory.New(4, 740);
+            LineChart.YAxisTitle = LangResFactory.New(4,  642);
 
             return LineChart;
         }
@@ -102,18 +102,18 @@ namespace Dorlevel.RCReporting.Core.Inventory
             Int32 i = 0;
             // The index order here sets the column order. The header and footers place months in
             // column 0 and INV_RQ, INV_RA, INV_IQ and INV_IA in columns 1 to 4.
-            RFields.AddRCReportTextField("INV_MONTHSASNAMES", i++,   LanguageResources.StdRptLanguageStrings, 740);
-            RFields.AddRCReportFloatPointField("INV_RQ", i++, NDSType.Quantity, LanguageResources.StdRptLanguageStrings, 557);
-            RFields.AddRCReportFloatPointField("INV_RA", i++, NDSType.PriceAmount, LanguageResources.StdRptLanguageStrings, 818);
-            RFields.AddRCReportFloatPointField("INV_IQ", i++, NDSType.Quantity, LanguageResources.StdRptLanguageStrings, 558);
-            RFields.AddRCReportFloatPointField("INV_IA", i++, NDSType.PriceAmount, LanguageResources.StdRptLanguageStrings, 561);
+            RFields.AddRCReportTextField("INV_MONTHSASNAMES", i++,   4, 740);
+            RFields.AddRCReportFloatPointField("INV_RQ", i++, NDSType.Quantity, 4, 557);
+            RFields.AddRCReportFloatPointField("INV_RA", i++, NDSType.Price, 4, 818);
+            RFields.AddRCReportFloatPointField("INV_IQ", i++, NDSType.Quantity, 4, 558);
+            RFields.AddRCReportFloatPointField("INV_IA", i++, NDSType.Price, 4, 561);
 
             // Project fields exist only when grouping. Every use of INV_PROJECT_CODE or
             // INV_PROJECT_DESC (group header, grouping and chart series) is behind the same flag.
             if (this.fIdInvGenSum.GroupingOnProjectCode)
             {
-                RFields.AddRCReportTextField("INV_PROJECT_CODE", i++, true,  LanguageResources.StdRptLanguageStrings, 1154 );
-                RFields.AddRCReportTextField("INV_PROJECT_DESC", i++, true,  LanguageResources.StdRptLanguageStrings, 1154 );
+                RFields.AddRCReportTextField("INV_PROJECT_CODE", i++, true,  4, 1154 );
+                RFields.AddRCReportTextField("INV_PROJECT_DESC", i++, true,  4, 1154 );
             }
         }
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -133,7 +133,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             base.DoFillPageFooterDataList(footerFields);
 
             // Grand totals over the whole data set, in the same columns as the group footer.
-            footerFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageResources.PublicLanguageStrings, 1500));
+            footerFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(5, 1500));
             footerFields.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
             footerFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
             footerFields.AddFooterField(0, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
@@ -187,7 +187,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                 private DataTable arrangeDataTableRTMColumns(DataTable dtMonthlySummary)
                 {
                     var monthNamesColumn
-                        = new DataColumn(FieldNames.INVFLD_MONTHSASNAMES, typeof(string))
+                        = new DataColumn("INV_MONTHSASNAMES", typeof(string))
                     {
                         Expression = setColumnRTMExpression(dtMonthlySummary.Columns["INV_MONTHS"])
                     };
@@ -200,18 +200,18 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     var resids
                         = new List<LanguageResource>();
 
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 901));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 902));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 903));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 904));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 905));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 906));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 907));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 908));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 909));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 910));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 911));
-                    resids.Add(new LanguageResource(LanguageResources.StdRptLanguageStrings, 912));
+                    resids.Add(new LanguageResource(4, 901));
+                    resids.Add(new LanguageResource(4, 902));
+                    resids.Add(new LanguageResource(4, 903));
+                    resids.Add(new LanguageResource(4, 904));
+                    resids.Add(new LanguageResource(4, 905));
+                    resids.Add(new LanguageResource(4, 906));
+                    resids.Add(new LanguageResource(4, 907));
+                    resids.Add(new LanguageResource(4, 908));
+                    resids.Add(new LanguageResource(4, 909));
+                    resids.Add(new LanguageResource(4, 910));
+                    resids.Add(new LanguageResource(4, 911));
+                    resids.Add(new LanguageResource(4, 912));
                     fvalues = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resids);
                 }
 
@@ -282,26 +282,26 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
                     if (inputData.GroupingOnProjectCode)
                     {
-                        readCommand.CommandText += " " + ReportTableNames.PROJE + ".PROJE_KODU " + FieldNames.INVFLD_PROJECT_CODE + ", " + ReportTableNames.PROJE + ".PROJE_ACIKLAMA " + FieldNames.INVFLD_PROJECT_DESC + ", ";
+                        readCommand.CommandText += " " + "PROJE" + ".PROJE_KODU " + "INV_PROJECT_CODE" + ", " + "PROJE" + ".PROJE_ACIKLAMA " + "INV_PROJECT_DESC" + ", ";
                     }
 
                     // A null transaction date is replaced by today's date, so such rows are
                     // counted in the current month.
-                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("STHAR_TARIH", "'" + DateTime.Now.ToShortDateString() + "'") + " " + FieldNames.INVFLD_DATE + ", STHAR_GCKOD " + FieldNames.INVFLD_RI + ", STHAR_HTUR " + FieldNames.INVFLD_TRATYPE + ", ";
+                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("STHAR_TARIH", "'" + DateTime.Now.ToShortDateString() + "'") + " " + "INV_DATE" + ", STHAR_GCKOD " + "INV_RI" + ", STHAR_HTUR " + "INV_TRATYPE" + ", ";
                     // INVFLD_AMOUNT weights STHAR_NF by quantity, INVFLD_PC_AMOUNT weights
                     // STHAR_IAF by quantity, and INVFLD_C_AMOUNT sums STHAR_NF alone. The loop
                     // picks one of them per row by direction and type.
-                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("SUM(STHAR_GCMIK)", "0") + " " + FieldNames.INVFLD_QTY + ", " + RCDBCoreLib.RCDBIsNull("SUM(STHAR_GCMIK * STHAR_NF)", "0") + " " + FieldNames.INVFLD_AMOUNT + ",";
-                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("SUM(STHAR_GCMIK * STHAR_IAF)", "0") + " " + FieldNames.INVFLD_PC_AMOUNT + ", ";
-                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("SUM(STHAR_NF)", "0") + " " + FieldNames.INVFLD_C_AMOUNT;
+                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("SUM(STHAR_GCMIK)", "0") + " " + "INV_QTY" + ", " + RCDBCoreLib.RCDBIsNull("SUM(STHAR_GCMIK * STHAR_NF)", "0") + " " + "INV_AMOUNT" + ",";
+                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("SUM(STHAR_GCMIK * STHAR_IAF)", "0") + " " + "INV_PC_AMOUNT" + ", ";
+                    readCommand.CommandText += RCDBCoreLib.RCDBIsNull("SUM(STHAR_NF)", "0") + " " + "INV_C_AMOUNT";
 
-                    readCommand.CommandText += " FROM " + RCDBCoreLib.GetDBFromTable(ReportTableNames.STHAR) + " ";
+                    readCommand.CommandText += " FROM " + RCDBCoreLib.GetDBFromTable("STHAR") + " ";
 
-                    readCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable(ReportTableNames.STOKANA);
+                    readCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("STOKANA");
                     // The closing parenthesis is appended only after ApplyFilter, so whatever
                     // ApplyFilter writes becomes part of this join condition rather than the WHERE
                     // clause.
-                    readCommand.CommandText += " ON ((" + ReportTableNames.STOKANA + ".STOK_KODU = " + ReportTableNames.STHAR + ".STOK_KODU) AND (" + ReportTableNames.STOKANA + ".DEPO_KODU = 0)";
+                    readCommand.CommandText += " ON ((" + "STOKANA" + ".STOK_KODU = " + "STHAR" + ".STOK_KODU) AND (" + "STOKANA" + ".DEPO_KODU = 0)";
                     ApplyFilter(readCommand, inputData);
                     readCommand.CommandText += ")";
 
@@ -313,12 +313,12 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         // strings in the loop.
                         if(RCCoreLib.Assigned(inputData.ProjectCode) == true)
                         {
-                            readCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable(ReportTableNames.PROJE) + " ON ("+ReportTableNames.PROJE+".PROJE_KODU = "+ReportTableNames.STHAR+".PROJE_KODU";
-                            this.ApplyMultipleOrSingleFilter(readCommand, ReportTableNames.STHAR, "PROJE_KODU", inputData.ProjectCode);
+                            readCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON ("+"PROJE"+".PROJE_KODU = "+"STHAR"+".PROJE_KODU";
+                            this.ApplyMultipleOrSingleFilter(readCommand, "STHAR", "PROJE_KODU", inputData.ProjectCode);
                             readCommand.CommandText += ")";
                         }
                         else
-                            readCommand.CommandText += " LEFT OUTER JOIN " + RCDBCoreLib.GetDBFromTable(ReportTableNames.PROJE) + " ON ("+ReportTableNames.PROJE+".PROJE_KODU = "+ReportTableNames.STHAR+".PROJE_KODU)";
+                            readCommand.CommandText += " LEFT OUTER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON ("+"PROJE"+".PROJE_KODU = "+"STHAR"+".PROJE_KODU)";
                     }
                     
                         // Gives every later condition an existing predicate to follow, so each can
@@ -355,14 +355,14 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         // A warehouse code of "0" is treated the same as no warehouse filter.
                         if (RCCoreLib.Assigned(inputData.WarehouseCode) && inputData.WarehouseCode != "0")
                         {
-                            this.ApplyMultipleOrSingleFilter(readCommand, ReportTableNames.STHAR, "DEPO_KODU", inputData.WarehouseCode);
+                            this.ApplyMultipleOrSingleFilter(readCommand, "STHAR", "DEPO_KODU", inputData.WarehouseCode);
                         }
 
                         // When branches are not included, only rows of the logged-on branch value
                         // remain. The parameter type follows the runtime type of that value.
                         if (inputData.IncludeBranches == false)
                         {
-                            readCommand.CommandText += " AND (" + ReportTableNames.STHAR + ".SUBE_KODU = " + RCDBCoreLib.GetParam("PACKAGESEGMENTVALUE") + ")";
+                            readCommand.CommandText += " AND (" + "STHAR" + ".SUBE_KODU = " + RCDBCoreLib.GetParam("PACKAGESEGMENTVALUE") + ")";
                             if (!readCommand.Parameters.Contains(RCDBCoreLib.GetParam("PACKAGESEGMENTVALUE")))
                                 readCommand.AddParameter("PACKAGESEGMENTVALUE", DBTypeConvert.FromType(LogonDetail.currentLogonDetail.PackageSegmentValue.GetType()), LogonDetail.currentLogonDetail.PackageSegmentValue);
                         }
@@ -371,18 +371,18 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         // applied here only when not grouping, so it never appears twice.
                         if (inputData.GroupingOnProjectCode == false && RCCoreLib.Assigned(inputData.ProjectCode))
                         {
-                            this.ApplyMultipleOrSingleFilter(readCommand, ReportTableNames.STHAR, "PROJE_KODU", inputData.ProjectCode);
+                            this.ApplyMultipleOrSingleFilter(readCommand, "STHAR", "PROJE_KODU", inputData.ProjectCode);
                         }
 
                         if (RCCoreLib.Assigned(inputData.SalesManCodeLowerBound))
                         {
-                            readCommand.CommandText += " AND (" + ReportTableNames.STHAR + ".PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
+                            readCommand.CommandText += " AND (" + "STHAR" + ".PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
                             if (!readCommand.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
                                 readCommand.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(String)), inputData.SalesManCodeLowerBound);
                         }
                         if (RCCoreLib.Assigned(inputData.SalesManCodeUpperBound))
                         {
-                            readCommand.CommandText += " AND (" + ReportTableNames.STHAR + ".PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
+                            readCommand.CommandText += " AND (" + "STHAR" + ".PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
                             if (!readCommand.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
                                 readCommand.AddParameter("SALESMANCODEUPPERBOUND", DBTypeConvert.FromType(typeof(String)), inputData.SalesManCodeUpperBound);
                         }
@@ -393,12 +393,12 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
                         if (inputData.GroupingOnProjectCode)
                         {
-                            readCommand.CommandText += ", " + ReportTableNames.PROJE + ".PROJE_KODU, "+ReportTableNames.PROJE+".PROJE_ACIKLAMA";
+                            readCommand.CommandText += ", " + "PROJE" + ".PROJE_KODU, "+"PROJE"+".PROJE_ACIKLAMA";
                             // The loop below opens a new 12-row block whenever the project code
                             // differs from the previous row's. The rows of one project must
                             // therefore arrive together, and this ordering is what keeps each
                             // project in a single block.
-                            readCommand.CommandText += " ORDER BY "+ReportTableNames.PROJE+".PROJE_KODU";
+                            readCommand.CommandText += " ORDER BY "+"PROJE"+".PROJE_KODU";
                         }
 
                     resultDataTable =  this.Fill(readCommand);
@@ -420,9 +420,9 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     {
                         if (inputData.GroupingOnProjectCode && tempprojcode != "__NULL__")
                         {
-                              if (inputData.GroupingOnProjectCode && drowIN[FieldNames.INVFLD_PROJECT_CODE].ToString() != tempprojcode)
+                              if (inputData.GroupingOnProjectCode && drowIN["INV_PROJECT_CODE"].ToString() != tempprojcode)
                               {
-                                    tempprojcode = drowIN[FieldNames.INVFLD_PROJECT_CODE].ToString();
+                                    tempprojcode = drowIN["INV_PROJECT_CODE"].ToString();
                                     firstrow += 12;
                                     for (int k=0; k< 12; k++)
                                     {
@@ -432,8 +432,8 @@ namespace Dorlevel.RCReporting.Core.Inventory
                                         nR["INV_RA"] = 0;
                                         nR["INV_IQ"] = 0;
                                         nR["INV_IA"] = 0;
-                                        nR[FieldNames.INVFLD_PROJECT_CODE] = drowIN[FieldNames.INVFLD_PROJECT_CODE].ToString();
-                                        nR[FieldNames.INVFLD_PROJECT_DESC] = drowIN[FieldNames.INVFLD_PROJECT_DESC].ToString();
+                                        nR["INV_PROJECT_CODE"] = drowIN["INV_PROJECT_CODE"].ToString();
+                                        nR["INV_PROJECT_DESC"] = drowIN["INV_PROJECT_DESC"].ToString();
                                         newDT.Rows.Add(nR);
                                     }
                               }
@@ -444,10 +444,10 @@ namespace Dorlevel.RCReporting.Core.Inventory
                             // code and description on all of them.
                             for ( int k = 0; k < newDT.Rows.Count; k++)
                             { 
-                                newDT.Rows[k][FieldNames.INVFLD_PROJECT_CODE] = drowIN[FieldNames.INVFLD_PROJECT_CODE].ToString();
-                                newDT.Rows[k][FieldNames.INVFLD_PROJECT_DESC] = drowIN[FieldNames.INVFLD_PROJECT_DESC].ToString();
+                                newDT.Rows[k]["INV_PROJECT_CODE"] = drowIN["INV_PROJECT_CODE"].ToString();
+                                newDT.Rows[k]["INV_PROJECT_DESC"] = drowIN["INV_PROJECT_DESC"].ToString();
                             }
-                            tempprojcode = drowIN[FieldNames.INVFLD_PROJECT_CODE].ToString();
+                            tempprojcode = drowIN["INV_PROJECT_CODE"].ToString();
                         }
 
                     }
@@ -455,50 +455,50 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     // The date comes back as text and is parsed with the current culture, the same
                     // culture that formats the today's-date fallback in the query. Only the month
                     // selects the row: month 1 maps to offset 0 and month 12 to offset 11.
-                    DateTime m = DateTime.Parse(drowIN[FieldNames.INVFLD_DATE].ToString());
+                    DateTime m = DateTime.Parse(drowIN["INV_DATE"].ToString());
                     int i = m.Month;
 
                     // Rows with direction code "G" feed INV_RQ and INV_RA, and rows with "C" feed
                     // INV_IQ and INV_IA. Rows with any other code are read but added nowhere.
-                    if (drowIN[FieldNames.INVFLD_RI].ToString() == "G")
+                    if (drowIN["INV_RI"].ToString() == "G")
                     {
                         // The query wraps every sum in a null check, so the parsed values are
                         // never empty. The running total is read back as text and reparsed before
                         // each addition.
-                        newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RQ] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RQ].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_QTY].ToString());
+                        newDT.Rows[firstrow + (i - 1)]["INV_RQ"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_RQ"].ToString()) + Double.Parse(drowIN["INV_QTY"].ToString());
 
                         // Type "E" takes INVFLD_C_AMOUNT, the plain sum of STHAR_NF with no
                         // quantity weighting. The other branches take amounts already multiplied
                         // by quantity.
-                        if (drowIN[FieldNames.INVFLD_TRATYPE].ToString() == "E")
+                        if (drowIN["INV_TRATYPE"].ToString() == "E")
                         {
-                            newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RA] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RA].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_C_AMOUNT].ToString());
+                            newDT.Rows[firstrow + (i - 1)]["INV_RA"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_RA"].ToString()) + Double.Parse(drowIN["INV_C_AMOUNT"].ToString());
                         }
-                        else if (G_V.PrivateCosting && "LM".Contains(drowIN[FieldNames.INVFLD_TRATYPE].ToString()))
+                        else if (G_V.PrivateCosting && "LM".Contains(drowIN["INV_TRATYPE"].ToString()))
                         {
                             // Reached for types "L" and "M" when private costing is on. Because
                             // string.Contains matches substrings, an empty type string, which a
                             // null STHAR_HTUR gives through ToString, also lands here.
-                            newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RA] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RA].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_PC_AMOUNT].ToString());
+                            newDT.Rows[firstrow + (i - 1)]["INV_RA"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_RA"].ToString()) + Double.Parse(drowIN["INV_PC_AMOUNT"].ToString());
                         }
                         else
-                            newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RA] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_RA].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_AMOUNT].ToString());
+                            newDT.Rows[firstrow + (i - 1)]["INV_RA"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_RA"].ToString()) + Double.Parse(drowIN["INV_AMOUNT"].ToString());
 
 
                     }
-                    else if (drowIN[FieldNames.INVFLD_RI].ToString() == "C")
+                    else if (drowIN["INV_RI"].ToString() == "C")
                     {
-                        newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_IQ] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_IQ].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_QTY].ToString());
+                        newDT.Rows[firstrow + (i - 1)]["INV_IQ"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_IQ"].ToString()) + Double.Parse(drowIN["INV_QTY"].ToString());
 
                         // When private costing is on, issues of any type from "G" to "M" use the
                         // private costing amount. The same substring rule lets an empty type
                         // string match.
-                        if (G_V.PrivateCosting && "GHIJKLM".Contains(drowIN[FieldNames.INVFLD_TRATYPE].ToString()))
+                        if (G_V.PrivateCosting && "GHIJKLM".Contains(drowIN["INV_TRATYPE"].ToString()))
                         {
-                            newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_IA] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_IA].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_PC_AMOUNT].ToString());
+                            newDT.Rows[firstrow + (i - 1)]["INV_IA"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_IA"].ToString()) + Double.Parse(drowIN["INV_PC_AMOUNT"].ToString());
                         }
                         else
-                            newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_IA] = Double.Parse(newDT.Rows[firstrow + (i - 1)][FieldNames.INVFLD_IA].ToString()) + Double.Parse(drowIN[FieldNames.INVFLD_AMOUNT].ToString());
+                            newDT.Rows[firstrow + (i - 1)]["INV_IA"] = Double.Parse(newDT.Rows[firstrow + (i - 1)]["INV_IA"].ToString()) + Double.Parse(drowIN["INV_AMOUNT"].ToString());
                     }
 
                 }

@@ -11,7 +11,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
     using DAL.Core.Inventory.Reports;
     using POPS.Core.Inventory.Reports;
     using Reporting;
-    using Catalog.Catalogs.BLL.Core.Inventory;
+    using static Catalog.Catalogs.BLL.Core.Inventory;
     using System;
     using RCFRBridge;
     using Core;
@@ -62,7 +62,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
                 // LIFO is passed so the layers that come back are the remaining last-in-first-out
                 // purchase layers for each item.
-                InventoryLIFOFIFOInfoListContract objectContract = (InventoryLIFOFIFOInfoListContract)parentReport.InvokeBll(COST_AND_PROFIT_BLL, "DoLIFOFIFO", idr, LifoFifo.Lifo);
+                InventoryLIFOFIFOInfoListContract objectContract = (InventoryLIFOFIFOInfoListContract)parentReport.InvokeBll(COST_AND_PROFIT_BLL, "DoLIFOFIFO", idr, LifoFifo.LIFO);
 
                 // With no items the table still goes back with all its columns, so the report
                 // binds to an empty schema rather than to nothing.
@@ -218,7 +218,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             rpInvUnit.ColumnWidth = 50.0;
             RFields.AddRCReportDateField("INV_DATE", ReportFieldCount++, 4, 588);
             RFields.AddRCReportFloatPointField("INV_QUANTITY", ReportFieldCount++, NDSType.Quantity, 4, 767);
-            RFields.AddRCReportFloatPointField("INV_PRICE", ReportFieldCount++, NDSType.Cost, 4, 826);
+            RFields.AddRCReportFloatPointField("INV_PRICE", ReportFieldCount++, NDSType.Amount, 4, 826);
             RFields.AddRCReportFloatPointField("INV_AMOUNT", ReportFieldCount++, NDSType.Amount, 4, 642);
             RFields.AddRCReportIntegerField("INV_DAY", ReportFieldCount++, 4, 1527);
             RFields.AddRCReportFloatPointField("INV_TOTALQTY", ReportFieldCount++, true, NDSType.Quantity, 4, 1180);

@@ -6,12 +6,10 @@ using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Forerunner;
 using Dorlevel.POPS.Core.Inventory.Reports;
-using Dorlevel.POPS.Core.CustomFields;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 using RCFRBridge;
 using System.Data;
-using Dorlevel.Database.RCDescription;
 using RCReporting.Common.Inventory;
 
 namespace Dorlevel.RCReporting.Core.Inventory
@@ -51,7 +49,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
             RFields.AddRCReportTextField("INV_UNIT", i++, 4, 744).ColumnWidth = 50;
 
-            RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.nftPrice, 4, 591);
+            RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.Price, 4, 591);
 
         }
 
@@ -143,27 +141,27 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         dbCommandSat.CommandText += @"SELECT STOK_KODU INV_CODE, STOK_ADI INV_NAME,";
                         switch (input.MeasurementUnit)
                         {
-                            case MeasurementUnit.OlcuBirim1:
+                            case MeasurementUnit.Unit1:
                                 // Unit 1 needs no conversion, but it still returns INV_DIV and
                                 // INV_DEN as 1 so that the price loop below works the same for
                                 // every unit.
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" OLCU_BR1 INV_UNIT, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DIV, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DEN,";
                                 break;
-                            case MeasurementUnit.OlcuBirim2:
+                            case MeasurementUnit.Unit2:
                                 // A numerator or denominator that is null or zero falls back to 1,
                                 // which leaves the price unchanged instead of dividing by zero.
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" OLCU_BR2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + @" END) INV_DIV,";
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + @" END) INV_DEN,";
                                 break;
-                            case MeasurementUnit.OlcuBirim3:
+                            case MeasurementUnit.Unit3:
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" OLCU_BR3 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + @" END) INV_DIV,";
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + @" END) INV_DEN,";
                                 break;
-                            case MeasurementUnit.BirimSetIndex1:
+                            case MeasurementUnit.SelectedUnit1:
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" BS1 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + @" END) INV_DIV,";
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + @" END) INV_DEN,";
                                 break;
-                            case MeasurementUnit.BirimSetIndex2:
+                            case MeasurementUnit.SelectedUnit2:
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" BS2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + @" END) INV_DIV,";
                                 dbCommandSat.CommandText = dbCommandSat.CommandText + @" (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + @" = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + @" END) INV_DEN,";
                                 break;

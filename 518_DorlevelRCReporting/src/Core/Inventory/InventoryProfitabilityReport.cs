@@ -40,19 +40,19 @@ namespace Dorlevel.RCReporting.Core.Inventory
             F = RFields.AddRCReportTextField("INV_UNIT", fieldIndex++, 4, 744);
             F.ColumnWidth = 50.0;
 
-            F = RFields.AddRCReportFloatPointField("INV_GROSSAMOUNT", fieldIndex++, NDSType.Value, 4, 1348);
+            F = RFields.AddRCReportFloatPointField("INV_GROSSAMOUNT", fieldIndex++, NDSType.Amount, 4, 1348);
 
             F = RFields.AddRCReportFloatPointField("INV_GROSSQUANTITY", fieldIndex++, NDSType.Quantity, 4, 1347);
 
-            F = RFields.AddRCReportFloatPointField("INV_DISCOUNT", fieldIndex++, NDSType.Value, 4, 798);
+            F = RFields.AddRCReportFloatPointField("INV_DISCOUNT", fieldIndex++, NDSType.Amount, 4, 798);
 
-            F = RFields.AddRCReportFloatPointField("INV_NETAMOUNT", fieldIndex++, NDSType.Value, 4, 799);
+            F = RFields.AddRCReportFloatPointField("INV_NETAMOUNT", fieldIndex++, NDSType.Amount, 4, 799);
 
-            F = RFields.AddRCReportFloatPointField("INV_RETURNAMOUNT", fieldIndex++, NDSType.Value, 4, 1349);
+            F = RFields.AddRCReportFloatPointField("INV_RETURNAMOUNT", fieldIndex++, NDSType.Amount, 4, 1349);
 
             F = RFields.AddRCReportFloatPointField("INV_RETURNQUANTITY", fieldIndex++, NDSType.Quantity, 4, 1350);
 
-            F = RFields.AddRCReportFloatPointField("INV_ACTUALAMOUNT", fieldIndex++, NDSType.Value, 4, 1351);
+            F = RFields.AddRCReportFloatPointField("INV_ACTUALAMOUNT", fieldIndex++, NDSType.Amount, 4, 1351);
             // The actual amount and quantity columns are widened to 150, and the two percent
             // columns below them to 200.
             F.ColumnWidth = 150.0;
@@ -60,14 +60,14 @@ namespace Dorlevel.RCReporting.Core.Inventory
             F = RFields.AddRCReportFloatPointField("INV_ACTUALQUANTITY", fieldIndex++, NDSType.Quantity, 4, 1352);
             F.ColumnWidth = 150.0;
 
-            F = RFields.AddRCReportFloatPointField("INV_COSTAMOUNT", fieldIndex++, NDSType.Value, 4, 1353);
+            F = RFields.AddRCReportFloatPointField("INV_COSTAMOUNT", fieldIndex++, NDSType.Amount, 4, 1353);
 
-            F = RFields.AddRCReportFloatPointField("INV_PROFIT", fieldIndex++, NDSType.Value, 4, 806);
+            F = RFields.AddRCReportFloatPointField("INV_PROFIT", fieldIndex++, NDSType.Amount, 4, 806);
 
-            F = RFields.AddRCReportFloatPointField("INV_PROFITPER", fieldIndex++, NDSType.Percent, 4, 807);
+            F = RFields.AddRCReportFloatPointField("INV_PROFITPER", fieldIndex++, NDSType.Ratio, 4, 807);
             F.ColumnWidth = 200.0;
 
-            F = RFields.AddRCReportFloatPointField("INV_PROFITCOSTPER", fieldIndex++, NDSType.Percent, 4, 1951);
+            F = RFields.AddRCReportFloatPointField("INV_PROFITCOSTPER", fieldIndex++, NDSType.Ratio, 4, 1951);
             F.ColumnWidth = 200.0;
         }
 
@@ -112,7 +112,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             // the row percentages. For example, profit 30 on actual sales 120 gives 25. A zero
             // sales total shows 0 instead of dividing by zero.
             string customRdlExpressionColors = "=cdbl(IIf(sum(Fields!INV_ACTUALAMOUNT.Value)<>0,Round(Sum(Fields!INV_PROFIT.Value)/Sum(Fields!INV_ACTUALAMOUNT.Value)*100, 5),0))";
-            CommonFooterField f = footerFields.AddFooterField(0, fieldDataIndex++, this.RCRDLExpressionFactory.CreateCustomRDLExpression(customRdlExpressionColors));
+            FooterFieldData f = footerFields.AddFooterField(0, fieldDataIndex++, this.RCRDLExpressionFactory.CreateCustomRDLExpression(customRdlExpressionColors));
             // Both margin totals are left-aligned, unlike the sum cells before them.
             f.TextAlign = TextAlign.Left.ToString();
 

@@ -82,11 +82,11 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 			FooterFieldDatas fooFDs = new FooterFieldDatas();
 
 			fooFDs.AddFooterField(0, 0, this.RCRDLExpressionFactory.CreateCustomRDLExpression(4, 822));
-			fooFDs.AddFooterField(0, 4, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 5, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 6, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 7, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 8, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Total));
+			fooFDs.AddFooterField(0, 4, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 5, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 6, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 7, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 8, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Sum));
 
 			return fooFDs;
 		}
@@ -105,11 +105,11 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 			FooterFieldDatas fooFDs = new FooterFieldDatas();
 
 			fooFDs.AddFooterField(0, 0, this.RCRDLExpressionFactory.CreateCustomRDLExpression(4, 822));
-			fooFDs.AddFooterField(0, 4, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 5, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 6, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 7, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Total));
-			fooFDs.AddFooterField(0, 8, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Total));
+			fooFDs.AddFooterField(0, 4, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 5, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 6, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 7, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Sum));
+			fooFDs.AddFooterField(0, 8, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Sum));
 
 			return fooFDs;
 		}
@@ -251,14 +251,14 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'G' THEN (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.PAY2", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.PAYDA2", "1") + ") ELSE (0 - (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.PAY2", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.PAYDA2", "1") + ")) END) INV_CURREMAINQ,";
 							myCommand.CommandText += " STOKANA.OLCU_BR3 INV_UNIT, " + RCDBCoreLib.RCDBIsNull("STOKANA.PAY2", "1") + " INV_DIV, " + RCDBCoreLib.RCDBIsNull("STOKANA.PAYDA2", "1") + " INV_DEN,";
 							break;
-						case MeasurementUnit.Unit4:
+						case MeasurementUnit.SelectedUnit1:
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'G' THEN (STHAR_GCMIK * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + ") ELSE 0 END) INV_RQ,";
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'C' THEN (STHAR_GCMIK * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + ") ELSE 0 END) INV_IQ,";
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'G' THEN (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + ") ELSE (0 - (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + ")) END) INV_REMAINQ,";
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'G' THEN (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + ") ELSE (0 - (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + ")) END) INV_CURREMAINQ,";
 							myCommand.CommandText += " STOKANA.BS1 INV_UNIT, " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " INV_DIV, " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + " INV_DEN,";
 							break;
-						case MeasurementUnit.Unit5:
+						case MeasurementUnit.SelectedUnit2:
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'G' THEN (STHAR_GCMIK * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAYDA", "1") + ") ELSE 0 END) INV_RQ,";
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'C' THEN (STHAR_GCMIK * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAYDA", "1") + ") ELSE 0 END) INV_IQ,";
 							myCommand.CommandText += " (CASE STHAR_GCKOD WHEN 'G' THEN (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAYDA", "1") + ") ELSE (0 - (" + RCDBCoreLib.RCDBIsNull("STHAR_GCMIK", "0") + " * " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAY", "1") + " / " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAYDA", "1") + ")) END) INV_REMAINQ,";
@@ -483,10 +483,10 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 						case MeasurementUnit.Unit3:
 							myCommand.CommandText += " STOKANA.OLCU_BR3 INV_UNIT,";
 							break;
-						case MeasurementUnit.Unit4:
+						case MeasurementUnit.SelectedUnit1:
 							myCommand.CommandText += " STOKANA.BS1 INV_UNIT,";
 							break;
-						case MeasurementUnit.Unit5:
+						case MeasurementUnit.SelectedUnit2:
 							myCommand.CommandText += " STOKANA.BS2 INV_UNIT,";
 							break;
 					}
@@ -883,11 +883,11 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 			// The page footer totals use the same column positions as the group footers.
 			footerFields.AddFooterField(0, 0, this.RCRDLExpressionFactory.CreateCustomRDLExpression(5, 1500));
-			footerFields.AddFooterField(0, 4, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Total));
-			footerFields.AddFooterField(0, 5, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Total));
-			footerFields.AddFooterField(0, 6, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Total));
-			footerFields.AddFooterField(0, 7, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Total));
-			footerFields.AddFooterField(0, 8, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Total));
+			footerFields.AddFooterField(0, 4, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
+			footerFields.AddFooterField(0, 5, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
+			footerFields.AddFooterField(0, 6, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
+			footerFields.AddFooterField(0, 7, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Sum));
+			footerFields.AddFooterField(0, 8, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_REMAINQ"], RCRDLFunctions.Sum));
 		}
 
 		//RCStandardReport.DoFillRCFieldsList metodunun override edilmesi
@@ -907,9 +907,9 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 			RFields.AddRCReportTextField("INV_TRATYPE_EXP", RFieldsCounter++, 4, 590);
 			RFields.AddRCReportFloatPointField("INV_PRICE", RFieldsCounter++, NDSType.Price, 4, 591);
 			RFields.AddRCReportFloatPointField("INV_RQ", RFieldsCounter++, NDSType.Quantity, 4, 594).ColumnWidth = 150;
-			RFields.AddRCReportFloatPointField("INV_RA", RFieldsCounter++, NDSType.TotalPrice, 4, 735).ColumnWidth = 150;
+			RFields.AddRCReportFloatPointField("INV_RA", RFieldsCounter++, NDSType.Price, 4, 735).ColumnWidth = 150;
 			RFields.AddRCReportFloatPointField("INV_IQ", RFieldsCounter++, NDSType.Quantity, 4, 595).ColumnWidth = 150;
-			RFields.AddRCReportFloatPointField("INV_IA", RFieldsCounter++, NDSType.TotalPrice, 4, 736).ColumnWidth = 150;
+			RFields.AddRCReportFloatPointField("INV_IA", RFieldsCounter++, NDSType.Price, 4, 736).ColumnWidth = 150;
 			RFields.AddRCReportFloatPointField("INV_REMAINQ", RFieldsCounter++, true, NDSType.Quantity, 4, 767);
 			RFields.AddRCReportFloatPointField("INV_CURREMAINQ", RFieldsCounter++, NDSType.Quantity, 4, 767).ColumnWidth = 150;
 			RFields.AddRCReportTextField("INV_DESC_OR_CUST", RFieldsCounter++, 4, 592).ColumnWidth = 200;

@@ -8,13 +8,9 @@
     using Dorlevel.Database;
     using Dorlevel.Database.RCCommand;
     using Dorlevel.POPS;
-    using Dorlevel.POPS.Forerunner;
-    using Dorlevel.POPS.Sql;
-    using Dorlevel.POPS.SingleTransactionLayer;
     using Dorlevel.POPS.Core;
     using Dorlevel.POPS.Core.Inventory.Reports;
     using Dorlevel.Database.DAL;
-    using Forerunner.Worksheets;
 
     using RCDAL = Dorlevel.DAL.Core;
     using Dorlevel.Reporting.Grouping;
@@ -140,7 +136,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
             // Months are the category axis. There are two series, receipt amount INV_RA and issue
             // amount INV_IA.
-            RCReportLineChart lInvBalsOfMonths = chartFactory.CreateLineChart(LineChartSubType.Lines);
+            RCReportLineChart lInvBalsOfMonths = chartFactory.CreateLineChart(LineChartSubType.Plain);
             lInvBalsOfMonths.ThreeDPropertyEnabled = false;
             //define a category part
             lInvBalsOfMonths.AddCategoryFieldItem(RCReportFieldList["INV_MONTHSASNAMES"]);
@@ -188,10 +184,10 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     "INV_NAME", columnIndex++, true, 4, 507);
             }
             RFields.AddRCReportTextField("INV_MONTHSASNAMES", columnIndex++, 4, 740);
-            RFields.AddRCReportFloatPointField("INV_RQ", columnIndex++, RCFieldTypes.BalanceQuantity, 4, 557); 
-            RFields.AddRCReportFloatPointField("INV_RA", columnIndex++, RCFieldTypes.BalanceAmount, 4, 818);
-            RFields.AddRCReportFloatPointField("INV_IQ", columnIndex++, RCFieldTypes.BalanceQuantity, 4, 558);
-            RFields.AddRCReportFloatPointField("INV_IA", columnIndex++, RCFieldTypes.BalanceAmount, 4, 561);
+            RFields.AddRCReportFloatPointField("INV_RQ", columnIndex++, Dorlevel.Data.NDSType.Quantity, 4, 557); 
+            RFields.AddRCReportFloatPointField("INV_RA", columnIndex++, Dorlevel.Data.NDSType.Amount, 4, 818);
+            RFields.AddRCReportFloatPointField("INV_IQ", columnIndex++, Dorlevel.Data.NDSType.Quantity, 4, 558);
+            RFields.AddRCReportFloatPointField("INV_IA", columnIndex++, Dorlevel.Data.NDSType.Amount, 4, 561);
             // This hard cast throws InvalidCastException if the input is not a
             // CommonInventoryWithProjOptID. The project fields must match the columns GetDataSet
             // adds under the same flag.

@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Dorlevel.Database;
-using Dorlevel.Database.RCDBAccess;
 using Dorlevel.Data;
 using SK = Dorlevel.Reporting.Style;
 using Dorlevel.ReportingService;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
-using Dorlevel.Core.LangRes;
 using Dorlevel.Reporting;
 using RCCoreLibrary = Dorlevel.Core.RCCoreLib;
-using RCMethodParamsLibrary = Dorlevel.Core.RCMethodParamsLib;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.POPS.Core.Inventory.Reports;
 using Dorlevel.DAL.Core.Common;
@@ -76,22 +73,22 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
             // The Sum runs over every row of the item. With project grouping that spans several
             // 13-row blocks, so it covers all of the item's projects.
-            footerFieldDataList.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageLib.TypeConstants.LGKNS, 822)); //Ara Toplam
+            footerFieldDataList.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 822)); //Ara Toplam
             footerFieldDataList.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
             footerFieldDataList.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
             footerFieldDataList.AddFooterField(0, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
             footerFieldDataList.AddFooterField(0, 4, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Sum));
 
-            footerFieldDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageLib.TypeConstants.LGKNS, 559)); //Stok Miktarı
+            footerFieldDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 559)); //Stok Miktarı
             // First is enough here because DATA_FILL copies the same balance, unit and prices onto
             // every row of an item. That includes each project block, since the balance is read
             // per item and not per project.
             footerFieldDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_BALANCE"], RCRDLFunctions.First));
             footerFieldDataList.AddFooterField(1, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_UNIT"], RCRDLFunctions.First));
 
-            footerFieldDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageLib.TypeConstants.LGKNS, 754));  //Son Net Fiyatı
+            footerFieldDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 754));  //Son Net Fiyatı
             footerFieldDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_LASTNETPRICE"], RCRDLFunctions.First));
-            footerFieldDataList.AddFooterField(2, 2, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageLib.TypeConstants.LGKNS, 568));  //Son Brüt Fiyatı
+            footerFieldDataList.AddFooterField(2, 2, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 568));  //Son Brüt Fiyatı
             footerFieldDataList.AddFooterField(2, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_LASTGROSSPRICE"], RCRDLFunctions.First));
 
             return footerFieldDataList;
@@ -133,7 +130,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             FooterFieldDatas footerFieldDataList;
             footerFieldDataList = new FooterFieldDatas();
 
-            footerFieldDataList.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(LanguageLib.TypeConstants.LGKNS, 822)); //Ara Toplam
+            footerFieldDataList.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 822)); //Ara Toplam
             footerFieldDataList.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
             footerFieldDataList.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
             footerFieldDataList.AddFooterField(0, 3, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
@@ -163,27 +160,27 @@ namespace Dorlevel.RCReporting.Core.Inventory
             {
                 var vpops = new IFDOfInventoryTransactionSummaryPOPS();
                 RFields.AddRCReportFieldWithPop("INV_CODE", number++, vpops["ItemCode"], true);
-                RFields.AddRCReportTextField("INV_NAME", number++, true, LanguageLib.TypeConstants.LGKNS, 507).ColumnWidth = 300;
-                RFields.AddRCReportFloatPointField("INV_BALANCE", number++, true, NDSType.EnterableFloatPoint, LanguageLib.TypeConstants.LGKNS, 559);
-                RFields.AddRCReportTextField("INV_UNIT", number++, true, LanguageLib.TypeConstants.LGKNS, 744).ColumnWidth = 50;
-                RFields.AddRCReportFloatPointField("INV_LASTNETPRICE", number++, true, NDSType.EnterableCurrencyPrice, LanguageLib.TypeConstants.LGKNS, 754);
-                RFields.AddRCReportFloatPointField("INV_LASTGROSSPRICE", number++, true, NDSType.EnterableCurrencyPrice, LanguageLib.TypeConstants.LGKNS, 568);
+                RFields.AddRCReportTextField("INV_NAME", number++, true, 4, 507).ColumnWidth = 300;
+                RFields.AddRCReportFloatPointField("INV_BALANCE", number++, true, NDSType.Amount, 4, 559);
+                RFields.AddRCReportTextField("INV_UNIT", number++, true, 4, 744).ColumnWidth = 50;
+                RFields.AddRCReportFloatPointField("INV_LASTNETPRICE", number++, true, NDSType.CurPrice, 4, 754);
+                RFields.AddRCReportFloatPointField("INV_LASTGROSSPRICE", number++, true, NDSType.CurPrice, 4, 568);
             }
             // The type name and the four totals are present in both modes. The subtotal and
             // grand-total footers read them at fixed columns 1 to 4.
-            RFields.AddRCReportTextField("INV_TRATYPEASNAME", number++, LanguageLib.TypeConstants.LGKNS, 601);
-            RFields.AddRCReportFloatPointField("INV_RQ", number++, NDSType.EnterableFloatPoint, LanguageLib.TypeConstants.LGKNS, 557);
-            RFields.AddRCReportFloatPointField("INV_RA", number++, NDSType.EnterableMXCurrency, LanguageLib.TypeConstants.LGKNS, 818);
-            RFields.AddRCReportFloatPointField("INV_IQ", number++, NDSType.EnterableFloatPoint, LanguageLib.TypeConstants.LGKNS, 558);
-            RFields.AddRCReportFloatPointField("INV_IA", number++, NDSType.EnterableMXCurrency, LanguageLib.TypeConstants.LGKNS, 561);
+            RFields.AddRCReportTextField("INV_TRATYPEASNAME", number++, 4, 601);
+            RFields.AddRCReportFloatPointField("INV_RQ", number++, NDSType.Amount, 4, 557);
+            RFields.AddRCReportFloatPointField("INV_RA", number++, NDSType.CurAmount, 4, 818);
+            RFields.AddRCReportFloatPointField("INV_IQ", number++, NDSType.Amount, 4, 558);
+            RFields.AddRCReportFloatPointField("INV_IA", number++, NDSType.CurAmount, 4, 561);
 
             // The project fields are added last, and only when grouping on project. This matches
             // the columns GetDataSet adds to the table.
             if (fIdInvTraSum.GroupingOnProjectCode)
             {
                 //INV_PROJECT_CODE, INV_PROJECT_DESC
-                RFields.AddRCReportTextField("INV_PROJECT_CODE", number++, true, LanguageLib.TypeConstants.LGKNS, 1154);
-                RFields.AddRCReportTextField("INV_PROJECT_DESC", number++, true, LanguageLib.TypeConstants.LGKNS, 1154);
+                RFields.AddRCReportTextField("INV_PROJECT_CODE", number++, true, 4, 1154);
+                RFields.AddRCReportTextField("INV_PROJECT_DESC", number++, true, 4, 1154);
             }
         }
 
@@ -315,19 +312,19 @@ namespace Dorlevel.RCReporting.Core.Inventory
             private void beginSetColumnRTMExpression()
             {
                 List<LanguageResource> lgList = new List<LanguageResource>();
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 721)); //GİRİŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 722)); //ÇIKIŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 723)); //GİRİŞ İADE
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 724)); //ÇIKIŞ İADE
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 725)); //AÇILIŞ GİRİŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 726)); //AÇILIŞ ÇIKIŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 727)); //BİRLEŞME GİRİŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 728)); //BİRLEŞME ÇIKIŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 729)); //İTHALAT
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 730)); //İHRACAT
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 731)); //İMALATTAN GİRİŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 732)); //İMALATA ÇIKIŞ
-                lgList.Add(new LanguageResource(LanguageLib.TypeConstants.LGKNS, 913)); //KONSİNYEYE AKTARIM
+                lgList.Add(new LanguageResource(4, 721)); //GİRİŞ
+                lgList.Add(new LanguageResource(4, 722)); //ÇIKIŞ
+                lgList.Add(new LanguageResource(4, 723)); //GİRİŞ İADE
+                lgList.Add(new LanguageResource(4, 724)); //ÇIKIŞ İADE
+                lgList.Add(new LanguageResource(4, 725)); //AÇILIŞ GİRİŞ
+                lgList.Add(new LanguageResource(4, 726)); //AÇILIŞ ÇIKIŞ
+                lgList.Add(new LanguageResource(4, 727)); //BİRLEŞME GİRİŞ
+                lgList.Add(new LanguageResource(4, 728)); //BİRLEŞME ÇIKIŞ
+                lgList.Add(new LanguageResource(4, 729)); //İTHALAT
+                lgList.Add(new LanguageResource(4, 730)); //İHRACAT
+                lgList.Add(new LanguageResource(4, 731)); //İMALATTAN GİRİŞ
+                lgList.Add(new LanguageResource(4, 732)); //İMALATA ÇIKIŞ
+                lgList.Add(new LanguageResource(4, 913)); //KONSİNYEYE AKTARIM
                 // fvalues must be filled before arrangeDataTableRTMColumns runs. GetDataSet calls
                 // this method first for that reason.
                 fvalues = LanguageContext.GetResources(LogonDetail.currentLogonDetail, lgList);

@@ -8,19 +8,9 @@ using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.ReportingService;
 using Dorlevel.Data;
-using Dorlevel.RCReporting.Common.Core.Reporting;
-using Dorlevel.ReportingService.XmlSerializerLib;
 using Dorlevel.DAL.Core;
-using Dorlevel.NecoException;
 using Dorlevel.Core;
-using Dorlevel.DAL.Userman;
-using Dorlevel.Filemanager.File;
-using Dorlevel.DAL.Core.Reporting;
-using Dorlevel.Database.QueryBuilder;
 using Dorlevel.Database.DAL;
-using Dorlevel.Reporting.Core.DAL;
-using Dorlevel.Core.UI.Reporting;
-using Dorlevel.Filemanager.Common;
 using Dorlevel.DM.Core.Inventory;
 using Dorlevel.Forerunner;
 
@@ -64,23 +54,23 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     // division never divides by zero.
                     switch ((MeasurementUnit)inv.MeasurementUnit)
                     {
-                        case MeasurementUnit.BR1:
+                        case MeasurementUnit.Unit1:
                             // The base unit needs no conversion, so both factors are always 1.
                             cmd.CommandText += " OLCU_BR1 INV_UNIT, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DIV, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DEN,";
                             break;
-                        case MeasurementUnit.BR2:
+                        case MeasurementUnit.Unit2:
                             cmd.CommandText += " OLCU_BR2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + " END) INV_DIV,";
                             cmd.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + " END) INV_DEN,";
                             break;
-                        case MeasurementUnit.BR3:
+                        case MeasurementUnit.Unit3:
                             cmd.CommandText += " OLCU_BR3 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + " END) INV_DIV,";
                             cmd.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + " END) INV_DEN,";
                             break;
-                        case MeasurementUnit.BS1:
+                        case MeasurementUnit.SelectedUnit1:
                             cmd.CommandText += " BS1 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + " END) INV_DIV,";
                             cmd.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + " END) INV_DEN,";
                             break;
-                        case MeasurementUnit.BS2:
+                        case MeasurementUnit.SelectedUnit2:
                             cmd.CommandText += " BS2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + " END) INV_DIV,";
                             cmd.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + " END) INV_DEN,";
                             break;
@@ -201,13 +191,13 @@ namespace Dorlevel.RCReporting.Core.Inventory
             RFields.AddRCReportFieldWithPop("INV_CODE", order++, id["ItemCode"]);
             RFields.AddRCReportTextField("INV_NAME", order++, 4, 507).ColumnWidth = 300;
             RFields.AddRCReportTextField("INV_UNIT", order++, 4, 744).ColumnWidth = 50;
-            RFields.AddRCReportFloatPointField("INV_LASTPRICE", order++, NDSType.SurumluSayiTip, 4, 820);
-            RFields.AddRCReportFloatPointField("INV_BALANCE", order++, NDSType.ParaTip, 4, 559);
-            RFields.AddRCReportFloatPointField("INV_AMOUNT", order++, NDSType.Tutar, 4, 821);
-            RFields.AddRCReportFloatPointField("INV_RQ", order++, NDSType.ParaTip, 4, 1065);
-            RFields.AddRCReportFloatPointField("INV_RA", order++, NDSType.Tutar, 4, 1066);
-            RFields.AddRCReportFloatPointField("INV_IQ", order++, NDSType.ParaTip, 4, 1067);
-            RFields.AddRCReportFloatPointField("INV_IA", order++, NDSType.Tutar, 4, 1068);
+            RFields.AddRCReportFloatPointField("INV_LASTPRICE", order++, NDSType.Amount, 4, 820);
+            RFields.AddRCReportFloatPointField("INV_BALANCE", order++, NDSType.CurAmount, 4, 559);
+            RFields.AddRCReportFloatPointField("INV_AMOUNT", order++, NDSType.Amount, 4, 821);
+            RFields.AddRCReportFloatPointField("INV_RQ", order++, NDSType.CurAmount, 4, 1065);
+            RFields.AddRCReportFloatPointField("INV_RA", order++, NDSType.Amount, 4, 1066);
+            RFields.AddRCReportFloatPointField("INV_IQ", order++, NDSType.CurAmount, 4, 1067);
+            RFields.AddRCReportFloatPointField("INV_IA", order++, NDSType.Amount, 4, 1068);
 
         }
 
@@ -230,12 +220,12 @@ namespace Dorlevel.RCReporting.Core.Inventory
             footerFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(4, 822));
 
             // Columns 4–9 must match the field order in DoFillRCFieldsList.
-            footerFields.AddFooterField(0, 4, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_BALANCE"], RCRDLFunctions.Total));
-            footerFields.AddFooterField(0, 5, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_AMOUNT"], RCRDLFunctions.Total));
-            footerFields.AddFooterField(0, 6, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Total));
-            footerFields.AddFooterField(0, 7, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Total));
-            footerFields.AddFooterField(0, 8, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Total));
-            footerFields.AddFooterField(0, 9, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Total));
+            footerFields.AddFooterField(0, 4, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_BALANCE"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 5, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_AMOUNT"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 6, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RQ"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 7, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_RA"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 8, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IQ"], RCRDLFunctions.Sum));
+            footerFields.AddFooterField(0, 9, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["INV_IA"], RCRDLFunctions.Sum));
 
         }
 

@@ -5,7 +5,6 @@ using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCCommand.Utility;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Style;
@@ -14,7 +13,6 @@ using Dorlevel.POPS.Core.Inventory.Reports;
 using Dorlevel.Forerunner;
 using Dorlevel.Security;
 using RCFRBridge;
-using Dorlevel.Portable;
 
 namespace Dorlevel.RCReporting.Core.Inventory
 {
@@ -74,35 +72,35 @@ namespace Dorlevel.RCReporting.Core.Inventory
             ((RCReportField)RFields.AddRCReportTextField("INV_UNIT", i++, 4, 744)).ColumnWidth = 50.0;
 			// The caption carries the comparison period as day/month, e.g. 1/3 - 31/3; the year is
 			// not shown.
-			RFields.AddRCReportFloatPointField("INV_SALESQ", i++, NDSType.NDS_SIXTEEN_ONE, fIdInvUnsoldItemsList.SalesLowerDate.Day.ToString() + "/" +
+			RFields.AddRCReportFloatPointField("INV_SALESQ", i++, NDSType.Amount, fIdInvUnsoldItemsList.SalesLowerDate.Day.ToString() + "/" +
 				fIdInvUnsoldItemsList.SalesLowerDate.Month.ToString() + " - " +
 				fIdInvUnsoldItemsList.SalesUpperDate.Day.ToString() + "/" +
 				fIdInvUnsoldItemsList.SalesUpperDate.Month.ToString() + " " + LanguageContext.GetResource(new LanguageResource(4, 1968)));
-			RFields.AddRCReportFloatPointField("INV_SALESA", i++, NDSType.NDS_TOTALAMOUNT, fIdInvUnsoldItemsList.SalesLowerDate.Day.ToString() + "/" +
+			RFields.AddRCReportFloatPointField("INV_SALESA", i++, NDSType.Amount, fIdInvUnsoldItemsList.SalesLowerDate.Day.ToString() + "/" +
 				fIdInvUnsoldItemsList.SalesLowerDate.Month.ToString() + " - " +
 				fIdInvUnsoldItemsList.SalesUpperDate.Day.ToString() + "/" +
 				fIdInvUnsoldItemsList.SalesUpperDate.Month.ToString() + " " + LanguageContext.GetResource(new LanguageResource(4, 1969)));
-			RFields.AddRCReportFloatPointField("INV_BALANCE", i++, NDSType.NDS_SIXTEEN_ONE, 4, 559);
+			RFields.AddRCReportFloatPointField("INV_BALANCE", i++, NDSType.Amount, 4, 559);
 
 			// Each price type selects its own caption pair and must match the SQL price columns
 			// chosen for the same type in GetDataSet.
 			switch (fIdInvUnsoldItemsList.SalesPurchasePriceType)
 			{
 				case 1:
-					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1113);
-					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 676);
+					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.Amount, 4, 1113);
+					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.Amount, 4, 676);
 					break;
 				case 2:
-					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1114);
-					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1117);
+					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.Amount, 4, 1114);
+					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.Amount, 4, 1117);
 					break;
 				case 3:
-					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1115);
-					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1118);
+					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.Amount, 4, 1115);
+					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.Amount, 4, 1118);
 					break;
 				case 4:
-					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1116);
-					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.NDS_INVAMOUNTS, 4, 1119);
+					RFields.AddRCReportFloatPointField("INV_SALESPRICE", i++, NDSType.Amount, 4, 1116);
+					RFields.AddRCReportFloatPointField("INV_PURCHASEPRICE", i++, NDSType.Amount, 4, 1119);
 					break;
 			}
 		}
@@ -238,26 +236,26 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
 					switch (DataParameters.MeasurementUnit)
 					{
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.volume:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.Unit1:
 							// Volume uses the base unit, so both conversion factors are the
 							// constant 1.
 							myCMD.CommandText += " OLCU_BR1 INV_UNIT, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DIV, (CASE WHEN 1 = 1 THEN 1 ELSE 1 END) INV_DEN,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.weight:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.Unit2:
 							// A null or zero factor becomes 1, which keeps the final division in
 							// GetDataSet from dividing by zero.
 							myCMD.CommandText += " OLCU_BR2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY_1", "1") + " END) INV_DIV,";
 							myCMD.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA_1", "1") + " END) INV_DEN,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.size:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.Unit3:
 							myCMD.CommandText += " OLCU_BR3 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAY2", "1") + " END) INV_DIV,";
 							myCMD.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("PAYDA2", "1") + " END) INV_DEN,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.count:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.SelectedUnit1:
 							myCMD.CommandText += " BS1 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAY", "1") + " END) INV_DIV,";
 							myCMD.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS1PAYDA", "1") + " END) INV_DEN,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.other:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.SelectedUnit2:
 							myCMD.CommandText += " BS2 INV_UNIT, (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAY", "1") + " END) INV_DIV,";
 							myCMD.CommandText += " (CASE WHEN " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + " = 0 THEN 1 ELSE " + RCDBCoreLib.RCDBIsNull("BS2PAYDA", "1") + " END) INV_DEN,";
 							break;
@@ -324,19 +322,19 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
 					switch (DataParameters.MeasurementUnit)
 					{
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.volume:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.Unit1:
 							myCMD.CommandText += " OLCU_BR1,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.weight:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.Unit2:
 							myCMD.CommandText += " OLCU_BR2, PAY_1, PAYDA_1,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.size:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.Unit3:
 							myCMD.CommandText += " OLCU_BR3, PAY2, PAYDA2,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.count:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.SelectedUnit1:
 							myCMD.CommandText += " BS1, BS1PAY, BS1PAYDA,";
 							break;
-						case Dorlevel.DAL.Core.Common.MeasurementUnit.other:
+						case Dorlevel.DAL.Core.Common.MeasurementUnit.SelectedUnit2:
 							myCMD.CommandText += " BS2, BS2PAY, BS2PAYDA,";
 							break;
 					}

@@ -5,10 +5,9 @@ namespace Dorlevel.RCReporting.Core.Invoice
     using System.Data;
     using System.Data.SqlClient;
     using System.Text;
-    using Dorlevel.Catalog.Catalogs.Code.Core;
+    using static Dorlevel.Catalog.Catalogs.Code.Core;
     using Dorlevel.Core;
     using Dorlevel.Data;
-    using Dorlevel.Data.Enums.Core;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
     using Dorlevel.Database.RCCommand;
@@ -17,11 +16,7 @@ namespace Dorlevel.RCReporting.Core.Invoice
     using Dorlevel.Packages;
     using Dorlevel.POPS;
     using Dorlevel.POPS.Core.Invoice;
-    using Dorlevel.RCReporting.Core.Properties;
-    using Dorlevel.RCReporting.Core.RCReportHelper;
-    using Dorlevel.RCReporting.Core.RCReports;
     using Dorlevel.Reporting;
-    using Dorlevel.Reporting.Helpers;
     using Dorlevel.ReportingService;
     using RCFRBridge;
     using global::RCReporting.Common.Invoice;
@@ -107,65 +102,65 @@ namespace Dorlevel.RCReporting.Core.Invoice
 
             FATANAPOPS currentFATANAPOPS = new FATANAPOPS();
 
-            var fld = RFields.AddRCReportTextField("FATIRS_NO", fieldIndex++, (int)LanguageCategories.Invoice, 1114);
+            var fld = RFields.AddRCReportTextField("FATIRS_NO", fieldIndex++, (int)1, 1114);
             fld.Url = "Code.GetInvoUrl(Fields!DOC_TYPE.Value,Fields!FATIRS_NO.Value)";
 
-            RFields.AddRCReportDateField("TARIH", fieldIndex++, (int)LanguageCategories.Invoice, 503);
+            RFields.AddRCReportDateField("TARIH", fieldIndex++, (int)1, 503);
             RFields.AddRCReportFieldWithPop("CARI_KODU", fieldIndex++, currentFATANAPOPS["CurrentAccountCode"]);
-            RFields.AddRCReportTextField("CUSTOMER_NAME", fieldIndex++, (int)LanguageCategories.Invoice, 1122);
+            RFields.AddRCReportTextField("CUSTOMER_NAME", fieldIndex++, (int)1, 1122);
 
             // Every column added from here on is an amount that gets a footer sum. The footer
             // method must add its sums in this same order and under the same IsSummary and Netlite
             // conditions, or each total will sit under the wrong column.
             this.footerCount = fieldIndex;
 
-            RFields.AddRCReportFloatPointField("BRUTTUTAR", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 820);
+            RFields.AddRCReportFloatPointField("BRUTTUTAR", fieldIndex++, NDSType.Amount, (int)1, 820);
 
             // Summary mode shows four grouped columns that AddSummaryColumns computes. Detail mode
             // shows the raw discount and cost columns.
             if (this.fIdInvoiceWaybillSum.IsSummary)
             {
-                RFields.AddRCReportFloatPointField("DISCOUNTS", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1215);
-                RFields.AddRCReportFloatPointField("COSTS", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1216);
-                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 823);
-                RFields.AddRCReportFloatPointField("TOTALS", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 824);
+                RFields.AddRCReportFloatPointField("DISCOUNTS", fieldIndex++, NDSType.Amount, (int)1, 1215);
+                RFields.AddRCReportFloatPointField("COSTS", fieldIndex++, NDSType.Amount, (int)1, 1216);
+                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, (int)1, 823);
+                RFields.AddRCReportFloatPointField("TOTALS", fieldIndex++, NDSType.Amount, (int)1, 824);
             }
             else
             {
-                RFields.AddRCReportFloatPointField("SAT_ISKT", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1264);
+                RFields.AddRCReportFloatPointField("SAT_ISKT", fieldIndex++, NDSType.Amount, (int)1, 1264);
 
                 // Netlite leaves out MFAZ_ISKT, GEN_ISK2T, GEN_ISK3T, FAT_ALTM2 and OTV here and
                 // in the footer. The query still selects them, because AddSummaryColumns reads
                 // them in both editions.
                 if (!this.IsNetlite)
                 {
-                    RFields.AddRCReportFloatPointField("MFAZ_ISKT", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1265);
+                    RFields.AddRCReportFloatPointField("MFAZ_ISKT", fieldIndex++, NDSType.Amount, (int)1, 1265);
                 }
 
-                RFields.AddRCReportFloatPointField("GEN_ISK1T", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1266);
+                RFields.AddRCReportFloatPointField("GEN_ISK1T", fieldIndex++, NDSType.Amount, (int)1, 1266);
 
                 if (!this.IsNetlite)
                 {
-                    RFields.AddRCReportFloatPointField("GEN_ISK2T", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1267);
-                    RFields.AddRCReportFloatPointField("GEN_ISK3T", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1268);
+                    RFields.AddRCReportFloatPointField("GEN_ISK2T", fieldIndex++, NDSType.Amount, (int)1, 1267);
+                    RFields.AddRCReportFloatPointField("GEN_ISK3T", fieldIndex++, NDSType.Amount, (int)1, 1268);
                 }
 
-                RFields.AddRCReportFloatPointField("FAT_ALTM1", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1269);
+                RFields.AddRCReportFloatPointField("FAT_ALTM1", fieldIndex++, NDSType.Amount, (int)1, 1269);
 
                 if (!this.IsNetlite)
                 {
-                    RFields.AddRCReportFloatPointField("FAT_ALTM2", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1270);
-                    RFields.AddRCReportFloatPointField("OTV", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 2108);
+                    RFields.AddRCReportFloatPointField("FAT_ALTM2", fieldIndex++, NDSType.Amount, (int)1, 1270);
+                    RFields.AddRCReportFloatPointField("OTV", fieldIndex++, NDSType.Amount, (int)1, 2108);
                 }
 
-                RFields.AddRCReportFloatPointField("NETTUTAR", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 1129);
-                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 823);
-                RFields.AddRCReportFloatPointField("GENELTOPLAM", fieldIndex++, NDSType.Amount, (int)LanguageCategories.Invoice, 824);
+                RFields.AddRCReportFloatPointField("NETTUTAR", fieldIndex++, NDSType.Amount, (int)1, 1129);
+                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, (int)1, 823);
+                RFields.AddRCReportFloatPointField("GENELTOPLAM", fieldIndex++, NDSType.Amount, (int)1, 824);
             }
 
             if (this.IsProjectCodeActive)
             {
-                RFields.AddRCReportTextField("PROJE_KODU", fieldIndex++, (int)LanguageCategories.Invoice, 1588);
+                RFields.AddRCReportTextField("PROJE_KODU", fieldIndex++, (int)1, 1588);
             }
 
             // Holds the document type for Code.GetInvoUrl. Its values come from AddSummaryColumns.
@@ -237,11 +232,11 @@ namespace Dorlevel.RCReporting.Core.Invoice
                 // captions. Either way, IsSummary picks between the summary and detail text.
                 if (RCCoreLib.isInList(id.DocumentType, '1', '2'))
                 {
-                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource((int)LanguageCategories.Invoice, 1213)) : LanguageContext.GetResource(new LanguageResource((int)LanguageCategories.Invoice, 1271));
+                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource((int)1, 1213)) : LanguageContext.GetResource(new LanguageResource((int)1, 1271));
                 }
                 else
                 {
-                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource((int)LanguageCategories.Invoice, 1214)) : LanguageContext.GetResource(new LanguageResource((int)LanguageCategories.Invoice, 1272));
+                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource((int)1, 1214)) : LanguageContext.GetResource(new LanguageResource((int)1, 1272));
                 }
 
                 DataTable resultTable = new DataTable();
@@ -305,7 +300,7 @@ namespace Dorlevel.RCReporting.Core.Invoice
 
                     // For retail bills, costs are taken out of the net amount. Example: NETTUTAR
                     // 920 with COSTS 20 becomes 900. This must run after COSTS is set.
-                    if (Convert.ToInt32(row["TIPI"]) == (byte)DocTypes.RetailBill)
+                    if (Convert.ToInt32(row["TIPI"]) == (byte)Dorlevel.DAL.Core.Invoice.InvoiceType.Close)
                     {
                         row["NETTUTAR"] = Convert.ToDouble(row["NETTUTAR"]) - Convert.ToDouble(row["COSTS"]);
                     }
@@ -314,7 +309,7 @@ namespace Dorlevel.RCReporting.Core.Invoice
                     // as the customer name instead of CARI_ISIM.
                     if (row["CARI_KODU"].ToString() == "000000000000000")
                     {
-                        row["CUSTOMER_NAME"] = LanguageContext.GetResource(new LanguageResource((int)LanguageCategories.Invoice, 1273));
+                        row["CUSTOMER_NAME"] = LanguageContext.GetResource(new LanguageResource((int)1, 1273));
                     }
                     else
                     {

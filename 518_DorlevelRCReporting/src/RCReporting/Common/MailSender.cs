@@ -16,8 +16,6 @@ using Dorlevel.DAL.Core.Customer;
 
 using Dorlevel.Packages.Globals;
 using Dorlevel.Localization;
-using Dorlevel.Proxy.B2B;
-using Dorlevel.Printing;
 
 namespace RCReporting.Common
 {
@@ -189,13 +187,13 @@ namespace RCReporting.Common
             // windows-1256, the same as Arabian.
             switch (LogonDetail.currentLogonDetail.Session.Culture)
             {
-                case DorlevelCultureType.Turkish:
+                case DorlevelCultureType.nctTurkey:
                     mailTemplate = mailTemplate.Replace("[V_CharSet]", "windows-1254");
                     break;
                 case DorlevelCultureType.English:
                     mailTemplate = mailTemplate.Replace("[V_CharSet]", "windows-1252");
                     break;
-                case DorlevelCultureType.Arabian:
+                case DorlevelCultureType.ArabicSA:
                     mailTemplate = mailTemplate.Replace("[V_CharSet]", "windows-1256");
                     break;
                 case DorlevelCultureType.Serbian:  // dorlevel serbian  => windows serbian-cyrillic

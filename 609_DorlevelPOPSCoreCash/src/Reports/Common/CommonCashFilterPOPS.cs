@@ -1,6 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Cash.Reports.Common;
 using Dorlevel.Database.DAL;
 

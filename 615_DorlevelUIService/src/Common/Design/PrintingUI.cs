@@ -4,9 +4,7 @@ using Dorlevel.POPS.Common.Design;
 using Dorlevel.DAL.Common.Design;
 using Dorlevel.DAL.Core.Design.Invoice;
 using Dorlevel.Catalog;
-using Dorlevel.Core.Exceptions;
 using Dorlevel.DAL.Common;
-using Dorlevel.Core.UI.Report;
 
 namespace Dorlevel.UIService.Common.Design
 {

@@ -1,16 +1,10 @@
 using System.Data;
 
-using Dorlevel.Logger;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
-using Dorlevel.DataLayersIntegrity;
 using Dorlevel.BLL.Core;
 
 using Dorlevel.Exceptions;
-using Dorlevel.TigerDataModel;
-using Dorlevel.EntityLibrary;
-using Dorlevel.TigerData;
-using Dorlevel.TigerData.Queries;
 using Dorlevel.Common;
 
 using Dorlevel.Catalog;
@@ -19,7 +13,6 @@ using Dorlevel.POPS.Core.Design;
 using System.Collections;
 using System.Collections.Generic;
 using Dorlevel.DAL.Core.Design;
-using Dorlevel.Core.UI.Report;
 
 namespace Dorlevel.UIService.Core.Design
 {

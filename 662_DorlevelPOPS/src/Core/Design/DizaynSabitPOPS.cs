@@ -6,6 +6,19 @@ namespace Dorlevel.POPS.Core.Design
 {   
     public class DizaynSabitPOPS : TblDizaynSabitPOPS
     {
+        /// <summary>
+        /// Names under which TblDizaynSabitPOPS.DoInit registers the five fields, in its order
+        /// (the design lookup indexes the POPS by them).
+        /// </summary>
+        public static class COLUMN_NAMES
+        {
+            public const string CONSTANTCODE = "DesignNumber";
+            public const string SIGN = "DesignName";
+            public const string CONSTANT = "DocumentType";
+            public const string ATROF = "DesignDescription";
+            public const string CONSTANTOWNER = "InternalModuleOrEmail";
+        }
+
         public DizaynSabitPOPS()
             : base(typeof(DizaynSabitDAL)) { }
 

@@ -51,7 +51,7 @@ namespace Dorlevel.POPS.Core.Design
             c.LanguageResource = new Dorlevel.Core.LanguageResource(29, 229);
             // LineSpace is the only field in this set given a decimal type, with 10 decimal
             // places. The others set no NDSType.
-            c.NDSType = Data.NDSType.AsDecimal;
+            c.NDSType = Data.NDSType.Amount;
             c.Decimal = 10;
             this.Add("LineSpace", c);
 

@@ -86,7 +86,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports.Common
             pop.IsDynamicComponent = true;
             // IncludeBranches, GroupingOnProjectCode and ProjectCode are all dynamic and all tied
             // to the EInvoice package render rule.
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.EInvoice)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("IncludeBranches", pop);
 
             #endregion
@@ -111,7 +111,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports.Common
             pop.LanguageResource = new LanguageResource(2143);
             pop.OrderIndex = 11;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.EInvoice)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("GroupingOnProjectCode", pop);
             #endregion
 
@@ -125,7 +125,7 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes.Reports.Common
             pop.ShowLookUpAsMultipleSelection = true;
             pop.MaxLength = 15;
             pop.IsDynamicComponent = true;
-            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.EInvoice)));
+            pop.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             this.Add("ProjectCode", pop);
             #endregion
         }

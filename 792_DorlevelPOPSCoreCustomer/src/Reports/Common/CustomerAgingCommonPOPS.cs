@@ -59,7 +59,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             // FXType is both retail-only and required, so the retail edition cannot submit without
             // a currency choice.
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             pInput1.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // Uses the "SIRA" and "ISIM" columns of the common currency lookup. BalanceFXType in
             // the list report uses the same lookup.
@@ -69,7 +69,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             pInput1.LanguageResource = new LanguageResource(5, 0x5e1);
             pInput1.OrderIndex = 0x22;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("GroupingOnFXType", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x507);
@@ -92,19 +92,19 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             // Listing by internal accounting type is retail-only, like the currency listing
             // options at 0x15 and 0x21.
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("ListByInternalAccountingType", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x43f);
             pInput1.OrderIndex = 0x15;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("ListCurrAccFXType", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x64c);
             pInput1.OrderIndex = 0x21;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("ListonCompanyFXtype", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x193);
@@ -112,7 +112,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             pInput1.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             // Gives the rate the Numeric2 data type. The rate is also required, so it cannot be
             // left empty.
-            pInput1.NDSType = Dorlevel.Data.NDSType.Numeric2;
+            pInput1.NDSType = Dorlevel.Data.NDSType.Amount;
             base.Add("MonthInterestRate", pInput1);
             pInput1 = new NECOPOPForInput();
             pInput1.LanguageResource = new LanguageResource(5, 0x5eb);
@@ -120,7 +120,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             // 0x24.
             pInput1.OrderIndex = 0x30;
             pInput1.IsDynamicComponent = true;
-            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.DorlevelRetail)));
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("PrintCustomerSubCodes", pInput1);
         }
     }

@@ -276,11 +276,11 @@ namespace Dorlevel.Implementation
         #endregion
 
         #region Begin of helper functions
-        public void SaveGridCustomization(LogonDetail logonDetail,CustomizationLevel level, String gridKey, GridCustomizationData gridData)
+        public void SaveGridCustomization(LogonDetail logonDetail,CustomizationDivisionType level, String gridKey, GridCustomizationData gridData)
         {
             UserSettingsBLL.SaveGridCustomization(logonDetail,level,gridKey,gridData);
         }
-        public GridCustomizationData LoadGridCustomization(LogonDetail logonDetail,CustomizationLevel level, String gridKey)
+        public GridCustomizationData LoadGridCustomization(LogonDetail logonDetail,CustomizationDivisionType level, String gridKey)
         {
            return  UserSettingsBLL.LoadGridCustomization(logonDetail,level,gridKey);
         }

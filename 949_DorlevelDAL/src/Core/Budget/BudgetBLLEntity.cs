@@ -100,7 +100,15 @@ namespace Dorlevel.DAL.Core.Budget
         [EnumMember]
         RevisionInProgress,
         [EnumMember]
-        CopyInProgress
+        CopyInProgress,
+        [EnumMember]
+        Ready,
+        [EnumMember]
+        Approved,
+        [EnumMember]
+        PlanReady,
+        [EnumMember]
+        Rejected
     }
 
     /// <summary>
@@ -152,7 +160,11 @@ namespace Dorlevel.DAL.Core.Budget
         [EnumMember]
         Contributor,
         [EnumMember]
-        Reader
+        Reader,
+        [EnumMember]
+        FirstLevelApprover,
+        [EnumMember]
+        SecondLevelApprover
     }
 
     [DataContract]

@@ -14,7 +14,7 @@ namespace Dorlevel.DAL.Core.Budget
 {
 	#region DBEnums
 	/// <summary>
-	/// Wraps BudgetStatus over the byte stored in DURUMU. Codes run 0 to 7, and each constant below
+	/// Wraps BudgetStatus over the byte stored in DURUMU. Codes run 0 to 11, and each constant below
 	/// must also be yielded by GetEnumValues.
 	/// </summary>
 	public class DBBudgetStatus : DBEnum<BudgetStatus, Byte>
@@ -27,6 +27,10 @@ namespace Dorlevel.DAL.Core.Budget
 		private const byte REVISED = 5;
 		private const byte REVISIONINPROGRESS = 6;
 		private const byte COPYINPROGRESS = 7; 
+		private const byte READY = 8;
+		private const byte APPROVED = 9;
+		private const byte PLANREADY = 10;
+		private const byte REJECTED = 11;
 		public DBBudgetStatus() : base() { }
         public DBBudgetStatus(byte value) : base(value) { }
 		public DBBudgetStatus(BudgetStatus value) : base(value) { }
@@ -65,6 +69,10 @@ namespace Dorlevel.DAL.Core.Budget
 			yield return REVISED;
 			yield return REVISIONINPROGRESS;
 			yield return COPYINPROGRESS; 
+			yield return READY;
+			yield return APPROVED;
+			yield return PLANREADY;
+			yield return REJECTED;
 		}
 	}
 	/// <summary>
@@ -222,7 +230,7 @@ namespace Dorlevel.DAL.Core.Budget
 	[Serializable]
 	[RCDesc(0, "TBLBUTCEMAS")]
 	[NECODALClass(PackageType.TEMELSET, 0, "TBLBUTCEMAS", "TBLBUTCEMAS", 1020)]
-	public class TblButceMasDAL : TblButceMasBaseDAL, IBranchEntityStdColumns
+	public class TblButceMasDAL : TblButceMasBaseDAL, IBranchEntityStdColumns, IInsertUpdateStdColumn
 	{
 		[NECODALProperty(6, "REFERANS_BUTCE_ID")]										
 		public	Int32		RevisionReferenceId		{ get { return GetFieldIntegerValue(6); } set { SetFieldValue(6, value); } }

@@ -5,7 +5,7 @@ namespace Dorlevel.DAL.Core.Budget
 {
     /// <summary>
     /// Maps BudgetUserRole to the byte held in the ROL_ID column. The accepted stored bytes are 0
-    /// through 4, and the default enum value is None.
+    /// through 6, and the default enum value is None.
     /// </summary>
     public class DBBudgetUserRole : DBEnum<BudgetUserRole, byte>
     {
@@ -48,6 +48,8 @@ namespace Dorlevel.DAL.Core.Budget
             yield return 2;
             yield return 3;
             yield return 4;
+            yield return 5;
+            yield return 6;
         }
     }
 }

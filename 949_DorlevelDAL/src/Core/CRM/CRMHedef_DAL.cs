@@ -207,10 +207,9 @@ namespace Dorlevel.DAL.Core.CRM
 
         #region IInsertUpdateStdColumn Members
 
-        // These are explicit interface members, so the insert and update columns are reachable
-        // only through a reference of the interface type, not through the class itself.
+        // Public, like the standard columns of the other DALs: the field maps find them by name.
         [InsertUser]
-        string IInsertStdColumns.InsertOwner
+        public string InsertOwner
         {
             get
             {
@@ -223,7 +222,7 @@ namespace Dorlevel.DAL.Core.CRM
         }
 
         [InsertDateTime]
-        DateTime IInsertStdColumns.InsertDateTime
+        public DateTime InsertDateTime
         {
             get
             {
@@ -236,7 +235,7 @@ namespace Dorlevel.DAL.Core.CRM
         }
 
         [UpdateUser]
-        string IUpdateStdColumns.UpdateOwner
+        public string UpdateOwner
         {
             get
             {
@@ -248,10 +247,8 @@ namespace Dorlevel.DAL.Core.CRM
             }
         }
 
-        // An explicit implementation must name the interface that declares the member. Here that
-        // is IUpdateDateColumn, not IUpdateStdColumns.
         [UpdateDateTime]
-        DateTime IUpdateDateColumn.UpdateDateTime
+        public DateTime UpdateDateTime
         {
             get
             {

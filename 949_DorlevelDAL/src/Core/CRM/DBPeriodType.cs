@@ -4,13 +4,14 @@ namespace Dorlevel.DAL.Core.CRM
 {
     /// <summary>
     /// Converts between MonitoringPeriodType and the char stored in the database: 'Q' for a period,
-    /// 'A' for a month and 'H' for a week.
+    /// 'A' for a month, 'H' for a week and 'Y' for a year.
     /// </summary>
     public class DBPeriodType : DBEnum<MonitoringPeriodType, char>
     {
         private const char PERIOD_CHAR = 'Q';
         private const char MONTH_CHAR = 'A';
         private const char WEEK_CHAR = 'H';
+        private const char YEAR_CHAR = 'Y';
 
         public DBPeriodType()
             : base()
@@ -35,6 +36,7 @@ namespace Dorlevel.DAL.Core.CRM
                 case MonitoringPeriodType.Period: return PERIOD_CHAR;
                 case MonitoringPeriodType.Month: return MONTH_CHAR;
                 case MonitoringPeriodType.Week: return WEEK_CHAR;
+                case MonitoringPeriodType.Year: return YEAR_CHAR;
             }
             return PERIOD_CHAR;
         }
@@ -43,13 +45,14 @@ namespace Dorlevel.DAL.Core.CRM
             return value.EnumValue;
         }
         /// <summary>
-        /// Must list every char the switch can return.
+        /// Must list every char the switch can return, in the enum's order (the mapping is positional).
         /// </summary>
         protected override System.Collections.Generic.IEnumerable<char> GetEnumValues()
         {
-            yield return PERIOD_CHAR;
-            yield return MONTH_CHAR;
             yield return WEEK_CHAR;
+            yield return MONTH_CHAR;
+            yield return PERIOD_CHAR;
+            yield return YEAR_CHAR;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.CRM
     [Serializable]
     [RCDesc( 0, "TBLCRMSIKAYETDELEGE" )]
     [NECODALClass( PackageType.TEMELSET, 0, "TBLCRMSIKAYETDELEGE", "TBLCRMSIKAYETDELEGE", new int[] { 0,1 } )]
-    public class TBLCRMSikayetDelegeDAL : NECODALRoot, IBranchStdColumn
+    public class TBLCRMSikayetDelegeDAL : NECODALRoot, IBranchStdColumn, DALIUStdColumn.IInsertUpdateStdColumn
     {
         /// <summary>
         /// Kolon: SIKAYETKODU

@@ -54,6 +54,14 @@ namespace Dorlevel.Reporting
             fNPSData = npsData;
         }
 
+        /// <summary>
+        /// A report asked for without page data (NPSData null).
+        /// </summary>
+        public ReportData(LogonDetail logonDetail, NECOInputData inputData)
+            : this(null, logonDetail, inputData)
+        {
+        }
+
         public ReportData(NPSData npsData, LogonDetail logonDetail, NECOInputData inputData, string appRelativeVirtualPath)
             : this(npsData, logonDetail, inputData, RCReportType.Standard, appRelativeVirtualPath)
         {

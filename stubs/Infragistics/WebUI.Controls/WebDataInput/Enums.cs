@@ -65,11 +65,14 @@ namespace Infragistics.WebUI.WebDataInput
         None
     }
 
-    /// <summary>Whether a button of the editor is shown.</summary>
+    /// <summary>Whether a button of the editor is shown: None, Never and NotSet hide it.</summary>
     public enum ButtonDisplay
     {
         None = 0,
-        OnRight
+        OnRight,
+        Always,
+        Never,
+        NotSet
     }
 
     /// <summary>Markup the control writes: chosen from the browser, rich, or plain HTML.</summary>

@@ -63,6 +63,13 @@ namespace Infragistics.WebUI.WebDataInput
             set { ViewState["ImageDirectory"] = value; }
         }
 
+        /// <summary>Name that tells the button's command apart; kept in view state.</summary>
+        public string CommandName
+        {
+            get { return (string)ViewState["CommandName"] ?? string.Empty; }
+            set { ViewState["CommandName"] = value; }
+        }
+
         public virtual BrowserTarget BrowserTarget
         {
             get { object o = ViewState["BrowserTarget"]; return o == null ? BrowserTarget.Auto : (BrowserTarget)o; }

@@ -263,7 +263,8 @@ namespace Infragistics.WebUI.WebDataInput
 
         private void RenderCustomButton(HtmlTextWriter writer)
         {
-            if (buttonsAppearance == null || buttonsAppearance.CustomButtonDisplay == ButtonDisplay.None)
+            if (buttonsAppearance == null || buttonsAppearance.CustomButtonDisplay == ButtonDisplay.None
+                || buttonsAppearance.CustomButtonDisplay == ButtonDisplay.Never || buttonsAppearance.CustomButtonDisplay == ButtonDisplay.NotSet)
                 return;
             string click = string.Empty;
             if (clientSideEvents != null && clientSideEvents.CustomButtonPress.Length > 0)

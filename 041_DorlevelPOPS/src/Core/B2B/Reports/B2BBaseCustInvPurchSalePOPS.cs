@@ -1,5 +1,5 @@
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.B2B.Reports;

@@ -1,4 +1,3 @@
-using Dorlevel.Utility;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Catalog;

@@ -1,8 +1,6 @@
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.POPS.Core.Common.Helper;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.FOA;
 using Dorlevel.Core;
 
 namespace Dorlevel.POPS.Core.B2B.Reports

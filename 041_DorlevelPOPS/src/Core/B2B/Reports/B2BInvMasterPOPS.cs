@@ -1,6 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.B2B.Reports;
 namespace Dorlevel.POPS.Core.B2B.Reports
 {

@@ -1,6 +1,7 @@
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.LookUp;
-using Dorlevel.Catalog.Catalogs.Code;
+using Dorlevel.Core;
+using static Dorlevel.Catalog.Catalogs.LookUp;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.POPS.Core.Common;
 

@@ -1,24 +1,15 @@
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Common;
+using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Core.UI.Catalog.LookUp;
-using Dorlevel.POPS.Core.Common.Filter;
-using Dorlevel.POPS.LookUp.Critic;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
-using Dorlevel.Catalog.Catalogs.LookUp.Common;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
-using Dorlevel.Catalog.Catalogs.LookUp.Accounting;
-using Dorlevel.POPS.Common.Catalog;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Inventory;
+using static Dorlevel.Catalog.Catalogs.LookUp.Common;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.LookUp.Core.Accounting;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.DAL.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.POPS.Core.Common.Customer.Filter;
-using Dorlevel.Database.DAL.FilterInputData;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Project;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Branch;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Location;
-using Dorlevel.Catalog.Catalogs.LookUp.Core.Department;
-using Dorlevel.POPS.Core.Common.Critic.Filter;
+using static Dorlevel.Database.DAL.FilterInputData;
 
 namespace Dorlevel.POPS.Core.B2B.Reports
 {

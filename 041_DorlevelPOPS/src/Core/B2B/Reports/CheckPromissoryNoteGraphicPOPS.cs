@@ -1,8 +1,5 @@
-using Dorlevel.Core.BusinessRules;
-using Dorlevel.Core.Constant;
 using Dorlevel.Core.Data;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.POP;
 
 namespace Dorlevel.POPS.Core.B2B.Reports
 {

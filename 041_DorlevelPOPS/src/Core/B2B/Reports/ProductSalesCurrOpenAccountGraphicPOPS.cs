@@ -1,7 +1,7 @@
 using System;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 
 namespace Dorlevel.POPS.Core.B2B.Reports

@@ -7,7 +7,6 @@ namespace Dorlevel.WEB.UI
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using System.Web.UI.WebControls.Xrt;
     using Dorlevel.Core;
     using Dorlevel.WEB.WebForms.Core.B2B.Common;
     using Catalogs = Dorlevel.Catalog.Catalogs;

@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.Core.Config.DataLoader;
 using Dorlevel.Database;
 using Dorlevel.Data;
 

@@ -89,13 +89,13 @@ namespace Dorlevel.WEB.WebForms.Core.Cash
                     // Normal and any other state raise nothing. Only Inserting reports true.
                     case RCDataState.Normal:
                         break;
-                    case RCDataState.Inserting:
+                    case RCDataState.Insert:
                         fOnCashInfoDataChanged(true);
                         break;
-                    case RCDataState.Editing:
+                    case RCDataState.Update:
                         fOnCashInfoDataChanged(false);
                         break;
-                    case RCDataState.Deleting:
+                    case RCDataState.Delete:
                         fOnCashInfoDataChanged(false);
                         break;
                     default:
@@ -106,7 +106,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash
 
         public void NewRecordMode()
         {
-            ActiveDataSource.Navigate(DBNavigation.Insert);
+            ActiveDataSource.Navigate(DBNavigation.New);
         }
 
         public DataRow InfoDataRow
@@ -115,7 +115,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash
             {
                 // A row is returned only during insert, and the new record is taken to be the
                 // first row of the table.
-                if (ActiveDataSource.DataState != RCDataState.Inserting)
+                if (ActiveDataSource.DataState != RCDataState.Insert)
                     return null;
                 else
                     return this.ActiveDataSource.DataTable.Rows[0];

@@ -1,15 +1,9 @@
-using FKD.NECOXGen.NECOBase.BUSLAYER;
 using Dorlevel.Core;
-using Dorlevel.Core.Cash;
-using Dorlevel.Core.Collections;
-using Dorlevel.Core.RCAccounting;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Cash;
 using Dorlevel.Data;
-using Dorlevel.POPS.Core.BaseTypes;
 using Dorlevel.POPS.Core.Cash;
-using Dorlevel.POPS.Core.Checks;
 using Dorlevel.UIService.Core.Cash;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Container;
@@ -151,7 +145,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
         protected bool AreFXInputsVisible() {
             if (UIObject.IsFxSystemActive()) {
                 if (RCCoreLib.isInList(DoGetCashReceiptType(),
-                                           new object[] { CashReceiptType.Check, CashReceiptType.Promissory, CashReceiptType.CreditTicket })) return true;
+                                           new object[] { CashReceiptType.ChecNote, CashReceiptType.PromNote, CashReceiptType.Loan })) return true;
                 return IsCashSupportsFX();
             } else return false;
         }
@@ -163,7 +157,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
         protected bool GetAllowFXTypeEntry() {
             if (UIObject.IsFxSystemActive()) {
                 if (!IsCashSupportsFX()) {
-                    return RCCoreLib.isInList(DoGetCashReceiptType(), new object[] { CashReceiptType.Check });
+                    return RCCoreLib.isInList(DoGetCashReceiptType(), new object[] { CashReceiptType.ChecNote });
                 } else return false;
             }  else return false;
         }
@@ -180,7 +174,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
             // ArrangeEditableComponents when FX inputs show but FX type entry is not allowed.
             if (NewRecordMode) {
                 if (!RCCoreLib.isInList(DoGetCashReceiptType(),
-                                       new object[] { CashReceiptType.Internal, CashReceiptType.CreditTicket, CashReceiptType.Promissory })) {
+                                       new object[] { CashReceiptType.Transfer, CashReceiptType.Loan, CashReceiptType.PromNote })) {
                     if (DoDisableTLAmountComponents()) {
                         EditorFiller.ArrangeEditableComponents(DoGetTLAmountPOPList(), this);
                     }
@@ -211,8 +205,8 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
                     // Credit tickets and promissory notes show the exchange rate only on an FX
                     // cash. Other types show it whenever FX inputs are visible.
                     args.Visible = AreFXInputsVisible() && 
-                        (!RCCoreLib.isInList(DoGetCashReceiptType(), new object[]{CashReceiptType.CreditTicket, 
-                                                                                 CashReceiptType.Promissory}) || IsCashSupportsFX());
+                        (!RCCoreLib.isInList(DoGetCashReceiptType(), new object[]{CashReceiptType.Loan, 
+                                                                                 CashReceiptType.PromNote}) || IsCashSupportsFX());
                     break;
                 case "SalesmanCode":
                     args.Visible = UIObject.IsSalesmanCodeActive();
@@ -346,7 +340,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
         }
 
         protected virtual CariMuh DoGetCustomerLegderCode() {
-            return CariMuh.Customer;
+            return CariMuh.Cari;
         }
 
         public CariMuh GetCustomerLegderCode() {
@@ -477,7 +471,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
             }
 
             if (NewRecordMode) {
-                if (GetCustomerLegderCode() != CariMuh.Customer) {
+                if (GetCustomerLegderCode() != CariMuh.Cari) {
                     result.Add(CashDataFields.DATAFIELD_CARIMUH, new DBCariMuh(GetCustomerLegderCode()).ObjectValue);
                 }
 

@@ -8,15 +8,15 @@ using Dorlevel.WEB.UI;
 
 namespace Dorlevel.WEB.WebForms.Core.Cash
 {
-    [BWFProgram(BWFProgramType.Info)]
-    [BWFModule(Dorlevel.Packages.CodeType.CheckPromissoryNotes)]
+    [BWFProgram(2)]
+    [BWFModule(10)]
     public abstract class CekSenInfoBaseUserControl<gtUI, gtPOPs> : CashInfoBaseUserControl<gtUI, gtPOPs>, ICekSenInfoUserControl, IInfoControl
         where gtUI : TSNECOUI<gtPOPs>
         where gtPOPs : UICekSenExtendedPOPS
     {
         private void LoadInfo(String SCNo)
         {
-            ActiveDataSource.Navigate(DBNavigation.KeyList, SCNo);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { SCNo });
         }
 
         protected override void OnInit(System.EventArgs e)
@@ -29,7 +29,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash
         void ActiveDataSource_OnAfterDataChange(RCDataState currentState, DataTable dataTable)
         {
             // Only a select refreshes the link; edits keep the previous one.
-            if (currentState != RCDataState.Select)
+            if (currentState != RCDataState.Normal)
                 return;
 
             String CodeId = GetCodeId;

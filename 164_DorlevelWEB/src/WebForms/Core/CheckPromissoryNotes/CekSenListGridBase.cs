@@ -49,7 +49,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
             // The status condition is added only when a status was set.
             if (fStatusCode != '\0')
             {
-                lstFilter.Add(new SQLCondition("SC_SONDUR", SQLOperator.EqualTo, fStatusCode));
+                lstFilter.Add(new SQLCondition("SC_SONDUR", SQLOperator.Equal, fStatusCode));
             }
     
             // The customer condition is always included and is supplied by the subclass.

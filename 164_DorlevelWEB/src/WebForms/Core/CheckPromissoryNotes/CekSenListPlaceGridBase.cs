@@ -11,7 +11,6 @@ using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.DB.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.Cash;
 using Dorlevel.Catalog;
@@ -35,7 +34,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
         /// </summary>
         protected PlaceType fPlaceCode
         {
-            get { return RCCoreLib.Assigned(ViewState["fPlaceCode"]) ? (PlaceType)ViewState["fPlaceCode"] : (PlaceType)PlaceType.SC_PORTFOY; }
+            get { return RCCoreLib.Assigned(ViewState["fPlaceCode"]) ? (PlaceType)ViewState["fPlaceCode"] : (PlaceType)PlaceType.Portfolio; }
             set { ViewState["fPlaceCode"] = value; }
         }
 
@@ -48,10 +47,10 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
             SQLAndGroup sqlFilter = new SQLAndGroup();
             // The location enum is converted through DBPlaceType to the char value compared
             // against SC_YERI.
-            sqlFilter.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.EqualTo, (char)new DBPlaceType(fPlaceCode)));
+            sqlFilter.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equal, (char)new DBPlaceType(fPlaceCode)));
             // Rows are also limited to the logon branch. PackageSegmentValue must convert to Int16
             // (-32768 to 32767), otherwise Convert throws.
-            sqlFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.EqualTo, Convert.ToInt16(LogonDetail.PackageSegmentValue)));
+            sqlFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.Equal, Convert.ToInt16(LogonDetail.PackageSegmentValue)));
             return sqlFilter;
         }
 

@@ -47,7 +47,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
         {            
             // BORDROTAMAMLANDI is compared with the char form of the DBYesNo built from
             // fSlipCompleted, so the column holds a one-character flag.
-            return new SQLCondition("BORDROTAMAMLANDI", SQLOperator.EqualTo, (char)(new DBYesNo(this.fSlipCompleted)));
+            return new SQLCondition("BORDROTAMAMLANDI", SQLOperator.Equal, (char)(new DBYesNo(this.fSlipCompleted)));
         }
 
         protected abstract void RefreshFilters();

@@ -1,7 +1,7 @@
 using System;
 
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.Database.SQLQuery;

@@ -5,8 +5,8 @@ using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.UI;
 
 
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.Database.SQLQuery;	

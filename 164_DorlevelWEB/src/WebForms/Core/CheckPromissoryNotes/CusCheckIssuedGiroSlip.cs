@@ -28,7 +28,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
             // replaces any filter set by base.DoFormLoad.
             ActiveDataSource.Filters = new SQLInStatement("BORDRONO", String.Format("SELECT DISTINCT SC_VERB_NO FROM MCEKEKR TRA WHERE TRA.SC_YERI='{1}' AND TRA.SUBE_KODU={0}",
                                                             BranchCode,
-                                                            new DBPlaceType(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Granted).ObjectValue));
+                                                            new DBPlaceType(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro).ObjectValue));
         }
 	}
 }

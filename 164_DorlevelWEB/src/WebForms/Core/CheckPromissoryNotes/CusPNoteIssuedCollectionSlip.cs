@@ -2,8 +2,8 @@ using System;
 
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;

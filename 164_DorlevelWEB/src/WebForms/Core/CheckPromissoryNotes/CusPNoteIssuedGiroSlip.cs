@@ -2,8 +2,8 @@ using System;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Database.SQLQuery;
@@ -34,7 +34,7 @@ public abstract class CusPNoteIssuedGiroSlip : TSCheckPNoteDataUserControl<CusPN
                                                                string.Format(@"SELECT DISTINCT SC_VERB_NO FROM MSENEKR TRA 
                                                                                WHERE TRA.SC_YERI='{1}' AND TRA.SUBE_KODU={0}",
                                                                                LogonDetail.PackageSegmentValue,
-                                                                               new DBPlaceType(PlaceType.Transfer).ObjectValue)
+                                                                               new DBPlaceType(PlaceType.Giro).ObjectValue)
                                                                );
         }
     }

@@ -6,8 +6,8 @@ using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.WEB.UI;
 
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes;
 
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;

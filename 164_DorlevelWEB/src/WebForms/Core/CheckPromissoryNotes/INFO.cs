@@ -5,16 +5,9 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Config.Entity;
 using Dorlevel.Database;
 using Dorlevel.Data;
-using Dorlevel.SY.Config.Entity;
-using Dorlevel.Core.Sy.Security;
-using Dorlevel.POPS.Sy.Security;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Core.Config.DataLoader;
-using Dorlevel.Core.LangRes;
-using Dorlevel.Core.Config;
 
 namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes {
 	/// <summary>

@@ -6,13 +6,11 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.B2B;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Controls;
 using Dorlevel.WEB.UI.Part;
 using System.Web.UI;
 using Dorlevel.Core.UI.Actions;
@@ -84,50 +82,50 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
         {
             switch (ModuleType)
             {
-                case ModuleType.Customer:
+                case ModuleType.CustomerCheck:
                     // Received slips take priority; PlaceType only matters for issued slips.
                     if (SlipType == SlipType.Received)
                     {
-                        return this.CreateUIObject<CusCheckReceivedSlipRegistrationUI, CusCheckReceivedRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusCheckReceivedSlipRegistrationUI, CusCheckReceivedRegistrationPOPS>(this);
                     }
-                    if (PlaceType == PlaceType.Imprest)
+                    if (PlaceType == PlaceType.Giro)
                     {
-                        return this.CreateUIObject<CusCheckIssuedGiroSlipRegistrationUI, CusCheckIssuedGiroRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusCheckIssuedGiroSlipRegistrationUI, CusCheckIssuedGiroRegistrationPOPS>(this);
                     }
                     if (PlaceType == PlaceType.Collection)
                     {
-                        return this.CreateUIObject<CusCheckIssuedCollectionSlipRegistrationUI, CusCheckIssuedCollectionRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusCheckIssuedCollectionSlipRegistrationUI, CusCheckIssuedCollectionRegistrationPOPS>(this);
                     }
                     if (PlaceType == PlaceType.Guarantee)
                     {
-                        return this.CreateUIObject<CusCheckIssuedGuaranteeSlipRegistrationUI, CusCheckIssuedGuaranteeRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusCheckIssuedGuaranteeSlipRegistrationUI, CusCheckIssuedGuaranteeRegistrationPOPS>(this);
                     }
                     // An issued slip with any other place falls through, and the method returns
                     // null.
                     break;
-                case ModuleType.CusPromissoryNote:
+                case ModuleType.CustomerPNote:
                     if (SlipType == SlipType.Received)
                     {
-                        return this.CreateUIObject<CusPNoteReceivedSlipRegistrationUI, CusPNoteReceivedRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusPNoteReceivedSlipRegistrationUI, CusPNoteReceivedRegistrationPOPS>(this);
                     }
-                    if (PlaceType == PlaceType.Imprest)
+                    if (PlaceType == PlaceType.Giro)
                     {
-                        return this.CreateUIObject<CusPNoteIssuedGiroSlipRegistrationUI, CusPNoteIssuedGiroRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusPNoteIssuedGiroSlipRegistrationUI, CusPNoteIssuedGiroRegistrationPOPS>(this);
                     }
                     if (PlaceType == PlaceType.Collection)
                     {
-                        return this.CreateUIObject<CusPNoteIssuedCollectionSlipRegistrationUI, CusPNoteIssuedCollectionRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusPNoteIssuedCollectionSlipRegistrationUI, CusPNoteIssuedCollectionRegistrationPOPS>(this);
                     }
                     if (PlaceType == PlaceType.Guarantee)
                     {
-                        return this.CreateUIObject<CusPNoteIssuedGuaranteeSlipRegistrationUI, CusPNoteIssuedGuaranteeRegistrationPOPS>();
+                        return RCControlContainerHelper.CreateUIObject<CusPNoteIssuedGuaranteeSlipRegistrationUI, CusPNoteIssuedGuaranteeRegistrationPOPS>(this);
                     }
                     break;
                 // Company slips ignore SlipType and PlaceType.
-                case ModuleType.Company:
-                    return this.CreateUIObject<CompCheckIssuedSlipRegistrationUI, CompCheckIssuedRegistrationPOPS>();
-                case ModuleType.CompPromissoryNote:
-                    return this.CreateUIObject<CompPNoteIssuedSlipRegistrationUI, CompPNoteIssuedRegistrationPOPS>();
+                case ModuleType.CompanyCheck:
+                    return RCControlContainerHelper.CreateUIObject<CompCheckIssuedSlipRegistrationUI, CompCheckIssuedRegistrationPOPS>(this);
+                case ModuleType.CompanyPNote:
+                    return RCControlContainerHelper.CreateUIObject<CompPNoteIssuedSlipRegistrationUI, CompPNoteIssuedRegistrationPOPS>(this);
             }
             return null;
         }

@@ -130,7 +130,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
 				// The key order is branch, slip type, slip number, module type. SetData uses the
 				// same order for Direct navigation.
 				this.ActiveDataSource.Navigate(
-					Database.DBNavigation.Direct,
+					Database.DBNavigation.FindKey,
 					new Object[]{
 						this.BranchCode,
 						new DBSlipType(this.SlipType).ObjectValue,
@@ -236,9 +236,9 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
 
 				// partData[1] is the slip number and partData[2] the check/promissory number.
 				// Missing entries keep the values already in ViewState from an earlier request.
-				// Example: SetData(DBNavigation.Direct, "123") opens slip "123" in the user's
+				// Example: SetData(DBNavigation.FindKey, "123") opens slip "123" in the user's
 				// branch.
-				case DBNavigation.Direct:
+				case DBNavigation.FindKey:
 					if (partData.Length > 1)
 					{
 						ActiveSlipNo = partData[1].ToString();
@@ -250,7 +250,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
 
 
 					ActiveDataSource.Navigate(
-					Database.DBNavigation.Direct,
+					Database.DBNavigation.FindKey,
 					new Object[]{
 						this.BranchCode,
 						new DBSlipType(this.SlipType).ObjectValue,
@@ -260,7 +260,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
 
 					// The check control is told after the data source has moved, so it reads the
 					// new slip.
-					CheckPNoteUserControl.DoAfterNavigate(DBNavigation.Direct);
+					CheckPNoteUserControl.DoAfterNavigate(DBNavigation.FindKey);
 					break;
 			}
 			

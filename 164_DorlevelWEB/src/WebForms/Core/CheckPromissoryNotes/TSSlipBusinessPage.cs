@@ -3,20 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.UI.WebControls;
 using Dorlevel.Core;
-using Dorlevel.Core.POPS.Parameters;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
-using Dorlevel.Database.DAL.Parameters;
-using Dorlevel.Database.POPS;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLQuery.Advanced;
 using Dorlevel.Packages;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
-using RCISDCore;
-using RCISDCore.Interface;
 using Dorlevel.WEB.WebForms.Core.Common;
 using System.Collections;
 
@@ -56,7 +50,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
 
         protected override PackageType GetPackageType()
         {
-            return PackageType.Corporate;
+            return PackageType.TEMELSET;
         }
 
         protected override void DoAddManualLanguageResource()
@@ -86,10 +80,10 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
             {
                 switch (FormOpenMode)
                 {
-                    case FormOpenMode.Direct:
+                    case FormOpenMode.None:
                         DoGetActiveDPM().ActivateDPart(DoGetDPCToActivate(), DBNavigation.First);
                         break;
-                    case FormOpenMode.FromAnotherPage:
+                    case FormOpenMode.FindRecord:
 
                         string  SlipID =
                             RCCoreLib.Assigned(ht[DoGetCodeIDKeyOfSlipNo()])
@@ -98,7 +92,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
 
                         string AutoContinue = "";
 
-                        DoGetActiveDPM().ActivateDPart(DoGetDPCToActivate(), (DBNavigation.getSpecificIDGroup), SlipID, AutoContinue);
+                        DoGetActiveDPM().ActivateDPart(DoGetDPCToActivate(), (DBNavigation.FindKey), SlipID, AutoContinue);
                         break;
                 }
             }

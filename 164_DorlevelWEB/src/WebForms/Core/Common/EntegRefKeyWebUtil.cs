@@ -3,16 +3,13 @@ using System.Collections;
 
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Accounting;
-using Dorlevel.Database.DB;
-using Dorlevel.DB.Core;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.Catalog;
-using Dorlevel.Core.UI.Common;
-using Dorlevel.UIService.Core.ModuleInterface.Common;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.UIService.Core.B2B.Common;
 using Dorlevel.DAL.Core.Invoice;
 
@@ -61,25 +58,25 @@ namespace Dorlevel.WEB.WebForms.Core.Common
                     // so the lookup key always equals the program code.
                     switch (invoiceData.InvoiceUseType)
                     {
-                        case InvoiceUseType.SALES_INVOICE:
+                        case InvoiceUseType.iutSaleInvoice:
                             codeID = Code.Core.Invoice.SALES_INVOICE_CODE;
                             codeIDList = new Hashtable(1);
                             codeIDList[Code.Core.Invoice.SALES_INVOICE_CODE] = invoiceData.InvoiceNumber;
                             return;
                         
-                        case InvoiceUseType.PURCHASE_INVOICE:
+                        case InvoiceUseType.iutPurchaseInvoice:
                             codeID = Code.Core.Invoice.PURCHASE_INVOICE_CODE;
                             codeIDList = new Hashtable(1);
                             codeIDList[Code.Core.Invoice.PURCHASE_INVOICE_CODE] = invoiceData.InvoiceNumber;
                             return;
                         
-                        case InvoiceUseType.SALES_WAYBILL:
+                        case InvoiceUseType.iutSaleWayBill:
                             codeID = Code.Core.Invoice.SALES_WAYBILL_CODE;
                             codeIDList = new Hashtable(1);
                             codeIDList[Code.Core.Invoice.SALES_WAYBILL_CODE] = invoiceData.InvoiceNumber;
                             return;
                         
-                        case InvoiceUseType.PURCHASE_WAYBILL:
+                        case InvoiceUseType.iutPurchaseWayBill:
                             codeID = Code.Core.Invoice.PURCHASE_WAYBILL_CODE;
                             codeIDList = new Hashtable(1);
                             codeIDList[Code.Core.Invoice.PURCHASE_WAYBILL_CODE] = invoiceData.InvoiceNumber;

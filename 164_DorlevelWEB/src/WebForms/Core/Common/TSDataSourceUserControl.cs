@@ -26,7 +26,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
             var res = new List<UIAction>(base.DoBindLocalActions());
             var packageMajorVersion = (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"];
             var localActions = DoGetLocalActions();
-            var packageRenderUtil = new POPPackageRenderUtil(packageMajorVersion);
+            var packageRenderUtil = new POPPackageRenderUtil(packageMajorVersion, PackageMinorVersionType.Unknown);
 
             foreach (var actionData in localActions)
             {

@@ -39,7 +39,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
         /// back in Browse, so the earlier state and key could not be read then.
         /// </summary>
         string fSerializedPKValues = string.Empty;
-        RCDataState fDataState = RCDataState.Browse;
+        RCDataState fDataState = RCDataState.Normal;
 
         void Navigator_OnBeforeNavigate(DBNavigation navigationType)
         {
@@ -54,9 +54,9 @@ namespace Dorlevel.WEB.WebForms.Core.Common
             {
                 // Post and Cancel first return the source to Browse, then react to the state
                 // captured beforehand.
-                case DBNavigation.Post:
+                case DBNavigation.ApplyChanges:
                 case DBNavigation.Cancel:
-                    ActiveDataSource.Navigate(DBNavigation.Browse);
+                    ActiveDataSource.Navigate(DBNavigation.Current);
                     CallAfterNavigation(navigationType);
                     break;
                 default:
@@ -72,7 +72,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
             switch (fDataState)
             {
                 case RCDataState.Insert:
-                    if (navigationType == DBNavigation.Post)
+                    if (navigationType == DBNavigation.ApplyChanges)
                     {
                         // After a new record is saved, the view moves to the first record before
                         // DoAfterInsert runs.
@@ -80,10 +80,10 @@ namespace Dorlevel.WEB.WebForms.Core.Common
                         DoAfterInsert();
                     }
                     break;
-                case RCDataState.Modify:
-                    if (navigationType == DBNavigation.Post)
+                case RCDataState.Update:
+                    if (navigationType == DBNavigation.ApplyChanges)
                     {
-                        ActiveDataSource.Navigate(DBNavigation.Refresh);
+                        ActiveDataSource.Navigate(DBNavigation.Current);
                         DoAfterUpdate();
                     }
                     else if (navigationType == DBNavigation.Cancel)
@@ -92,7 +92,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
                         // record that was being edited.
                         ActiveDataSource.PKValues = fSerializedPKValues;
 
-                        ActiveDataSource.Navigate(DBNavigation.Refresh);
+                        ActiveDataSource.Navigate(DBNavigation.Current);
                         DoAfterDelete();
                     }
                     break;

@@ -6,7 +6,6 @@ using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UserControls.Core.Common;
 using Dorlevel.Packages;
 
 namespace Dorlevel.WEB.WebForms.Core.Common
@@ -23,7 +22,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
         /// </summary>
         protected override PackageType GetPackageType()
         {
-            return PackageType.Trade;
+            return PackageType.TEMELSET;
         }
 	}
 }

@@ -27,7 +27,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
 
             var packageMajorVersion = (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"];
             var localActions = DoGetLocalActions();
-            var packageRenderUtil = new POPPackageRenderUtil(packageMajorVersion);
+            var packageRenderUtil = new POPPackageRenderUtil(packageMajorVersion, PackageMinorVersionType.Unknown);
 
             foreach (var actionData in localActions)
             {

@@ -48,7 +48,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
         #region Properties
         protected override PackageType GetPackageType()
         {
-            return PackageType.Core;
+            return PackageType.TEMELSET;
         }
         #endregion
 

@@ -24,7 +24,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
 
         protected override Packages.PackageType GetPackageType()
         {
-            return Packages.PackageType.Trade;
+            return Packages.PackageType.TEMELSET;
         }
 
         /// <summary>

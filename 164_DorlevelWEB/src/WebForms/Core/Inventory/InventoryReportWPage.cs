@@ -6,10 +6,8 @@ using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Common;
-using Dorlevel.Resource.ResourceManager.Core;
 using Dorlevel.Packages;
 
-using Dorlevel.Config.Common;
 using Dorlevel.Core.Common;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.WEB.UI;

@@ -27,9 +27,9 @@ namespace Dorlevel.WEB.WebForms.Core.Statement
         {
             switch (CtrlModuleType)
             {
-                case ModuleType.Check:
+                case ModuleType.CompanyCheck:
                     return RCControlContainerHelper.CreateUIObject<UIService.Core.CheckPromissoryNotes.CompanyCheckPaymentUI, POPS.Core.CheckPromissoryNotes.IFDOfCompanyCheckPaymentPOPS>(this);
-                case ModuleType.PromissoryNote:
+                case ModuleType.CompanyPNote:
                     return RCControlContainerHelper.CreateUIObject<UIService.Core.CheckPromissoryNotes.CompanyPNotePaymentUI, POPS.Core.CheckPromissoryNotes.IFDOfCompanyPNotePaymentPOPS>(this);
                 default:
                     return null;

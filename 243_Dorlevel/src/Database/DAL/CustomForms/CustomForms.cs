@@ -82,7 +82,9 @@ namespace Dorlevel.Database.DAL.CustomForms
         [EnumMember]
         TOP,
         [EnumMember]
-        BOTTOM
+        BOTTOM,
+        [EnumMember]
+        Transparent
     }
     [Serializable]
     [DataContract]

@@ -16,22 +16,22 @@ namespace Dorlevel.WEB.NUserControls
     using Dorlevel.WEB.WebForms.Core;
     using Dorlevel.WEB.WebForms.Core.Common;
     using Dorlevel.WEB.UI.Part;
-    using Dorlevel.Catalog.Catalogs.Code.Core.Account;
+    using static Dorlevel.Catalog.Catalogs.Code.Core.Account;
     using Dorlevel.WEB.UI.Attributes;
     using Dorlevel.UIService.Core.Accounting;
     using Dorlevel.DAL.Core.Accounting;
-    using Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
+    using static Dorlevel.Catalog.Catalogs.DM.Core.Accounting;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.Database;
     using Dorlevel.POPS.Core.Accounting;
     using Dorlevel.Core;
     using Dorlevel.Catalog.Language;
     using Dorlevel.WEB.UI.Common;
-    using Dorlevel.Catalog.Catalogs.PM.Core.Accounting;
+    using static Dorlevel.Catalog.Catalogs.PM.Core.Accounting;
     using Dorlevel.WEB.UI.Editors;
     using Dorlevel.WEB.UI.Container;
     using Dorlevel.Catalog;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.Accounting;
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.Accounting;
     #endregion
 
     [BWFModuleAttribute(12)]

@@ -3,7 +3,6 @@ using Dorlevel.DAL.Common.Design;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using System.Data;
-using DataColumn = Dorlevel.Database.DataColumn;
 using LogonDetail = Dorlevel.Database.LogonDetail;
 
 namespace Dorlevel.DM.Common.Design

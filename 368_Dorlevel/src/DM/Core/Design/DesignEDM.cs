@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.DM;
 using Dorlevel.Database.DAL;
 using Dorlevel.DAL.Core.Design;
 using Dorlevel.Core;

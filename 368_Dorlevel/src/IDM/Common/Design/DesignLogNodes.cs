@@ -12,19 +12,19 @@ namespace Dorlevel.IDM.Common.Design
         {
             switch (node)
             {
-                case DesignLogNode.ykodu: return "YERKODU";
-                case DesignLogNode.no: return "NO";
-                case DesignLogNode.tip: return "TIP";
-                case DesignLogNode.stok: return "STOK";
-                case DesignLogNode.cari: return "CARI";
-                case DesignLogNode.ay: return "AY";
-                case DesignLogNode.kasakodu: return "KASAKODU";
-                case DesignLogNode.keside: return "KESIDE";
-                case DesignLogNode.ceksenet: return "CEKSENET";
-                case DesignLogNode.serino: return "SERINO";
-                case DesignLogNode.yil: return "YIL";
-                case DesignLogNode.kamyonplaka: return "KAMYONPLAKA";
-                case DesignLogNode.gelirgider: return "GELIRGIDER";
+                case DesignLogNode.dlnSirket: return "YERKODU";
+                case DesignLogNode.dlnNumara: return "NO";
+                case DesignLogNode.dlnTip: return "TIP";
+                case DesignLogNode.dlnStok: return "STOK";
+                case DesignLogNode.dlnCari: return "CARI";
+                case DesignLogNode.dlnAyKod: return "AY";
+                case DesignLogNode.dlnKasaKod: return "KASAKODU";
+                case DesignLogNode.dlnKeside: return "KESIDE";
+                case DesignLogNode.dlnCS: return "CEKSENET";
+                case DesignLogNode.dlnSeri: return "SERINO";
+                case DesignLogNode.dlnYil: return "YIL";
+                case DesignLogNode.dlnKamyon: return "KAMYONPLAKA";
+                case DesignLogNode.dlnGelirGider: return "GELIRGIDER";
                 default: throw new System.NotImplementedException();
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.DM.Common.Design;
 using Dorlevel.DAL.Common.Design;
-using Dorlevel.BLL.Common.UserAccess;
 using Dorlevel.DAL.Core.Design.Cash;
 using Dorlevel.DAL.Core.Design;
 using Dorlevel.DAL.Core.Design.Invoice;
@@ -53,10 +52,10 @@ namespace Dorlevel.IDM.Core.Design.Cash
         /// </summary>
         public override string DoGetDuplicatePrintControlKey(Hashtable keysAndValues)
         {
-            return DesignLogNodes.GetValue(DesignLogNode.VoucherNo, keysAndValues[IDX_FISNO].ToString()) + 
-                DesignLogNodes.GetValue(DesignLogNode.CashCode, keysAndValues[IDX_KASAKOD].ToString()) + 
-                DesignLogNodes.GetValue(DesignLogNode.CashReceiptType, keysAndValues[IDX_TIP].ToString()) + 
-                DesignLogNodes.GetValue(DesignLogNode.IO, keysAndValues[IDX_IO].ToString());
+            return DesignLogNodes.GetValue(DesignLogNode.dlnNumara, keysAndValues[IDX_FISNO].ToString()) + 
+                DesignLogNodes.GetValue(DesignLogNode.dlnKasaKod, keysAndValues[IDX_KASAKOD].ToString()) + 
+                DesignLogNodes.GetValue(DesignLogNode.dlnTip, keysAndValues[IDX_TIP].ToString()) + 
+                DesignLogNodes.GetValue(DesignLogNode.dlnGelirGider, keysAndValues[IDX_IO].ToString());
         }
 
         public override string DoGetDuplicatePrintDescription(Hashtable keysAndValues)
@@ -93,10 +92,10 @@ namespace Dorlevel.IDM.Core.Design.Invoice
         {
             // Entry 1 must be a boxed InvoiceUseType, otherwise the cast throws
             // InvalidCastException.
-            return DesignLogNodes.GetValue(DesignLogNode.FBNumber, keysAndValues[0].ToString()) +
-                DesignLogNodes.GetValue(DesignLogNode.InvoiceType, Dorlevel.BLL.Core.Invoice.Common.InvoiceCommonBLL.TypeToString((InvoiceUseType)keysAndValues[1])) +
-                DesignLogNodes.GetValue(DesignLogNode.InvoiceOrderNumber, keysAndValues[2].ToString()) +
-                DesignLogNodes.GetValue(DesignLogNode.Quantity, keysAndValues[3].ToString());
+            return DesignLogNodes.GetValue(DesignLogNode.dlnNumara, keysAndValues[0].ToString()) +
+                DesignLogNodes.GetValue(DesignLogNode.dlnTip, Dorlevel.BLL.Core.Invoice.Common.InvoiceCommonBLL.TypeToString((InvoiceUseType)keysAndValues[1])) +
+                DesignLogNodes.GetValue(DesignLogNode.dlnSeri, keysAndValues[2].ToString()) +
+                DesignLogNodes.GetValue(DesignLogNode.dlnStok, keysAndValues[3].ToString());
         }
 
         public String GetDuplicatePrintDescription(Hashtable keysAndValues)

@@ -3,7 +3,6 @@ using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core;
 using Dorlevel.DAL.Common;
-using Dorlevel.Core.Service;
 using Dorlevel.POPS.Core.Common;
 namespace Dorlevel.UIService.Common
 {

@@ -1,6 +1,6 @@
 namespace Dorlevel.UIService.Common
 {    
-    using Dorlevel.Catalog.Catalogs.DM.Common;    
+    using static Dorlevel.Catalog.Catalogs.DM.Common;    
     using Dorlevel.Core.UI.Actions;    
     using Dorlevel.Core.UI;
     using Dorlevel.POPS.Common;

@@ -27,7 +27,7 @@ namespace Dorlevel.UIService.Common
 
                 // ACTIVE is optional and is only shown when the POPS defines it. CODE and
                 // DEFINITION_ are indexed directly and must exist.
-                if((active=this.NECOPOPS.TryGetValue("ACTIVE"))!=null)
+                if(this.NECOPOPS.CheckInfo("ACTIVE") && (active=this.NECOPOPS["ACTIVE"])!=null)
                     yield return active;
                 yield return this.NECOPOPS["CODE"];
                 yield return this.NECOPOPS["DEFINITION_"];

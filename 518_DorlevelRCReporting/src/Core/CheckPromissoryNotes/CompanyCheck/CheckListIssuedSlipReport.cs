@@ -232,11 +232,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             // must therefore run before the grouping information is built, or every footer total
             // lands in column 0.
             fColIndexAmount = currentIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", currentIndex++, NDSType.Currency, 10, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", currentIndex++, NDSType.CurAmount, 10, 544);
             if (fOnlyTL)
             {
                 fColIndexCumulAmount = currentIndex;
-                RFields.AddRCReportFloatPointField("CUMUL_AMOUNT", currentIndex++, NDSType.Currency, 10, 990);
+                RFields.AddRCReportFloatPointField("CUMUL_AMOUNT", currentIndex++, NDSType.CurAmount, 10, 990);
             }
 
             //If PrgNet Lite use then
@@ -250,9 +250,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                         // FX_TYPE sits before this index and is never totalled; only FX_AMOUNT and
                         // FX_DIFF get sums.
                         fColIndexFXAmount = currentIndex;
-                        RFields.AddRCReportFloatPointField("FX_AMOUNT", currentIndex++, NDSType.SubAccount, 10, 561);
+                        RFields.AddRCReportFloatPointField("FX_AMOUNT", currentIndex++, NDSType.Amount, 10, 561);
                         fColIndexFXDiff = currentIndex;
-                        RFields.AddRCReportFloatPointField("FX_DIFF", currentIndex++, NDSType.SubAccount, 10, 562);
+                        RFields.AddRCReportFloatPointField("FX_DIFF", currentIndex++, NDSType.Amount, 10, 562);
                     }
                 }
             }//End PrgNet Lite use
@@ -268,7 +268,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             // MONTH_CODE is the due month number alone (1–12). It feeds the monthly group, which
             // exists only when ordering by due date.
-            RFields.AddRCReportIntegerField("MONTH_CODE", currentIndex++, true);
+            RFields.AddRCReportIntegerField("MONTH_CODE", currentIndex++, true, "");
 
         }
 
@@ -531,7 +531,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     // Slip number always leads the sort, which the running totals depend on. The
                     // leading comma is trimmed before use, so this text is never empty.
                     orderByForSPText += ", BCEK.SC_VERB_NO";
-                    if (fInputData.Order == DAL.CheckPromissoryNotes.OrderType.CheckNo)
+                    if (fInputData.Order == DAL.CheckPromissoryNotes.OrderType.CPNNumber)
                     {
                         orderByForSPText += ", BCEK.SC_NO, BCEK.VADETRH";
                     }

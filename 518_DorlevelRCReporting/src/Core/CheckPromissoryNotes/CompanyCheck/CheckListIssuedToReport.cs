@@ -39,15 +39,15 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             // The total caption goes in the column just left of AMOUNT. That index is at least 3,
             // because CHECK_NO, DUE_DATE, STATEASNAME and PAY_DATE always come before AMOUNT.
             tmpFooterDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 734));
-            tmpFooterDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], Dorlevel.ReportingService.RCRDLFunctions.Function_SUM));
+            tmpFooterDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], Dorlevel.ReportingService.RCRDLFunctions.Sum));
             if (fOnlyTL)
-                tmpFooterDataList.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], Dorlevel.ReportingService.RCRDLFunctions.Function_LAST));
+                tmpFooterDataList.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], Dorlevel.ReportingService.RCRDLFunctions.Last));
             // FX columns appear only when the package allows them, the TL-only setting is off, and
             // FXSystem is on. This is the same test used for the fields and the group header.
             if (!RCSystemLib.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                tmpFooterDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], Dorlevel.ReportingService.RCRDLFunctions.Function_SUM));
-                tmpFooterDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], Dorlevel.ReportingService.RCRDLFunctions.Function_SUM));
+                tmpFooterDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], Dorlevel.ReportingService.RCRDLFunctions.Sum));
+                tmpFooterDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], Dorlevel.ReportingService.RCRDLFunctions.Sum));
             }
 
             return tmpFooterDataList;
@@ -98,20 +98,20 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             FooterFieldDatas tmpFooterDataList = new FooterFieldDatas();
 
             tmpFooterDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
-            tmpFooterDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Function_SUM));
+            tmpFooterDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             if (fOnlyTL)
-                tmpFooterDataList.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], RCRDLFunctions.Function_LAST));
+                tmpFooterDataList.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], RCRDLFunctions.Last));
             if (!RCSystemLib.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                tmpFooterDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Function_SUM));
-                tmpFooterDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Function_SUM));
+                tmpFooterDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                tmpFooterDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             tmpFooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportFieldList["AVG_DUEDAY"])), 2);
-            tmpFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Function_LAST));
+            tmpFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
             
             tmpFooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportFieldList["AVG_DUEDATE"])), 2);
-            tmpFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Function_LAST));
+            tmpFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
 
             return tmpFooterDataList;
         }
@@ -154,9 +154,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", i++, 10, 560);
                 fColIndexFXAmount = i;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.FXAmount, 10, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.CurAmount, 10, 561);
                 fColIndexFXDiff = i;
-                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.FXAmount, 10, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.CurAmount, 10, 562);
             }
             RFields.AddRCReportTextField("ISSUED_TO", i++, true, 10, 773);
             RFields.AddRCReportTextField("ISSUED_TOCODE", i++, true, 10, 773);
@@ -191,7 +191,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             tmpGrpObj.GroupFooterDataList = CreateGeneralCodeFooterDataList();
             tmpGrpObj.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TO"]);
             i++;
-            if (((CPNFilterInputData)fId).Order == OrderType.MATURITY_DATE)
+            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
             {
                 tmpGrpObj = GInfo.AddNewTableGroup(i, 0, 1);
                 tmpGrpObj.EnableToggling = true;
@@ -371,22 +371,22 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                         if (!cmd.Parameters.Contains(RCDBCoreLib.GetParam("ISSUEDTOCODE")))
                             cmd.AddParameter("ISSUEDTOCODE", DBTypeConvert.FromType(typeof(string)), fd.CPNGeneralCode);
                     }
-                    ApplyFilter(cmd, fd, CPNTypes.COMPANY_CHECK);
+                    ApplyFilter(cmd, fd, CPNTypes.CompanyCheck);
                     cmd.CommandText += ")";
 
                     string r = string.Empty;
                     // SC_VERILENK must remain the first sort key. The per-party reset of the
                     // running totals depends on all of a party's rows being adjacent.
                     r += ", BCEK.SC_VERILENK";
-                    if (((CPNFilterInputData)fd).Order == OrderType.OWNER_FC_NO)
+                    if (((CPNFilterInputData)fd).Order == OrderType.CPNNumber)
                     {
                         r += ", BCEK.SC_NO, BCEK.VADETRH";
                     }
-                    else if (((CPNFilterInputData)fd).Order == OrderType.MATURITY_DATE)
+                    else if (((CPNFilterInputData)fd).Order == OrderType.DueDate)
                     {
                         r += ", BCEK.VADETRH, BCEK.SC_NO";
                     }
-                    string sortString = ApplySort(fd, CPNTypes.COMPANY_CHECK);
+                    string sortString = ApplySort(fd, CPNTypes.CompanyCheck);
                     if (RCCoreLib.RCCoreLib.Assigned(sortString))
                         r += ", " + sortString;
 

@@ -2,19 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Dorlevel.Database;
-using Dorlevel.Database.RCConnection;
 using Dorlevel.ReportingService;
-using RCReporting.Common.CheckPromissoryNotes.Note;
 using Dorlevel.Core.UI;
 using RCReporting.Common.CheckPromissoryNotes.Check;
-using Under_RCReporting;
-using Under_RCReporting.RCCheckPromissoryNoteSys.RCCompanyCheck;
-using Dorlevel.Core.Report;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Reporting.Style;
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Report.Core.CheckPromissoryNotes.CompanyCheck;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 
@@ -47,11 +41,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             // The caption goes in the column left of Amount. At least five columns always precede
             // Amount, so this index is never negative.
             footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 734));
-            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AMOUNT], RCRDLFunctions.RDFSum));
+            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if (fOnlyTL)
             {
-                footerFields.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.CUMUL_AMOUNT], RCRDLFunctions.RDFFirst));
+                footerFields.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], RCRDLFunctions.First));
             }
 
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite)
@@ -61,8 +55,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                 if (!fOnlyTL)
                     if (fG_V.FXSystem)
                     {
-                        footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.FX_AMOUNT], RCRDLFunctions.RDFSum));
-                        footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.FX_DIFF], RCRDLFunctions.RDFSum));
+                        footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                        footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
                     }
             }
 
@@ -72,9 +66,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
         private FooterFieldDatas CreateProjectHeaderDataList()
         {
             FooterFieldDatas headerFields = new FooterFieldDatas();
-            headerFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList[TransReportFields.PROJECT_CODE]), new RCReportCellStyle().GetGroupHeaderCellStyle());
-            headerFields.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList[TransReportFields.PROJECT_CODE]));
-            headerFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList[TransReportFields.PROJECT_DESC]));
+            headerFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["PROJECT_CODE"]), new RCReportCellStyle().GetGroupHeaderCellStyle());
+            headerFields.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["PROJECT_CODE"]));
+            headerFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["PROJECT_DESC"]));
             return headerFields;
         }
 
@@ -83,11 +77,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             FooterFieldDatas footerFields = new FooterFieldDatas();
 
             footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
-            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AMOUNT], RCRDLFunctions.RDFSum));
+            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if (fOnlyTL)
             {
-                footerFields.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.CUMUL_AMOUNT], RCRDLFunctions.RDFFirst));
+                footerFields.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], RCRDLFunctions.First));
             }
 
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite)
@@ -95,17 +89,17 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                 if (!fOnlyTL)
                     if (fG_V.FXSystem)
                     {
-                        footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.FX_AMOUNT], RCRDLFunctions.RDFSum));
-                        footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.FX_DIFF], RCRDLFunctions.RDFSum));
+                        footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                        footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
                     }
             }
 
             // Rows 1 and 2 hold the average due day and date, each with its caption in the first
             // column. That makes three footer rows in all.
-            footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDAY]), 2);
-            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDAY], RCRDLFunctions.RDFFirst));
-            footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDATE]), 2);
-            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDATE], RCRDLFunctions.RDFFirst));
+            footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
+            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.First));
+            footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
+            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.First));
 
             return footerFields;
         }
@@ -116,53 +110,53 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             // Check/Promissory Note No
             NECOPOPS FilterPOP = new CompanyCheckPOPS();
-            FilterPOP[TransPOPS.CheckPromissoryNoteNumber].CodeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPANY_CHECK_NO;
+            FilterPOP["CheckPromissoryNoteNumber"].CodeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPANY_CHECK_NO;
             // CF++ gives each field the next column index, so the order of these calls is the
             // column order.
-            var RElement = RFields.AddRCReportFieldWithPop(TransReportFields.CHECK_NO, CF++, FilterPOP[TransPOPS.CheckPromissoryNoteNumber]);
+            var RElement = RFields.AddRCReportFieldWithPop("CHECK_NO", CF++, FilterPOP["CheckPromissoryNoteNumber"]);
             RElement.ColumnWidth = 70;
 
             // Due Date
-            RFields.AddRCReportDateField(TransReportFields.DUE_DATE, CF++, 10, 538);
+            RFields.AddRCReportDateField("DUE_DATE", CF++, 10, 538);
 
             // Issued To
-            RFields.AddRCReportTextField(TransReportFields.ISSUED_TO, CF++, 10, 690);
+            RFields.AddRCReportTextField("ISSUED_TO", CF++, 10, 690);
 
             if (fId.PrintBankInfo)
             {
                 // Bank Code
-                RFields.AddRCReportTextField(TransReportFields.BANK_CODE, CF++, 10, 539);
+                RFields.AddRCReportTextField("BANK_CODE", CF++, 10, 539);
 
                 // Branch, city and district apply only without bank code entry. This matches the
                 // values filled in the row loop.
                 if (!fBankCodeEntry)
                 {
                     // Check Branch
-                    RFields.AddRCReportTextField(TransReportFields.CHECK_BRANCH, CF++, 9, 1244);
+                    RFields.AddRCReportTextField("CHECK_BRANCH", CF++, 9, 1244);
 
                     // Check City
-                    RFields.AddRCReportTextField(TransReportFields.CHECK_CITY, CF++, 1365);
+                    RFields.AddRCReportTextField("CHECK_CITY", CF++, 1365);
 
                     // Check District
-                    RFields.AddRCReportTextField(TransReportFields.CHECK_DISTRICT, CF++, 1366);
+                    RFields.AddRCReportTextField("CHECK_DISTRICT", CF++, 1366);
                 }
 
                 // Account No
-                RFields.AddRCReportTextField(TransReportFields.ACCOUNT_NO, CF++, 10, 791);
+                RFields.AddRCReportTextField("ACCOUNT_NO", CF++, 10, 791);
 
                 // Serial No
-                RFields.AddRCReportTextField(TransReportFields.SERIAL_NO, CF++, 10, 214);
+                RFields.AddRCReportTextField("SERIAL_NO", CF++, 10, 214);
             }
 
             // State
-            RFields.AddRCReportTextField(TransReportFields.STATEASNAME, CF++, 10, 691);
+            RFields.AddRCReportTextField("STATEASNAME", CF++, 10, 691);
 
             // Pay Date
-            RFields.AddRCReportDateField(TransReportFields.PAY_DATE, CF++, 10, 541);
+            RFields.AddRCReportDateField("PAY_DATE", CF++, 10, 541);
 
             // Amount
             this.fColIndexAmount = CF;
-            RFields.AddRCReportFloatPointField(TransReportFields.AMOUNT, CF++, NDSType.MONEY, 10, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", CF++, NDSType.Amount, 10, 544);
 
             // The cumulative column exists only in only-TL mode; the FX columns exist only outside
             // it.
@@ -170,7 +164,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             {
                 // Cumul. Amount
                 this.fColIndexCumulAmount = CF;
-                RFields.AddRCReportFloatPointField(TransReportFields.CUMUL_AMOUNT, CF++, NDSType.MONEY, 10, 990);
+                RFields.AddRCReportFloatPointField("CUMUL_AMOUNT", CF++, NDSType.Amount, 10, 990);
             }
 
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite)
@@ -179,15 +173,15 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     if (fG_V.FXSystem)
                     {
                         // FX Type
-                        RFields.AddRCReportIntegerField(TransReportFields.FX_TYPE, CF++, 10, 560);
+                        RFields.AddRCReportIntegerField("FX_TYPE", CF++, 10, 560);
 
                         // FX Amount
                         this.fColIndexFXAmount = CF;
-                        RFields.AddRCReportFloatPointField(TransReportFields.FX_AMOUNT, CF++, NDSType.FieldType2_F, 10, 561);
+                        RFields.AddRCReportFloatPointField("FX_AMOUNT", CF++, NDSType.Amount, 10, 561);
 
                         // FX Diff
                         this.fColIndexFXDiff = CF;
-                        RFields.AddRCReportFloatPointField(TransReportFields.FX_DIFF, CF++, NDSType.FieldType2_F, 10, 562);
+                        RFields.AddRCReportFloatPointField("FX_DIFF", CF++, NDSType.Amount, 10, 562);
                     }
             }
 
@@ -195,24 +189,24 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             {
                 if (fId.GroupingOnProjectCode)
                 {
-                    RFields.AddRCReportTextField(TransReportFields.PROJECT_CODE, CF++, true, 1851);
-                    RFields.AddRCReportTextField(TransReportFields.PROJECT_DESC, CF++, true, 1852);
+                    RFields.AddRCReportTextField("PROJECT_CODE", CF++, true, 1851);
+                    RFields.AddRCReportTextField("PROJECT_DESC", CF++, true, 1852);
                 }
                 else
                 {
-                    RFields.AddRCReportTextField(TransReportFields.PROJECT_CODE, CF++, 1851);
-                    RFields.AddRCReportTextField(TransReportFields.PROJECT_DESC, CF++, 1852);
+                    RFields.AddRCReportTextField("PROJECT_CODE", CF++, 1851);
+                    RFields.AddRCReportTextField("PROJECT_DESC", CF++, 1852);
                 }
             }
 
             // Avg. Due Day
-            RFields.AddRCReportIntegerField(TransReportFields.AVG_DUEDAY, CF++, true, 10, 692);
+            RFields.AddRCReportIntegerField("AVG_DUEDAY", CF++, true, 10, 692);
 
             // Avg. Due Date
-            RFields.AddRCReportDateField(TransReportFields.AVG_DUEDATE, CF++, true, 10, 693);
+            RFields.AddRCReportDateField("AVG_DUEDATE", CF++, true, 10, 693);
 
             // Month Code
-            RFields.AddRCReportIntegerField(TransReportFields.MONTH_CODE, CF++, true, "");
+            RFields.AddRCReportIntegerField("MONTH_CODE", CF++, true, "");
         }
 
         /// <summary>
@@ -244,16 +238,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             {
                 // The report shows this computed STATEASNAME column, not the raw STATE character.
                 DataColumn expCol = new DataColumn("STATEASNAME", typeof(String));
-                expCol.Expression = setColumnRTMExpression(dt.Columns[TransReportFields.STATE]);
+                expCol.Expression = setColumnRTMExpression(dt.Columns["STATE"]);
                 dt.Columns.Add(expCol);
                 return dt;
             }
 
             private string setColumnRTMExpression(DataColumn dc)
             {
-                if (dc.ColumnName.Equals(TransReportFields.STATE, StringComparison.InvariantCultureIgnoreCase))
+                if (dc.ColumnName.Equals("STATE", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    return Dorlevel.Database.DAL.RTMColumnExpressionAttribute.GetKeyValueExpression(TransReportFields.STATE, new char[] { 'B', 'O', 'P', 'I' }, new string[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3] }, "");
+                    return Dorlevel.Database.DAL.RTMColumnExpressionAttribute.GetKeyValueExpression("STATE", new char[] { 'B', 'O', 'P', 'I' }, new string[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3] }, "");
                 }
                 return String.Empty;
             }
@@ -393,7 +387,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     // The always-true term lets ApplyFilter append each condition with a leading
                     // AND. The closing parenthesis follows the filter.
                     cmd.CommandText += " WHERE ((1 = 1) ";
-                    ApplyFilter(cmd, fIdTemp, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.COMPANYCHECK);
+                    ApplyFilter(cmd, fIdTemp, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CompanyCheck);
                     cmd.CommandText += ")";
 
                     string orderByStr = string.Empty;
@@ -407,16 +401,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
                     // Both maturity orders break ties with the other key. The user's sort from
                     // ApplySort comes after these keys.
-                    if (fIdTemp.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.MATURITY_NO)
+                    if (fIdTemp.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.CPNNumber)
                     {
                         orderByStr += ", " + "BCEK.SC_NO, BCEK.VADETRH";
                     }
-                    else if (fIdTemp.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.MATURITY_MONTH)
+                    else if (fIdTemp.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DueDate)
                     {
                         orderByStr += ", " + "BCEK.VADETRH, BCEK.SC_NO";
                     }
                                        
-                    string sortOrderJoin2 = ApplySort(fIdTemp, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.COMPANYCHECK);
+                    string sortOrderJoin2 = ApplySort(fIdTemp, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CompanyCheck);
                     if (Dorlevel.Core.RCCoreLib.Assigned(sortOrderJoin2))
                     {
                         orderByStr = orderByStr + ", " +  sortOrderJoin2;
@@ -602,11 +596,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             if (!fId.GroupingOnProjectCode)
             {
                 footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
-                footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AMOUNT], RCRDLFunctions.RDFSum));
+                footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
                 if (fOnlyTL)
                 {
-                    footerFields.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.CUMUL_AMOUNT], RCRDLFunctions.RDFFirst));
+                    footerFields.AddFooterField(0, fColIndexCumulAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CUMUL_AMOUNT"], RCRDLFunctions.First));
                 }
 
                 if (!Dorlevel.Packages.PackageLib.IsPrgNetLite)
@@ -614,15 +608,15 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     if (!fOnlyTL)
                         if (fG_V.FXSystem)
                         {
-                            footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.FX_AMOUNT], RCRDLFunctions.RDFSum));
-                            footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.FX_DIFF], RCRDLFunctions.RDFSum));
+                            footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                            footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
                         }
                 }
 
-                footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDAY]), 2);
-                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDAY], RCRDLFunctions.RDFFirst));
-                footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDATE]), 2);
-                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[TransReportFields.AVG_DUEDATE], RCRDLFunctions.RDFFirst));
+                footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
+                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.First));
+                footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
+                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.First));
 
             }
             
@@ -641,7 +635,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                 projectGroup.EnableToggling = true;
                 projectGroup.GroupHeaderDataList = CreateProjectHeaderDataList();
                 projectGroup.GroupFooterDataList = CreateProjectFooterDataList();
-                projectGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList[TransReportFields.PROJECT_CODE]);
+                projectGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["PROJECT_CODE"]);
 
                 // When both groupings apply, the project group is the outer group and the month
                 // group nests inside it.
@@ -649,13 +643,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             }
 
-            if (fId.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.MATURITY_MONTH)
+            if (fId.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DueDate)
             {
                 // The single footer row matches CreateMonthFooterDataList, which fills row 0 only.
                 RCTableGroup monthGroup = GInfo.AddNewTableGroup(groupIndex, 0, 1);
                 monthGroup.EnableToggling = true;
                 monthGroup.GroupFooterDataList = CreateMonthFooterDataList();
-                monthGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList[TransReportFields.MONTH_CODE]);
+                monthGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["MONTH_CODE"]);
             }
         }
 

@@ -97,7 +97,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 					fvalues[1],
 					fvalues[2],
 					fvalues[3]
-				});
+				}, "");
                 }
                 return string.Empty;
             }

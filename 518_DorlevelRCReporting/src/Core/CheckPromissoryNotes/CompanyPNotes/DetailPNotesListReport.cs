@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.Database;
@@ -131,7 +131,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 			fColIndexAmount = fldOrd;
 			// The index is captured before fldOrd advances. Without FX fields AMOUNT is column 5;
 			// with them FX_AMOUNT is 7 and FX_DIFF is 8.
-			RFields.AddRCReportFloatPointField("AMOUNT", fldOrd++, NDSType.NDouble, 8, 544); // TUTAR
+			RFields.AddRCReportFloatPointField("AMOUNT", fldOrd++, NDSType.Amount, 8, 544); // TUTAR
 
 			// FX_ ile baslayan alanlar
 			if (!(PackageLib.IsPrgNetLite || fOnlyTL || !fG_V.FXSystem))
@@ -139,10 +139,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 				RFields.AddRCReportIntegerField("FX_TYPE", fldOrd++, 8, 560); // DOVTIP
 
 				fColIndexFXAmount = fldOrd;
-				RFields.AddRCReportFloatPointField("FX_AMOUNT", fldOrd++, NDSType.NDoubleN, 8, 561); // DOVTUT
+				RFields.AddRCReportFloatPointField("FX_AMOUNT", fldOrd++, NDSType.Amount, 8, 561); // DOVTUT
 
 				fColIndexFXDiff = fldOrd;
-				RFields.AddRCReportFloatPointField("FX_DIFF", fldOrd++, NDSType.NDoubleN, 8, 562); // KURFARKI
+				RFields.AddRCReportFloatPointField("FX_DIFF", fldOrd++, NDSType.Amount, 8, 562); // KURFARKI
 			}
 
 			// PROJECT alanlari
@@ -216,7 +216,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 				tGrouping++;
 			}
 
-			if (fId.Order == OrderType.MONTHLY)
+			if (fId.Order == OrderType.DueDate)
 			{
 				RCTableGroup tableGroup = GInfo.AddNewTableGroup(tGrouping, 0, 1);
 				tableGroup.EnableToggling = true;
@@ -386,7 +386,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 					// The always-true term opens the WHERE so that ApplyFilter can append to it.
 					// The parenthesis is closed right after.
 					dbc.CommandText += " WHERE ((1 = 1) ";
-					ApplyFilter(dbc, Id, CPNTypes.RTM_COMPANY_PNOTES_LIST);
+					ApplyFilter(dbc, Id, CPNTypes.CompanyPromisoryNotes);
 
 					dbc.CommandText += ")";
 
@@ -397,18 +397,18 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 					{
 						tSc += ", BSEN.PROJE_KODU";
 					}
-					if (Id.Order == OrderType.CHRONOLOGICAL)
+					if (Id.Order == OrderType.CPNNumber)
 					{
 						tSc += ", BSEN.SC_NO, BSEN.VADETRH";
 					}
-					else if (Id.Order == OrderType.MONTHLY)
+					else if (Id.Order == OrderType.DueDate)
 					{
 						// Monthly order sorts by due date first so month groups follow the due
 						// dates.
 						tSc += ", BSEN.VADETRH, BSEN.SC_NO";
 					}
 					
-					var subTotal = ApplySort(Id, CPNTypes.RTM_COMPANY_PNOTES_LIST);
+					var subTotal = ApplySort(Id, CPNTypes.CompanyPromisoryNotes);
 					if (RCCoreLib.Assigned(subTotal))
 					{
 						tSc += ", " + subTotal;

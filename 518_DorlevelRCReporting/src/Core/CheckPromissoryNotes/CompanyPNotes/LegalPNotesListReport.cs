@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
-using Dorlevel.DAL.Core.Customer.DM;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Data;
 using Dorlevel.WCF;
@@ -16,9 +15,7 @@ using Dorlevel.Reporting.Grouping;
 using Dorlevel.Reporting;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs.POPS.Core.CheckPromissoryNotes;
 using RCReporting.Common.CheckPromissoryNotes.PromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.POPS;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 
@@ -77,13 +74,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             var MonthFooterList = new FooterFieldDatas();
 
             MonthFooterList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(8, 734));
-            MonthFooterList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.RcFLSum));
+            MonthFooterList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             // Keep this condition identical to the one in CreateProjectFooterDataList, so month
             // and project totals show the same columns.
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                MonthFooterList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.RcFLSum));
-                MonthFooterList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.RcFLSum));
+                MonthFooterList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                MonthFooterList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             return MonthFooterList;
@@ -110,18 +107,18 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
         {
             var ProjectFooterList = new FooterFieldDatas();
             ProjectFooterList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(8, 738));
-            ProjectFooterList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.RcFLSum));
+            ProjectFooterList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                ProjectFooterList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.RcFLSum));
-                ProjectFooterList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.RcFLSum));
+                ProjectFooterList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                ProjectFooterList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             ProjectFooterList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            ProjectFooterList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.RcFLAvg));
+            ProjectFooterList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
 
             ProjectFooterList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            ProjectFooterList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.RcFLAvg));
+            ProjectFooterList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
 
             return ProjectFooterList;
         }

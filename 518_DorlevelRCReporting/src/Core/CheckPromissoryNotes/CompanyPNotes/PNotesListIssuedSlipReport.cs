@@ -3,22 +3,19 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 
-using Dorlevel.Utility;
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.POPS;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.DM;
-using Dorlevel.Catalog.Catalogs.Code;
-using Dorlevel.Catalog.Load;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM;
+using static Dorlevel.Catalog.Catalogs.Code;
 using Dorlevel.Data;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Style;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Reporting.RFD;
 using Dorlevel.ReportingService;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WCF;
@@ -163,14 +160,14 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", c++, 8, 560);
                 fColIndexFXAmount = c;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", c++, NDSType.FXCurrency, 8, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", c++, NDSType.CurAmount, 8, 561);
                 fColIndexFXDiff = c;
-                RFields.AddRCReportFloatPointField("FX_DIFF", c++, NDSType.FXCurrency, 8, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", c++, NDSType.CurAmount, 8, 562);
             }
             RFields.AddRCReportTextField("ISSUED_SLIP", c++, true, 8, 928).Url = "Code.GetSlipUrl(Fields!ISSUED_SLIP.Value)";
             RFields.AddRCReportIntegerField("AVG_DUEDAY", c++, true, 8, 692);
             RFields.AddRCReportDateField("AVG_DUEDATE", c++, true, 8, 693);
-            RFields.AddRCReportIntegerField("MONTH_CODE", c++, true);
+            RFields.AddRCReportIntegerField("MONTH_CODE", c++, true, "");
         }
 
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -216,7 +213,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             {
                 if (dc.ColumnName.Equals("STATE", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    return RTMColumnExpressionAttribute.GetKeyValueExpression("STATE",
+                    return Dorlevel.Database.DAL.RTMColumnExpressionAttribute.GetKeyValueExpression("STATE",
                         new char[] { 'B', 'O', 'P', 'I' },
                         new string[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3] }, "");
                 }
@@ -299,7 +296,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                         }
                     }
 
-                    ApplyFilter(cmd, fId, CPNTypes.CompanyPNotes);
+                    ApplyFilter(cmd, fId, CPNTypes.CompanyPromisoryNotes);
 
                     cmd.CommandText += ")";
 
@@ -308,7 +305,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                     // The slip goes first so that rows of one slip are contiguous. Both the
                     // grouping and the per-slip reset of the running totals below rely on it.
                     s += ", BSEN.SC_VERB_NO";
-                    if (fId.Order == OrderType.Balance)
+                    if (fId.Order == OrderType.CPNNumber)
                     {
                         s += ", BSEN.SC_NO, BSEN.VADETRH";
                     }
@@ -316,7 +313,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                     {
                         s += ", BSEN.VADETRH, BSEN.SC_NO";
                     }
-                    String arrangedS = ApplySort(fId, CPNTypes.CompanyPNotes);
+                    String arrangedS = ApplySort(fId, CPNTypes.CompanyPromisoryNotes);
                     if (arrangedS.Assigned())
                     {
                         s += ", " + arrangedS;
@@ -428,7 +425,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 
             // The slip group is the outer group (index 0). Its header repeats the column captions
             // for each slip.
-            RCTableGroup TGIssuedSlip = GInfo.AddNewTableGroup(GI, section1FieldCount: 2, section2FieldCount: 3);
+            RCTableGroup TGIssuedSlip = GInfo.AddNewTableGroup(GI, groupHeaderRowCount: 2, groupFooterRowCount: 3);
             TGIssuedSlip.EnableToggling = true;
             TGIssuedSlip.GroupHeaderDataList = CreateGeneralCodeHeaderDataList();
             TGIssuedSlip.GroupFooterDataList = CreateGeneralCodeFooterDataList();
@@ -442,7 +439,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             // within a slip, so each month's rows are contiguous.
             if (fId.Order == OrderType.DueDate)
             {
-                RCTableGroup TGMonth = GInfo.AddNewTableGroup(GI, section1FieldCount: 0, section2FieldCount: 1);
+                RCTableGroup TGMonth = GInfo.AddNewTableGroup(GI, groupHeaderRowCount: 0, groupFooterRowCount: 1);
                 TGMonth.EnableToggling = true;
                 TGMonth.GroupFooterDataList = CreateMonthFooterDataList();
 

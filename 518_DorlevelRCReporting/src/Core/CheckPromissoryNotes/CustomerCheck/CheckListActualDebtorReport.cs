@@ -1,5 +1,5 @@
-using Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.Data;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
@@ -76,11 +76,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             FooterFieldDatas RetList = new FooterFieldDatas();
             // The caption goes one column left of the amount sum, which is the PAY_DATE column.
             RetList.AddFooterField(0, fColIndexAmount - 1, this.RCRDLExpressionFactory.CreateCustomRDLExpression(10, 734));
-            RetList.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+            RetList.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                RetList.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                RetList.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                RetList.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                RetList.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
             return RetList;
         }
@@ -93,19 +93,19 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
         {
             FooterFieldDatas RetList = new FooterFieldDatas();
             RetList.AddFooterField(0, fColIndexAmount - 1, this.RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
-            RetList.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+            RetList.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                RetList.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                RetList.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                RetList.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                RetList.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
             RetList.AddFooterField(1, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDAY"]), 2);
             // LAST takes the last row's running value. Because the totals reset per debtor, that
             // value is the whole group's weighted average.
-            RetList.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.LAST));
+            RetList.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
 
             RetList.AddFooterField(2, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDATE"]), 2);
-            RetList.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.LAST));
+            RetList.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return RetList;
         }
         #endregion
@@ -135,7 +135,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // These column indexes are only set here. The footer builders place their sums at
             // them, so this method must run before those builders.
             fColIndexAmount = FieldIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", FieldIndex++, NDSType.FloatA, 9, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", FieldIndex++, NDSType.Amount, 9, 544);
             // FX columns are left out when the package is Lite, when only TL is set, or when the
             // FX system is off. Both FX indexes stay unset then, and the footers skip them under
             // the same condition.
@@ -143,16 +143,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", FieldIndex++, 9, 560);
                 fColIndexFXAmount = FieldIndex;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", FieldIndex++, NDSType.FloatB, 9, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", FieldIndex++, NDSType.Amount, 9, 561);
                 fColIndexFXDiff = FieldIndex;
-                RFields.AddRCReportFloatPointField("FX_DIFF", FieldIndex++, NDSType.FloatB, 9, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", FieldIndex++, NDSType.Amount, 9, 562);
             }
             // Fields added with true come after every column whose index was captured above, so
             // they don't shift those indexes.
             RFields.AddRCReportTextField("ACTUAL_DEBTOR", FieldIndex++, true, 9, 536);
             RFields.AddRCReportIntegerField("AVG_DUEDAY", FieldIndex++, true, 9, 692);
             RFields.AddRCReportDateField("AVG_DUEDATE", FieldIndex++, true, 9, 693);
-            RFields.AddRCReportIntegerField("MONTH_CODE", FieldIndex++, true);
+            RFields.AddRCReportIntegerField("MONTH_CODE", FieldIndex++, true, "");
         }
         protected override System.Data.DataTable DoGetDataTable(RCDataParameterCollection dataParams)
         {
@@ -180,7 +180,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             // The month subgroup exists only for payment-date order, where rows within a debtor
             // are sorted by due date.
-            if (fId.Order == OrderType.PaymentDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 TGroup = GInfo.AddNewTableGroup(I, 0, 1);
                 TGroup.EnableToggling = true;
@@ -380,9 +380,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // it. The leading comma is trimmed at ORDER BY.
                     SortString += ", MCEK.SC_ABORCLU";
 
-                    if (Fd.Order == OrderType.CheckNo)
+                    if (Fd.Order == OrderType.CPNNumber)
                         SortString += ", MCEK.SC_NO, MCEK.VADETRH";
-                    else if (Fd.Order == OrderType.PaymentDate)
+                    else if (Fd.Order == OrderType.DueDate)
                         SortString += ", MCEK.VADETRH, MCEK.SC_NO";
 
                     string SortString2 = ApplySort(Fd, CPNTypes.CustomerCheck);

@@ -4,7 +4,7 @@ using System.Data;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Core;
@@ -78,7 +78,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // the left. This method must run before any footer list is built, or the indexes are
             // still 0.
             fColIndexAmount = colIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", colIndex++, NDSType.Cash, 9, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", colIndex++, NDSType.Amount, 9, 544);
 
             // This condition must stay the same as the ones in CreateMonthFooterDataList and
             // DoFillPageFooterDataList, because those footers look up FX_AMOUNT and FX_DIFF, which
@@ -88,10 +88,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 RFields.AddRCReportIntegerField("FX_TYPE", colIndex++, 9, 560);
 
                 fColIndexFXAmount = colIndex;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", colIndex++, NDSType.FXCash, 9, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", colIndex++, NDSType.CurAmount, 9, 561);
 
                 fColIndexFXDiff = colIndex;
-                RFields.AddRCReportFloatPointField("FX_DIFF", colIndex++, NDSType.FXCash, 9, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", colIndex++, NDSType.CurAmount, 9, 562);
             }
 
             RFields.AddRCReportIntegerField("AVG_DUEDAY", colIndex++, true, 9, 692);
@@ -143,7 +143,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             int group = 0;
             // Monthly subtotals exist only for due-date order, where rows come sorted by VADETRH.
-            if (fId.Order == OrderType.ByDueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup subTotalsGroup = GInfo.AddNewTableGroup(group, 0, 1);
                 subTotalsGroup.EnableToggling = true;
@@ -175,7 +175,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // Modül parametrelerini kullanacağım için onları alıyorum.
             using (RCServiceFactory<IPageBLLManager> MWFProxy = BllServiceFactory.CreateInstance<IPageBLLManager>())
             {
-                MCekParDAL mCekPar = MWFProxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
+                MCekParDAL mCekPar = MWFProxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
 
                 // object.Equals with a boxed char is true only when Only_TL holds the char 'E'. A
                 // string "E" does not match.
@@ -289,7 +289,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
                 using (RCServiceFactory<IPageBLLManager> MWFProxy = BllServiceFactory.CreateInstance<IPageBLLManager>())
                 {
-                    MCekParDAL mCekPar = MWFProxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
+                    MCekParDAL mCekPar = MWFProxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
 
                     if (object.Equals(mCekPar.Only_TL, 'E'))
                     {
@@ -341,22 +341,22 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
                     // ApplyFilter appends its conditions inside the parenthesis opened by WHERE
                     // ((1 = 1). The closing parenthesis below must come after it.
-                    ApplyFilter(command, id, CPNTypes.Customer);
+                    ApplyFilter(command, id, CPNTypes.CustomerCheck);
                     
                     command.CommandText += ")";
 
                     String sort = String.Empty;
                     
-                    if (id.Order == OrderType.ByCheckNo)
+                    if (id.Order == OrderType.CPNNumber)
                     {
                         sort += ", MCEK.SC_NO, MCEK.VADETRH";
                     }
-                    else if (id.Order == OrderType.ByDueDate)
+                    else if (id.Order == OrderType.DueDate)
                     {
                         sort += ", MCEK.VADETRH, MCEK.SC_NO";
                     }
                     
-                    String moduleSort = ApplySort(id, CPNTypes.Customer);
+                    String moduleSort = ApplySort(id, CPNTypes.CustomerCheck);
                     if (RCCoreLib.Assigned(moduleSort))
                     {
                         sort += ", "+moduleSort;

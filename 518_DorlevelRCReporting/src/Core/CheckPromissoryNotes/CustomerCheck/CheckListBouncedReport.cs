@@ -3,16 +3,18 @@ using System.Collections.Generic;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Database;
+using Dorlevel.POPS.Core.CheckPromissoryNotes;
+using Dorlevel.Forerunner;
+using Dorlevel.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using System.Data;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.DAL;
-using Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes;
 using RCFRBridge;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
-using Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Packages;
 
 namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
@@ -41,10 +43,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             void beginSetColumnRTMExpression()
             {
                 List<Dorlevel.Core.LanguageResource> lresource = new List<Dorlevel.Core.LanguageResource>();
-                lresource.Add(new Dorlevel.Core.LanguageResource((int)LanguageConsts.RESOURCE_CLASS_COMMON_FIELDS, 576));
-                lresource.Add(new Dorlevel.Core.LanguageResource((int)LanguageConsts.RESOURCE_CLASS_COMMON_FIELDS, 578));
-                lresource.Add(new Dorlevel.Core.LanguageResource((int)LanguageConsts.RESOURCE_CLASS_COMMON_FIELDS, 580));
-                lresource.Add(new Dorlevel.Core.LanguageResource((int)LanguageConsts.RESOURCE_CLASS_COMMON_FIELDS, 556));
+                lresource.Add(new Dorlevel.Core.LanguageResource(10, 576));
+                lresource.Add(new Dorlevel.Core.LanguageResource(10, 578));
+                lresource.Add(new Dorlevel.Core.LanguageResource(10, 580));
+                lresource.Add(new Dorlevel.Core.LanguageResource(10, 556));
                 fvalues = Dorlevel.Core.LanguageContext.GetResources(LogonDetail.currentLogonDetail, lresource);
             }
 
@@ -174,11 +176,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     cmd.CommandText += ")";
 
                     string theSortCriterion = string.Empty;
-                    if (id.Order == OrderType.ByCheckCode)
+                    if (id.Order == OrderType.CPNNumber)
                     {
                         theSortCriterion += ", MCEK.SC_NO, MCEK.VADETRH";
                     }
-                    else if (id.Order == OrderType.ByDueDate)
+                    else if (id.Order == OrderType.DueDate)
                     {
                         theSortCriterion += ", MCEK.VADETRH, MCEK.SC_NO";
                     }
@@ -295,18 +297,18 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
         {
             FooterFieldDatas ffd = new FooterFieldDatas();
 
-            ffd.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression((int)LanguageConsts.RESOURCE_CLASS_COMMON_FIELDS
-                , (int)CommonFieldsConsts.TOPLAM));
+            ffd.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10
+                , 734));
 
             // Per-month amount total, placed in the same column as the grand total.
-            ffd.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"]));
+            ffd.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             {
                 if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
                 {
-                    ffd.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[Core.CheckPromissoryNotes.CPNColNameConsts.CPNColNames.FX_AMOUNT]));
+                    ffd.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
 
-                    ffd.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[Core.CheckPromissoryNotes.CPNColNameConsts.CPNColNames.FX_DIFF]));
+                    ffd.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
                 }
             }
 
@@ -323,66 +325,66 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             RFields.AddRCReportFieldWithPop("CHECK_NO", i++, CCPOPS["CheckPromissoryNoteNumber"]).ColumnWidth = 70;
 
-            RFields.AddRCReportDateField("DUE_DATE", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL, (int)CPNGeneralFieldConsts.DUE_DATE);
+            RFields.AddRCReportDateField("DUE_DATE", i++, 9, 538);
 
-            RFields.AddRCReportTextField("ACTUAL_DEBTOR", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.ACTUAL_DEBTOR);
+            RFields.AddRCReportTextField("ACTUAL_DEBTOR", i++, 9
+                , 536);
 
-            RFields.AddRCReportTextField("RECEIVED_FROM", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.RECEIVED_FROM);
+            RFields.AddRCReportTextField("RECEIVED_FROM", i++, 9
+                , 565);
 
-            RFields.AddRCReportTextField("ISSUED_TO", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.ISSUED_TO);
+            RFields.AddRCReportTextField("ISSUED_TO", i++, 9
+                , 690);
 
             // Must match the bank-info test in GetDataSet so the shown fields and filled columns
             // agree.
             if (fId.PrintBankInfo)
             {
-                RFields.AddRCReportTextField("BANK_CODE", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                    , (int)CPNGeneralFieldConsts.BANK_CODE);
-                RFields.AddRCReportTextField(CPNColNameConsts.CPNColNames.CHECK_BRANCH, i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
+                RFields.AddRCReportTextField("BANK_CODE", i++, 9
+                    , 539);
+                RFields.AddRCReportTextField("CHECK_BRANCH", i++, 9
                     , 1244);
-                RFields.AddRCReportTextField(CPNColNameConsts.CPNColNames.CHECK_CITY, i++, 
-                    (int)CommonFieldsConsts.IL);
-                RFields.AddRCReportTextField(CPNColNameConsts.CPNColNames.CHECK_DISTRICT, i++, 
-                    (int)CommonFieldsConsts.ILCE);
-                RFields.AddRCReportTextField("ACCOUNT_NO", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                    , (int)CPNGeneralFieldConsts.ACCOUNT_NO);
-                RFields.AddRCReportTextField("SERIAL_NO", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                    , (int)CPNGeneralFieldConsts.SERIAL_NO);
+                RFields.AddRCReportTextField("CHECK_CITY", i++, 
+                    1365);
+                RFields.AddRCReportTextField("CHECK_DISTRICT", i++, 
+                    1366);
+                RFields.AddRCReportTextField("ACCOUNT_NO", i++, 9
+                    , 791);
+                RFields.AddRCReportTextField("SERIAL_NO", i++, 9
+                    , 214);
             }
 
-            RFields.AddRCReportTextField("STATEASNAME", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.STATE);
+            RFields.AddRCReportTextField("STATEASNAME", i++, 9
+                , 691);
 
             // Recorded before AMOUNT is added, so this is AMOUNT's column index. Footers put their
             // caption one column to its left.
             fColIndexAmount = i;
-            RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.NUMBER_15_2, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.AMOUNT);
+            RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Amount, 9
+                , 544);
 
             // fColIndexFXAmount and fColIndexFXDiff are set only inside this branch. Every footer
             // that uses them checks the identical condition, and all these copies must change
             // together.
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                RFields.AddRCReportIntegerField("FX_TYPE", i++, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                    , (int)CPNGeneralFieldConsts.FX_TYPE);
+                RFields.AddRCReportIntegerField("FX_TYPE", i++, 9
+                    , 560);
 
                 fColIndexFXAmount = i;
-                RFields.AddRCReportFloatPointField(CPNColNameConsts.CPNColNames.FX_AMOUNT, i++, NDSType.NUMBER_15_4, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                    , (int)CPNGeneralFieldConsts.FX_AMOUNT);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.Amount, 9
+                    , 561);
 
                 fColIndexFXDiff = i;
-                RFields.AddRCReportFloatPointField(CPNColNameConsts.CPNColNames.FX_DIFF, i++, NDSType.NUMBER_15_4, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                    , (int)CPNGeneralFieldConsts.KUR_FARKI);
+                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.Amount, 9
+                    , 562);
             }
 
-            RFields.AddRCReportIntegerField("AVG_DUEDAY", i++, true, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.AVG_DUEDAY);
+            RFields.AddRCReportIntegerField("AVG_DUEDAY", i++, true, 9
+                , 692);
 
-            RFields.AddRCReportDateField("AVG_DUEDATE", i++, true, (int)LanguageConsts.RESOURCE_CLASS_CPN_GENERAL
-                , (int)CPNGeneralFieldConsts.AVG_DUEDATE);
+            RFields.AddRCReportDateField("AVG_DUEDATE", i++, true, 9
+                , 693);
 
             // MONTH_CODE is registered only so month grouping can refer to it.
             RFields.AddRCReportIntegerField("MONTH_CODE", i++, true, "");
@@ -403,23 +405,23 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
         protected override void DoFillPageFooterDataList(FooterFieldDatas footerFields)
         {
             base.DoFillPageFooterDataList(footerFields);
-            footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression((int)LanguageConsts.RESOURCE_CLASS_COMMON_FIELDS
-                , (int)CommonFieldsConsts.GENERAL_TOTAL));
+            footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10
+                , 738));
 
-            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"]));
+            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[Core.CheckPromissoryNotes.CPNColNameConsts.CPNColNames.FX_AMOUNT]));
-                footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList[Core.CheckPromissoryNotes.CPNColNameConsts.CPNColNames.FX_DIFF]));
+                footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
             // Averages the per-row running averages rather than recomputing a weighted figure.
-            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Average));
+            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
 
             footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Average));
+            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
 
         }
 
@@ -431,7 +433,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             // Month grouping is added only when rows are sorted by due date. Otherwise the same
             // month would appear in scattered groups.
-            if (fId.Order == OrderType.ByDueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup RCTGroup = GInfo.AddNewTableGroup(i, 0, 1);
                 RCTGroup.EnableToggling = true;

@@ -12,7 +12,7 @@ using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using RCReporting.Common.CheckPromissoryNotes.Check;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
@@ -84,7 +84,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // The footers place their caption at fColIndexAmount - 1 (the PAY_DATE column) and the
             // sums at these indexes, so AMOUNT must stay directly after PAY_DATE.
             this.fColIndexAmount = columnNo;
-            RFields.AddRCReportFloatPointField("AMOUNT", columnNo++, NDSType.Currency, 9, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", columnNo++, NDSType.CurAmount, 9, 544);
             // This condition is repeated in both footer builders. The FX column indexes are only
             // set when it holds, so all three copies must stay identical.
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
@@ -141,7 +141,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             // Month grouping is only added when rows are ordered by due date, which keeps each
             // month's rows contiguous.
-            if (fId.Order == OrderType.BYDUEDATE)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup aGroup = GInfo.AddNewTableGroup(groupNo, 0, 1);
                 aGroup.EnableToggling = true;
@@ -312,11 +312,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     string orderBy = string.Empty;
                     // Both orders add a second key so that ties break on the check number or the
                     // due date.
-                    if (id.Order == OrderType.BYCHECKNO)
+                    if (id.Order == OrderType.CPNNumber)
                     {
                         orderBy += ", MCEK.SC_NO, MCEK.VADETRH";
                     }
-                    else if (id.Order == OrderType.BYDUEDATE)
+                    else if (id.Order == OrderType.DueDate)
                     {
                         orderBy += ", MCEK.VADETRH, MCEK.SC_NO";
                     }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using Dorlevel.Data;
-using Dorlevel.Reporting.Functions;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Reporting.Style;
 using Dorlevel.ReportingService;
@@ -172,14 +171,14 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // builders place sums by these indexes, so this method must run before the groupings
             // are built.
             fColIndexAmount = ixField;
-            RFields.AddRCReportFloatPointField("AMOUNT", ixField++, NDSType.PPGenel, 9, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", ixField++, NDSType.Amount, 9, 544);
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", ixField++, 9, 560);
                 fColIndexFXAmount = ixField;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", ixField++, NDSType.PPDVZGenel, 9, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", ixField++, NDSType.CurAmount, 9, 561);
                 fColIndexFXDiff = ixField;
-                RFields.AddRCReportFloatPointField("FX_DIFF", ixField++, NDSType.PPDVZGenel, 9, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", ixField++, NDSType.CurAmount, 9, 562);
             }
 
 
@@ -228,7 +227,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             iXX++;
             // The month subgroup is only added for order J, where rows within a slip are sorted by
             // due date.
-            if (fId.Order == OrderType.J)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup tableGroup2 = GInfo.AddNewTableGroup(iXX, 0, 1);
                 tableGroup2.EnableToggling = true;
@@ -394,22 +393,22 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                         }
                     }
 
-                    ApplyFilter(cmd, InData, CPNTypes.Customer);
+                    ApplyFilter(cmd, InData, CPNTypes.CustomerCheck);
 
                     cmd.CommandText += ")";
                     string strQryOrder = string.Empty;
                     strQryOrder += ", MCEK.SC_VERB_NO";
-                    if (InData.Order == OrderType.P)
+                    if (InData.Order == OrderType.CPNNumber)
                     {
                         // Order P sorts by check number then due date. Order J sorts by due date
                         // first, which keeps each month's rows together for the month group.
                         strQryOrder += ", MCEK.SC_NO, MCEK.VADETRH";
                     }
-                    else if (InData.Order == OrderType.J)
+                    else if (InData.Order == OrderType.DueDate)
                     {
                         strQryOrder += ", MCEK.VADETRH, MCEK.SC_NO";
                     }
-                    string s = ApplySort(InData, CPNTypes.Customer);
+                    string s = ApplySort(InData, CPNTypes.CustomerCheck);
                     if (s.Assigned())
                     {
                         strQryOrder += ", " + s;

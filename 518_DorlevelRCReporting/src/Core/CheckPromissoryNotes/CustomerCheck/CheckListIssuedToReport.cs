@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCClientAdoDB;
-using Dorlevel.Database.Tag;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Style;
 using Dorlevel.Reporting.Grouping;
@@ -15,13 +13,10 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Tbl;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.DM;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.POP.Core;
-using Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes;
 using Dorlevel.Forerunner;
 using RCReporting.Common.CheckPromissoryNotes.Check;
 using Dorlevel.WCF.WFDMService;
@@ -134,7 +129,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             beginSetColumnRTMExpression();
             using (var proxy = BllServiceFactory.CreateInstance<IPageBLLManager>())
             {
-               MCekParDAL cekPar = proxy.Channel.GetModuleParameter(Dorlevel.Database.LogonDetail.currentLogonDetail, CustCheckParDM.UniqueId) as MCekParDAL;
+               MCekParDAL cekPar = proxy.Channel.GetModuleParameter(Dorlevel.Database.LogonDetail.currentLogonDetail, CustCheckParDM) as MCekParDAL;
                // Only the char 'E' switches to local-currency-only output.
                if (object.Equals(cekPar.Only_TL, 'E'))
                {
@@ -183,7 +178,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                   }
                }
 
-               ApplyFilter(command, fd, CPNTypes.OutputCustomerCheck);
+               ApplyFilter(command, fd, CPNTypes.CustomerCheck);
                command.CommandText += ")";
 
                string orderby = String.Empty;
@@ -192,16 +187,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                // the recipient grouping depend on it.
                orderby += ", MCEK.SC_VERILENK";
 
-               if (fd.Order == OrderType.OnDocumentNo)
+               if (fd.Order == OrderType.CPNNumber)
                {
                   orderby += ", MCEK.SC_NO, MCEK.VADETRH";
                }
-               else if (fd.Order == OrderType.OnDueDate)
+               else if (fd.Order == OrderType.DueDate)
                {
                   orderby += ", MCEK.VADETRH, MCEK.SC_NO";
                }
 
-               string tmp = ApplySort(fd, CPNTypes.OutputCustomerCheck);
+               string tmp = ApplySort(fd, CPNTypes.CustomerCheck);
                if (RCCoreLib.Assigned(tmp))
                {
                   orderby += ", " + tmp;
@@ -451,7 +446,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
          // footer label goes in the column just left of AMOUNT, and several fields always come
          // before it.
          fColIndexAmount = i;
-         RFields.AddRCReportFloatPointField("AMOUNT", i++, Data.NDSType.CekSenAmountMoney, 9, 544);     // Tutar
+         RFields.AddRCReportFloatPointField("AMOUNT", i++, Data.NDSType.Amount, 9, 544);     // Tutar
 
          // This condition must match the one in the header and footer builders, or captions and
          // sums fall out of line with the fields.
@@ -460,10 +455,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             RFields.AddRCReportIntegerField("FX_TYPE", i++, 9, 560); // Döviz Tipi
 
             fColIndexFXAmount = i;
-            RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, Data.NDSType.CekSenAmountDollSum, 9, 561);  // Dövizli Tutar
+            RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, Data.NDSType.CurAmount, 9, 561);  // Dövizli Tutar
 
             fColIndexFXDiff = i;
-            RFields.AddRCReportFloatPointField("FX_DIFF", i++, Data.NDSType.CekSenAmountDollSum, 9, 562);    // Kur Farkı
+            RFields.AddRCReportFloatPointField("FX_DIFF", i++, Data.NDSType.CurAmount, 9, 562);    // Kur Farkı
          }
 
          RFields.AddRCReportIntegerField("AVG_DUEDAY", i++, true, 9, 692);
@@ -498,7 +493,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
          index++;
 
          // Ay kodu
-         if (fId.Order == OrderType.OnDueDate)
+         if (fId.Order == OrderType.DueDate)
          {
             RCTableGroup monthGroupInfo = GInfo.AddNewTableGroup(index, 0, 1);
             monthGroupInfo.EnableToggling = true;
@@ -528,7 +523,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
          using (var proxy = BllServiceFactory.CreateInstance<IPageBLLManager>())
          {
-            var cekPar = proxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, CustCheckParDM.UniqueId) as MCekParDAL;
+            var cekPar = proxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, CustCheckParDM) as MCekParDAL;
 
             if (object.Equals(cekPar.Only_TL, 'E'))
             {

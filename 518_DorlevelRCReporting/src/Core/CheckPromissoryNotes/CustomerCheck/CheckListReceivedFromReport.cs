@@ -3,30 +3,21 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Core.CheckPromissoryNotes.Reports.Common;
-using Dorlevel.Core.Cash.Reports.DataAccess;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Data;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RCDBCommand;
 
 using Dorlevel.Reporting;
-using Dorlevel.POPS.RCClass;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Reporting.Parameter;
-using Dorlevel.Reporting.PreProcessing.Transform;
-using Dorlevel.Reporting.PreProcessing;
-using Dorlevel.Reporting.ReportUtils;
 using Dorlevel.Reporting.Style;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.CommonTypes;
 using Dorlevel.Forerunner;
 
 using Dorlevel.Packages;
@@ -164,7 +155,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // Recorded before the AMOUNT field is added, so it holds AMOUNT's own column index.
             // The footers put their caption at this index minus one, which is PAY_DATE's column.
             fColIndexAmount = i;
-			RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.AmountDefNoDefEx, 9, 544);
+			RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Amount, 9, 544);
 
             if (!PackageLib.IsPrgNetLite && !this.fOnlyTL)
                 if (this.fG_V.FXSystem)
@@ -173,9 +164,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // The FX indices are set only when the FX columns exist and otherwise stay 0.
                     // The footers use them only under the same conditions.
                     fColIndexFXAmount = i;
-                    RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.FloatPriceT, 9, 561);
+                    RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.Price, 9, 561);
                     fColIndexFXDiff = i;
-                    RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.FloatPriceT, 9, 562);
+                    RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.Price, 9, 562);
                 }
 
             RFields.AddRCReportIntegerField("AVG_DUEDAY", i++, true, 9, 692);
@@ -280,7 +271,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
                 using (RCServiceFactory<IPageBLLManager> client = BllServiceFactory.CreateInstance<IPageBLLManager>())
                 {
-                    MCekParDAL mCekPar = client.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
+                    MCekParDAL mCekPar = client.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
 
                     // The 'E' flag switches on TL-only mode, which leaves out the foreign-currency
                     // values.
@@ -325,7 +316,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                             toFill.AddParameter("RECEIVEDFROMCODE", DBTypeConvert.FromType(typeof(String)), fData.CPNGeneralCode);
                     }
 
-                    ApplyFilter(toFill, fData, CPNTypes.Portfoy);
+                    ApplyFilter(toFill, fData, CPNTypes.CustomerCheck);
                     toFill.CommandText += ")";
 
                     string fOrder = string.Empty;
@@ -333,12 +324,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // RECEIVED_FROM grouping both depend on rows of one party arriving together.
                     fOrder += ", MCEK.SC_VERENK";
 
-                    if (fData.Order == OrderType.ByDefaultOrder)
+                    if (fData.Order == OrderType.CPNNumber)
                         fOrder += ", MCEK.SC_NO, MCEK.VADETRH";
-                    else if (fData.Order == OrderType.ByDueDate)
+                    else if (fData.Order == OrderType.DueDate)
                         fOrder += ", MCEK.VADETRH, MCEK.SC_NO";
 
-                    string userSortColumn = ApplySort(fData, CPNTypes.Portfoy);
+                    string userSortColumn = ApplySort(fData, CPNTypes.CustomerCheck);
                     if (RCCoreLib.Assigned(userSortColumn))
                         fOrder += ", " + userSortColumn;
 
@@ -482,7 +473,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             i++;
             // The month subgroup is added only for due-date order, because only then are a party's
             // checks of one month contiguous.
-            if (fId.Order == OrderType.ByDueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup trgEntryMonth = GInfo.AddNewTableGroup(i, 0, 1);
                 trgEntryMonth.EnableToggling = true;
@@ -514,7 +505,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             using (RCServiceFactory<IPageBLLManager> client = BllServiceFactory.CreateInstance<IPageBLLManager>())
             {
-                MCekParDAL mCekPar = client.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
+                MCekParDAL mCekPar = client.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckParDM) as MCekParDAL;
 
                 // Same module flag as read in the data module. Here it decides whether FX fields,
                 // captions and totals are built.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.CheckPromissoryNotes;
 using Dorlevel.Core.UI;
@@ -11,7 +11,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.MTL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using Dorlevel.Forerunner;
@@ -26,7 +25,6 @@ using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using RCFRBridge;
 using RCReporting.Common.CheckPromissoryNotes.Check;
-using Excc = Dorlevel.DAL.Core.CheckPromissoryNotes.Exceptions;
 using N_DAL_CoreCPN = Dorlevel.DAL.Core.CheckPromissoryNotes;
 using NPOPS = Dorlevel.POPS;
 
@@ -102,13 +100,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // fColIndexAmount - 1 places the subtotal caption in the column just before AMOUNT.
             fields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 734)); //Ara Toplam
             fields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"],
-                RCRDLFunctions.NONE_SUM));
+                RCRDLFunctions.Sum));
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
                 fields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"],
-                    RCRDLFunctions.NONE_SUM));
+                    RCRDLFunctions.Sum));
                 fields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"],
-                    RCRDLFunctions.NONE_SUM));
+                    RCRDLFunctions.Sum));
             }
 
             return fields;
@@ -120,25 +118,25 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             fields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738)); //Makbuz Toplamı
             fields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"],
-                RCRDLFunctions.NONE_SUM));
+                RCRDLFunctions.Sum));
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
                 fields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"],
-                    RCRDLFunctions.NONE_SUM));
+                    RCRDLFunctions.Sum));
                 fields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"],
-                    RCRDLFunctions.NONE_SUM));
+                    RCRDLFunctions.Sum));
             }
 
             // Rows 1 and 2 carry the slip's average due day and date beneath the amount totals.
             fields.AddFooterField(1, 0,
                 RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
             fields.AddFooterField(1, 1,
-                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"]));
+                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.First));
 
             fields.AddFooterField(2, 0,
                 RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
             fields.AddFooterField(2, 1,
-                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"]));
+                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.First));
 
             return fields;
         }
@@ -193,14 +191,14 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // AMOUNT is column 6 and the caption sits over PAY_DATE (5); with bank info AMOUNT
             // moves to 12.
             fColIndexAmount = num;
-            RFields.AddRCReportFloatPointField("AMOUNT", num++, NDSType.Currency, 9, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", num++, NDSType.CurAmount, 9, 544);
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", num++, 9, 560);
                 fColIndexFXAmount = num;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", num++, NDSType.Kur, 9, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", num++, NDSType.FX, 9, 561);
                 fColIndexFXDiff = num;
-                RFields.AddRCReportFloatPointField("FX_DIFF", num++, NDSType.Kur, 9, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", num++, NDSType.FX, 9, 562);
             }
             RFields.AddRCReportIntegerField("AVG_DUEDAY", num++, true, 9, 692);
             RFields.AddRCReportDateField("AVG_DUEDATE", num++, true, 9, 693);
@@ -232,7 +230,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             // The month subgroup is added only for due-date ordering, because only then are the
             // rows of each month contiguous within a slip.
-            if (fId.Order == OrderType.OrderByDueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 tGroup = GInfo.AddNewTableGroup(gNum, 0, 1);
                 tGroup.EnableToggling = true;
@@ -401,9 +399,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // running totals whenever the slip changes. The leading comma on each piece is
                     // trimmed off below.
                     fsortby += ", MCEK.SC_ALB_NO";
-                    if (fId.Order == OrderType.OrderByCheckNo)
+                    if (fId.Order == OrderType.CPNNumber)
                         fsortby += ", MCEK.SC_NO, MCEK.VADETRH";
-                    else if (fId.Order == OrderType.OrderByDueDate)
+                    else if (fId.Order == OrderType.DueDate)
                         fsortby += ", MCEK.VADETRH, MCEK.SC_NO";
 
                     var customOrdering = ApplySort(fId, CPNTypes.CustomerCheck);

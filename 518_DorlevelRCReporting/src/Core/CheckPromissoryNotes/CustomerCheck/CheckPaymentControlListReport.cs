@@ -172,7 +172,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // "(1 = 1)" gives ApplyFilter a condition to append to. The closing
                     // parenthesis added after it must stay in step with this opening one.
                     dbCommand.CommandText += " WHERE ((1 = 1) ";
-                    ApplyFilter(dbCommand, id, CPNTypes.Customer);
+                    ApplyFilter(dbCommand, id, CPNTypes.CustomerCheck);
 
                     dbCommand.CommandText += ")";
 
@@ -187,13 +187,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // Check-number order and due-date order use the other column as the
                     // tiebreaker. Due-date order also turns on the MONTH_CODE group in
                     // DoFillGroupingInformation.
-                    if (((CPNFilterInputData)id).Order == OrderType.CheckNumber)
+                    if (((CPNFilterInputData)id).Order == OrderType.CPNNumber)
                         grouping += ", MCEK.SC_NO, MCEK.VADETRH";
                     else if (((CPNFilterInputData)id).Order == OrderType.DueDate)
                         grouping += ", MCEK.VADETRH, MCEK.SC_NO";
 
                     // sort
-                    string sort = ApplySort(id, CPNTypes.Customer);
+                    string sort = ApplySort(id, CPNTypes.CustomerCheck);
                     if (Dorlevel.Core.RCCoreLib.Assigned(sort))
                         grouping += ", " + sort;
 
@@ -393,10 +393,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 }
             }
             lFooterFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            lFooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Distinct));
+            lFooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.First));
 
             lFooterFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            lFooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Distinct));
+            lFooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.First));
 
             return lFooterFields;
         }
@@ -436,9 +436,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 // fColIndexFXAmount and fColIndexFXDiff are set only inside this condition. Every
                 // footer that uses them repeats the same test.
                 fColIndexFXAmount = lIndex;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", lIndex++, NDSType.AmountB, 9, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", lIndex++, NDSType.Amount, 9, 561);
                 fColIndexFXDiff = lIndex;
-                RFields.AddRCReportFloatPointField("FX_DIFF", lIndex++, NDSType.AmountB, 9, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", lIndex++, NDSType.Amount, 9, 562);
             }
 
             if ((!Dorlevel.Packages.PackageLib.IsPrgNetLite) && (fG_V.ProjectSupport))
@@ -492,10 +492,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 // Rows 1 and 2 match the three footer rows set in DoFillHeaderFooterRowCounts when
                 // project grouping is off.
                 footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Distinct));
+                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.First));
 
                 footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Distinct));
+                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.First));
             }
         }
 

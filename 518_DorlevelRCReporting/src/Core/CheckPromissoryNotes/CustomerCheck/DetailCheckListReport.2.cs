@@ -1,36 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Database;
+using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Data;
-using Dorlevel.Drawing;
-using Dorlevel.Drawing.Generator;
-using Dorlevel.Drawing.Plugin.Microsoft;
-using Dorlevel.Drawing.Plugin.Microsoft.Chart;
 using Dorlevel.Forerunner;
-using Dorlevel.Interop.GlobalBridge;
 using Dorlevel.Packages;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.Reports;
 using Dorlevel.Reporting;
-using Dorlevel.Utils;
 using Dorlevel.WCF;
-using Dorlevel.WCF.SYSDMService;
 using Dorlevel.WCF.WFDMService;
 using RCFRBridge;
-using Dorlevel.UI.Business.WFDM;
 using Dorlevel.WCF.ReportingService;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Style;
 using RCReporting.Common.Invoice;
-using Dorlevel.UI;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Core.UI;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Core.Customer.DM;
 using RCReporting.Common.CheckPromissoryNotes.Check;
 
 namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
@@ -52,12 +41,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // The caption goes in the column just left of the amount, using a different text from
             // the project and page footers.
             ReportFooterRowDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 734));
-            ReportFooterRowDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+            ReportFooterRowDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                ReportFooterRowDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                ReportFooterRowDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                ReportFooterRowDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                ReportFooterRowDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             return ReportFooterRowDataList;
@@ -78,20 +67,20 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             FooterFieldDatas ReportFooterRowDataList = new FooterFieldDatas();
 
             ReportFooterRowDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
-            ReportFooterRowDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+            ReportFooterRowDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                ReportFooterRowDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                ReportFooterRowDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                ReportFooterRowDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                ReportFooterRowDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             ReportFooterRowDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
             // The footer averages each row's running value, not the final weighted figure. With
             // the example above it shows (10 + 25) / 2 = 17.5, while the last row holds 25.
-            ReportFooterRowDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.AVG));
+            ReportFooterRowDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
             ReportFooterRowDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            ReportFooterRowDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.AVG));
+            ReportFooterRowDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
 
             return ReportFooterRowDataList;
         }
@@ -103,7 +92,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             //========================
             CustomerCheckPOPS tCustomerCheckPOPS = new CustomerCheckPOPS();
             tCustomerCheckPOPS["CheckPromissoryNoteNumber"].CodeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSTOMER_CHECK_NO;
-            Dorlevel.ReportingService.RCReportFieldWithPop tField = RFields.AddRCReportFieldWithPop("CHECK_NO", LField_Index, tCustomerCheckPOPS["CheckPromissoryNoteNumber"]);
+            RCReportField tField = RFields.AddRCReportFieldWithPop("CHECK_NO", LField_Index, tCustomerCheckPOPS["CheckPromissoryNoteNumber"]);
             tField.ColumnWidth = 70;
 
             LField_Index++;
@@ -131,7 +120,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             // Captured before the add so it equals the AMOUNT column's index. The footers put
             // their caption at this index minus one, so a field must always precede AMOUNT.
             fColIndexAmount = LField_Index;
-            RFields.AddRCReportFloatPointField("AMOUNT", LField_Index++, Dorlevel.Data.NDSType.AMOUNT, 9, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", LField_Index++, Dorlevel.Data.NDSType.Amount, 9, 544);
 
             // This condition must stay identical to the ones in the footer methods. Otherwise
             // footers would point at FX indices that were never assigned and still hold 0.
@@ -139,9 +128,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", LField_Index++, 9, 560);
                 fColIndexFXAmount = LField_Index;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", LField_Index++, Dorlevel.Data.NDSType.FX_AMOUNT, 9, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", LField_Index++, Dorlevel.Data.NDSType.CurAmount, 9, 561);
                 fColIndexFXDiff = LField_Index;
-                RFields.AddRCReportFloatPointField("FX_DIFF", LField_Index++, Dorlevel.Data.NDSType.FX_AMOUNT, 9, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", LField_Index++, Dorlevel.Data.NDSType.CurAmount, 9, 562);
             }
 
             // The project grouping reads PROJECT_CODE from the field list, so it needs these
@@ -187,18 +176,18 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 // Page-level totals apply only without project grouping, matching the footer row
                 // count of 3.
                 footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
-                footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+                footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
                 if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
                 {
-                    footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                    footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                    footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                    footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
                 }
 
                 footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.AVG));
+                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
                 footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.AVG));
+                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
             }
         }
 
@@ -222,7 +211,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             }
             // The month group is added only for due-date order, because only then does the query
             // sort by due date and keep months in sequence.
-            if (fId.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DUE_DATE)
+            if (fId.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DueDate)
             {
                 RCTableGroup LTableGroup = GInfo.AddNewTableGroup(LGroupingIndex, 0, 1);
                 LTableGroup.EnableToggling = true;
@@ -416,7 +405,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // parenthesis opened here is closed after ApplyFilter.
                     DBCommand.CommandText += " WHERE ((1 = 1) ";
 
-                    ApplyFilter(DBCommand, FilterData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CUSTOMER_CHECK);
+                    ApplyFilter(DBCommand, FilterData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CustomerCheck);
 
                     DBCommand.CommandText += ")";
 
@@ -428,16 +417,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                         LOrderByField += ", MCEK.PROJE_KODU";
                     }
 
-                    if (FilterData.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.SC_NO)
+                    if (FilterData.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.CPNNumber)
                     {
                         LOrderByField += ", MCEK.SC_NO, MCEK.VADETRH";
                     }
-                    else if (FilterData.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DUE_DATE)
+                    else if (FilterData.Order == Dorlevel.DAL.Core.CheckPromissoryNotes.OrderType.DueDate)
                     {
                         LOrderByField += ", MCEK.VADETRH, MCEK.SC_NO";
                     }
 
-                    string LSortExpression = ApplySort(FilterData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CUSTOMER_CHECK);
+                    string LSortExpression = ApplySort(FilterData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CustomerCheck);
 
                     if (RCCoreLib.Assigned(LSortExpression))
                     {

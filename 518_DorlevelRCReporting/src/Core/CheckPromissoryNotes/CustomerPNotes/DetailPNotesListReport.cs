@@ -6,14 +6,11 @@ using System.Collections.Generic;
 using Dorlevel.Catalog;
 using Dorlevel.Packages;
 using Dorlevel.Reporting.Style;
-using Dorlevel.Reporting.Data;
 using Dorlevel.Reporting.Grouping;
 
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.BLL.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Metadata;
 
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
@@ -94,9 +91,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             footerFieldsTemp.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
             // Averages the per-row running AVG_DUEDAY values over the group's rows.
-            footerFieldsTemp.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Average));
+            footerFieldsTemp.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
             footerFieldsTemp.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            footerFieldsTemp.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Average));
+            footerFieldsTemp.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
 
             return footerFieldsTemp;
         }
@@ -134,7 +131,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // without bank info and 13 with it.
             fColIndexAmount = i;
 
-            RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Total, 7, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Amount, 7, 544);
 
             if (!PackageLib.IsPrgNetLite)
             {
@@ -145,10 +142,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // fColIndexFXAmount and fColIndexFXDiff are only set under this condition.
                     // Every footer that uses them checks the same three flags.
                     fColIndexFXAmount = i;
-                    RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.ExchangeRate, 7, 561);
+                    RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.FX, 7, 561);
 
                     fColIndexFXDiff = i;
-                    RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.ExchangeRate, 7, 562);
+                    RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.FX, 7, 562);
                 }
             }
             if (!PackageLib.IsPrgNetLite)
@@ -172,7 +169,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             RFields.AddRCReportIntegerField("AVG_DUEDAY", i++, true, 7, 692);
             RFields.AddRCReportDateField("AVG_DUEDATE", i++, true, 7, 693);
 
-            RFields.AddRCReportIntegerField("MONTH_CODE", i++, true);
+            RFields.AddRCReportIntegerField("MONTH_CODE", i++, true, "");
         }
 
 		protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -205,9 +202,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     }
                 }
                 footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Average));
+                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
                 footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Average));
+                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
             }
         }
 
@@ -236,7 +233,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             #region Second Grouping
 
-            if (fId.Order == OrderType.Month)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup tg_1 = GInfo.AddNewTableGroup(num, 0, 1);
                 tg_1.EnableToggling = true;
@@ -423,7 +420,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 // inside one WHERE group.
                 command.CommandText += " WHERE ((1 = 1) ";
 
-                this.ApplyFilter(command, ReportInputData, CPNTypes.CustomerPNote);
+                this.ApplyFilter(command, ReportInputData, CPNTypes.CustomerPromisoryNotes);
 
                 command.CommandText += ")";
 
@@ -441,12 +438,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     sortTemp += ", MSEN.SC_NO, MSEN.VADETRH";
                 }
                 // Vade tarihine göre sıralama
-                else if (ReportInputData.Order == OrderType.Month)
+                else if (ReportInputData.Order == OrderType.DueDate)
                 {
                     sortTemp += ", MSEN.VADETRH, MSEN.SC_NO";
                 }
 
-                String sSortCriteria = this.ApplySort(ReportInputData, CPNTypes.CustomerPNote);
+                String sSortCriteria = this.ApplySort(ReportInputData, CPNTypes.CustomerPromisoryNotes);
                 if (RCCoreLib.Assigned(sSortCriteria))
                 {
                     sortTemp += ", " + sSortCriteria;

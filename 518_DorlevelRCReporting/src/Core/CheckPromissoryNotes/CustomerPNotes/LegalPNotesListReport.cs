@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 
 using Dorlevel.Core;
-using Dorlevel.Core.RCBLLSys;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Reporting;
-using Dorlevel.Reporting.Binding;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Reporting.Style;
 using Dorlevel.ReportingService;
@@ -94,9 +92,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 			}
 
 			footers.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]),2);
-			footers.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avr));
+			footers.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
 			footers.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]),2);
-			footers.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avr));
+			footers.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
 
 			return footers;
 		}

@@ -10,19 +10,14 @@ using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Reporting.DAL;
-using Dorlevel.Reporting.Services.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.DAL;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Core.CheckPromissoryNotes;
-using RCReporting.Comparison.CheckPromissoryNotes.PromissoryNotes;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Packages;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Core;
-using Dorlevel.UI.Core;
 using Dorlevel.Data;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
@@ -136,9 +131,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             }
              
             TableFooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            TableFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Average));
+            TableFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
             TableFooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            TableFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Average));
+            TableFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
 
             return TableFooterDataList;
         }
@@ -151,7 +146,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             int index = 0;
 
             CustomerPNotePOPS lPops = new CustomerPNotePOPS();
-            lPops["CheckPromissoryNoteNumber"].CodeID = Catalogs.Code.Core.CheckPromissoryNotes.CUSTOMER_PNOTE_NO;
+            lPops["CheckPromissoryNoteNumber"].CodeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSTOMER_PNOTE_NO;
             RCReportField lField = RFields.AddRCReportFieldWithPop("PNOTES_NO", index++, lPops["CheckPromissoryNoteNumber"]);
 
             lField.ColumnWidth = 70;
@@ -174,7 +169,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // to put the sums under these columns, so this method must run before the footers are
             // created.
             fColIndexAmount = index;
-            RFields.AddRCReportFloatPointField("AMOUNT", index++, NDSType.Money, 7, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", index++, NDSType.Amount, 7, 544);
             if (!PackageLib.IsPrgNetLite && !fOnlyTL)
             {
                 if (fG_V.FXSystem)
@@ -183,9 +178,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // Only assigned when the FX columns exist. The footers read it under the same
                     // conditions.
                     fColIndexFXAmount = index;
-                    RFields.AddRCReportFloatPointField("FX_AMOUNT", index++, NDSType.Account, 7, 561);
+                    RFields.AddRCReportFloatPointField("FX_AMOUNT", index++, NDSType.Amount, 7, 561);
                     fColIndexFXDiff = index;
-                    RFields.AddRCReportFloatPointField("FX_DIFF", index++, NDSType.Account, 7, 562);
+                    RFields.AddRCReportFloatPointField("FX_DIFF", index++, NDSType.Amount, 7, 562);
 
                 }
             }
@@ -225,7 +220,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The month subtotal group is only nested inside the debtor group when sorting by due
             // date. Only then are the rows of one month contiguous within a debtor.
-            if (((CPNFilterInputData)fId).Order == OrderType.ActualDueDate)
+            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
             {
                 RCTableGroup MonthGroup = GInfo.AddNewTableGroup(GroupHeaderLevelCounter++, 0, 1);
                 MonthGroup.EnableToggling = true;
@@ -259,7 +254,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             using (RCServiceFactory<IPageBLLManager> ServiceFactory = BllServiceFactory.CreateInstance<IPageBLLManager>())
             {
-                MSenParDAL dal = ServiceFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Catalogs.DM.Core.CheckPromissoryNotes.CustPNotesParDM) as MSenParDAL;
+                MSenParDAL dal = ServiceFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustPNotesParDM) as MSenParDAL;
 
                 // object.Equals compares boxed values, so this matches only when Only_TL is the
                 // char 'E'. The string "E" would not match.
@@ -374,7 +369,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 {
                     // The data manager reads the module parameter again itself. It does not use
                     // the report's fOnlyTL.
-                    MSenParDAL dal = ServiceFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Catalogs.DM.Core.CheckPromissoryNotes.CustPNotesParDM) as MSenParDAL;
+                    MSenParDAL dal = ServiceFactory.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustPNotesParDM) as MSenParDAL;
 
                     if (object.Equals(dal.Only_TL, 'E'))
                     {
@@ -419,7 +414,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                         }
                     }
 
-                    ApplyFilter(selectCommand, DO, CPNTypes.Customer);
+                    ApplyFilter(selectCommand, DO, CPNTypes.CustomerPromisoryNotes);
                     selectCommand.CommandText += ")";
 
                     //Order
@@ -427,16 +422,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // The debtor is always the first sort key, because the group-break loop below
                     // depends on it. Every piece starts with a comma that TrimStart removes.
                     lordersort += ", MSEN.SC_ABORCLU";
-                    if (((CPNFilterInputData)DO).Order == OrderType.CPNCode)
+                    if (((CPNFilterInputData)DO).Order == OrderType.CPNNumber)
                     {
                         lordersort += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (((CPNFilterInputData)DO).Order == OrderType.ActualDueDate)
+                    else if (((CPNFilterInputData)DO).Order == OrderType.DueDate)
                     {
                         lordersort += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
 
-                    string lsort = ApplySort(DO, CPNTypes.Customer);
+                    string lsort = ApplySort(DO, CPNTypes.CustomerPromisoryNotes);
                     if (RCCoreLib.Assigned(lsort))
                     {
                         lordersort += ", " + lsort;

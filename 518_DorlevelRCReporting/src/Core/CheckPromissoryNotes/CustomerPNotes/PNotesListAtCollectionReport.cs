@@ -10,7 +10,6 @@ using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.Forerunner;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Data;
 using Dorlevel.Packages;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
@@ -20,11 +19,7 @@ using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using RCFRBridge;
 
-using RCRDLClasses;
-using RCBLLSys;
 using RCGlobalBridge;
-using RCDBSystem;
-using RCBusiness;
 using System.Data;
 
 namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
@@ -105,7 +100,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // The captured index is the AMOUNT column. The footers put their label one column to
             // the left, under PAY_DATE, so AMOUNT must stay directly after PAY_DATE.
             this.fColIndexAmount = lIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", lIndex++, NDSType.Value, 7, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", lIndex++, NDSType.Amount, 7, 544);
 
             if (!PackageLib.IsPrgNetLite)
             {
@@ -115,9 +110,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // Captured before the increment so the footer sums land under FX_AMOUNT and
                     // FX_DIFF. These indexes are only set when the FX columns exist.
                     this.fColIndexFXAmount = lIndex;
-                    RFields.AddRCReportFloatPointField("FX_AMOUNT", lIndex++, NDSType.Cost, 7, 561);
+                    RFields.AddRCReportFloatPointField("FX_AMOUNT", lIndex++, NDSType.Amount, 7, 561);
                     this.fColIndexFXDiff = lIndex;
-                    RFields.AddRCReportFloatPointField("FX_DIFF", lIndex++, NDSType.Cost, 7, 562);
+                    RFields.AddRCReportFloatPointField("FX_DIFF", lIndex++, NDSType.Amount, 7, 562);
                 }
             }
 
@@ -179,7 +174,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The month group is only added when rows are sorted by due date, which keeps each
             // month's rows together.
-            if (fId.Order == OrderType.MaturityDateAZ)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup group;
                 group = GInfo.AddNewTableGroup(lLevel, 0, 1);
@@ -372,23 +367,23 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 						cmd.AddParameter("BASEDATE", DBTypeConvert.FromType(typeof(System.DateTime)), filterInData.BaseDate);
 					}
 
-                    ApplyFilter(cmd, filterInData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CustomerPNote);
+                    ApplyFilter(cmd, filterInData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CustomerPromisoryNotes);
 
                     cmd.CommandText += ")";
 					
                     #region SORT
 
                     string sortExpr = string.Empty;
-                    if (filterInData.Order == OrderType.PNotesNoAZ)
+                    if (filterInData.Order == OrderType.CPNNumber)
                     {
                         sortExpr += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (filterInData.Order == OrderType.MaturityDateAZ)
+                    else if (filterInData.Order == OrderType.DueDate)
                     {
                         sortExpr += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
 
-                    string sortClause = ApplySort(filterInData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CustomerPNote);
+                    string sortClause = ApplySort(filterInData, Dorlevel.DAL.Core.CheckPromissoryNotes.CPNTypes.CustomerPromisoryNotes);
                     if (RCCoreLib.Assigned(sortClause)) 
                     {
                         sortExpr += ", " + sortClause; 

@@ -15,7 +15,6 @@ using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Utility;
 using Dorlevel.WCF.WFDMService;
 using RCFRBridge;
 using RCReporting.Common.CheckPromissoryNotes.PromissoryNotes;
@@ -44,16 +43,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes {
 
             //Toplam Tutar
             retFooterFieldDatas.AddFooterField(0, (fColIndexAmount - 1), RCRDLExpressionFactory.CreateCustomRDLExpression(7, 734));
-            retFooterFieldDatas.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.FUNCTION_TYPE_SUM));
+            retFooterFieldDatas.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             // Must match the condition in DoFillRCFieldsList. Otherwise the FX indices keep their
             // default 0 and the totals land in the first column.
             if(!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {//Döviz Toplam Tutar
-                retFooterFieldDatas.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.FUNCTION_TYPE_SUM));
+                retFooterFieldDatas.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
 
                 //Döviz Fark
-                retFooterFieldDatas.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.FUNCTION_TYPE_SUM));
+                retFooterFieldDatas.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             return retFooterFieldDatas;
@@ -113,7 +112,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes {
 
             //Tutar
             fColIndexAmount = i;
-            RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.NDSTypeScr, 7, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", i++, NDSType.Amount, 7, 544);
 
             // The same condition guards the FX footers, so the columns and totals appear together.
             if(!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem) {
@@ -122,11 +121,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes {
 
                 fColIndexFXAmount = i;
                 //FX_AMOUNT
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.NDSTypeFX, 7, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.CurAmount, 7, 561);
 
                 fColIndexFXDiff = i;
                 //FX_DIFF
-                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.NDSTypeFX, 7, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.CurAmount, 7, 562);
             }
 
             //AVG_DUEDAY
@@ -165,28 +164,28 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes {
             //ÝLGÝLÝ KOLON ÜZERÝNDEN TOTAL ALDIRILANI KULLAN
             //Toplam Form Tutarý
             footerFields.AddFooterField(0, (fColIndexAmount - 1), RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
-            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.FUNCTION_TYPE_SUM));
+            footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if(!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {//Döviz Toplam Tutarý
-                footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.FUNCTION_TYPE_SUM));
+                footerFields.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
 
                 //Döviz Fark
-                footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.FUNCTION_TYPE_SUM));
+                footerFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             //Ortalama Vade Gün
             footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
             // Averages the running per-row averages, not the amounts.
-            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.FUNCTION_TYPE_AVG));
+            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
 
             //Ortalama Vade Tarihi
             footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.FUNCTION_TYPE_AVG));
+            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
             
             //Senet Sayýsý
             footerFields.AddFooterField(3, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 603), 2);
-            footerFields.AddFooterField(3, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["PNOTES_NO"], RCRDLFunctions.FUNCTION_TYPE_COUNT_ROW));
+            footerFields.AddFooterField(3, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["PNOTES_NO"], RCRDLFunctions.Count));
         }
 
         protected override void DoFillGroupingInformation(RCReportGroupingInformation GInfo) {
@@ -363,20 +362,20 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes {
                     // parenthesis is closed after the filter. Only notes with SC_YERI = 'P' are
                     // read.
                     fOSelect.CommandText += " WHERE ((1 = 1) AND (MSEN.SC_YERI = 'P')";
-                    ApplyFilter(fOSelect, fId, CPNTypes.P);
+                    ApplyFilter(fOSelect, fId, CPNTypes.CustomerPromisoryNotes);
                     fOSelect.CommandText += ")";
                     String fO_a = String.Empty;
                     // Each sort term starts with a comma, and the leading comma is trimmed before
                     // ORDER BY. If no order type matches and no user sort is given, no ORDER BY is
                     // added.
-                    if(fId.Order == OrderType.PNotesNo) {
+                    if(fId.Order == OrderType.CPNNumber) {
                         fO_a += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
                     else if(fId.Order == OrderType.DueDate) {
                         fO_a += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
 
-                    String fUserOrder = ApplySort(fId, CPNTypes.P);
+                    String fUserOrder = ApplySort(fId, CPNTypes.CustomerPromisoryNotes);
                     if(RCCoreLib.Assigned(fUserOrder)) {
                         fO_a += ", " + fUserOrder;
                     }

@@ -2,7 +2,6 @@ using Dorlevel.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.PNotesList;
 using Dorlevel.Reporting;
 using Dorlevel.ReportingService;
 using Dorlevel.Reporting.Style;
@@ -13,10 +12,10 @@ using System.Text;
 using Dorlevel.Reporting.Grouping;
 using Dorlevel.Data;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Catalog.Catalogs.Code.Core;
+using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Database;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using System.Linq;
 using Dorlevel.Core;
 using RCReporting.Common.CheckPromissoryNotes.PromissoryNotes;
@@ -110,9 +109,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // Rows 1 and 2 hold the average due day and date. The average of AVG_DUEDAY is taken
             // over the slip's rows.
             FooterDataList.AddFooterField(1, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDAY"]), 2);
-            FooterDataList.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Average));
+            FooterDataList.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
             FooterDataList.AddFooterField(2, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDATE"]), 2);
-            FooterDataList.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Average));
+            FooterDataList.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
             return FooterDataList;
         }
 
@@ -188,7 +187,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // caption one column to the left. This works because at least four columns always
             // precede AMOUNT.
             fColIndexAmount = columnCounter;
-            RFields.AddRCReportFloatPointField("AMOUNT", columnCounter++, NDSType.FloatPoint, 7, 544);//[1657]Tutar
+            RFields.AddRCReportFloatPointField("AMOUNT", columnCounter++, NDSType.Amount, 7, 544);//[1657]Tutar
 
             // Same condition as the header and both footers. Column indexes shift if any one of
             // them differs.
@@ -199,9 +198,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 // index only under the same condition, so all four copies of that condition must
                 // stay identical.
                 fColIndexFXAmount = columnCounter;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", columnCounter++, NDSType.Rate, 7, 561); //[2678]Döviz Tutarı
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", columnCounter++, NDSType.Ratio, 7, 561); //[2678]Döviz Tutarı
                 fColIndexFXDiff = columnCounter;
-                RFields.AddRCReportFloatPointField("FX_DIFF", columnCounter++, NDSType.Rate, 7, 562); //[2679]Kur Farkı
+                RFields.AddRCReportFloatPointField("FX_DIFF", columnCounter++, NDSType.Ratio, 7, 562); //[2679]Kur Farkı
             }
             RCReportField issuedSlipField = RFields.AddRCReportTextField("ISSUED_SLIP", columnCounter++, true, 7, 928);
             // Calls GetSlipUrl from the custom VB code, so PNC_PLACE must stay both in this field
@@ -249,7 +248,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             gindex++;
 
             //Month Grouping
-            if (fId.Order == OrderType.Duedate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup rctMonthGroup = GInfo.AddNewTableGroup(gindex, 0, 1);
                 rctMonthGroup.EnableToggling = true;
@@ -339,7 +338,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             {
                 if (dc.ColumnName.Equals("STATE", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    return RTMColumnExpressionAttribute.GetKeyValueExpression("STATE", new char[] { 'B', 'O', 'P', 'I' }, new string[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3] });
+                    return RTMColumnExpressionAttribute.GetKeyValueExpression("STATE", new char[] { 'B', 'O', 'P', 'I' }, new string[] { fvalues[0], fvalues[1], fvalues[2], fvalues[3] }, "");
                 }
 
                 // Any column other than STATE gets an empty expression.
@@ -448,21 +447,21 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                             idbc.AddParameter("ISSUEDSLIP", DBTypeConvert.FromType(typeof(string)), iFD.CPNGeneralCode);
                         }
                     }
-                    ApplyFilter(idbc, iFD, CPNTypes.Issued);
+                    ApplyFilter(idbc, iFD, CPNTypes.CustomerPromisoryNotes);
 
                     idbc.CommandText += ")";
 
                     string by = String.Empty;
                     by += ", MSEN.SC_VERB_NO";
-                    if (iFD.Order == OrderType.RecordDate)
+                    if (iFD.Order == OrderType.CPNNumber)
                     {
                         by += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (iFD.Order == OrderType.Duedate)
+                    else if (iFD.Order == OrderType.DueDate)
                     {
                         by += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
-                    string sort = ApplySort(iFD, CPNTypes.Issued);
+                    string sort = ApplySort(iFD, CPNTypes.CustomerPromisoryNotes);
                     if (RCCoreLib.Assigned(sort))
                     {
                         by = by + ", " + sort;

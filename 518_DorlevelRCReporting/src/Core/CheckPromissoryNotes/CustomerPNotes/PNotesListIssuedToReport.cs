@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dorlevel.ReportingService;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
-using NECOCatalog;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.RCCommand;
@@ -13,13 +12,11 @@ using Dorlevel.Forerunner;
 using Dorlevel.WCF;
 using RCFRBridge;
 using RCReporting.Common.CheckPromissoryNotes.PromissoryNotes;
-using Dorlevel.RCReporting.Core.CheckPromissoryNotes.PromissoryNotes;
 using Dorlevel.Reporting.Style;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Reporting.Grouping;
-using CSDBRCR;
 
 namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 {
@@ -234,10 +231,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
                 // Recorded for the footer sums. Only valid when the FX columns exist.
                 fColIndexFXAmount = i;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, Dorlevel.Data.NDSType.FXAmount, 7, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, Dorlevel.Data.NDSType.CurAmount, 7, 561);
 
                 fColIndexFXDiff = i;
-                RFields.AddRCReportFloatPointField("FX_DIFF", i++, Dorlevel.Data.NDSType.FXAmount, 7, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", i++, Dorlevel.Data.NDSType.CurAmount, 7, 562);
             }
 
 
@@ -294,7 +291,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             gridx++;
             // The month subgroup exists only when ordering by month. Its footer reuses
             // fColIndexAmount, so it also depends on the field list being built first.
-            if (((CPNFilterInputData)fId).Order == OrderType.Month)
+            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
             {
                 RCTableGroup TG2 = GInfo.AddNewTableGroup(gridx, 0, 1);
                 TG2.EnableToggling = true;
@@ -500,7 +497,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                             DBCommand.AddParameter("ISSUEDTOCODE", DBTypeConvert.FromType(typeof(string)), FD.CPNGeneralCode);
                     }
 
-                    ApplyFilter(DBCommand, FD, CPNTypes.Issued_To);
+                    ApplyFilter(DBCommand, FD, CPNTypes.CustomerPromisoryNotes);
 
                     DBCommand.CommandText += ")";
 
@@ -515,12 +512,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
                     // Within a recipient, month ordering sorts by due date first, so MONTH_CODE
                     // values arrive contiguous for the month subgroup within a single year.
-                    if (((CPNFilterInputData)FD).Order == OrderType.PNotes)
+                    if (((CPNFilterInputData)FD).Order == OrderType.CPNNumber)
                         orderby += ", MSEN.SC_NO, MSEN.VADETRH";
-                    else if (((CPNFilterInputData)FD).Order == OrderType.Month)
+                    else if (((CPNFilterInputData)FD).Order == OrderType.DueDate)
                         orderby += ", MSEN.VADETRH, MSEN.SC_NO";
 
-                    string advSort = ApplySort(FD, CPNTypes.Issued_To);
+                    string advSort = ApplySort(FD, CPNTypes.CustomerPromisoryNotes);
                     if (RCCoreLib.Assigned(advSort))
                         orderby += ", " + advSort;
                     if (RCCoreLib.Assigned(orderby))

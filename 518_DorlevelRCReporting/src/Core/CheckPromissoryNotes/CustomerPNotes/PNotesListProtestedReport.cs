@@ -9,18 +9,15 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.Forerunner;
 using Dorlevel.Packages;
-using Dorlevel.RDL;
 using Dorlevel.Reporting;
 using Dorlevel.Reporting.Grouping;
-using Dorlevel.Reporting.TableDefs;
 using Dorlevel.ReportingService;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Framework.Interface;
 using System.Data;
 
 using Dorlevel.WCF.WFDMService;
 using RCFRBridge;
-using Dorlevel.Catalog.Catalogs.DM.Core;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
 using System.Linq;
@@ -85,7 +82,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // shift it. The footers place their sums by this index and their caption at index
             // minus one.
             fColIndexAmount = index;
-            RFields.AddRCReportFloatPointField("AMOUNT", index++, NDSType.Currency,
+            RFields.AddRCReportFloatPointField("AMOUNT", index++, NDSType.CurAmount,
                 7, 544);
             // This condition must stay identical here, in CreateMonthFooterDataList and in
             // DoFillPageFooterDataList. Otherwise the FX indices keep their default 0 and the
@@ -95,10 +92,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 RFields.AddRCReportIntegerField("FX_TYPE", index++, 7, 560);
                 // The FX footer sums use this index to find their column.
                 fColIndexFXAmount = index;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", index++, NDSType.DovizTutar,
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", index++, NDSType.CurAmount,
                     7, 561);
                 fColIndexFXDiff = index;
-                RFields.AddRCReportFloatPointField("FX_DIFF", index++, NDSType.DovizTutar,
+                RFields.AddRCReportFloatPointField("FX_DIFF", index++, NDSType.CurAmount,
                     7, 562);
             }
             RFields.AddRCReportIntegerField("AVG_DUEDAY", index++, true, 7, 692);
@@ -137,14 +134,14 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // This averages the per-row AVG_DUEDAY values across the rows.
             footerFields.AddFooterField(
                 1, 1,
-                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Average));
+                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
 
             footerFields.AddFooterField(
                 2, 0,
                 RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
             footerFields.AddFooterField(
                 2, 1,
-                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Average));
+                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
         }
 
         protected override void DoFillGroupingInformation(RCReportGroupingInformation GInfo)
@@ -153,7 +150,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             int TableIndex = 0;
             // Month grouping only applies when the order is BY_MONTH, because that order sorts by
             // due date first.
-            if (fId.Order == OrderType.BY_MONTH)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup tableGroup = GInfo.AddNewTableGroup(TableIndex, 0, 1);
                 tableGroup.EnableToggling = true;
@@ -307,20 +304,20 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                         }
                     }
                     
-                    ApplyFilter(Command, filterInputs, CPNTypes.Customer);
+                    ApplyFilter(Command, filterInputs, CPNTypes.CustomerPromisoryNotes);
                     Command.CommandText += ")";
                     string sortSql = string.Empty;
-                    if (filterInputs.Order == OrderType.BY_DOCUMENT_NO)
+                    if (filterInputs.Order == OrderType.CPNNumber)
                     {
                         // Each sort list starts with a comma so that TrimStart below can drop the
                         // leading one.
                         sortSql += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (filterInputs.Order == OrderType.BY_MONTH)
+                    else if (filterInputs.Order == OrderType.DueDate)
                     {
                         sortSql += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
-                    String sortSQL2 = ApplySort(filterInputs, CPNTypes.Customer);
+                    String sortSQL2 = ApplySort(filterInputs, CPNTypes.CustomerPromisoryNotes);
                     if (sortSQL2.Assigned())
                     {
                         sortSql += ", " + sortSQL2;

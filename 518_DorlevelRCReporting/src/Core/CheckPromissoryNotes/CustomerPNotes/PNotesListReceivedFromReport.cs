@@ -62,15 +62,15 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
         {
             FooterFieldDatas _createFooter = new FooterFieldDatas();
             _createFooter.AddFooterField(0, fColIndexAmount - 1, this.RCRDLExpressionFactory.CreateCustomRDLExpression(7, 734));
-            _createFooter.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+            _createFooter.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             
             // This condition must match the one in DoFillRCFieldsList. Otherwise the FX indexes
             // stay 0 and totals land in the wrong column.
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                _createFooter.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                _createFooter.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                _createFooter.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                _createFooter.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
             
             return _createFooter;
@@ -128,20 +128,20 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             FooterFieldDatas _createFooter = new FooterFieldDatas();
 
             _createFooter.AddFooterField(0, fColIndexAmount - 1, this.RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
-            _createFooter.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.SUM));
+            _createFooter.AddFooterField(0, fColIndexAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             
             // Same FX condition as the columns and the month footer.
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                _createFooter.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.SUM));
-                _createFooter.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.SUM));
+                _createFooter.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
+                _createFooter.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
 
             _createFooter.AddFooterField(1, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDAY"]), 2);
-            _createFooter.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.AVERAGE));
+            _createFooter.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
             _createFooter.AddFooterField(2, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDATE"]), 2);
-            _createFooter.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.AVERAGE));
+            _createFooter.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
             return _createFooter;
         }
 
@@ -195,9 +195,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             {
                 RFields.AddRCReportIntegerField("FX_TYPE", i++, 7, 560);
                 fColIndexFXAmount = i;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.UnitPrice, 7, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", i++, NDSType.Price, 7, 561);
                 fColIndexFXDiff = i;
-                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.UnitPrice, 7, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", i++, NDSType.Price, 7, 562);
             }
 
             
@@ -242,7 +242,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             _generalGroup.Grouping.GroupingFieldsList.Add(this.RCReportFieldList["RECEIVED_FROM"]);
             _groupNo++;
 
-            if (((CPNFilterInputData)fId).Order == OrderType.Duedate)
+            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
             {
                 RCTableGroup _monthGroup = GInfo.AddNewTableGroup(_groupNo, 0, 1);
                 _monthGroup.EnableToggling = true;
@@ -451,7 +451,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     }
 
                     //... Apply Filter...
-                    ApplyFilter(msenCom, _input, CPNTypes.PROMISSORYNOTES);
+                    ApplyFilter(msenCom, _input, CPNTypes.CustomerPromisoryNotes);
                     msenCom.CommandText += ")";
 
                     string strSort = string.Empty;
@@ -460,18 +460,18 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // the running averages in the row loop depend on it.
                     strSort += ", MSEN.SC_VERENK";
                     //... Apply Order By...
-                    if (((CPNFilterInputData)_input).Order == OrderType.PNOteNo)
+                    if (((CPNFilterInputData)_input).Order == OrderType.CPNNumber)
                     {
                         strSort += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (((CPNFilterInputData)_input).Order == OrderType.Duedate)
+                    else if (((CPNFilterInputData)_input).Order == OrderType.DueDate)
                     {
                         // Due-date order inside each party is what the month subgroup in
                         // DoFillGroupingInformation relies on.
                         strSort += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
 
-                    string _strSort = ApplySort(_input, CPNTypes.PROMISSORYNOTES);
+                    string _strSort = ApplySort(_input, CPNTypes.CustomerPromisoryNotes);
 
                     if (RCCoreLib.Assigned(_strSort))
                     {

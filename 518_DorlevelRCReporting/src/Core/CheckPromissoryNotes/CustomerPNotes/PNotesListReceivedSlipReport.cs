@@ -6,18 +6,15 @@ using System.Linq;
 using System.Text;
 using Dorlevel.ReportingService;
 using Dorlevel.Database;
+using Dorlevel.WCF;
+using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Reporting;
 using Dorlevel.Core;
-using Dorlevel.Database.Exceptions;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.Common;
-using Dorlevel.Database.DataProviders;
-using Dorlevel.ReportingService.RCPrinting;
 using Dorlevel.Forerunner;
 using System.Text.RegularExpressions;
-using Dorlevel.RCReporting.Exceptions;
-using Dorlevel.RTMDAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using RCReporting.Common.CheckPromissoryNotes.PromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -57,7 +54,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // The caption goes in the column just left of the amount, which is PAY_DATE in the
             // field order. fColIndexAmount is set only in DoFillRCFieldsList, which has to run
             // before these footers are built.
-            result.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(MultiLanguageID.Core, 734));
+            result.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 734));
             result.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
 
             if (!Packages.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
@@ -172,7 +169,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             FooterFieldDatas result = new FooterFieldDatas();
 
             result.AddFooterField(0, fColIndexAmount - 1,
-                    RCRDLExpressionFactory.CreateCustomRDLExpression(MultiLanguageID.Core, 738));
+                    RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
 
             result.AddFooterField(0, fColIndexAmount,
                     RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"],
@@ -196,14 +193,14 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             result.AddFooterField(1, 1,
                     RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"],
-                    RCRDLFunctions.Average));
+                    RCRDLFunctions.Avg));
 
             result.AddFooterField(2, 0,
                     RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
 
             result.AddFooterField(2, 1,
                     RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"],
-                    RCRDLFunctions.Average));
+                    RCRDLFunctions.Avg));
             return result;
 
         }
@@ -238,22 +235,22 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             RFields.AddRCReportFieldWithPop("PNOTES_NO", colIndex++, pops["CheckPromissoryNoteNumber"]).ColumnWidth = 70;
 
             //Vade
-            RFields.AddRCReportDateField("DUE_DATE", colIndex++, (int)MultiLanguageID.Core, 538);
+            RFields.AddRCReportDateField("DUE_DATE", colIndex++, (int)7, 538);
 
             //Asıl Borçlu
-            RFields.AddRCReportTextField("ACTUAL_DEBTOR", colIndex++, (int)MultiLanguageID.Core, 536);
+            RFields.AddRCReportTextField("ACTUAL_DEBTOR", colIndex++, (int)7, 536);
 
             //Kimden Alındı
-            RFields.AddRCReportTextField("RECEIVED_FROM", colIndex++, (int)MultiLanguageID.Core, 565);
+            RFields.AddRCReportTextField("RECEIVED_FROM", colIndex++, (int)7, 565);
 
             //Bank Info
             if ((fId as CPNFilterInputData).PrintBankInfo)
             {
                 //Banka Kodu
-                RFields.AddRCReportTextField("BANK_CODE", colIndex++, (int)MultiLanguageID.Core, 539);
+                RFields.AddRCReportTextField("BANK_CODE", colIndex++, (int)7, 539);
                 
                 //Şube Kodu/Adı
-                RFields.AddRCReportTextField("CHECK_BRANCH", colIndex++, (int)MultiLanguageID.Core, 1244);
+                RFields.AddRCReportTextField("CHECK_BRANCH", colIndex++, (int)7, 1244);
 
                 //Şehir
                 RFields.AddRCReportTextField("CHECK_CITY", colIndex++, 1365);
@@ -262,46 +259,46 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 RFields.AddRCReportTextField("CHECK_DISTRICT", colIndex++, 1366);
 
                 //Hesap No
-                RFields.AddRCReportTextField("ACCOUNT_NO", colIndex++, (int)MultiLanguageID.Core, 791);
+                RFields.AddRCReportTextField("ACCOUNT_NO", colIndex++, (int)7, 791);
 
                 //Seri No
-                RFields.AddRCReportTextField("SERIAL_NO", colIndex++, (int)MultiLanguageID.Core, 214);
+                RFields.AddRCReportTextField("SERIAL_NO", colIndex++, (int)7, 214);
             }
 
             //Durum
-            RFields.AddRCReportTextField("STATEASNAME", colIndex++, (int)MultiLanguageID.Core, 691);
+            RFields.AddRCReportTextField("STATEASNAME", colIndex++, (int)7, 691);
 
             //Ödeme Tarihi
-            RFields.AddRCReportDateField("PAY_DATE", colIndex++, (int)MultiLanguageID.Core, 541);
+            RFields.AddRCReportDateField("PAY_DATE", colIndex++, (int)7, 541);
 
             //Tutar
             fColIndexAmount = colIndex;
             // fColIndexAmount is captured just before this field is added, so it equals this
             // field's column index. The footers rely on it.
-            RFields.AddRCReportFloatPointField("AMOUNT", colIndex++, NDSType.TOTAL, (int)MultiLanguageID.Core, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", colIndex++, NDSType.Amount, (int)7, 544);
 
             if (!Packages.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
                 //Döviz Tipi
-                RFields.AddRCReportIntegerField("FX_TYPE", colIndex++, (int)MultiLanguageID.Core, 560);
+                RFields.AddRCReportIntegerField("FX_TYPE", colIndex++, (int)7, 560);
 
                 //Döviz Tutarı
                 fColIndexFXAmount = colIndex;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", colIndex++, NDSType.TOTALFX, (int)MultiLanguageID.Core, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", colIndex++, NDSType.CurAmount, (int)7, 561);
 
                 //Kur Farkı
                 fColIndexFXDiff = colIndex;
-                RFields.AddRCReportFloatPointField("FX_DIFF", colIndex++, NDSType.TOTALFX, (int)MultiLanguageID.Core, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", colIndex++, NDSType.CurAmount, (int)7, 562);
             }
 
             // RECEIVED_SLIP, AVG_DUEDAY, AVG_DUEDATE and MONTH_CODE are added after all visible
             // detail columns, so they do not shift the column indexes captured above.
             RFields.AddRCReportTextField("RECEIVED_SLIP", colIndex++, true,
-                    (int)MultiLanguageID.Core, 927).Url = @"Code.GetSlipUrl(Fields!RECEIVED_SLIP.Value)";
+                    (int)7, 927).Url = @"Code.GetSlipUrl(Fields!RECEIVED_SLIP.Value)";
 
-            RFields.AddRCReportIntegerField("AVG_DUEDAY", colIndex++, true, (int)MultiLanguageID.Core, 692);
+            RFields.AddRCReportIntegerField("AVG_DUEDAY", colIndex++, true, (int)7, 692);
 
-            RFields.AddRCReportDateField("AVG_DUEDATE", colIndex++, true, (int)MultiLanguageID.Core, 693);           
+            RFields.AddRCReportDateField("AVG_DUEDATE", colIndex++, true, (int)7, 693);           
 
             RFields.AddRCReportIntegerField("MONTH_CODE", colIndex++, true, "");
            
@@ -341,7 +338,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The month subtotal group exists only for date order. In that order rows are sorted
             // by due date within each slip, so a month's rows are contiguous.
-            if ((fId as CPNFilterInputData).Order == OrderType.BYDATE)
+            if ((fId as CPNFilterInputData).Order == OrderType.DueDate)
             {
                 #region Group MonthCode
 
@@ -415,8 +412,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             private void beginSetColumnRTMExpression()
             {
                 List<LanguageResource> resources = new List<LanguageResource>() {
-                    new LanguageResource(MultiLanguageID.Core, 576), new LanguageResource(MultiLanguageID.Core, 578),
-                    new LanguageResource(MultiLanguageID.Core, 580), new LanguageResource(MultiLanguageID.Core, 556)
+                    new LanguageResource(7, 576), new LanguageResource(7, 578),
+                    new LanguageResource(7, 580), new LanguageResource(7, 556)
                 };
 
                 fvalues = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resources);
@@ -556,7 +553,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                         }
                     }
 
-                    ApplyFilter(cmd, fltd, CPNTypes.ReceivedPNote);
+                    ApplyFilter(cmd, fltd, CPNTypes.CustomerPromisoryNotes);
 
                     cmd.CommandText += ")";
 
@@ -566,16 +563,16 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // loop below depends on it. The leading comma is removed before use.
                     orderClause += ", MSEN.SC_ALB_NO";
 
-                    if ((fltd as CPNFilterInputData).Order == OrderType.BYNO)
+                    if ((fltd as CPNFilterInputData).Order == OrderType.CPNNumber)
                     {
                         orderClause += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if ((fltd as CPNFilterInputData).Order == OrderType.BYDATE)
+                    else if ((fltd as CPNFilterInputData).Order == OrderType.DueDate)
                     {
                         orderClause += ", MSEN.VADETRH, MSEN.SC_NO";
                     }
 
-                    string tempOrderClause = ApplySort(fltd, CPNTypes.ReceivedPNote);
+                    string tempOrderClause = ApplySort(fltd, CPNTypes.CustomerPromisoryNotes);
 
                     if (RCCoreLib.Assigned(tempOrderClause))
                     {

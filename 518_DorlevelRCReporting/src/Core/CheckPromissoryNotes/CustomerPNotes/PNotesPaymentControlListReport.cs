@@ -5,7 +5,7 @@ using Dorlevel.Data;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.RCCommand;
@@ -98,7 +98,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             // The amount column index depends on whether the bank columns were added. Footers read
             // this field to put their caption one column left of the amount and the sum under it.
             fColIndexAmount = lColumnIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", lColumnIndex++, NDSType.Value, 7, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", lColumnIndex++, NDSType.Amount, 7, 544);
             if (fG_V.ProjectSupport)
             {
                 if (fId.GroupingOnProjectCode)
@@ -159,7 +159,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 lTableIndex++;
             }
 
-            if (fId.Order == OrderType.Month)
+            if (fId.Order == OrderType.DueDate)
             {
                 // The month group has a footer row only, holding the month's amount total.
                 RCTableGroup lGroup = GInfo.AddNewTableGroup(lTableIndex, 0, 1);
@@ -298,7 +298,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // The always-true term lets the filter step append its own conditions. The
                     // bracket opened here is closed right after the filter.
                     lCmd.CommandText += " WHERE ((1 = 1) ";
-                    ApplyFilter(lCmd, lId, CPNTypes.CustomerPNote);
+                    ApplyFilter(lCmd, lId, CPNTypes.CustomerPromisoryNotes);
                     lCmd.CommandText += ")";
 
                     string lOrderBy = string.Empty;
@@ -309,11 +309,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // For month grouping, ordering by due date first keeps each month's rows
                     // together for the MONTH_CODE group. Ordering by number puts note number
                     // first.
-                    if (lId.Order == OrderType.Number)
+                    if (lId.Order == OrderType.CPNNumber)
                         lOrderBy += ", MSEN.SC_NO, MSEN.VADETRH";
-                    else if (lId.Order == OrderType.Month)
+                    else if (lId.Order == OrderType.DueDate)
                         lOrderBy += ", MSEN.VADETRH, MSEN.SC_NO";
-                    string lSort = ApplySort(lId, CPNTypes.CustomerPNote);
+                    string lSort = ApplySort(lId, CPNTypes.CustomerPromisoryNotes);
                     if (RCCoreLib.Assigned(lSort))
                         lOrderBy = lOrderBy + ", " + lSort;
                     if (RCCoreLib.Assigned(lOrderBy))

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.RCCustomer;
 using Dorlevel.DAL.Core.Accounting.Reports;
 
 namespace RCReporting.Common.Accounting {

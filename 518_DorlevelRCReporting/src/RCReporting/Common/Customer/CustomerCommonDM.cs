@@ -12,7 +12,6 @@ using Dorlevel.Database.RCCommand;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DM.Core.Customer;
 using Dorlevel.DM.Core;
-using Dorlevel.Database.Reports;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 
 namespace RCReporting.Common.Customer
@@ -79,12 +78,12 @@ namespace RCReporting.Common.Customer
          SQLAndGroup sSGroup = new SQLAndGroup();
          if (RCCoreLib.Assigned(id.CustomerCodeLowerBound))
          {
-            sSGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.GreaterThanOrEqualTo, id.CustomerCodeLowerBound));
+            sSGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.GreatOrEqual, id.CustomerCodeLowerBound));
          }
 
          if (RCCoreLib.Assigned(id.CustomerCodeUpperBound))
          {
-            sSGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.LessThanOrEqualTo, id.CustomerCodeUpperBound));
+            sSGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.LessOrEqual, id.CustomerCodeUpperBound));
          }
 
          if (RCCoreLib.Assigned(id.CustomerProvince))
@@ -99,7 +98,7 @@ namespace RCReporting.Common.Customer
             sSGroup.Filters.Add(GetMultipleOrSingleFilter("CARI_ILCE", id.CurrentDistrict));
          }
 
-         if (id.CustomerType != CustomerType.ctNone)
+         if (id.CustomerType != CustomerType.All)
          {
             // CARI_TIP is compared with the char form of the enum, so the value is converted
             // through DBCustomerType first.
@@ -242,7 +241,7 @@ namespace RCReporting.Common.Customer
             }
          }
 
-         if (id.CustomerType != CustomerType.ctNone)
+         if (id.CustomerType != CustomerType.All)
          {
             sb.Append(" AND (CARIANA.CARI_TIP = " + RCDBCoreLib.GetParam("CUSTOMERTYPE") + ")");
             // Passed as a char, the same form in which CARI_TIP is compared in ApplyFilter.
@@ -423,7 +422,7 @@ namespace RCReporting.Common.Customer
          }
 
          // The type condition needs both an assigned value and a value other than ctNone.
-         if (RCCoreLib.Assigned(id.CustomerType) && id.CustomerType != CustomerType.ctNone)
+         if (RCCoreLib.Assigned(id.CustomerType) && id.CustomerType != CustomerType.All)
          {
             sb = this.createWhereSQL(sb, "(CARIANA.CARI_TIP = " + RCDBCoreLib.GetParam("CUSTOMERTYPE") + ")");
             newParam = new BasicDBParameter { Name = "CUSTOMERTYPE", NativeType = typeof(char), Value = ((DBEnum<CustomerType, char>)(new DBCustomerType(id.CustomerType))).ObjectValue };

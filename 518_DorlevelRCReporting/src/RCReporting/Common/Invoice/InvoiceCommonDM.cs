@@ -21,36 +21,36 @@ namespace RCReporting.Common.Invoice
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.DocumentNoLowerBound))
             {
-                filters.Filters.Add(new SQLCondition("FATIRS_NO", SQLOperator.greaterThanOrEqual, id.DocumentNoLowerBound));
+                filters.Filters.Add(new SQLCondition("FATIRS_NO", SQLOperator.GreatOrEqual, id.DocumentNoLowerBound));
             }
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.DocumentNoUpperBound))
             {
-                filters.Filters.Add(new SQLCondition("FATIRS_NO", SQLOperator.lessThanOrEqual, id.DocumentNoUpperBound));
+                filters.Filters.Add(new SQLCondition("FATIRS_NO", SQLOperator.LessOrEqual, id.DocumentNoUpperBound));
             }
 
 
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.CurrentAccountCodeLowerBound))
             {
-                filters.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.greaterThanOrEqual, id.CurrentAccountCodeLowerBound));
+                filters.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.GreatOrEqual, id.CurrentAccountCodeLowerBound));
             }
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.CurrentAccountCodeUpperBound))
             {
-                filters.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.lessThanOrEqual, id.CurrentAccountCodeUpperBound));
+                filters.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.LessOrEqual, id.CurrentAccountCodeUpperBound));
             }
 
 
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.DateLowerBound))
             {
-                filters.Filters.Add(new SQLCondition("TARIH", SQLOperator.greaterThanOrEqual, id.DateLowerBound));
+                filters.Filters.Add(new SQLCondition("TARIH", SQLOperator.GreatOrEqual, id.DateLowerBound));
             }
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.DateUpperBound))
             {
-                filters.Filters.Add(new SQLCondition("TARIH", SQLOperator.lessThanOrEqual, id.DateUpperBound));
+                filters.Filters.Add(new SQLCondition("TARIH", SQLOperator.LessOrEqual, id.DateUpperBound));
             }
 
             //Özel Kod
@@ -81,12 +81,12 @@ namespace RCReporting.Common.Invoice
             // A Type of "H" adds no TIPI condition. Any other value must match exactly.
             if (id.Type != "H")
             {
-                filters.Filters.Add(new SQLCondition("TIPI", SQLOperator.equal, id.Type.ToString()));
+                filters.Filters.Add(new SQLCondition("TIPI", SQLOperator.Equal, id.Type.ToString()));
             }
 
             // This condition is added unconditionally, so the filter group is never empty and the
             // subquery is always appended.
-            filters.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.equal, Convert.ToChar(id.DocumentType)));
+            filters.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, Convert.ToChar(id.DocumentType)));
 
             if (Dorlevel.Core.RCCoreLib.Assigned(id.Report.FormSQLFilter))
             {

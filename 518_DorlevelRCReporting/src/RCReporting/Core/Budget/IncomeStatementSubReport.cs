@@ -2,6 +2,7 @@ using System;
 using Dorlevel.WCF;
 using Dorlevel.Database.RCCommand;
 using Dorlevel.Database;
+using Dorlevel.Reporting;
 using System.Data;
 using Dorlevel.Database.DAL;
 using Dorlevel.ReportingService;
@@ -33,13 +34,13 @@ namespace RCReporting.Core.Budget
         protected override void DoFillRCFieldsList(RCReportFields RFields)
 		{
 			// One format value is shared by both amount fields, so changing it changes both.
-			NDSType ManuelAmount = NDSType.csdtCurr637;
+			NDSType ManuelAmount = NDSType.CurAmount;
 
 			RFields.AddRCReportTextField("KOD", 0, 12, 503);
 			RFields.AddRCReportTextField("HESISIM", 1, 12, 504).ColumnWidth = 150;
 			RFields.AddRCReportFloatPointField("GERCEKLESEN", 2, ManuelAmount, 45, 560);
 			RFields.AddRCReportFloatPointField("PLANLANAN", 3, ManuelAmount, 45, 561);
-			RFields.AddRCReportFloatPointField("SAPMA", 4, NDSType.csdtDegPercent, 45, 524);
+			RFields.AddRCReportFloatPointField("SAPMA", 4, NDSType.Ratio, 45, 524);
 		}
 
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)

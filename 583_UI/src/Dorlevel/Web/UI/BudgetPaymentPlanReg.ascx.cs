@@ -17,8 +17,8 @@ using Dorlevel.WEB.UI.Part;
 
 namespace Dorlevel.Web.UI
 {
-    [BWFProgram(BWFProgramType.Registration)]
-    [BWFModule(BWFDevModule.BcBAS)]
+    [BWFProgram(4)]
+    [BWFModule(47)]
     public partial class BudgetPaymentPlanReg : RCDataUserControl<ButceOdePlanMasUI, ButceOdePlanMasPOPS>, IDataProcess, IDataFlow
     {
         #region Fields
@@ -230,7 +230,7 @@ namespace Dorlevel.Web.UI
             // list shows the first record with one starter row.
             if (PlanCode != string.Empty)
             {
-                ActiveDataSource.Navigate(DBNavigation.Locate, PlanCode);
+                ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { PlanCode });
 
                 PreparePlanItems();
             }
@@ -337,7 +337,7 @@ namespace Dorlevel.Web.UI
             // The rates are checked before the post is accepted. The installment rows are only
             // written in OnAfterNavigate, so setting Result to false here keeps both the master
             // and its rows unsaved.
-            if (eventArgs.DBNavigation == DBNavigation.PostSucceeded)
+            if (eventArgs.DBNavigation == DBNavigation.ApplyChanges)
             {
                 double total = 0;
 
@@ -368,7 +368,7 @@ namespace Dorlevel.Web.UI
 
         private void ActiveDataSource_OnAfterNavigate(RCDataSource dataSource, NavigationEventArgs eventArgs)
         {
-            if (eventArgs.DBNavigation == DBNavigation.PostSucceeded)
+            if (eventArgs.DBNavigation == DBNavigation.ApplyChanges)
             {
                 // The code just posted becomes the key for every installment row saved below.
                 PlanCode = rcPlanCodetxt.Text;
@@ -417,10 +417,10 @@ namespace Dorlevel.Web.UI
 
                 // A current record loads its stored rows. A new record starts with the single
                 // default row. Any other state leaves the list as it was.
-                if (currentState == RCDataState.Current)
+                if (currentState == RCDataState.Normal)
                     PreparePlanItems();
 
-                else if (currentState == RCDataState.New)
+                else if (currentState == RCDataState.Insert)
                 {
                     DataTable dt;
 
@@ -442,9 +442,9 @@ namespace Dorlevel.Web.UI
             ActiveDataSource.Filters = null;
             // This locates by the PlanCode held in ViewState, which still has the previous value
             // at this point.
-            ActiveDataSource.Navigate(DBNavigation.Locate, PlanCode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { PlanCode });
 
-            if (ActiveDataSource.DataState == RCDataState.Locate)
+            if (ActiveDataSource.DataState == RCDataState.Parameter)
             {
                 ActiveDataSource.Navigate(DBNavigation.First);
                 rcPlanCodetxt.Text = code;

@@ -2,7 +2,6 @@ using Dorlevel.Catalog;
 using Dorlevel.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Report;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Design.Cash;
 using Dorlevel.POPS.Core.Design.Cash;

@@ -1,16 +1,10 @@
 using Dorlevel.Exceptions;
-using Dorlevel.TigerData;
-using Dorlevel.EntityLibrary;
 using Dorlevel.Catalog;
-using Dorlevel.TigerDataModel;
-using Dorlevel.Logger;
-using Dorlevel.DataLayersIntegrity;
 using Dorlevel.UIService.Common;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Core.Design.Invoice;
 using Dorlevel.DAL.Core.Design.Invoice;
 using Dorlevel.Core;
-using Dorlevel.BLL.Core.Design.Invoice;
 using Dorlevel.Common;
 using Dorlevel.BLL.Core.Invoice;
 using Dorlevel.DAL.Core.Invoice;

@@ -295,7 +295,7 @@ namespace Dorlevel.WEB.Common.Design
         /// </summary>
         protected override PrintingResult DoExecute(gtPrintingInputData filterInputData)
         {
-            return PrintingResult.Success;
+            return PrintingResult.Ok;
         }
         #endregion
 
@@ -394,6 +394,8 @@ namespace Dorlevel.WEB.Common.Design
                     // Designs that are not logged skip the reprint checks and go straight on.
                     if (IsLogged)
                     {
+                        // The print log is searched by the key the document's IDM builds from the page's keys.
+                        DesignKey = (string)InvokeBll(UIObject.BusinessObjectTypeName, "GetDuplicatePrintControlKey", SetDocumentKeysAndValues());
                         // The values mean: 0 prints without checking; 1 asks for confirmation if
                         // the document was already printed; 2 goes to DoOnRejection if it was. A
                         // negative value, or a value above 2 on an already printed document, does
@@ -611,6 +613,32 @@ namespace Dorlevel.WEB.Common.Design
             gtPrintingInputData pid = InputData;
             pid.DesignDescriptionFields = e.DescTable;
             ExplanationOK(InputData);
+            PrintPreparation(InputData);
+        }
+
+        /// <summary>
+        /// The chosen design, printer and preview go into the cached InputData; the flow then goes
+        /// on as after the query: explanation when the design has any, else printing.
+        /// </summary>
+        void RCPrintingPage_OnQueryDesignOK(DestInputEventArgs e)
+        {
+            gtPrintingInputData pid = InputData;
+            pid.SelectedDesign = e.SelectedDesignID.ToString();
+            pid.PrinterCode = e.PrinterCode;
+            pid.PrintPreview = e.Preview;
+            QueryOK(pid);
+            if (ExplanationCount > 0)
+            {
+                SetUserControlVisibility(ucExplanation);
+            }
+            else
+            {
+                PrintPreparation(pid);
+            }
+        }
+
+        void RCPrintingPage_OnPrintDocumentBasedQuestionsOK()
+        {
             PrintPreparation(InputData);
         }
 

@@ -44,6 +44,36 @@ namespace Dorlevel.BLL.Core.CRM
             return string.Empty;
         }
 
+        /// <summary>
+        /// The number the next document of the type gets (GetDocNumber).
+        /// </summary>
+        public static string GetNextOrderNo(LogonDetail ld, InvoiceUseType type)
+        {
+            return GetDocNumber(ld, type);
+        }
+
+        /// <summary>
+        /// True when a sales order with this number is already stored.
+        /// </summary>
+        public static bool CheckExistenceOfOrder(string orderNo)
+        {
+            InvoiceUseType type = InvoiceUseType.iutSaleOrder;
+            using (System.Data.IDbConnection connection = Dorlevel.Database.RCDBConnection.RCDBConnUtils.GetDefaultRCDBConnection())
+            {
+                using (Dorlevel.Database.RCCommand.IRCDBCommand command = (connection as Dorlevel.Database.RCDBConnection.IRCDBConnection).CreateRCCommand())
+                {
+                    command.CommandText = "SELECT FATIRS_NO FROM " + Dorlevel.BLL.Core.Invoice.Common.InvoiceCommonBLL.TypeToTableName(type) +
+                        " WHERE FATIRS_NO = " + RCDBCoreLib.GetParam("ORDERNO") + " AND FTIRSIP = " + RCDBCoreLib.GetParam("TYPE");
+                    command.AddParameter("ORDERNO", System.Data.DbType.AnsiString, orderNo);
+                    command.AddParameter("TYPE", System.Data.DbType.AnsiString, TypeToString(type));
+                    using (Dorlevel.Database.RCReader.RCDBReader reader = command.ExecuteReader() as Dorlevel.Database.RCReader.RCDBReader)
+                    {
+                        return reader.Read();
+                    }
+                }
+            }
+        }
+
         #endregion
 
         #region Private Methods

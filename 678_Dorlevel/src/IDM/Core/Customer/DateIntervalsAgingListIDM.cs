@@ -12,7 +12,7 @@ using Dorlevel.WCF.RCServiceFactoryConfigData;
 using Dorlevel.Core.Date;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.DM.Core.Customer;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 namespace Dorlevel.IDM.Core.Customer {
     public class DateIntervalsAgingListIDM : RDMOfTSCommon<IFDOfDateIntervalAgingListReportID>
     {

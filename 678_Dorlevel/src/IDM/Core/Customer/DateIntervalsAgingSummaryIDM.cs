@@ -11,7 +11,7 @@ using Dorlevel.DM.Core.Banka;
 using Dorlevel.DAL.Core.Banka;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.Catalog.Catalogs.Report.Core;
+using static Dorlevel.Catalog.Catalogs.Report.Core;
 namespace Dorlevel.IDM.Core.Customer
 {
     public class DateIntervalsAgingSummaryIDM : RDMOfTSCommon<IFDOfDateIntervalAgingSummaryReportID>

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.DAL.Core.EventAgent;
 using Infragistics.WebUI.WebDataInput;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -27,35 +26,35 @@ namespace Dorlevel.WEB.UI
         private string ACTIVITYTYPE_CAL_VALUE = "cal";
         private string ACTIVITYTYPE_TASK_VALUE = "task";
         private string ACTIVITYTYPE_NONE_VALUE = "none";
-        private readonly Core.LanguageResource QUA_MSG = new Core.LanguageResource(42, 2517);
-        private readonly Core.LanguageResource QUA_CAP = new Core.LanguageResource(190);
-        private readonly Core.LanguageResource MSG_OK = new Core.LanguageResource(42, 104); //Evet
-        private readonly Core.LanguageResource MSG_CANCEL = new Core.LanguageResource(42, 105); //Hayır
+        private readonly Dorlevel.Core.LanguageResource QUA_MSG = new Dorlevel.Core.LanguageResource(42, 2517);
+        private readonly Dorlevel.Core.LanguageResource QUA_CAP = new Dorlevel.Core.LanguageResource(190);
+        private readonly Dorlevel.Core.LanguageResource MSG_OK = new Dorlevel.Core.LanguageResource(42, 104); //Evet
+        private readonly Dorlevel.Core.LanguageResource MSG_CANCEL = new Dorlevel.Core.LanguageResource(42, 105); //Hayır
         #endregion fields
 
         #region properties
 
         private String QualificationMessage
         {
-            get { return Core.RCCoreLib.Assigned(ViewState["QualificationMessage"]) ? ViewState["QualificationMessage"].ToString() : String.Empty; }
+            get { return Dorlevel.Core.RCCoreLib.Assigned(ViewState["QualificationMessage"]) ? ViewState["QualificationMessage"].ToString() : String.Empty; }
             set { ViewState["QualificationMessage"] = value; }
         }
 
         private String QualificationCaption
         {
-            get { return Core.RCCoreLib.Assigned(ViewState["QualificationCaption"]) ? ViewState["QualificationCaption"].ToString() : String.Empty; }
+            get { return Dorlevel.Core.RCCoreLib.Assigned(ViewState["QualificationCaption"]) ? ViewState["QualificationCaption"].ToString() : String.Empty; }
             set { ViewState["QualificationCaption"] = value; }
         }
 
         private String MessageOk
         {
-            get { return Core.RCCoreLib.Assigned(ViewState["MessageOk"]) ? ViewState["MessageOk"].ToString() : String.Empty; }
+            get { return Dorlevel.Core.RCCoreLib.Assigned(ViewState["MessageOk"]) ? ViewState["MessageOk"].ToString() : String.Empty; }
             set { ViewState["MessageOk"] = value; }
         }
 
         private String MessageCncl
         {
-            get { return Core.RCCoreLib.Assigned(ViewState["MessageCncl"]) ? ViewState["MessageCncl"].ToString() : String.Empty; }
+            get { return Dorlevel.Core.RCCoreLib.Assigned(ViewState["MessageCncl"]) ? ViewState["MessageCncl"].ToString() : String.Empty; }
             set { ViewState["MessageCncl"] = value; }
         }
 
@@ -127,19 +126,19 @@ namespace Dorlevel.WEB.UI
         {
             base.DoFormCreate(sender, e);
 
-            List<Core.LanguageResource> res = new List<Core.LanguageResource>();
-            res.Add(new Core.LanguageResource(1481));
-            res.Add(new Core.LanguageResource(42, 655));
-            res.Add(new Core.LanguageResource(42, 901));
-            res.Add(new Core.LanguageResource(42, 364));
-            res.Add(new Core.LanguageResource(580));
-            res.Add(new Core.LanguageResource(3944));
-            res.Add(new Core.LanguageResource(3945));
-            res.Add(new Core.LanguageResource(2300));
-            res.Add(new Core.LanguageResource(42, 2419)); 
-            res.Add(new Core.LanguageResource(2049));
+            List<Dorlevel.Core.LanguageResource> res = new List<Dorlevel.Core.LanguageResource>();
+            res.Add(new Dorlevel.Core.LanguageResource(1481));
+            res.Add(new Dorlevel.Core.LanguageResource(42, 655));
+            res.Add(new Dorlevel.Core.LanguageResource(42, 901));
+            res.Add(new Dorlevel.Core.LanguageResource(42, 364));
+            res.Add(new Dorlevel.Core.LanguageResource(580));
+            res.Add(new Dorlevel.Core.LanguageResource(3944));
+            res.Add(new Dorlevel.Core.LanguageResource(3945));
+            res.Add(new Dorlevel.Core.LanguageResource(2300));
+            res.Add(new Dorlevel.Core.LanguageResource(42, 2419)); 
+            res.Add(new Dorlevel.Core.LanguageResource(2049));
 
-            var caps = Core.LanguageContext.GetResources(LogonDetail, res);
+            var caps = Dorlevel.Core.LanguageContext.GetResources(LogonDetail, res);
             ActivityTypeCalendarTitle = caps[0];
             ActivityTypeTaskTitle = caps[1];
             ActivityTypeNoneTitle = caps[2];
@@ -172,7 +171,7 @@ namespace Dorlevel.WEB.UI
             }
 
             // Daha önce ayar kaydı girilmiş ise senkronizasyon başlatma sayfasını göster
-            if (Core.RCCoreLib.Assigned(fSetting) && fSetting.Found)
+            if (Dorlevel.Core.RCCoreLib.Assigned(fSetting) && fSetting.Found)
                 this.mvSyncSetting.ActiveViewIndex = this.mvSyncSetting.Controls.IndexOf(this.VStartSync);
             else
                 this.mvSyncSetting.ActiveViewIndex = this.mvSyncSetting.Controls.IndexOf(this.vSetting);
@@ -188,57 +187,57 @@ namespace Dorlevel.WEB.UI
             nonProcRes.AddCodeRes("MSG_CANCEL", MSG_CANCEL);
 
 
-            lngBag.AddControlPropRes(this.lbURL, new Core.LanguageResource(42, 2419), "Text"); 
-            lngBag.AddControlPropRes(this.teURL, new Core.LanguageResource(42, 2419), "ToolTip"); 
+            lngBag.AddControlPropRes(this.lbURL, new Dorlevel.Core.LanguageResource(42, 2419), "Text"); 
+            lngBag.AddControlPropRes(this.teURL, new Dorlevel.Core.LanguageResource(42, 2419), "ToolTip"); 
 
-            lngBag.AddControlPropRes(this.lbUserName, new Core.LanguageResource(580), "Text"); 
-            lngBag.AddControlPropRes(this.teUserName, new Core.LanguageResource(580), "ToolTip"); 
+            lngBag.AddControlPropRes(this.lbUserName, new Dorlevel.Core.LanguageResource(580), "Text"); 
+            lngBag.AddControlPropRes(this.teUserName, new Dorlevel.Core.LanguageResource(580), "ToolTip"); 
 
-            lngBag.AddControlPropRes(this.lbPassword, new Core.LanguageResource(532), "Text"); //Şifre
-            lngBag.AddControlPropRes(this.tePassword, new Core.LanguageResource(532), "ToolTip");
+            lngBag.AddControlPropRes(this.lbPassword, new Dorlevel.Core.LanguageResource(532), "Text"); //Şifre
+            lngBag.AddControlPropRes(this.tePassword, new Dorlevel.Core.LanguageResource(532), "ToolTip");
 
-            lngBag.AddControlPropRes(this.lbCRMtoEWSExchangeItems, new Core.LanguageResource(42, 2420), "Text"); 
-            lngBag.AddControlPropRes(this.lbEWStoCRMExchangeItems, new Core.LanguageResource(42, 2421), "Text"); 
-
-
-            lngBag.AddObjectPropRes(this.lbEWStoCRMExchangeItems, new Core.LanguageResource(42, 2421), "Text");  
-            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[0], new Core.LanguageResource(42, 106), "Text"); //Görevler
-            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[1], new Core.LanguageResource(42, 107), "Text"); //Randevular
-            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[2], new Core.LanguageResource(42, 942), "Text"); //Notlar
-            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[3], new Core.LanguageResource(42, 1229), "Text");
-            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[4], new Core.LanguageResource(42, 291), "Text");
-            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[5], new Core.LanguageResource(42, 727), "Text"); //Dosyalar
-
-            lngBag.AddObjectPropRes(this.cbxlEWStoCRMItems.Items[0], new Core.LanguageResource(42, 2423), "Text"); //Görevler
-            lngBag.AddObjectPropRes(this.cbxlEWStoCRMItems.Items[1], new Core.LanguageResource(42, 2422), "Text"); //Randevular
-            lngBag.AddObjectPropRes(this.cbxlEWStoCRMItems.Items[2], new Core.LanguageResource(42, 2424), "Text"); //Notlar
+            lngBag.AddControlPropRes(this.lbCRMtoEWSExchangeItems, new Dorlevel.Core.LanguageResource(42, 2420), "Text"); 
+            lngBag.AddControlPropRes(this.lbEWStoCRMExchangeItems, new Dorlevel.Core.LanguageResource(42, 2421), "Text"); 
 
 
-            lngBag.AddControlPropRes(this.legendExchangeItems, new Core.LanguageResource(42, 2426), "InnerText");  
-            lngBag.AddControlPropRes(this.legendConnectionSettings, new Core.LanguageResource(42, 2425), "InnerText"); 
-            lngBag.AddControlPropRes(this.legendSyncParameters, new Core.LanguageResource(42, 2427), "InnerText");
-            lngBag.AddControlPropRes(this.legendDefaultValues, new Core.LanguageResource(42, 2434), "InnerText");    
+            lngBag.AddObjectPropRes(this.lbEWStoCRMExchangeItems, new Dorlevel.Core.LanguageResource(42, 2421), "Text");  
+            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[0], new Dorlevel.Core.LanguageResource(42, 106), "Text"); //Görevler
+            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[1], new Dorlevel.Core.LanguageResource(42, 107), "Text"); //Randevular
+            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[2], new Dorlevel.Core.LanguageResource(42, 942), "Text"); //Notlar
+            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[3], new Dorlevel.Core.LanguageResource(42, 1229), "Text");
+            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[4], new Dorlevel.Core.LanguageResource(42, 291), "Text");
+            lngBag.AddObjectPropRes(this.cbxlCRMtoEWSItems.Items[5], new Dorlevel.Core.LanguageResource(42, 727), "Text"); //Dosyalar
+
+            lngBag.AddObjectPropRes(this.cbxlEWStoCRMItems.Items[0], new Dorlevel.Core.LanguageResource(42, 2423), "Text"); //Görevler
+            lngBag.AddObjectPropRes(this.cbxlEWStoCRMItems.Items[1], new Dorlevel.Core.LanguageResource(42, 2422), "Text"); //Randevular
+            lngBag.AddObjectPropRes(this.cbxlEWStoCRMItems.Items[2], new Dorlevel.Core.LanguageResource(42, 2424), "Text"); //Notlar
+
+
+            lngBag.AddControlPropRes(this.legendExchangeItems, new Dorlevel.Core.LanguageResource(42, 2426), "InnerText");  
+            lngBag.AddControlPropRes(this.legendConnectionSettings, new Dorlevel.Core.LanguageResource(42, 2425), "InnerText"); 
+            lngBag.AddControlPropRes(this.legendSyncParameters, new Dorlevel.Core.LanguageResource(42, 2427), "InnerText");
+            lngBag.AddControlPropRes(this.legendDefaultValues, new Dorlevel.Core.LanguageResource(42, 2434), "InnerText");    
             
-            lngBag.AddControlPropRes(this.btSave, new Core.LanguageResource(36), "Text");   //Kaydet
-            lngBag.AddControlPropRes(this.btSave, new Core.LanguageResource(36), "ToolTip");    //Kaydet
-            lngBag.AddControlPropRes(this.btStartSync, new Core.LanguageResource(42, 2428), "Text");   
-            lngBag.AddControlPropRes(this.btStartSync, new Core.LanguageResource(42, 2428), "Tooltip");    
+            lngBag.AddControlPropRes(this.btSave, new Dorlevel.Core.LanguageResource(36), "Text");   //Kaydet
+            lngBag.AddControlPropRes(this.btSave, new Dorlevel.Core.LanguageResource(36), "ToolTip");    //Kaydet
+            lngBag.AddControlPropRes(this.btStartSync, new Dorlevel.Core.LanguageResource(42, 2428), "Text");   
+            lngBag.AddControlPropRes(this.btStartSync, new Dorlevel.Core.LanguageResource(42, 2428), "Tooltip");    
             
-            lngBag.AddControlPropRes(this.lbDefaultValEWStoCRM, new Core.LanguageResource(42, 2431), "Text");    
-            lngBag.AddControlPropRes(this.lbDefaultCRMActivityTypeOfTask, new Core.LanguageResource(42, 2432), "Text");    
-            lngBag.AddControlPropRes(this.comboDefaultCRMActivityTypeOfTask, new Core.LanguageResource(42, 2432), "ToolTip");    
-            lngBag.AddControlPropRes(this.lbDefaultCRMActivityTypeValueOfCalendar, new Core.LanguageResource(42, 2433), "Text");   
-            lngBag.AddControlPropRes(this.comboDefaultCRMActivityTypeOfCalendar, new Core.LanguageResource(42, 2433), "ToolTip");    
-            lngBag.AddControlPropRes(this.lbRootPath, new Core.LanguageResource(42, 2435), "Text");    
-            lngBag.AddControlPropRes(this.teRootPath, new Core.LanguageResource(42, 2435), "ToolTip");
+            lngBag.AddControlPropRes(this.lbDefaultValEWStoCRM, new Dorlevel.Core.LanguageResource(42, 2431), "Text");    
+            lngBag.AddControlPropRes(this.lbDefaultCRMActivityTypeOfTask, new Dorlevel.Core.LanguageResource(42, 2432), "Text");    
+            lngBag.AddControlPropRes(this.comboDefaultCRMActivityTypeOfTask, new Dorlevel.Core.LanguageResource(42, 2432), "ToolTip");    
+            lngBag.AddControlPropRes(this.lbDefaultCRMActivityTypeValueOfCalendar, new Dorlevel.Core.LanguageResource(42, 2433), "Text");   
+            lngBag.AddControlPropRes(this.comboDefaultCRMActivityTypeOfCalendar, new Dorlevel.Core.LanguageResource(42, 2433), "ToolTip");    
+            lngBag.AddControlPropRes(this.lbRootPath, new Dorlevel.Core.LanguageResource(42, 2435), "Text");    
+            lngBag.AddControlPropRes(this.teRootPath, new Dorlevel.Core.LanguageResource(42, 2435), "ToolTip");
 
-            lngBag.AddControlPropRes(lnkChangeSetting, new Core.LanguageResource(42, 2474), "Text");
-            lngBag.AddControlPropRes(lnkChangeSetting, new Core.LanguageResource(42, 2474), "ToolTip");
+            lngBag.AddControlPropRes(lnkChangeSetting, new Dorlevel.Core.LanguageResource(42, 2474), "Text");
+            lngBag.AddControlPropRes(lnkChangeSetting, new Dorlevel.Core.LanguageResource(42, 2474), "ToolTip");
 
-            lngBag.AddControlPropRes(dgStartSync, new Core.LanguageResource(42, 2475), "GroupCaption");
-            lngBag.AddControlPropRes(dgStartSync, new Core.LanguageResource(42, 2476), "Description");  
+            lngBag.AddControlPropRes(dgStartSync, new Dorlevel.Core.LanguageResource(42, 2475), "GroupCaption");
+            lngBag.AddControlPropRes(dgStartSync, new Dorlevel.Core.LanguageResource(42, 2476), "Description");  
 
-            lngBag.AddControlPropRes(this.lblDesc, new Core.LanguageResource(42, 2516), "Text");
+            lngBag.AddControlPropRes(this.lblDesc, new Dorlevel.Core.LanguageResource(42, 2516), "Text");
         }
 
         protected override void DoAfterLanguageBagReady(object sender, EventArgs e)
@@ -266,7 +265,7 @@ namespace Dorlevel.WEB.UI
             while (!fSalesActivityTypes.EOF)
             {
                 RCRadioButtonList rbl = this.FindControl(fSalesActivityTypes.SATAKTTIPKOD) as RCRadioButtonList;
-                if (Core.RCCoreLib.Assigned(rbl))
+                if (Dorlevel.Core.RCCoreLib.Assigned(rbl))
                 {
                     System.Web.UI.WebControls.ListItem i = rbl.Items.FindByValue(ACTIVITYTYPE_TASK_VALUE);
                     if (i.Selected)
@@ -279,7 +278,7 @@ namespace Dorlevel.WEB.UI
             while (!fSalesActivityTypes.EOF)
             {
                 RCRadioButtonList rbl = this.FindControl(fSalesActivityTypes.SATAKTTIPKOD) as RCRadioButtonList;
-                if (Core.RCCoreLib.Assigned(rbl))
+                if (Dorlevel.Core.RCCoreLib.Assigned(rbl))
                 {
                     System.Web.UI.WebControls.ListItem i = rbl.Items.FindByValue(ACTIVITYTYPE_CAL_VALUE);
                     if (i.Selected)
@@ -302,7 +301,7 @@ namespace Dorlevel.WEB.UI
                     ewsItems += li.Value + ";";
             }
 
-            if (Core.RCCoreLib.NotAssigned(fSetting) || !fSetting.Found)
+            if (Dorlevel.Core.RCCoreLib.NotAssigned(fSetting) || !fSetting.Found)
             {
                 fSetting = new CRMSYNCPRMDAL();
                 fSetting.StartNewRecord();
@@ -471,7 +470,7 @@ namespace Dorlevel.WEB.UI
 
         private void InitSettingData()
         {
-            if (Core.RCCoreLib.Assigned(fSetting) && fSetting.Found)
+            if (Dorlevel.Core.RCCoreLib.Assigned(fSetting) && fSetting.Found)
             {
                 this.teURL.Text = fSetting.URL;
                 this.teUserName.Text= fSetting.USERNAME;
@@ -488,7 +487,7 @@ namespace Dorlevel.WEB.UI
                 while(!fSalesActivityTypes.EOF)
                 {
                     RCRadioButtonList rbl = this.FindControl(fSalesActivityTypes.SATAKTTIPKOD) as RCRadioButtonList;
-                    if (Core.RCCoreLib.Assigned(rbl))
+                    if (Dorlevel.Core.RCCoreLib.Assigned(rbl))
                         rbl.Items.FindByValue(ACTIVITYTYPE_NONE_VALUE).Selected = true;
 
                     fSalesActivityTypes.MoveNext();
@@ -497,7 +496,7 @@ namespace Dorlevel.WEB.UI
                 foreach (string i in taskTypes)
                 {
                     RCRadioButtonList rbl = this.FindControl(i) as RCRadioButtonList;
-                    if (Core.RCCoreLib.Assigned(rbl))
+                    if (Dorlevel.Core.RCCoreLib.Assigned(rbl))
                     {
                         rbl.Items.FindByValue(ACTIVITYTYPE_NONE_VALUE).Selected = false;
                         rbl.Items.FindByValue(ACTIVITYTYPE_TASK_VALUE).Selected = true;
@@ -509,7 +508,7 @@ namespace Dorlevel.WEB.UI
                 foreach (string i in calendarTypes)
                 {
                     RCRadioButtonList rbl = this.FindControl(i) as RCRadioButtonList;
-                    if (Core.RCCoreLib.Assigned(rbl))
+                    if (Dorlevel.Core.RCCoreLib.Assigned(rbl))
                     {
                         rbl.Items.FindByValue(ACTIVITYTYPE_NONE_VALUE).Selected = false;
                         rbl.Items.FindByValue(ACTIVITYTYPE_CAL_VALUE).Selected = true;
@@ -605,7 +604,7 @@ namespace Dorlevel.WEB.UI
 
             XmlNodeList logs = DATA.SelectNodes("LogRecord/Logs/Log");
 
-            if (Core.RCCoreLib.Assigned(logs))
+            if (Dorlevel.Core.RCCoreLib.Assigned(logs))
             {
                 foreach (XmlNode n in logs)
                 {

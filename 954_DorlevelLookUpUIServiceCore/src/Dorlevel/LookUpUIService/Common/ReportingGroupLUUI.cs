@@ -23,8 +23,7 @@ namespace Dorlevel.LookUpUIService.Common
             get
             {
                 yield return NECOPOPS["Code"];
-                yield return NECOPOPS["Name"];
-                yield return NECOPOPS["Definition"];
+                yield return NECOPOPS["Description"];
             }
         }
 
@@ -35,10 +34,10 @@ namespace Dorlevel.LookUpUIService.Common
         {
             get
             {
-                // Sorted by Code first, then Name. Changing this order changes the sort for every
+                // Sorted by Code first, then Description. Changing this order changes the sort for every
                 // derived lookup.
                 yield return NECOPOPS["Code"];
-                yield return NECOPOPS["Name"];
+                yield return NECOPOPS["Description"];
             }
         }
     }

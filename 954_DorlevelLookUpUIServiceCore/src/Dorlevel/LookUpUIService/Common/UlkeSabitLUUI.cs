@@ -1,12 +1,9 @@
 #region Usings
-using Dorlevel.Core.LookUpInterface;
 using Dorlevel.Core.UI;
 using Dorlevel.LookUpUIService.Common;
 using Dorlevel.POPS.Common;
 using System.Collections.Generic;
 using Dorlevel.POPS.Core;
-using Dorlevel.DALS.Core;
-using Dorlevel.UISys.Core;
 #endregion
 
 namespace Dorlevel.LookUpUIService.Common

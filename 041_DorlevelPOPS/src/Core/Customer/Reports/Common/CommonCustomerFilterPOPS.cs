@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.Customer.Reports.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;

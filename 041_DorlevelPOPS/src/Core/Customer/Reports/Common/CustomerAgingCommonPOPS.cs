@@ -1,4 +1,4 @@
-using Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
@@ -110,7 +110,7 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             pop.OrderIndex = 13;
             // Monthly interest rate is the only field here marked numeric. All the others keep the
             // default type.
-            pop.NDSType = NDSType.Numeric;
+            pop.NDSType = NDSType.Amount;
             this.Add("MonthInterestRate", pop);
             //Alt cari kodları yazılsın
             pop = new NECOPOPForInput();

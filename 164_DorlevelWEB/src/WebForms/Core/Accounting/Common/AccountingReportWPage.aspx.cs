@@ -8,7 +8,7 @@ using Dorlevel.Core;
 
 namespace Dorlevel.WEB.WebForms.Core.Accounting.Common
 {
-    [BWFModule(DBModule.Accounting)]
+    [BWFModule(12)]
 	public abstract class AccountingReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData>
 
 		where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>

@@ -12,13 +12,20 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Core.RQ;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs;
-using Dorlevel.Catalog.Catalogs.DM.Core.RQ;
-using Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
-using Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.DM.Common;
+using static Dorlevel.Catalog.Catalogs;
+using static Dorlevel.Catalog.Catalogs.DM.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using B2BBLLs = Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
+using RQBLLs = Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
+using KURDMs = Dorlevel.Catalog.Catalogs.DM.Common;
+using InvoiceBLLs = Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using OrderDMs = Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
+using OrderBLLs = Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using TEKLIFMASDMs = Dorlevel.Catalog.Catalogs.DM.Core.RQ;
+using Dorlevel.WEB.WebForms.Core.RQ.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.DM.Common;
 
 namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
     public abstract partial class B2BContainerPage : RCBusinessPage, IB2BContainer {
@@ -67,9 +74,9 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
                 object o = ViewState["IntActiveDocId"];
                 if (RCCoreLib.NotAssigned(o)) {
                     var docType = GetDocumentType();
-                    if (docType == InvoiceUseType.SO_SIPARIS || docType == InvoiceUseType.SI_SIPARIS) {
+                    if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder) {
                         o = InvokeBll(B2BBLLs.ORDER_BLL, "GetOrderUniqueId", new object[] { BusinessKey });
-                    } else if (docType == InvoiceUseType.SO_TEKLIF || docType == InvoiceUseType.SI_TEKLIF) {
+                    } else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation) {
                         o = InvokeBll(RQBLLs.RQ_BLL, "GetRQUniqueIdByModProgNo", new object[] { BusinessKey, ModuleId, ProgramId });
                     } else
                         throw new Exception("Document type is not supported in B2B!");
@@ -84,7 +91,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
         }
 
         protected override PackageType GetPackageType() {
-            return PackageType.B2B;
+            return PackageType.TEMELSET;
         }
 
         protected override void OnPreInit(EventArgs e) {
@@ -253,9 +260,9 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
         /// </summary>
         public void Save() {
             var docType = GetDocumentType();
-            if (docType == InvoiceUseType.SO_SIPARIS || docType == InvoiceUseType.SI_SIPARIS)
+            if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
                 SaveOrder();
-            else if (docType == InvoiceUseType.SO_TEKLIF || docType == InvoiceUseType.SI_TEKLIF)
+            else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation)
                 SaveRQ();
             else
                 throw new Exception("Document type is not supported in B2B!");
@@ -267,6 +274,29 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
         /// that case. The cart is cleared after the after-save handlers, so they still see the
         /// current ActiveDocumentId.
         /// </summary>
+        /// <summary>
+        /// Same course as SaveRQ, through the order BLL; the saved order comes back as an invoice
+        /// header record.
+        /// </summary>
+        private void SaveOrder() {
+            if (RCCoreLib.Assigned(fOnBeforePersistentSave)) fOnBeforePersistentSave();
+            if (AllowSave) {
+                savedEDAL = InvokeBll(B2BBLLs.ORDER_BLL, "SaveOrder", new object[] { new Guid(ActiveDocumentId) }) as TBLFatuIrsBaseDAL;
+                fSaveOk = RCCoreLib.Assigned(savedEDAL);
+                if (RCCoreLib.Assigned(fOnAfterPersistentSave))
+                    fOnAfterPersistentSave(new PersistedDocEventArgs(savedEDAL.DocumentNumber));
+                if (SaveOk) DoClearCart();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the active order as a template under the given description; the order itself
+        /// stays in the cart.
+        /// </summary>
+        public void SaveAsTemplate(string Description) {
+            InvokeBll(B2BBLLs.ORDER_BLL, "SaveAsTemplate", new object[] { new Guid(ActiveDocumentId), Description });
+        }
+
         private void SaveRQ() {
             if (RCCoreLib.Assigned(fOnBeforePersistentSave)) fOnBeforePersistentSave();
             if (AllowSave) {
@@ -285,9 +315,9 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
 
         public virtual void Calculate() {
             var docType = GetDocumentType();
-            if (docType == InvoiceUseType.SO_SIPARIS || docType == InvoiceUseType.SI_SIPARIS)
+            if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
                 CalculateOrder();
-            else if (docType == InvoiceUseType.SO_TEKLIF || docType == InvoiceUseType.SI_TEKLIF)
+            else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation)
                 CalculateRQ();
             else
                 throw new Exception("Document type is not supported in B2B!");
@@ -350,9 +380,9 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
             get {
                 var docType = GetDocumentType();
                 string orderOrQuote;
-                if (docType == InvoiceUseType.SO_SIPARIS || docType == InvoiceUseType.SI_SIPARIS)
+                if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
                     orderOrQuote = "ORDER_";
-                else if (docType == InvoiceUseType.SO_TEKLIF || docType == InvoiceUseType.SI_TEKLIF)
+                else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation)
                     orderOrQuote = "QUOTATION_";
                 else
                     throw new Exception("Document type is not supported in B2B!");
@@ -436,7 +466,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
         /// Defaults to an order. Pages for other document types override this.
         /// </summary>
         public virtual InvoiceUseType GetDocumentType() {
-            return InvoiceUseType.SO_SIPARIS;
+            return InvoiceUseType.iutSaleOrder;
         }
 
         public char GetDocumentTypeAsChar() {
@@ -474,16 +504,16 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
         /// </summary>
         public static void PrepareDS(RCDataSource ds, IB2BContainer b2bc) {
             switch (b2bc.GetDocumentType()) {
-                case InvoiceUseType.SO_SIPARIS:
+                case InvoiceUseType.iutSaleOrder:
                     PrepareOrderDS(ds, b2bc);
                     break;
-                case InvoiceUseType.SI_SIPARIS:
+                case InvoiceUseType.iutPurchaseOrder:
                     PrepareOrderDS(ds, b2bc);
                     break;
-                case InvoiceUseType.SI_TEKLIF:
+                case InvoiceUseType.iutPurchaseQuotation:
                     PrepareQuotationDS(ds, b2bc);
                     break;
-                case InvoiceUseType.SO_TEKLIF:
+                case InvoiceUseType.iutCustomerQuotation:
                     PrepareQuotationDS(ds, b2bc);
                     break;
                 default:
@@ -534,9 +564,9 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
             var docType = b2bc.GetDocumentType();
 
             string dbName;
-            if (docType == InvoiceUseType.SO_SIPARIS || docType == InvoiceUseType.SI_SIPARIS)
+            if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
                 dbName = "UISIPATRA";
-            else if (docType == InvoiceUseType.SO_TEKLIF || docType == InvoiceUseType.SI_TEKLIF)
+            else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation)
                 dbName = "UITEKLIFTRA";
             else
                 throw new Exception("Document type is not supported in B2B!");
@@ -554,9 +584,9 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
             var docType = b2bc.GetDocumentType();
 
             string dbName;
-            if (docType == InvoiceUseType.SO_SIPARIS || docType == InvoiceUseType.SI_SIPARIS)
+            if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
                 dbName = "TBLSIPAMAS";
-            else if (docType == InvoiceUseType.SO_TEKLIF || docType == InvoiceUseType.SI_TEKLIF)
+            else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation)
                 dbName = "TBLTEKLIFMAS";
             else
                 throw new Exception("Document type is not supported in B2B!");

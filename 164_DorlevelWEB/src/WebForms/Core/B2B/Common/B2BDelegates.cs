@@ -3,6 +3,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
+using Dorlevel.WEB.WebForms.Core.RQ.Common;
 
 namespace Dorlevel.WEB.WebForms.Core.B2B.Common
 {

@@ -6,14 +6,12 @@ using Dorlevel.POPS.Core.Stok;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Stok;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.WebForms.Core.Common;
 
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;
-using Dorlevel.UIService.Core.Stok;
 
 namespace Dorlevel.WEB.WebForms.Core.B2B.Common
 {

@@ -1,7 +1,6 @@
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.UIService.Core.B2B.ProductMatrix;
 using Dorlevel.WEB.WebForms.Core.Common;
 
 namespace Dorlevel.WEB.WebForms.Core.B2B.Common

@@ -12,6 +12,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Infragistics.UltraChart.Shared.Styles;
+using Dorlevel.WEB.WebForms.Core.RQ.Common;
 
 namespace Dorlevel.WEB.WebForms.Core.B2B.Common
 {

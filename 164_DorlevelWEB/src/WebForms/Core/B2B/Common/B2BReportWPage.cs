@@ -2,7 +2,6 @@ using Dorlevel.UIService.Core.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.UIService.Core.B2B.ProductMatrix;
 
 namespace Dorlevel.WEB.WebForms.Core.B2B.Common
 {

@@ -29,11 +29,11 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
             set { fDataField = !string.IsNullOrEmpty(value) ? value.Trim() : value; }
         }
 
-        public override HtmlTableRow GetParamHtmlRow()
+        public HtmlTableRow GetParamHtmlRow()
         {
             return null;
         }
-        public override HtmlTableRow GetParamHtmlReadOnlyRow()
+        public HtmlTableRow GetParamHtmlReadOnlyRow()
         {
             return null;
         }

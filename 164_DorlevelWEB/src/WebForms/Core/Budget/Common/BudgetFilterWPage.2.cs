@@ -5,11 +5,9 @@ using Dorlevel.POPS.Core.Stok;
 using Dorlevel.Core.UI;
 
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Stok;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.UIService.Core.Stok;
 
 using Dorlevel.Packages;
 using Dorlevel.Database.DAL;

@@ -1,7 +1,6 @@
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.B2B;
 using Dorlevel.DAL.Core.Common;
 
 using Dorlevel.POPS.Core.Common;
@@ -11,10 +10,6 @@ using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
 
 using Infragistics.WebUI.UltraWebGrid;
-using Dorlevel.Database.QueryModification;
-using Dorlevel.DAL.Report;
-using Dorlevel.BLL.Core.Report;
-using Dorlevel.DAL.Core.Report;
 using Dorlevel.DAL.Core;
 
 namespace Dorlevel.WEB.WebForms.Core.Budget.Common

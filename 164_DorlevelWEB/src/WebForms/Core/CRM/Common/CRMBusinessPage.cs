@@ -5,17 +5,16 @@ using Dorlevel.WCF;
 using System.Web;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Catalog.Catalogs.DM.Core.B2B.UI;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Asset.MainController;
-using Dorlevel.Catalog.Catalogs.BLL.Core.B2B.UI;
+using Dorlevel.WEB.UI;
+using Dorlevel.Security;
 
 
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Common
 {
-    [BWFModule(Dorlevel.Packages.CodeType.CRM)]
+    [BWFModule((int)RCModule.CRM)]
     public abstract class CRMBusinessPage : Dorlevel.WEB.UI.RCBusinessPage
     {
         protected override void DoFormCreate(object sender, EventArgs e)
@@ -31,8 +30,8 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                             new ResultAction<string>(
                                         () =>
                                         {
-                                            return Convert.ToString(((WFDMService.IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(
-                                                BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, CRM_USERS.TypeName, "GetCurrentUserCRMCode", null)));
+                                            return Convert.ToString(((WCF.WFDMService.IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(
+                                                BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, CRM_USERS, "GetCurrentUserCRMCode", null)));
                                         }))),
                 CRMHelper.ErrorMessage.CRMUserNotFound(this));
         }
@@ -48,7 +47,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 // CRMParameters.aspx in a new window.
                 UILocalAction refreshAction = new UILocalAction(new UIActionData("RefreshParameters")
                 {
-                    Description = new Dorlevel.Core.LanguageResource(Dorlevel.Packages.CodeType.CRM, UIObjects.RefreshParametersACMD),
+                    Description = new Dorlevel.Core.LanguageResource((int)RCModule.CRM, UIObjects.RefreshParametersACMD),
                     CausesValidation = false,
                     NavigateUrl = ResolveUrl("CRMParameters.aspx"),
                     Target = "_blank"

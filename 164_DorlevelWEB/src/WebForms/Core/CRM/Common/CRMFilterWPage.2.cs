@@ -1,33 +1,20 @@
 using System;
 
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Stok;
 using Dorlevel.POPS.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.POPS.Core.Stok;
 using Dorlevel.Core.Common;
 using Dorlevel.Database.DAL;
-using Dorlevel.UIService.Core.Stok;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.Packages;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.POPS.Core.FRS;
-using Dorlevel.Catalog.Packages.DAL.FRS;
-using Dorlevel.Config.Common;
-using Dorlevel.Config;
-using Dorlevel.Core.UI.Common;
-using Dorlevel.Resource.Backend.Common;
 using Dorlevel.Core;
 
-using Dorlevel.Catalog.Packages.BLL.Core.Stok;
 using Dorlevel.Core.UI;
 
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.UIService.Core.FRS;
 using Dorlevel.WEB.UI;
-using Dorlevel.Resource.ResourceManager.Core;
-using Dorlevel.Catalog.Packages.BLL.Core.Setup;
-using Dorlevel.Catalog.Packages.BLL.Core.CRM;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Common
 {

@@ -4,6 +4,9 @@ using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.WEB.UI.Common;
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.Security;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Common
 {
@@ -31,7 +34,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
             // The current user's CRM code comes from the CRM_USERS BLL over WCF. It is read
             // through the page cache, under the user information key plus the method name.
             // CRMUserNotFound supplies the assertion message.
-            Assertion.Assert(RCCoreLib.NotAssigned(RCWEBCoreLib.GetPageCacheValue<string>(this, LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => { return Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(LogonDetail.CreateBLLInvokeParamTable(Catalog.BLL.Core.CRM.CRM_USERS, BLLInvokeHelper.CreateMethodInfo("GetCurrentUserCRMCode")))); })), CRMHelper.ErrorMessage.CRMUserNotFound(this));
+            RCCoreLib.Assert(RCCoreLib.NotAssigned(RCWEBCoreLib.GetPageCacheValue<string>(this, LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => { return Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, Catalog.Catalogs.BLL.Core.CRM.CRM_USERS, "GetCurrentUserCRMCode", null))); })), CRMHelper.ErrorMessage.CRMUserNotFound(this));
         }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.WEB.UI.Detail;
+using Dorlevel.Database;
 using System.Web.UI;
-using Dorlevel.WEB.DMTypes.Core;
 using Dorlevel.WEB.UI;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Common

@@ -1,8 +1,6 @@
 using System;
 
 using Dorlevel.POPS.Core.Stok;
-using Dorlevel.UIService.Core.Stok;
-using Dorlevel.DAL.Core.Stok;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.POPS.Common;
@@ -10,22 +8,11 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.Config;
-using Dorlevel.Core.UI.Common;
-using Dorlevel.Resource.Backend.Common;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.POPS.Core.FRS;
-using Dorlevel.UIService.Core.FRS;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Packages.BLL.Core.Stok;
-using Dorlevel.Resource.ResourceManager.Core;
-using Dorlevel.Catalog.Packages.BLL.Core.Setup;
-using Dorlevel.Catalog.Packages.BLL.Core.CRM;
-using Dorlevel.Catalog.Packages.DAL.FRS;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
-using Dorlevel.Config.Common;
 using Dorlevel.Core.Common;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Common

@@ -4,6 +4,9 @@ using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.WEB.UI.Common;
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.Security;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Common
 {
@@ -31,14 +34,14 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
 
             // Uses the same cache key string as CRMFilterWPage. Both page types therefore read and
             // write one cached CRM code per user information key.
-            Assertion.Assert(
+            RCCoreLib.Assert(
                 RCCoreLib.NotAssigned(
                     RCWEBCoreLib.GetPageCacheValue<string>(this, LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () =>
                     {
                         return
                             Convert.ToString(
                                 ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(
-                                    LogonDetail.CreateBLLInvokeParamTable(Catalog.BLL.Core.CRM.CRM_USERS, BLLInvokeHelper.CreateMethodInfo("GetCurrentUserCRMCode")
+                                    BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, Catalog.Catalogs.BLL.Core.CRM.CRM_USERS, "GetCurrentUserCRMCode", null
                                     )
                                 )
                             );

@@ -1,7 +1,6 @@
 using System;
-using Dorlevel.Catalog.Catalogs.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.POPS.Core.CRM;
-using Dorlevel.Catalog.Catalogs.UIService.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.DAL.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.UIService.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Core.Common;
@@ -28,7 +27,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
 			// under a key that starts with the user's information key. A null result becomes an
 			// empty string through Convert.ToString.
 			RCCoreLib.Assert(RCWEBCoreLib.GetPageCacheValue(this, String.Format("{0}GetCurrentUserCRMCode", base.LogonDetail.UserInformationKey), delegate()
-			{ return Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, Catalog.Catalogs.BLL.Core.CRM.CRM_USERS, "GetCurrentUserCRMCode"))); }).NotAssigned(), CRMHelper.ErrorMessage.CRMUserNotFound(this));
+			{ return Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, Catalog.Catalogs.BLL.Core.CRM.CRM_USERS, "GetCurrentUserCRMCode", null))); }).NotAssigned(), CRMHelper.ErrorMessage.CRMUserNotFound(this));
 		}
 	}
 }

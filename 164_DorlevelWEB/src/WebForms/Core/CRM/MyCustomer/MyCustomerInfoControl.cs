@@ -286,11 +286,11 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.MyCustomer
         {
             // Only data values are type-inferred. A column name such as "100" stays text. Inferred
             // doubles are printed as ndBakiye; integers are printed through ToString.
-            NDSType NT = NDSType.ndNone;
+            NDSType NT = NDSType.None;
             if (InfType == InfoType.itData)
             {
                 ItemValue = InferItemValueType(ItemValue);
-                if (ItemValue is Double) NT = NDSType.ndBakiye;
+                if (ItemValue is Double) NT = NDSType.Amount;
             }
 
             return CreateInfoComponent(ItemValue, InfType, NT);

@@ -112,8 +112,8 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.MyCustomer
         public virtual MyCustomerMode GetMyCustomerMode()
         {
             // With this default, panels appear only where MUSTERIMMODU contains the value of
-            // mmNone.
-            return MyCustomerMode.mmNone;
+            // MyCustomer, the mode an unset MUSTERIMMODU stands for.
+            return MyCustomerMode.MyCustomer;
         }
 
         public virtual bool HasRiskInfoControl()

@@ -17,15 +17,15 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
         static ComponentFactory()
         {
             fList = new System.Collections.Hashtable();
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.NonQuestion, DAL.Core.CRM.ContAnswerType.FreeText)] = typeof(SurveyAnswerCaptionControl);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.NonQuestion, DAL.Core.CRM.ContAnswerType.MultiChoice)] = typeof(SurveyAnswerCaptionControl);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.NonQuestion, DAL.Core.CRM.ContAnswerType.SingleChoice)] = typeof(SurveyAnswerCaptionControl);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.Question, DAL.Core.CRM.ContAnswerType.FreeText)] = typeof(SurveyAnswerFreeTextQuestion);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.Question, DAL.Core.CRM.ContAnswerType.MultiChoice)] = typeof(SurveyAnswerMultiChoiceQuestion);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.Question, DAL.Core.CRM.ContAnswerType.SingleChoice)] = typeof(SurveyAnswerSingleChoiceQuestion);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.Text, DAL.Core.CRM.ContAnswerType.FreeText)] = typeof(SurveyAnswerTextControl);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.Text, DAL.Core.CRM.ContAnswerType.MultiChoice)] = typeof(SurveyAnswerTextControl);
-            fList[GetKey(DAL.Core.CRM.ContCategoryType.Text, DAL.Core.CRM.ContAnswerType.SingleChoice)] = typeof(SurveyAnswerTextControl);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Caption, DAL.Core.CRM.ContAnswerType.Free)] = typeof(SurveyAnswerCaptionControl);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Caption, DAL.Core.CRM.ContAnswerType.MultiSel)] = typeof(SurveyAnswerCaptionControl);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Caption, DAL.Core.CRM.ContAnswerType.SingleSel)] = typeof(SurveyAnswerCaptionControl);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Question, DAL.Core.CRM.ContAnswerType.Free)] = typeof(SurveyAnswerFreeTextQuestion);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Question, DAL.Core.CRM.ContAnswerType.MultiSel)] = typeof(SurveyAnswerMultiChoiceQuestion);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Question, DAL.Core.CRM.ContAnswerType.SingleSel)] = typeof(SurveyAnswerSingleChoiceQuestion);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Text, DAL.Core.CRM.ContAnswerType.Free)] = typeof(SurveyAnswerTextControl);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Text, DAL.Core.CRM.ContAnswerType.MultiSel)] = typeof(SurveyAnswerTextControl);
+            fList[GetKey(DAL.Core.CRM.ContCategoryType.Text, DAL.Core.CRM.ContAnswerType.SingleSel)] = typeof(SurveyAnswerTextControl);
         }
 
         /// <summary>

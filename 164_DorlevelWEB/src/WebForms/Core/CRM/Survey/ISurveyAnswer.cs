@@ -1,6 +1,5 @@
 using System.Web.UI;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.WEB.WebFormsCustomControls;
 using Dorlevel.Data;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Survey

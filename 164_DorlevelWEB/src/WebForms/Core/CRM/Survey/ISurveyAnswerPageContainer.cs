@@ -1,6 +1,5 @@
 using System;
 using System.Web.UI;
-using Dorlevel.WEB.WebFormsCustomControls;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
 

@@ -37,7 +37,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
 			{
 				List<LanguageResource> resourceList = new List<LanguageResource>();
 				resourceList.Add(new LanguageResource(42, 1208));			// Answer Weight
-				List<String> resources = LanguageContext.GetResources(LogonDetail, resourceList);
+				List<String> resources = new List<String>(LanguageContext.GetResources(LogonDetail, resourceList));
 
 				// Results come back in request order, so index 0 is the Answer Weight caption
 				// added above.
@@ -72,7 +72,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
 			this.rcte.ToolTip = this.capAnswerWeight;
 			// The box starts with the question's own weight, which is also the highest weight
 			// GetWeightValue will accept.
-			this.rcte.Text = PrintHelper.Print(this.contentInfoEDAL.Weight, base.NDS, NDSType.Form);
+			this.rcte.Text = PrintHelper.Print(this.contentInfoEDAL.Weight, base.NDS, NDSType.None);
 
 			htMC = base.NewCell(htMR);
 			htMC.Controls.Add(this.rcte);

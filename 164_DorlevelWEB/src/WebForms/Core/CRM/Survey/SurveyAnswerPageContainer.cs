@@ -11,7 +11,6 @@ using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.VCL;
 using Dorlevel.Core;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
@@ -21,8 +20,8 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
     /// survives postbacks, and subclasses supply loading and saving through LoadUIData and
     /// SaveUIData.
     /// </summary>
-    [BWFModule(ModuleType.MODULE_CRM)]
-    [BWFProgram(ProgramType.DORLEVEL_PROGRAM_INTERFACE_CRMANSWERENTRY_PROGRAMID)]
+    [BWFModule(42)]
+    [BWFProgram(64)]
     public abstract class SurveyAnswerPageContainer : RCDataSourceUserControl<CRMAnkCevapMasUI , CRMAnkCevapMasEPOPS>, IDataProcess, IDualDataProcess, ISurveyAnswerPageContainer
     {
         /// <summary>
@@ -87,8 +86,8 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
             // Only new records get the active document ID as ROPGuid. Existing records have it
             // cleared.
             DS.ROPGuid = ForNewRecord ? fOnGetActiveDocumentID() : string.Empty;
-            DS.DMTypeName = DM.Core.CRM.CRM_SURVEYANSWERMASEDM;
-            DS.DALProcessorTypeName = BLL.Core.CRM.CRM_SURVEYANSWER_PROCESSOR;
+            DS.DMTypeName = Catalog.Catalogs.DM.Core.CRM.CRM_SURVEYANSWERMASEDM;
+            DS.DALProcessorTypeName = Catalog.Catalogs.BLL.Core.CRM.CRM_SURVEYANSWER_PROCESSOR;
         }
 
         protected virtual void DoAfterSetData()

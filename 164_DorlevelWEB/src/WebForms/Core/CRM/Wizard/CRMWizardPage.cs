@@ -5,28 +5,23 @@ using System.Web.UI;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using WEB;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Resource.Common;
 using Dorlevel.Security;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.POPS.Core.Transaction;
-using Dorlevel.Catalog.Catalogs.DM.Core.CRM;
-using Dorlevel.Catalog.Catalogs.DALS.Core.Customer;
+using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using Dorlevel.Database.DAL;
-using Dorlevel.Postern.Core.DM.CRM;
 using Dorlevel.POPS.Core;
-using Dorlevel.Catalog.Catalogs.UIService.Core.CRM;
+using static Dorlevel.Catalog.Catalogs.UIService.Core.CRM;
 using Dorlevel.Database;
 using Dorlevel.Core.UI;
-using Dorlevel.UI;
-using Dorlevel.Database.POPS;
-using Dorlevel.Postern.DAL.Core.CRM;
-using Dorlevel.UI.Core.CRM;
+using Dorlevel.Database.SQLQuery;
+using Dorlevel.WEB.WebForms.Common;
+using System.Data;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Wizard 
 {
@@ -114,7 +109,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Wizard
 
         protected override PackageType GetPackageType()
         {
-            return PackageType.CRM;
+            return PackageType.TEMELSET;
         }
 
         protected override void DoFormCreate(object sender, EventArgs e)
@@ -129,6 +124,52 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Wizard
                 fIncKeyNo = Convert.ToInt32(Request.QueryString["id"].ToString());
             }
         }
+
+        #region Wizard business object
+
+        /// <summary>
+        /// The wizard's business object, named by the UI object.
+        /// </summary>
+        private string WizardBLL
+        {
+            get { return UIObject.BusinessObjectTypeName; }
+        }
+
+        /// <summary>
+        /// The saved operation whose key came as the "id" query value; null without an id or when
+        /// no operation has that key.
+        /// </summary>
+        protected IDOfCRMWizard GetInputData()
+        {
+            if (fIncKeyNo == -1)
+                return null;
+            return InvokeBll(WizardBLL, "DoGetOperation", fIncKeyNo) as IDOfCRMWizard;
+        }
+
+        public DataTable GetDataTable(WizardQueryType queryType, SQLFilter sqlFilter, int maxRecord, string viewName)
+        {
+            return InvokeBll(WizardBLL, "DoApplyFilter", queryType, sqlFilter, maxRecord, viewName) as DataTable;
+        }
+
+        /// <summary>
+        /// The business object is handed its own name, under which a delegated job runs it later.
+        /// </summary>
+        public string[] DoOperations(IDOfCRMWizard inputData)
+        {
+            return (string[])InvokeBll(WizardBLL, "DoOperations", inputData, WizardBLL);
+        }
+
+        public DataTable DoGetRecords(IDOfCRMWizard inputData)
+        {
+            return InvokeBll(WizardBLL, "DoGetRecords", inputData) as DataTable;
+        }
+
+        public string[] GetAllViews()
+        {
+            return (string[])InvokeBll(WizardBLL, "GetAllViews");
+        }
+
+        #endregion
 
         #region Json data providers
 

@@ -7,9 +7,8 @@ using Dorlevel.Data;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.UIService.Core.CRM.Wizard;
-using Dorlevel.POPS.Core.CRM.Wizard;
 using Dorlevel.WEB.UI.Common;
+using Dorlevel.WEB.WebForms.Common;
 
 namespace Dorlevel.WEB.WebForms.Core.CRM.Wizard
 {

@@ -5,18 +5,13 @@ using Dorlevel.Catalog;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.Database.DB;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DB.Core;
 using Dorlevel.POPS.Core.Cash;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.POPS.Core.MultiCurrency;
-using Dorlevel.UIService.Core.B2B.Common.Reports;
 using Dorlevel.UIService.Core.Cash;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Setting;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.WEB.WebForms.Core.Common;
@@ -26,7 +21,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash.Common
     /// <summary>
     /// Cash filter page base that shows one custom tab.
     /// </summary>
-    [BWFModule(ModuleType.MODULE_CASH)]
+    [BWFModule(6)]
     public abstract class CashFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> 
                                                                                             where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
                                                                                             where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
@@ -46,7 +41,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash.Common
     /// Cash report page base that shows one custom tab and sets its own caption for the tab at
     /// index 2.
     /// </summary>
-    [BWFModule(ModuleType.MODULE_CASH)]
+    [BWFModule(6)]
     public abstract class CashReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> 
                                                                                             where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
                                                                                             where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>

@@ -4,17 +4,11 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.Core.Creditability;
-using Dorlevel.Database.DB;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DB.Core;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.POPS.Core.MultiCurrency;
-using Dorlevel.UIService.Core.B2B.Common.Reports;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Setting;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.WEB.WebForms.Common;
 using Dorlevel.WEB.WebForms.Core.Common;
@@ -25,7 +19,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common
     /// <summary>
     /// Cheque and promissory note filter page base that shows one custom tab.
     /// </summary>
-    [BWFModule(ModuleType.MODULE_CHECK_PROMISSOR_NOTES)]
+    [BWFModule(10)]
     public abstract class CPNFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> 
                                                                                             where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
                                                                                             where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
@@ -45,7 +39,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common
     /// Cheque and promissory note report page base that shows one custom tab and sets its own
     /// caption for the tab at index 2.
     /// </summary>
-    [BWFModule(ModuleType.MODULE_CHECK_PROMISSOR_NOTES)]
+    [BWFModule(10)]
     public abstract class CPNReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> 
                                                                                             where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
                                                                                             where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.DAL.Core.KUR;
 using Dorlevel.Packages;
 using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.DM.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Common;
 using System.Data;
 using System.Web.Caching;
 using System.Linq;
@@ -14,17 +13,9 @@ using System.Web;
 using System.Web.UI;
 using Dorlevel.Core;
 using System.ComponentModel;
-using Dorlevel.WEB.UXP.Core;
-using Dorlevel.WEB.UI.Controls;
-using Dorlevel.WEB.UI.Controls.Core.Common;
-using Dorlevel.Catalog.Catalogs.DM.Core;
-using Dorlevel.WEB.UI.Controls.Core.ManagementReports;
-using WebFormsHtmlEditor;
+using static Dorlevel.Catalog.Catalogs.DM.Core;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.DAL.Core.LogOperation;
-using Dorlevel.WEB.Helpers;
-using Dorlevel.Catalog.Catalogs.BLL.Core.LogOperation;
 
 namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 {
@@ -60,7 +51,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
         protected override PackageType GetPackageType()
         {
-            return PackageType.Trade;
+            return PackageType.TEMELSET;
         }
 
         protected override void OnPreInit(EventArgs e)
@@ -86,7 +77,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
         /// </summary>
         public bool IsNetlite
         {
-            get { return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.Nl; }
+            get { return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest; }
         }
 
         /// <summary>
@@ -255,6 +246,35 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
             return "";
         }
         #endregion
+
+        /// <summary>
+        /// The sales or the purchase invoice parameters, as the page's document type asks. Each
+        /// kind is loaded once under paramLockObj and shared through HttpRuntime.Cache like the
+        /// exchange rate table; a kind not recorded yet gives null and is asked for again.
+        /// </summary>
+        protected FATUPRMBASEDAL InvoiceParameters
+        {
+            get
+            {
+                string catalogName = Dorlevel.BLL.Core.Invoice.Common.InvoiceCommonBLL.IsSalesType(DocumentType)
+                    ? Dorlevel.Catalog.Catalogs.DM.Core.Invoice.INVOICE_SFATUPRM
+                    : Dorlevel.Catalog.Catalogs.DM.Core.Invoice.INVOICE_AFATUPRM;
+                string cacheKey = "INVOICE_PARAMS_" + catalogName;
+                object lParams = null;
+                lock (paramLockObj)
+                {
+                    lParams = HttpRuntime.Cache[cacheKey];
+                    if (RCCoreLib.NotAssigned(lParams))
+                    {
+                        lParams = ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, catalogName);
+                        if (RCCoreLib.Assigned(lParams))
+                            HttpRuntime.Cache.Add(cacheKey, lParams, null, Cache.NoAbsoluteExpiration,
+                                TimeSpan.FromHours(24), CacheItemPriority.Low, null);
+                    }
+                }
+                return lParams as FATUPRMBASEDAL;
+            }
+        }
 
         private static readonly object paramLockObj = new object();
         /// <summary>

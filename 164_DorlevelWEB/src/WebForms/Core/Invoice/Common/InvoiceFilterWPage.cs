@@ -13,7 +13,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
 
 using RCRootDALData = Dorlevel.DAL.Core.Common.TSInputFilterData;
 
@@ -84,7 +84,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
             Filter = new SQLAndGroup();
             // The business layer turns the type into the single character stored in FTIRSIP.
-            Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.opEqual, GetTypeToChar(docType)));
+            Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, GetTypeToChar(docType)));
 
             return Filter;
         }
@@ -105,7 +105,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
 
                 SQLAndGroup Filter = new SQLAndGroup();
-                Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.opEqual, GetTypeToChar(GetDocumentType())));
+                Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, GetTypeToChar(GetDocumentType())));
                 ViewState["InvoiceTypeFilter"] = Filter;
                 return Filter;
             }

@@ -13,7 +13,7 @@ using Dorlevel.POPS.Core.Common;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
 
 using RCRootDALData = Dorlevel.DAL.Core.Common.TSInputFilterData;
 
@@ -69,7 +69,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
             Filter = new SQLAndGroup();
             // The type is converted to its FTIRSIP character by the business layer on every call.
-            Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.opEqual, GetTypeToChar(docType)));
+            Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, GetTypeToChar(docType)));
 
             return Filter;
         }
@@ -83,7 +83,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
             SQLAndGroup Filter;
 
             Filter = new SQLAndGroup();
-            Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.opEqual, docType));
+            Filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, docType));
 
             return Filter;
         }

@@ -1,8 +1,8 @@
 using System.Web.UI;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs.BLL;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
+using static Dorlevel.Catalog.Catalogs.BLL;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
 
 namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 {

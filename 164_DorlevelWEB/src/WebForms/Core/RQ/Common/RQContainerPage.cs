@@ -8,15 +8,13 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Database;
-using Dorlevel.WEB.UI.Controls;
 using System.Web.UI;
-using Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
 using System.Data;
 using System.Web;
 using System.Web.Caching;
-using Dorlevel.Catalog.Catalogs.DM.Common;
-using Dorlevel.Catalog.Catalogs.DM.Core.RQ;
-using Dorlevel.Catalog.Catalogs.BLL.Core.Common.Management;
+using static Dorlevel.Catalog.Catalogs.DM.Common;
+using static Dorlevel.Catalog.Catalogs.DM.Core.RQ;
 
 using System.Linq;
 
@@ -78,7 +76,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
                 object lID = ViewState["IntActiveDocId"];
                 if (RCCoreLib.NotAssigned(lID))
                 {
-                    lID = InvokeBll<RQ_BLL, String>("GetRQUniqueId", BusinessKey, ProgramId);
+                    lID = (String)InvokeBll(RQ_BLL, "GetRQUniqueId", BusinessKey, ProgramId);
                     ViewState["IntActiveDocId"] = lID;
                 }
                 return lID.ToString();
@@ -91,7 +89,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
 
         protected override PackageType GetPackageType()
         {
-            return PackageType.MonoType;
+            return PackageType.TEMELSET;
         }
 
         protected override void OnPreInit(EventArgs e)
@@ -105,7 +103,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         protected virtual void DoClearRQ()
         {
             // Clear on the server first, while ActiveDocumentId still points at the document.
-            InvokeBll<RQ_BLL>("ClearRQ", new Guid(ActiveDocumentId));
+            InvokeBll(RQ_BLL, "ClearRQ", new Guid(ActiveDocumentId));
             // Null makes the next read fetch a fresh id.
             InternalActiveDocumentId = null;
         }
@@ -140,7 +138,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
             }
             if (AllowSave)
             {
-                savedEDAL = InvokeBll<RQ_BLL, TEKLIFMASEDAL>("SaveRQ", new Guid(ActiveDocumentId), calcByCond, calcByItCard, calcByPriSys);
+                savedEDAL = (TEKLIFMASEDAL)InvokeBll(RQ_BLL, "SaveRQ", new Guid(ActiveDocumentId), calcByCond, calcByItCard, calcByPriSys);
                 fSaveOk = RCCoreLib.Assigned(savedEDAL);
                 if (RCCoreLib.Assigned(fOnAfterPersistentSave))
                 {
@@ -161,7 +159,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
 
         public void Calculate(bool calcByCond, bool calcByItCard, bool calcByPriSys)
         {
-            InvokeBll<RQ_BLL>("CalculateRQ", new Guid(ActiveDocumentId), calcByCond, calcByItCard, calcByPriSys);
+            InvokeBll(RQ_BLL, "CalculateRQ", new Guid(ActiveDocumentId), calcByCond, calcByItCard, calcByPriSys);
         }
 
         public void PrepareRQ()
@@ -270,7 +268,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
                     lParams = HttpRuntime.Cache["RQ_PARAMS"];
                     if (RCCoreLib.NotAssigned(lParams))
                     {
-                        lParams = InvokeBll<RQ_COMMON_BLL>("TypeToParameter", LogonDetail, DocumentType) as TEKLIFPRM;
+                        lParams = InvokeBll(RQ_COMMON_BLL, "TypeToParameter", LogonDetail, DocumentType) as TEKLIFPRM;
                         RCCoreLib.Assert(RCCoreLib.NotAssigned(lParams), "Lojistik / Satış -> Talep / Teklif -> Talep / Teklif Parametreleri ekranından parametrelerinizi kaydetmeniz gerekmektedir.");
 
                         // One process-wide entry sits under a fixed key. It is dropped after 24
@@ -311,7 +309,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
                     lFX = HttpRuntime.Cache["FX_DT"];
                     if (RCCoreLib.NotAssigned(lFX))
                     {
-                        lFX = InvokeBll<KUR_DM>("GetFXDataTable") as DataTable;
+                        lFX = InvokeBll(KUR_DM, "GetFXDataTable") as DataTable;
                         HttpRuntime.Cache.Add(
                             "FX_DT",
                             lFX,

@@ -4,19 +4,17 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DAL.B2B;
 
 using Dorlevel.POPS.Core.Common;
 
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.Database.QueryModification;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
 
 namespace Dorlevel.WEB.WebForms.Core.RQ.Common
 {
-    [BWFModule(Dorlevel.Packages.CodeType.RQ)]
+    [BWFModule(40)]
     public abstract class RQFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : Core.Common.TsFilterWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData>
                                 where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
                                 where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
@@ -47,7 +45,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         {
             // Builds a new filter on every call for the given type; nothing is cached.
             SQLAndGroup filter = new SQLAndGroup();
-            filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equals, GetTypeToChar(docType)));
+            filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, GetTypeToChar(docType)));
             return filter;
         }
         
@@ -64,7 +62,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
                 else
                 {
                     SQLAndGroup filter = new SQLAndGroup();
-                    filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equals, GetTypeToChar(DocumentType)));
+                    filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, GetTypeToChar(DocumentType)));
                     ViewState["RQTypeFilter"] = filter;
                     return filter;
                 }
@@ -74,7 +72,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         private char GetTypeToChar(DAL.Core.Invoice.InvoiceUseType type)
         {
             // The BLL result must convert to a single character, or Convert.ToChar throws.
-            return Convert.ToChar(InvokeBll<RQ_COMMON_BLL>("TypeToChar", type));
+            return Convert.ToChar(InvokeBll(RQ_COMMON_BLL, "TypeToChar", type));
         }
     }
 }

@@ -5,17 +5,15 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core.Common;
-using Dorlevel.DAL.B2B;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.Database.QueryModification;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
 
 namespace Dorlevel.WEB.WebForms.Core.RQ.Common
 {
-    [BWFModule(Dorlevel.Packages.CodeType.RQ)]
+    [BWFModule(40)]
     public abstract class RQReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData> : Core.Common.TsReportWPage<gtTSFilterUI, gtTSFilterPOPS, gtTSFilterInputData>
                                 where gtTSFilterUI : TSFilterUI<gtTSFilterPOPS, gtTSFilterInputData>
                                 where gtTSFilterPOPS : TSFilterPOPS<gtTSFilterInputData>
@@ -38,7 +36,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         protected SQLFilter GetCustomRQTypeFilter(string docType)
         {
             SQLAndGroup filter = new SQLAndGroup();
-            filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equals, Convert.ToChar(docType)));
+            filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, Convert.ToChar(docType)));
             return filter;
         }
 
@@ -47,14 +45,14 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
             // Asks the BLL for the type code on every call; unlike the filter page, there is no
             // caching here.
             SQLAndGroup filter = new SQLAndGroup();
-            filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equals, GetTypeToChar(docType)));
+            filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, GetTypeToChar(docType)));
             return filter;
         }
 
         private char GetTypeToChar(DAL.Core.Invoice.InvoiceUseType type)
         {
             // The BLL result must convert to a single character, or Convert.ToChar throws.
-            return Convert.ToChar(InvokeBll<RQ_COMMON_BLL>("TypeToChar", type));
+            return Convert.ToChar(InvokeBll(RQ_COMMON_BLL, "TypeToChar", type));
         }
     }
 }

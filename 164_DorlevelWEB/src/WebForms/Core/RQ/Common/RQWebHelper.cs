@@ -1,5 +1,5 @@
-using Dorlevel.Catalog.Catalogs.DM.Core.RQ;
-using Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.DM.Core.RQ;
+using static Dorlevel.Catalog.Catalogs.BLL.Core.RQ;
 
 namespace Dorlevel.WEB.WebForms.Core.RQ.Common
 {
@@ -8,8 +8,8 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         public static void PrepareDS(UI.RCDataSource ds, IRQContainer RQc)
         {
             ds.ROPGuid = RQc.ActiveDocumentId;
-            ds.DMTypeName = TEKLIFMAS_EDM.TypeName;
-            ds.DALProcessorTypeName = RQ_PROCESSOR.TypeName;
+            ds.DMTypeName = TEKLIFMAS_EDM;
+            ds.DALProcessorTypeName = RQ_PROCESSOR;
             ds.CacheDuration = 30;
         }
 

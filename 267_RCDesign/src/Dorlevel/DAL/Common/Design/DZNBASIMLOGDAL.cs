@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Module.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common.Design; 
@@ -10,7 +9,7 @@ namespace Dorlevel.DAL.Common.Design
 {
     /// <summary>
     /// Adds no columns; registers under PackageType.Base, whereas its base class uses
-    /// PackageType.Design.
+    /// PackageType.TEMELSET.
     /// </summary>
     [Serializable()]
     [RCDesc(0, "DZNBASIMLOG")]

@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Common;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 
@@ -10,7 +9,7 @@ namespace Dorlevel.DAL.Common.Design
     /// Maps the FATALAN table. The last class-attribute number, 1020, is the same field number that
     /// FieldNo reads and writes.
     /// </summary>
-    [NECODALClass(PackageType.Core,
+    [NECODALClass(PackageType.TEMELSET,
         0, "FATALAN", "FATALAN", 1020)]
     [RCDesc(0, "FATALAN")]
     [Serializable()]

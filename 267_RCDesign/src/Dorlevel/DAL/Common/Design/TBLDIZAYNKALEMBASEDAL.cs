@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Common.Design
 	/// SUTUN). Renumbering any of those properties means updating this array too, or it will point
 	/// at different columns.
 	/// </summary>
-	[NECODALClass(PackageType.CommonDesign, 0, "TBLDIZAYNKALEM", "TBLDIZAYNKALEM", new int[] { 0, 1, 2, 6, 7 })]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLDIZAYNKALEM", "TBLDIZAYNKALEM", new int[] { 0, 1, 2, 6, 7 })]
 	[Serializable]
 	[RCDesc( 0, "TBLDIZAYNKALEM")]
 	public class TBLDIZAYNKALEMBASEDAL : NECODALRoot

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Module.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common.Design; 
@@ -15,7 +14,7 @@ namespace Dorlevel.DAL.Common.Design
     /// </summary>
     [Serializable()]
     [RCDesc(0, "TBLDZNBASIMLOG")]
-    [NECODALClass(PackageType.Design, 0, "TBLDZNBASIMLOG"
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLDZNBASIMLOG"
               , "TBLDZNBASIMLOG",
              new int[] { 0})]
     public class TBLDZNBASIMLOGDAL: NECODALRoot

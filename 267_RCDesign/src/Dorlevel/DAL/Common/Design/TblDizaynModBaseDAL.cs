@@ -2,7 +2,7 @@ using System;
 using Dorlevel.Database.DAL;
 using Dorlevel.Core;
 using Dorlevel.Packages;
-using Dorlevel.Database.DAL.DALIUStdColumn;
+using static Dorlevel.Database.DAL.DALIUStdColumn;
 namespace Dorlevel.DAL.Common.Design{
 	#region TblDizaynMod
 	/// <summary>
@@ -10,7 +10,7 @@ namespace Dorlevel.DAL.Common.Design{
 	/// attributes instead of NECODALProperty, as IInsertUpdateStdColumn expects.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Common,0,"TBLDIZAYNMOD","TBLDIZAYNMOD",1)]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDIZAYNMOD","TBLDIZAYNMOD",1)]
 	[RCDesc(0, "TBLDIZAYNMOD")]
 	public class TblDizaynModBaseDAL : NECODALRoot,IInsertUpdateStdColumn
 	{

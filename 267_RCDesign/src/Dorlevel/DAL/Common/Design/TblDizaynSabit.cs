@@ -5,7 +5,7 @@ using Dorlevel.Packages;
 namespace Dorlevel.DAL.Common.Design{
 	#region TblDizaynSabit
 	[Serializable]
-	[NECODALClass(PackageType.Common,0,"TBLDIZAYNSABIT","TBLDIZAYNSABIT",1020)]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDIZAYNSABIT","TBLDIZAYNSABIT",1020)]
 	[RCDesc(0, "TBLDIZAYNSABIT")]
 	public class TblDizaynSabitBaseDAL : NECODALRoot
 	{
@@ -58,7 +58,7 @@ namespace Dorlevel.DAL.Common.Design{
 	#endregion
 	#region DizaynSabit
 	[Serializable]
-	[NECODALClass(PackageType.Common,0,"DIZAYNSABIT","DIZAYNSABIT",1020)]
+	[NECODALClass(PackageType.TEMELSET,0,"DIZAYNSABIT","DIZAYNSABIT",1020)]
 	[RCDesc(0, "DIZAYNSABIT")]
 	public class DizaynSabitBaseDAL:TblDizaynSabitBaseDAL
 	{

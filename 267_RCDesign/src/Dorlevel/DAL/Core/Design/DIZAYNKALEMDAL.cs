@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Module.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL;
 
@@ -11,7 +10,7 @@ namespace Dorlevel.DAL.Core.Design
     /// Adds no members; keeps the base class's ordinal array 0, 1, 2, 6, 7 in step.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "DIZAYNKALEM"
+    [NECODALClass(PackageType.TEMELSET, 0, "DIZAYNKALEM"
               , "DIZAYNKALEM",
              new int[] { 0, 1, 2, 6, 7})]
     [RCDesc(0, "DIZAYNKALEM")]

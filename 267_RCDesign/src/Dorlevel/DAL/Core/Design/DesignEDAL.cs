@@ -1,6 +1,5 @@
 using System;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Common;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Common;
 
@@ -14,7 +13,7 @@ namespace Dorlevel.DAL.Core.Design
         /// Extended property 1 links exactly one DizaynGenelDAL to each design. The value is
         /// fetched under the id GetId derives from that number.
         /// </summary>
-        [NECOExtendedDALProperty(1, DataCardinality.ExactlyOne, DataCardinality.ExactlyOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Single, DataCardinality.Single)]
         public DizaynGenelDAL Supplemental
         {
             get { return GetFieldObjectValue<DizaynGenelDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }
@@ -29,7 +28,7 @@ namespace Dorlevel.DAL.Core.Design
     public class UIDesignEDAL : UIDizaynSabitDAL
     {
         #region Supplemental
-        [NECOExtendedDALProperty(1, DataCardinality.ExactlyOne, DataCardinality.ExactlyOne)]
+        [NECOExtendedDALProperty(1, DataCardinality.Single, DataCardinality.Single)]
         public DizaynGenelDAL Supplemental
         {
             get { return GetFieldObjectValue<DizaynGenelDAL>(NECOExtendedDALPropertyAttribute.GetId(1)); }

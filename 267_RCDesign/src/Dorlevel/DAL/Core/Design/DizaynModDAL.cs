@@ -9,7 +9,7 @@ namespace Dorlevel.DAL.Core.Design
     /// Declares no members. It maps the DIZAYNMOD name onto the TBLDIZAYNMOD model.
     /// </summary>
     [RCDesc(0, "DIZAYNMOD")]
-    [NECODALClass(PackageType.RCore,
+    [NECODALClass(PackageType.TEMELSET,
         0, "DIZAYNMOD", "DIZAYNMOD", 1)]
     [Serializable()]
     public class DizaynModDAL : TblDizaynModDAL

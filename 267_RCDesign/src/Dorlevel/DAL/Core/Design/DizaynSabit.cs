@@ -2,7 +2,6 @@ using System;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.DAL.Common;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.DAL.Core.Design;
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.Design
     /// <summary>
     /// Declares no members. It maps the DIZAYNSABIT name onto the table model.
     /// </summary>
-    [NECODALClass(PackageType.RCore,
+    [NECODALClass(PackageType.TEMELSET,
         0, "DIZAYNSABIT", "DIZAYNSABIT", 1020)]
     [RCDesc(0, "DIZAYNSABIT")]
     [Serializable()]
@@ -26,7 +25,7 @@ namespace Dorlevel.DAL.Core.Design
     /// columns, each keyed by DIZAYNNO.
     /// </summary>
     [RCDesc(0, "DIZAYNSABIT")]
-    [NECODALClass(PackageType.RCore,
+    [NECODALClass(PackageType.TEMELSET,
         0, "DIZAYNSABIT", "DIZAYNSABIT", 1020)]
     [Serializable()]
     public class UIDizaynSabitDAL : DizaynSabitDAL
@@ -82,7 +81,7 @@ namespace Dorlevel.DAL.Core.Design
     /// Same grid columns as UIDizaynSabitDAL, registered under the DIZAYNSABITTASARIM name.
     /// </summary>
     [RCDesc(0, "DIZAYNSABITTASARIM")]
-    [NECODALClass(PackageType.RCore,
+    [NECODALClass(PackageType.TEMELSET,
         0, "DIZAYNSABITTASARIM", "DIZAYNSABITTASARIM", 1020)]
     [Serializable()]
     public class UIDizaynSabitTasarımDAL : UIDizaynSabitDAL

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
-using Dorlevel.Module.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core.Design; 
@@ -16,7 +15,7 @@ namespace Dorlevel.DAL.Core.Design
     /// of those properties means editing this array and the identical one on DIZAYNKALEMDAL.
     /// </summary>
     [Serializable()]
-    [NECODALClass(PackageType.Core, 0, "TBLDIZAYNKALEM"
+    [NECODALClass(PackageType.TEMELSET, 0, "TBLDIZAYNKALEM"
               , "TBLDIZAYNKALEM",
              new int[] { 0, 1, 2, 6, 7})]
     public class TBLDIZAYNKALEMDAL: TBLDIZAYNKALEMBASEDAL

@@ -11,7 +11,7 @@ namespace Dorlevel.DAL.Core.Design{
 	/// match DesignSupplemental member for member.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Design,0,"TBLDIZAYNGENEL","TBLDIZAYNGENEL",0)]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDIZAYNGENEL","TBLDIZAYNGENEL",0)]
 	[RCDesc(0, "TBLDIZAYNGENEL")]
 	public class TblDizaynGenelBaseDAL : NECODALRoot{
 		[NECODALProperty(0,"GENELID",true)]
@@ -174,7 +174,7 @@ namespace Dorlevel.DAL.Core.Design{
 	/// attributes.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Design,0,"DIZAYNGENEL","DIZAYNGENEL",0)]
+	[NECODALClass(PackageType.TEMELSET,0,"DIZAYNGENEL","DIZAYNGENEL",0)]
 	[RCDesc(0, "DIZAYNGENEL")]
 	public class DizaynGenelBaseDAL:TblDizaynGenelBaseDAL
 	{
@@ -182,7 +182,7 @@ namespace Dorlevel.DAL.Core.Design{
 	#endregion
 	#region TblDizaynGenel
 	[Serializable]
-	[NECODALClass(PackageType.Design,0,"TBLDIZAYNGENEL","TBLDIZAYNGENEL",0)]
+	[NECODALClass(PackageType.TEMELSET,0,"TBLDIZAYNGENEL","TBLDIZAYNGENEL",0)]
 	public class TblDizaynGenelDAL:TblDizaynGenelBaseDAL
 	{
 	}
@@ -193,7 +193,7 @@ namespace Dorlevel.DAL.Core.Design{
 	/// columns while its own attribute names DIZAYNGENEL.
 	/// </summary>
 	[Serializable]
-	[NECODALClass(PackageType.Design,0,"DIZAYNGENEL","DIZAYNGENEL",0)]
+	[NECODALClass(PackageType.TEMELSET,0,"DIZAYNGENEL","DIZAYNGENEL",0)]
 	[RCDesc(0, "DIZAYNGENEL")]
 	public class DizaynGenelDAL:TblDizaynGenelDAL
 	{

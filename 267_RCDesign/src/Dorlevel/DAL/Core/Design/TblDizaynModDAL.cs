@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.Database.DAL.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
@@ -12,7 +11,7 @@ namespace Dorlevel.DAL.Core.Design
     /// Table mapping for TBLDIZAYNMOD. It adds the branch column as field 1010. Its last
     /// class-attribute number is 1, not 1020.
     /// </summary>
-    [NECODALClass(PackageType.RCore,
+    [NECODALClass(PackageType.TEMELSET,
         0, "TBLDIZAYNMOD", "TBLDIZAYNMOD", 1)]
     [Serializable()]
     public class TblDizaynModDAL : TblDizaynModBaseDAL, TSCommonDALFields.IBranchStdColumn, IDALSystemFields

@@ -1,5 +1,4 @@
 using System;
-using Dorlevel.Database.DAL.Common;
 using Dorlevel.Database.DAL;
 using Dorlevel.Packages;
 using Dorlevel.DAL.Core.Common;
@@ -13,7 +12,7 @@ namespace Dorlevel.DAL.Core.Design
     /// Table mapping for TBLDIZAYNSABIT. The only addition is the branch column, as field number
     /// 1010, required by IBranchStdColumn.
     /// </summary>
-    [NECODALClass(PackageType.RCore,
+    [NECODALClass(PackageType.TEMELSET,
         0, "TBLDIZAYNSABIT", "TBLDIZAYNSABIT", 1020)]
     [Serializable()]
     public class TblDizaynSabitDAL : TblDizaynSabitBaseDAL, TSCommonDALFields.IBranchStdColumn, IDALSystemFields

@@ -2,16 +2,11 @@ namespace Dorlevel.WEB.UI.Params.Common
 {
     using System.Collections.Generic;
 
-    using Dorlevel.Core.Collections;
-    using Dorlevel.Core.Language;
     using Dorlevel.Core.UI;
     using Dorlevel.Database;
     using Dorlevel.POPS.Common;
-    using Dorlevel.UI.Common;
     using Dorlevel.UIService.Common;
 
-    public delegate void AfterDataPost(object sender);
-    
     /// <summary>
     /// A non-generic view of ParamBaseUserControl, so callers need not know its N, P and D type
     /// arguments.

@@ -15,11 +15,9 @@ using Dorlevel.UIService.Common;
 using Dorlevel.Core.UI;
 using System.Text;
 using System.Collections;
-using Dorlevel.Core.Function_Declarations;
 using Dorlevel;
 using Dorlevel.Database.DAL;
 using Infragistics.WebUI.WebCombo;
-using Dorlevel.WEB.UI.Utility;
 
 namespace Dorlevel.WEB.UI.Params.Common
 {
@@ -230,7 +228,7 @@ namespace Dorlevel.WEB.UI.Params.Common
             //KAYDET BUTONU            
             okBtn.Click += new ClickHandler(OKBtn_Click);  
             okBtn.ID = "OKBtn";
-            okBtn.ButtonType = RCImgButtonType.ok;
+            okBtn.ButtonType = RCImgButtonType.OK;
             okBtn.AutoSubmit = true;
 
             //YENILE BUTONU

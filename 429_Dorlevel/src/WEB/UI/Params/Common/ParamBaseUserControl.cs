@@ -8,30 +8,15 @@ namespace Dorlevel.WEB.UI.Params.Common
     using System.Web.UI.HtmlControls;
 
     using Dorlevel.Core;
-    using Dorlevel.Core.Collections;
-    using Dorlevel.Core.Language;
-    using Dorlevel.Core.NECOTypes;
-    using Dorlevel.Core.RCForms;
-    using Dorlevel.Core.RCNeco;
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
-    using Dorlevel.Data.Params;
-    using Dorlevel.Data.Params.DAL;
-    using Dorlevel.Data.UIPOP;
     using Dorlevel.Database;
     using Dorlevel.Database.DAL;
     using Dorlevel.POPS.Common;
     using Dorlevel.POPS.Params;
-    using Dorlevel.POPService;
-    using Dorlevel.UI.Common;
-    using Dorlevel.UI.RC;
     using Dorlevel.UIService.Common;
-    using Dorlevel.UIService.Params.Common;
-    using Dorlevel.UIService.Params.UI;
     using Dorlevel.WEB;
     using Dorlevel.WEB.UI.Common;
-    using Dorlevel.WEB.UI.Control;
-    using Dorlevel.WEB.UI.Module;
 
     [RCDesignerDesignable(Components = "RCDSC002")]
     public class ParamBaseUserControl<N, P, D> : RCUIBusinessUserControl<N, P>, IParamBaseUserControl
@@ -75,7 +60,7 @@ namespace Dorlevel.WEB.UI.Params.Common
         /// </summary>
         private void RCDS_OnDataChange(RCDataState currentState, System.Data.DataTable dataTable)
         {
-            if (currentState != RCDataState.rdsBrowse)
+            if (currentState != RCDataState.Normal)
                 return;
             if (RCCoreLib.NotAssigned(fOwnerTab))
                 return;
@@ -93,12 +78,12 @@ namespace Dorlevel.WEB.UI.Params.Common
 
         public void PostData()
         {
-            RCDS.Navigate(DBNavigation.AutoPost);
+            RCDS.Navigate(DBNavigation.Update);
         }
 
         public void RefreshData()
         {
-            RCDS.Navigate(DBNavigation.Refresh);
+            RCDS.Navigate(DBNavigation.Current);
         }
 
         #region Bağımlılıklar Tab kontrolü için eklendi

@@ -13,8 +13,6 @@ namespace Dorlevel.WEB.UI.Params.Common
     using Dorlevel.BLL.Core.Common;
     using Dorlevel.DAL.Common;
     using Dorlevel.POPS.Core.Common;
-    using Dorlevel.Core.PresModel;
-    using Dorlevel.Core.Validation;
     using Dorlevel.Core.UI;
 
 

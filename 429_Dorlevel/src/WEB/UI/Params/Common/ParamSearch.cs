@@ -5,7 +5,6 @@ using Dorlevel.Core;
 using Dorlevel.WEB.UI.Param;
 using Dorlevel.Data;
 using Dorlevel.DAL.Common;
-using Dorlevel.DbSys;
 using Dorlevel.WEB.UI.Params.Core.Common;
 
 namespace Dorlevel.WEB.UI.Params.Common

@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.ComInf;
 using Dorlevel.Core;
 using Dorlevel.POPS.Params;
 using Dorlevel.DAL.Common;

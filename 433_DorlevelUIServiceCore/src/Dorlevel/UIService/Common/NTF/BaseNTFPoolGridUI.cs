@@ -65,6 +65,14 @@ namespace Dorlevel.UIService.Common.NTF
 		public abstract override string BusinessObjectTypeName { get; }
 
 		/// <summary>
+		/// Every field of the pool POPS, in the order the POPS adds them.
+		/// </summary>
+		public override System.Collections.Generic.IEnumerable<NECOPOP> GridColumns
+		{
+			get { return NECOPOPS.ToIEnumerable(); }
+		}
+
+		/// <summary>
 		/// Create user interface title.
 		/// </summary>
 		public override abstract Dorlevel.Core.LanguageResource Caption { get; }

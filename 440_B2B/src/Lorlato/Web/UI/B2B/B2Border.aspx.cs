@@ -8,7 +8,7 @@ namespace Lorlato.Web.UI.B2B
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using Infragistics.WebUI.WebDataInput;
-    using Dorlevel.Catalog.Catalogs;
+    using static Dorlevel.Catalog.Catalogs;
     using Dorlevel.Core;
     using Dorlevel.Database;
     using Dorlevel.Database.SQLQuery;

@@ -6,9 +6,7 @@ using System.Data.SqlClient;
 using Dorlevel.Core;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database;
-using Dorlevel.Database.DAL.NECODM;
 using Dorlevel.Database.RCCommand;
-using Dorlevel.Database.RTM;
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
@@ -36,25 +34,25 @@ namespace RCReporting.Common.CheckPromissoryNotes.Check
             //Ãek No (alt) (EÄer verilmiÅse)
             if (RCCoreLib.Assigned(id.CPNNumberLowerBound))
             {
-                insideFilters.Filters.Add(new SQLCondition("SC_NO", SQLOperator.GreaterOrEqual, id.CPNNumberLowerBound));
+                insideFilters.Filters.Add(new SQLCondition("SC_NO", SQLOperator.GreatOrEqual, id.CPNNumberLowerBound));
             }
             //Ãek No (Ãžst) (EÄer verilmiÅse)
             if (RCCoreLib.Assigned(id.CPNNumberUpperBound))
             {
-                insideFilters.Filters.Add(new SQLCondition("SC_NO", SQLOperator.LesserOrEqual, id.CPNNumberUpperBound));
+                insideFilters.Filters.Add(new SQLCondition("SC_NO", SQLOperator.LessOrEqual, id.CPNNumberUpperBound));
             }
             //Vade (alt) (EÄer verilmiÅse)
             if (RCCoreLib.Assigned(id.DueDateLowerBound))
             {
-                insideFilters.Filters.Add(new SQLCondition("VADETRH", SQLOperator.GreaterOrEqual, id.DueDateLowerBound));
+                insideFilters.Filters.Add(new SQLCondition("VADETRH", SQLOperator.GreatOrEqual, id.DueDateLowerBound));
             }
             //Vade (Ãžst) (EÄer verilmiÅse)
             if (RCCoreLib.Assigned(id.DueDateUpperBound))
             {
-                insideFilters.Filters.Add(new SQLCondition("VADETRH", SQLOperator.LesserOrEqual, id.DueDateUpperBound));
+                insideFilters.Filters.Add(new SQLCondition("VADETRH", SQLOperator.LessOrEqual, id.DueDateUpperBound));
             }
             //Durum (EÄer verilmiÅse, tÃžm Ã§ek/senetler haricinde)
-            if (RCCoreLib.Assigned(id.State) && id.State != CheckState.AllNotes)
+            if (RCCoreLib.Assigned(id.State) && id.State != CheckState.All)
             {
                 // AllNotes means no state restriction, so only a specific state is turned into its
                 // stored column value and compared.
@@ -96,7 +94,7 @@ namespace RCReporting.Common.CheckPromissoryNotes.Check
                 {
                     // A module other than Notes or Cheque appends nothing, even when conditions
                     // were built.
-                    if (module == CPNTypes.Notes)
+                    if (module == CPNTypes.CompanyCheck)
                     {
                         using (BCekDM bCekDM = new BCekDM())
                         {
@@ -121,7 +119,7 @@ namespace RCReporting.Common.CheckPromissoryNotes.Check
                             }
                         }
                     }
-                    else if(module == CPNTypes.Cheque)
+                    else if(module == CPNTypes.CustomerCheck)
                     {
                         
                         using (MCekDM mCekDM = new MCekDM())
@@ -155,14 +153,14 @@ namespace RCReporting.Common.CheckPromissoryNotes.Check
             // when there is no form order or the module is neither Notes nor Cheque.
             if (RCCoreLib.Assigned(id.Report.FormSQLOrder))
             {
-                if (module == CPNTypes.Notes)
+                if (module == CPNTypes.CompanyCheck)
                 {
                     using (BCekDM bCekDM = new BCekDM())
                     {
                         return bCekDM.PrepareStringSQL("BCEK", id.Report.FormSQLOrder);
                     }
                 }
-                else if (module == CPNTypes.Cheque)
+                else if (module == CPNTypes.CustomerCheck)
                 {
                     using (MCekDM mCekDM = new MCekDM())
                     {

@@ -34,19 +34,19 @@ namespace RCReporting.Common.CheckPromissoryNotes.PromissoryNotes
             // AND SC_NO <= 5, and lower 1 alone leaves the top open.
             if (RCCoreLib.Assigned(id.CPNNumberLowerBound))
             {
-                and.Filters.Add(new SQLCondition("SC_NO", SQLOperator.GreaterThanOrEqual, id.CPNNumberLowerBound));
+                and.Filters.Add(new SQLCondition("SC_NO", SQLOperator.GreatOrEqual, id.CPNNumberLowerBound));
             }
             if (RCCoreLib.Assigned(id.CPNNumberUpperBound))
             {
-                and.Filters.Add(new SQLCondition("SC_NO", SQLOperator.LessThanOrEqual, id.CPNNumberUpperBound));
+                and.Filters.Add(new SQLCondition("SC_NO", SQLOperator.LessOrEqual, id.CPNNumberUpperBound));
             }
             if (RCCoreLib.Assigned(id.DueDateLowerBound))
             {
-                and.Filters.Add(new SQLCondition("VADETRH", SQLOperator.GreaterThanOrEqual, id.DueDateLowerBound));
+                and.Filters.Add(new SQLCondition("VADETRH", SQLOperator.GreatOrEqual, id.DueDateLowerBound));
             }
             if (RCCoreLib.Assigned(id.DueDateUpperBound))
             {
-                and.Filters.Add(new SQLCondition("VADETRH", SQLOperator.LessThanOrEqual, id.DueDateUpperBound));
+                and.Filters.Add(new SQLCondition("VADETRH", SQLOperator.LessOrEqual, id.DueDateUpperBound));
             }
             // CheckState.All means no state filter; any other state is converted through
             // DBCheckState before it is compared.
@@ -92,7 +92,7 @@ namespace RCReporting.Common.CheckPromissoryNotes.PromissoryNotes
                     // command unchanged.
                     switch (module)  // fark sadece isimlerde...! tablolar aynı yapıda
                     {
-                        case CPNTypes.PromissoryNote:
+                        case CPNTypes.CompanyPromisoryNotes:
                             using (BSenDM bsen = new BSenDM())
                             {
                                 bsen.PrepareStringSQL(subCommand, new String[] { "SC_NO" }, "BS", and);
@@ -111,7 +111,7 @@ namespace RCReporting.Common.CheckPromissoryNotes.PromissoryNotes
                                 }
                             }
                             break;
-                        case CPNTypes.PromissoryNoteHolding:
+                        case CPNTypes.CustomerPromisoryNotes:
                             using (MSenDM msen = new MSenDM())
                             {
                                 msen.PrepareStringSQL(subCommand, new String[] { "SC_NO" }, "MS", and);
@@ -146,13 +146,13 @@ namespace RCReporting.Common.CheckPromissoryNotes.PromissoryNotes
             {
                 switch (module)
                 {
-                    case CPNTypes.PromissoryNote:
+                    case CPNTypes.CompanyPromisoryNotes:
                         using (BCekDM c = new BCekDM())
                         {
                             // The alias given here must match the alias used in the main query.
                             return c.PrepareStringSQL("BSEN", id.Report.FormSQLOrder);
                         }
-                    case CPNTypes.PromissoryNoteHolding:
+                    case CPNTypes.CustomerPromisoryNotes:
                         using (MCekDM c = new MCekDM())
                         {
                             return c.PrepareStringSQL("MSEN", id.Report.FormSQLOrder);

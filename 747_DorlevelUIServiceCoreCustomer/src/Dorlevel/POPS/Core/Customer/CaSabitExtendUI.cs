@@ -1,6 +1,4 @@
 using Dorlevel.Core;
-using Dorlevel.Core.BLL;
-using Dorlevel.Core.Common;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.UIService.Core.Common;
 

@@ -15,7 +15,6 @@ using Dorlevel.WEB.Application;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB;
-using Dorlevel.WEB.UI.Actions.UCWrapping;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Collections;
@@ -56,7 +55,7 @@ namespace Dorlevel.WEB.UI.PageDesigner
         #region Overriden Methods
         protected override PackageType GetPackageType()
         {
-            return PackageType.Core;
+            return PackageType.TEMELSET;
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Data;
 using Dorlevel.UIService.Common;
-using Dorlevel.UIService.Param;
 using Dorlevel.WEB.UI.Params.Common;
 
 using Dorlevel.POPS.Params;

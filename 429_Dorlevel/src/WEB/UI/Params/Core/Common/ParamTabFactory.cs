@@ -5,8 +5,6 @@ namespace Dorlevel.WEB.UI.Params.Core.Common
     using System.Linq;
 
     using Dorlevel.Core;
-    using Dorlevel.BLL.Cari;
-    using Dorlevel.BLL.Core.Cari;
     using Dorlevel.UIService.Common;
     using Dorlevel.POPS;
     using Dorlevel.Core.UI;
@@ -148,26 +146,26 @@ namespace Dorlevel.WEB.UI.Params.Core.Common
         private static void RegisterTabs()
         {
             // Toptancı Fatura
-            AddCustomTabInfo(PackageType.Core, 1, 9, 0, "Genel 1", "~/ParamUIPurchase_Genel1Ctrl.ascx", typeof(Dorlevel.WEB.UI.Params.Core.Invoice.ParamUIPurchase_Genel1));
+            AddCustomTabInfo(PackageType.TEMELSET, 1, 9, 0, "Genel 1", "~/ParamUIPurchase_Genel1Ctrl.ascx", typeof(Dorlevel.WEB.UI.Params.Core.Invoice.ParamUIPurchase_Genel1));
             // Module 1, program 9 has one custom tab, which loads a control file, and one auto
             // tab, which is built from its UI type.
-            AddAutoTabInfo(PackageType.Core, 1, 9, 1, "Genel 2",  typeof(Dorlevel.WEB.UI.Params.Core.Invoice.ParamUIPurchase_Genel2));
+            AddAutoTabInfo(PackageType.TEMELSET, 1, 9, 1, "Genel 2",  typeof(Dorlevel.WEB.UI.Params.Core.Invoice.ParamUIPurchase_Genel2));
             
             // Müşteri Kart
-            AddAutoTabInfo(PackageType.Core, 5, 1, 0, "Genel", typeof(Dorlevel.WEB.UI.Params.Core.Customer.ParamUICustomer_Genel1));
-            AddAutoTabInfo(PackageType.Core, 5, 1, 1, "Kullanıcı Tanımlı Sahalar",typeof(Dorlevel.WEB.UI.Params.Core.Customer.ParamUICustomer_Kullan1));
+            AddAutoTabInfo(PackageType.TEMELSET, 5, 1, 0, "Genel", typeof(Dorlevel.WEB.UI.Params.Core.Customer.ParamUICustomer_Genel1));
+            AddAutoTabInfo(PackageType.TEMELSET, 5, 1, 1, "Kullanıcı Tanımlı Sahalar",typeof(Dorlevel.WEB.UI.Params.Core.Customer.ParamUICustomer_Kullan1));
 
             // CRM Güvenlik
-            AddAutoTabInfo(PackageType.Core, 42, 4, 0, "_Güvenlik", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_Security));
+            AddAutoTabInfo(PackageType.TEMELSET, 42, 4, 0, "_Güvenlik", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_Security));
 
             // CRM Öndeğer Tanımları.
-            AddAutoTabInfo(PackageType.Core, 42, 4, 1, "_Öndeğer Tanımlamaları", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_DefaultDefinition));
+            AddAutoTabInfo(PackageType.TEMELSET, 42, 4, 1, "_Öndeğer Tanımlamaları", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_DefaultDefinition));
 
             // CRM Şikayet Genel
-            AddAutoTabInfo(PackageType.Core, 42, 4, 2, "_Şikayet Genel", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_ComplaintGeneral));
+            AddAutoTabInfo(PackageType.TEMELSET, 42, 4, 2, "_Şikayet Genel", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_ComplaintGeneral));
 
             // CRM Genelş Ayarlar Şirket Genel.
-            AddAutoTabInfo(PackageType.Core, 42, 4, 3, "_Genel Şirket Ayarlar", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_CompanySettings));
+            AddAutoTabInfo(PackageType.TEMELSET, 42, 4, 3, "_Genel Şirket Ayarlar", typeof(Dorlevel.WEB.UI.Params.Core.CRM.CRMParamUI_CompanySettings));
                
         }//function
 
@@ -251,7 +249,7 @@ namespace Dorlevel.WEB.UI.Params.Core.Common
             IParamBaseUI uiBase = GetUIBase(UIType);
 
             // The POP type is stored by its assembly-qualified name, not as a Type.
-            AddTabInfo(PackageType.Core, ModID, ProgID, TabOrder, Caption, RCParamTabType.Custom, SourceFile, uiBase.POPsType().AssemblyQualifiedName, 
+            AddTabInfo(PackageType.TEMELSET, ModID, ProgID, TabOrder, Caption, RCParamTabType.Custom, SourceFile, uiBase.POPsType().AssemblyQualifiedName, 
                         uiBase.UsedPOPKeyList());
         }
 
@@ -272,7 +270,7 @@ namespace Dorlevel.WEB.UI.Params.Core.Common
 
             // For auto tabs, Source holds the UI type's assembly-qualified name instead of a
             // control file path.
-            AddTabInfo(PackageType.Core, ModID, ProgID, TabOrder, Caption, RCParamTabType.Auto, UIType.AssemblyQualifiedName, uiBase.POPsType().AssemblyQualifiedName, 
+            AddTabInfo(PackageType.TEMELSET, ModID, ProgID, TabOrder, Caption, RCParamTabType.Auto, UIType.AssemblyQualifiedName, uiBase.POPsType().AssemblyQualifiedName, 
                         uiBase.UsedPOPKeyList());
         }
 

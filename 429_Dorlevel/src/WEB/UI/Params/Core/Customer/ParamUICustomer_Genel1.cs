@@ -1,7 +1,6 @@
 #region Includes
 
 using Dorlevel.Core.UI;
-using Dorlevel.Core.ComInf;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.UIService.Common;
 using Dorlevel.WEB.UI.Params.Common;

@@ -1,12 +1,8 @@
 using System.Web;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.UIService.Common.Design;
-using Dorlevel.POPS.Common.Design;
-using Dorlevel.DAL.Common.Design;
 using Dorlevel.WEB.WebForms.Common.Design;
 using Dorlevel.Core.Design.Web.Common.Design;
-using Dorlevel.WEB.Common.Design;
 
 namespace Dorlevel.Core.Design.Web.Common.Design
 {

@@ -1,0 +1,16 @@
+// Language id table: no language table ships with the repo, so the ids are the numbers the callers give
+// (or that other callers use for the same field and module); members the callers only name are numbered
+// in order from 1.
+namespace Dorlevel.Core.UI
+{
+    /// <summary>
+    /// Module id of a language resource (first LanguageResource argument).
+    /// </summary>
+    public static class LangMessageIDs
+    {
+        public const int ReportFile = 22;
+        public const int ReportingGroup = 22;
+        public const int CRM = 42;
+        public const int B2B = 44;
+    }
+}

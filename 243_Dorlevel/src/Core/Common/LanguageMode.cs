@@ -1,0 +1,15 @@
+// Language id table: no language table ships with the repo, so the ids are the numbers the callers give
+// (or that other callers use for the same field and module); members the callers only name are numbered
+// in order from 1.
+namespace Dorlevel.Core.Common
+{
+    /// <summary>
+    /// Module id of a language resource (first LanguageResource argument).
+    /// </summary>
+    public enum LanguageMode
+    {
+        Group_Account = 12,
+        Group_CRM = 42,
+        Group_Budget = 45
+    }
+}

@@ -1,0 +1,15 @@
+// Language id table: no language table ships with the repo, so the ids are the numbers the callers give
+// (or that other callers use for the same field and module); members the callers only name are numbered
+// in order from 1.
+namespace Dorlevel.Core.Enums
+{
+    /// <summary>
+    /// Resource ids of language resources (second LanguageResource argument).
+    /// </summary>
+    public static class BudgetLanguages
+    {
+        public const int lsPlanCode = 1;
+        public const int lsPlanName = 2;
+        public const int lsStatus = 3;
+    }
+}

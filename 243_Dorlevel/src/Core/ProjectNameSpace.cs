@@ -1,0 +1,13 @@
+// Language id table: no language table ships with the repo, so the ids are the numbers the callers give
+// (or that other callers use for the same field and module); members the callers only name are numbered
+// in order from 1.
+namespace Dorlevel.Core
+{
+    /// <summary>
+    /// Common resource ids (single-argument LanguageResource).
+    /// </summary>
+    public enum ProjectNameSpace
+    {
+        CommonNECO = 1
+    }
+}

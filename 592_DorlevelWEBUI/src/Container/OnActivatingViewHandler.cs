@@ -1,0 +1,4 @@
+namespace Dorlevel.WEB.UI.Container
+{
+    public delegate void OnActivatingViewHandler(object sender, ActivatingViewEventArgs e);
+}

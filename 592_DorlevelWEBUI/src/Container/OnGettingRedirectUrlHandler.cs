@@ -1,0 +1,4 @@
+namespace Dorlevel.WEB.UI.Container
+{
+    public delegate void OnGettingRedirectUrlHandler(object sender, GettingRedirectUrlArgs e);
+}

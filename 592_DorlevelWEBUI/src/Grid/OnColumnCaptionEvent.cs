@@ -1,0 +1,6 @@
+using Infragistics.WebUI.UltraWebGrid;
+
+namespace Dorlevel.WEB.UI.Grid
+{
+    public delegate void OnColumnCaptionEvent(UltraGridColumn ugc);
+}

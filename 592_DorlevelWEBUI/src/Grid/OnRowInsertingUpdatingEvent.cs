@@ -1,0 +1,4 @@
+namespace Dorlevel.WEB.UI.Grid
+{
+    public delegate void OnRowInsertingUpdatingEvent(RowInsertingUpdatingEventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace Dorlevel.Configuration.Install
+{
+    /// <summary>
+    /// Receives one message to be written to the setup log.
+    /// </summary>
+    public delegate void LogHandler(string message);
+}

@@ -1,0 +1,31 @@
+namespace Dorlevel.Installation.Application.Properties {
+    /// <summary>
+    /// The application installer's pictures, read from the assembly's
+    /// "Dorlevel.Installation.Application.Properties.Resources" resources; a picture that the build does not
+    /// embed reads as null, so the wizard's forms still open without it.
+    /// </summary>
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Dorlevel.Installation.Application.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Warning1 {
+            get {
+                try {
+                    return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Warning1")));
+                }
+                catch (global::System.Resources.MissingManifestResourceException) {
+                    return null;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections;
+using System.Web;
+using NUnit.Framework;
+using Dorlevel.Core.Serialization;
+using Dorlevel.WEB;
+using Dorlevel.WEB.ClientWindow;
+
+namespace Test.Dorlevel.Web
+{
+  /// <summary>
+  /// The parameters a page hands to the window it opens travel signed in the posted form
+  /// (WindowsParams), and the opened page reads its open mode from the request
+  /// (RCWEBCoreLib.GetRequestValue).
+  /// </summary>
+  public class ClientWindowParamsTestClass : BaseTestClass
+  {
+    [Test]
+    public void TestWindowParamsTravelSigned()
+    {
+      Hashtable sent = new Hashtable();
+      sent["BUDGET_ID"] = "42";
+      sent["PAGEON"] = "Edit";
+
+      Hashtable received = WindowsParams.GetHashTable(WindowsParams.PrepareAsString(sent));
+      Assert.AreEqual(2, received.Count);
+      Assert.AreEqual("42", received["BUDGET_ID"]);
+      Assert.AreEqual("Edit", received["PAGEON"]);
+
+      // Nothing posted: no parameters.
+      Assert.IsNull(WindowsParams.GetHashTable(null));
+
+      // A key that no longer matches the data is refused.
+      WindowsParams tampered = RCSerialization.DeSerializeObject(null, WindowsParams.PrepareAsString(sent)) as WindowsParams;
+      tampered.Key[0] ^= 0xFF;
+      string forged = RCSerialization.SerializeObject(tampered);
+      Assert.Catch<Exception>(() => WindowsParams.GetHashTable(forged));
+    }
+
+    [Test]
+    public void TestRequestValues()
+    {
+      HttpRequest request = new HttpRequest("Page.aspx", "http://localhost/erp/Page.aspx", "OpenModeKey=FindRecord");
+      Assert.AreEqual("FindRecord", request.GetRequestValue("OpenModeKey"));
+      // A key in neither the query string nor the form gives an empty string, not null.
+      Assert.AreEqual(string.Empty, request.GetRequestValue("OpenModeLogonKey"));
+    }
+  }
+}
