@@ -289,8 +289,8 @@ public class NPTemelSet_CRM_CrmSummary : RCXGridUserControl<CRMMonitoringSummary
     {
         SQLAndGroup _andGrocery = new SQLAndGroup();
         // Both date bounds are inclusive.
-        _andGrocery.Filters.Add(new SQLCondition("TARIH", SQLOperator.GreaterEqual, BeginDate));
-        _andGrocery.Filters.Add(new SQLCondition("TARIH", SQLOperator.LessEqual, EndDate));
+        _andGrocery.Filters.Add(new SQLCondition("TARIH", SQLOperator.GreatOrEqual, BeginDate));
+        _andGrocery.Filters.Add(new SQLCondition("TARIH", SQLOperator.LessOrEqual, EndDate));
         _andGrocery.Filters.Add(new SQLInCondition("CRMKULKOD", CRMUserCodes));
         // When returns are excluded, invoices whose TIPI is either of these two transaction types
         // are left out of the grid.

@@ -8,7 +8,6 @@ using Dorlevel.POPS.Core.CRM;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.WEB;
 using Dorlevel.WEB.ClientWindow;
-using Dorlevel.WEB.ComponentNavigator;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms;
@@ -20,8 +19,8 @@ using System.Web.Profile;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-[BWFModule(BWFModule.CRM)]
-[BWFProgram(BWFProgram.Activities_Cal)]
+[BWFModule(42)]
+[BWFProgram(43)]
 public class NUserControls_NPTemelSet_CRM_CRMWeeklyActivities :
     RCUIBusinessUserControl<CRMSatAktSecUI, CRMSatAktSecPOPS>
 {
@@ -149,16 +148,16 @@ public class NUserControls_NPTemelSet_CRM_CRMWeeklyActivities :
     }
 
     #region Language Variables
-    private readonly LanguageResource ACTDATE = new LanguageResource(BWFModule.CRM, 330);
-    private readonly LanguageResource ACTNAME = new LanguageResource(BWFModule.CRM, 695);
-    private readonly LanguageResource USERNAME = new LanguageResource(BWFModule.CRM, 974);
-    private readonly LanguageResource ACTDESC = new LanguageResource(BWFModule.CRM, 1362);
-    private readonly LanguageResource ACTCAP = new LanguageResource(BWFModule.CRM, 1557);
-    private readonly LanguageResource NOACTIVITIES = new LanguageResource(BWFModule.CRM, 1564);
+    private readonly LanguageResource ACTDATE = new LanguageResource(42, 330);
+    private readonly LanguageResource ACTNAME = new LanguageResource(42, 695);
+    private readonly LanguageResource USERNAME = new LanguageResource(42, 974);
+    private readonly LanguageResource ACTDESC = new LanguageResource(42, 1362);
+    private readonly LanguageResource ACTCAP = new LanguageResource(42, 1557);
+    private readonly LanguageResource NOACTIVITIES = new LanguageResource(42, 1564);
     private readonly LanguageResource STATUS = new LanguageResource(1502);
-    private readonly LanguageResource DAY_EXPIRED = new LanguageResource(BWFModule.CRM, 987);
-    private readonly LanguageResource DAY_NEAR = new LanguageResource(BWFModule.CRM, 1866);
-    private readonly LanguageResource DAY_OTHER = new LanguageResource(BWFModule.CRM, 1867);
+    private readonly LanguageResource DAY_EXPIRED = new LanguageResource(42, 987);
+    private readonly LanguageResource DAY_NEAR = new LanguageResource(42, 1866);
+    private readonly LanguageResource DAY_OTHER = new LanguageResource(42, 1867);
     #endregion
 
     protected DefaultProfile Profile { get { return (DefaultProfile)Context.Profile; } }

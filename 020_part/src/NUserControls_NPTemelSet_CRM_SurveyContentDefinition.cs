@@ -15,7 +15,6 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.AuthorizeEngine;
 using System.Data;
 using Dorlevel.POPS.Core.CRM;
 
@@ -149,9 +148,9 @@ public class NUserControls_NPTemelSet_CRM_SurveyContentDefinition : RCDataUserCo
     {
         switch (currentState)
         {
-            case RCDataState.Browsing:
+            case RCDataState.Normal:
                 break;
-            case RCDataState.Editing:
+            case RCDataState.Update:
                 break;
         }
     }
@@ -199,7 +198,7 @@ public class NUserControls_NPTemelSet_CRM_SurveyContentDefinition : RCDataUserCo
         this.ActiveDataSource.ROPGuid = this.fguid;
         ActiveDataSource.DMTypeName = "Dorlevel.DM.Core.CRM.CRMANKICERIKEDM, RCBusiness";
         ActiveDataSource.DALProcessorTypeName = "Dorlevel.BLL.Core.CRM.SurveyContentProcessor, RCBusiness";
-        ActiveDataSource.Navigate(DBNavigation.dbnFromGuid);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
 
     #endregion
@@ -217,18 +216,18 @@ public class NUserControls_NPTemelSet_CRM_SurveyContentDefinition : RCDataUserCo
         // The row is built from the inputs before ClearOptionComp resets them, so this order must
         // not be swapped.
         AddNodeToGrid(true, null);
-        ActiveDataSource.Navigate(DBNavigation.dbnPost);
+        ActiveDataSource.Navigate(DBNavigation.Update);
         ClearOptionComp();
     }
 
     protected void btnTumKaydet_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.dbnSavefromGrid);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     protected void btnChild_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.dbnFromGuid);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
 
     protected void ActiveDataSource_OnCollectActiveMembers(List<string> memberList)

@@ -9,14 +9,12 @@ using Dorlevel.DAL;
 using Dorlevel.WEB.UI;
 using Dorlevel.Database;
 using Dorlevel.Catalog;
-using Dorlevel.WEB.BLL;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CRM.Survey;
 
 using DD = Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using DAL = Dorlevel.DAL.Core.CRM;
 
-using Dorlevel.WEB.UI.Common.LookUp.Core;
 
 #endregion
 
@@ -67,14 +65,14 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
       // code from the previous type is never posted.
       switch (new DAL.DBParticipationType(value).EnumValue)
       {
-        case DAL.ParticipationType.Customer:
+        case DAL.ParticipationType.Account:
           trUserCode.Visible = false;
           txtUserCode.Text = string.Empty;
           txtUserCodeDesc.Text = string.Empty;
           trCustCode.Visible = true;
           txtCustCodeDesc.Text = string.Empty;
           break;
-        case DAL.ParticipationType.Employee:
+        case DAL.ParticipationType.InternalUser:
           trCustCode.Visible = false;
           txtCustCode.Text = string.Empty;
           txtCustCodeDesc.Text = string.Empty;
@@ -101,7 +99,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
   {
     // Customers always get the fixed branch 32767. Employees get the logon's package segment,
     // which must be numeric or Convert.ToInt32 throws.
-    if (new DAL.DBParticipationType(rcrblPrtcpntType.SelectedValue.ToCharArray()[0]).EnumValue == DAL.ParticipationType.Customer)
+    if (new DAL.DBParticipationType(rcrblPrtcpntType.SelectedValue.ToCharArray()[0]).EnumValue == DAL.ParticipationType.Account)
       return 32767;
     else
       return Convert.ToInt32(LogonDetail.PackageSegmentValue);
@@ -109,7 +107,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
 
   private object GetParticipiantCode()
   {
-    if (new DAL.DBParticipationType(rcrblPrtcpntType.SelectedValue.ToCharArray()[0]).EnumValue == DAL.ParticipationType.Customer)
+    if (new DAL.DBParticipationType(rcrblPrtcpntType.SelectedValue.ToCharArray()[0]).EnumValue == DAL.ParticipationType.Account)
       return txtCustCode.Text.Trim();
     else
       return txtUserCode.Text.Trim();
@@ -175,9 +173,9 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
       //insert case söz konusu olduğu için rekordun sync edilmesi lazım
       FindManager(Parent).SyncControlsOnNewSurveyAnswerEntry();
       //Kullanıcıyı referansla gir
-      rcrblPrtcpntType.SelectedValue = new DAL.DBParticipationType(DAL.ParticipationType.Employee).ObjectValue.ToString();
+      rcrblPrtcpntType.SelectedValue = new DAL.DBParticipationType(DAL.ParticipationType.InternalUser).ObjectValue.ToString();
       // This must run before the code is reassigned, because the setter may clear txtUserCode.
-      ParticipationType = DAL.ParticipationType.Employee;
+      ParticipationType = DAL.ParticipationType.InternalUser;
       txtUserCode.Text = userno.ToString();
     }
   }
@@ -200,10 +198,10 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
       //insert case söz konusu olduğu için rekordun sync edilmesi lazım
       FindManager(Parent).SyncControlsOnNewSurveyAnswerEntry();
       //Müşteriyi referansla gir
-      rcrblPrtcpntType.SelectedValue = new DAL.DBParticipationType(DAL.ParticipationType.Customer).ObjectValue.ToString();
+      rcrblPrtcpntType.SelectedValue = new DAL.DBParticipationType(DAL.ParticipationType.Account).ObjectValue.ToString();
       // This must run before the code is reassigned, because the setter clears the description
       // field.
-      ParticipationType = DAL.ParticipationType.Customer;
+      ParticipationType = DAL.ParticipationType.Account;
       txtCustCode.Text = customerid;
     }
   }
@@ -212,14 +210,14 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
   {
     switch (currentState)
     {
-      case RCDataState.Browse:
+      case RCDataState.Normal:
         // Browse expects at least one row with a non-empty KATILIMCITIPI. Otherwise indexing
         // throws.
         ParticipationType = new DAL.DBParticipationType(dataTable.Rows[0]["KATILIMCITIPI"].ToString()[0]).EnumValue;
         break;
-      case RCDataState.Inserting:
+      case RCDataState.Insert:
         break;
-      case RCDataState.Updating:
+      case RCDataState.Update:
         break;
       default:
         break;
@@ -232,9 +230,9 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
     // it overwrites.
     AdditionalColumnsAndValues.Add("ANKETKODU", activeSurveyCode);
     AdditionalColumnsAndValues.Add("KATSUBE_KODU", GetBranchCode());
-    if (new DAL.DBParticipationType(rcrblPrtcpntType.SelectedValue.ToCharArray()[0]).EnumValue == DAL.ParticipationType.Customer)
+    if (new DAL.DBParticipationType(rcrblPrtcpntType.SelectedValue.ToCharArray()[0]).EnumValue == DAL.ParticipationType.Account)
       AdditionalColumnsAndValues["KATKULLANICI_NO"] = Dorlevel.WEB.WebForms.Core.CRM.Survey.SurveyAnswerPageContainer.CNS_EMPTY_USERNO;
-    if (ParticipationType == DAL.ParticipationType.Employee)
+    if (ParticipationType == DAL.ParticipationType.InternalUser)
       AdditionalColumnsAndValues["KATKULLANICI_NO"] = txtUserCode.Text;
   }
 
@@ -273,13 +271,13 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantReg : Sur
 
     // For employees, txtCustCode is bound to KATKULLANICI_NO only for the post and rebound
     // afterwards. If the post throws, the rebinding is skipped.
-    if (ParticipationType == DAL.ParticipationType.Employee)
+    if (ParticipationType == DAL.ParticipationType.InternalUser)
       txtCustCode.DataField = "KATKULLANICI_NO";
 
     PrepareDataSource(ActiveDataSource, isProcessorModeAktive);
-    ActiveDataSource.Navigate(DBNavigation.Post);
+    ActiveDataSource.Navigate(DBNavigation.Update);
 
-    if (ParticipationType == DAL.ParticipationType.Employee)
+    if (ParticipationType == DAL.ParticipationType.InternalUser)
       txtCustCode.DataField = "KATCARIKODU";
   }
 

@@ -3,9 +3,7 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.POPS.Core.CM;
 using Dorlevel.UIService.Core.CRM;
-using Dorlevel.UIService.Core.CM;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Grid;
@@ -18,8 +16,8 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-[BWFModule(BWFModules.CRM)]
-[BWFProgram(CPModules.CRMPArticipationSurvey)]
+[BWFModule(42)]
+[BWFProgram(64)]
 public class NUserControls_NPTemelSet_CRM_CRMSurveyParticipationHistory :
     RCGridUserControl<CRMAnkCevapMasGridUI, UICRMAnkCevapMasPOPS>, IDataProcess
 {
@@ -139,7 +137,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyParticipationHistory :
     /// </summary>
     public List<PFVData> GetDPartFlowList()
     {
-        return new List<PFVData>(new PFVData[] { new PFVData(new Dorlevel.Core.LanguageResource(BWFModules.CRM, 1408)) }); //Kriterler
+        return new List<PFVData>(new PFVData[] { new PFVData(new Dorlevel.Core.LanguageResource(42, 1408)) }); //Kriterler
     }
 
     #endregion

@@ -15,14 +15,12 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.UIService.Core.DinamikKodTanimlama;
-using Dorlevel.POPS.Core.DinamikKodTanimlama;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 
 
-[BWFModule(BWFModuleName.CRM)]
-[BWFProgram(BWFProgramName.CRM_AnketCevap)]
+[BWFModule(42)]
+[BWFProgram(64)]
 public partial class NUserControls_NPTemelSet_CRM_SurveyAnswerList : RCDataUserControl<CRMAnkCevapTraUI, CRMAnkCevapTraPOPS>, IDataProcess, IDataFlow, IDualDataProcess
 {
     private string fguid;
@@ -96,7 +94,7 @@ public partial class NUserControls_NPTemelSet_CRM_SurveyAnswerList : RCDataUserC
 
     private void NavigateCurrentSurveyAnswer()
     {
-        ((BaseRCDataSource)this.ActiveDataSource).Navigate(DBNavigation.Last, ActiveCevapTraInckeyNo);
+        ((BaseRCDataSource)this.ActiveDataSource).Navigate(DBNavigation.Last, new object[] { ActiveCevapTraInckeyNo });
     }
 
     private void InitDataSourceFilters()
@@ -107,7 +105,7 @@ public partial class NUserControls_NPTemelSet_CRM_SurveyAnswerList : RCDataUserC
         // Zero means no header is selected, so the filter stays cleared and the list shows answers
         // of every header.
         if (ActiveCevapMasInckeyNo != 0)
-            ((BaseRCDataSource)this.ActiveDataSource).Filters = new SQLCondition("ANKCEVMASINCKEYNO", SQLOperator.Equals, ActiveCevapMasInckeyNo);
+            ((BaseRCDataSource)this.ActiveDataSource).Filters = new SQLCondition("ANKCEVMASINCKEYNO", SQLOperator.Equal, ActiveCevapMasInckeyNo);
     }
     #endregion
 

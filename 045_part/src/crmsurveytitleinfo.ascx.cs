@@ -35,7 +35,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyTitleInfo : RCDataUse
     {
         base.OnLoad(e);
         ActiveDataSource.AfterInitNavigation = DBNavigation.Last;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.Last;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.GotoLastRow;
         FooterNavigator.Visible = false;
         Navigator.Visible = false;
     }
@@ -56,7 +56,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyTitleInfo : RCDataUse
             if (!this.SurveyCode.Equals(this.dbLblSurveyCode.Text))
             {
                 this.ActiveDataSource.Filters = new SQLCondition("ANKETKODU",
-                    SQLOperator.Equals, this.SurveyCode);
+                    SQLOperator.Equal, this.SurveyCode);
                 // When several records share the code, the last one is shown.
                 this.ActiveDataSource.Navigate(DBNavigation.Last);
             }

@@ -67,7 +67,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryInfoGrid : 
     private void FilterSource(string cs)
     {
         // This replaces any earlier filter, so only one Durumu condition applies at a time.
-        this.ActiveDataSource.Filters = new SQLCondition("Durumu", SQLOperator.Equals, cs);
+        this.ActiveDataSource.Filters = new SQLCondition("Durumu", SQLOperator.Equal, cs);
     }
 
     private void prepareGrid()
@@ -79,6 +79,12 @@ public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryInfoGrid : 
     #endregion
 
     #region Protected Methods
+
+    protected override void DoActivationDataBind()
+    {
+        base.DoActivationDataBind();
+        DoSourceFiltering(0);
+    }
 
     protected override void DoFormLoad(object sender, EventArgs e)
     {

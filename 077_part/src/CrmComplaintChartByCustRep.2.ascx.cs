@@ -13,6 +13,13 @@ using Dorlevel.Catalog;
 
 public partial class NUserControls_NPTemelSet_CRM_CrmComplaintChartByCustRep : RCBusinessUserControl
 {
+    protected LanguageBagExtender langBagExtender;
+    protected RC3DPieChart pieChartAll;
+    protected RC3DPieChart pieChartOpen;
+    protected RC3DPieChart pieChartClosed;
+    protected RC3DPieChart pieChartExpired;
+    protected RC3DPieChart pieChartNonExpired;
+    protected System.Web.UI.UpdatePanel upMain;
     /// <summary>
     /// These resources are the per-chart "no complaints" messages, registered in
     /// DoAddManualLanguageResource and resolved in DoAfterLanguageBagReady.

@@ -30,7 +30,7 @@ public class NPTemelSet_CRM_Test : Dorlevel.WEB.WebForms.Core.CRM.Common.CRMBusi
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Free;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormCreate(object sender, EventArgs e)

@@ -15,8 +15,8 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;
 
 
-[BWFModule(CommerceLang._ModulesLR.CRM)]
-[BWFProgram(Program.CRM_CrmComplaintSummaryInfo)]
+[BWFModule(42)]
+[BWFProgram(53)]
 public class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryInfo : RCUIBusinessUserControl<CRMComplaintManagementCenterUI, Dorlevel.POPS.Core.CRM.CrmComplaintManagementCenterPOPS>, IDataFlow
 {
     protected RCLabel rcLblExpOpenComp;
@@ -32,10 +32,10 @@ public class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryInfo : RCUIBusiness
     protected RC3DPieChart chartComplaintSum;
     protected LanguageBagExtender LangBagExtSummaryChart;
 
-    private readonly LanguageResource chartCompSumLR = new LanguageResource(CommerceLang._ModulesLR.CRM, 989);
-    private readonly LanguageResource chartColumnLblExpCompCount = new LanguageResource(CommerceLang._ModulesLR.CRM, 967);
-    private readonly LanguageResource chartColumnLblNotExpCompCount = new LanguageResource(CommerceLang._ModulesLR.CRM, 969);
-    private readonly LanguageResource chartColumnLblTotalClosedCompCount = new LanguageResource(CommerceLang._ModulesLR.CRM, 971);
+    private readonly LanguageResource chartCompSumLR = new LanguageResource(42, 989);
+    private readonly LanguageResource chartColumnLblExpCompCount = new LanguageResource(42, 967);
+    private readonly LanguageResource chartColumnLblNotExpCompCount = new LanguageResource(42, 969);
+    private readonly LanguageResource chartColumnLblTotalClosedCompCount = new LanguageResource(42, 971);
 
     protected System.Web.Profile.DefaultProfile Profile
     {

@@ -133,20 +133,20 @@ public class NPTemelSet_CRM_CrmLead : RCXGridUserControl<CRMMonitoringLeadUI, CR
         rcteTotalNumberOfLeads.Text = LeadInfo.TotalCandidate.ToString();
         SQLAndGroup wheres = new SQLAndGroup();
         if (LeadInfo.HideGroupRecords)
-            wheres.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEquals, 'E'));
+            wheres.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEqual, 'E'));
         // A null or empty sub-user list adds no condition, so records of every sub-user are
         // included.
         if (RCCoreLib.ValidArray(LeadInfo.CRMSubUsers)) wheres.Filters.Add(new SQLInCondition("CRMKULKOD", LeadInfo.CRMSubUsers));
         // Records pass when D_YEDEK1 lies in the range, inclusive at both ends, or when it is
         // null. Undated records therefore appear for any range.
         SQLAndGroup innerD_YEDEK1Or = new SQLAndGroup();
-        innerD_YEDEK1Or.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.GreaterThanOrEquals, BeginDate));
-        innerD_YEDEK1Or.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.LessThanOrEquals, EndDate));
+        innerD_YEDEK1Or.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.GreatOrEqual, BeginDate));
+        innerD_YEDEK1Or.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.LessOrEqual, EndDate));
         SQLOrGroup D_YEDEK1Or = new SQLOrGroup();
         D_YEDEK1Or.Filters.Add(innerD_YEDEK1Or);
         D_YEDEK1Or.Filters.Add(new SQLNullCondition("D_YEDEK1"));
         wheres.Filters.Add(D_YEDEK1Or);
-        wheres.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equals, 'O'));
+        wheres.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equal, 'O'));
         // This assignment replaces every earlier filter rather than adding to it.
         ActiveDataSource.Filters = wheres;
     }

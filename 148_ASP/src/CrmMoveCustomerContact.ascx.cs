@@ -268,7 +268,7 @@ public class NUserControls_NPTemelSet_CRM_CrmMoveCustomerContact : RCUIBusinessU
             // The checkbox decides whether the original contact is made passive as part of the
             // same move.
             UIObject.MoveCustomerContact(ContactID, etTargetCustomer.Text, chbxPassivateCurrentContact.Checked);
-            base.WriteMessage(WebMessageType.Success, MessageOperationCompleted);
+            base.WriteMessage(WebMessageType.Info, MessageOperationCompleted);
             ClearScreen();
         }
         catch (Exception ex)

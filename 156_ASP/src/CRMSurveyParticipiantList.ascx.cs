@@ -18,7 +18,6 @@ using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Database.DataObject;
 using Dorlevel.Database.SQLQuery;
 
 [BWFProgram(64)]
@@ -71,7 +70,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyParticipiantList : RCXGridUse
     private void SetGridSQLFilter()
     {
         ActiveDataSource.Filters =
-            new SQLCondition("ANKETKODU", SQLOperator.Equals, activeSurveyCode);
+            new SQLCondition("ANKETKODU", SQLOperator.Equal, activeSurveyCode);
     }
     #endregion
 

@@ -15,7 +15,7 @@ using Dorlevel.Catalog;
 using Dorlevel.DAL.Core; using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.DAL;
-using Dorlevel.ServiceInterface.Core.CRM.Survey;
+using Dorlevel.Database;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.CRM.Survey;
 
@@ -188,8 +188,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyAnswerEntry : SurveyA
                     // OnGetPostDataTable handler reads it to fill the new row's columns. Setting
                     // it later would post the previous answer's values.
                     fCurrentSurveyAnswerTraDAL = (CrmAnkCevapTraDAL)surveyAnswerTraDAL;
-                    ActiveDataSource.Navigate(DBNavigation.Insert);
-                    ActiveDataSource.Navigate(DBNavigation.PostInCache);
+                    ActiveDataSource.Navigate(DBNavigation.New);
+                    ActiveDataSource.Navigate(DBNavigation.SetData);
                 });
             }
             fcrmAnkDAL.MoveNext();
@@ -261,12 +261,12 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyAnswerEntry : SurveyA
         // is marked. In processor mode, no key is given.
         if (!isProcessorModeAktive)
         {
-            ActiveDataSource.Navigate(DBNavigation.Edit, activeSurveyAnswerMasIncKeyNo);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { activeSurveyAnswerMasIncKeyNo });
             isInUpdateMode = true;
         }
         else
         {
-            ActiveDataSource.Navigate(DBNavigation.Edit);
+            ActiveDataSource.Navigate(DBNavigation.Current);
         }
     }
     protected override void DoAfterSetData()

@@ -318,14 +318,14 @@ public class NUserControls_NPTemelSet_CRM_CRMSaleActivityHistory : Dorlevel.WEB.
 			// match DURUM, index 2 (value "O") matches GERCEKLESTI, and index 3 (value "") adds no
 			// extra condition. Reordering the items in __BuildControl__control7 changes which
 			// column and value each choice filters on.
-			if ((this.RCActivityRdg.SelectedIndex == 0) || (this.RCActivityRdg.SelectedIndex == 1)) filter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("DURUM", Dorlevel.Database.SQLQuery.SQLOperator.Equals, this.RCActivityRdg.SelectedValue));
-			else if (this.RCActivityRdg.SelectedIndex == 2) filter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("GERCEKLESTI", Dorlevel.Database.SQLQuery.SQLOperator.Equals, this.RCActivityRdg.SelectedValue));
+			if ((this.RCActivityRdg.SelectedIndex == 0) || (this.RCActivityRdg.SelectedIndex == 1)) filter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("DURUM", Dorlevel.Database.SQLQuery.SQLOperator.Equal, this.RCActivityRdg.SelectedValue));
+			else if (this.RCActivityRdg.SelectedIndex == 2) filter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("GERCEKLESTI", Dorlevel.Database.SQLQuery.SQLOperator.Equal, this.RCActivityRdg.SelectedValue));
 			this.ActiveDataSource.Filters = filter;
 		}
 	}
 	
 	private Dorlevel.Database.SQLQuery.SQLCondition GetCustomerFilter() {
-		return new Dorlevel.Database.SQLQuery.SQLCondition("CARI_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equals, this.ActiveCustomerCode);
+		return new Dorlevel.Database.SQLQuery.SQLCondition("CARI_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equal, this.ActiveCustomerCode);
 	}
 	
 	private Dorlevel.DAL.Core.CRM.CRMParamDal crmParameters = null;
@@ -356,7 +356,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSaleActivityHistory : Dorlevel.WEB.
 		this.Grid.DataBind();
 		// The part name must match the one activated in Grid_ClickCellButton. bool.ToString sends
 		// "True" or "False".
-		this.ActiveDPartManager.FindDPart("dpartSaleAct").SetControlPropertyValues(new Dorlevel.WEB.UI.Part.PropertyParam("ViewAllSalesActivities", this.cbViewAllSalesActivities.Checked.ToString()));
+		this.ActiveDPartManager.FindDPart("dpartSaleAct").SetControlPropertyValues(new[] { new Dorlevel.WEB.UI.Part.PropertyParam("ViewAllSalesActivities", this.cbViewAllSalesActivities.Checked.ToString()) });
 	}
 	
 	/// <summary>

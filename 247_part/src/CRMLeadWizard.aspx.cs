@@ -8,14 +8,12 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core;
-using Dorlevel.UIService.Core.NPCommon;
 using Dorlevel.POPS.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WEB.WebForms.Core.CRM.Wizard;
-using Dorlevel.DAL.Core.NPCommon;
 
 [BWFModule(42)]
 [BWFProgram(81)]
@@ -23,12 +21,12 @@ public partial class NPTemelSet_CRM_CRMLeadWizard : CRMWizardPage<CRMLeadWizardU
 {
     protected override WizardDataType GetRecordType()
     {
-        return WizardDataType.Aday;
+        return WizardDataType.Lead;
     }
 
     protected override CRMRightControlType GetRightControlType()
     {
-        return CRMRightControlType.AdySatirDuzeltmeHakki;
+        return CRMRightControlType.LeadRight;
     }
 
     /// <summary>

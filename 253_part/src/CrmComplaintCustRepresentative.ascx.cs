@@ -14,8 +14,8 @@ using Dorlevel.WEB;
 using System.Web.Profile;
 using System.Web.UI;
 
-[BWFModule(Dorlevel.Core.ModuleEnum.TEMELSET)]
-[BWFProgram(Dorlevel.Core.ProgramEnum.CRMCOMPLAINTMANAGEMENTCENTER)]
+[BWFModule(42)]
+[BWFProgram(53)]
 public partial class NUserControls_NPTemelSet_CRM_CrmComplaintCustRepresentative
     : RCUIBusinessUserControl<CRMComplaintManagementCenterUI, CrmComplaintManagementCenterPOPS>
 {
@@ -259,13 +259,13 @@ public partial class NUserControls_NPTemelSet_CRM_CrmComplaintCustRepresentative
     #endregion
     #region Language Resources
 
-    private readonly Dorlevel.Core.LanguageResource allCustBasedCompTitleLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 1505);
-    private readonly Dorlevel.Core.LanguageResource custBasedCompTitleLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 1900);
-    private readonly Dorlevel.Core.LanguageResource complaintCountLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 1851);
-    private readonly Dorlevel.Core.LanguageResource custRepresantLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 951);
-    private readonly Dorlevel.Core.LanguageResource expiredOpenLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 982);
-    private readonly Dorlevel.Core.LanguageResource notExpiredOpenLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 981);
-    private readonly Dorlevel.Core.LanguageResource totalClosedLR = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleEnum.RC, 986);
+    private readonly Dorlevel.Core.LanguageResource allCustBasedCompTitleLR = new Dorlevel.Core.LanguageResource(42, 1505);
+    private readonly Dorlevel.Core.LanguageResource custBasedCompTitleLR = new Dorlevel.Core.LanguageResource(42, 1900);
+    private readonly Dorlevel.Core.LanguageResource complaintCountLR = new Dorlevel.Core.LanguageResource(42, 1851);
+    private readonly Dorlevel.Core.LanguageResource custRepresantLR = new Dorlevel.Core.LanguageResource(42, 951);
+    private readonly Dorlevel.Core.LanguageResource expiredOpenLR = new Dorlevel.Core.LanguageResource(42, 982);
+    private readonly Dorlevel.Core.LanguageResource notExpiredOpenLR = new Dorlevel.Core.LanguageResource(42, 981);
+    private readonly Dorlevel.Core.LanguageResource totalClosedLR = new Dorlevel.Core.LanguageResource(42, 986);
 
     #endregion
 }

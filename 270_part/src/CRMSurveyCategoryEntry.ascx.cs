@@ -24,15 +24,10 @@ using Dorlevel.POPS.Core.CRM;
 
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.DBET.Core;
 using Dorlevel.Core;
 using Dorlevel.WEB;
-using Dorlevel.WEB.UI.ToolBar;
-using Dorlevel.WEB.UI.Security;
 using Dorlevel.Resource;
 using Dorlevel.Resource.Common;
-using Dorlevel.Message;
-using Dorlevel.WEB.UI.WebPartInfra;
 using Dorlevel.Catalog;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 
@@ -150,9 +145,9 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
         ActiveDataSource.OnDataChange += CategoryDataChange;
         // After a save the source moves to the last record. After an insert or delete it does not
         // move.
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.NavigateLast;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.None;
-        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.None;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.GotoLastRow;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DoNothing;
+        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
 
         ActiveDataSource.OnAfterNavigate += ActiveDataSource_OnAfterNavigate;
     }
@@ -201,7 +196,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
                     DoForInsertState();
                     break;
                 }
-            case RCDataState.Browse:
+            case RCDataState.Normal:
                 {
                     // An empty or missing table keeps the previous code.
                     if (RCCoreLib.Assigned(dataTable) && RCCoreLib.Assigned(dataTable.Rows) && dataTable.Rows.Count > 0)
@@ -238,7 +233,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
     {
         // Needed for calls from InternalGroupCodeChange, where the trimmed text can be empty.
         if (!ActiveGroupCode.Equals(string.Empty))
-            ActiveDataSource.Navigate(DBNavigation.MasterId, ActiveGroupCode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ActiveGroupCode });
     }
     #endregion
 
@@ -259,9 +254,9 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
 
         NavigateCurrentRecord();
 
-        // If the lookup by code leaves the source in NewRecord state, the source navigates to
+        // If the lookup by code leaves the source in Insert state, the source navigates to
         // First.
-        if (ActiveDataSource.DataState == RCDataState.NewRecord)
+        if (ActiveDataSource.DataState == RCDataState.Insert)
             NavigateNewRecord();
 
         // Turned back on so that later navigation resets PBackType to Navigation.

@@ -259,9 +259,9 @@ public class NUserControls_NPTemelSet_CRM_Survey_CRMSurveyOptionList : RCBusines
 
     public override bool GetIsReadOnly()
     {
-        // Any status other than YayindaOlmayan locks editing. The hosting page must implement
+        // Any status other than Editing locks editing. The hosting page must implement
         // ISurveyDefinitionPage.
-        return (Page as ISurveyDefinitionPage).ActiveSurveyStatus != CRMANKSABITStatus.YayindaOlmayan;
+        return (Page as ISurveyDefinitionPage).ActiveSurveyStatus != CRMANKSABITStatus.Editing;
     }
     
     protected override void OnPreRender(EventArgs e)

@@ -119,7 +119,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMCloseComplaint : RCUIBusine
         // The closing date may equal the complaint date; only an earlier date is rejected. Before
         // activation stores the complaint date, the comparison is against today.
         if (Convert.ToDateTime(RCDateTxt.GetValue()).CompareTo(ComplaintDate) < 0)
-            WriteMessage(WebMessageType.Warning,"Kapanış tarihi şikayet tarihinden küçük olamaz");
+            WriteMessage(WebMessageType.Warn,"Kapanış tarihi şikayet tarihinden küçük olamaz");
         else
         {
             UIObject.CloseComplaint(ComplaintCode, Convert.ToDateTime(RCDateTxt.Text), RCDescriptionEdt.Text);

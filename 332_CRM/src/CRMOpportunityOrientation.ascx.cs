@@ -29,7 +29,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityOrientation : RC
 
     private void SetSubUsersView(string oppPreOwner)
     {
-        ListItem[] subUsers = UCActivity.GetSubUsersList(oppPreOwner, CRMRightControlType.CanEnter);
+        ListItem[] subUsers = UCActivity.GetSubUsersList(oppPreOwner, CRMRightControlType.OpportunityRight);
         // A null or empty list shows the notice view instead, so SetCrmUsers is only reached with
         // at least one user and selecting index 0 is valid.
         if (!Dorlevel.Core.RCCoreLib.Assigned(subUsers) || subUsers.Count() <= 0)

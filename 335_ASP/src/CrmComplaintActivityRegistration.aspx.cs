@@ -15,21 +15,30 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.UDocs;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 
-[BWFModule(BWFModule.CRM)]
-[BWFProgram(BWFProgram.CrmComplaintActivityRegistration)]
+[BWFModule(42)]
+[BWFProgram(49)]
 public class CRM_Complaint_Activity : CRMBusinessPage
 {
     /// <summary>
+    /// Resource ids of this page's captions (no language table ships with the repo, so they are numbered in order from 1).
+    /// </summary>
+    private static class LanguageResourceId
+    {
+        public const int ComplaintListCapt = 1, ComplaintDelegationCapt = 2, CompActListCapt = 3, PatcCapt = 4,
+            ComplaintListDescr = 5, ComplaintDelegationDescr = 6, ActivityListDescr = 7, CompActDescr = 8,
+            ComplaintActivityContainer = 9, CompDelBtnCapt = 10, viewComplaint = 11, newActivity = 12;
+    }
+
+    /// <summary>
     /// Captions are kept as fields; descriptions are created inline where they are registered.
     /// </summary>
-    private readonly LanguageResource COMPLIST_CAPTION = new LanguageResource(BWFModule.CRM, LanguageResourceId.ComplaintListCapt);
-    private readonly LanguageResource COMPDEL_CAPTION = new LanguageResource(BWFModule.CRM, LanguageResourceId.ComplaintDelegationCapt);
-    private readonly LanguageResource ACTLIST_CAPTION = new LanguageResource(BWFModule.CRM, LanguageResourceId.CompActListCapt);
-    private readonly LanguageResource COMPACT_CAPTION = new LanguageResource(BWFModule.CRM, LanguageResourceId.PatcCapt);
+    private readonly LanguageResource COMPLIST_CAPTION = new LanguageResource(42, LanguageResourceId.ComplaintListCapt);
+    private readonly LanguageResource COMPDEL_CAPTION = new LanguageResource(42, LanguageResourceId.ComplaintDelegationCapt);
+    private readonly LanguageResource ACTLIST_CAPTION = new LanguageResource(42, LanguageResourceId.CompActListCapt);
+    private readonly LanguageResource COMPACT_CAPTION = new LanguageResource(42, LanguageResourceId.PatcCapt);
 
     protected LanguageBagExtender RcLangExt;
     protected ActionsBand PageActions;
@@ -55,18 +64,18 @@ public class CRM_Complaint_Activity : CRMBusinessPage
     {
         base.DoAddManualLanguageResource();
         RcLangExt.AddControlPropRes(RCDelegateComplaints, COMPLIST_CAPTION, "Caption");
-        RcLangExt.AddControlPropRes(RCDelegateComplaints, new LanguageResource(BWFModule.CRM, LanguageResourceId.ComplaintListDescr), "Description");
+        RcLangExt.AddControlPropRes(RCDelegateComplaints, new LanguageResource(42, LanguageResourceId.ComplaintListDescr), "Description");
 
         RcLangExt.AddControlPropRes(RCComplaintDelegation, COMPDEL_CAPTION, "Caption");
-        RcLangExt.AddControlPropRes(RCComplaintDelegation, new LanguageResource(BWFModule.CRM, LanguageResourceId.ComplaintDelegationDescr), "Description");
+        RcLangExt.AddControlPropRes(RCComplaintDelegation, new LanguageResource(42, LanguageResourceId.ComplaintDelegationDescr), "Description");
 
         RcLangExt.AddControlPropRes(RCActivityList, ACTLIST_CAPTION, "Caption");
-        RcLangExt.AddControlPropRes(RCActivityList, new LanguageResource(BWFModule.CRM, LanguageResourceId.ActivityListDescr), "Description");
+        RcLangExt.AddControlPropRes(RCActivityList, new LanguageResource(42, LanguageResourceId.ActivityListDescr), "Description");
         
         RcLangExt.AddControlPropRes(RCCompAct, COMPACT_CAPTION, "Caption");
-        RcLangExt.AddControlPropRes(RCCompAct, new LanguageResource(BWFModule.CRM, LanguageResourceId.CompActDescr), "Description");
+        RcLangExt.AddControlPropRes(RCCompAct, new LanguageResource(42, LanguageResourceId.CompActDescr), "Description");
         
-        RcLangExt.AddControlPropRes(this.Page as RCPage, new LanguageResource(BWFModule.CRM, LanguageResourceId.ComplaintActivityContainer), "ContainerCaption");
+        RcLangExt.AddControlPropRes(this.Page as RCPage, new LanguageResource(42, LanguageResourceId.ComplaintActivityContainer), "ContainerCaption");
     }
 
     /// <summary>
@@ -162,7 +171,7 @@ public class CRM_Complaint_Activity : CRMBusinessPage
     {
         AddActionData(ActionList, new UIActionData("ViewComplaints") 
         { 
-            Description = new LanguageResource(BWFModule.CRM, LanguageResourceId.CompDelBtnCapt),
+            Description = new LanguageResource(42, LanguageResourceId.CompDelBtnCapt),
             ImageFileName = "musteri_temsilcisi_sikayet_listesi1616.png"
         }
         );
@@ -172,7 +181,7 @@ public class CRM_Complaint_Activity : CRMBusinessPage
     {
         AddActionData(ActionList, new UIActionData("ViewComplaint")
         {
-            Description = new LanguageResource(BWFModule.CRM, LanguageResourceId.viewComplaint),
+            Description = new LanguageResource(42, LanguageResourceId.viewComplaint),
             ImageFileName = "musteri_temsilcisi_sikayet_listesi1616.png"
         }
         );
@@ -183,7 +192,7 @@ public class CRM_Complaint_Activity : CRMBusinessPage
     {
         AddActionData(ActionList, new UIActionData("ViewActivities") 
         { 
-            Description = new LanguageResource(BWFModule.CRM, LanguageResourceId.CompActListCapt), 
+            Description = new LanguageResource(42, LanguageResourceId.CompActListCapt), 
             ImageFileName = "sikayet_aktivite_listesi1616.png" 
         });
     }
@@ -192,7 +201,7 @@ public class CRM_Complaint_Activity : CRMBusinessPage
     {
         AddActionData(ActionList, new UIActionData("NewActivity") 
         { 
-            Description = new LanguageResource(BWFModule.CRM, LanguageResourceId.newActivity), 
+            Description = new LanguageResource(42, LanguageResourceId.newActivity), 
             ImageFileName = "musteri_temsilcisi_sikayet_aktivitesi_girisi1616.png" 
         });
     }
@@ -221,6 +230,6 @@ public class CRM_Complaint_Activity : CRMBusinessPage
     }
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Standart;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 }

@@ -5,15 +5,25 @@ using Dorlevel.Core.UI.Actions;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 
-[BWFProgram(BWFProgram.UP_YBYPNL)]
+[BWFProgram(3)]
 [BWFModule(42)]
 public partial class NPTemelSet_CRM_CrmMarketing : CRMBusinessPage
 {
+    protected LanguageBagExtender RcLangBagExt;
+    protected Dorlevel.WEB.UI.Part.RCDPartManager DPMngMarkAct;
+    protected Dorlevel.WEB.UI.Part.RCDPartASCX DPMarkAct;
+    protected Dorlevel.WEB.UI.Part.RCDPartASCX DPMarkActGrid;
+    protected System.Web.UI.HtmlControls.HtmlTableRow CurrentMarketingActivityInfo;
+    protected RCLabel RCMarkActCodeCaptLbl;
+    protected RCLabel RCMarkActCodeValLbl;
+    protected RCLabel RCMarkActNameCaptLbl;
+    protected RCLabel RCMarkActNameValLbl;
+
     private readonly LanguageResource PageCaption = new LanguageResource(42, 146);//Pazarlama
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Modul;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormCreate(object sender, EventArgs e)

@@ -2,7 +2,6 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Utilities;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
@@ -41,8 +40,8 @@ public partial class NUserControls_NPTemelSet_CRM_CrmComplaintCustomersGrid : RC
             if (radiobtnlistFilterCustomerGrid.SelectedItem.Value.Equals("complaintcustomers", StringComparison.OrdinalIgnoreCase))
             {
                 // Limits the picker to customer codes that have a complaint record whose status
-                // equals the Initial complaint status.
-                return new SQLInStatement("CARI_KOD", string.Format("SELECT CARI_KOD FROM CRMSKYSABIT WHERE DURUMU = '{0}'", new DBComplaintStatus(ComplaintStatus.Initial).ObjectValue));
+                // equals the Open (initial) complaint status.
+                return new SQLInStatement("CARI_KOD", string.Format("SELECT CARI_KOD FROM CRMSKYSABIT WHERE DURUMU = '{0}'", new DBComplaintStatus(ComplaintStatus.Open).ObjectValue));
             }
 
         return null;

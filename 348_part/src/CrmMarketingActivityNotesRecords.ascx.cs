@@ -20,6 +20,13 @@ using System.Data;
 [BWFModule(42)]
 public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityNotesRecords : RCDataUserControl<UICRMPazAltAktUI, UICRMPazAltAktPOPS>, IDataProcess, IDataFlow
 {
+    protected LanguageBagExtender lgbagext;
+    protected System.Web.UI.WebControls.HiddenField hdnNoteCode;
+    protected DGroup DGroupGeneralInfo;
+    protected RCDBLabel RCMarketingActivityCodeDBLbl;
+    protected RCTextEdit RCMarketingActivityNoteCodeEdt;
+    protected RCTextEdit RCActivityOwnerUserCodeEdt;
+
     /// <summary>
     /// Kept in a hidden field so the note code survives postbacks. An empty value means a new note
     /// is being entered.
@@ -55,14 +62,14 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityNotesRecor
 
     protected void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)
     {
-        if (currentState == RCDataState.Fetching)
+        if (currentState == RCDataState.Normal)
         {
             // Skipped while inserting so an unsaved row does not overwrite the code. Also skipped
             // when no row was fetched, since Rows[0] would not exist.
-            if ((ActiveDataSource.DataState != RCDataState.Inserting) && (ActiveDataSource.DataTable.Rows.Count > 0))
+            if ((ActiveDataSource.DataState != RCDataState.Insert) && (ActiveDataSource.DataTable.Rows.Count > 0))
                 ReEvaluateActiveCodes();
         }
-        else if (currentState == RCDataState.Inserting)
+        else if (currentState == RCDataState.Insert)
         {
             GetNextNoteCode();
             RCActivityOwnerUserCodeEdt.Focus();
@@ -104,7 +111,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityNotesRecor
 
     private void FetchRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.Specified, NoteCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { NoteCode });
         // Raises an error when the stored code matches no note.
         RCCoreLib.RaiseErrByCondition(ActiveDataSource.DataTable.Rows.Count <= 0, TextResource.CouldNotFound("Marketing Activity Note"));
     }
@@ -168,7 +175,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityNotesRecor
             // If a note exists under the typed code, it is loaded; otherwise a new record is
             // started.
             if (RCCoreLib.Assigned(mActivity.MarketingActivityNoteCode))
-                ActiveDataSource.Navigate(DBNavigation.Specified, mActNoteCode);
+                ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { mActNoteCode });
             else
                 NewRecord();
             // The typed code is written back so the editor and hidden field show what the user

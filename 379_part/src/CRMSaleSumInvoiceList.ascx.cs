@@ -11,7 +11,6 @@ using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.Common;
-using Dorlevel.Core.WebEssence.Utils;
 using Dorlevel.POPS.Core;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService.Core.CRM;
@@ -24,6 +23,10 @@ using Dorlevel.POPS.Core.CRM;
 [BWFProgram(35)]
 public partial class NUserControls_NPTemelSet_CRM_CRMSaleSumInvoiceList : RCXGridUserControl<CRMSaleRecordInvoiceListUI, CRMSaleRecordInvoiceListPOPS>, IDataProcess, IDualDataProcess, IDataFlow
 {
+    protected LanguageBagExtender RcLangBagExtInvoiceList;
+    protected HiddenField inputCode;
+    protected System.Web.UI.HtmlControls.HtmlTableCell GridColumn;
+
     #region IDataSend Members
 
     /// <summary>
@@ -121,12 +124,12 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSaleSumInvoiceList : RCXGri
         SQLOrGroup andOrGroup = new SQLOrGroup();//The parentheses in the MainWhere string holds a group of o parentheses, within each parenthesis ANDs are executed.
         SQLAndGroup borcGroup = new SQLAndGroup();
         var borcT = new SQLCondition("HAREKET_TURU", SQLOperator.Equal, 'B');
-        var borcAmt = new SQLCondition("BORC", SQLOperator.Greater, 0);
+        var borcAmt = new SQLCondition("BORC", SQLOperator.Great, 0);
         borcGroup.Filters.Add(borcT);
         borcGroup.Filters.Add(borcAmt);
         SQLAndGroup alacakGroup = new SQLAndGroup();
         var alacakT = new SQLCondition("HAREKET_TURU", SQLOperator.Equal, 'C');
-        var alacakAmt = new SQLCondition("ALACAK", SQLOperator.Greater, 0);
+        var alacakAmt = new SQLCondition("ALACAK", SQLOperator.Great, 0);
         alacakGroup.Filters.Add(alacakT);
         alacakGroup.Filters.Add(alacakAmt);
                 

@@ -6,21 +6,16 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using Dorlevel.Utils;
 using Dorlevel.Data;
 using Dorlevel.Security;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.Utils;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.Data.DynamicQuery;
 using Dorlevel.Core;
-using Dorlevel.WEB.CacheSys;
-using Dorlevel.Logs;
 
 [BWFProgram(58)]
 [BWFModule(42)]

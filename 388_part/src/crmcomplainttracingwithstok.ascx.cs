@@ -8,14 +8,13 @@ using System.Web.Profile;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Editors.Grid;
 
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CRM;
 
-[BWFModule(Dorlevel.Core.ModuleEnum.Hizmet)]
+[BWFModule(42)]
 [BWFCommonProgram]
 public class NUserControls_NPTemelSet_CRM_CrmComplaintTracingWithStok : RCUIBusinessUserControl<CRMSkySabitUI, CRMSkySabitPOPS>
 {
@@ -119,19 +118,19 @@ public class NUserControls_NPTemelSet_CRM_CrmComplaintTracingWithStok : RCUIBusi
         {
             switch ((ComplaintTracingType)(TracingTypeAsInt16))
             {
-                case ComplaintTracingType.InventoryCode:
+                case ComplaintTracingType.StokKod:
                     return teInventoryCode.Text;
-                case ComplaintTracingType.CriteriaCode1:
+                case ComplaintTracingType.Kod1:
                     return teCode1.Text;
-                case ComplaintTracingType.CriteriaCode2:
+                case ComplaintTracingType.Kod2:
                     return teCode2.Text;
-                case ComplaintTracingType.CriteriaCode3:
+                case ComplaintTracingType.Kod3:
                     return teCode3.Text;
-                case ComplaintTracingType.CriteriaCode4:
+                case ComplaintTracingType.Kod4:
                     return teCode4.Text;
-                case ComplaintTracingType.CriteriaCode5:
+                case ComplaintTracingType.Kod5:
                     return teCode5.Text;
-                case ComplaintTracingType.GroupCode:
+                case ComplaintTracingType.GrupKod:
                     return teGroupCode.Text;
                 // None and any value without a box give an empty code.
                 default:
@@ -144,25 +143,25 @@ public class NUserControls_NPTemelSet_CRM_CrmComplaintTracingWithStok : RCUIBusi
             // combo's value. Set TracingType first, or the value lands in another box.
             switch (this.TracingType)
             {
-                case ComplaintTracingType.InventoryCode:
+                case ComplaintTracingType.StokKod:
                     teInventoryCode.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode1:
+                case ComplaintTracingType.Kod1:
                     teCode1.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode2:
+                case ComplaintTracingType.Kod2:
                     teCode2.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode3:
+                case ComplaintTracingType.Kod3:
                     teCode3.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode4:
+                case ComplaintTracingType.Kod4:
                     teCode4.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode5:
+                case ComplaintTracingType.Kod5:
                     teCode5.Text = value;
                     break;
-                case ComplaintTracingType.GroupCode:
+                case ComplaintTracingType.GrupKod:
                     teGroupCode.Text = value;
                     break;
                 default:
@@ -177,19 +176,19 @@ public class NUserControls_NPTemelSet_CRM_CrmComplaintTracingWithStok : RCUIBusi
         {
             switch ((ComplaintTracingType)(TracingTypeAsInt16))
             {
-                case ComplaintTracingType.InventoryCode:
+                case ComplaintTracingType.StokKod:
                     return lblTracingTypeInventoryCodeExp.Text;
-                case ComplaintTracingType.CriteriaCode1:
+                case ComplaintTracingType.Kod1:
                     return lblTracingTypeCode1Exp.Text;
-                case ComplaintTracingType.CriteriaCode2:
+                case ComplaintTracingType.Kod2:
                     return lblTracingTypeCode2Exp.Text;
-                case ComplaintTracingType.CriteriaCode3:
+                case ComplaintTracingType.Kod3:
                     return lblTracingTypeCode3Exp.Text;
-                case ComplaintTracingType.CriteriaCode4:
+                case ComplaintTracingType.Kod4:
                     return lblTracingTypeCode4Exp.Text;
-                case ComplaintTracingType.CriteriaCode5:
+                case ComplaintTracingType.Kod5:
                     return lblTracingTypeCode5Exp.Text;
-                case ComplaintTracingType.GroupCode:
+                case ComplaintTracingType.GrupKod:
                     return lblTracingTypeGroupCodeExp.Text;
                 default:
                     return string.Empty;
@@ -199,25 +198,25 @@ public class NUserControls_NPTemelSet_CRM_CrmComplaintTracingWithStok : RCUIBusi
         {
             switch (TracingType)
             {
-                case ComplaintTracingType.InventoryCode:
+                case ComplaintTracingType.StokKod:
                     lblTracingTypeInventoryCodeExp.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode1:
+                case ComplaintTracingType.Kod1:
                     lblTracingTypeCode1Exp.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode2:
+                case ComplaintTracingType.Kod2:
                     lblTracingTypeCode2Exp.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode3:
+                case ComplaintTracingType.Kod3:
                     lblTracingTypeCode3Exp.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode4:
+                case ComplaintTracingType.Kod4:
                     lblTracingTypeCode4Exp.Text = value;
                     break;
-                case ComplaintTracingType.CriteriaCode5:
+                case ComplaintTracingType.Kod5:
                     lblTracingTypeCode5Exp.Text = value;
                     break;
-                case ComplaintTracingType.GroupCode:
+                case ComplaintTracingType.GrupKod:
                     lblTracingTypeGroupCodeExp.Text = value;
                     break;
                 default:
@@ -319,25 +318,25 @@ public class NUserControls_NPTemelSet_CRM_CrmComplaintTracingWithStok : RCUIBusi
             case ComplaintTracingType.None:
                 pnlNone.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.CriteriaCode1:
+            case ComplaintTracingType.Kod1:
                 pnlCode1.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.CriteriaCode2:
+            case ComplaintTracingType.Kod2:
                 pnlCode2.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.CriteriaCode3:
+            case ComplaintTracingType.Kod3:
                 pnlCode3.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.CriteriaCode4:
+            case ComplaintTracingType.Kod4:
                 pnlCode4.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.CriteriaCode5:
+            case ComplaintTracingType.Kod5:
                 pnlCode5.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.InventoryCode:
+            case ComplaintTracingType.StokKod:
                 pnlInventoryCode.Attributes.Add("style", "display:block");
                 break;
-            case ComplaintTracingType.GroupCode:
+            case ComplaintTracingType.GrupKod:
                 pnlGroupCode.Attributes.Add("style", "display:block");
                 break;
             // Unknown types fall back to the none panel, matching the empty code from the getters.

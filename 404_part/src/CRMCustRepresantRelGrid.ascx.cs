@@ -18,6 +18,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMCustRepresantRelGrid :
 {
 #region WebDev Designer Methods
 
+        protected System.Web.UI.HtmlControls.HtmlTableCell t;
+
         protected override void DoFormLoad(object sender, System.EventArgs e)
         {
             base.DoFormLoad(sender, e);

@@ -18,6 +18,12 @@ using ASP;
 [BWFModule(42)]
 public partial class NUserControls_NPTemelSet_CRM_CRMMonitoringDashBoard :RCBusinessUserControl,IDataProcess
 {
+    protected LanguageBagExtender RcLangBagExt;
+    protected NUserControls_NPTemelSet_CRM_CRMSalesMeter TargetMeter;
+    protected NUserControls_NPTemelSet_CRM_CRMOpportunitiesChart OppChart;
+    protected DGroup dgrpOpportunityPipeline;
+    protected NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline OpportunityPipeline;
+
     #region Private
 
     private readonly LanguageResource OPPORTUNITY_PIPELINE = new LanguageResource(42, 1820);
@@ -83,6 +89,15 @@ public partial class NUserControls_NPTemelSet_CRM_CRMMonitoringDashBoard :RCBusi
         set { ViewState["GroupInfoShare"] = value; }
     }
 
+    /// <summary>
+    /// Reads the opportunity group-share setting from the CRM parameters; without parameters nothing is shared.
+    /// </summary>
+    private void SetShareInfo()
+    {
+        Dorlevel.DAL.Core.CRM.CRMParamDal param = ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, Catalogs.DM.Core.CRM.CRM_PARAM) as Dorlevel.DAL.Core.CRM.CRMParamDal;
+        GroupInfoShare = RCCoreLib.Assigned(param) && param.OpportunityGroupInfoShare == Dorlevel.DAL.Common.YesNo.Yes;
+    }
+
     #endregion
 
     #region PartPage Methods
@@ -127,7 +142,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMMonitoringDashBoard :RCBusi
         // lookup is cached per page under a key built from the user information key.
         if (CRMUserCode.Count == 0)
         {
-            CurrentCRMUserCode = Page.GetPageCacheValue(LogonDetail.UserInformationKey + "GetCurrentUserCRMCode",
+            CurrentCRMUserCode = RCWEBCoreLib.GetPageCacheValue(Page, LogonDetail.UserInformationKey + "GetCurrentUserCRMCode",
                 () => InvokeBll(Catalogs.BLL.Core.CRM.CRM_USERS, "GetCurrentUserCRMCode").ToString());
             CRMUserCode.Add(CurrentCRMUserCode);
             this.CurrentCRMUserCode = CurrentCRMUserCode;

@@ -5,11 +5,7 @@ using Dorlevel.WCF.WFDMService;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Collection;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.WFDM;
-using Dorlevel.WFDMService.BL.Core.CRM;
-using Dorlevel.WFDMService.BL.Core.MM;
 using Dorlevel.WCF;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
@@ -84,7 +80,7 @@ public class NPTemelSet_CRM_CrmMonitoring
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
         //Returns the CRM module type.
-        return Dorlevel.Packages.PackageType.CRM;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
 
@@ -98,8 +94,8 @@ public class NPTemelSet_CRM_CrmMonitoring
     private string PeriodType
     {
         // Stores the numeric value of the enum as text, not its name. The default is the number of
-        // the Monthly member.
-        get { return (RCCoreLib.Assigned(ViewState["PeriodType"])) ? Convert.ToString(ViewState["PeriodType"]) : Convert.ToByte(MonitoringPeriodType.Monthly).ToString(); }
+        // the Month member.
+        get { return (RCCoreLib.Assigned(ViewState["PeriodType"])) ? Convert.ToString(ViewState["PeriodType"]) : Convert.ToByte(MonitoringPeriodType.Month).ToString(); }
         set { ViewState["PeriodType"] = value; }
     }
 
@@ -335,7 +331,7 @@ public class NPTemelSet_CRM_CrmMonitoring
         BeginInd = "1";
         EndInd = "1";
         Year = DateTime.Today.Year.ToString();
-        PeriodType = Convert.ToByte(MonitoringPeriodType.Monthly).ToString();
+        PeriodType = Convert.ToByte(MonitoringPeriodType.Month).ToString();
     }
     private bool HasActiveDPart()
     {

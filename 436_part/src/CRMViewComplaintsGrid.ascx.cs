@@ -9,7 +9,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.Core;
-using Dorlevel.WEB.UI.PagingWEB;
 using Dorlevel.DAL.Core.CRM;
 using System.Web.Services;
 

@@ -14,10 +14,6 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 
-using Parameter = Dorlevel.Core.Parameter;
-using GenericParameter = Dorlevel.Core.GenericParameter;
-using ParameterRestriction = Dorlevel.Core.ParameterRestriction;
-
 /// <summary>
 /// CRM Anket Ýçerik Tanýmlarý Filtreleme Modülü
 /// </summary>
@@ -48,8 +44,8 @@ public partial class NPTemelSet_CRM_Reports_CRMSurveyContentList : Dorlevel.WEB.
         // Items are taken by position, so they follow the markup order: 0 is Correcting, 1 Active,
         // 2 Inactive. Reordering or inserting list items in the markup gives statuses the wrong
         // captions.
-        poBagExtender.AddObjectPropRes(cbContentStatusLB.Items[0], new LanguageResource((int)BWFModuleCategory.NPTemelSet, 1138), "Text");
-        poBagExtender.AddObjectPropRes(cbContentStatusLB.Items[1], new LanguageResource((int)BWFModuleCategory.NPTemelSet, 10), "Text");
-        poBagExtender.AddObjectPropRes(cbContentStatusLB.Items[2], new LanguageResource((int)BWFModuleCategory.NPTemelSet, 1137), "Text");
+        poBagExtender.AddObjectPropRes(cbContentStatusLB.Items[0], new LanguageResource(42, 1138), "Text");
+        poBagExtender.AddObjectPropRes(cbContentStatusLB.Items[1], new LanguageResource(42, 10), "Text");
+        poBagExtender.AddObjectPropRes(cbContentStatusLB.Items[2], new LanguageResource(42, 1137), "Text");
     }
 }

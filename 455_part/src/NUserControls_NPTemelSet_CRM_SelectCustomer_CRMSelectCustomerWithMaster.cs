@@ -5,30 +5,21 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using static Dorlevel.Catalog.Catalogs.POPS.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.CRM;
 using Dorlevel.Core.Customer;
-using Dorlevel.Core.LNG;
-using Dorlevel.Core.POP.Core.CRM;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLSchema;
 using Dorlevel.Framework;
-using Dorlevel.POPS.Base.UI;
 using Dorlevel.POPS.Core.Customer;
-using Dorlevel.Security.SecuritySchema.Core;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.RCRM.Database.SQLSchema.CRM;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UserControls.Util;
-using Dorlevel.WEB.UserControls.NPTemelSet.CRM.NCRMCommonControls;
 
 
 [BWFProgram(1)]

@@ -23,7 +23,7 @@ public class NPTemelSet_CRM_CRMSurveyCategory : RCBusinessPage, IReadOnlySession
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Standard;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoAddParameterKeyList(List<string> list)
@@ -116,7 +116,7 @@ public class NPTemelSet_CRM_CRMSurveyCategory : RCBusinessPage, IReadOnlySession
         if (IsPostBack)
             return;
 
-        if (FormOpenMode == FormOpenMode.Edit)
+        if (FormOpenMode == FormOpenMode.FindRecord)
         {
             // In edit mode without a code, nothing is activated and the list part set in the
             // markup stays active.
@@ -124,7 +124,7 @@ public class NPTemelSet_CRM_CRMSurveyCategory : RCBusinessPage, IReadOnlySession
             if (RCCoreLib.Assigned(groupCode))
                 SurveyCategoryPartManager.ActivateDPart("dpartCategoryEntry", new object[] { groupCode.ToString() });
         }
-        else if (FormOpenMode == FormOpenMode.Insert)
+        else if (FormOpenMode == FormOpenMode.NewRecord)
         {
             // A new category starts from an empty code rather than an existing one.
             SurveyCategoryPartManager.ActivateDPart("dpartCategoryEntry", new object[] { string.Empty });

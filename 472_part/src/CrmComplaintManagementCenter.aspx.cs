@@ -61,7 +61,7 @@ public partial class NPTemelSet_CRM_Reports_CrmComplaintManagementCenter : CRMUI
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.NetOpenX40;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>

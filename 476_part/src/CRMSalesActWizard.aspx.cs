@@ -15,7 +15,7 @@ public partial class NPTemelSet_CRM_CRMSalesActWizard : CRMWizardPage<CRMSalesAc
 {
     protected override WizardDataType GetRecordType()
     {
-        return WizardDataType.SatisAktivitesi;
+        return WizardDataType.SalesActivity;
     }
 
     /// <summary>
@@ -23,7 +23,7 @@ public partial class NPTemelSet_CRM_CRMSalesActWizard : CRMWizardPage<CRMSalesAc
     /// </summary>
     protected override CRMRightControlType GetRightControlType()
     {
-        return CRMRightControlType.SatisAktivitesi;
+        return CRMRightControlType.ActivityRight;
     }
 
     protected override MatchedColumns GetMatchedColumns()

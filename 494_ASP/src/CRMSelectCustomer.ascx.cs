@@ -66,20 +66,26 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
     private string WarningPrm_Caption
     {
         // Returns an empty string until a value has been stored.
-        get { return Assigned(ViewState[nameof(WarningPrm_Caption)]) ? ViewState[nameof(WarningPrm_Caption)].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState[nameof(WarningPrm_Caption)]) ? ViewState[nameof(WarningPrm_Caption)].ToString() : string.Empty; }
         set { ViewState[nameof(WarningPrm_Caption)] = value; }
     }
 
     private string WarningPrm_Message
     {
-        get { return Assigned(ViewState[nameof(WarningPrm_Message)]) ? ViewState[nameof(WarningPrm_Message)].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState[nameof(WarningPrm_Message)]) ? ViewState[nameof(WarningPrm_Message)].ToString() : string.Empty; }
         set { ViewState[nameof(WarningPrm_Message)] = value; }
     }
 
 
+    public string CustRegDPartId
+    {
+        get { return RCCoreLib.Assigned(ViewState["CustRegDPartId"]) ? ViewState["CustRegDPartId"].ToString() : string.Empty; }
+        set { ViewState["CustRegDPartId"] = value; }
+    }
+
     private string currentCustCode
     {
-        get { return Assigned(ViewState["CurrentCustCode"]) ? ViewState["CurrentCustCode"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["CurrentCustCode"]) ? ViewState["CurrentCustCode"].ToString() : string.Empty; }
         set { ViewState["CurrentCustCode"] = value; }
     }
     #endregion
@@ -99,35 +105,35 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
 
             if (rbListType.SelectedIndex == (int)SearchType.Candidate)
             {
-                lstFilter.Add(new SQLCondition("ADAYMI", SQLOperator.Equals, 'A'));
+                lstFilter.Add(new SQLCondition("ADAYMI", SQLOperator.Equal, 'A'));
                 if (rbListState.SelectedIndex == (int)CandOppCloseDateState.OpenDate)
-                    lstFilter.Add(new SQLCondition("ADAYACIK", SQLOperator.Equals, 'O'));
+                    lstFilter.Add(new SQLCondition("ADAYACIK", SQLOperator.Equal, 'O'));
                 else if (rbListState.SelectedIndex == (int)CandOppCloseDateState.CloseDate)
-                    lstFilter.Add(new SQLCondition("ADAYKAPALI", SQLOperator.Equals, 'C'));
+                    lstFilter.Add(new SQLCondition("ADAYKAPALI", SQLOperator.Equal, 'C'));
             }
             else if (rbListType.SelectedIndex == (int)SearchType.Opportunity)
             {
-                lstFilter.Add(new SQLCondition("FIRSATMI", SQLOperator.Equals, 'F'));
+                lstFilter.Add(new SQLCondition("FIRSATMI", SQLOperator.Equal, 'F'));
                 if (rbListState.SelectedIndex == (int)CandOppCloseDateState.OpenDate)
-                    lstFilter.Add(new SQLCondition("FIRSATACIK", SQLOperator.Equals, 'O'));
+                    lstFilter.Add(new SQLCondition("FIRSATACIK", SQLOperator.Equal, 'O'));
                 else if (rbListState.SelectedIndex == (int)CandOppCloseDateState.CloseDate)
-                    lstFilter.Add(new SQLCondition("FIRSATKAPALI", SQLOperator.Equals, 'C'));
+                    lstFilter.Add(new SQLCondition("FIRSATKAPALI", SQLOperator.Equal, 'C'));
             }
             else
             {
                 // With type "All", the list is limited to customers whose last status is 'A' or
                 // 'F'. If the state is also "All", only the data model changes and no open/closed
                 // group is added.
-                lstFilter.Add(new SQLOrGroup(new SQLCondition("SONDURUM", SQLOperator.Equals, 'A'), new SQLCondition("SONDURUM", SQLOperator.Equals, 'F')));
+                lstFilter.Add(new SQLOrGroup(new SQLCondition("SONDURUM", SQLOperator.Equal, 'A'), new SQLCondition("SONDURUM", SQLOperator.Equal, 'F')));
 
                 SQLOrGroup orGroup = null;
                 if (rbListState.SelectedIndex == (int)CandOppCloseDateState.OpenDate)
                 {
-                    orGroup = new SQLOrGroup(new SQLCondition("ADAYACIK", SQLOperator.Equals, 'O'), new SQLCondition("FIRSATACIK", SQLOperator.Equals, 'O'));
+                    orGroup = new SQLOrGroup(new SQLCondition("ADAYACIK", SQLOperator.Equal, 'O'), new SQLCondition("FIRSATACIK", SQLOperator.Equal, 'O'));
                 }
                 else if (rbListState.SelectedIndex == (int)CandOppCloseDateState.CloseDate)
                 {
-                    orGroup = new SQLOrGroup(new SQLCondition("ADAYKAPALI", SQLOperator.Equals, 'C'), new SQLCondition("FIRSATKAPALI", SQLOperator.Equals, 'C'));
+                    orGroup = new SQLOrGroup(new SQLCondition("ADAYKAPALI", SQLOperator.Equal, 'C'), new SQLCondition("FIRSATKAPALI", SQLOperator.Equal, 'C'));
                 } else
                     ActiveDataSource.DMTypeName = CRM_UICARICRMDURUMALLSECDM;
 
@@ -159,7 +165,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
         currentCustCode = cmdArgs.CommandName;
 
         // If the registration part is not present, the selection is only stored.
-        if (Assigned(ActiveDPartManager.FindDPart("dpartCustReg")))
+        if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpartCustReg")))
             ActiveDPartManager.ActivateDPart("dpartCustReg", new object[] { currentCustCode });
     }
 
@@ -191,8 +197,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
         base.DoFormLoad(sender, e);
 
         ActiveDataSource.PageSize = 10;
-        ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.UpdateGrid;
-        ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.UpdateGrid;
+        ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshCurrent;
+        ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
         // This is the default model. DataBindToGrid replaces it according to the filters chosen.
         ActiveDataSource.DMTypeName = CRM_UICARICRMDURUMSECDM;
 
@@ -309,7 +315,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
             return;
         }
 
-        if (Assigned(ActiveDPartManager.FindDPart("dpartCustReg")))
+        if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpartCustReg")))
             ActiveDPartManager.ActivateDPart("dpartCustReg", new object[] { currentCustCode, true });
     }
 

@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlTypes;
-using Dorlevel.WEB.UI.Component;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.UIService;
@@ -19,39 +18,11 @@ using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Security;
-using Dorlevel.Security.PolicyManager;
 using Dorlevel.Core;
-using Dorlevel.Core.CFIService;
-using Dorlevel.Core.CFIService.Internal;
-using Dorlevel.Deployment;
-using Dorlevel.RCIService;
-using Dorlevel.WEB.UI.DocCenter;
-using Dorlevel.Core.DocCenter;
-using Dorlevel.Progress;
-using Dorlevel.COMIService;
-using Dorlevel.WEB.UI.Global;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UG.WorkCard;
-using Dorlevel.Vespa;
-using Dorlevel.Web.UG.MailIntegration;
-using Dorlevel.WEB.UI.Notepad;
-using Dorlevel.WEB.UG.EMail;
-using Dorlevel.WEB.UI.Collective;
-using Dorlevel.WEB.UI.Process;
-using Dorlevel.IMS.UI.UG.EMail;
-using Dorlevel.WEB.UI.Casket;
-using Dorlevel.Web.WebParts.NTCollection;
-using Dorlevel.Core.Configuration;
-using Dorlevel.WEB.UI.Dashboard;
-using Dorlevel.WEB.UI.WebParts.NTService;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.NF.WF.Utility;
-using Dorlevel.NF.WF.Util;
-using Dorlevel.WEB.UI.Request;
-using Dorlevel.WEB.UI.Wizard;
-using Dorlevel.WEB.UI.REP;
 
 [BWFProgram(49)]
 [BWFModule(42)]
@@ -104,10 +75,10 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintList
     private void InitGridDataSource()
     {
         SQLAndGroup andGroup = new SQLAndGroup();
-        andGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equals, CustomerCode));
+        andGroup.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equal, CustomerCode));
 
         if (RCComplaintRdg.SelectedIndex!=2) {
-            andGroup.Filters.Add(new SQLCondition("DURUMU", SQLOperator.Equals, RCComplaintRdg.SelectedValue));               
+            andGroup.Filters.Add(new SQLCondition("DURUMU", SQLOperator.Equal, RCComplaintRdg.SelectedValue));               
         }
         ActiveDataSource.Filters = andGroup;
     }

@@ -7,13 +7,11 @@ using System.Web.UI.WebControls.WebParts;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Extender;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Report;
 
 using System.Xml.XPath;
 using Dorlevel.WEB.WebForms;
 
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.WEB.WebForms.Core.CRM.CrmSurveyAnsEvaluationList;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;

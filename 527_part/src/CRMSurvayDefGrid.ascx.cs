@@ -7,33 +7,8 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Core.RCCoreSys;
-using Dorlevel.WEB.UI.Report;
-using Dorlevel.WEB.UI.DBLink;
-using Dorlevel.Core.RCCoreDBL;
-using Dorlevel.WEB.UI.Chart;
 using Dorlevel.UIService.Core.CRM;
-using Dorlevel.WEB.UI.GridDPart;
-using Dorlevel.WEB.UI.TemelSetNG;
-using Dorlevel.WEB.UI.Grid.DataBind;
-using Dorlevel.WEB.UI.Grid.Button;
-using Dorlevel.WEB.UI.Grid.ColSelection;
-using Dorlevel.Core.RCCoreSys.CommonCode;
-using Dorlevel.WEB.UI.Grid.Navigation;
-using Dorlevel.WEB.UI.Grid.CellbasedFields;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.WEB.UI.Grid.Column;
-using Dorlevel.WEB.UI.Grid.Field;
-using Dorlevel.WEB.UI.Grid.ValueList;
-using Dorlevel.WEB.UI.Grid.Layout;
-using Dorlevel.WEB.UI.DataExchange;
-using Dorlevel.WEB.UI.Import;
-using Dorlevel.WEB.UI.Part.QueryPart;
-using Dorlevel.WEB.UI.ExportPivotGrid;
-using Dorlevel.WEB.UI.Email;
-using Dorlevel.Core.RDBMS;
-using Dorlevel.WEB.UI.Grid.Legend;
-using Dorlevel.WEB.UI.Grid.Dashboard;
 using Dorlevel.POPS.Core.CRM;
 
 [BWFProgram(63)]
@@ -75,7 +50,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurvayDefGrid : RCGridUserControl<C
     // Handlers are attached on every load because event subscriptions do not persist between
     // requests.
     Grid.SelectedRowValues += new RCGrid.SelectedRowValuesHandler(Grid_SelectedRowValues);
-    Grid.EventOnDblClickEnter = RCGridEventOnDblClickEnter.FillControlsAndDeactivateDPart;
+    Grid.EventOnDblClickEnter = RCGridEventOnDblClickEnter.gceServer;
     Grid.ClickCellButton += new RCGrid.ClickCellButtonHandler(Grid_ClickCellButton);
    
   }

@@ -1,23 +1,16 @@
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.ApplicationBlocks.Common;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.UIService.Core.PRJ;
-using Dorlevel.POPS.PRJ;
+using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using System.Web.UI;
-using Dorlevel.WEB.ApplicationBlocks.System;
-using Dorlevel.DAL.Core.PROD;
-using Dorlevel.POPS.Core.PROD;
-using Dorlevel.DAL.Core.CDEF;
-using Dorlevel.POPS.Core.CDEF;
 
 
 [BWFProgram(59)]
 [BWFModule(42)]
-public partial class NPTemelSet_CRM_CRMSurveyContentGroup : TSReportingGroupWPage<AnketIcerikGrupUI, AnketIcerikGrupPOPS, CRMANKICERIKGRUPDAL>
+public partial class NPTemelSet_CRM_CRMSurveyContentGroup : CRMReportingGroupWPage<AnketIcerikGrupUI, AnketIcerikGrupPOPS, CRMANKICERIKGRUPDAL>
 {
     /// <summary>
     /// Hides any inherited Profile member. The cast throws InvalidCastException if the configured

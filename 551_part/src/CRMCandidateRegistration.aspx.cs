@@ -15,8 +15,8 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 
-[BWFProgram( NPTemelSet.Modules.CRM)]
-[BWFModule(ModuleNameEnum.CRM)]
+[BWFProgram(31)]
+[BWFModule(42)]
 public class NPTemelSet_CRM_CRMCandidateRegistration : CRMBusinessPage
 {
     protected LanguageBagExtender RcLangBagExt;
@@ -48,7 +48,7 @@ public class NPTemelSet_CRM_CRMCandidateRegistration : CRMBusinessPage
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Erp;
+        return PackageType.TEMELSET;
     }
 
     protected void PageActions_OnGetActions(List<UIAction> actions)

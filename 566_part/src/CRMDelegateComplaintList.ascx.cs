@@ -100,11 +100,11 @@ public partial class NUserControls_NPTemelSet_CRM_CRMViewDelegateComplaints
     private void DoSetGridFilters()
     {
         SQLAndGroup ands = new SQLAndGroup();
-        ands.Filters.Add(new SQLCondition("CLC_MUSTERITEMSILCISI", SQLOperator.Equals, CustomerRepresentative));
-        ands.Filters.Add(new SQLFieldToFieldCondition("SIRANO", SQLOperator.Equals, "CLC_SIRANUMARASI"));
+        ands.Filters.Add(new SQLCondition("CLC_MUSTERITEMSILCISI", SQLOperator.Equal, CustomerRepresentative));
+        ands.Filters.Add(new SQLFieldToFieldCondition("SIRANO", SQLOperator.Equal, "CLC_SIRANUMARASI"));
         // The empty value is the "all" item, so no status condition is added.
         if (!RCActComplaintRdg.SelectedValue.Equals(""))
-            ands.Filters.Add(new SQLCondition("CLC_DURUMU", SQLOperator.Equals, RCActComplaintRdg.SelectedValue));
+            ands.Filters.Add(new SQLCondition("CLC_DURUMU", SQLOperator.Equal, RCActComplaintRdg.SelectedValue));
         ActiveDataSource.Filters = ands;
     }
     protected void IndexChanged(object sender, EventArgs e)
@@ -120,21 +120,21 @@ public partial class NUserControls_NPTemelSet_CRM_CRMViewDelegateComplaints
             switch ((DelegateStatus)RCActComplaintRdg.SelectedIndex)
             {
                 case DelegateStatus.Actual://Aktif Complaint Delegeleri açıldı
-                    ands.Filters.Add(new SQLCondition("CLC_MUSTERITEMSILCISI", SQLOperator.Equals, CustomerRepresentative));
-                    ands.Filters.Add(new SQLFieldToFieldCondition("SIRANO", SQLOperator.Equals, "CLC_SIRANUMARASI"));
-                    ands.Filters.Add(new SQLCondition("CLC_DURUMU", SQLOperator.Equals, "A"));
+                    ands.Filters.Add(new SQLCondition("CLC_MUSTERITEMSILCISI", SQLOperator.Equal, CustomerRepresentative));
+                    ands.Filters.Add(new SQLFieldToFieldCondition("SIRANO", SQLOperator.Equal, "CLC_SIRANUMARASI"));
+                    ands.Filters.Add(new SQLCondition("CLC_DURUMU", SQLOperator.Equal, "A"));
                     break;
                 case DelegateStatus.Past:// Geçmiş Kapanan complaint Delegeleri Açıldı
                     // Past matches on MUSTERITEMSILCISI, not CLC_MUSTERITEMSILCISI. A row
                     // qualifies if its CLC representative is someone else or its CLC status is K.
-                    ands.Filters.Add(new SQLCondition("MUSTERITEMSILCISI", SQLOperator.Equals, CustomerRepresentative));
+                    ands.Filters.Add(new SQLCondition("MUSTERITEMSILCISI", SQLOperator.Equal, CustomerRepresentative));
                     SQLOrGroup subOr = new SQLOrGroup();
-                    subOr.Filters.Add(new SQLCondition("CLC_MUSTERITEMSILCISI", SQLOperator.NotEquals, CustomerRepresentative));
-                    subOr.Filters.Add(new SQLCondition("CLC_DURUMU", SQLOperator.Equals, "K"));
+                    subOr.Filters.Add(new SQLCondition("CLC_MUSTERITEMSILCISI", SQLOperator.NotEqual, CustomerRepresentative));
+                    subOr.Filters.Add(new SQLCondition("CLC_DURUMU", SQLOperator.Equal, "K"));
                     ands.Filters.Add(subOr);
                     break;
                 default:// Normal tüm complaint Delegeleri Açıldı
-                    ands.Filters.Add(new SQLCondition("MUSTERITEMSILCISI", SQLOperator.Equals, CustomerRepresentative));
+                    ands.Filters.Add(new SQLCondition("MUSTERITEMSILCISI", SQLOperator.Equal, CustomerRepresentative));
                     break;
             }
             ActiveDataSource.Filters = ands;

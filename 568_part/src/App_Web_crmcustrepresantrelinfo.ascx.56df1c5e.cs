@@ -9,18 +9,12 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Resource.Common;
-using Dorlevel.Resource.Const;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.WebModal;
-using Dorlevel.WEB.UI.WebUtility;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.WEB.UI.PackageGroup;
-using Dorlevel.WEB.UI.PageTargetBag;
-using Dorlevel.Common.Bookmark;
 
 /// <summary>
 /// This user control links a code of the chosen type (customer, group, special codes 1 to 5, free
@@ -161,7 +155,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCustRepresantRelInfo : global::Dorl
     private void dataChange(RCDataState currentState, DataTable dataTable) {
         // Only a selected, non-empty result changes the visible row. New or empty states leave the
         // current row as it is.
-        if ((currentState == RCDataState.Select) && dataTable.Assigned() && (dataTable.Rows.Count > 0))
+        if ((currentState == RCDataState.Normal) && dataTable.Assigned() && (dataTable.Rows.Count > 0))
         {
             ArrangeVisibility(dataTable.Rows[0]);
         }
@@ -187,10 +181,10 @@ public class NUserControls_NPTemelSet_CRM_CRMCustRepresantRelInfo : global::Dorl
     private void FindData() {
         // The lookup key is branch, one-based code type and code. A New state means no link exists
         // yet, so the source is moved to a null record instead of an empty new one.
-        ActiveDataSource.Navigate(DBNavigation.ByIndex, new object[3] {LogonDetail.PackageSegmentValue, fCodeType, fCode});
-        if ((ActiveDataSource.DataState == RCDataState.New))
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[3] {LogonDetail.PackageSegmentValue, fCodeType, fCode});
+        if ((ActiveDataSource.DataState == RCDataState.Insert))
         {
-            ActiveDataSource.Navigate(DBNavigation.Null);
+            ActiveDataSource.Navigate(DBNavigation.New);
         }
 
         // Radio values 1 to 7 enable preview, while 8 (free code) and 9 (general) disable it,
@@ -443,12 +437,12 @@ public class NUserControls_NPTemelSet_CRM_CRMCustRepresantRelInfo : global::Dorl
         fCode = ((RCTextEdit)sender).Text;
         // Looks up an existing link for the typed code under the selected type and the logon
         // branch.
-        ActiveDataSource.Navigate(DBNavigation.ByIndex, new object[3] {LogonDetail.PackageSegmentValue, fCodeType, fCode});
-        if ((ActiveDataSource.DataState == RCDataState.New))
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[3] {LogonDetail.PackageSegmentValue, fCodeType, fCode});
+        if ((ActiveDataSource.DataState == RCDataState.Insert))
         {
             // After moving to a null record, the selected type and typed code are put back and the
             // representative is cleared, so the user starts a new link for this code.
-            ActiveDataSource.Navigate(DBNavigation.Null);
+            ActiveDataSource.Navigate(DBNavigation.New);
             rblist.SelectedValue = fCodeType;
             ((RCTextEdit)sender).Text = fCode;
             TECustRep.Focus();
@@ -471,11 +465,11 @@ public class NUserControls_NPTemelSet_CRM_CRMCustRepresantRelInfo : global::Dorl
     
     protected override void DoFormLoad(object sender, EventArgs e) {
         base.DoFormLoad(sender, e);
-        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.None;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.None;
-        // Selecting after an update raises OnDataChange in the Select state, and dataChange then
+        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DoNothing;
+        // Selecting after an update raises OnDataChange in the Normal state, and dataChange then
         // restores the visible row from the saved KODTURU.
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.Select;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
         // The handlers are attached on every load, not only the first one.
         ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         ActiveDataSource.OnDataChange += new OnDataChange(dataChange);

@@ -48,11 +48,11 @@ public class NUserControls_NPTemelSet_CRM_SurveyParticipiantTitleInfo : global::
     /// </summary>
     private bool isSameData() {
         switch (ParticipiantType) {
-            case ParticipationType.Customer:
+            case ParticipationType.Account:
                 // The comparison ignores case, so a code that differs from the shown one only in
                 // letter case does not reload, and the label keeps its old casing.
                 return lblPartCode.Text.Equals(ParticipiantCode, StringComparison.InvariantCultureIgnoreCase);
-            case ParticipationType.User:
+            case ParticipationType.InternalUser:
                 // A user is identified by code and branch together, so the same code under another
                 // branch must still trigger a reload. For example, BranchCode 5 is compared as the
                 // string "5".
@@ -71,11 +71,11 @@ public class NUserControls_NPTemelSet_CRM_SurveyParticipiantTitleInfo : global::
         string title = string.Empty;
         
         switch (ParticipiantType) {
-            case ParticipationType.Customer:
+            case ParticipationType.Account:
                 title = ((string)(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.Customer.CUSTOMER_CASABIT, "GetCustomerName", new object[] {
                             ParticipiantCode})));
                 break;
-            case ParticipationType.User:
+            case ParticipationType.InternalUser:
                 // For users the code must be a whole number in Int32 range. Convert.ToInt32 throws
                 // for any other text, and it returns 0 for null.
                 title = ((string)(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.UserManagement.USERMANAGEMENT_KULLANP, "GetUserClearName", new object[] {

@@ -179,18 +179,18 @@ using Dorlevel.WEB.UserControls.Common;
             // dates, both ends included, OR D_YEDEK1 null) AND DURUM = 'O'. Rows with a null
             // D_YEDEK1 therefore appear in every period.
             var anGrp = new SQLAndGroup();
-            if (OppInfo.HideGroupRecords) anGrp.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEquals, 'E'));
+            if (OppInfo.HideGroupRecords) anGrp.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEqual, 'E'));
             // When ValidArray is false, no CRMKULKOD condition is added, so rows of all users
             // remain.
             if (OppInfo.CRMSubUsers.ValidArray()) anGrp.Filters.Add(new SQLInCondition("CRMKULKOD", OppInfo.CRMSubUsers));
             var andGrp1 = new SQLAndGroup();
-            andGrp1.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.GreaterThanEqual, BeginDate));
-            andGrp1.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.LessThanEqual, EndDate));
+            andGrp1.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.GreatOrEqual, BeginDate));
+            andGrp1.Filters.Add(new SQLCondition("D_YEDEK1", SQLOperator.LessOrEqual, EndDate));
             var orGrp = new SQLOrGroup();
             orGrp.Filters.Add(andGrp1);
             orGrp.Filters.Add(new SQLNullCondition("D_YEDEK1"));
             anGrp.Filters.Add(orGrp);
-            anGrp.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equals, 'O'));
+            anGrp.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equal, 'O'));
            ActiveDataSource.Filters = anGrp;
         }
     #endregion

@@ -60,7 +60,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMCandidateToOpportunity
         ImgCancel.Click += DoCancel;
 
         Imgok = PrepareControl(new Dorlevel.WEB.UI.Common.RCImgButton(), "Imgok");
-        Imgok.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Ok;
+        Imgok.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.OK;
         Imgok.CausesValidation = true;
         ((IAttributeAccessor)Imgok).SetAttribute("ValidationGroup", "CustomerCode");
         Imgok.Click += DoOpportunity;

@@ -33,11 +33,11 @@ public class NPTemelSet_CRM_CRMOppWizard : CRMWizardPage<CRMOppWizardUI, CRMWiza
 
     protected override WizardDataType GetRecordType()
     {
-        return WizardDataType.TriggerDataType;
+        return WizardDataType.Opportunity;
     }
     protected override CRMRightControlType GetRightControlType()
     {
-        return CRMRightControlType.TriggerType;
+        return CRMRightControlType.OpportunityRight;
     }
     /// <summary>
     /// Each column is (field name, CLR type name, optional flag, label[, display texts, stored

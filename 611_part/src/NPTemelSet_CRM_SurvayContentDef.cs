@@ -5,25 +5,16 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using RSS.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.CustomVariables;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.RuleSet;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.DataTransfer;
-using Dorlevel.Core.UI.Part;
-using Dorlevel.Core.UI.Notify;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.Core.Pos;
-using Dorlevel.Core.Query;
-using Dorlevel.Core.Security;
 using Dorlevel.Packages;
 
 
@@ -58,7 +49,7 @@ public class NPTemelSet_CRM_SurvayContentDef : CRMBusinessPage
     }
     protected override PackageType GetPackageType()
     {
-        return PackageType.Full;
+        return PackageType.TEMELSET;
     }
     protected override void DoAddManualLanguageResource()
     {

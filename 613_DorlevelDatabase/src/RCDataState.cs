@@ -13,6 +13,7 @@ namespace Dorlevel.Database
         DBMSTable,
         InMemoryTable,
         rcdsError,
-        Delete
+        Delete,
+        Inactive
     }
 }

@@ -1,6 +1,6 @@
 [Dorlevel.WEB.UI.BWFProgram(53)]
 [Dorlevel.WEB.UI.BWFModule(42)]
-public class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryChart : Dorlevel.WEB.UI.RCUIBusinessUserControl<Dorlevel.UIService.Core.CRM.CRMComplaintManagementCenterUI, Dorlevel.POPS.Core.CRM.CrmComplaintManagementCenterPOPS> {
+public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryChart : Dorlevel.WEB.UI.RCUIBusinessUserControl<Dorlevel.UIService.Core.CRM.CRMComplaintManagementCenterUI, Dorlevel.POPS.Core.CRM.CrmComplaintManagementCenterPOPS> {
     protected global::Infragistics.WebUI.UltraWebChart.UltraChart chartComplaintSum;
     
     protected global::Dorlevel.WEB.UI.LanguageBagExtender LangBagExtSummaryChart;

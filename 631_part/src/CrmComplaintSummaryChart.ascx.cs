@@ -1,5 +1,5 @@
 using System.Web.UI;
 
-public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryChart : System.Web.UI.UserControl
+public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryChart
 {
 }

@@ -11,7 +11,7 @@ using Infragistics.WebUI.WebDataInput;
 using Dorlevel.DAL.Core.CRM;
 
 [BWFProgram(-1)]
-[BWFModule(Dorlevel.WEB.UI.Modules.CRM)]
+[BWFModule((int)Dorlevel.Security.RCModule.CRM)]
 public partial class NUserControls_NPTemelSet_CRM_CRMOrdering : RCUIBusinessUserControl<CRMOrderingUI, Dorlevel.POPS.Core.CRM.CRMOrderingPOPS>, IDataProcess, IDualDataProcess
 {
     private readonly LanguageResource txtOrdNoMessage = new LanguageResource(LangModule.CRM, 313);
@@ -61,7 +61,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOrdering : RCUIBusinessUser
         {
             // On any failure the view stays here and shows the cached caption along with the
             // exception text.
-            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Warning, OrderingFailed, e.Message);
+            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Warn, OrderingFailed, e.Message);
         }
 
     }
@@ -148,7 +148,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOrdering : RCUIBusinessUser
         // The value-change warning does not stop submission, so the existence check is repeated
         // here. Ordering runs only when no order with this number exists.
         if (UIObject.CheckExistenceOfOrder(txtOrdNo.Text))
-            WriteMessage(WebMessageType.Warning, OrdNoMessage);
+            WriteMessage(WebMessageType.Warn, OrdNoMessage);
         else
         {
             DoInternalOrdering();
@@ -241,7 +241,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOrdering : RCUIBusinessUser
         // form that gets submitted. A match only raises a warning here and does not block.
         txtOrdNo.Text = fillChar(txtOrdNo.Text.Trim());
         if (UIObject.CheckExistenceOfOrder(txtOrdNo.Text))
-            WriteMessage(WebMessageType.Warning, OrdNoMessage);
+            WriteMessage(WebMessageType.Warn, OrdNoMessage);
     }
     #endregion
 

@@ -36,7 +36,7 @@ public class NPTemelSet_CRM_CRMExchangeSettings : CRMBusinessPage, System.Web.Se
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.BF;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource()

@@ -80,7 +80,7 @@ public class NUserControls_NPTemelSet_CRM_CRMTargetEntry : RCUIBusinessUserContr
         }
     }
 
-    protected int NDSDecimal { get { return base.NDS[NDSType.General]; } }    
+    protected int NDSDecimal { get { return base.NDS[NDSType.None]; } }    
 
     protected CRMParamDal CRMParameters
     {

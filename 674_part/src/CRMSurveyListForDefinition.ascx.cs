@@ -75,7 +75,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyListForDefinition
         // The empty value belongs to the "all" item, which clears the filter; any other value (A,
         // U or I) keeps only rows whose DURUM equals it.
         if (this.rcrblStatusFilter.SelectedValue != string.Empty)
-            (this.ActiveDataSource as BaseRCDataSource).Filters = new SQLCondition("DURUM", Dorlevel.Database.SQLQuery.SQLOperator.CompareToEqual, this.rcrblStatusFilter.SelectedValue);
+            (this.ActiveDataSource as BaseRCDataSource).Filters = new SQLCondition("DURUM", Dorlevel.Database.SQLQuery.SQLOperator.Equal, this.rcrblStatusFilter.SelectedValue);
         else
             (this.ActiveDataSource as BaseRCDataSource).Filters = null;
 

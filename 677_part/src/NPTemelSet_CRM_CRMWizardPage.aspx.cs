@@ -97,7 +97,7 @@ public class NPTemelSet_CRM_CRMWizardPage : RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Professional;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Caching;
 using System.Web.DynamicData;
-using System.Web.HtmlControls;
 using System.Web.Profile;
 using System.Web.Security;
 using System.Web.SessionState;
@@ -31,7 +30,6 @@ using Dorlevel.Core.UI.Actions;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Core;
-using Dorlevel.Core.POPS;
 
 [assembly: System.Reflection.AssemblyVersionAttribute("0.0.0.0")]
 
@@ -74,7 +72,7 @@ public class NPTemelSet_CRM_CrmTemplateDefinition : Dorlevel.WEB.WebForms.Core.C
     /// Marks the page as part of the CRM package.
     /// </summary>
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.CRM;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     protected override void DoFormCreate(object sender, System.EventArgs e) {
@@ -89,7 +87,7 @@ public class NPTemelSet_CRM_CrmTemplateDefinition : Dorlevel.WEB.WebForms.Core.C
         campaignFields.Add(new Dorlevel.DAL.Core.CRM.Template.TableFieldNode(typeof(Dorlevel.POPS.Core.Customer.CaSabitPOPS), LRTEXT_CARI_ALANLAR.ModulId, LRTEXT_CARI_ALANLAR.ResourceId));
         // The page opens on the e-mail editor because this part is activated while the form is
         // created.
-        this.RCDPartManager.ActivateDPart("UCComposeEmailTemplate", Dorlevel.DAL.Core.CRM.TemplateType.EMail, campaignFields);
+        this.RCDPartManager.ActivateDPart("UCComposeEmailTemplate", Dorlevel.DAL.Core.CRM.TemplateType.Email, campaignFields);
     }
     
     protected override System.Collections.Generic.IEnumerable<Dorlevel.Core.UI.Actions.UIAction> DoBindLocalActions() {
@@ -139,7 +137,7 @@ public class NPTemelSet_CRM_CrmTemplateDefinition : Dorlevel.WEB.WebForms.Core.C
         System.Collections.Generic.List<Dorlevel.DAL.Core.CRM.Template.TableFieldNode> campaignFields = new System.Collections.Generic.List<Dorlevel.DAL.Core.CRM.Template.TableFieldNode>();
         campaignFields.Add(new Dorlevel.DAL.Core.CRM.Template.TableFieldNode(typeof(Dorlevel.POPS.Core.CRM.CRMPazAktPOPS), LRTEXT_PAZARLAMA_AKTIVITE_ALANLARI.ModulId, LRTEXT_PAZARLAMA_AKTIVITE_ALANLARI.ResourceId));
         campaignFields.Add(new Dorlevel.DAL.Core.CRM.Template.TableFieldNode(typeof(Dorlevel.POPS.Core.Customer.CaSabitPOPS), LRTEXT_CARI_ALANLAR.ModulId, LRTEXT_CARI_ALANLAR.ResourceId));
-        this.RCDPartManager.ActivateDPart("UCComposeEmailTemplate", Dorlevel.DAL.Core.CRM.TemplateType.EMail, campaignFields);
+        this.RCDPartManager.ActivateDPart("UCComposeEmailTemplate", Dorlevel.DAL.Core.CRM.TemplateType.Email, campaignFields);
     }
     
     public void CreateSMSTemplate() {
@@ -148,7 +146,7 @@ public class NPTemelSet_CRM_CrmTemplateDefinition : Dorlevel.WEB.WebForms.Core.C
         System.Collections.Generic.List<Dorlevel.DAL.Core.CRM.Template.TableFieldNode> campaignFields = new System.Collections.Generic.List<Dorlevel.DAL.Core.CRM.Template.TableFieldNode>();
         campaignFields.Add(new Dorlevel.DAL.Core.CRM.Template.TableFieldNode(typeof(Dorlevel.POPS.Core.CRM.CRMPazAktPOPS), LRTEXT_PAZARLAMA_AKTIVITE_ALANLARI.ModulId, LRTEXT_PAZARLAMA_AKTIVITE_ALANLARI.ResourceId));
         campaignFields.Add(new Dorlevel.DAL.Core.CRM.Template.TableFieldNode(typeof(Dorlevel.POPS.Core.Customer.CaSabitPOPS), LRTEXT_CARI_ALANLAR.ModulId, LRTEXT_CARI_ALANLAR.ResourceId));
-        this.RCDPartManager.ActivateDPart("UCComposeSMSTemplate", Dorlevel.DAL.Core.CRM.TemplateType.SMS, campaignFields);
+        this.RCDPartManager.ActivateDPart("UCComposeSMSTemplate", Dorlevel.DAL.Core.CRM.TemplateType.Sms, campaignFields);
     }
 }
 namespace ASP {
@@ -158,7 +156,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -184,7 +181,6 @@ namespace ASP {
     using Dorlevel.WEB.WebForms.Core.CRM.Common;
     using Dorlevel.DAL.Core.CRM;
     using Dorlevel.Core;
-    using Dorlevel.Core.POPS;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -366,7 +362,6 @@ namespace __ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -392,7 +387,6 @@ namespace __ASP {
     using Dorlevel.WEB.WebForms.Core.CRM.Common;
     using Dorlevel.DAL.Core.CRM;
     using Dorlevel.Core;
-    using Dorlevel.Core.POPS;
     
     
     internal class FastObjectFactory_app_web_crmtemplatedefinition_aspx_1e12a93f {

@@ -27,10 +27,10 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityGrid : Dor
         {
             base.DoFormLoad(sender, e);
             ActiveDataSource.PageSize = 0;
-            ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.DisplayFirstRecord;
+            ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.GotoFirstRow;
             ActiveDataSource.AfterInitNavigation = Dorlevel.Database.DBNavigation.First;
-            ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.DisplayInsertedRecord;
-            ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.DisplayUpdatedRecord;
+            ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshCurrent;
+            ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
             Grid.ClickCellButton += Grid_ClickCellButton;
             ((Dorlevel.WEB.UI.Grid.NGrid)Grid).OnColumnSize += Grid_OnColumnSize;
             EnsureGridCustomWidthList();
@@ -39,7 +39,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityGrid : Dor
         {
             // If an earlier step throws, the event wiring and the width table below it are skipped
             // for this load.
-            ShowError(ex);
+            WriteMessage(WebMessageType.Error, ex.Message);
         }
     }
 
@@ -119,7 +119,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityGrid : Dor
             if (RCActivityStatusCb.SelectedIndex > 0)
             {
                 SQLAndGroup and = new SQLAndGroup();
-                and.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equals, RCActivityStatusCb.SelectedValue));
+                and.Filters.Add(new SQLCondition("DURUM", SQLOperator.Equal, RCActivityStatusCb.SelectedValue));
                 ActiveDataSource.Filters = and;
             }
             else

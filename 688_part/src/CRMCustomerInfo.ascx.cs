@@ -62,8 +62,8 @@ public class NUserControls_NPTemelSet_CRM_CRMCustomerInfo : RCDataUserControl<Ca
         base.OnLoad(e);
 
         // The source moves to the first row after init.
-        this.ActiveDataSource.AfterInitNavigation = Dorlevel.Database.DBNavigation.FIRST;
-        this.ActiveDataSource.AfterInsertOperation = AfterInsertOpr.None;
+        this.ActiveDataSource.AfterInitNavigation = Dorlevel.Database.DBNavigation.First;
+        this.ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DoNothing;
         this.FooterNavigator.Visible = false;
         this.Navigator.Visible = false;
     }
@@ -101,7 +101,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCustomerInfo : RCDataUserControl<Ca
             }
         }
         else
-            ActiveDataSource.Navigate(DBNavigation.CURRENT);
+            ActiveDataSource.Navigate(DBNavigation.Current);
 
         // The pnlInfo labels are bound but their panel is hidden. The tax, group and report codes
         // reach the user only through this tooltip, one "caption : value" line each.
@@ -117,8 +117,8 @@ public class NUserControls_NPTemelSet_CRM_CRMCustomerInfo : RCDataUserControl<Ca
 
     public void RefreshCustomerInfo(string custCode)
     {
-        ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("CARI_KOD", Dorlevel.Database.SQLQuery.SQLOperator.EQUALTO, custCode);
-        ActiveDataSource.Navigate(DBNavigation.FIRST);
+        ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("CARI_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equal, custCode);
+        ActiveDataSource.Navigate(DBNavigation.First);
 
         // This label has no DataField and is not filled by binding. OnPreRender compares it with
         // CustomerCode to avoid reloading.

@@ -82,6 +82,11 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyMainInfo :
 
     #endregion ReloadSurveyInfo
 
+    private void ClearScreen()
+    {
+        rcTxtSurveySubject.Text = string.Empty;
+    }
+
     #region GetSurveyMainInfo
     private string GetSurveyMainInfo(string surveyCode)
     {

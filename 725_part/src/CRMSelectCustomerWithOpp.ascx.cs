@@ -12,7 +12,6 @@ using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Core;
 using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
 using Dorlevel.WEB.UI.Grid;
-using static Dorlevel.Catalog.Catalogs.POPS.Request.Common;
 using System.Collections;
 using System.Collections.Generic;
 using Infragistics.WebUI.UltraWebToolbar;
@@ -38,7 +37,7 @@ public partial class NUserControls_NPTemelSet_CRM_SelectCustomer_CRMSelectCustom
             // user's information key, and the setter then keeps the result in ViewState for later
             // postbacks.
             if (!ViewState["CurrCrmUserCode"].Assigned())
-                this.CurrCrmUserCode = RCWEBCoreLib.GetPageCacheValue(this.Page, this.LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => ((IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(this.LogonDetail.CreateBLLInvokeParamTable<CRM_USERS>("GetCurrentUserCRMCode")).ToString());
+                this.CurrCrmUserCode = RCWEBCoreLib.GetPageCacheValue(this.Page, this.LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => ((IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(this.LogonDetail, false, null, CRM_USERS, "GetCurrentUserCRMCode", null)).ToString());
 
             return ViewState["CurrCrmUserCode"].ToString();
         }

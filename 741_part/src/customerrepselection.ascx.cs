@@ -3,14 +3,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Dorlevel.Core;
-using Dorlevel.UIService.POP.Custom;
 using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core.UserManagement;
 using Dorlevel.POPS.Core.UserManagement;
-using Dorlevel.POPS.Core.Orders;
-using Dorlevel.UIService.Core.Orders;
 using Dorlevel.POPS.Core;
-using Dorlevel.UIService.POP.POSMENU;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
@@ -80,8 +76,8 @@ public class NUserControls_NPTemelSet_CRM_CRMCustomerRepSelection : Dorlevel.WEB
         RCRepCode.ApplyStyleSheetSkin(Page);
         RCRepCode.ID = "RCRepCode";
         RCRepCode.UIPOPKey = "CustomerRepresantativeCode";
-        // UInt mode lets the editor accept only non-negative whole numbers.
-        RCRepCode.DataMode = NumericDataMode.UInt;
+        // IntegerPositive mode lets the editor accept only non-negative whole numbers.
+        RCRepCode.DataMode = NumericDataMode.IntegerPositive;
 
         RCRepVal = new RCDBNumberLabel();
         RCRepVal.ApplyStyleSheetSkin(Page);

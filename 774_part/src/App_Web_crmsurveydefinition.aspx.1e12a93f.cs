@@ -26,70 +26,16 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core.UI;
-using Dorlevel.WEB.UI.RCBase;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.DAL.Data.Portal;
 using Dorlevel.WEB.ClientWindow;
-using Dorlevel.WEB.ClientWindow.DataBound;
-using Dorlevel.WEB.UIControls;
-using Dorlevel.WEB.UIControls.ReportViewer;
-using Dorlevel.WEB.UIControls.UpLoad;
-using Dorlevel.WEB.UIControls.DisplayParam;
 using Dorlevel.WEB.UI.Charts;
-using Dorlevel.WEB.UIControls.ClientGrid;
-using Dorlevel.WEB.UIControls.ReportDesigner;
-using Dorlevel.WEB.UIControls.WFGraphDesigner;
-using Dorlevel.WEB.UIControls.UserNotes;
-using Dorlevel.WEB.WebForms.Core.CRM.segExcel;
 using Dorlevel.Core;
-using Dorlevel.Core.BWRUleSys;
-using Dorlevel.Core.Cache;
 using Dorlevel.Core.Serialization;
-using Dorlevel.Core.UI.Menu;
-using static Dorlevel.Catalog.Catalogs.BR;
 using Dorlevel.Packages;
-using Dorlevel.Packages.BackUp;
-using Dorlevel.Packages.BackUp.NPTemelSet;
-using Dorlevel.Packages.BackUp.CommonLib;
-using Dorlevel.RuleSys;
-using Dorlevel.RuleSys.Layout;
-using Dorlevel.Core.UI.Components.Core;
-using Dorlevel.WEB.UIControls.EMail;
-using Dorlevel.WEB.UIControls.EMail.Filter;
-using Dorlevel.WEB.UIControls.DMS;
-using Dorlevel.WEB.UIControls.RecordEdit.Core;
-using Dorlevel.WEB.UIControls.DataGrid;
-using Dorlevel.WEB.UIControls.Document;
-using Dorlevel.WEB.UIControls.Blogger;
-using Dorlevel.WEB.UIControls.Project;
-using Dorlevel.WEB.UIControls.EInvoice;
-using Dorlevel.WEB.UIControls.Logger;
-using Dorlevel.WEB.UIControls.Collector;
-using Dorlevel.WEB.UIControls.WebForm;
-using Dorlevel.WEB.UIControls.UCart;
-using Dorlevel.WEB.UI.Notification;
-using Dorlevel.WEB.UI.Composite;
-using Dorlevel.WEB.UI.Composite.CrmContact;
 using Dorlevel.WEB.WebForms.Core.CRM.Survey;
-using Dorlevel.WEB.UIControls.ChatClient;
 using Dorlevel.Core.Utility;
-using Dorlevel.Core.AttributeExtension;
-using Dorlevel.Core.RCSQLPARS;
-using Dorlevel.Base.SqlLib;
-using Dorlevel.DataAccess.Core;
-using Dorlevel.DataAccess.Layout;
-using Dorlevel.DAL.Data;
-using Dorlevel.DataAccess.Data;
-using Dorlevel.ProviderBase.Data;
-using Dorlevel.ProviderBase.Data.Portal;
-using static Dorlevel.Catalog.Catalogs.BW;
-using static Dorlevel.Catalog.Catalogs.Core;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
-using static Dorlevel.Catalog.Catalogs.DM.Core.DataMatching;
-using static Dorlevel.Catalog.Catalogs.DM.Core.Logger;
-using static Dorlevel.Catalog.Catalogs.DM.Core.ApprovalProcess;
 using static Dorlevel.Catalog.Catalogs;
-using static Dorlevel.Catalog.Catalogs.DM.Core.DynamicForms;
 using static Dorlevel.Catalog.Catalogs.DM.Core.CRM;
 using static Dorlevel.Catalog.Catalogs.WF;
 using Dorlevel.WEB;
@@ -265,7 +211,7 @@ public class NPTemelSet_CRM_CRMSurveyDefinition : RCBusinessPage, ISurveyDefinit
     /// GetPackageType method.
     ///</summary>
     protected override PackageType GetPackageType() {
-        return PackageType.Type1;
+        return PackageType.TEMELSET;
     }
     
     private string capPageTitle {
@@ -308,17 +254,17 @@ public class NPTemelSet_CRM_CRMSurveyDefinition : RCBusinessPage, ISurveyDefinit
             AddAction(result, this.DPSurvSettings.DPartID, "ViewSurveySettings", this.lrSurveySettings);
             AddAction(result, this.DPSurvPreview.DPartID, "PreviewSurvey", this.lrSurveyPreview);
             // The answer action is a client-side script call on the window opener, so it opens the
-            // separate window without a postback. It is offered only for Open questionnaires.
-            if (this.ActiveSurveyStatus == CRMANKSABITStatus.Open) {
+            // separate window without a postback. It is offered only for active questionnaires.
+            if (this.ActiveSurveyStatus == CRMANKSABITStatus.Active) {
                 UIActionData ad;
                 result.Add(new UILocalAction(this.cwo.ClientID + ".open('');", (ad = new UIActionData("OpenSurveyAnswer")
                             {
                                 Description = new LanguageResource(0, 3623)
                             })));
             }
-            // Editing actions appear only for the Out status. Out is also the default when nothing
+            // Editing actions appear only for the Editing status. Editing is also the default when nothing
             // is stored and when no questionnaire code is set.
-            if (this.ActiveSurveyStatus == CRMANKSABITStatus.Out) {
+            if (this.ActiveSurveyStatus == CRMANKSABITStatus.Editing) {
                 AddAction(result, DPSurvDef.DPartID, "ViewSurveyDefinition", this.lrEditSurveyDefinition);
                 AddAction(result, DPSurvContent.DPartID, "AddContent", lrAddContent);
                 AddAction(result, DPSurvContentReOrder.DPartID, "ReOrderContent", lrReOrderContent);
@@ -391,7 +337,7 @@ public class NPTemelSet_CRM_CRMSurveyDefinition : RCBusinessPage, ISurveyDefinit
         clientWindowOpener.PageURL = "~/NPTemelSet/CRM/CRMSurveyAnswer.aspx";
         // The questionnaire code is addressed to part manager "PM" and part "DPPrtcpntLst" on the
         // answer page. It reaches its target only if those IDs match there.
-        DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PM", "DPPrtcpntLst", this.GetActionData());
+        DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PM", "DPPrtcpntLst", new object[] { this.GetActionData() });
     }
     #endregion
     
@@ -456,8 +402,8 @@ public class NPTemelSet_CRM_CRMSurveyDefinition : RCBusinessPage, ISurveyDefinit
     
     public CRMANKSABITStatus ActiveSurveyStatus {
         get {
-            // Falls back to Out when no status has been stored in ViewState yet.
-            return this.ViewState.GetValue<CRMANKSABITStatus>("ActiveSurveyStatus", CRMANKSABITStatus.Out);
+            // Falls back to Editing when no status has been stored in ViewState yet.
+            return this.ViewState.GetValue<CRMANKSABITStatus>("ActiveSurveyStatus", CRMANKSABITStatus.Editing);
         }
         set {
             this.ViewState["ActiveSurveyStatus"] = value;
@@ -469,10 +415,10 @@ public class NPTemelSet_CRM_CRMSurveyDefinition : RCBusinessPage, ISurveyDefinit
     /// actions DoBindLocalActions offers.
     /// </summary>
     public void OnActiveSurveyInfoChanged(string SurveyCode) {
-        // With no code, the status resets to Out. The header is bound to an empty object so it
+        // With no code, the status resets to Editing. The header is bound to an empty object so it
         // shows no stale summary.
         if (SurveyCode.NotAssigned()) {
-            this.ActiveSurveyStatus = CRMANKSABITStatus.Out;
+            this.ActiveSurveyStatus = CRMANKSABITStatus.Editing;
             this.ucSurveyInfo.ManualBindData(new UICRMANKSABITDAL());
             return;
         }

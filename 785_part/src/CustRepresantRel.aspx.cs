@@ -2,21 +2,11 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.IR;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI.Actions;
-using UICore;
-using Dorlevel.Core.UI.Web;
-using Dorlevel.Expert;
-using Dorlevel.ExpertControls.RCMenu;
-using Dorlevel.ExpertControls.RCCombo;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.SQLHelper.RCSQLHelper;
-using Dorlevel.SQLHelper.SQLEngine;
-using Dorlevel.MainAttributes;
 using Dorlevel;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.WEB.UI.Menu;
 using Dorlevel.Packages;
 using Dorlevel.Core;
 
@@ -37,7 +27,7 @@ public partial class NPTemelSet_CRM_CustRepresantRel: CRMBusinessPage
     }
     protected override PackageType GetPackageType()
     {
-        return PackageType.Enterprise;
+        return PackageType.TEMELSET;
     }
     protected void PageActions_OnGetActions(List<UIAction> actions)
     {

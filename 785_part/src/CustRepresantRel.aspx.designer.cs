@@ -1,19 +1,9 @@
 using Dorlevel;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Web;
-using Dorlevel.Expert;
-using Dorlevel.ExpertControls.RCCombo;
-using Dorlevel.ExpertControls.RCMenu;
-using Dorlevel.IR;
-using Dorlevel.MainAttributes;
-using Dorlevel.SQLHelper.RCSQLHelper;
-using Dorlevel.SQLHelper.SQLEngine;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Menu;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using System.Web;
-using UICore;
 
 public partial class NPTemelSet_CRM_CustRepresantRel : CRMBusinessPage {
     protected global::Dorlevel.WEB.UI.LanguageBagExtender RcLangExt;

@@ -26,32 +26,18 @@ using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Tools;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.WCF.WebGUIControl;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.UIXmlParser;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Actions.Blocks;
-using Dorlevel.Core.UI.Actions.Helpers.Attributes;
 
-using NInterfaces = Dorlevel.RC.Interfaces;
-using NUIServiceRootElements = Dorlevel.UIService.RootElements;
-using NUIDataFlow = Dorlevel.Core.UI.DataFlow;
-using NPOPSRootElements = Dorlevel.POPS.RootElements;
-using UIWCFService = Dorlevel.WCF.UIService;
 
 using NCatalogs = Dorlevel.Catalog.Catalogs;
-using NODMUtility = Dorlevel.ODM.Utility;
-using NUIWCFRootElements = Dorlevel.WCF.RootElements;
-using Dorlevel.WEB.WCF;
 
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.Tools.Extenders;
 
 #endregion
 
@@ -397,7 +383,7 @@ public class NUserControls_NPTemelSet_CRM_CrmMarketingActivityRecords : RCDataUs
     /// </summary>
     private void FetchRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.Last, this.ActivityCode);
+        ActiveDataSource.Navigate(DBNavigation.Last, new object[] { this.ActivityCode });
     }
     #endregion
 
@@ -457,13 +443,13 @@ public class NUserControls_NPTemelSet_CRM_CrmMarketingActivityRecords : RCDataUs
 
         if (RCCoreLib.Assigned(this.ActivityCode))
         {
-            if (ActiveDataSource.DataState == RCDataState.DsBrowse)
+            if (ActiveDataSource.DataState == RCDataState.Normal)
             {
                 AddActionList(lcUIActions, lcActionsData, "ShowMarketingActivitySummary");
                 AddActionList(lcUIActions, lcActionsData, "ShowMarketingActivityNotes");
                 AddActionList(lcUIActions, lcActionsData, "NewMarketingActivityNote");
             }
-            else if (ActiveDataSource.DataState == RCDataState.DsCreate && !DGroupCopyMarketingActivity.Visible)
+            else if (ActiveDataSource.DataState == RCDataState.Insert && !DGroupCopyMarketingActivity.Visible)
             {
                 AddActionList(lcUIActions, lcActionsData, "CopyMarketingActivity");
             }
@@ -593,7 +579,7 @@ public class NUserControls_NPTemelSet_CRM_CrmMarketingActivityRecords : RCDataUs
                 new object[] { lcActivityCode }) as CRMPazAktDAL;
             if (RCCoreLib.Assigned(MarketingActivityDAL.Code))
             {
-                ActiveDataSource.Navigate(DBNavigation.Last, lcActivityCode);
+                ActiveDataSource.Navigate(DBNavigation.Last, new object[] { lcActivityCode });
             }
             else
             {

@@ -189,7 +189,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOriantation : RCUIBusiness
         // Keeps the current representative out of the lookup list. Convert.ToInt16 throws on an
         // empty or non-numeric string, so this relies on CustomerRep having been filled by
         // DoActivationDataBind first.
-        filter.Filters.Add(new SQLCondition("KULLANICI_NO", SQLOperator.Different, Convert.ToInt16(CustomerRep)));
+        filter.Filters.Add(new SQLCondition("KULLANICI_NO", SQLOperator.NotEqual, Convert.ToInt16(CustomerRep)));
         args.Filter = filter;
     }
 
@@ -265,9 +265,9 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOriantation : RCUIBusiness
         base.DoActivationDataBind();
 
         UICRMSkySabitDAL complaint = UIObject.GetUIComplaintInfo(ComplaintCode);
-        // Only complaints in New status may be handed over; any other status raises an error
+        // Only complaints in Open status may be handed over; any other status raises an error
         // before the fields are filled.
-        RCCoreLib.RaiseErrByCondition(complaint.Status != ComplaintStatus.New, this, typeof(RCException<NUserControls_NPTemelSet_CRM_CRMComplaintOriantation>), TextResource.XCantBeY("Complaint Status", "Open"));
+        RCCoreLib.RaiseErrByCondition(complaint.Status != ComplaintStatus.Open, this, typeof(RCException<NUserControls_NPTemelSet_CRM_CRMComplaintOriantation>), TextResource.XCantBeY("Complaint Status", "Open"));
         CustomerCode = complaint.CustomerCode;
         CustomerRep = complaint.CustomerRepresentative.ToString();
 
@@ -290,7 +290,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOriantation : RCUIBusiness
         // shown.
         if (CustomerRep == RCCustCodeEdt.ValueShort.ToString())
         {
-            WriteMessage(WebMessageType.Warning, "Aynı müşteri temsilcisine yönlendirme yapılamaz");
+            WriteMessage(WebMessageType.Warn, "Aynı müşteri temsilcisine yönlendirme yapılamaz");
             return;
         }
         // The selected representative code fills the {0} slot built into MessageText. Each modal

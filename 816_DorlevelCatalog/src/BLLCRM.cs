@@ -12,6 +12,7 @@ namespace Dorlevel.Catalog
                     {
                         get { return Catalogs.GetString("$NBLL.Core.CRM.SurveyAnswerProcessor$RCB"); }
                     }
+                    public static string CRM_SURVEYANSWER_BLL { get { return Catalogs.GetString("$NBLL.Core.CRM.SurveyAnswersBLL$RCB"); } }
                     public static string CRM_USERS { get { return Catalogs.GetString("$NBLL.Core.CRM.CRMUsersBLL$RCB"); } }
                     public static string CRMCommonBLL { get { return Catalogs.GetString("$NBLL.Core.CRM.CRMCommonBLL$RCB"); } }
                     public static string CRM_CUSTOMERS { get { return Catalogs.GetString("$NBLL.Core.CRM.CustomersBLL$RCB"); } }

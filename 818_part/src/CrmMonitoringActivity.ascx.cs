@@ -138,7 +138,7 @@ public class NPTemelSet_CRM_CrmActivity : RCXGridUserControl<CRMMonitoringActivi
 
         // Both bounds are inclusive, so activities dated exactly on BeginDate or EndDate are
         // listed.
-        ActiveDataFilters.Filters.Add(new SQLCondition("AKTTARIH", SQLOperator.GreaterOrEqual, BeginDate));
+        ActiveDataFilters.Filters.Add(new SQLCondition("AKTTARIH", SQLOperator.GreatOrEqual, BeginDate));
         ActiveDataFilters.Filters.Add(new SQLCondition("AKTTARIH", SQLOperator.LessOrEqual, EndDate));
 
         // Only activities with DURUM 'A' are listed.
@@ -167,7 +167,7 @@ public class NPTemelSet_CRM_CrmActivity : RCXGridUserControl<CRMMonitoringActivi
         if (partData.Length == 5)
         {
             MonUserFilter.SetFilterData(partData[0] as Array);
-            MonFilter.SetFilterData(partData[1], partData[2], partData[3], partData[4]);
+            MonFilter.SetFilterData(new object[] { partData[1], partData[2], partData[3], partData[4] });
         }
     }
 

@@ -16,15 +16,11 @@ using Dorlevel.Core;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Dialogs;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.WEB.UI.Editors;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI.CRM;
-using Dorlevel.WEB.UI.CRM.Editors;
-using Dorlevel.WEB.UI.CRM.Buttons;
-using Dorlevel.WEB.UI.PopUp;
 
 [BWFModuleAttribute(42)]
 [BWFProgramAttribute(40)]
@@ -212,7 +208,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMMonitoringSalesForecast
     }
     protected int NDSDecimal
     {
-        get { return NDS[Dorlevel.Data.NDSType.Miktar]; }
+        get { return NDS[Dorlevel.Data.NDSType.Quantity]; }
     }
 
     #endregion
@@ -510,7 +506,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMMonitoringSalesForecast
     public void SetData(params object[] partData)
     {
         if (partData.Length == 5)
-            ucMonFilter.SetFilterData(partData[0], partData[1], partData[2], partData[3], partData[4]);
+            ucMonFilter.SetFilterData(partData);
     }
 
     #endregion

@@ -65,9 +65,9 @@ public class NUserControls_NPTemelSet_CRM_CrmMarketingActivityNotesGrid : RCXGri
 	{
 		base.DoFormCreate(sender, e);
 		ActiveDataSource.PageSize = 0;
-		ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.Update;
-		ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.Refresh;
-		ActiveDataSource.AfterInitNavigation = Dorlevel.Database.DBNavigation.CurrentRecord;
+		ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.DoNothing;
+		ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
+		ActiveDataSource.AfterInitNavigation = Dorlevel.Database.DBNavigation.Current;
 	}
 
 	/// <summary>

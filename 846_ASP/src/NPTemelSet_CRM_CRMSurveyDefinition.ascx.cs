@@ -52,14 +52,14 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyDefinition : RCDataSo
     private void setDSFilter()
     {
         if (activeSurveyCode.Assigned())
-            ActiveDataSource.Filters = new SQLCondition("ANKETKODU", SQLOperator.Equals, activeSurveyCode);
+            ActiveDataSource.Filters = new SQLCondition("ANKETKODU", SQLOperator.Equal, activeSurveyCode);
         else
             ActiveDataSource.Filters = null;
     }
 
     private void loadDBRecord(string surveyCode)
     {
-        ActiveDataSource.Navigate(DBNavigation.Search, surveyCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { surveyCode });
     }
 
     private void FillCategoryCombo()
@@ -117,7 +117,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyDefinition : RCDataSo
     {
         SQLAndGroup filter = new SQLAndGroup();
         // Project lookups list only records whose TUR column is 'M'.
-        filter.Filters.Add(new SQLCondition("TUR", SQLOperator.Equals, 'M'));
+        filter.Filters.Add(new SQLCondition("TUR", SQLOperator.Equal, 'M'));
         args.Filter = filter;
     }
     protected override void OnInit(EventArgs e)
@@ -127,8 +127,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyDefinition : RCDataSo
         SetVisibiltyOfCopyDGroups(false);
         btnSave.Click += new EventHandler(btnSave_Click);
         // Fetching the current record after a write makes the screen show the values as stored.
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.FetchCurrentRecord;
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.FetchCurrentRecord;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
 
         ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
     }
@@ -140,7 +140,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyDefinition : RCDataSo
 
     void btnSave_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.Refresh);
+        ActiveDataSource.Navigate(DBNavigation.Current);
         // The hosting page must implement ISurveyDefinitionPage, or the call below throws.
         isInNewRecordMode = false;
         (Page as ISurveyDefinitionPage).OnActiveSurveyInfoChanged(activeSurveyCode);
@@ -245,7 +245,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyDefinition : RCDataSo
 
         // Copy is offered only for an existing survey that is idle, editable and not already
         // showing the copy panel.
-        if (this.activeSurveyCode.Assigned() && this.ActiveDataSource.DataState == RCDataState.Idle && !this.OpenReadOnly && !this.DGroupCopySurvey.Visible)
+        if (this.activeSurveyCode.Assigned() && this.ActiveDataSource.DataState == RCDataState.Normal && !this.OpenReadOnly && !this.DGroupCopySurvey.Visible)
         {
             base.AddActionList(ret, actionsData, "CopySurvey");
         }

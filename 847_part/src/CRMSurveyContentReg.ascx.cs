@@ -72,7 +72,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyContentReg : RCDataUs
 
     private void loadDBRecord(string surveyCode, string contentCode)
     {
-        ActiveDataSource.Navigate(DBNavigation.DBKeyNavigate, contentCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { contentCode });
     }
 
     private void setDSFilter()
@@ -207,7 +207,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyContentReg : RCDataUs
 
         // If no matching content exists, a new record is opened and the typed code is written back
         // so the new record starts with it.
-        if (ActiveDataSource.DataState == RCDataState.rdsInactive)
+        if (ActiveDataSource.DataState == RCDataState.Inactive)
         {
             ActivateNewRecordMode();
             txCode.Text = contentTypeCode;
@@ -225,7 +225,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyContentReg : RCDataUs
     {
         switch (currentState)
         {
-            case RCDataState.rdsBrowse:
+            case RCDataState.Normal:
                 // Both browse and edit read the first row only and re-sync the active content code
                 // from the loaded record.
                 SetData(activeSurveyCode, dataTable.Rows[0]["ICERIKKODU"].ToString());
@@ -235,7 +235,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyContentReg : RCDataUs
                 InternalSetAnswerTypeVisibility(dataTable.Rows[0]);
                 break;
 
-            case RCDataState.rdsEdit:
+            case RCDataState.Update:
                 SetData(activeSurveyCode, dataTable.Rows[0]["ICERIKKODU"].ToString());
                 // In edit mode a missing option list is replaced by an empty one so the list
                 // control always receives an instance.
@@ -246,10 +246,10 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyContentReg : RCDataUs
                 InternalSetAnswerTypeVisibility(dataTable.Rows[0]);
                 break;
 
-            case RCDataState.rdsInactive:
+            case RCDataState.Inactive:
                 break;
 
-            case RCDataState.rdsInsert:
+            case RCDataState.Insert:
                 break;
         }
 
@@ -280,7 +280,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyContentReg : RCDataUs
     {
         // Editable only while the survey status equals this constant. The hosting page must
         // implement ISurveyDefinitionPage, or the cast yields null and this throws.
-        return !(Page as ISurveyDefinitionPage).ActiveSurveyStatus.Equals(CRMANKSABITStatus.hSabitliytemaSuresindeAnket);
+        return !(Page as ISurveyDefinitionPage).ActiveSurveyStatus.Equals(CRMANKSABITStatus.Editing);
     }
 
     protected override void OnPreRender(EventArgs e)

@@ -2,6 +2,7 @@ using System;
 
 using System.Data;
 
+using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
@@ -27,11 +28,8 @@ using Dorlevel.Core;
 /// The module number here matches the first argument of every LanguageResource below.
 /// </summary>
 [BWFModule(42), BWFProgram(53)]
-public class NUserControls_NPTemelSet_CRM_CrmStateListChartPresent : RCUIBusinessUserControl<CRMComplaintManagementCenterUI, CrmComplaintManagementCenterPOPS>
+public partial class NUserControls_NPTemelSet_CRM_CrmStateListChartPresent : RCUIBusinessUserControl<CRMComplaintManagementCenterUI, CrmComplaintManagementCenterPOPS>
 {
-    protected UltraChart chartStateSumInfo;
-    protected LanguageBagExtender RcLangBagExtSumChart;
-    protected WebPanel webPnlStateSumInfo;
 
     private readonly LanguageResource expired = new LanguageResource(42, 987);
     private readonly LanguageResource notExpired = new LanguageResource(42, 988);

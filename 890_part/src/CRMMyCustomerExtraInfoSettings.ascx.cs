@@ -2,15 +2,9 @@ using System;
 using System.Data;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UIService;
-using Dorlevel.Core.Pops;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core;
-using Dorlevel.DAL.Core.SIS;
-using Dorlevel.DAL.Core.FAT;
-using Dorlevel.DAL.Core.STO;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Core.PRJ;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Database;
@@ -18,15 +12,12 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Data;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web;
 using System.Collections;
-using BKeyedCollectionString = Dorlevel.DAL.Common.KeyedCollection<string, System.Object>;
-using BKeyedCollectionInt = Dorlevel.DAL.Common.KeyedCollection<int, System.Object>;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebDataInput.DataBinding;
 
@@ -227,9 +218,9 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerExtraInfoSettings : RCDat
         rcTxtCaption.ValueChange += new ValueChangeHandler(rcTxtCaption_ValueChange);
 
         ActiveDataSource.DMTypeName = UIObject.BusinessObjectTypeName;
-        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.InputBaseData;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.None;
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.Undo;
+        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DoNothing;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
 
         ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
         ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
@@ -255,14 +246,14 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerExtraInfoSettings : RCDat
     void rcTxtCaption_ValueChange(object sender, ValueChangeEventArgs e)
     {
         // Records are looked up by trimmed caption only.
-        ActiveDataSource.Filters = new SQLCondition("BASLIK", SQLOperator.Equals, rcTxtCaption.Text.Trim());
+        ActiveDataSource.Filters = new SQLCondition("BASLIK", SQLOperator.Equal, rcTxtCaption.Text.Trim());
 
         // The trimmed text is kept before navigating, because loading a record rebinds the caption
         // box.
         string captionOldValue = rcTxtCaption.Text.Trim();
 
-        ActiveDataSource.Navigate(DBNavigation.Search);
-        if (ActiveDataSource.DataState == RCDataState.Empty)
+        ActiveDataSource.Navigate(DBNavigation.First);
+        if (!RCCoreLib.Assigned(ActiveDataSource.DataTable) || ActiveDataSource.DataTable.Rows.Count == 0)
         {
             // When no record has this caption, the first record is shown. The typed caption is
             // then put back so it is not lost.
@@ -275,16 +266,16 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerExtraInfoSettings : RCDat
     {
         switch (currentState)
         {
-            case RCDataState.New:
+            case RCDataState.Insert:
                 // A new record starts with the detail settings visible, since reusing the summary
                 // settings is not set yet.
                 tblMyCustExtraDetailInfo.Attributes.Add("style", "width:100%; display:'';");
 
 				// I_YEDEK1... Yenisi özelliğinin sebebi, 1... hep seçili gelsin diye...
-				this.MyCustomerModeCheckList = new DBMyCustomerMode(MyCustomerMode.New).ObjectValue;
+				this.MyCustomerModeCheckList = new DBMyCustomerMode(MyCustomerMode.MyCustomer).ObjectValue;
                 break;
 
-            case RCDataState.Data:
+            case RCDataState.Normal:
                 // The detail table is hidden when summary settings are reused, matching the
                 // client-side checkbox toggle. Data state is expected to carry at least one row.
                 if (((DBYesNo)dataTable.Rows[0]["DETAY_OZETBILGILERIKULLAN"].ToString()).EnumValue == YesNo.Yes)
@@ -294,10 +285,6 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerExtraInfoSettings : RCDat
 
                 // An empty I_YEDEK1 becomes -1, which clears every mode.
                 this.MyCustomerModeCheckList = Convert.ToInt32(RCCoreLib.Assigned(dataTable.Rows[0]["I_YEDEK1"].ToString()) ? dataTable.Rows[0]["I_YEDEK1"].ToString() : "-1");
-                break;
-            case RCDataState.Empty:
-                break;
-            case RCDataState.Before_Execute:
                 break;
         }
     }
@@ -325,8 +312,8 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerExtraInfoSettings : RCDat
 
         // This first tries the current filter and falls back to the first record when nothing
         // matches.
-        ActiveDataSource.Navigate(DBNavigation.Search);
-        if (ActiveDataSource.DataState == RCDataState.Empty)
+        ActiveDataSource.Navigate(DBNavigation.First);
+        if (!RCCoreLib.Assigned(ActiveDataSource.DataTable) || ActiveDataSource.DataTable.Rows.Count == 0)
             ActiveDataSource.Navigate(DBNavigation.First);
     }
 

@@ -1,8 +1,6 @@
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Definitions;
 using Dorlevel.Database.DAL;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.JSGlobalization;
 using Dorlevel.WEB.WebForms.Core.CRM.Survey;
 using System.Web.UI.HtmlControls;
 

@@ -5,11 +5,9 @@ using System.Data;
 using System.ServiceModel;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.BusinessFramework;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.DocumentFramework;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.WEB.UI;
@@ -148,14 +146,14 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyParticipationInfo : R
         // source's filters are left as they are.
         if (!ActiveSurveyCode.Equals(string.Empty))
         {
-            groupFilter.Filters.Add(new SQLCondition("ANKETKODU", SQLOperator.EqualTo, ActiveSurveyCode));
+            groupFilter.Filters.Add(new SQLCondition("ANKETKODU", SQLOperator.Equal, ActiveSurveyCode));
             ActiveDataSource.Filters = groupFilter;
         }
 
         // Direct navigation to the survey code happens only on the first load. Postbacks, or an
         // empty code, move to the first record instead.
         if (!LocalIsPostBack && ActiveSurveyCode != string.Empty)
-            ActiveDataSource.Navigate(DBNavigation.Direct, ActiveSurveyCode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ActiveSurveyCode });
         else
             ActiveDataSource.Navigate(DBNavigation.First);
     }

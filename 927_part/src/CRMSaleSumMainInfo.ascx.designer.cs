@@ -9,56 +9,6 @@ using Dorlevel.WEB.UI.Common;
 
 public partial class NUserControls_NPTemelSet_CRM_CRMSaleSumMainInfo
 {
-    protected LanguageBagExtender RcLangBagExtSaleSumMainInfo;
-    protected HiddenField inputCode;
-    protected System.Web.UI.WebControls.Label hiddenChartLbl1;
-    protected System.Web.UI.WebControls.Label hiddenChartLbl2;
-    protected System.Web.UI.WebControls.Label hiddenChartLbl3;
-
-    protected DGroup RCDGrpSaleSumMainInfo;
-    protected HtmlTable tblCrmCountInfo;
-
-    protected RCLabel rcLblCandidate;
-    protected RCLabel rcLblOpportunity;
-    protected RCLabel rcLblSaleAct;
-
-    protected RCLabel rcLblOpen;
-    protected RCDBNumberLabel rcNumCandidateOpen;
-    protected RCDBNumberLabel rcNumOpportunityOpen;
-    protected RCDBNumberLabel rcNumSaleActOpen;
-    protected HtmlTableCell tdNumCandidateOpen;
-    protected HtmlTableCell tdNumOpportunityOpen;
-    protected HtmlTableCell tdNumSaleActOpen;
-
-    protected RCLabel rcLblClosed;
-    protected RCDBNumberLabel rcNumCandidateClosed;
-    protected RCDBNumberLabel rcNumOpportunityClosed;
-    protected RCDBNumberLabel rcNumSaleActClosed;
-    protected HtmlTableCell tdNumCandidateClosed;
-    protected HtmlTableCell tdNumOpportunityClosed;
-    protected HtmlTableCell tdNumSaleActClosed;
-
-    protected RCLabel rcLblTotal;
-    protected RCDBNumberLabel rcNumCandidateTotal;
-    protected RCDBNumberLabel rcNumOpportunityTotal;
-    protected RCDBNumberLabel rcNumSaleActTotal;
-    protected HtmlTableCell tdNumCandidateTotal;
-    protected HtmlTableCell tdNumOpportunityTotal;
-    protected HtmlTableCell tdNumSaleActTotal;
-
-    protected RCLabel rcLblSaleInvoiceTotal;
-    protected RCDBNumberLabel rcNumSaleInvoiceTotal;
-    protected HtmlTableCell tdNumSaleInvoiceTotal;
-    protected RCLabel rcLblExcNameSale;
-
-    protected RCLabel rcLblPurchaseInvoiceTotal;
-    protected RCDBNumberLabel rcNumPurchaseInvoiceTotal;
-    protected HtmlTableCell tdNumPurchaseInvoiceTotal;
-    protected RCLabel rcLblExcNamePurchase;
-
-    protected DGroup RCDGrpSaleSumChartInfo;
-    protected RC3DPieChart chartSumInfo;
-
     protected override void FrameworkInitialize()
     {
         base.FrameworkInitialize();

@@ -24,7 +24,7 @@ using Dorlevel.DAL.Core.CRM;
 
 [BWFProgram(35)]
 [BWFModule(42)]
-public class NUserControls_NPTemelSet_CRM_CRMSaleSumMainInfo : RCUIBusinessUserControl<CRMSaleRecordMainInfoUI, CRMSaleRecordMainInfoPOPS>, IDataProcess, IDualDataProcess, IDataFlow
+public partial class NUserControls_NPTemelSet_CRM_CRMSaleSumMainInfo : RCUIBusinessUserControl<CRMSaleRecordMainInfoUI, CRMSaleRecordMainInfoPOPS>, IDataProcess, IDualDataProcess, IDataFlow
 {
     protected LanguageBagExtender RcLangBagExtSaleSumMainInfo;
     protected HiddenField inputCode;
@@ -256,14 +256,14 @@ public class NUserControls_NPTemelSet_CRM_CRMSaleSumMainInfo : RCUIBusinessUserC
     {
         chartSumInfo.PieChart.Labels.Format = Infragistics.UltraChart.Shared.Styles.PieLabelFormat.Percent;
         // With 1 percent decimal, this gives "<PERCENT_VALUE:0.0>%".
-        chartSumInfo.PieChart.Labels.FormatString = String.Format("<PERCENT_VALUE:0." + GetZerosInNDSFormat(NDSType.Percent) + ">", string.Empty) + "%";
+        chartSumInfo.PieChart.Labels.FormatString = String.Format("<PERCENT_VALUE:0." + GetZerosInNDSFormat(NDSType.Ratio) + ">", string.Empty) + "%";
 
         // The hidden labels hold the localized slice captions assigned in
         // DoAddManualLanguageResource. Each caption is joined with its amount and the currency
         // name, for example "caption --    900.25 USD".
-        chartSumInfo.Data.SetColumnLabels(hiddenChartLbl1.Text + " --    " + PrintHelper.Print(lostOpSaleVal, NDS[NDSType.Amount]) + " " + exchangeName,
-                                          hiddenChartLbl2.Text + " --    " + PrintHelper.Print(openOpSaleVal, NDS[NDSType.Amount]) + " " + exchangeName,
-                                          hiddenChartLbl3.Text + " --    " + PrintHelper.Print(netSaleValue, NDS[NDSType.Amount]) + " " + exchangeName);
+        chartSumInfo.Data.SetColumnLabels(hiddenChartLbl1.Text + " --    " + PrintHelper.Print(lostOpSaleVal, NDS, NDSType.Amount) + " " + exchangeName,
+                                          hiddenChartLbl2.Text + " --    " + PrintHelper.Print(openOpSaleVal, NDS, NDSType.Amount) + " " + exchangeName,
+                                          hiddenChartLbl3.Text + " --    " + PrintHelper.Print(netSaleValue, NDS, NDSType.Amount) + " " + exchangeName);
     }
     
     #endregion
@@ -333,8 +333,8 @@ public class NUserControls_NPTemelSet_CRM_CRMSaleSumMainInfo : RCUIBusinessUserC
 
         // Both invoice totals are rounded to the amount decimal setting, and the currency name
         // appears in separate labels.
-        rcNumSaleInvoiceTotal.NumberText = PrintHelper.Print(invoiceSumDal.InvSalesSum, NDS[NDSType.Amount]);
-        rcNumPurchaseInvoiceTotal.NumberText = PrintHelper.Print(invoiceSumDal.InvPurchaseSum, NDS[NDSType.Amount]);
+        rcNumSaleInvoiceTotal.NumberText = PrintHelper.Print(invoiceSumDal.InvSalesSum, NDS, NDSType.Amount);
+        rcNumPurchaseInvoiceTotal.NumberText = PrintHelper.Print(invoiceSumDal.InvPurchaseSum, NDS, NDSType.Amount);
 
         SetExchangeTypeNameLabels(fxName);
     }

@@ -189,7 +189,7 @@ public class NPTemelSet_CRM_CRMSurveyAnswer : RCBusinessPage, IReadOnlySessionSt
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.WEB;
+        return PackageType.TEMELSET;
     }
 
     #endregion " Applied on CreateChildControls "

@@ -15,7 +15,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Web.Infrastructure;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.DAL.Core.CRM.Template;
@@ -28,12 +27,9 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Tree;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.POPS.Core.Customer;
-using Dorlevel.Validation;
 using Dorlevel.Security;
 using Dorlevel.Database.DAL;
 using Dorlevel.Resource.Common;
-using Dorlevel.MessageContract;
-using Dorlevel.EnterpriceInfoService;
 
 [BWFProgram( 8 )]
 [BWFModule( 42 )]
@@ -83,7 +79,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
     {
         get
         {
-            if (Type == TemplateType.Html)
+            if (Type == TemplateType.Email)
                 return TextHtml;
             else return TextPlain;
         }
@@ -156,7 +152,8 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
         base.OnPreRender(e);
         // The focus flags are set by UpdateTemplateUI during event handling. They are applied here
         // because PreRender runs after the events, and they start false on each request.
-        this.RCWebHTMLEditorMessageContent.Focus = fIsTemplateContentFocused;
+        if (fIsTemplateContentFocused)
+            this.RCWebHTMLEditorMessageContent.Focus();
         if (fIsTemplateNameFocused)
             RCTextEditTemplateName.Focus();
     }
@@ -231,7 +228,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
                 templateDAL.TemplateName = RCTextEditTemplateName.Text;
                 templateDAL.TemplateData = RCWebHTMLEditorMessageContent.Text;
                 // Any type other than Html is saved as PlainText.
-                templateDAL.TemplateType = Type == TemplateType.Html ? TemplateType.Html : TemplateType.PlainText;
+                templateDAL.TemplateType = Type == TemplateType.Email ? TemplateType.Email : TemplateType.Sms;
                 templateDAL.InsertDateTime = DateTime.Now;
                 templateDAL.InsertOwner = LogonDetail.UserName;
 
@@ -381,7 +378,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
 
         // Plain text keeps only these nine items, in this order, and drops every other toolbar
         // item.
-        if (type == TemplateType.PlainText)
+        if (type == TemplateType.Sms)
         {
             var itemList = new List<Infragistics.WebUI.WebHtmlEditor.BaseChildControl>();
             itemList.Add( FindToolbar(ActionType.Font, RCWebHTMLEditorMessageContent));
@@ -396,7 +393,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
             RCWebHTMLEditorMessageContent.Toolbar.Items.Clear();
             RCWebHTMLEditorMessageContent.Toolbar.Items.AddRange(itemList.ToArray());
         }
-        else if ( type == TemplateType.Html)
+        else if ( type == TemplateType.Email)
         { 
             RemoveToolbarItem(ActionType.Statistics); 
             RemoveToolbarItem(ActionType.Save);
@@ -517,7 +514,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
         List<PFVData> returnList = new List<PFVData>();
 
         PFVData pfvDB = new PFVData(new LanguageResource(42, 1592));
-        if (Type == TemplateType.PlainText)
+        if (Type == TemplateType.Sms)
             pfvDB.Childs.Add(new PFVData(new LanguageResource(42, 1597)));
         else pfvDB.Childs.Add(new PFVData(new LanguageResource(42, 1594)));
         pfvDB.Childs.Add(new PFVData(new LanguageResource(42, 1595)));
@@ -525,7 +522,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
 
         PFVData pfvTReel = new PFVData(new LanguageResource(42, 1589));
         pfvTReel.Childs.Add(new PFVData(new LanguageResource(42, 1590)));
-        if (Type == TemplateType.PlainText)
+        if (Type == TemplateType.Sms)
             pfvTReel.Childs.Add(new PFVData(new LanguageResource(42, 1598)));
         else pfvTReel.Childs.Add(new PFVData(new LanguageResource(42, 1593)));
         pfvTReel.Childs.Add(new PFVData(new LanguageResource(42, 1596)));

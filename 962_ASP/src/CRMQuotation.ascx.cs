@@ -16,11 +16,11 @@ using Dorlevel.POPS.Core.CRM;
 using Dorlevel.WEB.UI.Part;
 
 [BWFProgram(-1)]
-[BWFModule(BWFModuleID.NPTemelSet)]
+[BWFModule(42)]
 public partial class NUserControls_NPTemelSet_CRM_CRMQuotation : RCUIBusinessUserControl<CRMQuotationUI, CRMQuotationPOPS>, IDataProcess, IDualDataProcess
 {
     private readonly LanguageResource txtQuoNoMessage = new LanguageResource(40, 321);
-    private readonly LanguageResource quotationFailed = new LanguageResource((int)BWFModuleID.NPTemelSet, 668);
+    private readonly LanguageResource quotationFailed = new LanguageResource(42, 668);
     private readonly LanguageResource dateMessage = new LanguageResource(4293);
     private readonly LanguageResource localWarehouseMessage = new LanguageResource(1, 3277);
 
@@ -71,12 +71,12 @@ public partial class NUserControls_NPTemelSet_CRM_CRMQuotation : RCUIBusinessUse
 
     private string GetQuotationTypeName()
     {
-        return CandidateOpportunityQuotationType == CRMQuotationType.Candidate ? "Aday" : "Fırsat";
+        return CandidateOpportunityQuotationType == CRMQuotationType.CandidateQuotation ? "Aday" : "Fırsat";
     }
 
     private string GetActiveDPartIDByQuotationType()
     {
-        return CandidateOpportunityQuotationType == CRMQuotationType.Candidate ? "dpCandMain" : "dpOppMain";
+        return CandidateOpportunityQuotationType == CRMQuotationType.CandidateQuotation ? "dpCandMain" : "dpOppMain";
     }
 
     private string QuotationCodes
@@ -225,15 +225,15 @@ public partial class NUserControls_NPTemelSet_CRM_CRMQuotation : RCUIBusinessUse
         RcLangBagExt.AddObjectPropRes(cmbType.Items[0], new LanguageResource(40, 560), "Text");
         RcLangBagExt.AddObjectPropRes(cmbType.Items[1], new LanguageResource(40, 561), "Text");
 
-        RcLangBagExt.AddObjectPropRes(btnOk, new LanguageResource((int)BWFModuleID.NPTemelSet, 326), "Text");
-        RcLangBagExt.AddObjectPropRes(btnCancel, new LanguageResource((int)BWFModuleID.NPTemelSet, 327), "Text");
+        RcLangBagExt.AddObjectPropRes(btnOk, new LanguageResource(42, 326), "Text");
+        RcLangBagExt.AddObjectPropRes(btnCancel, new LanguageResource(42, 327), "Text");
 
-        RcLangBagExt.AddObjectPropRes(DGMain, new LanguageResource((int)BWFModuleID.NPTemelSet, 1257), "GroupCaption");
+        RcLangBagExt.AddObjectPropRes(DGMain, new LanguageResource(42, 1257), "GroupCaption");
         //aday 2597 fırsat 2598 aday/firsattan teklif olustur
-        if (CandidateOpportunityQuotationType == CRMQuotationType.Candidate)
-            RcLangBagExt.AddObjectPropRes(DGMain, new LanguageResource((int)BWFModuleID.NPTemelSet, 2597), "Description");
+        if (CandidateOpportunityQuotationType == CRMQuotationType.CandidateQuotation)
+            RcLangBagExt.AddObjectPropRes(DGMain, new LanguageResource(42, 2597), "Description");
         else
-            RcLangBagExt.AddObjectPropRes(DGMain, new LanguageResource((int)BWFModuleID.NPTemelSet, 2598), "Description");
+            RcLangBagExt.AddObjectPropRes(DGMain, new LanguageResource(42, 2598), "Description");
 
         LangGrp lg = RcLangBagExt.AddGroup("Langs");
         lg.AddCodeRes("QFail", quotationFailed);
@@ -270,7 +270,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMQuotation : RCUIBusinessUse
         trWarCode.Visible = IsLocalWarehouse;
         txtWarName.Text = string.Empty;
 
-        if (CandidateOpportunityQuotationType == CRMQuotationType.Candidate)
+        if (CandidateOpportunityQuotationType == CRMQuotationType.CandidateQuotation)
         {
             txtCandCode.Text = CandidateOpportunityCode;
             lblCandDesc.Text = UIObject.GetCandidateDescription(CandidateOpportunityCode);
@@ -305,7 +305,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMQuotation : RCUIBusinessUse
         get
         {
             // Falls back to Candidate when no type has been set.
-            return RCWEBCoreLib.GetValue(ViewState, "CandidateOpportunityQuotationType", CRMQuotationType.Candidate);
+            return RCWEBCoreLib.GetValue(ViewState, "CandidateOpportunityQuotationType", CRMQuotationType.CandidateQuotation);
         }
         set
         {

@@ -14,7 +14,6 @@ using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Security;
 
 using Dorlevel.WEB.UI.Part;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
@@ -22,8 +21,8 @@ using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Resource.Common;
 
-[BWFModuleAttribute(BWFModules.TemelSet)]
-[BWFProgramAttribute(BWFPrograms.MUSTERITEMSILCISIKAYET)]
+[BWFModuleAttribute(42)]
+[BWFProgramAttribute(50)]
 public partial class NUserControls_NPTemelSet_CRM_CRMComplaintDelegation :
     RCDataUserControl<CRMSikayetDelegeUI, UICRMSikayetDelegePOPS>, IDataProcess, IDataFlow, IDualDataProcess
 {
@@ -57,7 +56,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMComplaintDelegation :
         ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable( OnGetPostDataTable );
         ActiveDataSource.OnDataChange += new OnDataChange( ActiveDataSource_OnDataChange );
 
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.ReNavigate;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
         ActiveDataSource.OnAfterNavigate += new OnAfterNavigate( ActiveDataSource_OnAfterNavigate );
 
         // Reset on every load; the data-change handler may disable it again for the current row.
@@ -70,7 +69,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMComplaintDelegation :
     private void ActiveDataSource_OnAfterNavigate( RCDataSource dataSource, NavigationEventArgs eventArgs )
     {
         // After a delete there is no record to show, so the activity list opens instead.
-        if (eventArgs.DBNavigation == DBNavigation.AfterDelete)
+        if (eventArgs.DBNavigation == DBNavigation.Delete)
             ActiveDPartManager.ActivateDPart( "RCActivityList", new object[] { ComplaintCode, CustomerRepresentative } );
     }
 
@@ -87,17 +86,17 @@ public partial class NUserControls_NPTemelSet_CRM_CRMComplaintDelegation :
         SQLAndGroup lAndGroup = new SQLAndGroup();
         // Limits navigation to the current representative's rows before moving to the complaint
         // code and order number.
-        lAndGroup.Filters.Add( new SQLCondition( "MUSTERITEMSILCISI", SQLOperator.Equals, CustomerRepresentative ) ); 
+        lAndGroup.Filters.Add( new SQLCondition( "MUSTERITEMSILCISI", SQLOperator.Equal, CustomerRepresentative ) ); 
         ActiveDataSource.Filters = lAndGroup;
 
-        ActiveDataSource.Navigate( DBNavigation.ChangeFilter, ComplaintCode, OrderNo);
+        ActiveDataSource.Navigate( DBNavigation.FindKey, new object[] { ComplaintCode, OrderNo });
     }
 
     private void ActiveDataSource_OnDataChange( RCDataState currentState, DataTable dataTable )
     {
         switch (currentState)
         {
-            case RCDataState.Modified:
+            case RCDataState.Normal:
                 // The panel stays editable only while the row's CLC_DURUMU is "A". OnPreRender
                 // reads this flag to allow updates.
                 if ( ( dataTable != null ) && ( dataTable.Rows[0] != null ) )

@@ -9,16 +9,16 @@ using Dorlevel.WEB.UI;
 /// state carries the selected item's Value: 0 open, 1 closed, 2 all.
 /// </summary>
 public delegate void IndexChangedHandler(byte state);
-[BWFProgram(Program.CrmComplaintStateList)]
-[BWFModule(Module.ProjeSet)]
+[BWFProgram(53)]
+[BWFModule(42)]
 public partial class NUserControls_NPTemelSet_CRM_CrmComplaintStateList : RCUserControl
 {
     public event IndexChangedHandler IndexChanged;
 
-    private readonly LanguageResource OPEN_STATE = new LanguageResource(Module.ProjeSet, 184);
-    private readonly LanguageResource CLOSE_STATE = new LanguageResource(Module.ProjeSet, 185);
-    private readonly LanguageResource ALL_STATE = new LanguageResource(Module.ProjeSet, 602);
-    private readonly LanguageResource STATUS = new LanguageResource(Module.ProjeSet, 928);
+    private readonly LanguageResource OPEN_STATE = new LanguageResource(42, 184);
+    private readonly LanguageResource CLOSE_STATE = new LanguageResource(42, 185);
+    private readonly LanguageResource ALL_STATE = new LanguageResource(42, 602);
+    private readonly LanguageResource STATUS = new LanguageResource(42, 928);
 
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
     {

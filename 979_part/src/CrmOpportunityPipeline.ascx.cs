@@ -17,7 +17,7 @@ using Dorlevel.Resource.Common;
 
 [BWFProgram(13)]
 [BWFModule(42)]
-public class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
+public partial class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
     : RCBusinessUserControl, IDataProcess
 {
     #region ::[Constants]::
@@ -170,7 +170,7 @@ public class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
     {
         get
         {
-            return NDS[NDSType.Decimal];
+            return NDS[NDSType.Amount];
         }
     }
 
@@ -180,7 +180,7 @@ public class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
         {
             // With 2 NDS decimals this gives "<DATA_VALUE:0,0.00> " followed by the currency name.
             // The decimal count follows the NDS setting.
-            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Decimal) + "> " + fExcahngeName;
+            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Amount) + "> " + fExcahngeName;
         }
     }
 

@@ -11,43 +11,15 @@ using WebControls = System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 
-using RCDALS.HumanResources;
-using RCDALS.CRM;
 
-using RCSys.Data;
-using RCUISys.UserConfig;
-using RCUISys.Common;
-using RCUISys.Security;
-using RCUISys.DAL;
-using RCSys.Core;
-using RCUISys.Common.Logging;
 
 using Infragistics.WebUI.UltraWebChart;
-using NECO.UI.Common;
-using NECOCatalog.Core.BusinessEntity.CRM;
 
 
 
-public partial class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline : System.Web.UI.UserControl
+public partial class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
 
 {
-    /// <summary>
-    /// These fields are set only when the update panel builds its template, so all but the panel
-    /// stay null until that happens.
-    /// </summary>
-    protected System.Web.UI.UpdatePanel UPOpportunityChart;
-    protected Dorlevel.WEB.UI.ActionsBand PageActions;
-    protected WebControls.Panel ColumnChartArea;
-    protected WebControls.Panel PanelPipelineColumnChart;
-    protected WebControls.Panel ColumnChartDetailArea;
-    protected WebControls.DataList dlPipelineDetailInfo;
-    protected WebControls.Panel PieChartArea;
-    protected WebControls.Panel PanelTotalPieChart;
-    protected WebControls.Panel PanelWTotalPieChart;
-    protected Dorlevel.WEB.UI.RCLabel LabelTotalAmountPieChartTitle;
-    protected Dorlevel.WEB.UI.RCLabel LabelWTotalAmountPieChartTitle;
-    protected WebControls.Panel PieChartDetailArea;
-
     /// <summary>
     /// Builds in code the control tree that markup would otherwise declare. Everything visible sits
     /// inside one update panel.

@@ -2,7 +2,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
@@ -14,23 +13,13 @@ namespace ASP {
     using System.Xml.XPath;
     using System.Xml.Xsl;
     using Dorlevel;
-    using Dorlevel.BWFDesigner;
-    using Dorlevel.BWFGlobals;
     using Dorlevel.Core;
     using Dorlevel.Packages;
     using Dorlevel.Security;
-    using Dorlevel.SettingConstValues;
     using Dorlevel.WEB;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.WebForms;
-    using Dorlevel.WEB.WebForms.Models;
-    using Dorlevel.Properties;
     using Dorlevel.WEB.UI.Common;
-    using RCWebForms;
-    using RCWebForms.Methods;
-    using RCWebForms.Controls;
-    using RCWebForms.Controls.HBS;
-    using RCWebForms.Controls.HBS.SecondPhaseControls;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -3,7 +3,7 @@
 /// </summary>
 [Dorlevel.WEB.UI.BWFModuleAttribute(42)]
 [Dorlevel.WEB.UI.BWFProgramAttribute(51)]
-public class NPTemelSet_CRM_CrmComplaintGroup : Dorlevel.WEB.WebForms.Core.CRM.Common.CRMReportingGroupWPage<Dorlevel.UIService.Core.CRM.SikayetGrupUI, Dorlevel.POPS.Core.CRM.SikayetGrupPOPS, Dorlevel.DAL.Core.CRM.CRMSkyGrupDAL>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
+public partial class NPTemelSet_CRM_CrmComplaintGroup : Dorlevel.WEB.WebForms.Core.CRM.Common.CRMReportingGroupWPage<Dorlevel.UIService.Core.CRM.SikayetGrupUI, Dorlevel.POPS.Core.CRM.SikayetGrupPOPS, Dorlevel.DAL.Core.CRM.CRMSkyGrupDAL>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
     protected System.Web.Profile.DefaultProfile Profile {
         get {
             return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));

@@ -6,8 +6,6 @@ namespace ASP {
   using System.Web.Profile;
   using System.Web.Configuration;
   using Dorlevel.WEB.UI;
-  using Dorlevel.WEB.UI.Provider;
-  using Dorlevel.WEB.UI.Portlets;
   using System.Web.UI;
 
   

@@ -1,11 +1,6 @@
 namespace ASP {
-    using Dorlevel.WEB.DALS;
-    using Dorlevel.WEB.POPS;
     using Dorlevel.WEB.UI;
-    using Dorlevel.WEB.UI.Controls;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Validators;
-    using Dorlevel.WEB.UTIL;
     using System.Data.SqlClient;
     using System.Web;
     using System.Web.Caching;
@@ -22,7 +17,7 @@ namespace ASP {
     /// master layout.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nptemelset_crm_reports_crmcustbasedsurveyanslist_aspx : global::NPTemelSet_CRM_Reports_CRMCustBasedSurveyAnsList, System.Web.IHttpHandler {
+    public class nptemelset_crm_reports_crmcustbasedsurveyanslist_aspx : global::Dorlevel.WEB.WebForms.Core.NPTemelSet.CRM.Reports.NPTemelSet_CRM_Reports_CRMCustBasedSurveyAnsList, System.Web.IHttpHandler {
         
         /// <summary>
         /// This flag is shared by every instance in the application domain. The dependency list

@@ -17,7 +17,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
     using System.Xml.Xsl;
-    using Dorlevel.WEB.MenuProperties;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Editors;
     

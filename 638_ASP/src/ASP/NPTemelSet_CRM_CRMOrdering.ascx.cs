@@ -329,7 +329,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnOk";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Ok;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.OK;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("ValidationGroup", "CRMOrdVal");
             // Wired after the validation group is set. The handler still runs when validation
             // fails, so it has to check the validation result itself if it relies on it.

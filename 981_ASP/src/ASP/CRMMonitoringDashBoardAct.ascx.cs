@@ -9,16 +9,10 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using RCWebSys;
-    using RCWebControls;
-    using RCWebForms;
-    using BRIDAZACatalog.Localize;
     using AjaxControlToolkit;
     using Infragistics.WebUI.Misc;
     using Infragistics.WebUI.WebDataInput;
     using Dorlevel.WEB.UI;
-    using Dorlevel.WEB.UI.Table;
-    using Dorlevel.WEB.UI.Calendar;
     using Dorlevel.WEB.UI.Editors;
     using Dorlevel.WEB.UI.Common;
     

@@ -59,6 +59,8 @@ namespace Infragistics.WebUI.UltraWebChart
         public ChartType ChartType { get; set; }
 
         public string EmptyChartText { get; set; }
+        /// <summary>Control version the markup was saved with (kept, not used).</summary>
+        public string Version { get; set; }
         public string BackgroundImageFileName { get; set; }
 
         /// <summary>Label renderers (IRenderLabel) by the token name the format strings use.</summary>

@@ -85,6 +85,15 @@ namespace Dorlevel.WEB.WebForms.Common
             filterInputData.Report.RootWebApp = Request.Url.Scheme + "://" + Request.Url.Authority + Page.ResolveUrl("~/");
         }
 
+        /// <summary>
+        /// Runs the report through the input data manager that the UI object names, for this page's module and program.
+        /// </summary>
+        protected override ReportResultData DoExecute(gtFilterInputData filterInputData)
+        {
+            Dorlevel.Reporting.ReportData reportData = new Dorlevel.Reporting.ReportData(new Dorlevel.Packages.NPSData(ModuleId, ProgramId, Request.FilePath), LogonDetail, filterInputData, AppRelativeVirtualPath);
+            return InvokeBll(UIObject.BusinessObjectTypeName, "ExecuteReport", reportData, filterInputData) as ReportResultData;
+        }
+
         protected override void DoAfterExecute(ReportResultData result, gtFilterInputData filterInputData)
         {
             base.DoAfterExecute(result, filterInputData);
