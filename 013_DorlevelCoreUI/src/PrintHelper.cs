@@ -50,5 +50,13 @@ namespace Dorlevel.Core.UI
             result.NumberDecimalDigits = decimalDigits;
             return result;
         }
+
+        /// <summary>
+        /// The date in the current culture's short date pattern.
+        /// </summary>
+        public static string PrintAsShortDate(DateTime value)
+        {
+            return value.ToShortDateString();
+        }
     }
 }

@@ -10,7 +10,6 @@ using Dorlevel.Database;
 using Dorlevel.Core;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.ExtBuilder;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
@@ -161,7 +160,7 @@ public partial class Customization_Lanrimex_B2B_LanrimexEkKosul : RCDataSourceUs
 
     /// <summary>SaveUIData</summary>
     public void SaveUIData() {
-		ActiveDataSource.Navigate(DBNavigation.Save);
+		ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
 	}
 
     #endregion

@@ -1,9 +1,7 @@
 using Dorlevel.WEB.UI;
-using Dorlevel.CPN.BusinessLogicLayer;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.API.Core;
 using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 

@@ -6,7 +6,6 @@
 using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.TemelSet.TSB.Work;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
@@ -15,13 +14,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.TemelSet.TSB.Core;
 using Dorlevel.Packages;
-using Dorlevel.NINV.Inv.Work;
-using Dorlevel.Core.Web.Utility;
 
-[BWFProgram(BWFModulesEnum.TemelSet)]
-[BWFModule(BWFModuleGroupsEnum.Account)]
+[BWFProgram(1)]
+[BWFModule(11)]
 public partial class NPTemelSet_CPN_Common_CompanyCPPayment : TSBusinessPage, IConsume
 {
 
@@ -106,7 +102,7 @@ public partial class NPTemelSet_CPN_Common_CompanyCPPayment : TSBusinessPage, IC
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.ADVANCED;
+        return PackageType.TEMELSET;
     }
 
     protected override bool GetAllowAutoTab()

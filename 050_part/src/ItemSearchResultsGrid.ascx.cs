@@ -12,6 +12,8 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
+using OnAfterDataBoundEvent = Dorlevel.WEB.UI.Grid.OnAfterDataBoundEvent;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -250,7 +252,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
         itemsDataSource.OnGetPostDataTable += new OnGetPostDataTable(itemsDataSource_OnGetPostDataTable);
         itemsDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(itemsDataSource_OnCollectActiveMembers);
         itemsDataSource.OnBeforeInvoke += new OnBeforeInvoke(itemsDataSource_OnBeforeInvoke);
-        itemsDataSource.Navigate(DBNavigation.FastPosting);
+        itemsDataSource.Navigate(DBNavigation.First);
     }
 
     /// <summary>
@@ -374,7 +376,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
             fItemCode = itemCode;
             // fItemCode must be assigned before New, because itemsDataSource_OnGetPostDataTable
             // reads it while the new row is posted.
-            itemsDataSource.Navigate(DBNavigation.ActivationDataBind);
+            itemsDataSource.Navigate(DBNavigation.First);
             itemsDataSource.Navigate(DBNavigation.New);
         }
         // This is raised even when the before-handler cancelled the insert, with the same item

@@ -10,10 +10,14 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 
-[BWFModule(BWFModuleName.TEMELSET)]
-[BWFProgram(BWFProgramType.CPN_CustomerPNote_ReceivedSlip)]
+[BWFModule(7)]
+[BWFProgram(4)]
 public partial class NPTemelSet_CPN_CustomerPNote_ReceivedSlip : TSSlipBusinessPage
 {
+    protected RCDPartASCX dpCusPNoteRecSlip;
+    protected RCDPartManager PM;
+    protected UpdatePanel m;
+
     protected override LanguageResource ContainerCaption
     {
         get

@@ -6,12 +6,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
-using Dorlevel.UIService.Core.CheckPromissoryNotes.Base;
+using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
-using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Base;
 
-public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheckList : CekSenListGridBase<BCekUI, UIBCekPOPS>
+public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheckList : CekSenListGridBase<BCekGridUI, UIBCekPOPS>
 {
+    protected HtmlTableCell GridColumn;
+
     protected new System.Web.Profile.DefaultProfile Profile
     {
         // The cast throws InvalidCastException if the current profile is not a DefaultProfile.
@@ -24,6 +25,14 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheckL
 			return ((ASP.global_asax)(this.Context.ApplicationInstance));
 		}
 	}
+
+    /// <summary>
+    /// Limits the list to the company cheques given to fCustomerCode (SC_VERILENK).
+    /// </summary>
+    protected override SQLFilter GetCustomerFilter()
+    {
+        return new SQLCondition("SC_VERILENK", SQLOperator.Equal, fCustomerCode);
+    }
 
     /// <summary>
     /// The grid is placed into this collection, so it renders inside GridColumn rather than

@@ -2,17 +2,13 @@ using System;
 using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Core.Expression;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.ScreenClasses;
-using Dorlevel.WEB.UI.Search;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.Master;
 using System.Web.UI.WebControls;
 
 
@@ -60,7 +56,7 @@ public class NPTemelSet_CPN_CustomerCheck_Checks : TSBusinessPage, System.Web.Se
     
     protected override PackageType GetPackageType()
     {
-        return PackageType.Dost;
+        return PackageType.TEMELSET;
     }
 
     #endregion

@@ -8,6 +8,9 @@ using System.Web.UI.WebControls;
 
 public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CPNIssuedSlipViewer : Dorlevel.WEB.UI.RCUserControl
 {
+    protected LanguageBagExtender LangBag;
+    protected UltraWebToolbar tbSlips;
+
     #region Properties
 
     /// <summary>

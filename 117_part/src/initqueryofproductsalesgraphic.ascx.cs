@@ -489,37 +489,37 @@ public class NUserControls_NPTemelSet_B2B_Reports_InitQueryOfProductSalesGraphic
         // member name or number.
         switch ((DisplayCriteriaOfProductSales)Enum.Parse(typeof(DisplayCriteriaOfProductSales), comboDisplayCriteria.SelectedValue))
         {
-            case DisplayCriteriaOfProductSales.InventoryCode:
+            case DisplayCriteriaOfProductSales.STOK_KODU:
                 this.cbReportList.Items[2].Text = this.InventoryCodeBasedQuantity;
                 this.cbReportList.Items[3].Text = this.InventoryCodeBasedAmount;
                 break;
 
-            case DisplayCriteriaOfProductSales.GroupCode:
+            case DisplayCriteriaOfProductSales.GRUP_KODU:
                 this.cbReportList.Items[2].Text = this.GroupCodeBasedQuantity;
                 this.cbReportList.Items[3].Text = this.GroupCodeBasedAmount;
                 break;
 
-            case DisplayCriteriaOfProductSales.Code1:
+            case DisplayCriteriaOfProductSales.KOD_1:
                 this.cbReportList.Items[2].Text = this.Code1BasedQuantity;
                 this.cbReportList.Items[3].Text = this.Code1BasedAmount;
                 break;
 
-            case DisplayCriteriaOfProductSales.Code2:
+            case DisplayCriteriaOfProductSales.KOD_2:
                 this.cbReportList.Items[2].Text = this.Code2BasedQuantity;
                 this.cbReportList.Items[3].Text = this.Code2BasedAmount;
                 break;
 
-            case DisplayCriteriaOfProductSales.Code3:
+            case DisplayCriteriaOfProductSales.KOD_3:
                 this.cbReportList.Items[2].Text = this.Code3BasedQuantity;
                 this.cbReportList.Items[3].Text = this.Code3BasedAmount;
                 break;
 
-            case DisplayCriteriaOfProductSales.Code4:
+            case DisplayCriteriaOfProductSales.KOD_4:
                 this.cbReportList.Items[2].Text = this.Code4BasedQuantity;
                 this.cbReportList.Items[3].Text = this.Code4BasedAmount;
                 break;
 
-            case DisplayCriteriaOfProductSales.Code5:
+            case DisplayCriteriaOfProductSales.KOD_5:
                 this.cbReportList.Items[2].Text = this.Code5BasedQuantity;
                 this.cbReportList.Items[3].Text = this.Code5BasedAmount;
                 break;

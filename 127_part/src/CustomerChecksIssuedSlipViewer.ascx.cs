@@ -8,14 +8,11 @@ using System.Collections;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.BWFPOP;
-using Dorlevel.BWFPOP.ControlUI;
 using Infragistics.WebUI.UltraWebToolbar;
-using static Dorlevel.Catalog.Catalogs.Code;
+using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Common;
-using Dorlevel.WEB.UI.Tab;
 
 
 [BWFModule(9)]
@@ -134,11 +131,11 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck
         {
             // Tahsil Edilmişler
             if (this.CPNIssuedSlipViewer.IssuedSlipsToolBar.Items.FromKeyButton("btnCompletedIssuedSlips").Selected)
-                this.fSlipCompleted = YesNo.YES;
+                this.fSlipCompleted = YesNo.Yes;
 
             // Tahsil Edilmeyenler
             else if (this.CPNIssuedSlipViewer.IssuedSlipsToolBar.Items.FromKeyButton("btnUnCompletedIssuedSlips").Selected)
-                this.fSlipCompleted = YesNo.NO;
+                this.fSlipCompleted = YesNo.No;
 
             // Default Filters
             SQLFilter bordrofilter = ActiveDataSource.Filters;

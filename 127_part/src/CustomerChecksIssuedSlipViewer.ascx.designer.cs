@@ -16,7 +16,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck
     /// Auto-generated field.
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
-    protected global::ASP.nusercontrols_nptemelset_checkpromissorynotes_common_cpnissuedslipviewer_ascx CPNIssuedSlipViewer;
+    protected global::NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CPNIssuedSlipViewer CPNIssuedSlipViewer;
     
     /// <summary>
     /// GridColumn control.

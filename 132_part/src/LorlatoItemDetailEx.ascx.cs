@@ -9,6 +9,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -59,7 +60,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
             int num = RCWEBCoreLib.GetValue<int>(base.ViewState, "fItemCount", -1);
             if (num == -1)
             {
-                base.ActiveDataSource.Navigate(DBNavigation.Position);
+                base.ActiveDataSource.Navigate(DBNavigation.First);
                 DataTable table = base.ActiveDataSource.DataTable.Rows[0]["UISIPATRA"] as DataTable;
                 if (RCCoreLib.Assigned(table))
                 {
@@ -288,7 +289,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
     private void DeleteItem(int recordPostion)
     {
         this.fSiraNo = recordPostion;
-        base.ActiveDataSource.Navigate(DBNavigation.DeleteAtPos);
+        base.ActiveDataSource.Navigate(DBNavigation.Delete);
         if (RCCoreLib.Assigned(this.OnAfterDeleteItem))
         {
             this.OnAfterDeleteItem();
@@ -300,7 +301,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         get
         {
             // Number of decimals for quantities, also used for the discount and price labels.
-            return base.NDS[NDSType.Miktar];
+            return base.NDS[NDSType.Quantity];
         }
     }
 
@@ -561,7 +562,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
     private void prepareDS()
     {
         B2BWebHelper.PrepareDS(base.ActiveDataSource, Page as IB2BContainer);
-        ((BaseRCDataSource)base.ActiveDataSource).OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
+        ((RCDataSource)base.ActiveDataSource).OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         this.ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
         ((BaseRCDataSource)base.ActiveDataSource).OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
     }
@@ -579,7 +580,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         EDALMemberConstraint memberConstraint = null;
         switch (dbNavigation)
         {
-            case DBNavigation.AddEOF:
+            case DBNavigation.ApplyChanges:
                 if (RCCoreLib.Assigned(currentItemToPost))
                 {
                     // SIRA ties the posted values to the existing line with that index instead of
@@ -587,7 +588,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
                     memberConstraint = new EDALMemberConstraint("UISIPATRA", "SIRA=" + currentItemToPost.ItemIndex);
                 }
                 break;
-            case DBNavigation.DeleteAtPos:
+            case DBNavigation.Delete:
                 // fSiraNo must be set before DeleteAtPos is navigated. DeleteItem keeps that
                 // order.
                 memberConstraint = new EDALMemberConstraint("UISIPATRA", "SIRA=" + this.fSiraNo);
@@ -916,7 +917,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         foreach (DetailedItem item in ht.Values)
         {
             this.currentItemToPost = item;
-            base.ActiveDataSource.Navigate(DBNavigation.AddEOF);
+            base.ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
         }
     }
 
@@ -927,7 +928,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         this.currentItemToPost = ht[itemIdx] as DetailedItem;
         // If no row carries the given index, nothing is posted.
         if (RCCoreLib.Assigned(this.currentItemToPost))
-            base.ActiveDataSource.Navigate(DBNavigation.AddEOF);
+            base.ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     protected void btnDeleteSelItems_Click(object sender, Infragistics.WebUI.WebDataInput.ButtonEventArgs e)
@@ -985,7 +986,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
     }
     public void LoadUIData()
     {
-        base.ActiveDataSource.Navigate(DBNavigation.Position);
+        base.ActiveDataSource.Navigate(DBNavigation.First);
         // Per-line delivery dates are shown only for orders whose description is
         // "INTERNET-URETIM". Otherwise the order's SIPARIS_TEST date is used for every line.
         ShowDeliveryDate = Convert.ToString(base.ActiveDataSource.DataTable.Rows[0]["ACIKLAMA"]) == "INTERNET-URETIM";
@@ -997,7 +998,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         if (dlItems.Visible)
         {
             fItemCount = dtItems.Rows.Count;
-            base.WriteMessage(WebMessageType.Information, String.Format("Siparişinizde toplam {0} adet ürün bulunmaktadır.", fItemCount.ToString()));
+            base.WriteMessage(WebMessageType.Info, String.Format("Siparişinizde toplam {0} adet ürün bulunmaktadır.", fItemCount.ToString()));
 
             dlItems.DataSource = dtItems;
             // The cache must be filled before DataBind, because dlItems_ItemDataBound reads
@@ -1009,7 +1010,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         else
         {
             fItemCount = 0;
-            base.WriteMessage(WebMessageType.Information, "Siparişinizde ürün bulunmamaktadır.");
+            base.WriteMessage(WebMessageType.Info, "Siparişinizde ürün bulunmamaktadır.");
         }
 
         upItems.Update();

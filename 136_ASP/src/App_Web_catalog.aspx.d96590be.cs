@@ -158,7 +158,7 @@ public class NPTemelSet_B2B_LookUpCatalog_Catalog : Dorlevel.WEB.UI.RCUIBusiness
     }
     
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.WBT;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     #endregion
     private readonly Dorlevel.Core.LanguageResource CATALOG_CAPTION = new Dorlevel.Core.LanguageResource(44, 1535);

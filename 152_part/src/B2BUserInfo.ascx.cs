@@ -7,10 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.AMS.BusinessFacade.Common;
-using Dorlevel.WEB.Core;
-using Dorlevel.AMS.Core;
-using Dorlevel.AMS.Core.Operation;
 
 [BWFModule(44)]
 [BWFProgram(-1)]

@@ -1,18 +1,18 @@
 using System;
 using System.Collections;
-using Dorlevel.Common.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.Packages;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 
-[BWFProgram(PackageType.R), BWFModule(44)]
+[BWFProgram(1), BWFModule(44)]
 public partial class ShowItemInfo : RCBusinessPage
 {
+    protected NUserControls_NPTemelSet_B2B_Order_SingleItemDetail ucSingleItem;
   
     protected override PackageType GetPackageType()
     {
         // Keep this matching the PackageType given in the BWFProgram attribute.
-        return PackageType.R;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

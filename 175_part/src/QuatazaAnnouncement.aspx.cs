@@ -9,7 +9,6 @@ using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Data;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.WEB.WebForms.Core.CommandPattern.Model;
 using Dorlevel.Packages;
 using System.Web.UI.HtmlControls;
 using System.IO;
@@ -47,7 +46,7 @@ public class Customization_Quataza_B2B_QuatazaAnnouncement : RCBusinessPage {
 
     #region GetPackageType
     protected override PackageType GetPackageType() {
-        return PackageType.BW;
+        return PackageType.TEMELSET;
     }
     #endregion
 

@@ -14,8 +14,6 @@ using Dorlevel.WEB.WebForms.Core.B2B;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 
 using System.Data.SqlClient;
-using Dorlevel.WEB.WebForms.Core.Web;
-using Dorlevel.WEB.WebForms.Core.Utility;
 
 
 public partial class Customization_Lanrimex_B2B_Reports : B2BContainerPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState

@@ -7,17 +7,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Infragistics.WebUI.UltraWebToolbar;
-using Dorlevel.Collections;
-using Dorlevel.POPS.Attributes;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Text;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
-using Dorlevel.WEB.Forms;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.CmnCTRL;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 using ExtClass = Dorlevel.POPS.Core.CheckPromissoryNotes;
 
@@ -82,9 +77,9 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
         }
 
         if (this.CPNReceivedSlipViewer.ReceivedSlipsToolBar.Items.FromKeyButton("btnCompletedReceivedSlips").Selected)
-            this.fSlipCompleted = YesNo.YES;
+            this.fSlipCompleted = YesNo.Yes;
         else if (this.CPNReceivedSlipViewer.ReceivedSlipsToolBar.Items.FromKeyButton("btnUnCompletedReceivedSlips").Selected)
-            this.fSlipCompleted = YesNo.NO;
+            this.fSlipCompleted = YesNo.No;
 
         // The slip-type condition is captured here, before the property is replaced by the AND
         // group below.

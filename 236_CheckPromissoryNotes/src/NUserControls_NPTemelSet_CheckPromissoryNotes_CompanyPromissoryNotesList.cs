@@ -19,7 +19,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPromissoryNote
     /// </summary>
     protected override SQLFilter GetCustomerFilter()
     {
-        return new SQLCondition("SC_VERILENK", SQLOperator.IsEqualTo, fCustomerCode);
+        return new SQLCondition("SC_VERILENK", SQLOperator.Equal, fCustomerCode);
     }
 
     /// <summary>

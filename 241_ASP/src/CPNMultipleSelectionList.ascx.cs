@@ -76,16 +76,16 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
             // Only the four listed modules return data. Any other value returns null.
             switch (ModuleType)
             {
-                case ModuleType.UIMCEKDM:
+                case ModuleType.CustomerCheck:
                     return InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIMCEKDM, 
                         "GetDataBySQLFilter", new object[] { fFilter });
-                case ModuleType.UIMSENDM:
+                case ModuleType.CustomerPNote:
                     return InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIMSENDM, 
                         "GetDataBySQLFilter", new object[] { fFilter });
-                case ModuleType.UIBCEKDM:
+                case ModuleType.CompanyCheck:
                     return InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIBCEKDM,
                         "GetDataBySQLFilter", new object[] { fFilter });
-                case ModuleType.UIBSENDM:
+                case ModuleType.CompanyPNote:
                     return InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.UIBSENDM, 
                         "GetDataBySQLFilter", new object[] { fFilter });
                 default:
@@ -196,7 +196,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
         {
             // DBNull is treated as 0, so a missing amount prints as zero.
             double a = Convert.ToDouble(o is DBNull ? 0 : o);
-            return PrintHelper.Print(a, (int)NDS[Dorlevel.Data.NDSType.Amount]);
+            return PrintHelper.Print(a, NDS, Dorlevel.Data.NDSType.Amount);
         }
 
         protected string GetDateTimeValueAsString(object o)
@@ -254,6 +254,17 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
             }
         }
         
+        /// <summary>
+        /// Binds the rows that GetFilteredData returns to the list (the item templates read each
+        /// item as a DataRow); with no data the list is emptied.
+        /// </summary>
+        private void FillData()
+        {
+            Dorlevel.Database.DAL.NECODALRoot dal = GetFilteredData() as Dorlevel.Database.DAL.NECODALRoot;
+            CPNMultipleSelectionList.DataSource = dal != null ? dal.GetInternalDataTable().Rows : null;
+            CPNMultipleSelectionList.DataBind();
+        }
+
         /// <summary>
         /// Sets the module type and filter that GetFilteredData reads, then calls FillData. Call
         /// this again after each postback that needs the data.

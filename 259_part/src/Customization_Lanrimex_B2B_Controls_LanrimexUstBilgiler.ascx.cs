@@ -161,7 +161,7 @@ public class Customization_Lanrimex_B2B_Controls_LanrimexUstBilgiler : RCDataSou
 
     public void LoadUIData()
     {
-        base.ActiveDataSource.Navigate(DBNavigation.dbFirst);
+        base.ActiveDataSource.Navigate(DBNavigation.First);
 
         // A saved delivery account replaces the ViewState value only when it is non-empty.
         if (Convert.ToString(ActiveDataSource.DataTable.Rows[0]["CARI_KOD2"]) != string.Empty)
@@ -193,7 +193,7 @@ public class Customization_Lanrimex_B2B_Controls_LanrimexUstBilgiler : RCDataSou
 
     public void SaveUIData()
     {
-        base.ActiveDataSource.Navigate(DBNavigation.dbUpdate);
+        base.ActiveDataSource.Navigate(DBNavigation.Update);
     }
 
     #endregion

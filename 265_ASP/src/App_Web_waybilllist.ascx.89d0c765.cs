@@ -15,11 +15,8 @@ using Dorlevel.DAL.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.WebForms.Core.NSInvoice;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 using Dorlevel.WEB.WebForms.Core;
-using Dorlevel.WEB.WebControl;
-using Dorlevel.WEB.WebForms.Core.InvoiceRelation.Common;
 
 /// <summary>
 /// Delivery note grid with a checkbox per row and a header checkbox that ticks or clears all rows
@@ -151,11 +148,8 @@ namespace ASP {
     using Dorlevel.Core;
     using Dorlevel.DAL.Core.Invoice;
     using Dorlevel.WEB.UI;
-    using Dorlevel.WEB.WebForms.Core.NSInvoice;
     using Dorlevel.WEB.WebForms.Core.Invoice.Common;
     using Dorlevel.WEB.WebForms.Core;
-    using Dorlevel.WEB.WebControl;
-    using Dorlevel.WEB.WebForms.Core.InvoiceRelation.Common;
     using System.Data;
     using System.Web.Caching;
     using System.Web.Configuration;

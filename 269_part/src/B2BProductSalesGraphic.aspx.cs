@@ -10,9 +10,6 @@ using Dorlevel.Packages;
 
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.WebCommon.WebApp.UI;
-using Dorlevel.WebCommon.WebApp.UI.Actions.Report;
-using Dorlevel.WebCommon.WebApp.UI.Reports;
 
 
 [BWFModule(44), BWFProgram(10)]
@@ -27,7 +24,7 @@ public partial class NPTemelSet_B2B_Reports_B2BProductSalesGraphic : RCBusinessP
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.NFRAMEWORK;
+        return PackageType.TEMELSET;
     }
 
     private void AddtoActionList(List<UIAction> ActionList, string DPartId, UILocalAction UIActionData)

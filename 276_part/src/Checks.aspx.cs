@@ -8,8 +8,6 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using DorleVel.Controls;
-using DorlevelLib;
 using Dorlevel.WEB.WebForms.Core.Common;
 
 

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using Infragistics.WebUI.WebDataInput;
 using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
-using Dorlevel.Database.ServiceResult;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.POPS.Core.Inventory;
@@ -182,7 +181,7 @@ public class VeltanexItemSearchEx : RCUIBusinessUserControl<StokAnaUI, STOKANAPO
 
         // Groups with code 'X' are left out, and a group without a name shows its code instead.
         var query_str = "Select GRUP_KOD, ISNULL(GRUP_ISIM, GRUP_KOD) from TBLSTOKKOD1 WHERE GRUP_KOD <> 'X' ORDER BY GRUP_ISIM";
-        var res       = InvokeBll(B2B.ORDER_BLL, "GetSQLDataTable", query_str) as System.Data.DataTable;
+        var res       = InvokeBll(BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", query_str) as System.Data.DataTable;
 
         if (RCCoreLib.Assigned(res) && res.Rows.Count > 0)
             foreach (System.Data.DataRow row in res.Rows)
@@ -249,7 +248,7 @@ public class VeltanexItemSearchEx : RCUIBusinessUserControl<StokAnaUI, STOKANAPO
         if (RCCoreLib.Assigned(cmbYayınEvi.SelectedValue))
         {
             // KOD_1 is matched against the GRUP_KOD loaded into the combo.
-            andGroup.Filters.Add(new SQLCondition("KOD_1", SQLOperator.Equals, cmbYayınEvi.SelectedValue));
+            andGroup.Filters.Add(new SQLCondition("KOD_1", SQLOperator.Equal, cmbYayınEvi.SelectedValue));
             nothing_assigned = false;
         }
 
@@ -261,12 +260,12 @@ public class VeltanexItemSearchEx : RCUIBusinessUserControl<StokAnaUI, STOKANAPO
 
         // Added only after the empty check, so this fixed condition never counts as a search
         // criterion on its own.
-        andGroup.Filters.Add(new SQLCondition("KULL7S", SQLOperator.IsNot, 'X'));
+        andGroup.Filters.Add(new SQLCondition("KULL7S", SQLOperator.NotEqual, 'X'));
 
         // Results are sorted by KULL2S descending, then by STOK_ADI. Nothing is raised when no
         // handler is attached.
         if (RCCoreLib.Assigned(fOnSearchControl))
-            fOnSearchControl(andGroup, new SQLColumnSort[] { new SQLColumnSort("KULL2S") { SortType = SQLSortType.Desc }, new SQLColumnSort("STOK_ADI") });
+            fOnSearchControl(andGroup, new SQLColumnSort[] { new SQLColumnSort("KULL2S") { SortType = SQLSortType.Descending }, new SQLColumnSort("STOK_ADI") });
     }
 
     #endregion

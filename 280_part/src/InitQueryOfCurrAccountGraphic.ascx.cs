@@ -13,8 +13,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-[BWFModule(RCModule.B2B)]
-[BWFProgram(RCProgram.Reports)]
+[BWFModule(44)]
+[BWFProgram(11)]
 public partial class NUserControls_NPTemelSet_B2B_Reports_InitQueryOfCurrAccountGraphic : RCBusinessUserControl
 {
     #region  Fields...
@@ -159,34 +159,34 @@ public partial class NUserControls_NPTemelSet_B2B_Reports_InitQueryOfCurrAccount
         // captions as they were.
         switch ((DisplayCriteria)Enum.Parse(typeof(DisplayCriteria), (InitialQuery.FindControl("rccomboCriteria") as RCComboBox).SelectedValue))
         {
-            case DisplayCriteria.MusteriKodu:
+            case DisplayCriteria.CARI_KOD:
                 // Items[2] and Items[3] are the two criterion-based entries only because of their
                 // order in the markup; reordering the ListItems puts these captions on the wrong
                 // boxes.
                 rccheckList.Items[2].Text = CustomerCodeBasedQuantity;
                 rccheckList.Items[3].Text = CustomerCodeBasedAmount;
                 break;
-            case DisplayCriteria.GrupKodu:
+            case DisplayCriteria.GRUP_KODU:
                 rccheckList.Items[2].Text = GroupCodeBasedQuantity;
                 rccheckList.Items[3].Text = GroupCodeBasedAmount;
                 break;
-            case DisplayCriteria.RaporKodu1:
+            case DisplayCriteria.RAPOR_KODU1:
                 rccheckList.Items[2].Text = ReportCode1BasedQuantity;
                 rccheckList.Items[3].Text = ReportCode1BasedAmount;
                 break;
-            case DisplayCriteria.RaporKodu2:
+            case DisplayCriteria.RAPOR_KODU2:
                 rccheckList.Items[2].Text = ReportCode2BasedQuantity;
                 rccheckList.Items[3].Text = ReportCode2BasedAmount;
                 break;
-            case DisplayCriteria.RaporKodu3:
+            case DisplayCriteria.RAPOR_KODU3:
                 rccheckList.Items[2].Text = ReportCode3BasedQuantity;
                 rccheckList.Items[3].Text = ReportCode3BasedAmount;
                 break;
-            case DisplayCriteria.RaporKodu4:
+            case DisplayCriteria.RAPOR_KODU4:
                 rccheckList.Items[2].Text = ReportCode4BasedQuantity;
                 rccheckList.Items[3].Text = ReportCode4BasedAmount;
                 break;
-            case DisplayCriteria.RaporKodu5:
+            case DisplayCriteria.RAPOR_KODU5:
                 rccheckList.Items[2].Text = ReportCode5BasedQuantity;
                 rccheckList.Items[3].Text = ReportCode5BasedAmount;
                 break;

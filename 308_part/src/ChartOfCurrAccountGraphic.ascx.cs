@@ -104,7 +104,7 @@ public partial class NUserControls_NPTemelSet_B2B_Reports_ChartOfCurrAccountGrap
     {
         // With two configured amount decimals this gives "<DATA_VALUE:0,0.00> " followed by the
         // currency name.
-        get { return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.AMOUNT) + "> " + fExchangeName; }
+        get { return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Amount) + "> " + fExchangeName; }
     }
 
     private string GetFxName()

@@ -8,21 +8,8 @@ using System.Data.SqlClient;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI;
-using Dorlevel.DataAccess.DataObject;
 using Dorlevel.Core;
-using Dorlevel.Core.Log;
-using Dorlevel.Core.Operator;
-using Dorlevel.WEB.Sec;
-using Dorlevel.WEB.Sec.SecObject;
-using Dorlevel.Application.Objects;
-using Dorlevel.DataAccess;
-using Dorlevel.DataAccess.Comm;
-using Dorlevel.DataAccess.Expression;
-using Dorlevel.DataAccess.QueryObject;
 using Dorlevel.Database;
-using Dorlevel.DataAccess.MermaidCom;
-using Dorlevel.DataAccess.Query;
-using Dorlevel.DataAccess.DatabaseObject;
 
 [
 Dorlevel.WEB.UI.BWFProgram(2),
@@ -30,6 +17,14 @@ Dorlevel.WEB.UI.BWFModule(8)
 ]
 public partial class NPTemelSet_CPN_CompanyPNote_PromissoryNotes : Dorlevel.WEB.WebForms.Core.Common.TSBusinessPage
 {
+    protected LanguageBagExtender LangBag;
+    protected System.Web.UI.UpdatePanel updPage;
+    protected ActionsBand Actions;
+    protected RCDPartManager PartManager;
+    protected RCDPartASCX dpCompanyPNotes;
+    protected RCDPartASCX dpNewPNotesIssued;
+    protected RCDPartASCX dpPP;
+
     /// <summary>
     /// Kept in a field because the same resource captions the page container, the list panel and
     /// its action.
@@ -79,7 +74,7 @@ public partial class NPTemelSet_CPN_CompanyPNote_PromissoryNotes : Dorlevel.WEB.
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Enterprise;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource()
@@ -117,9 +112,9 @@ public partial class NPTemelSet_CPN_CompanyPNote_PromissoryNotes : Dorlevel.WEB.
 
     public void NewPNotesIssued()
     {
-        // Only this panel is activated with DBNavigation.Refresh; the other two use the plain
+        // Only this panel is activated with DBNavigation.Current; the other two use the plain
         // overload.
-        this.PartManager.ActivateDPart(dpNewPNotesIssued, DBNavigation.Refresh);
+        this.PartManager.ActivateDPart(dpNewPNotesIssued, DBNavigation.Current);
     }
 
     public void PNotePayment()

@@ -1,14 +1,14 @@
 using System;
 
-[BWFModule(10)]
-[BWFProgram(17)]
+[Dorlevel.WEB.UI.BWFModule(10)]
+[Dorlevel.WEB.UI.BWFProgram(17)]
 public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_CNPFilterPanel : Dorlevel.WEB.UI.RCBusinessUserControl
 {
     private Boolean fShowAllFilters = false;
 
     private Dorlevel.Core.UI.BaseNECOUI fUIObject = null;
 
-    private Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType fModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.PayrollCheck;
+    private Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType fModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck;
 
     private ApplyFilterClickedHandler fApplyFilterClickedHandler;
 
@@ -86,13 +86,13 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
     {
         switch (ModuleType)
         {
-            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.PayrollCheck:
+            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck:
                 return Dorlevel.WEB.UI.RCControlContainerHelper.CreateUIObject<Dorlevel.UIService.Core.CheckPromissoryNotes.MCekExtendedUI, Dorlevel.POPS.Core.CheckPromissoryNotes.UIMCekExtendedPOPS>(this);
-            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.PayrollPromissoryNote:
+            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote:
                 return Dorlevel.WEB.UI.RCControlContainerHelper.CreateUIObject<Dorlevel.UIService.Core.CheckPromissoryNotes.MSenExtendedUI, Dorlevel.POPS.Core.CheckPromissoryNotes.UIMSenExtendedPOPS>(this);
-            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.BillPayrollCheck:
+            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck:
                 return Dorlevel.WEB.UI.RCControlContainerHelper.CreateUIObject<Dorlevel.UIService.Core.CheckPromissoryNotes.BCekExtendedUI, Dorlevel.POPS.Core.CheckPromissoryNotes.UIBCekExtendedPOPS>(this);
-            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.BillPayrollPromissoryNote:
+            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyPNote:
                 return Dorlevel.WEB.UI.RCControlContainerHelper.CreateUIObject<Dorlevel.UIService.Core.CheckPromissoryNotes.BSenExtendedUI, Dorlevel.POPS.Core.CheckPromissoryNotes.UIBSenExtendedPOPS>(this);
             default:
                 // An unlisted module type gives no UI object, and the POP steps in
@@ -235,7 +235,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
             {
                 // With the extra filters hidden, the bill payroll modules are always limited to
                 // SC_YERI = "C". The other modules get no place condition.
-                if (this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.BillPayrollCheck || this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.BillPayrollPromissoryNote)
+                if (this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck || this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyPNote)
                     and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("SC_YERI", Dorlevel.Database.SQLQuery.SQLOperator.Equal, "C"));
             }
 
@@ -253,7 +253,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
 
             // Both bounds are inclusive, and either may be left out for an open range.
             if (Dorlevel.Core.RCCoreLib.Assigned(this.rcdcDueDateStart.Value))
-                and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("VADETRH", Dorlevel.Database.SQLQuery.SQLOperator.GreaterOrEqual, this.rcdcDueDateStart.Value));
+                and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("VADETRH", Dorlevel.Database.SQLQuery.SQLOperator.GreatOrEqual, this.rcdcDueDateStart.Value));
 
             if (Dorlevel.Core.RCCoreLib.Assigned(this.rcdcDueDateEnd.Value))
                 and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("VADETRH", Dorlevel.Database.SQLQuery.SQLOperator.LessOrEqual, this.rcdcDueDateEnd.Value));
@@ -265,7 +265,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
             // Emptiness is tested on Text, but the condition uses Value. For example, 100 and 500
             // give TUTAR >= 100 AND TUTAR <= 500.
             if (Dorlevel.Core.RCCoreLib.Assigned(this.rcneAmountStart.Text))
-                and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("TUTAR", Dorlevel.Database.SQLQuery.SQLOperator.GreaterOrEqual, this.rcneAmountStart.Value));
+                and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("TUTAR", Dorlevel.Database.SQLQuery.SQLOperator.GreatOrEqual, this.rcneAmountStart.Value));
 
             if (Dorlevel.Core.RCCoreLib.Assigned(this.rcneAmountEnd.Text))
                 and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("TUTAR", Dorlevel.Database.SQLQuery.SQLOperator.LessOrEqual, this.rcneAmountEnd.Value));
@@ -294,9 +294,9 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNSelection_
             // must hold.
             if (Dorlevel.Core.RCCoreLib.Assigned(this.rcteBank.Value))
             {
-                if (this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.BillPayrollCheck)
+                if (this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck)
                     and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("YERI", Dorlevel.Database.SQLQuery.SQLOperator.Like, this.rcteBank.Value));
-                else if (this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.PayrollCheck)
+                else if (this.ModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck)
                     and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("YERI", Dorlevel.Database.SQLQuery.SQLOperator.Equal, this.rcteBank.Value));
                 else
                     and.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("SC_VERENK", Dorlevel.Database.SQLQuery.SQLOperator.Equal, this.rcteBank.Value));

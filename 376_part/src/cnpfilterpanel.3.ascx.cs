@@ -2,15 +2,9 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using Dorlevel.Database.Type;
 
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLQuery.Table;
-using Dorlevel.Database.SQLQuery.Criteria;
-using Dorlevel.Database.Select;
 
-using Dorlevel.Core.CheckPromissoryNotes.DAL;
-using Dorlevel.Core.CheckPromissoryNotes.POPS;
 
 public delegate void ApplyFilterClickedHandler(ApplyFilterEventArgs e);
 /// <summary>

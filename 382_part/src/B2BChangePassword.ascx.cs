@@ -10,7 +10,6 @@ using System.Web.UI.WebControls.WebParts;
 
 using Infragistics.WebUI.WebDataInput;
 
-using Dorlevel.POPS.CommonModels;
 using Dorlevel.UIService.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Common;
@@ -18,12 +17,9 @@ using Dorlevel.Database;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.POPS;
-using Dorlevel.UIService.Core.POPS;
 using Dorlevel.POPS.Core.B2B.Login;
 using Dorlevel.UIService.Core.B2B.Common;
-using Dorlevel.DAL.Core.B2B.Common;
 using Dorlevel.DAL.Core.B2B.Login;
-using Dorlevel.Model.B2B;
 
 [Dorlevel.WEB.UI.BWFCommonProgram]
 [Dorlevel.WEB.UI.BWFCommonModule]
@@ -208,7 +204,7 @@ public partial class NUserControls_NPTemelSet_B2B_Login_B2BChangePassword : RCUI
     private LogonDetail CreateTempLogonDetail(string company, string userName, int userId, int groupId, short branchCode, Dorlevel.Localization.DorlevelLanguageType langType)
     {
         LogonDetail ld = new LogonDetail(Dorlevel.WEB.RCWEBCoreLib.RCWebApplication.ApplicationId,
-                                            Dorlevel.Packages.PackageType.Documents,
+                                            Dorlevel.Packages.PackageType.TEMELSET,
                                             company, userName,
                                             userId, true);
         

@@ -164,16 +164,16 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromisso
 
         switch (ModuleType)
         {
-            case ModuleType.Customer:
+            case ModuleType.CustomerCheck:
                 ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustomerCheckEDM;
                 break;
-            case ModuleType.Company:
+            case ModuleType.CompanyCheck:
                 ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompanyCheckEDM;
                 break;
-            case ModuleType.CustomerPromissoryNote:
+            case ModuleType.CustomerPNote:
                 ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustomerPNoteEDM;
                 break;
-            case ModuleType.CompanyPromissoryNote:
+            case ModuleType.CompanyPNote:
                 ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompanyPNoteEDM;
                 break;
         }
@@ -187,13 +187,13 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromisso
     {
         switch (ModuleType)
         {
-            case ModuleType.Customer:
+            case ModuleType.CustomerCheck:
                 return RCControlContainerHelper.CreateUIObject<CustomerCheckUI, CustomerCheckPOPS>(this);
-            case ModuleType.Company:
+            case ModuleType.CompanyCheck:
                 return RCControlContainerHelper.CreateUIObject<CompanyCheckUI, CompanyCheckPOPS>(this);
-            case ModuleType.CustomerPromissoryNote:
+            case ModuleType.CustomerPNote:
                 return RCControlContainerHelper.CreateUIObject<CustomerPNoteUI, CustomerPNotePOPS>(this);
-            case ModuleType.CompanyPromissoryNote:
+            case ModuleType.CompanyPNote:
                 return RCControlContainerHelper.CreateUIObject<CompanyPNoteUI, CompanyPNotePOPS>(this);
             default:
                 return null;
@@ -215,7 +215,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromisso
     {
         switch (currentState)
         {
-            case RCDataState.DSNewRecordFetched:
+            case RCDataState.Update:
                 {                    
                     // Only the first row is used. An empty or missing table passes null, which
                     // leaves visibility unchanged.
@@ -298,8 +298,8 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromisso
                 case "CustomerReportCode":
                     // Both conditions must hold: a customer-side type and the CustomerReportCode
                     // setting.
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.CustomerPromissoryNote);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CustomerPNote);
                         
                     args.Visible &= (bool)Parameters["CustomerReportCode"];
                     break;
@@ -307,48 +307,48 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromisso
                 // Fields for where the note was received from show only for the customer types,
                 // cheque or note.
                 case "ReceivedSlipNo":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.CustomerPromissoryNote);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CustomerPNote);
                     break;
 
                 case "ReceivedDate":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.CustomerPromissoryNote);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CustomerPNote);
                     break;
 
                 case "PlaceCodeAsString":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.CustomerPromissoryNote);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CustomerPNote);
                     break;
 
                 case "ReceivedFromNameAsString":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.CustomerPromissoryNote);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CustomerPNote);
                     break;
 
                 case "ArrangedAt":
                 case "BranchOfCheck":
                 case "CityOfCheck":
                 case "ProvinceOfCheck":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.CustomerPromissoryNote);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CustomerPNote);
                     break;
 
                 // Bank fields show only for the cheque types, which map to the check data models
                 // in InitializeControl.
                 case "BankNumber":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.Company);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CompanyCheck);
                     break;
 
                 case "BankAccountNo":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.Company);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CompanyCheck);
                     break;
 
                 case "SerialNo":
-                    args.Visible = (ModuleType == ModuleType.Customer ||
-                        ModuleType == ModuleType.Company);
+                    args.Visible = (ModuleType == ModuleType.CustomerCheck ||
+                        ModuleType == ModuleType.CompanyCheck);
                     break;
 
                 case "Description1":
@@ -372,7 +372,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromisso
         // Nothing is fetched until SetData has supplied a code, and the first match for that code
         // is loaded.
         if (RCCoreLib.Assigned(CPNCode))
-            ActiveDataSource.Navigate(DBNavigation.dbFirst, CPNCode);
+            ActiveDataSource.Navigate(DBNavigation.First, new object[] { CPNCode });
     }
     #region IProduce Members
     public ModuleType ModuleType

@@ -136,7 +136,7 @@ public class NUserControls_NPTemelSet_B2B_Reports_CustomerCode : RCBusinessUserC
         // the box and subscribers are not notified.
         if (Visible)
         {
-            if (Convert.ToBoolean(InvokeBll(Catalogs.BLL.Core.B2B.COMMON_BLL,
+            if (Convert.ToBoolean(InvokeBll(BLL.Core.B2B.COMMON_BLL,
                 "GetIsCustomerAllowed", AccCode)))
             {
                 lblWarn.Visible = false;
@@ -202,7 +202,7 @@ public class NUserControls_NPTemelSet_B2B_Reports_CustomerCode : RCBusinessUserC
     {
         // This calls the business layer on every read, and the editable check is read at creation
         // and at each render.
-        Boolean hasCustomerFilter = Convert.ToBoolean(InvokeBll(Catalogs.BLL.Core.B2B.COMMON_BLL, "CustomerFilterDefined"));
+        Boolean hasCustomerFilter = Convert.ToBoolean(InvokeBll(BLL.Core.B2B.COMMON_BLL, "CustomerFilterDefined"));
         return IsUnlimitedUser(LogonDetail) && hasCustomerFilter;
     }
 

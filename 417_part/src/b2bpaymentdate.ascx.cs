@@ -78,12 +78,12 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BPaymentDate : RCDataS
     {
         // The data source is prepared before every save and load.
         this.prepareDS();
-        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.SAVE);
+        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
     }
     public void LoadUIData()
     {
         this.prepareDS();
-        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.REFRESH);
+        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Current);
     }
 
     #endregion

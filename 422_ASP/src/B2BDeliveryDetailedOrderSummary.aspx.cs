@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 
 using System.Web.UI.HtmlControls;
 using Dorlevel.Core;
+using Dorlevel.Core.Enums;
 using Dorlevel.WEB.UI;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core.UI;
@@ -21,7 +22,7 @@ using Dorlevel.WEB.WebForms.Core.B2B.Common;
 /// delivery customer details and order delivery dates.
 /// </summary>
 [BWFProgram(20)]
-[BWFModule(Modules.B2B)]
+[BWFModule((int)Modules.B2B)]
 public class NPTemelSet_B2B_Reports_B2BDeliveryDetailedOrderSummary
     : B2BReportWPage<B2BDeliveryDetailedOrderSummaryUI, B2BDeliveryDetailedOrderSummaryPOPS, IFDOfDeliveryDetailedOrderSummary>
 {

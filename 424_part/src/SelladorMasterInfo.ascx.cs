@@ -106,7 +106,7 @@ public partial class Customization_Sellador_B2B_SelladorMasterInfo : RCDataSourc
     /// </summary>
     public void SaveUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Insert);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.New);
     }
 
     #endregion

@@ -5,7 +5,6 @@ using System.Data;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.BaseUserControl.Common;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.POPS.Core.B2B;
@@ -16,8 +15,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.ServiceProvider;
-using Dorlevel.WEB.WebForms.CoreControls.DataControl;
 
 /// <summary>
 /// Shows one stock record, chosen by item code. It shows an optional picture next to either the
@@ -108,7 +105,7 @@ public class NUserControls_NPTemelSet_B2B_Common_InnerItemDetail : RCDataSourceU
     {
         // This navigates to the record matching currentItemCode. A resulting data change runs
         // ActiveDataSource_OnDataChange.
-        ActiveDataSource.Navigate(DBNavigation.CurrentRecord, currentItemCode, 0);
+        ActiveDataSource.Navigate(DBNavigation.Current, new object[] { currentItemCode, 0 });
     }
 
     private void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)

@@ -7,8 +7,8 @@ using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common;
 
-[BWFModule(BWFModuleType.CustomerCheck)]
-[BWFProgram(BWFProgramType.CustomerCheckDetailCheckList)]
+[BWFModule(9)]
+[BWFProgram(17)]
 public class NPTemelSet_CPN_CustomerCheck_Reports_DetailCheckList : CPNReportWPage<DetailCustomerCheckListUI, IFDOfCustDetailCheckListPOPS, IFDOfDetailCheckList>
 {
     protected LanguageBagExtender LangBag;

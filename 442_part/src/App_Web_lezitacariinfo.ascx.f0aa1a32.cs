@@ -7,17 +7,11 @@ using System.Web.Security;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.ComboBoxes;
-using Dorlevel.WEB.UI.Navigator;
-using Dorlevel.WEB.UI.Pan;
-using Dorlevel.WEB.UI.WebLookup;
 using Infragistics.WebUI.Misc;
 using Infragistics.WebUI.UltraWebTab;
 using Infragistics.WebUI.UltraWebNavigator;
-using Infragistics.WebUI.UltraWebTabs;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.PLAT.PlatCore.Security;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 
 [Dorlevel.WEB.UI.BWFProgram(1)]

@@ -300,9 +300,9 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_ProtestedBounc
         if (Dorlevel.Core.RCCoreLib.Assigned(dal) && dal.Found) {
             rcteCPNNo.Value = dal.CheckPromissoryNoteNumber;
             rcneAmount.ValueDouble = dal.Amount;
-            // A destroyed record turns this into a reversal. This changes the explanation suffix
+            // A protested record turns this into a reversal. This changes the explanation suffix
             // below and makes the confirm row visible.
-            this.ReverseOperation = (dal.Status == Dorlevel.DAL.Core.B2B.Reports.CheckPromissoryNoteStatus.RecordDestroyed);
+            this.ReverseOperation = (dal.Status == Dorlevel.DAL.Core.B2B.Reports.CheckPromissoryNoteStatus.Protested);
             trReverseOp.Visible = this.ReverseOperation;
             rcteCurrAccReportCode.Text = dal.CustomerReportCode;
             rcteSalesManCode.Text = dal.SalesManCode;
@@ -312,8 +312,8 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_ProtestedBounc
             rcldCreditCurrAccCode.Text = dal.IssuedToNameAsString;
             // The explanation is the note number followed by a localized suffix. The suffix is
             // chosen by module type (check or note) and by reversal.
-            if (ReverseOperation) rcteCurrAccExpl.Text = dal.CheckPromissoryNoteNumber + (this.CtrlModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CheckModule ? BouncedCheckRevExpl : ProtestedPNoteRevExpl);
-            else rcteCurrAccExpl.Text = dal.CheckPromissoryNoteNumber + (this.CtrlModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CheckModule ? BouncedCheckExpl : ProtestedPNoteExpl);
+            if (ReverseOperation) rcteCurrAccExpl.Text = dal.CheckPromissoryNoteNumber + (this.CtrlModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck ? BouncedCheckRevExpl : ProtestedPNoteRevExpl);
+            else rcteCurrAccExpl.Text = dal.CheckPromissoryNoteNumber + (this.CtrlModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck ? BouncedCheckExpl : ProtestedPNoteExpl);
             // The journal explanation starts as a copy and can then be edited on its own.
             rcteJournalExpl.Text = rcteCurrAccExpl.Text;
         }
@@ -341,15 +341,15 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_ProtestedBounc
     }
     
     /// <summary>
-    /// Only CheckModule and PromissoryNoteModule produce an object. Any other module type returns
+    /// Only CustomerCheck and CustomerPNote produce an object. Any other module type returns
     /// null, and GetInputData then dereferences it.
     /// </summary>
     private Dorlevel.DAL.Core.CheckPromissoryNotes.IFDOfBouncedProtested CreateInputDataDAL() {
         switch (this.CtrlModuleType) {
-            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CheckModule:
+            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck:
                 if (this.CtrlTransactionSource == Dorlevel.WEB.WebForms.Core.Statement.TransactionSource.Bank) return new Dorlevel.DAL.Core.CheckPromissoryNotes.IFDOfBouncedCheckFromBank();
                 else return new Dorlevel.DAL.Core.CheckPromissoryNotes.IFDOfBouncedCheckFromSupplier();
-            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.PromissoryNoteModule:
+            case Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote:
                 if (this.CtrlTransactionSource == Dorlevel.WEB.WebForms.Core.Statement.TransactionSource.Bank) return new Dorlevel.DAL.Core.CheckPromissoryNotes.IFDOfProtestedPNoteFromBank();
                 else return new Dorlevel.DAL.Core.CheckPromissoryNotes.IFDOfProtestedPNoteFromSupplier();
             default:

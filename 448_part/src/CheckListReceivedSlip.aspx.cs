@@ -15,6 +15,7 @@ using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common;
 [BWFModule(9), BWFProgram(21)]
 public partial class NPTemelSet_CPN_CustomerCheck_Reports_CheckListReceivedSlip : CPNReportWPage<CustomerCheckListReceivedSlipUI, IFDOfCheckListReceivedSlipPOPS, IFDOfCheckListGeneral>
 {
+    protected NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter ucFilter;
 
     protected override int GetVisibleCustomTabsCount()
     {

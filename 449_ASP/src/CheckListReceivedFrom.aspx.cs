@@ -10,7 +10,7 @@ public class NPTemelSet_CPN_CustomerCheck_Reports_CheckListReceivedFrom : Dorlev
 
     protected Dorlevel.WEB.UI.Common.RCLookUpDesc rcluCPNGeneralCode;
 
-    protected ASP.nusercontrols_nptemelset_checkpromissorynotes_reports_common_cpnfilter_ascx ucFilter;
+    protected NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter ucFilter;
 
     protected System.Web.Profile.DefaultProfile Profile {
         get {

@@ -52,7 +52,7 @@ public class NUserControls_NPTemelSet_B2B_Order_TopSellingItems : RCBusinessUser
             for (int vI = 0; vI < vOrderListStr.Count(); vI++) {
                 DataColumn vColumn = new DataColumn(vOrderListStr[vI]);
                 SQLColumnSort vSort = new SQLColumnSort(vColumn);
-                vSort.SortType = SQLSortType.Asc;
+                vSort.SortType = SQLSortType.Ascending;
                 // Only ten sort slots exist, so more than ten comma-separated columns throws
                 // IndexOutOfRangeException. Slots past the parsed count are not cleared.
                 fSortList[vI] = vSort;

@@ -17,7 +17,7 @@ using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Data;
-using Components.B2B;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 using System.Web.Profile;
 using ASP;
 using Dorlevel.UIService.Core.Invoice;
@@ -27,6 +27,10 @@ using Dorlevel.POPS.Core.Invoice;
 [BWFModule(44)]
 public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB2BShoppingCart, IB2BSaveControl, IB2BLoadControl
 {
+    protected UpdatePanel upShoppingCart;
+    protected Panel pnlTop;
+    protected DataList dlCart;
+
     #region Fields
 
     // Sepetteki ürün sayısı
@@ -41,7 +45,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
             if (cnt == -1)
             {
                 prepareDS();
-                this.ActiveDataSource.Navigate(DBNavigation.FIRST);
+                this.ActiveDataSource.Navigate(DBNavigation.First);
                 DataTable itemsDT = ActiveDataSource.DataTable.Rows[0][B2BWebHelper.GetItemsDBObjectName(this)] as DataTable;
                 if (Dorlevel.Core.RCCoreLib.Assigned(itemsDT))
                 {
@@ -195,7 +199,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
         fSiraNo = recordPostion;
         // fSiraNo must be assigned before Navigate, because OnBeforeInvoke reads it to build the
         // DELETE constraint.
-        this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.DELETE);
+        this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Delete);
 
         // OnAfterDeleteItem is raised once per deleted row, so a multi-row delete raises it
         // several times.
@@ -208,7 +212,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
     {
         get
         {
-            return NDS[Dorlevel.Data.NDSType.FORMAT_DECIMAL];
+            return NDS[Dorlevel.Data.NDSType.Quantity];
         }
     }
     protected bool IsVisible
@@ -327,7 +331,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
         EDALMemberConstraint ec = null;
         switch (dbNavigation)
         {
-            case DBNavigation.POST:
+            case DBNavigation.ApplyChanges:
                 if (Dorlevel.Core.RCCoreLib.Assigned(this.currentItemToPost))
                 {
                     // The POST targets the row whose SIRA equals the hdnIncKeyNo value of the item
@@ -335,7 +339,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
                     ec = new EDALMemberConstraint(B2BWebHelper.GetItemsDBObjectName(this), "SIRA=" + currentItemToPost.ItemIndex);
                 }
                 break;
-            case DBNavigation.DELETE:
+            case DBNavigation.Delete:
                 // fSiraNo is set by DeleteItem just before Navigate(DELETE), and this constraint
                 // depends on that order.
                 ec = new EDALMemberConstraint(B2BWebHelper.GetItemsDBObjectName(this), "SIRA=" + fSiraNo);
@@ -437,7 +441,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
         foreach (ItemQuantity iq in itemQuantities.Values)
         {
             currentItemToPost = iq;
-            this.ActiveDataSource.Navigate(DBNavigation.POST);
+            this.ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
         }
 
     }
@@ -477,7 +481,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
 
     public void LoadUIData()
     {
-        this.ActiveDataSource.Navigate(DBNavigation.FIRST);
+        this.ActiveDataSource.Navigate(DBNavigation.First);
         // After FIRST, row 0 of the data source carries the cart items as a nested DataTable in
         // the column named by GetItemsDBObjectName.
         DataTable itemsDT = ActiveDataSource.DataTable.Rows[0][B2BWebHelper.GetItemsDBObjectName(this)] as DataTable;
@@ -563,7 +567,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
         // The new quantity is one more than what the row's editor currently holds, unsaved edits
         // included, e.g. a box showing 3 posts 4.
         currentItemToPost.Quantity += 1;
-        this.ActiveDataSource.Navigate(DBNavigation.POST);
+        this.ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
 

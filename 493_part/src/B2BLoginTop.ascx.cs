@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.BO;
 
 [BWFCommonModule]
 [BWFCommonProgram]

@@ -15,7 +15,6 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using System.Data;
 using Dorlevel.WCF;
-using Dorlevel.WCF.WebService.WebFormService;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.DAL.Core.Invoice;
 
@@ -186,7 +185,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BSummaryPage : RCDataSourceUse
         if (RCCoreLib.NotAssigned(ActiveDataSource.ROPGuid))
             B2BWebHelper.PrepareDS(ActiveDataSource, this.Page as IB2BContainer);
 
-        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Active);
+        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Current);
     }
     public void LoadUIDataWithDataTable(System.Data.DataTable dt)
     {

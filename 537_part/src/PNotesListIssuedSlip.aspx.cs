@@ -11,16 +11,15 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Common;
 using Dorlevel.UIService.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.WEB.UI;
-using NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common;
 
 [BWFProgram(22)]
 [BWFModule(8)]
 public partial class NPTemelSet_CPN_CompanyPNote_Reports_PNotesListIssuedSlip : CPNReportWPage<CompanyPNotesListIssuedSlipUI, IFDOfCompPNotesListIssuedSlipPOPS, IFDOfPNotesListGeneral>
 {
+    protected NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter ucFilter;
     protected override int GetVisibleCustomTabsCount()
     {
         // Only cphCustom1 holds controls on this page and the other custom placeholders are empty,
@@ -49,7 +48,7 @@ public partial class NPTemelSet_CPN_CompanyPNote_Reports_PNotesListIssuedSlip : 
         ucFilter.StateHasReturn = false;
         // The shared filter is fixed to issued notes because this report lists only the notes the
         // company has issued.
-        ucFilter.FilterModuleType = ModuleType.IssuedNotes;
+        ucFilter.FilterModuleType = ModuleType.CompanyPNote;
 
 
     }

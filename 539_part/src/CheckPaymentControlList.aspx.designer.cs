@@ -19,5 +19,5 @@ public partial class NPTemelSet_CPN_CustomerCheck_Reports_CheckPaymentControlLis
     /// Auto-generated field.
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
-    protected global::ASP.nusercontrols_nptemelset_checkpromissorynotes_reports_common_cpnfilter_ascx ucFilter;
+    protected global::NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter ucFilter;
 }

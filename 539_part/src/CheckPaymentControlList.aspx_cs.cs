@@ -68,7 +68,7 @@ public partial class NPTemelSet_CPN_CustomerCheck_Reports_CheckPaymentControlLis
 
         ucFilter.ProjectSupport = true;
 
-        ucFilter.FilterModuleType = ModuleType.CustomerCheckEntry;
+        ucFilter.FilterModuleType = ModuleType.CustomerCheck;
 	}
 
 }

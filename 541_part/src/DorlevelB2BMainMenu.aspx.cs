@@ -61,7 +61,7 @@ public class Customization_B2B_DorlevelB2BMainMenu : Dorlevel.WEB.UI.RCBusinessP
     #region protected override PackageType GetPackageType()
     protected override PackageType GetPackageType()
     {
-        return PackageType.STANDARD;
+        return PackageType.TEMELSET;
     }
     #endregion
 }

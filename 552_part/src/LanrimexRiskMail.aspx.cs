@@ -55,7 +55,7 @@ public class Customization_Lanrimex_B2B_LanrimexRiskMail : B2BContainerPage, IRe
     {
         get
         {
-            return NDS[NDSType.NDS_BIRIM];
+            return NDS[NDSType.Amount];
         }
     }
 
@@ -68,7 +68,7 @@ public class Customization_Lanrimex_B2B_LanrimexRiskMail : B2BContainerPage, IRe
         mainDS.OnCollectActiveMembers += new OnCollectActiveMembers(mainDS_OnCollectActiveMembers);
         mainDS.OnDataChange += new OnDataChange(mainDS_OnDataChange);
         B2BWebHelper.PrepareDS(this.mainDS, this);
-        mainDS.Navigate(DBNavigation.NAVIGATE_FIRST);
+        mainDS.Navigate(DBNavigation.First);
         dblblCustId.Text = mainDS.DataTable.Rows[0]["CARI_KODU"].ToString();
 
         // This needs at least one row in the data source. The unboxing cast throws unless
@@ -140,7 +140,7 @@ public class Customization_Lanrimex_B2B_LanrimexRiskMail : B2BContainerPage, IRe
     protected override void DoDataBind()
     {
         base.DoDataBind();
-        mainDS.Navigate(DBNavigation.NAVIGATE_FIRST);
+        mainDS.Navigate(DBNavigation.First);
         if (mainDS.DataTable.Rows.Count > 0)
         {
             dlItems.DataSource = mainDS.DataTable.Rows[0]["UISIPATRA"] as DataTable;

@@ -13,9 +13,6 @@ using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Core.CheckPromissoryNotes.UIService.UIServiceTypes;
-using Dorlevel.Core.CheckPromissoryNotes.POPS.BLLTypes;
-using Dorlevel.Core.CheckPromissoryNotes.DAL;
 using PlaceType = Dorlevel.DAL.Core.B2B.Reports.PlaceType;
 
 
@@ -27,7 +24,7 @@ public partial class NPTemelSet_CPN_Redirector : RCBusinessPage, IConsume, ICode
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Core;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     private BaseNECOUI GetNECOUI(ModuleType type)
@@ -82,14 +79,14 @@ public partial class NPTemelSet_CPN_Redirector : RCBusinessPage, IConsume, ICode
                 prmCode = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPPNOTE_ISSUEDSLIP_CODE;
                 break;
             case ModuleType.CustomerCheck:
-                // Only Lined slips need the stored placement to choose a screen. Every other slip
+                // Only Issued slips need the stored placement to choose a screen. Every other slip
                 // type goes to the received-slip screen.
-                if (slipType == SlipType.Lined)
+                if (slipType == SlipType.Issued)
                 {
                     PlaceType pt = GetPlaceType(Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.MCEKDM, slipNo);
                     // The three checks are exclusive, so at most one assigns prmCode. A place type
                     // other than these three leaves prmCode unchanged.
-                    if (pt == PlaceType.Issued)
+                    if (pt == PlaceType.Giro)
                         prmCode = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSCHECK_ISSUED_GIRO_SLIP_CODE;
                     if (pt == PlaceType.Collection)
                         prmCode = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSCHECK_ISSUED_COLLECTION_SLIP_CODE;
@@ -100,10 +97,10 @@ public partial class NPTemelSet_CPN_Redirector : RCBusinessPage, IConsume, ICode
                     prmCode = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSCHECK_RECEIVEDSLIP_CODE;
                 break;
             case ModuleType.CustomerPNote:
-                if (slipType == SlipType.Lined)
+                if (slipType == SlipType.Issued)
                 {
                     PlaceType pt = GetPlaceType(Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.MSENDM, slipNo);
-                    if (pt == PlaceType.Issued)
+                    if (pt == PlaceType.Giro)
                         prmCode = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSPNOTE_ISSUED_GIRO_SLIP_CODE;
                     if (pt == PlaceType.Collection)
                         prmCode = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSPNOTE_ISSUED_COLLECTION_SLIP_CODE;

@@ -11,6 +11,9 @@ using Dorlevel.WEB.UI;
 [BWFCommonProgram]
 public partial class NUserControls_NPTemelSet_B2B_Login_B2BLoginLeft : RCBusinessUserControl
 {
+    protected RCLabel lbLoginLeftTitle;
+    protected Panel pnlLeftContent;
+
     private string fTitle = string.Empty;
     public string Title
     {

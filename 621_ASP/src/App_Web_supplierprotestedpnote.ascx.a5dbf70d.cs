@@ -20,8 +20,8 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Supplie
         // base.OnLoad runs first, so base load handling sees the embedded control before these two
         // settings are applied; they are reassigned on every request, including postbacks.
         base.OnLoad(e);
-        ((Dorlevel.WEB.WebForms.Core.Statement.BouncedProtestedCPNDataUserControl)(this.ProtestedPNote)).CtrlModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.SalesPNote;
-        ((Dorlevel.WEB.WebForms.Core.Statement.BouncedProtestedCPNDataUserControl)(this.ProtestedPNote)).CtrlTransactionSource = Dorlevel.WEB.WebForms.Core.Statement.TransactionSource.UserControl;
+        ((Dorlevel.WEB.WebForms.Core.Statement.BouncedProtestedCPNDataUserControl)(this.ProtestedPNote)).CtrlModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote;
+        ((Dorlevel.WEB.WebForms.Core.Statement.BouncedProtestedCPNDataUserControl)(this.ProtestedPNote)).CtrlTransactionSource = Dorlevel.WEB.WebForms.Core.Statement.TransactionSource.Supplier;
     }
     
     /// <summary>

@@ -18,6 +18,7 @@ using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Infragistics.WebUI.WebDataInput;
 using System.Collections.Generic;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 
 [BWFModuleAttribute(44)]
 [BWFProgramAttribute(1)]
@@ -25,6 +26,10 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 	RCDataSourceUserControl<Dorlevel.UIService.Core.Invoice.OrderUI, Dorlevel.POPS.Core.Invoice.OrderPOPS>,
 	IB2BShoppingCart, IB2BSaveControl, IB2BLoadControl
 {
+	protected Panel pnlTop;
+	protected DataList dlItems;
+	protected UpdatePanel upItems;
+
 	#region variables and class
 	int fSiraNo = -1;
 	DetailedItem currentItemToPost = null;
@@ -43,9 +48,9 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 	{
 		SaveUIData();
 		if (!colContFilled)
-			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Warning, "Lütfen renk devamı seçtiğiniz kalemler için parti No, üretim tarihi veya açıklama alanlarından birini doldurunuz");
+			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Warn, "Lütfen renk devamı seçtiğiniz kalemler için parti No, üretim tarihi veya açıklama alanlarından birini doldurunuz");
 		else if (!dueDateFilled)
-			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Warning, "Lütfen sabit vade seçtiğiniz kalemler için vade tarihi giriniz");
+			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Warn, "Lütfen sabit vade seçtiğiniz kalemler için vade tarihi giriniz");
 		else
 			((IB2BContainer)Page).PrepareOrder();
 	}
@@ -167,14 +172,14 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 		Dorlevel.Database.EDALMemberConstraint emc = null;
 		switch (dbNavigation)
 		{
-			case Dorlevel.Database.DBNavigation.UpdateObjectbySelect:
+			case Dorlevel.Database.DBNavigation.Update:
 				if (currentItemToPost != null)
 				{
 					emc = new Dorlevel.Database.EDALMemberConstraint("UISIPATRA",
 						String.Concat("SIRA=", currentItemToPost.ItemIndex));
 				}
 				break;
-			case Dorlevel.Database.DBNavigation.DeleteObject:
+			case Dorlevel.Database.DBNavigation.Delete:
 				emc = new Dorlevel.Database.EDALMemberConstraint("UISIPATRA",
 					String.Concat("SIRA=", fSiraNo));
 				break;
@@ -238,7 +243,7 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 	private void DeleteItem(int recordPosition)
 	{
 		fSiraNo = recordPosition;
-		ActiveDataSource.Navigate(DBNavigation.DeleteObject);
+		ActiveDataSource.Navigate(DBNavigation.Delete);
 		if (OnAfterDeleteItem != null)
 			OnAfterDeleteItem();
 	}
@@ -262,7 +267,7 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 			if (itemCount == -1)
 			{
 				prepareDS();
-				ActiveDataSource.Navigate(DBNavigation.FirstRecord);
+				ActiveDataSource.Navigate(DBNavigation.First);
 				var orderItems = ActiveDataSource.DataTable.Rows[0]["UISIPATRA"] as DataTable;
 				if (Dorlevel.Core.RCCoreLib.Assigned(orderItems))
 				{
@@ -280,14 +285,14 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 
 	public void LoadUIData()
 	{
-		ActiveDataSource.Navigate(DBNavigation.FirstRecord);
+		ActiveDataSource.Navigate(DBNavigation.First);
 		var orderItems = ActiveDataSource.DataTable.Rows[0]["UISIPATRA"] as DataTable;
 		dlItems.Visible = Dorlevel.Core.RCCoreLib.Assigned(orderItems)
 			&& orderItems.Rows.Count > 0;
 		if (dlItems.Visible)
 		{
 			fItemCount = orderItems.Rows.Count;
-			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Normal, String.Format("Siparişinizde toplam {0} adet ürün bulunmaktadır.", fItemCount.ToString()));
+			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, String.Format("Siparişinizde toplam {0} adet ürün bulunmaktadır.", fItemCount.ToString()));
 			dlItems.DataSource = orderItems;
 			prepareItemInfoCache(orderItems);
 			dlItems.DataBind();
@@ -295,7 +300,7 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 		else
 		{
 			fItemCount = 0;
-			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Normal, "Siparişinizde seçili ürün bulunmamaktadır.");
+			WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, "Siparişinizde seçili ürün bulunmamaktadır.");
 		}
 		upItems.Update();
 	}
@@ -930,7 +935,7 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 		foreach (DetailedItem item in items.Values)
 		{
 			currentItemToPost = item;
-			ActiveDataSource.Navigate(DBNavigation.UpdateObjectbySelect);
+			ActiveDataSource.Navigate(DBNavigation.Update);
 		}
 	}
 
@@ -1187,7 +1192,7 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 
 	protected int NDSDecimal
 	{
-		get { return NDS[NDSType.PRICE]; }
+		get { return NDS[NDSType.Price]; }
 	}
 
 	protected bool IsVisible

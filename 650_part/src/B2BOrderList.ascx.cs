@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dorlevel.WEB.UI.Business;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
@@ -24,7 +23,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BOrderList : RCGridUserControl
         this.Grid.AllowDelete = true;
         this.Grid.SelectedRowValues += new RCGrid.SelectedRowValuesHandler(Grid_SelectedRowValues);
         // Double-click or Enter selects the row, which raises SelectedRowValues handled below.
-        this.Grid.EventOnDblClickEnter = RCGridEventOnDblClickEnter.Select;
+        this.Grid.EventOnDblClickEnter = RCGridEventOnDblClickEnter.gceServer;
     }
 
     protected void Grid_SelectedRowValues(RCGridClickEventArgs e)

@@ -1,13 +1,11 @@
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Core.Enumerations;
 using Dorlevel.Core;
+using Dorlevel.Core.LanguageResourceSet;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Business.Core.Enumerations;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.BWF;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
@@ -19,7 +17,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 [BWFProgram(-1)]
-[BWFModule(BWFModules.B2B)]
+[BWFModule(4)]
 public class NUserControls_NPTemelSet_B2B_Reports_CustomerCodeEx : RCBusinessUserControl
 {
     protected RCLabel lblCustomerCode;

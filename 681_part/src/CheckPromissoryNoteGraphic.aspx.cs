@@ -87,6 +87,6 @@ public class NPTemelSet_B2B_Reports_CheckPromissoryNoteGraphic : RCBusinessPage,
 
   protected override PackageType GetPackageType()
   {
-    return PackageType.B2BPck;
+    return PackageType.TEMELSET;
   }
 }

@@ -24,7 +24,7 @@ public class NPTemelSet_CPN_CompanyCheck_Reports_CheckListIssuedTo :
     protected RCLabel rclbCPNGeneralCode;
     protected RCTextEdit rcteCPNGeneralCode;
     protected RCLookUpDesc rcluCPNGeneralCode;
-    protected ASP.nusercontrols_nptemelset_checkpromissorynotes_reports_common_cpnfilter_ascx ucFilter;
+    protected NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter ucFilter;
 
     #endregion
 

@@ -12,25 +12,17 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.ControlActions;
 
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.Core;
-using Dorlevel.Core.Dataset;
-using Dorlevel.Core.RecordGate;
-using Dorlevel.Core.Paras.MGrid;
-using Dorlevel.Core.Parameters;
 
 using Dorlevel.Packages;
 using Dorlevel.WCF;
 using Dorlevel.WCF.DataCenter;
 
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.DAL.Core.B2B.CheckPromissoryNotes;
-using Dorlevel.DAL.Core.B2B.CheckPromissoryNotes.Presentation;
-using Dorlevel.DAL.Core.B2B.PresentationData;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.WebForms.Core;
@@ -151,9 +143,9 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
     protected override void RefreshFilters()
     {
         // fPlaceCode is kept in a field because the grid handlers read it during binding.
-        // PlaceNone clears the filters, so every location is listed.
+        // All clears the filters, so every location is listed.
         fPlaceCode = CPNViewer.GetActivePlace();
-        if (!fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.PlaceNone))
+        if (!fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.All))
             ActiveDataSource.Filters = GetPlaceFilter();
         else
             ActiveDataSource.Filters = null;
@@ -220,7 +212,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
                 // Current-position rows open the supplier bounced-cheque part, while collection
                 // and guarantee rows open the bank one. Other places do nothing. CommandName
                 // carries the row value to both SetData and activation.
-                if (fPlaceCode == Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCheckCurrentPosition)
+                if (fPlaceCode == Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro)
                 {
                     // The part is only used if the manager has it; otherwise the click is ignored.
                     if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpNewSupplierBouncedCheck")))
@@ -229,7 +221,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
                         ActiveDPartManager.ActivateDPart("dpNewSupplierBouncedCheck", e.CommandName);
                     }
                 }
-                else if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCollection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentGuarantee))
+                else if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Collection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Guarantee))
                 {
                     if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpNewBankBouncedCheck")))
                     {
@@ -257,7 +249,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
         switch (((BoundField)ugc).DataField)
         {
             case "BOUNCEDCHECK":
-                if (fPlaceCode == Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCheckCurrentPosition)
+                if (fPlaceCode == Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro)
                 {
                     // The column is shown if the user holds any one of insert, query, update or
                     // delete on this pack. Each check is a service call made per column on each
@@ -265,7 +257,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
                     ps = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 7);
                     ugc.Hidden = !(ps.AllowInsert || ps.AllowQuery || ps.AllowUpdate || ps.AllowDelete);
                 }
-                else if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCollection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentGuarantee))
+                else if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Collection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Guarantee))
                 {
                     ps = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 8);
                     ugc.Hidden = !(ps.AllowInsert || ps.AllowQuery || ps.AllowUpdate || ps.AllowDelete);
@@ -283,7 +275,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
                 }
                 else
                 {
-                    if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCheckCurrentPosition) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCollection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentGuarantee))
+                    if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Collection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Guarantee))
                     {
                         ps = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 11);
                         ugc.Hidden = !(ps.AllowInsert || ps.AllowQuery || ps.AllowUpdate || ps.AllowDelete);
@@ -296,7 +288,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
                 }
                 break;
             case "COLLECTEDCHECKSTATEMENT":
-                if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCollection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentGuarantee))
+                if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Collection) || fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Guarantee))
                 {
                     ps = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 6);
                     ugc.Hidden = !(ps.AllowInsert || ps.AllowQuery || ps.AllowUpdate || ps.AllowDelete);
@@ -312,18 +304,18 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
             case "SC_CIKTRH":
             case "SC_VERILENK":
             case "CLC_SC_VERILENISIM":
-                if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentPortfolio))
+                if (fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Portfolio))
                     ugc.Hidden = true;
                 break;
             // Bank number is visible only in the portfolio and current-position views.
             case "BANKNUMBER":
-                if (!fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentPortfolio) && !fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.CurrentCheckCurrentPosition))
+                if (!fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Portfolio) && !fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro))
                     ugc.Hidden = true;
                 break;
             // In a single-place view every row has the same place because of the filter. The place
             // column is therefore shown only in the unfiltered view.
             case "PLACECODEASSTRING":
-                if (!fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.PlaceNone))
+                if (!fPlaceCode.Equals(Dorlevel.DAL.Core.B2B.Reports.PlaceType.All))
                     ugc.Hidden = true;
                 break;
         }

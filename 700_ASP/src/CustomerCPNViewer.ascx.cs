@@ -52,7 +52,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CustomerCPNVie
     private SQLFilter GetPlaceFilter(PlaceType placeCode)
     {
         // Compares the SC_YERI column with the char code that DBPlaceType maps the place to.
-        return new SQLCondition("SC_YERI", SQLOperator.Equals, (char)(DBEnum<PlaceType, char>)new DBPlaceType(placeCode));
+        return new SQLCondition("SC_YERI", SQLOperator.Equal, (char)(DBEnum<PlaceType, char>)new DBPlaceType(placeCode));
     }
 
     protected override void OnPreRender(EventArgs e)
@@ -61,7 +61,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CustomerCPNVie
 
         // Runs on every render, so the "returned" button stays hidden for R3 packages even after
         // postbacks.
-        tbOptions.Items.FromKeyButton("btnReturned").Visible = ((PackageMajorVersionType)this.Parameters["Common.PackageMajorVersion"] != PackageMajorVersionType.R3);
+        tbOptions.Items.FromKeyButton("btnReturned").Visible = ((PackageMajorVersionType)this.Parameters["Common.PackageMajorVersion"] != PackageMajorVersionType.pmvtLowest);
     }
 
     public PlaceType GetActivePlace()
@@ -72,13 +72,13 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CustomerCPNVie
         // Buttons are checked in this order and the first selected one wins, so if several toggles
         // are selected at once, the earlier key takes precedence.
         if (tbOptions.Items.FromKeyButton("btnInPortfolio").Selected)
-            pl = PlaceType.InPortfolioPermanently;
+            pl = PlaceType.Portfolio;
         else if (tbOptions.Items.FromKeyButton("btnIssued").Selected)
-            pl = PlaceType.Issued;
+            pl = PlaceType.Giro;
         else if (tbOptions.Items.FromKeyButton("btnIssuedForCollection").Selected)
-            pl = PlaceType.IssuedForCollection;
+            pl = PlaceType.Collection;
         else if (tbOptions.Items.FromKeyButton("btnIssuedForGuarantee").Selected)
-            pl = PlaceType.IssuedForGuarantee;
+            pl = PlaceType.Guarantee;
         else if (tbOptions.Items.FromKeyButton("btnReturned").Selected)
             pl = PlaceType.Returned;
         else if (tbOptions.Items.FromKeyButton("btnAll").Selected)

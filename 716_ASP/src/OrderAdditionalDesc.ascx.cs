@@ -16,9 +16,9 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Core;
 
-[BWFModule(ModuleKind.Ticari)]
-[BWFProgram(ProgramKind.B2BSipSatir)]
-public class NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions : RCDataSourceUserControl<OrderUI, OrderPOPS>, IOrderAdditionalDescriptions, IControlParam<DataParam>, IB2BSaveControl, IB2BLoadControl, IB2BValidation
+[BWFModule((int)ModuleKind.Ticari)]
+[BWFProgram(1)]
+public class NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions : RCDataSourceUserControl<OrderUI, OrderPOPS>, IControlParam<DataParam>, IB2BSaveControl, IB2BLoadControl, IB2BValidation
 {
     private const string PRE_RCCOMBO = "rccmb";
     private const string PRE_DBLBL = "dblbl";
@@ -194,7 +194,7 @@ public class NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions : RC
         }
         else
         {
-            ActiveDataSource.Navigate(DBNavigation.Get);
+            ActiveDataSource.Navigate(DBNavigation.Current);
             dtTBLFATUEK = ActiveDataSource.DataTable.Rows[0]["TBLFATUEK"] as DataTable;
         }
 
@@ -207,7 +207,7 @@ public class NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions : RC
     public void SaveUIData()
     {
         prepareDS();
-        ActiveDataSource.Navigate(DBNavigation.Save);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
     public void LoadUIData()
     {
@@ -215,7 +215,7 @@ public class NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions : RC
         // Combo items are replaced before the Get, so loaded values bind against the current
         // option lists.
         prepareChangedOptions();
-        ActiveDataSource.Navigate(DBNavigation.Get);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
     public event OnB2BValidationEvent OnB2BValidation;
 

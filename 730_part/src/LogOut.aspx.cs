@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.Session.SLP;
 using Dorlevel.WEB.UI;
-using Banka.Common.DAO;
 
 public partial class Customization_Lanrimex_B2B_LogOut : RCBusinessPage
 {

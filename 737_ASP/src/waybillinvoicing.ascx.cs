@@ -110,8 +110,8 @@ public class WaybillInvoicing : Dorlevel.WEB.UI.RCUIBusinessUserControl<Dorlevel
         {
             // Only Purchase maps to InvoicePurchase. Every other DocumentType, including the sales
             // ones, maps to InvoiceSales.
-            return DocumentType == Dorlevel.DAL.Core.Invoice.InvoiceUseType.Purchase ?
-                    Dorlevel.DAL.Core.Invoice.InvoiceUseType.InvoicePurchase : Dorlevel.DAL.Core.Invoice.InvoiceUseType.InvoiceSales;
+            return DocumentType == Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutPurchaseWayBill ?
+                    Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutPurchaseInvoice : Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutSaleInvoice;
         }
     }
 
@@ -175,7 +175,7 @@ public class WaybillInvoicing : Dorlevel.WEB.UI.RCUIBusinessUserControl<Dorlevel
         {
             // NotComplete is empty if DoAfterLanguageBagReady has not stored a caption yet.
             ActiveDPartManager.ActivateDPart("ErrorMsg",
-            WebMessageType.Exclamation,
+            WebMessageType.Warn,
             NotComplete,
             ex.Message + ex.InnerException + ex.StackTrace);
         }

@@ -60,7 +60,7 @@ public class NPTemelSet_B2B_Reports_OpenAccountsGraphic : RCBusinessPage, IReadO
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.ENTERPRISE;
+        return PackageType.TEMELSET;
     }
 
     public void ShowInitQueryOfOpenAccountsGraphic()

@@ -1,4 +1,3 @@
-using Dorlevel.WEB.Business;
 using Dorlevel.WEB.Common;
 using Dorlevel.WEB.Session.SLP;
 using System.Web;

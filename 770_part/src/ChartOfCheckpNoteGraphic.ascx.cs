@@ -15,15 +15,10 @@ using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.Resource.Common;
-using Dorlevel.Resource.NPTemelSet.B2B;
 using Dorlevel.WEB.Session.SLP;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Protocol;
-using Dorlevel.WEB.UI.Protocol.B2B;
-using Dorlevel.WEB.Validate.ProgramQuery;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.Core.B2B.Reports;
 
 [BWFModule(44)]
 [BWFProgram(9)]
@@ -116,7 +111,7 @@ public class NUserControls_NPTemelSet_B2B_Reports_ChartOfCheckpNoteGraphic : RCB
     {
         // With two decimals this gives "<DATA_VALUE:0,0.00> " followed by the currency name taken
         // in DoFormLoad.
-        get { return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(Dorlevel.Data.NDSType.TotalOfTotal) + "> " + fExchangeName; }
+        get { return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(Dorlevel.Data.NDSType.Amount) + "> " + fExchangeName; }
     }
 
 

@@ -71,6 +71,6 @@ public class NPTemelSet_B2B_Order_OrderPage : Dorlevel.WEB.UI.RCBusinessPage, Sy
     
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.TemelSet;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 }

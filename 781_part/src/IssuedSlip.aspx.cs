@@ -1,6 +1,4 @@
-using Dorlevel.Class.Promissory_Check;
 using Dorlevel.Core;
-using Dorlevel.WEB.Util;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -9,8 +7,8 @@ using Dorlevel.WEB.UI;
 using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 
-[BWFModule((int)Dorlevel.Core.BWFModuleEnum.pnpynt)]
-[BWFProgram((int)BWFProgramEnum.pnts0200IssuedSlip)]
+[BWFModule(9)]
+[BWFProgram(7)]
 public partial class NPTemelSet_CPN_CompanyCheck_IssuedSlip : TSSlipBusinessPage
 {
     protected override void DoAddManualLanguageResource()
@@ -18,14 +16,14 @@ public partial class NPTemelSet_CPN_CompanyCheck_IssuedSlip : TSSlipBusinessPage
         // Keep the base call so inherited captions stay registered. This override only adds the
         // panel's caption.
         base.DoAddManualLanguageResource();
-        LangBag.AddControlPropRes(this.dpCompCheckIssuedSlip, new LanguageResource(LangResClasses.COMMON, 109), "Caption");
+        LangBag.AddControlPropRes(this.dpCompCheckIssuedSlip, new LanguageResource(9, 109), "Caption");
     }
 
     protected override LanguageResource ContainerCaption
     {
         get
         {
-            return new LanguageResource(LangResClasses.COMMON, 1312);
+            return new LanguageResource(9, 1312);
         }
     }
 

@@ -37,7 +37,7 @@ public partial class NPTemelSet_CPN_CompanyCheck_IssuedSlip {
     /// </remarks>
     protected new global::System.Web.Profile.DefaultProfile Profile {
         get {
-            return ((global::System.Web.Profile.DefaultProfile)(base.Profile));
+            return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
         }
     }
     
@@ -49,7 +49,7 @@ public partial class NPTemelSet_CPN_CompanyCheck_IssuedSlip {
     /// </remarks>
     protected new global::ASP.global_asax ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(base.ApplicationInstance));
+            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
         }
     }
 }

@@ -23,7 +23,7 @@ public partial class NPTemelSet_B2B_Informing_B2BPortal : Dorlevel.WEB.UI.RCBusi
     /// </summary>
     protected override PackageType GetPackageType()
     {
-        return PackageType.NPTemelSet_B2B_Informing;
+        return PackageType.TEMELSET;
     }
 
 

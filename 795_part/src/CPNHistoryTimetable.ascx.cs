@@ -7,15 +7,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Data.Common;
-using Dorlevel.Data.DualTypes;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core;
+using static Dorlevel.WEB.WebForms.DualDataKeys.Core;
 
-[BWFModule(BWFModule.Module.NPTemelSet)]
-[BWFProgram(BWFProgram.Program.ctrlNPMusteri)]
+[BWFModule(10)]
+[BWFProgram(17)]
 public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CPNHistoryTimetable : RCBusinessUserControl, IConsume, ICodeDefinition
 {
     protected Panel pnl;

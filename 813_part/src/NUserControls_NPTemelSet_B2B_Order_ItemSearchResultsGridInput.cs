@@ -23,6 +23,8 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
+using OnAfterDataBoundEvent = Dorlevel.WEB.WebForms.Core.B2B.Common.OnAfterDataBoundEvent;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 
 
 /// <summary>
@@ -143,7 +145,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
         itemsDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(itemsDataSource_OnCollectActiveMembers);
         itemsDataSource.OnBeforeInvoke += new OnBeforeInvoke(itemsDataSource_OnBeforeInvoke);
         
-        itemsDataSource.Navigate(DBNavigation.LoadParameters);
+        itemsDataSource.Navigate(DBNavigation.Current);
 
     }
     
@@ -576,7 +578,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
 		PdfWriter.GetInstance(pdfDoc, Response.OutputStream);
 		pdfDoc.SetPageSize(PageSize.A4.Rotate());
 		// CP1254 is used so the font encoding matches the windows-1254 response charset.
-		BaseFont bfnt = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1254, BaseFont.NOT_EMBEDDED);
+		BaseFont bfnt = BaseFont.CreateFont(BaseFont.HELVETICA, "Cp1254", BaseFont.NOT_EMBEDDED);
 		Font ffnt = new Font(bfnt, 12, Font.NORMAL);
 
 		// data columns count
@@ -595,7 +597,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
 			if (Grid.Columns[i].Visible)
 			{
 				PdfPCell nCell = new PdfPCell(new Phrase(Params[i - 3].Caption, ffnt));
-				nCell.BackgroundColor = BaseColor.GRAY;
+				nCell.BackgroundColor = BaseColor.Gray;
 				exportTable.AddCell(nCell);
 			}
 		}
@@ -831,7 +833,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
             // itemsDataSource is created in DoFormLoad only when a search has already fired, so an
             // add depends on a search from an earlier request.
             itemsDataSource.Navigate(DBNavigation.First);
-            itemsDataSource.Navigate(DBNavigation.Insert);
+            itemsDataSource.Navigate(DBNavigation.New);
            
 		}
 		if (!isBulkAdd) 

@@ -7,12 +7,10 @@ using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.WEB;
-using Dorlevel.Core.Security;
 using Dorlevel.Core.UI.Actions;
 
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Reporting;
 using ZedGraph.Web;
 using ZedGraph;
 
@@ -83,6 +81,6 @@ public class NPTemelSet_B2B_Reports_CurrentAccountGraphic : RCBusinessPage, Syst
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Main;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 }

@@ -34,7 +34,7 @@ public partial class NPTemelSet_CPN_CustomerCheck_ReceivedSlip : TSSlipBusinessP
     protected override Core.LanguageResource ContainerCaption
     {
         //Topluca alinan cekler
-        get { return new Core.LanguageResource((int)BWFModuleAttribute.Modules.CPN, 1347); }
+        get { return new Core.LanguageResource((int)Core.Enums.Modules.CPN, 1347); }
     }
 
     protected override void DoAddManualLanguageResource()
@@ -45,7 +45,7 @@ public partial class NPTemelSet_CPN_CustomerCheck_ReceivedSlip : TSSlipBusinessP
 
         // Cari Cek Alim Fisi
         this.LangBag.AddControlPropRes(this.dpCusCheckRecSlip,
-                                       new Core.LanguageResource((int)BWFModuleAttribute.Modules.CPN, 107),
+                                       new Core.LanguageResource((int)Core.Enums.Modules.CPN, 107),
                                        "Caption");
     }
     protected override RCDPartManager DoGetActiveDPM()

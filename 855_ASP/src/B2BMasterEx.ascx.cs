@@ -173,11 +173,11 @@ public class B2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB2BMast
 
     public void SaveUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Post);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
     }
 
     public void LoadUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Refresh);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Current);
     }
 }

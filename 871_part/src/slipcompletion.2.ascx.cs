@@ -1,6 +1,4 @@
   using System;
-  using Dorlevel.Core.CheckPromissoryNotes.UIService.UIService;
-  using Dorlevel.Core.CheckPromissoryNotes.UIService.UIModels;
 
 public delegate void CancelCompleteClickedHandler();
 public delegate void CompleteSlipClickedHandler();

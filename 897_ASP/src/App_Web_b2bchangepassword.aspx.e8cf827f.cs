@@ -55,7 +55,7 @@ public class NPTemelSet_B2B_B2BChangePassword : Dorlevel.WEB.UI.RCBusinessPage, 
     }
     
     protected override PackageType GetPackageType() {
-        return PackageType.B2B;
+        return PackageType.TEMELSET;
     }
     
     protected override void DoFormLoad(object sender, EventArgs e) {
@@ -68,7 +68,7 @@ public class NPTemelSet_B2B_B2BChangePassword : Dorlevel.WEB.UI.RCBusinessPage, 
         B2BChangePassword1.UserId = base.LogonDetail.UserId;
         // The logon-user mode is set here in code as well as in the markup attribute, so it holds
         // whatever the markup says.
-        B2BChangePassword1.CurrentUserAuthenticationType = NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.LogonUser;
+        B2BChangePassword1.CurrentUserAuthenticationType = NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.Password;
         // A new page instance serves each request, so this subscription is made once per request
         // and does not build up across postbacks.
         B2BChangePassword1.OnPasswordChanged += new NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.B2BPasswordChangedHandler(B2BChangePassword1_OnPasswordChanged);
@@ -85,9 +85,9 @@ public class NPTemelSet_B2B_B2BChangePassword : Dorlevel.WEB.UI.RCBusinessPage, 
     }
     
     private void B2BChangePassword1_OnPasswordChanged(ChangePasswordInfoDAL result, NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType userType) {
-        // Any result other than Success, including unexpected values, takes the alert branch and
+        // Any result other than OK, including unexpected values, takes the alert branch and
         // leaves the user on this page.
-        if (result.Result == PasswordChangeResult.Success) {
+        if (result.Result == PasswordChangeResult.OK) {
             // Response.Redirect ends the current response, so nothing after it runs on success.
             // During an async postback ScriptManager turns the redirect into a client-side
             // navigation.

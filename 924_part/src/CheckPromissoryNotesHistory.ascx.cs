@@ -151,7 +151,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CheckPromissoryNotesH
     /// </summary>
     protected bool RecievedSlipNoVisible
     {
-        get { return fCPNType == CPNTypes.CustomerCheck || fCPNType == CPNTypes.CustomerPromissoryNote; }
+        get { return fCPNType == CPNTypes.CustomerCheck || fCPNType == CPNTypes.CustomerPromisoryNotes; }
     }
 
     private void ShowHistory()

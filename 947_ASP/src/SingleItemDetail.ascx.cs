@@ -159,7 +159,7 @@ public class NUserControls_NPTemelSet_B2B_Order_SingleItemDetail : RCDataSourceU
 
     private void getCurrentItemDetail()
     {
-        base.ActiveDataSource.Navigate(DBNavigation.Find, new object[] { currentItemCode });
+        base.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { currentItemCode });
     }
 
     private void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)

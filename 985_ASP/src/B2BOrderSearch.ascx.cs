@@ -35,9 +35,9 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BOrderSearch : Dorlevel.WEB.UI
          // Only a truly empty box falls back to the "1" = "1" condition, which matches every row;
          // text of spaces still filters STOK_KODU on that exact text.
          if(TextBox1.Text != string.Empty)
-             return new SQLCondition("STOK_KODU",SQLOperator.EqualTo,TextBox1.Text);
+             return new SQLCondition("STOK_KODU",SQLOperator.Equal,TextBox1.Text);
          else
-            return new SQLCondition("1",SQLOperator.EqualTo,"1");
+            return new SQLCondition("1",SQLOperator.Equal,"1");
     }
     #endregion
 

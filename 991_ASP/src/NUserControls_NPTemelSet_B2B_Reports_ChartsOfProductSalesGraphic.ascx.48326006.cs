@@ -10,7 +10,6 @@ using Dorlevel.WEB.Session.SLP;
 using Dorlevel.WEB.UI;
 
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.Core.B2B.Reports;
 using Infragistics.UltraChart.Shared.Styles;
 using Dorlevel.Resource.Common;
 using Dorlevel.DAL.Common;
@@ -180,7 +179,7 @@ public class NUserControls_NPTemelSet_B2B_Reports_ChartsOfProductSalesGraphic : 
         {
             // If NDS gives 2 for currency, this yields "<DATA_VALUE:0,0.00> " plus the exchange
             // name. With a count of 0, no decimals follow the point.
-            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.CurrencyNDS) + "> " + fExchangeName;
+            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.CurAmount) + "> " + fExchangeName;
         }
     }
 

@@ -133,8 +133,8 @@ public partial class NUserControls_NPTemelSet_B2B_Common_InformingControl : RCBu
     /// </summary>     
     private void CreateTimer()
     {
-        // fTimer stays null unless UpdateMode is Auto.
-        if (fUpdateMode != UpdateMode.Auto)
+        // fTimer stays null unless UpdateMode is Always.
+        if (fUpdateMode != UpdateMode.Always)
             return;
 
         fTimer = new System.Web.UI.Timer();
@@ -154,7 +154,7 @@ public partial class NUserControls_NPTemelSet_B2B_Common_InformingControl : RCBu
     /// </summary>
     private void CreateGrid()
     {
-        if (MessageType != MessageType.Grid)
+        if (MessageType != MessageType.SQLMessage)
             return;
 
         fGrid = new GridView();
@@ -174,7 +174,7 @@ public partial class NUserControls_NPTemelSet_B2B_Common_InformingControl : RCBu
     /// </summary>     
     private void CreateLabel()
     {
-        if (MessageType != MessageType.Text)
+        if (MessageType != MessageType.ScriptMessage)
             return;
 
         fLabelContent = new RCLabel();
@@ -233,13 +233,13 @@ public partial class NUserControls_NPTemelSet_B2B_Common_InformingControl : RCBu
         // Only Text and Grid refresh anything. Any other value leaves the container unchanged.
         switch (fMessageType)
         {                
-             case MessageType.Text:
+             case MessageType.ScriptMessage:
                 // This shows whatever fResult holds when the tick arrives. The timer itself loads
                 // no new data.
                 fLabelContent.Text = fResult;
 
                 break;
-             case MessageType.Grid:
+             case MessageType.SQLMessage:
                 fGrid.DataSource = GetDataSource();
                 fGrid.DataBind();
 

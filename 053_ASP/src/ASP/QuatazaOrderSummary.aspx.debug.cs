@@ -16,7 +16,7 @@ namespace ASP {
     /// ItemCreated handler all come from that base class.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class customization_quataza_b2b_weberordersummary_aspx : global::QuatazaOrderSummary, System.Web.IHttpHandler {
+    public class customization_quataza_b2b_weberordersummary_aspx : global::Dorlevel.WEB.WebForms.Quataza.QuatazaOrderSummary, System.Web.IHttpHandler {
         
         /// <summary>
         /// Becomes true once the shared resource and dependency list below are loaded. Nothing

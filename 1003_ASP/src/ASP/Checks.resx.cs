@@ -8,21 +8,10 @@ namespace ASP
     using Dorlevel.WEB.UI.Part;
     using Dorlevel.Core.UI.Actions;
     using Dorlevel.WEB.WebForms.Core;
-    using Dorlevel.WEB.UI.Returns;
-    using Dorlevel.WEB.UI.ScreenClasses;
-    using Dorlevel.WEB.UI.Workflows;
     using Dorlevel.Core;
-    using Dorlevel.Master;
-    using Dorlevel.Core.UI.Search;
-    using Dorlevel.WEB.UI.Search;
-    using Dorlevel.BS.Controls;
     using Dorlevel.Database;
-    using Dorlevel.Gruntime;
     using Dorlevel.WEB.WebForms.Core.Common;
-    using Dorlevel.Core.Expression;
     using Dorlevel.Core.Data;
-    using Dorlevel.WEB.UI.ScreenClasses.Options;
-    using Dorlevel.WEB.UI.Utilities;
     
     
     /// <summary>

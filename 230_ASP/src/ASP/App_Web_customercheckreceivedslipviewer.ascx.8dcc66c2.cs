@@ -6,17 +6,12 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.Security;
-    using Dorlevel.Collections;
-    using Dorlevel.POPS.Attributes;
     using Dorlevel.DAL.Common;
     using Dorlevel.Database;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.POPS.Core.CheckPromissoryNotes;
-    using Dorlevel.Text;
     using Dorlevel.UIService.Core.CheckPromissoryNotes;
-    using Dorlevel.WEB.Forms;
     using Dorlevel.WEB.UI;
-    using Dorlevel.WEB.UI.CmnCTRL;
     using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
     using ExtClass = Dorlevel.POPS.Core.CheckPromissoryNotes;
 

@@ -236,7 +236,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // DoAddManualLanguageResource replaces this text and the tooltip with resource 44.
             @__ctrl.Text = "[Tamam]";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Ok;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.OK;
             // The click delegate is the Infragistics ClickHandler, so OK_Click and Cancel_Click
             // must take ButtonEventArgs.
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.OK_Click);

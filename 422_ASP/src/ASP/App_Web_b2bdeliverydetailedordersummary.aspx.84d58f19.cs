@@ -1,9 +1,6 @@
 namespace ASP {
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Editors.Data;
-    using Dorlevel.RC.POPS;
-    using Dorlevel.RC.POPS.Data;
     using System.Web;
     using System.Web.Security;
     using System.Web.UI;

@@ -58,7 +58,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BAfterSave : Dorlevel.WEB.UI.R
         // The default success text with the order number is used only when no custom Message was
         // set.
         if (Dorlevel.Core.RCCoreLib.NotAssigned(this.fMessage)) {
-            this.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Success, string.Format("{0} numaralı siparişiniz saklandı. <br/><br/> İlginize teşekkür ederiz.", this.fLastSavedDocId));
+            this.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, string.Format("{0} numaralı siparişiniz saklandı. <br/><br/> İlginize teşekkür ederiz.", this.fLastSavedDocId));
         }
         else {
             // A custom message replaces the default entirely: the order number is not shown, and

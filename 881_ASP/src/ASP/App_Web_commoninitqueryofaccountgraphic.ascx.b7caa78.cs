@@ -17,7 +17,7 @@ namespace ASP {
     /// accepts the control built here.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nusercontrols_nptemelset_b2b_reports_commoninitqueryofaccountgraphic_ascx : global::NUserControls_NPTemelSet_B2B_Reports_CommonInitQueryOfAccountGraphic {
+    public class nusercontrols_nptemelset_b2b_reports_commoninitqueryofaccountgraphic_ascx : NUserControls_NPTemelSet_B2B_Reports_CommonInitQueryOfAccountGraphic {
         
         /// <summary>
         /// Static, so one flag is shared by every instance in the application domain. Only the

@@ -12,7 +12,6 @@ namespace ASP
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using Dorlevel.UIService.System;
     using Dorlevel.WEB.UI;
     using System.Resources;
     using Dorlevel.Core.Date;

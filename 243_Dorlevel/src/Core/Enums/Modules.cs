@@ -11,6 +11,8 @@ namespace Dorlevel.Core.Enums
         Sales = 1,
         Inventory = 4,
         Customer = 5,
+        CPN = 9,
+        B2B = 44,
         Budget = 45
     }
 }

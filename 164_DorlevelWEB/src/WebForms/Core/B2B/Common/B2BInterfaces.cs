@@ -115,6 +115,10 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
         void DoGetOrderStatus();
     }
 
+    public interface IB2BPaymentDate : IB2BSaveControl, IB2BLoadControl
+    {
+    }
+
     public interface IB2BPrintPreview : IB2BLoadControl
     {
         SummaryPageParam SummaryParams { get; set; }

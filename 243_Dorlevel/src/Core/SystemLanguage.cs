@@ -1,0 +1,13 @@
+// Language id table: no language table ships with the repo, so the ids are the numbers the callers give
+// (or that other callers use for the same field and module); members the callers only name are numbered
+// in order from 1.
+namespace Dorlevel.Core
+{
+    /// <summary>
+    /// Module id of a language resource (first LanguageResource argument).
+    /// </summary>
+    public enum SystemLanguage
+    {
+        ProgramText = 1
+    }
+}
