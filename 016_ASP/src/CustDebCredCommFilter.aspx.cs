@@ -4,17 +4,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
-using Dorlevel.Utility;
 using Dorlevel.Core.Common;
-using Dorlevel.WEB.UI.BWF;
-using Dorlevel.WEB.UI.Api;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Core.API;
 
 [BWFProgram(20)]
-[BWFModule(BwfModule.NPTemelSet)]
+[BWFModule(5)]
 public partial class NUserControls_NPTemelSet_Customer_Reports_CustDebCredCommFilter : RCBusinessUserControl
 {
     #region Designer

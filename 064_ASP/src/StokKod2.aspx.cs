@@ -3,8 +3,8 @@ using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.UIService.Core.Inventory;
 using Dorlevel.WEB.WebForms.Core.Common;
 
-[BWFModule(BWFModule.POPS)]
-[BWFProgram(BWFProgram.StokKod2)]
+[BWFModule(4)]
+[BWFProgram(327)]
 public class NPTemelSet_Inventory_StokKod2 : TSReportingGroupWPage<StokKod2UI, StokKod2POPS, Dorlevel.DAL.Core.Inventory.StokKod2DAL>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected System.Web.Profile.DefaultProfile Profile { get { return (global::System.Web.Profile.DefaultProfile)this.Context.Profile; } }

@@ -10,7 +10,6 @@ using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.WEB.WebForms.Core.UI;
 
 /// <summary>
 /// Listing IReadOnlySessionState gives this page read-only session access, so requests do not take

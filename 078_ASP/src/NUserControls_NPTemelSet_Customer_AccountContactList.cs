@@ -15,8 +15,8 @@ using Dorlevel.WEB.WebForms;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.POPS.Core.Customer;
 
-[BWFProgram(BWFProgram.FORM)]
-[BWFModule(BWFModule.Cariler)]
+[BWFProgram(2)]
+[BWFModule(5)]
 public class NUserControls_NPTemelSet_Customer_AccountContactList : RCXGridUserControl<CariEmailGridUI, UICariEmailPOPS>, IDataProcess, IDualDataProcess, IConsume, ICodeDefinition
 {
     /// <summary>
@@ -46,7 +46,7 @@ public class NUserControls_NPTemelSet_Customer_AccountContactList : RCXGridUserC
     {
         // Only rows whose CARI_KOD equals the code in the hidden field are listed. The filter is
         // assigned anew before every bind, so an earlier account's filter does not carry over.
-        ActiveDataSource.Filters = new SQLCondition(UICariEmailPOPS.CARI_KOD, SQLOperator.Equals, CurrentAccountCode);
+        ActiveDataSource.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equal, CurrentAccountCode);
         Grid.DataBind();
     }
 

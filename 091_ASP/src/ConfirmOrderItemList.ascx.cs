@@ -11,9 +11,7 @@ using Dorlevel.WEB.UserControls;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.UIService;
 using Dorlevel.POPS;
-using Dorlevel.Web.UI.Utils;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.CoreUI.Utils.WebSys;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.Core;
@@ -154,13 +152,13 @@ public partial class NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOr
         
         // Removing the always-false filter lets the navigation load rows.
         ActiveDataSource.Filters = null;
-        ActiveDataSource.Navigate(DBNavigation.NewRecord, STHAR_GCKOD, firmaNo, parsilNo);
+        ActiveDataSource.Navigate(DBNavigation.New, new object[] { STHAR_GCKOD, firmaNo, parsilNo });
     }
 
     public void ClearData()
     {
         ActiveDataSource.Filters = new SQLFalseCondition();
-        ActiveDataSource.Navigate(DBNavigation.NewRecord);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
 
     #endregion

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.Core;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Data;
 
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI;

@@ -1,7 +1,7 @@
 using System;
 
-[Dorlevel.WEB.UI.BWFModuleAttribute(Dorlevel.Core.RCMainModule.modMRPPlanning)]
-[Dorlevel.WEB.UI.BWFProgramAttribute((int)Dorlevel.Core.RCMainClient.clsMRPRequirementPlanGeneration)]
+[Dorlevel.WEB.UI.BWFModuleAttribute(30)]
+[Dorlevel.WEB.UI.BWFProgramAttribute(1)]
 public class NUserControls_NPTemelSet_MRP_RequirementPlanGenerationCtrl : Dorlevel.WEB.UI.RCUIBusinessUserControl<Dorlevel.UIService.Core.MRP.RequirementPlanGenerationAJMUI, Dorlevel.POPS.Core.MRP.RequirementPlanGenerationAJMPOPS>
 {
     #region Header
@@ -64,62 +64,62 @@ public class NUserControls_NPTemelSet_MRP_RequirementPlanGenerationCtrl : Dorlev
 
         //Diðer Planlama Parametreleri
         //SipariþÜretim Planlama Parametreleri
-        RcLangBagExt.AddControlPropRes(dgPrm, new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2241), "GroupCaption");
+        RcLangBagExt.AddControlPropRes(dgPrm, new Dorlevel.Core.LanguageResource(16, 2241), "GroupCaption");
 
         //Sipariþlere dokunulmamýþ ise iþlemi yapamazsýnýz.
-        RcLangBagExt.AddControlPropRes(dgPrm, new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2242), "Description");
+        RcLangBagExt.AddControlPropRes(dgPrm, new Dorlevel.Core.LanguageResource(16, 2242), "Description");
 
         //Baþlangýç Tarihi
-        RcLangBagExt.AddControlPropRes(lblStDate, new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2235), "Description");
+        RcLangBagExt.AddControlPropRes(lblStDate, new Dorlevel.Core.LanguageResource(16, 2235), "Description");
 
         //Çalýþtýr :
-        RcLangBagExt.AddControlPropRes(lblRunRPG, new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2240), "Text");
+        RcLangBagExt.AddControlPropRes(lblRunRPG, new Dorlevel.Core.LanguageResource(16, 2240), "Text");
 
         //Sabit Tarih 					    0
-        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[0], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2228), "Text");
+        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[0], new Dorlevel.Core.LanguageResource(16, 2228), "Text");
         //Planlama Tarihi 			    1
-        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[1], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2229), "Text");
+        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[1], new Dorlevel.Core.LanguageResource(16, 2229), "Text");
         //Baðýmlý Talepten 				2
-        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[2], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2230), "Text");
+        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[2], new Dorlevel.Core.LanguageResource(16, 2230), "Text");
         //Önceki Gün 						3
-        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[3], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2231), "Text");
+        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[3], new Dorlevel.Core.LanguageResource(16, 2231), "Text");
         //Tarihsiz 							4
-        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[4], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2232), "Text");
+        RcLangBagExt.AddObjectPropRes(cmbStDate.Items[4], new Dorlevel.Core.LanguageResource(16, 2232), "Text");
 
 
         // Gün
-        RcLangBagExt.AddObjectPropRes(cmbDateType.Items[0], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 716), "Text");  //Gün
+        RcLangBagExt.AddObjectPropRes(cmbDateType.Items[0], new Dorlevel.Core.LanguageResource(16, 716), "Text");  //Gün
         // Ay
-        RcLangBagExt.AddObjectPropRes(cmbDateType.Items[1], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 592), "Text");  //Ay
+        RcLangBagExt.AddObjectPropRes(cmbDateType.Items[1], new Dorlevel.Core.LanguageResource(16, 592), "Text");  //Ay
         // Ýrsaliye tarihine kadar
         RcLangBagExt.AddObjectPropRes(cmbDateType.Items[2], new Dorlevel.Core.LanguageResource(2092), "Text");  //Ýrsaliye tarihine kadar
         // Bitiþ Tarihine kadar
-        RcLangBagExt.AddObjectPropRes(cmbDateType.Items[3], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 593), "Text");  //Bitiþ Tarihine
+        RcLangBagExt.AddObjectPropRes(cmbDateType.Items[3], new Dorlevel.Core.LanguageResource(16, 593), "Text");  //Bitiþ Tarihine
 
         //Bitiþ Tarihi
-        RcLangBagExt.AddControlPropRes(lblEndDate, new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 2233), "Text");
+        RcLangBagExt.AddControlPropRes(lblEndDate, new Dorlevel.Core.LanguageResource(16, 2233), "Text");
         //Yönetilebilir Malzemeler 0
-        RcLangBagExt.AddObjectPropRes(rdgPlType.Items[0], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 315), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgPlType.Items[0], new Dorlevel.Core.LanguageResource(16, 315), "Text");
         //Bütün Malzemeler			1
-        RcLangBagExt.AddObjectPropRes(rdgPlType.Items[1], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 314), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgPlType.Items[1], new Dorlevel.Core.LanguageResource(16, 314), "Text");
 
         //Ticari Mal 								0
-        RcLangBagExt.AddObjectPropRes(rdgPrType.Items[0], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 316), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgPrType.Items[0], new Dorlevel.Core.LanguageResource(16, 316), "Text");
         //Mamül 										1
-        RcLangBagExt.AddObjectPropRes(rdgPrType.Items[1], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 317), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgPrType.Items[1], new Dorlevel.Core.LanguageResource(16, 317), "Text");
 
         //Bilinmeyen
-        RcLangBagExt.AddObjectPropRes(cmbRevTut.Items[0], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 934), "Text");
+        RcLangBagExt.AddObjectPropRes(cmbRevTut.Items[0], new Dorlevel.Core.LanguageResource(16, 934), "Text");
         //850 Teklif, 860 Sipariþ, 870 Sipariþ Onayý ...
         for (int index = 1; index < cmbRevTut.Items.Count; index++)
-            RcLangBagExt.AddObjectPropRes(cmbRevTut.Items[index], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 1030 + index), "Text");
+            RcLangBagExt.AddObjectPropRes(cmbRevTut.Items[index], new Dorlevel.Core.LanguageResource(16, 1030 + index), "Text");
 
         //Lokal
-        RcLangBagExt.AddObjectPropRes(rdgOrdType.Items[0], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 1267), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgOrdType.Items[0], new Dorlevel.Core.LanguageResource(16, 1267), "Text");
         //Global
-        RcLangBagExt.AddObjectPropRes(rdgOrdType.Items[1], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 1268), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgOrdType.Items[1], new Dorlevel.Core.LanguageResource(16, 1268), "Text");
         //Tümü
-        RcLangBagExt.AddObjectPropRes(rdgOrdType.Items[2], new Dorlevel.Core.LanguageResource(Dorlevel.Core.RCLngPackage.lpGlobalVariable, 884), "Text");
+        RcLangBagExt.AddObjectPropRes(rdgOrdType.Items[2], new Dorlevel.Core.LanguageResource(16, 884), "Text");
     }
 
     /// <summary>

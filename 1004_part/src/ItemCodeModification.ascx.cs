@@ -126,7 +126,7 @@ public class NUserControls_NPTemelSet_Inventory_Operations_ItemCodeModification 
             return;
         if (eventArgument.Equals(CANCEL_OPERATION))
         {
-            base.WriteMessage(WebMessageType.Confirmation, LangOperationCanceled);
+            base.WriteMessage(WebMessageType.Info, LangOperationCanceled);
             // Clearing the argument keeps the cancel path out of the transfer branch below.
             eventArgument=string.Empty;
         }
@@ -137,7 +137,7 @@ public class NUserControls_NPTemelSet_Inventory_Operations_ItemCodeModification 
             // already exists. Both codes are trimmed the same way as during validation.
             UIObject.ModifyItemCode(rcteOldItemCode.Text.Trim(), rcteNewItemCode.Text.Trim(),
                                         eventArgument.Equals(DO_TRANSFER_TO_EXISTINGCODE), rcchbDeleteAfterTransfer.Checked, rcchbTransferConfigCode.Checked);
-            base.WriteMessage(WebMessageType.Confirmation, LangOperationCompleted);
+            base.WriteMessage(WebMessageType.Info, LangOperationCompleted);
             // This is set only after ModifyItemCode returns. If the call throws, the flag stays
             // false and the transfer can be confirmed again.
             TransferFinished= true;
@@ -155,7 +155,7 @@ public class NUserControls_NPTemelSet_Inventory_Operations_ItemCodeModification 
         // The barcode check comes first. If the new code is a barcode, only a warning is shown and
         // no transfer is offered.
         if (UIObject.ItemUsedAsBarCode(rcteNewItemCode.Text.Trim()))
-            base.WriteMessage(WebMessageType.Warning, LangBarcodeWarn);
+            base.WriteMessage(WebMessageType.Warn, LangBarcodeWarn);
         else if (UIObject.CodeExist(rcteNewItemCode.Text.Trim()))
         WebModal.ShowQuestion(
                         this.updItemCodeModify.ContentTemplateContainer,

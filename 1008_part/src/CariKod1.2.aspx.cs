@@ -7,14 +7,12 @@ using Dorlevel.POPS.Customer;
 using Dorlevel.POPS.Core;
 using Dorlevel.UIService.Core;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.WEB.WebControls;
-using Dorlevel.WEB.WebControls.Core.Combo;
 
 /// <summary>
 /// All behavior comes from the base page with the CustomerCode1 types; IReadOnlySessionState means
 /// session changes made here are not saved.
 /// </summary>
-public class NPTemelSet_Cari_CariKod1 : Dorlevel.WEB.WebForms.Core.Common.TSReportingGroupWPage< 
+public partial class NPTemelSet_Cari_CariKod1 : Dorlevel.WEB.WebForms.Core.Common.TSReportingGroupWPage< 
     Dorlevel.UIService.Core.Customer.CustomerCode1UI, 
 
     Dorlevel.POPS.Customer.CustomerCode1POPS, 

@@ -10,7 +10,7 @@ using Dorlevel.WEB.WebForms.Core.Common;
 /// </summary>
 [Dorlevel.WEB.UI.BWFModuleAttribute(5)]
 [Dorlevel.WEB.UI.BWFProgramAttribute(4)]
-public class NPTemelSet_Cari_CariKod1 : TSReportingGroupWPage<CustomerCode1UI,
+public partial class NPTemelSet_Cari_CariKod1 : TSReportingGroupWPage<CustomerCode1UI,
                                  CustomerCode1POPS,
                                  CustomerCode1DAL>
 {

@@ -127,10 +127,10 @@ public class NUserControls_NPTemelSet_Statement_StatementList : RCXGridUserContr
                 ActiveDataSource.Filters = null;
                 break;
             case BTN_COMPLETED_STATEMENTS: //Tamamlanmis Dekontlar
-                ActiveDataSource.Filters = new SQLCondition("MUH", SQLOperator.EqualTo, new DBByteYesNo(YesNo.Yes).ObjectValue);
+                ActiveDataSource.Filters = new SQLCondition("MUH", SQLOperator.Equal, new DBByteYesNo(YesNo.Yes).ObjectValue);
                 break;
             case BTN_UNCOMPLETED_STATEMENTS:
-                ActiveDataSource.Filters = new SQLCondition("MUH", SQLOperator.EqualTo, new DBByteYesNo(YesNo.No).ObjectValue);
+                ActiveDataSource.Filters = new SQLCondition("MUH", SQLOperator.Equal, new DBByteYesNo(YesNo.No).ObjectValue);
                 break;
         }
 

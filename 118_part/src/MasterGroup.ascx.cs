@@ -19,7 +19,7 @@ public partial class MyCustomer_MasterGroup : MyCustomerInfoGroupControl
 
     public override MyCustomerMode GetMyCustomerMode()
     {
-        return MyCustomerMode.Stok;
+        return MyCustomerMode.MyCustomer;
     }
 
     protected override HtmlTable GetRootTableControl()

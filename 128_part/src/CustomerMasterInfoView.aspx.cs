@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using NECOCatalog.UIService.POIA;
-using Dorlevel.POPS.Core.POIA;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.UIService.Core.Customer;
@@ -13,8 +11,8 @@ using Dorlevel.Database;
 using Dorlevel.Catalog;
 using Dorlevel.DM.Core.Customer;
 
-[BWFModule((int)Dorlevel.Modules.Customer)]
-[BWFProgram((int)Dorlevel.Programs.NKA)]
+[BWFModule(5)]
+[BWFProgram(2)]
 public partial class NPTemelSet_Customer_CustomerMasterInfoView : Dorlevel.WEB.UI.RCUIBusinessPage<CaSabitUI, CaSabitPOPS>
 {
 
@@ -97,7 +95,7 @@ public partial class NPTemelSet_Customer_CustomerMasterInfoView : Dorlevel.WEB.U
  
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.ERP;
+        return Dorlevel.Packages.PackageType.TEMELSET;
 
     }
 }

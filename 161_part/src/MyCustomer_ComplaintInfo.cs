@@ -13,7 +13,6 @@ using Dorlevel.Database;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
-using RCWebControls;
 
 /// <summary>
 ///MyCustomer_ComplaintInfo Müşteri İç Bilgileri Sayfasının Şikayet Bilgileri Kullanıcı Kontrolünü içerir.
@@ -89,7 +88,7 @@ public class MyCustomer_ComplaintInfo : MyCustomerInfoDataSourceControl {
     /// </summary>
     private void WriteComplaintSummaryInfo(DataTable DtComplaint) { 
         // Yetki kontrolü
-        if (!DoCheckPageSecurity(tblComplaintInfo, RCPageForm.MyCustomer, RCUserSubForms.Secret_Data))
+        if (!DoCheckPageSecurity(tblComplaintInfo, 42, 30))
             return;
 
         if (!RCCoreLib.Assigned(DtComplaint))
@@ -107,11 +106,11 @@ public class MyCustomer_ComplaintInfo : MyCustomerInfoDataSourceControl {
         HtmlTableRow trHeader = new HtmlTableRow();
         
         HtmlTableCell tcAcHeader = new HtmlTableCell();
-        tcAcHeader.Controls.Add(DoCreateInfoComponent(capAcikSikayetSayisi, InfoType.Header));
+        tcAcHeader.Controls.Add(DoCreateInfoComponent(capAcikSikayetSayisi, InfoType.itCaption));
         trHeader.Cells.Add(tcAcHeader);
 
         HtmlTableCell tcAcLabel = new HtmlTableCell();
-        tcAcLabel.Controls.Add(DoCreateInfoComponent(AcikSayisi, InfoType.Label));
+        tcAcLabel.Controls.Add(DoCreateInfoComponent(AcikSayisi, InfoType.itData));
         trHeader.Cells.Add(tcAcLabel);
 
         tblComplaintInfo.Rows.Add(trHeader);
@@ -121,11 +120,11 @@ public class MyCustomer_ComplaintInfo : MyCustomerInfoDataSourceControl {
         trHeader = new HtmlTableRow();
 
         HtmlTableCell tcKpHeader = new HtmlTableCell();
-        tcKpHeader.Controls.Add(DoCreateInfoComponent(capKapaliSikayetSayisi, InfoType.Header));
+        tcKpHeader.Controls.Add(DoCreateInfoComponent(capKapaliSikayetSayisi, InfoType.itCaption));
         trHeader.Cells.Add(tcKpHeader);
 
         HtmlTableCell tcKpLabel = new HtmlTableCell();
-        tcKpLabel.Controls.Add(DoCreateInfoComponent(KapaliSayisi, InfoType.Label));
+        tcKpLabel.Controls.Add(DoCreateInfoComponent(KapaliSayisi, InfoType.itData));
         trHeader.Cells.Add(tcKpLabel);
        
         tblComplaintInfo.Rows.Add(trHeader);        

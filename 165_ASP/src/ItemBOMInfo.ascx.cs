@@ -111,12 +111,12 @@ public class NUserControls_NPTemelSet_Inventory_ItemBOMInfo : Dorlevel.WEB.UI.RC
 
         // The order of these entries fixes the index of each text in resources below; reordering
         // them swaps column headers.
-        languageResources.Add(new LanguageResource(LanguageResourceCatalog.BackOfficeCommon, 1982));
-        languageResources.Add(new LanguageResource(LanguageResourceCatalog.BackOfficeCommon, 592));
-        languageResources.Add(new LanguageResource(LanguageResourceCatalog.BackOfficeCommon, 2034));
-        languageResources.Add(new LanguageResource(LanguageResourceCatalog.BackOfficeCommon, 2035));
-        languageResources.Add(new LanguageResource(LanguageResourceCatalog.BackOfficeCommon, 2036));
-        languageResources.Add(new LanguageResource(LanguageResourceCatalog.BackOfficeCommon, 2037));
+        languageResources.Add(new LanguageResource(1982));
+        languageResources.Add(new LanguageResource(592));
+        languageResources.Add(new LanguageResource(2034));
+        languageResources.Add(new LanguageResource(2035));
+        languageResources.Add(new LanguageResource(2036));
+        languageResources.Add(new LanguageResource(2037));
 
         string[] resources = LanguageContext.GetResources(LogonDetail, languageResources);
 

@@ -1,17 +1,7 @@
-using Dorlevel.WEB.WebForms.Core.NETF;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.POPS.NETF;
-using Dorlevel.UIService.Core.NETF;
-using Dorlevel.WEB.WebForms.NETF;
-using Dorlevel.DAL.Core.NETF;
-using Dorlevel.UIService.NETF;
-using Dorlevel.POPS.Core.NETF;
 using System.Transactions;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.WebForms.Core;
-using Dorlevel.WEB.WebForms.Core.Common.WizardGrouper;
-using Dorlevel.WEB.WebForms.Core.NETF.WizardGrouper;
-using Dorlevel.WEB.WebForms.Core.Common.UIMessage;
 
 using Dorlevel.WEB.UI;
 using AjaxControlToolkit;

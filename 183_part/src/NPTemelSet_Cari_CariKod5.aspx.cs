@@ -9,7 +9,7 @@ using Dorlevel.DAL.Core.Customer;
 /// <summary>
 /// All page behaviour is inherited; the three type arguments select code 5 layers.
 /// </summary>
-public class NPTemelSet_Cari_CariKod5 : TSReportingGroupWPage<CustomerCode5UI, CustomerCode5POPS, CustomerCode5DAL>
+public partial class NPTemelSet_Cari_CariKod5 : TSReportingGroupWPage<CustomerCode5UI, CustomerCode5POPS, CustomerCode5DAL>
 {
     public NPTemelSet_Cari_CariKod5()
     {

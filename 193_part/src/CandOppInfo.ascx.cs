@@ -141,11 +141,11 @@ public class MyCustomer_CandOppInfo : MyCustomerInfoDataSourceControl
         HtmlTableRow tr = new HtmlTableRow();
 
         HtmlTableCell td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(capAcikAdaySayisi, InfoType.Caption));
+        td.Controls.Add(DoCreateInfoComponent(capAcikAdaySayisi, InfoType.itCaption));
         tr.Cells.Add(td);
 
         td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(iAcikAdaySayisi, InfoType.Value));
+        td.Controls.Add(DoCreateInfoComponent(iAcikAdaySayisi, InfoType.itData));
         tr.Cells.Add(td);
 
         tblCandidateInfo.Rows.Add(tr);
@@ -154,11 +154,11 @@ public class MyCustomer_CandOppInfo : MyCustomerInfoDataSourceControl
         tr = new HtmlTableRow();
 
         td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(capKapaliAdaySayisi, InfoType.Caption));
+        td.Controls.Add(DoCreateInfoComponent(capKapaliAdaySayisi, InfoType.itCaption));
         tr.Cells.Add(td);
 
         td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(iKapaliAdaySayisi, InfoType.Value));
+        td.Controls.Add(DoCreateInfoComponent(iKapaliAdaySayisi, InfoType.itData));
         tr.Cells.Add(td);
 
         tblCandidateInfo.Rows.Add(tr);
@@ -186,11 +186,11 @@ public class MyCustomer_CandOppInfo : MyCustomerInfoDataSourceControl
         HtmlTableRow tr = new HtmlTableRow();
 
         HtmlTableCell td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(capAcikFirsatSayisi, InfoType.Caption));
+        td.Controls.Add(DoCreateInfoComponent(capAcikFirsatSayisi, InfoType.itCaption));
         tr.Cells.Add(td);
 
         td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(iAcikFirsatSayisi, InfoType.Value));
+        td.Controls.Add(DoCreateInfoComponent(iAcikFirsatSayisi, InfoType.itData));
         tr.Cells.Add(td);
 
         tblOpportunityInfo.Rows.Add(tr);
@@ -199,11 +199,11 @@ public class MyCustomer_CandOppInfo : MyCustomerInfoDataSourceControl
         tr = new HtmlTableRow();
 
         td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(capKapaliFirsatSayisi, InfoType.Caption));
+        td.Controls.Add(DoCreateInfoComponent(capKapaliFirsatSayisi, InfoType.itCaption));
         tr.Cells.Add(td);
 
         td = new HtmlTableCell();
-        td.Controls.Add(DoCreateInfoComponent(iKapaliFirsatSayisi, InfoType.Value));
+        td.Controls.Add(DoCreateInfoComponent(iKapaliFirsatSayisi, InfoType.itData));
         tr.Cells.Add(td);
 
         tblOpportunityInfo.Rows.Add(tr);

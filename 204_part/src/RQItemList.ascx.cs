@@ -306,7 +306,7 @@ public class NUserControls_NPTemelSet_RQ_RQItemList : RCDataSourceUserControl<Do
         // DoFormLoad having already prepared it in this request.
         RQWebHelper.PrepareDS(ActiveDataSource,
                 this.Page as IRQContainer);
-        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.PostChanges);
+        ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
         DataTable data = ActiveDataSource.DataTable;
     }
     #endregion

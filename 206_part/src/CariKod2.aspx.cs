@@ -1,10 +1,8 @@
 #region
 
-using Dorlevel.Common.Customer;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.POPS.Customer;
 using Dorlevel.UIService.Core.Customer;
-using Dorlevel.WEB.HelperClasses;
 using Dorlevel.WEB.WebForms.Core.Common;
 using System.Web.UI;
 

@@ -7,7 +7,7 @@ using Dorlevel.WEB.WebForms.Core.Common;
 /// </summary>
 [global::Dorlevel.WEB.UI.BWFModuleAttribute(5)]
 [global::Dorlevel.WEB.UI.BWFProgramAttribute(5)]
-public class NPTemelSet_Cari_CariKod2 : TSReportingGroupWPage<global::Dorlevel.UIService.Core.Customer.CustomerCode2UI, global::Dorlevel.POPS.Customer.CustomerCode2POPS, global::Dorlevel.DAL.Core.Customer.CustomerCode2DAL>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+public partial class NPTemelSet_Cari_CariKod2 : TSReportingGroupWPage<global::Dorlevel.UIService.Core.Customer.CustomerCode2UI, global::Dorlevel.POPS.Customer.CustomerCode2POPS, global::Dorlevel.DAL.Core.Customer.CustomerCode2DAL>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
 
     public NPTemelSet_Cari_CariKod2()

@@ -2,7 +2,6 @@ using System;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.UIService.Core.RQ;
-using Dorlevel.Core.RQ;
 
 [BWFProgramAttribute(14)]
 [BWFModuleAttribute(40)]

@@ -7,13 +7,9 @@ using System.Web.Caching;
 using System.Web.Profile;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.MasterPage;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.RCList;
-using Dorlevel.WEB.UI.Support;
 using Dorlevel.WEB.UI.Tree;
-using Dorlevel.WEB.UI.Window;
 using Dorlevel.WEB.UI.Common;
 [BWFProgram(222)]
 [BWFModule(12)]

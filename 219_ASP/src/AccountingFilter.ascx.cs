@@ -12,7 +12,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Text;
 
-[BWFModule(BWFModules.Accounting)]
+[BWFModule(12)]
 [BWFCommonProgram]
 public partial class NUserControls_NPTemelSet_Accounting_Reports_Common_AccountingFilter : RCBusinessUserControl
 {
@@ -62,8 +62,8 @@ public partial class NUserControls_NPTemelSet_Accounting_Reports_Common_Accounti
 
         // Assumes the radio list declares at least two items; fewer throws
         // ArgumentOutOfRangeException.
-        this.LangBag.AddObjectPropRes(this.rcrblAccountNameType.Items[0], new LanguageResource(BWFModules.Accounting, 707), "Text");
-        this.LangBag.AddObjectPropRes(this.rcrblAccountNameType.Items[1], new LanguageResource(BWFModules.Accounting, 708), "Text");
+        this.LangBag.AddObjectPropRes(this.rcrblAccountNameType.Items[0], new LanguageResource((int)LanguageModules.Accounting, 707), "Text");
+        this.LangBag.AddObjectPropRes(this.rcrblAccountNameType.Items[1], new LanguageResource((int)LanguageModules.Accounting, 708), "Text");
     }
 
     protected override void OnPreRender(EventArgs e)

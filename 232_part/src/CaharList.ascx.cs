@@ -56,7 +56,7 @@ public class NUserControls_NPTemelSet_Customer_CaharList : RCGridUserControl<Cah
         this.Grid.Width = System.Web.UI.WebControls.Unit.Percentage(100);
         // Rebuilt on every load from the stored code, so the grid lists only this customer's rows.
         // If SetData has not yet supplied a code, the filter compares against an empty string.
-        ActiveDataSource.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equals,fCustomerCode);
+        ActiveDataSource.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equal,fCustomerCode);
     }
 
     #endregion private'lar

@@ -91,7 +91,7 @@ public partial class NPTemelSet_Accounting_Reports_SubsidiaryLedger : Accounting
 
     protected void rcrblAccountFXType_SelectedIndexChanged(object sender, EventArgs e)
     {
-        if (rcrblAccountFXType.SelectedValue == AccountFXType.DocumentCurrency.ToString())
+        if (rcrblAccountFXType.SelectedValue == AccountFXType.OperationFX.ToString())
         {
             trFXType.Visible = true;
             // For synhcronization with other fxType controls
@@ -289,15 +289,15 @@ public partial class NPTemelSet_Accounting_Reports_SubsidiaryLedger : Accounting
 
     void IConsume.Consume(System.Collections.Hashtable ht)
     {
-        // The account code is prefilled only on the first request in Normal mode. Dialog mode
+        // The account code is prefilled only on the first request in a normal opening (no open mode). A FindRecord opening
         // ignores the hashtable, and a null hashtable leaves the filter unchanged.
         if (!IsPostBack)
         {
             switch (FormOpenMode)
             {
-                case FormOpenMode.Dialog:
+                case FormOpenMode.FindRecord:
                     break;
-                case FormOpenMode.Normal:
+                case FormOpenMode.None:
                     if (RCCoreLib.Assigned(ht))
                     {
                         accfilter.AccountCode = ht[Account.ACCOUNT_CODE].ToString();

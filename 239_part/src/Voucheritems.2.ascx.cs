@@ -5,23 +5,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Core.Accounting.UIService;
-using Dorlevel.Core.Accounting.POPS;
 
 public delegate void GetVoucherItemInfoHandler(GetVoucherItemInfoEventArgs args);
 
 public delegate void CreateVoucherROPObjectHandler(CreateVoucherROPObjectEventArgs args);
-
-public partial class NUserControls_NPTemelSet_Accounting_VoucherItems : System.Web.UI.UserControl
-{
-    /// <summary>
-    /// Null while no handler is attached, so raising it needs a null check first.
-    /// </summary>
-    public event GetVoucherItemInfoHandler OnGetVoucherItemInfo;
-
-    public event CreateVoucherROPObjectHandler OnCreateVoucherROPObject;
-
-}
 
 public class CreateVoucherROPObjectEventArgs: EventArgs
 {

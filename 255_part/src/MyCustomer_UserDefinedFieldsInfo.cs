@@ -117,7 +117,7 @@ public class MyCustomer_UserDefinedFieldsInfo : Dorlevel.WEB.WebForms.Core.CRM.M
     {
         HtmlTableRow tmpRow = new HtmlTableRow();
         HtmlTableCell tmpCell = new HtmlTableCell();
-        tmpCell.Controls.Add(DoCreateInfoComponent(capNumFields, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption));
+        tmpCell.Controls.Add(DoCreateInfoComponent(capNumFields, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption));
         // The title spans both the caption cell and the value cell of the rows below it.
         tmpCell.ColSpan = 2;
         tmpCell.Attributes.Add("class", "SETitle");
@@ -142,12 +142,12 @@ public class MyCustomer_UserDefinedFieldsInfo : Dorlevel.WEB.WebForms.Core.CRM.M
                 tmpRow = new HtmlTableRow();
                 tmpCell = new HtmlTableCell();
 
-                tmpCell.Controls.Add(DoCreateInfoComponent(frRowCaption.FieldByName("BASLIK" + fieldIndexesCaption[i]).AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption));
+                tmpCell.Controls.Add(DoCreateInfoComponent(frRowCaption.FieldByName("BASLIK" + fieldIndexesCaption[i]).AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption));
                 tmpCell.Attributes.Add("class", "UDFInfoCaption");
                 tmpRow.Cells.Add(tmpCell);
 
                 tmpCell = new HtmlTableCell();
-                tmpCell.Controls.Add(DoCreateInfoComponent(frRowValues.FieldByName("KULL" + fieldIndexesValue[i] + "N").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Value));
+                tmpCell.Controls.Add(DoCreateInfoComponent(frRowValues.FieldByName("KULL" + fieldIndexesValue[i] + "N").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData));
                 tmpCell.Attributes.Add("class", "UDFInfoValue");
                 tmpRow.Cells.Add(tmpCell);
 
@@ -160,7 +160,7 @@ public class MyCustomer_UserDefinedFieldsInfo : Dorlevel.WEB.WebForms.Core.CRM.M
     {
         HtmlTableRow tmpRow = new HtmlTableRow();
         HtmlTableCell tmpCell = new HtmlTableCell();
-        tmpCell.Controls.Add(DoCreateInfoComponent(capAlphaNumFields, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption));
+        tmpCell.Controls.Add(DoCreateInfoComponent(capAlphaNumFields, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption));
         tmpCell.ColSpan = 2;
         tmpCell.Attributes.Add("class", "SETitle");
         tmpRow.Cells.Add(tmpCell);
@@ -182,12 +182,12 @@ public class MyCustomer_UserDefinedFieldsInfo : Dorlevel.WEB.WebForms.Core.CRM.M
                 tmpRow = new HtmlTableRow();
                 tmpCell = new HtmlTableCell();
 
-                tmpCell.Controls.Add(DoCreateInfoComponent(frRowCaption.FieldByName("BASLIK" + fieldIndexesCaption[i]).AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption));
+                tmpCell.Controls.Add(DoCreateInfoComponent(frRowCaption.FieldByName("BASLIK" + fieldIndexesCaption[i]).AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption));
                 tmpCell.Attributes.Add("class", "UDFInfoCaption");
                 tmpRow.Cells.Add(tmpCell);
 
                 tmpCell = new HtmlTableCell();
-                tmpCell.Controls.Add(DoCreateInfoComponent(frRowValues.FieldByName("KULL" + fieldIndexesValue[i] + "S").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Value));
+                tmpCell.Controls.Add(DoCreateInfoComponent(frRowValues.FieldByName("KULL" + fieldIndexesValue[i] + "S").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData));
                 tmpCell.Attributes.Add("class", "UDFInfoValue");
                 tmpRow.Cells.Add(tmpCell);
 

@@ -37,7 +37,7 @@ public class NUserControls_NPTemelSet_Cash_CashListForDefinition : RCDataSourceU
 
     private bool IsNetLite()
     {
-        return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.NetLite;
+        return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
     }
 
     /// <summary>

@@ -7,9 +7,7 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.Core.Layers.UI;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.Managers;
 
 [BWFCommonProgram]
 [BWFCommonModule]

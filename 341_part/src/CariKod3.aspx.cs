@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Framework.WebControl;
 
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.Common;

@@ -8,8 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Profile;
 using Dorlevel.Core;
-using Dorlevel.UI;
-using Dorlevel.UI.Web;
 using Dorlevel.WEB.UI;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core;
@@ -382,14 +380,14 @@ public class NUserControls_NPTemelSet_Accounting_AccountingCodeTree : RCUIBusine
 				child.ToolTip = masterDAL.InternalAccountKind.ToString() + ": " + masterDAL.AccountDesc;
 				SetCssClass(child, masterDAL.AccountKind);
 
-				// Budget accounts are leaves: no placeholder and no expander. CheckActions blocks
+				// Subsidiary accounts are leaves: no placeholder and no expander. CheckActions blocks
 				// adding a child under them as well.
-				if (masterDAL.AccountKind != AccountKind.Budget)
+				if (masterDAL.AccountKind != AccountKind.Subsidiary)
 				{
 					Node fake = CreateNode(masterDAL.AccountCode, AccNodeType.Fake, "@fake@", "@fake@", masterDAL.AccountKind);
 					child.Nodes.Add(fake);
 				}
-				child.ShowExpand = masterDAL.AccountKind != AccountKind.Budget;
+				child.ShowExpand = masterDAL.AccountKind != AccountKind.Subsidiary;
 				parent.Nodes.Add(child);
 
 				masterDAL.MoveNext();
@@ -405,8 +403,8 @@ public class NUserControls_NPTemelSet_Accounting_AccountingCodeTree : RCUIBusine
 		if (RCCoreLib.Assigned(AccTree.SelectedNode))
 		{
 			imgAddSameLevel.Enabled = AccTree.SelectedNode.Level > 1;
-			// A root cannot take a child code, and neither can a Budget account.
-			imgAddSubLevel.Enabled = AccTree.SelectedNode.Level > 0 && GetAccKind(AccTree.SelectedNode) != AccountKind.Budget;
+			// A root cannot take a child code, and neither can a Subsidiary account.
+			imgAddSubLevel.Enabled = AccTree.SelectedNode.Level > 0 && GetAccKind(AccTree.SelectedNode) != AccountKind.Subsidiary;
 		}
 	}
 
@@ -417,7 +415,7 @@ public class NUserControls_NPTemelSet_Accounting_AccountingCodeTree : RCUIBusine
 			n.CssClass = CssClassAccLedgerNode;
 		else if (ac == AccountKind.Group)
 			n.CssClass = CssClassAccGroupNode;
-		else if (ac == AccountKind.Budget)
+		else if (ac == AccountKind.Subsidiary)
 			n.CssClass = CssClassAccSubsidiaryNode;
 	}
 
@@ -473,17 +471,17 @@ public class NUserControls_NPTemelSet_Accounting_AccountingCodeTree : RCUIBusine
 
 	private Node GetNode(string parentKey, string cssClass)
 	{
-		Node parent = CreateNode(parentKey, AccNodeType.Empty, parentKey, parentKey, AccountKind.Main);
+		Node parent = CreateNode(parentKey, AccNodeType.Empty, parentKey, parentKey, AccountKind.Ledger);
 		parent.CssClass = cssClass;
 
 		for (int index = 0; index <= 9; index++)
 		{
 			string key = parentKey + index.ToString();
-			Node child = CreateNode(key, AccNodeType.Ledger, key, key, AccountKind.Main);
+			Node child = CreateNode(key, AccNodeType.Ledger, key, key, AccountKind.Ledger);
 			child.CssClass = cssClass;
 			
 			// Placeholder only. Its text is empty because it is replaced before it can be seen.
-			Node fake = CreateNode("", AccNodeType.Fake, "@fake@", "@fake@", AccountKind.Main);
+			Node fake = CreateNode("", AccNodeType.Fake, "@fake@", "@fake@", AccountKind.Ledger);
 			child.Nodes.Add(fake);
 
 			parent.Nodes.Add(child);

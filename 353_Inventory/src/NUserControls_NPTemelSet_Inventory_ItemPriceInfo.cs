@@ -194,7 +194,7 @@ public class NUserControls_NPTemelSet_Inventory_ItemPriceInfo : Dorlevel.WEB.UI.
       if (!(!Dorlevel.Core.RCCoreLib.Assigned(o) || o is System.DBNull))
       {
         double val = System.Convert.ToDouble(o);
-        return PrintHelper.Print(val, (int)base.NDS[Dorlevel.Data.NDSType.Price]);
+        return PrintHelper.Print(val, base.NDS, Dorlevel.Data.NDSType.Price);
       }
       else
         return string.Empty;

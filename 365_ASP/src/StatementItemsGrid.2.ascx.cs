@@ -1,11 +1,7 @@
 using System;
 using System.Web.UI.WebControls;
 using Dorlevel.Core.Statement.DAL;
-using Dorlevel.Core.Statement.POPS;
-using Dorlevel.Core.Statement.UIService;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Grid.Design;
-using RCSys;
 
 public delegate void OnNewChildAddedHandler();
 public delegate void OnItemsChangedHandler();
@@ -40,6 +36,6 @@ public class GetMasterInfoEventArgs : EventArgs
     }
 }
 
-public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : System.Web.UI.UserControl
+public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid
 {
 }

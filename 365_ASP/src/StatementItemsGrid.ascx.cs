@@ -30,7 +30,7 @@ using Dorlevel.Localization;
 
 [BWFModule(11)]
 [BWFProgram(2)]
-public class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCDataSourceUserControl<StatementUI, StatementPOPS>
+public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCDataSourceUserControl<StatementUI, StatementPOPS>
 {
     #region Variables
 

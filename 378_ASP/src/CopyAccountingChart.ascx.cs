@@ -11,8 +11,8 @@ using Dorlevel.WEB.UI.Editors;
 using Infragistics.WebUI.WebDataInput;
 using static Dorlevel.Catalog.Catalogs;
 
-[BWFCommonProgram("NUserControls/NPTemelSet/Accounting/CopyAccountingChart.ascx")]
-[BWFCommonModule("APP_SETTINGS", "TEMELSET", "NPTEMELSET", "RCPTEMELSET", 0)]
+[BWFCommonProgram()]
+[BWFCommonModule()]
 public partial class NUserControls_NPTemelSet_Accounting_CopyAccountingChart : RCBusinessUserControl, System.Web.UI.IPostBackEventHandler
 {
 	protected System.Web.Profile.DefaultProfile Profile

@@ -159,17 +159,17 @@ public class NUserControls_NPTemelSet_Budget_BudgetTermCalendar : RCUIBusinessUs
         public static TermDisplay GetTermInterval(BudgetTermType TermType)
         {                        
             switch (TermType) {
-                case BudgetTermType.Week:
+                case BudgetTermType.Weekly:
                     TermDisplay t;
                     t.tickMarkType = Infragistics.UltraChart.Shared.Styles.AxisIntervalType.Weeks;
                     t.tickInterval = 1;
                     return t;                    
-                case BudgetTermType.Quarter:
+                case BudgetTermType.Quarterly:
                     TermDisplay t2;
                     t2.tickMarkType = Infragistics.UltraChart.Shared.Styles.AxisIntervalType.Weeks;
                     t2.tickInterval = 3;
                     return t2;                                                                   
-                case BudgetTermType.Month:
+                case BudgetTermType.Monthly:
                     TermDisplay t3;
                     t3.tickMarkType = Infragistics.UltraChart.Shared.Styles.AxisIntervalType.Days;
                     t3.tickInterval = 1;

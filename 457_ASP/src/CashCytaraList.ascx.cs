@@ -8,9 +8,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.Cash;
 
 using Dorlevel.Core;
-using Dorlevel.Core.Cash.UIService;
 using Dorlevel.UIService.Core.Cash;
-using Dorlevel.Core.Cash.POPS;
 using Dorlevel.POPS.Core.Cash;
 
 [BWFCommonProgramAttribute()]

@@ -306,8 +306,8 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
     void ActiveDataSource_OnAfterNavigate(RCDataSource dataSource, NavigationEventArgs eventArgs)
     {
         // The post info message is shown only after a save, not after any other navigation.
-        if (eventArgs.DBNavigation == DBNavigation.Save)
-            WriteMessage(WebMessageType.Information, PostInfoMessage);
+        if (eventArgs.DBNavigation == DBNavigation.ApplyChanges)
+            WriteMessage(WebMessageType.Info, PostInfoMessage);
     }
 
     protected override string GetIUDMTypeName()
@@ -320,10 +320,10 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
         switch (currentState)
         {
             // View state assumes at least one row, since row 0 is read without a check.
-            case RCDataState.View:
+            case RCDataState.Normal:
                 if (!dgEntityBranch.Enabled)
                 {
-                    WriteMessage(WebMessageType.Warning, RevisedWarningDescription);
+                    WriteMessage(WebMessageType.Warn, RevisedWarningDescription);
 
                 }
                 BudgetId = Convert.ToInt32(dataTable.Rows[0]["INCKEYNO"]);
@@ -349,8 +349,8 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
                 BudgetTermType = 0;
                 Status = 0;
                 break;
-            case RCDataState.NoData:
-                WriteMessage(WebMessageType.Warning, BCodeWarningDescription);
+            case RCDataState.Inactive:
+                WriteMessage(WebMessageType.Warn, BCodeWarningDescription);
                 break;
         }
     }
@@ -372,10 +372,10 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
 
     private void ApplyUserRightsOperation(string Message)
     {
-        WriteMessage(WebMessageType.Warning, Message);
+        WriteMessage(WebMessageType.Warn, Message);
         // Moving to the beginning drops the record the user may not work on, so no fields of it
         // stay editable.
-        ActiveDataSource.Navigate(DBNavigation.InBeginning);
+        ActiveDataSource.Navigate(DBNavigation.New);
 
     }
     protected override void DoActivationDataBind()
@@ -385,9 +385,9 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
         // A BudgetId of -1 asks for an empty start; any other value, including 0, is used to
         // navigate by record number.
         if (!(BudgetId == -1))
-            ActiveDataSource.Navigate(DBNavigation.FirstRecordNum, BudgetId);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, BudgetId);
         else
-            ActiveDataSource.Navigate(DBNavigation.InBeginning);
+            ActiveDataSource.Navigate(DBNavigation.New);
     }
     protected override void OnPreRender(EventArgs e)
     {
@@ -421,7 +421,7 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
 
         // An optional third element, when it is a string, is shown as an information message.
         if (partData.Length > 2 && partData[2] is String)
-            WriteMessage(WebMessageType.Information, partData[2].ToString());
+            WriteMessage(WebMessageType.Info, partData[2].ToString());
     }
 
     public object GetData(string dataKey)
@@ -455,7 +455,7 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
         if (object.Equals(BudgetId, 0))
         {
             isNewBudget = true;
-            ActiveDataSource.Navigate(DBNavigation.InBeginning);
+            ActiveDataSource.Navigate(DBNavigation.New);
             // Navigating to the beginning can raise OnDataChange, and its Insert branch clears
             // BudgetCode, so the typed code is kept in tempcode and written back to both the
             // property and the text box.
@@ -465,19 +465,19 @@ public class Budget_BudgetMasterRegistration : RCDataUserControl<ButceMasUI, UIB
         }
         else
         {
-            ActiveDataSource.Navigate(DBNavigation.FirstRecordNum, BudgetId);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, BudgetId);
             try
             {
                 // A View state means the record loaded, so the user's role and the budget status
                 // are checked before the user works on it.
-                if (ActiveDataSource.DataState == RCDataState.View)
+                if (ActiveDataSource.DataState == RCDataState.Normal)
                     controlUserBudgetRights(ActiveDataSource.DataTable);
-                else if (ActiveDataSource.DataState == RCDataState.NoData)
+                else if (ActiveDataSource.DataState == RCDataState.Inactive)
                 {
                     // A NoData state means the id was found but no record came back, so the form
                     // is reset and the bad-code warning is shown.
-                    ActiveDataSource.Navigate(DBNavigation.InBeginning);
-                    WriteMessage(WebMessageType.Warning, BCodeWarningDescription);
+                    ActiveDataSource.Navigate(DBNavigation.New);
+                    WriteMessage(WebMessageType.Warn, BCodeWarningDescription);
                 }
                 ((Control)(this.rctxtBudgetCode)).Focus();
             }

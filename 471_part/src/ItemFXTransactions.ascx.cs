@@ -4,9 +4,7 @@ using System.Linq;
 using System.Web.UI.WebControls;
 using Dorlevel.Catalog;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
-using Dorlevel.Consts;
 using Dorlevel.Core;
-using Dorlevel.Core.BusinessFramework;
 using Dorlevel.Core.UI;
 using Dorlevel.Data;
 using Dorlevel.WEB;
@@ -14,17 +12,17 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms;
 
-[BWFModule(BWFModule.NPSetCommon)]
-[BWFProgram(BWFProgram.ItemData)]
+[BWFCommonModule]
+[BWFProgram(16)]
 public class NUserControls_NPTemelSet_Inventory_ItemFXTransactions : RCBusinessUserControl, IDataProcess, IDualDataProcess, IConsume, ICodeDefinition
 {
     protected HiddenField hfItemCode;
     protected DataList ItemFXTransactions;
 
-    LanguageResource LRFXType = new LanguageResource(MessageResourceFiles.CommonMessages, 320),
-        LRFXName = new LanguageResource(MessageResourceFiles.CommonMessages, 1960),
-        LRDebitTotal = new LanguageResource(MessageResourceFiles.CommonMessages, 347),
-        LRCreditTotal = new LanguageResource(MessageResourceFiles.CommonMessages, 348);
+    LanguageResource LRFXType = new LanguageResource(320),
+        LRFXName = new LanguageResource(1960),
+        LRDebitTotal = new LanguageResource(347),
+        LRCreditTotal = new LanguageResource(348);
 
     public string LangResFXType
     {
@@ -98,8 +96,8 @@ public class NUserControls_NPTemelSet_Inventory_ItemFXTransactions : RCBusinessU
         lrs.Add(LRDebitTotal);
         lrs.Add(LRFXName);
         lrs.Add(LRFXType);
-        lrs.Add(new LanguageResource(MessageResourceFiles.CommonMessages, 1289));
-        lrs.Add(new LanguageResource(MessageResourceFiles.CommonMessages, 1965));
+        lrs.Add(new LanguageResource(1289));
+        lrs.Add(new LanguageResource(1965));
         var resources = LanguageContext.GetResources(LogonDetail, lrs);
         // Indices follow the order items were added to lrs, not the field declaration order.
         // Adding or reordering an item there shifts every label below.
@@ -126,10 +124,10 @@ public class NUserControls_NPTemelSet_Inventory_ItemFXTransactions : RCBusinessU
 
     protected string GetDoubleValueAsString(object o)
     {
-        var docPrecision = (int)NDS[NDSType.DocPrecision];
+        var docPrecision = (int)NDS[NDSType.Amount];
         // A DBNull total is shown as 0 rather than left blank.
         var x = Convert.ToDouble(o is DBNull ? 0 : o);
-        return PrintHelper.Print(x, docPrecision);
+        return PrintHelper.Print(x, docPrecision, true, default(NDSZeroType));
     }
 
     #region Interface: IDataProcess

@@ -20,7 +20,7 @@ public class Budget_Params : RCBusinessPage, IReadOnlySessionState, IRequiresSes
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
         // Marks this page as an add-on feature.
-        return Dorlevel.Packages.PackageType.Extension;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     #region Dil Kaynaklarına Ekleme Yapan Metodlar

@@ -29,7 +29,7 @@ using Dorlevel.WEB.WebForms;
 #endregion
 
 [BWFCommonProgram]
-[BWFModule(BWFModule.Inventory)]
+[BWFModule(4)]
 public partial class NUserControls_NPTemelSet_Inventory_ItemInfo :
     RCInfoUserControl<StSabitExtendedUI, StSabitExtendedPOPS>, IProduce, IConsume, ICodeDefinition
 {
@@ -50,7 +50,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemInfo :
     {
         // Only a save updates the code, read from the first row's STOK_KODU, so the table must
         // hold at least one row at that point.
-        if (currentState == RCDataState.SavingData) ActiveItemCode = dataTable.Rows[0]["STOK_KODU"].ToString();
+        if (currentState == RCDataState.Update) ActiveItemCode = dataTable.Rows[0]["STOK_KODU"].ToString();
     }
 
     protected override string[] InnerDoGetKeys()
@@ -93,7 +93,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemInfo :
     protected override void DoNavigate()
     {
         if (RCCoreLib.NotAssigned(ActiveItemCode)) //ilkini almak icin
-            ActiveDataSource.Navigate(DBNavigation.NavigationFirst);
+            ActiveDataSource.Navigate(DBNavigation.First);
         else
             Navigate(ActiveItemCode);
     }
@@ -108,8 +108,8 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemInfo :
         base.OnLoad(e);
 
         ActiveDataSource.OnDataChange += ActiveDataSource_OnDataChange;
-        ActiveDataSource.AfterInitNavigation = DBNavigation.NavigationNext;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.NavigationLast;
+        ActiveDataSource.AfterInitNavigation = DBNavigation.Next;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.GotoLastRow;
     }
 
     #region IConsume ve IProduce methodları

@@ -1,7 +1,6 @@
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.POPS.Customer;
 using Dorlevel.UIService.Core.Customer;
-using Dorlevel.WEB.DataGrid.Controls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.Common;
 using System.Web.UI;

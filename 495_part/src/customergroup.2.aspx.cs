@@ -7,15 +7,10 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Common;
-using Dorlevel.WEB.WebForms.Controls.WebMenu;
-using Dorlevel.WEB.WebForms.Controls;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.POPS.Customer;
 using Dorlevel.DAL.Core.Customer;
 using System.Data.Common;
-using Dorlevel.WEB.WebForms.Controls.Common;
-using Dorlevel.WEB.WebForms.Controls.WebDataGrid;
-using Dorlevel.WEB.WebForms.Controls.Applications;
 public partial class NPTemelSet_Cari_Group :
     Dorlevel.WEB.WebForms.Core.Common.TSReportingGroupWPage<CustomerGroupUI, CustomerGroupPOPS, CustomerGroupDAL>
 {

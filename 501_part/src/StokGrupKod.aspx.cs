@@ -13,10 +13,7 @@ using Dorlevel.UIService.Core;
 using Dorlevel.WEB.UI;
 
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.WEB.Reporting.Core;
-using Global = NUTIL.Util.Global;
 using System.Data.SqlClient;
-using Dorlevel.Utils.DB;
 
 /// <summary>
 /// The body stays empty because all page behaviour comes from the generic base; the three type

@@ -10,7 +10,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Database;
 using Dorlevel.Data;
-using Dorlevel.VisualControls;
 using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 
 /// <summary>
@@ -184,33 +183,33 @@ public class MyCustomer_InvoiceSoldItemInfo : MyCustomerInfoDataSourceControl
         HtmlTableCell HTC;
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColTarihWidth);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(fSthar.FieldByName("STHAR_TARIH").AsDate, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1));
+        HTC.Controls.Add(DoCreateInfoComponent(fSthar.FieldByName("STHAR_TARIH").AsDate, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColFisNoWidth);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(fSthar.FieldByName("FISNO").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1));
+        HTC.Controls.Add(DoCreateInfoComponent(fSthar.FieldByName("FISNO").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColStokKodWidth);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(fSthar.FieldByName("STOK_KODU").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1));
+        HTC.Controls.Add(DoCreateInfoComponent(fSthar.FieldByName("STOK_KODU").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColStokAdWidth);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(fSthar.FieldByName("STOK_ADI").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1));
+        HTC.Controls.Add(DoCreateInfoComponent(fSthar.FieldByName("STOK_ADI").AsString, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColCikisMikWidth);
-        // The quantity is read as a double but passed with NDSType.Integer. The two prices below
-        // use CurrencyNoZero.
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.NumberLib.GetXMLDoubleFieldValue(fSthar.FieldByName("CIKISM")), Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1, Dorlevel.Data.NDSType.Integer));
+        // The quantity is read as a double but passed with NDSType.Quantity. The two prices below
+        // use NDSType.Price.
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.NumberLib.GetXMLDoubleFieldValue(fSthar.FieldByName("CIKISM")), Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData, Dorlevel.Data.NDSType.Quantity));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColNetFiyatWidth);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.NumberLib.GetXMLDoubleFieldValue(fSthar.FieldByName("STHAR_NF")), Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1, Dorlevel.Data.NDSType.CurrencyNoZero));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.NumberLib.GetXMLDoubleFieldValue(fSthar.FieldByName("STHAR_NF")), Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData, Dorlevel.Data.NDSType.Price));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetColumnWidth(HTC, fColBrutFiyatWidth);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.NumberLib.GetXMLDoubleFieldValue(fSthar.FieldByName("STHAR_BF")), Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Template1, Dorlevel.Data.NDSType.CurrencyNoZero));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.NumberLib.GetXMLDoubleFieldValue(fSthar.FieldByName("STHAR_BF")), Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itData, Dorlevel.Data.NDSType.Price));
         Htr.Cells.Add(HTC);
         tblStharInfo.Rows.Add(Htr);
 
@@ -239,31 +238,31 @@ public class MyCustomer_InvoiceSoldItemInfo : MyCustomerInfoDataSourceControl
 
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capOperationDate, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capOperationDate, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capDocumentNo, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capDocumentNo, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capItemCode, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capItemCode, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capItemName, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capItemName, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capQuantitySold, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capQuantitySold, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capNetTotal, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capNetTotal, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         HTC = new System.Web.UI.HtmlControls.HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capGrossTotal, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.Caption, Dorlevel.Data.NDSType.None));
+        HTC.Controls.Add(DoCreateInfoComponentWithNDS(this.capGrossTotal, Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.InfoType.itCaption, Dorlevel.Data.NDSType.None));
         Htr.Cells.Add(HTC);
         tblStharInfo.Rows.Add(Htr);
 

@@ -3,11 +3,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Core.Utils;
 using Dorlevel.Core.UI;
 
-[BWFModule(BWFModuleAttribute.ModuleType.NPTmlCari)]
-[BWFProgram(BWFProgramAttribute.ProgramType.Cari_Rapor)]
+[BWFModule(5)]
+[BWFProgram(-1)]
 public class NUserControls_NPTemelSet_Customer_Reports_CustBaseRepControl : RCBusinessUserControl
 {	
     protected RCLabel lblCustCode;

@@ -57,7 +57,7 @@ public class NPTemelSet_Accounting_ProjectCodeRegistration : RCBusinessPage, IRe
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Dorlevel;
+        return PackageType.TEMELSET;
     }
 
     protected override IEnumerable<UIAction> DoBindLocalActions()
@@ -129,10 +129,10 @@ public class NPTemelSet_Accounting_ProjectCodeRegistration : RCBusinessPage, IRe
             // Open modes other than New and Show leave the grid part active.
             switch (FormOpenMode)
             {
-                case FormOpenMode.New:
+                case FormOpenMode.NewRecord:
                     NewItem();
                     break;
-                case FormOpenMode.Show:
+                case FormOpenMode.FindRecord:
                     // With no hashtable, a new entry is opened instead.
                     if (ht != null)
                     {

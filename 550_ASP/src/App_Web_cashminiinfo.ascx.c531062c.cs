@@ -164,7 +164,7 @@ public class NUserControls_NPTemelSet_Cash_CashMiniInfo : Dorlevel.WEB.UI.RCInfo
     /// leaves the totals and the receipt label as they were.
     /// </summary>
     private void ActiveDataSource_OnAfterDataChange(Dorlevel.Database.RCDataState currentState, System.Data.DataTable dataTable) {
-        bool doStepValue = (currentState == Dorlevel.Database.RCDataState.Browse);
+        bool doStepValue = (currentState == Dorlevel.Database.RCDataState.Normal);
         if (!(doStepValue)) {
             return;
         }
@@ -199,9 +199,9 @@ public class NUserControls_NPTemelSet_Cash_CashMiniInfo : Dorlevel.WEB.UI.RCInfo
             kasaGider = System.Convert.ToDouble(FinalStateInfo.Rows[0]["KASAGIDER"]);
             bakiye = System.Convert.ToDouble(FinalStateInfo.Rows[0]["BAKIYE"]);
         }
-        ((System.Web.UI.WebControls.Label)(this.rcdblbGelir)).Text = Dorlevel.Core.UI.PrintHelper.Print(kasaGelir, this.NDS, Dorlevel.Data.NDSType.Balance);
-        ((System.Web.UI.WebControls.Label)(this.rcdblbGider)).Text = Dorlevel.Core.UI.PrintHelper.Print(kasaGider, this.NDS, Dorlevel.Data.NDSType.Balance);
-        ((System.Web.UI.WebControls.Label)(this.rcdblbBakiye)).Text = Dorlevel.Core.UI.PrintHelper.Print(bakiye, this.NDS, Dorlevel.Data.NDSType.Balance);
+        ((System.Web.UI.WebControls.Label)(this.rcdblbGelir)).Text = Dorlevel.Core.UI.PrintHelper.Print(kasaGelir, this.NDS, Dorlevel.Data.NDSType.Amount);
+        ((System.Web.UI.WebControls.Label)(this.rcdblbGider)).Text = Dorlevel.Core.UI.PrintHelper.Print(kasaGider, this.NDS, Dorlevel.Data.NDSType.Amount);
+        ((System.Web.UI.WebControls.Label)(this.rcdblbBakiye)).Text = Dorlevel.Core.UI.PrintHelper.Print(bakiye, this.NDS, Dorlevel.Data.NDSType.Amount);
     }
     
     protected override void OnPreRender(System.EventArgs e) {

@@ -6,7 +6,7 @@ using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.DAL.Core.Inventory;
 using Dorlevel.WEB.UI;
 
-[BWFModuleAttribute(ModuleTypes.TemelSet), BWFProgram(ProgramTypes.Inventory_Stok_4_Seviye)]
+[BWFModuleAttribute(4), BWFProgram(-1)]
 public class NPTemelSet_Inventory_StokKod4 : TSReportingGroupWPage<StokKod4UI, StokKod4POPS, StokKod4DAL>
 {
     protected new DefaultProfile Profile

@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB;
-using Dorlevel.WEB.WebForms.Core.Inventory.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.POPS.Core.Inventory.Reports;

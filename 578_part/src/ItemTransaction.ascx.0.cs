@@ -20,14 +20,9 @@ using Dorlevel.UIService.Core.Inventory;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Core.Accounting;
-using Dorlevel.Core.Inventory;
 using Dorlevel.UIService.Core.Accounting;
-using Dorlevel.UIService.Core.Setup;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Common;
-using Dorlevel.WEB.UI.BulkRecord;
-using Dorlevel.WEB.UI.Operations;
 
 [BWFModuleAttribute(4)]
 [BWFProgramAttribute(18)]

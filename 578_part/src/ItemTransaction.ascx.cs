@@ -8,29 +8,8 @@ using System.Web.UI.HtmlControls;
 using System.Collections.Generic;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.CoreObjects;
-using Dorlevel.WEB.ControlBuilders;
-using Dorlevel.Core.Inventory.UIService.InventoryTransaction;
-using Dorlevel.WEB.UI.PageResources;
 
-using Dorlevel.Core.Inventory.UIService;
-using Dorlevel.Methods.Sql;
-using NECOCatalog.Contract.VersionResult;
-using Dorlevel.Core.Inventory.POPS;
-using NECOCatalog.Services.Catalog;
-using Dorlevel.UI;
-using Dorlevel.SecurityGateway;
-using Dorlevel.Core.POPS.License;
 
-using Dorlevel.ServiceManagement;
-using NECOCatalog.Services.Base;
-using NECOCatalog.UI.InvItem;
-using Dorlevel.Core.Finance.Uis.ExpenseCalculation;
-using Dorlevel.Methods;
-using Dorlevel.UI.CustomerCard;
-using Dorlevel.Core.Nextgen.UIService;
-using Dorlevel.Core.UISys.UiService;
-using Dorlevel.Sprite;
 
 public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : NUserControls_Common_ContainerPageControl
 {

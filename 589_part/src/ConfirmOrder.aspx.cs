@@ -6,19 +6,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
-using Dorlevel.UI;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using RCSystem;
 using System.Data.OleDb;
 using Dorlevel.Packages;
-using RCWebSys.RCMethods;
-using RCWebSys.Common;
-using RCWebSys.SystemLog;
 using System.Security.Cryptography;
 using System.Linq;
-using RCSystem.Program_Info;
-using Dorlevel.WEB.UI.Nodes;
 
 [BWFModule(Modules.Order)]
 [BWFProgram(Programs.Order_Program_)]
@@ -36,6 +29,6 @@ public partial class NPTemelSet_Invoice_Operations_Order_ConfirmOrder : RCBusine
     /// </summary>
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Logo;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 }

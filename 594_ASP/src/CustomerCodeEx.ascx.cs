@@ -7,7 +7,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Infragistics.WebUI.WebDataInput;
 
-using Dorlevel.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB;

@@ -20,6 +20,8 @@ public partial class NUserControls_NPTemelSet_Budget_ComponentRoleEntry : RCUIBu
 
     private int BranchId;
 
+    protected NUserControls_NPTemelSet_Budget_BudgetUserRoleEntry UserRoles;
+
     private BudgetUserRole UserRole;
 
     protected override void DoFormLoad(object sender, System.EventArgs e)

@@ -5,9 +5,7 @@ using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEBProvider;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.DALProvider;
 using Dorlevel.Common;
 
 public partial class NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOrder : RCBaseUserControl

@@ -33,7 +33,7 @@ public partial class NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOr
         RCCoreLib.Assert(RCCoreLib.NotAssigned(customerCode), "Invalid Document!");
 
         // The header and the item list get the same three keys, so both show the same order.
-        this.ActiveDataSource.Navigate(DBNavigation.ByKey, orderType, docNumber, customerCode);
+        this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { orderType, docNumber, customerCode });
         this.ucOrderItems.SetData(orderType, docNumber, customerCode);
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using RC.UIUtility;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;

@@ -5,27 +5,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Dorlevel.WEB.UI.Client;
-using Dorlevel.Core.Customer.UIService;
-using Dorlevel.Core.Customer.POPS;
 using Dorlevel;
-using Dorlevel.WEB.Core;
-using Dorlevel.MWEB.Core.Client;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Toolkit;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Controller;
-using Dorlevel.WEB.UI.Docking;
-using Dorlevel.WEB.UI.Tab;
-using Dorlevel.WEB.UI.HtmlEditor;
-using Dorlevel.WEB.UI.GridEditors;
 using Dorlevel.WEB.UI.Tree;
 using Dorlevel.WEB.UI.Extender;
 using Dorlevel.Core;
-using NECOCatalog;
-using Dorlevel.MWEB.Core;
-using Dorlevel.WEB.WebClient.UICustomization;
 public partial class NUserControls_NPTemelSet_Customer_AccountCard : LocalizedUserControl
 {
     //Constructor of localized user control

@@ -5,16 +5,9 @@ using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.POPS;
 using System.Data;
-using Dorlevel.WEB.DAL.Common.Data;
-using Dorlevel.WEB.DAL.Common.Conn;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Container;
-using Dorlevel.WEB.BLLService.Service.Convert;
-using Dorlevel.Localize;
-using Dorlevel.POPGenerate.DBCommand;
-using Dorlevel.Core.Customer.POPS;
 using Dorlevel.WEB.UI;
-using Dorlevel.Localize.Common.Validator;
 
 #region [Partial Class]
 public partial class NUserControls_NPTemelSet_Customer_AccountCard : System.Web.UI.UserControl, IReportsService

@@ -5,25 +5,21 @@ using System.Data;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Core.UI;
-using Dorlevel.Reflection;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.CRM;
-using Dorlevel.DAL.Core.LCC;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Database.DAL;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.POPS.Core.Customer;
 using static Dorlevel.Catalog.Catalogs;
-using Dorlevel.WCF.RCRootServiceWCF;
 using System.Web.Profile;
 
 
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB;
-using Dorlevel.Core.WF;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI.Common;
@@ -31,7 +27,6 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Infragistics.WebUI.WebHtmlEditor;
 
-using Dorlevel.WEB.UI.RCUISysWeb;
 
 public delegate void OnAccountDeletedClickedHandler(string deletedCompanyCode);
 

@@ -11,7 +11,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.UIRules.Core;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.Catalog;
 using Dorlevel.Data;

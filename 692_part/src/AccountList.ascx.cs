@@ -11,10 +11,6 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Core.Menus;
-using Dorlevel.Core.Themes;
-using Dorlevel.Core.Others;
-using Dorlevel.Core.DorleVel;
 
 using UIService = Dorlevel.UIService.Core.Customer;
 using Dorlevel.UIService.Core.Customer;

@@ -22,21 +22,13 @@ using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.UltraWebNavigator;
 using Dorlevel.WEB;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.WEB.UserControls.COMMON;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.Catalog;
-using Dorlevel.Reflection;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Data;
-using Dorlevel.WEB.UI.MasterPages;
-using Dorlevel.WEB.UI.Controls;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Journal;
-using Dorlevel.WEB.UI.Charting;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.WEB.UI.Validation;
 using Dorlevel.Core.Common;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.UIService.Core.Common;
@@ -49,10 +41,7 @@ using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.WEB.UI.LanguageResource;
-using Dorlevel.WEB.UI.Context;
 using Dorlevel.WEB.WebForms.Core.Common;
-using RC;
 
 
 /// <summary>

@@ -30,7 +30,7 @@ public class NPTemelSet_Customer_Operations_CustCodeModification : Dorlevel.WEB.
     }
     
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.MAINCORE;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     protected override bool GetAllowAutoTab() {

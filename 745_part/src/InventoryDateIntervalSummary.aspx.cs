@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.WEB.UI;
 using System.Collections.Generic;
-using Dorlevel.WEB.WebForms.Core.Inventory.Common;
 using Dorlevel.POPS.Core.Inventory.Reports;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.UIService.Core.Inventory.Reports;

@@ -14,18 +14,14 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.DAL.Common;
 using Dorlevel.Database;
-using Dorlevel.Form.Server;
-using Dorlevel.POPS.Core.Customer.TumCasabitPOPS;
-using Dorlevel.UIService.Core.Customer.TumCaSabitUI;
+using Dorlevel.POPS.Core.Customer;
+using Dorlevel.UIService.Core.Customer;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.Core.B2B.Favorite;
-using Dorlevel.Core.B2BDTOs.Common;
-using Dorlevel.Core.B2BDTOs.Favorite;
 
 [BWFModule(44)]
 [BWFProgram(1)]
@@ -356,7 +352,7 @@ public partial class NUserControls_NPTemelSet_Customer_CustomerInfo : RCDataSour
 
         // With no code from either source, no record is navigated to and the labels stay unbound.
         if (RCCoreLib.Assigned(code))
-            ActiveDataSource.Navigate(DBNavigation.Current, code);
+            ActiveDataSource.Navigate(DBNavigation.Current, new object[] { code });
     }
 
     #endregion

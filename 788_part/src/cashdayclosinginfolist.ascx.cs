@@ -21,6 +21,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashDayClosingInfoList : RCBu
     private int columnCount = 3; // Ilgili ekrandaki kasalarinin sutun adedini belirler.
     private int fItemCounter = 0; // Repeater da listelenirken hangi row geldiginin bilgisini tutar
     private DataTable dtCashList;
+    protected Repeater rpCash;
 
     #region Event Defs
 
@@ -53,7 +54,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashDayClosingInfoList : RCBu
             // the key CashInfo_OnDoDayClosing uses to find the item. With three columns, items 3,
             // 6 and 9 close the table row and the rest open the next cell.
             fUCInfo.SeqNo = ++fItemCounter;                
-            ((KasaMasExEkrUI)fUCInfo.ActiveDataSource).SetDataTableToUI(fDataSource); // Repeater in ItemDataBound event inde her dongude view unun propertysine atama yapar.
+            ((BaseRCDataSource)fUCInfo.ActiveDataSource).SetDataTableToUI(fDataSource); // Repeater in ItemDataBound event inde her dongude view unun propertysine atama yapar.
             fUCInfo.ApplyPOPs();                
             // Her sutundaki hucreyi bir sonraki sutuna baglar.
             if (this.columnCount == 1 || fItemCounter % this.columnCount == 0)

@@ -25,11 +25,11 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Bank : Ca
 
     /// <summary>
     /// The shared receipt logic takes its customer ledger level from here; this control always
-    /// answers CariKodDetayi.
+    /// answers Banka.
     /// </summary>
     protected override CariMuh DoGetCustomerLegderCode()
     {
-        return CariMuh.CariKodDetayi;
+        return CariMuh.Banka;
     }
 
     #endregion

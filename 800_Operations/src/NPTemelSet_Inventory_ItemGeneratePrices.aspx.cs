@@ -113,7 +113,7 @@ public class NPTemelSet_Inventory_ItemGeneratePrices : RCUIBusinessPage<ItemGene
     }
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.ItemsGeneratePricesInventory;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoAddParameterKeyList(List<string> list)
@@ -207,18 +207,18 @@ public class NPTemelSet_Inventory_ItemGeneratePrices : RCUIBusinessPage<ItemGene
         (ppv.PagePartViews.Views[1] as RCPagePartView).Caption = caps[1];
     }
 
-    private readonly Dorlevel.Core.LanguageResource lr_LastPurcPrice = new Dorlevel.Core.LanguageResource(EModule.Inventory, 914);
-    private readonly Dorlevel.Core.LanguageResource lr_MaxPurcPrice = new Dorlevel.Core.LanguageResource(EModule.Inventory, 915);
-    private readonly Dorlevel.Core.LanguageResource lr_LastPurchaseAndDate = new Dorlevel.Core.LanguageResource(EModule.Inventory, 916);
+    private readonly Dorlevel.Core.LanguageResource lr_LastPurcPrice = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 914);
+    private readonly Dorlevel.Core.LanguageResource lr_MaxPurcPrice = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 915);
+    private readonly Dorlevel.Core.LanguageResource lr_LastPurchaseAndDate = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 916);
 
-    private readonly Dorlevel.Core.LanguageResource lr_FirstPurcPrice = new Dorlevel.Core.LanguageResource(EModule.Inventory, 310);
-    private readonly Dorlevel.Core.LanguageResource lr_SecPurcPrice = new Dorlevel.Core.LanguageResource(EModule.Inventory, 311);
-    private readonly Dorlevel.Core.LanguageResource lr_ThirdPurcPrice = new Dorlevel.Core.LanguageResource(EModule.Inventory, 312);
-    private readonly Dorlevel.Core.LanguageResource lr_FourthPurcPrice = new Dorlevel.Core.LanguageResource(EModule.Inventory, 313);
+    private readonly Dorlevel.Core.LanguageResource lr_FirstPurcPrice = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 310);
+    private readonly Dorlevel.Core.LanguageResource lr_SecPurcPrice = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 311);
+    private readonly Dorlevel.Core.LanguageResource lr_ThirdPurcPrice = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 312);
+    private readonly Dorlevel.Core.LanguageResource lr_FourthPurcPrice = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 313);
 
-    private readonly Dorlevel.Core.LanguageResource lr_PreQuery = new Dorlevel.Core.LanguageResource(EModule.Inventory, 992);
-    private readonly Dorlevel.Core.LanguageResource lr_ComConstraints = new Dorlevel.Core.LanguageResource(EModule.Inventory, 1136);
+    private readonly Dorlevel.Core.LanguageResource lr_PreQuery = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 992);
+    private readonly Dorlevel.Core.LanguageResource lr_ComConstraints = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 1136);
 
-    private readonly Dorlevel.Core.LanguageResource lr_OperationCompleted = new Dorlevel.Core.LanguageResource(EModule.Inventory, 1440);
-    private readonly Dorlevel.Core.LanguageResource lr_OperationFailed = new Dorlevel.Core.LanguageResource(EModule.Inventory, 2193);
+    private readonly Dorlevel.Core.LanguageResource lr_OperationCompleted = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 1440);
+    private readonly Dorlevel.Core.LanguageResource lr_OperationFailed = new Dorlevel.Core.LanguageResource(Dorlevel.Core.ModuleLanguages.Inventory, 2193);
 }

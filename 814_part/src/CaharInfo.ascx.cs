@@ -11,6 +11,8 @@ using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 
 public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 {
+	protected System.Web.UI.HtmlControls.HtmlTable tblCaharInfo;
+	protected Dorlevel.WEB.UI.Common.DGroup dgCaharInfo;
 	private readonly LanguageResource lrDGCaption = new LanguageResource (42, 2009);
 	private readonly LanguageResource lrDGDesc = new LanguageResource (42, 2010);
 
@@ -92,11 +94,11 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (capBorcTop, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capBorcTop, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (BorcToplam, InfoType.Numeric, NDSType.Monetary));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (BorcToplam, InfoType.itData, NDSType.Amount));
 		tr.Cells.Add (td);
 		tblCaharHead.Rows.Add (tr);
 
@@ -104,11 +106,11 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (capAlacTop, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capAlacTop, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (AlacToplam, InfoType.Numeric, NDSType.Monetary));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (AlacToplam, InfoType.itData, NDSType.Amount));
 		tr.Cells.Add (td);
 		tblCaharHead.Rows.Add (tr);
 
@@ -132,11 +134,11 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (bakiyeCaption, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (bakiyeCaption, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (tutar, InfoType.Numeric, NDSType.Monetary));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (tutar, InfoType.itData, NDSType.Amount));
 		tr.Cells.Add (td);
 		tblCaharHead.Rows.Add (tr);
 
@@ -144,11 +146,11 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (capTutar, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capTutar, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("TUTAR").AsDouble, InfoType.Numeric, NDSType.Monetary));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("TUTAR").AsDouble, InfoType.itData, NDSType.Amount));
 		tr.Cells.Add (td);
 		tblAgingInfo.Rows.Add (tr);
 
@@ -156,13 +158,13 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (capDay, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capDay, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		// Day counts are whole numbers, so they use NoDigit formatting, while money fields use
-		// Monetary.
-		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("GUN").AsInt32, InfoType.Numeric, NDSType.NoDigit));
+		// Day counts are whole numbers, so they use None formatting, while money fields use
+		// Amount.
+		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("GUN").AsInt32, InfoType.itData, NDSType.None));
 		tr.Cells.Add (td);
 		tblAgingInfo.Rows.Add (tr);
 
@@ -170,11 +172,11 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (capAdat, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capAdat, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("ADAT").AsDouble, InfoType.Numeric, NDSType.Monetary));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("ADAT").AsDouble, InfoType.itData, NDSType.Amount));
 		tr.Cells.Add (td);
 		tblAgingInfo.Rows.Add (tr);
 
@@ -184,14 +186,14 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		td = new HtmlTableCell ();
 		// Only a negative TOPGECGUN selects the overdue-days caption. Zero and positive values get
 		// the acceptable-days caption.
-		td.Controls.Add (DoCreateInfoComponent ((drAgingInfo.FieldByName ("TOPGECGUN").AsInt32 < 0 ? capTopGecGun : capKabulEdilebilirGun), InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent ((drAgingInfo.FieldByName ("TOPGECGUN").AsInt32 < 0 ? capTopGecGun : capKabulEdilebilirGun), InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
 		// The sign is dropped here because the caption above already expresses it. For example,
 		// -12 renders as 12 under the overdue caption. Math.Abs throws OverflowException for
 		// Int32.MinValue.
-		td.Controls.Add (DoCreateInfoComponentWithNDS (Convert.ToInt32 (Math.Abs (drAgingInfo.FieldByName ("TOPGECGUN").AsInt32)), InfoType.Numeric, NDSType.NoDigit));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (Convert.ToInt32 (Math.Abs (drAgingInfo.FieldByName ("TOPGECGUN").AsInt32)), InfoType.itData, NDSType.None));
 		tr.Cells.Add (td);
 		tblAgingInfo.Rows.Add (tr);
 
@@ -199,13 +201,13 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		// The rate value itself uses XNdigit formatting, and the percent sign is carried by the
+		// The rate value itself uses Ratio formatting, and the percent sign is carried by the
 		// caption.
-		td.Controls.Add (DoCreateInfoComponent (capFaizOrani + " (%)", InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capFaizOrani + " (%)", InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("FAIZORANI").AsDouble, InfoType.Numeric, NDSType.XNdigit));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("FAIZORANI").AsDouble, InfoType.itData, NDSType.Ratio));
 		tr.Cells.Add (td);
 		tblAgingInfo.Rows.Add (tr);
 
@@ -213,11 +215,11 @@ public partial class MyCustomer_CaharInfo : MyCustomerInfoDataSourceControl
 		tr = new HtmlTableRow ();
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponent (capFaizTutari, InfoType.Text));
+		td.Controls.Add (DoCreateInfoComponent (capFaizTutari, InfoType.itCaption));
 		tr.Cells.Add (td);
 
 		td = new HtmlTableCell ();
-		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("FAIZTUTAR").AsDouble, InfoType.Numeric, NDSType.Monetary));
+		td.Controls.Add (DoCreateInfoComponentWithNDS (drAgingInfo.FieldByName ("FAIZTUTAR").AsDouble, InfoType.itData, NDSType.Amount));
 		tr.Cells.Add (td);
 		tblAgingInfo.Rows.Add (tr);
 

@@ -4,16 +4,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.Profile;
-using Dorlevel.WEB.CommonWebLib;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 using Dorlevel.Core;
 using System.Web.Services;
 using ASP;
-using Dorlevel.CRM.Core;
-using DorleVel.CRM.Setup;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Utils;
 using Dorlevel.WEB.UI;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 

@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
 
-using RCWebControls;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.WEB.UI;
@@ -17,6 +16,8 @@ using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 public partial class MyCustomer_SaleActivityInfo : MyCustomerInfoDataSourceControl
 {
     #region Resources and Fields
+    protected System.Web.UI.HtmlControls.HtmlTable tblSaleActivityInfo;
+    protected Dorlevel.WEB.UI.Common.DGroup dgSaleActivityInfo;
     readonly LanguageResource lrDGCaption = new LanguageResource(42, 1997);
     readonly LanguageResource lrDGDesc = new LanguageResource(42, 1998);
 
@@ -184,27 +185,27 @@ public partial class MyCustomer_SaleActivityInfo : MyCustomerInfoDataSourceContr
         HtmlTableRow htr = new HtmlTableRow();
 
         HtmlTableCell htc = new HtmlTableCell();
-        htc.Controls.Add(DoCreateInfoComponent(capSonYapSatakt, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(capSonYapSatakt, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColTarihWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("AKTTARIH").AsDate, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("AKTTARIH").AsDate, InfoType.itData));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColIsimWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("SATAKTISIM").AsString, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("SATAKTISIM").AsString, InfoType.itData));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColTipAcikWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("TIPACIK").AsString, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("TIPACIK").AsString, InfoType.itData));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColKullIsimWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("CLC_KULLANICI_ISIM").AsString, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtClosedSaleActivities).FieldByName("CLC_KULLANICI_ISIM").AsString, InfoType.itData));
         htr.Cells.Add(htc);
 
         tblSaleActivityInfo.Rows.Add(htr);
@@ -218,27 +219,27 @@ public partial class MyCustomer_SaleActivityInfo : MyCustomerInfoDataSourceContr
         HtmlTableRow htr = new HtmlTableRow();
 
         HtmlTableCell htc = new HtmlTableCell();
-        htc.Controls.Add(DoCreateInfoComponent(capEnYakYapSatAkt, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(capEnYakYapSatAkt, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColTarihWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("AKTTARIH").AsDate, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("AKTTARIH").AsDate, InfoType.itData));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColIsimWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("SATAKTISIM").AsString, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("SATAKTISIM").AsString, InfoType.itData));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColTipAcikWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("TIPACIK").AsString, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("TIPACIK").AsString, InfoType.itData));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetColumnWidth(htc, fColKullIsimWidth);
-        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("CLC_KULLANICI_ISIM").AsString, InfoType.it_Value));
+        htc.Controls.Add(DoCreateInfoComponent(new FRDataRow(DtNearestSaleActivities).FieldByName("CLC_KULLANICI_ISIM").AsString, InfoType.itData));
         htr.Cells.Add(htc);
 
         tblSaleActivityInfo.Rows.Add(htr);
@@ -272,27 +273,27 @@ public partial class MyCustomer_SaleActivityInfo : MyCustomerInfoDataSourceContr
         HtmlTableCell htc = new HtmlTableCell();
         // This blank sub-caption cell sits above the row-caption column so the header captions
         // line up with the value columns.
-        htc.Controls.Add(DoCreateInfoComponent(string.Empty, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(string.Empty, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetCaptionStyle(htc);
-        htc.Controls.Add(DoCreateInfoComponent(capAktTar, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(capAktTar, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetCaptionStyle(htc);
-        htc.Controls.Add(DoCreateInfoComponent(capSatAktAdi, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(capSatAktAdi, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetCaptionStyle(htc);
-        htc.Controls.Add(DoCreateInfoComponent(capAktTip, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(capAktTip, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         htc = new HtmlTableCell();
         SetCaptionStyle(htc);
-        htc.Controls.Add(DoCreateInfoComponent(capCRMKullAdi, InfoType.it_SubCaption));
+        htc.Controls.Add(DoCreateInfoComponent(capCRMKullAdi, InfoType.itCaption));
         htr.Cells.Add(htc);
 
         tblSaleActivityInfo.Rows.Add(htr);

@@ -13,12 +13,7 @@ using Dorlevel.UIService.Core.Customer;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Common.Mail;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Templates;
-using Dorlevel.WEB.UI.NavPages;
-using Dorlevel.WEB.UI.Extenders;
-using Dorlevel.WEB.UI.Wizard;
 using Infragistics.WebUI.UltraWebTab;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebSchedule;
@@ -280,7 +275,7 @@ public class NUserControls_NPTemelSet_Customer_Operations_CustomerCodeModificati
         this.UIObject.ChangeCustomerCode(this.rcteOldCustomerCode.Text.Trim(), this.rcteNewCustomerCode.Text.Trim(), this.rccbDeleteOldCodeAfterTransfer.Checked);
         // This line is reached only if ChangeCustomerCode returns normally. If it throws, no
         // success message is written and the inputs keep their values.
-        this.WriteMessage(WebMessageType.Success, this.OperationCompleted);
+        this.WriteMessage(WebMessageType.Info, this.OperationCompleted);
         this.ClearInputs();
     }
     
@@ -306,21 +301,8 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using Dorlevel.HRMFIN.WEB.Shared.Extensions.AttributeDrivenPropertyDescriptor;
-    using Dorlevel.HRMFIN.WEB.Shared.TimeSchedule;
-    using Dorlevel.Reports.WEB.UI.Controls.ReportView;
-    using Dorlevel.WEB.UI.BPMEntegration;
-    using Dorlevel.WEB.UI.BWFWF;
     using Dorlevel.WEB.UI.Common;
-    using Dorlevel.WEB.UI.Common.Mail;
-    using Dorlevel.WEB.UI.CommunicationWithOffice.WordProcessing;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Extenders;
-    using Dorlevel.WEB.UI.Extenders.WebTimeline;
-    using Dorlevel.WEB.UI.Extenders.WidgetHeader;
-    using Dorlevel.WEB.UI.NavPages;
-    using Dorlevel.WEB.UI.Templates;
-    using Dorlevel.WEB.UI.Wizard;
     using Infragistics.WebUI.GridCommon;
     using Infragistics.WebUI.UltraWebGrid;
     using Infragistics.WebUI.UltraWebGrid.ExcelExport;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Web.UI;
 using System.Resources;
 using System.Web.UI.WebControls;
-using RCWebControls;
 using System.Web.UI.HtmlControls;
 using System.Data;
 using Dorlevel.Data;
@@ -174,37 +173,37 @@ public class MyCustomer_ContactInfo : MyCustomerInfoDataSourceControl
         HtmlTableCell cellContent;
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColYetkiliWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("YETKILIKISI").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("YETKILIKISI").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColUnvanWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("UNVAN").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("UNVAN").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColGorevWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("GOREV").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("GOREV").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColEmailWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("EMAIL").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("EMAIL").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColTelWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("TEL").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("TEL").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColDahiliWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("DAHILITEL").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("DAHILITEL").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetColumnWidth(cellContent, fColCepTelWidth);
-        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("CEPTEL").AsString, InfoType.Value, NDSType.Value));
+        cellContent.Controls.Add(DoCreateInfoComponentWithNDS(FRDrContact.FieldByName("CEPTEL").AsString, InfoType.itData, NDSType.None));
         rowContent.Cells.Add(cellContent);
 
         tblCustomerContactInfo.Rows.Add(rowContent);
@@ -234,37 +233,37 @@ public class MyCustomer_ContactInfo : MyCustomerInfoDataSourceControl
 
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capIsim, InfoType.Caption)); 
+        cellContent.Controls.Add(DoCreateInfoComponent(capIsim, InfoType.itCaption)); 
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capUnvan, InfoType.Caption));
+        cellContent.Controls.Add(DoCreateInfoComponent(capUnvan, InfoType.itCaption));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capGorev, InfoType.Caption));
+        cellContent.Controls.Add(DoCreateInfoComponent(capGorev, InfoType.itCaption));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capEMail, InfoType.Caption));
+        cellContent.Controls.Add(DoCreateInfoComponent(capEMail, InfoType.itCaption));
         rowContent.Cells.Add(cellContent);
         
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capTel, InfoType.Caption));
+        cellContent.Controls.Add(DoCreateInfoComponent(capTel, InfoType.itCaption));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capDahiliTel, InfoType.Caption));
+        cellContent.Controls.Add(DoCreateInfoComponent(capDahiliTel, InfoType.itCaption));
         rowContent.Cells.Add(cellContent);
 
         cellContent = new HtmlTableCell();
         SetCaptionStyle(cellContent);
-        cellContent.Controls.Add(DoCreateInfoComponent(capCepTel, InfoType.Caption));
+        cellContent.Controls.Add(DoCreateInfoComponent(capCepTel, InfoType.itCaption));
         rowContent.Cells.Add(cellContent);
 
         tblCustomerContactInfo.Rows.Add(rowContent);

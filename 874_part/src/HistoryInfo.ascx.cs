@@ -7,19 +7,11 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using RCBase;
-using RCDataAccess;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Constants;
 using Dorlevel.WEB.Common;
-using Dorlevel.WEB.Validators;
-using Dorlevel.WEB.ClienDataSource;
 using Dorlevel.WEB.ClientWindow;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.MiniModule;
-using Dorlevel.WEB.UI.Navigation;
-using Dorlevel.WEB.UI.Web.AntecBilgiSistemi;
 
 public class GenericActivity
 {

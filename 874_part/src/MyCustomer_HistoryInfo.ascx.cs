@@ -19,6 +19,11 @@ using Dorlevel.WEB.ClientWindow;
 
 public partial class MyCustomer_HistoryInfo : MyCustomerInfoDataSourceControl
 {
+    protected Dorlevel.WEB.ClientWindow.ClientWindowOpener cwoHistory;
+    protected Dorlevel.WEB.UI.Common.DGroup dgHistoryInfo;
+    protected System.Web.UI.HtmlControls.HtmlTableRow tblHeaderRow;
+    protected System.Web.UI.HtmlControls.HtmlTableRow tblDataRow;
+
     #region Language Resources
 
     private readonly LanguageResource lrDGCaption = new LanguageResource(42, 1979);
@@ -135,8 +140,8 @@ public partial class MyCustomer_HistoryInfo : MyCustomerInfoDataSourceControl
     {
         base.DoAddManualLanguageResource(sender, e);
 
-        dgHistoryInfo.AddObjectPropRes(lrDGCaption, "GroupCaption");
-        dgHistoryInfo.AddObjectPropRes(lrDGDesc, "Description");
+        RcLangBagExtender.AddObjectPropRes(dgHistoryInfo, lrDGCaption, "GroupCaption");
+        RcLangBagExtender.AddObjectPropRes(dgHistoryInfo, lrDGDesc, "Description");
 
         LangGrp lGrp = RcLangBagExtender.AddGroup("lGrp");
         lGrp.AddCodeRes("Aday", lrAday);
@@ -589,8 +594,8 @@ public partial class MyCustomer_HistoryInfo : MyCustomerInfoDataSourceControl
             strb.AppendLine(ItemKeyValueTable[ItemKey].ToString());
             strb.AppendLine(ItemKeyValueTable["PazAkt"] + " : " + frDR.FieldByName("CLC_PAZAKTISIM").AsString);
             strb.AppendLine(ItemKeyValueTable["SatisAsama"] + " : " + frDR.FieldByName("CLC_SATASAMA_ISIM").AsString);
-            strb.AppendLine(ItemKeyValueTable["Olasilik"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("OLASILIK")), NDS));
-            strb.AppendLine(ItemKeyValueTable["SatisDeger"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("SATISDEGER")), NDS, NDSType.Fiyat));
+            strb.AppendLine(ItemKeyValueTable["Olasilik"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("OLASILIK")), NDS, NDSType.Ratio));
+            strb.AppendLine(ItemKeyValueTable["SatisDeger"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("SATISDEGER")), NDS, NDSType.Price));
             strb.AppendLine(ItemKeyValueTable["DovTip"] + " : " + frDR.FieldByName("CLC_DOVIZ_ISIM").AsString);
             label.ToolTip = strb.ToString();
 
@@ -614,8 +619,8 @@ public partial class MyCustomer_HistoryInfo : MyCustomerInfoDataSourceControl
             strb.AppendLine(ItemKeyValueTable[ItemKey].ToString());
             strb.AppendLine(ItemKeyValueTable["PazAkt"] + " : " + frDR.FieldByName("CLC_PAZAKTISIM").AsString);
             strb.AppendLine(ItemKeyValueTable["SatisAsama"] + " : " + frDR.FieldByName("CLC_SATASAMA_ISIM").AsString);
-            strb.AppendLine(ItemKeyValueTable["Olasilik"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("OLASILIK")), NDS));
-            strb.AppendLine(ItemKeyValueTable["SatisDeger"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("SATISDEGER")), NDS, NDSType.Fiyat));
+            strb.AppendLine(ItemKeyValueTable["Olasilik"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("OLASILIK")), NDS, NDSType.Ratio));
+            strb.AppendLine(ItemKeyValueTable["SatisDeger"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("SATISDEGER")), NDS, NDSType.Price));
             strb.AppendLine(ItemKeyValueTable["DovTip"] + " : " + frDR.FieldByName("CLC_DOVIZ_ISIM").AsString);
             label.ToolTip = strb.ToString();
 
@@ -638,9 +643,9 @@ public partial class MyCustomer_HistoryInfo : MyCustomerInfoDataSourceControl
 
             StringBuilder strb = new StringBuilder();
             strb.AppendLine(ItemKeyValueTable[ItemKey].ToString());
-            strb.AppendLine(ItemKeyValueTable["BrutTop"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("BRUTTUTAR")), NDS, NDSType.Fiyat));
-            strb.AppendLine(ItemKeyValueTable["TopKDV"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("KDV")), NDS, NDSType.Fiyat));
-            strb.AppendLine(ItemKeyValueTable["GenTop"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("GENELTOPLAM")), NDS, NDSType.Fiyat));
+            strb.AppendLine(ItemKeyValueTable["BrutTop"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("BRUTTUTAR")), NDS, NDSType.Price));
+            strb.AppendLine(ItemKeyValueTable["TopKDV"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("KDV")), NDS, NDSType.Price));
+            strb.AppendLine(ItemKeyValueTable["GenTop"] + " : " + PrintHelper.Print(NumberLib.GetXMLDoubleFieldValue(frDR.FieldByName("GENELTOPLAM")), NDS, NDSType.Price));
             label.ToolTip = strb.ToString();
 
             return label;

@@ -42,8 +42,8 @@ public class MyCustomer_CustomerImage : Dorlevel.WEB.WebForms.Core.CRM.MyCustome
         base.DoAddManualLanguageResource(sender, e);
 
         // The group box caption and description come from the language resources declared above.
-        dgCustomerImage.AddObjectPropRes(this.lrDGCaption, "GroupCaption");
-        dgCustomerImage.AddObjectPropRes(this.lrDGDesc, "Description");       
+        RcLangBagExtender.AddObjectPropRes(dgCustomerImage, this.lrDGCaption, "GroupCaption");
+        RcLangBagExtender.AddObjectPropRes(dgCustomerImage, this.lrDGDesc, "Description");       
         
     }
 

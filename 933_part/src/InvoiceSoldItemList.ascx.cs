@@ -2,8 +2,6 @@ using System;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core.Invoice;
-using Dorlevel.UIService.Core.MyCustomer;
-using Dorlevel.POPS.Core.MyCustomer;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.Core;
@@ -49,8 +47,8 @@ public class MyCustomer_InvoiceSoldItemList : RCXGridUserControl<FatIrsStharOtrU
         // Both conditions must hold: a line matches only if it carries this customer code and is a
         // sales invoice line.
         SQLAndGroup filterGroup = new SQLAndGroup();
-        SQLCondition arpAccount = new SQLCondition("STHAR_ACIKLAMA", SQLOperator.Equals, fCustomerCode);
-        SQLCondition notReturnType = new SQLCondition("FTIRSIP", SQLOperator.Equals, new DBInvoiceUseType(InvoiceUseType.FromSalesInvoice).ObjectValue);
+        SQLCondition arpAccount = new SQLCondition("STHAR_ACIKLAMA", SQLOperator.Equal, fCustomerCode);
+        SQLCondition notReturnType = new SQLCondition("FTIRSIP", SQLOperator.Equal, new DBInvoiceUseType(InvoiceUseType.iutSaleInvoice).ObjectValue);
         filterGroup.Filters.Add(arpAccount);
         filterGroup.Filters.Add(notReturnType);
 

@@ -1,7 +1,6 @@
 using System;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core;
-using Dorlevel.PortObjects;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using System.Web;
@@ -101,7 +100,6 @@ namespace ASP {
     using System;
     using Dorlevel.DAL.Core.Budget;
     using Dorlevel.Core;
-    using Dorlevel.PortObjects;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     using System.Web;

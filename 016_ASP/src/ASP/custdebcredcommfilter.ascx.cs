@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
 
-    using Dorlevel.WEB.UI.CAS.Reports;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Editors;
 

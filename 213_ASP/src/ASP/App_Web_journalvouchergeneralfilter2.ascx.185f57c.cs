@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using Infragistics.WebUI.WebDataInput;
-    using Dorlevel.WEB.Language;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Container;
@@ -1136,7 +1135,7 @@ namespace ASP {
             // Short mode keeps the value as a 16-bit integer, so the length the user can enter
             // lies in -32768..32767. Code that reads this editor should expect that type and
             // range, and should not assume the value is positive.
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Short;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int16;
             @__ctrl.UIPOPKey = "LengthOfAccountCode";
             return @__ctrl;
         }
@@ -1270,7 +1269,7 @@ namespace ASP {
             @__ctrl.ID = "rcneLengthOfAccountName";
             // The account name length uses the same 16-bit Short mode, so its value is bounded to
             // -32768..32767 as well.
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Short;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int16;
             @__ctrl.UIPOPKey = "LengthOfAccountName";
             return @__ctrl;
         }
@@ -1398,7 +1397,7 @@ namespace ASP {
             @__ctrl.ID = "rcneLengthOfDescription";
             // The description length uses the same 16-bit Short mode as the other two length
             // editors.
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Short;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int16;
             @__ctrl.UIPOPKey = "LengthOfDescription";
             return @__ctrl;
         }

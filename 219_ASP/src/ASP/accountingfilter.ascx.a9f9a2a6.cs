@@ -16,7 +16,6 @@ namespace ASP {
     using Dorlevel.WEB.UI.Editors;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Charts;
-    using Dorlevel.WEB.UI.Report;
     
     
     /// <summary>

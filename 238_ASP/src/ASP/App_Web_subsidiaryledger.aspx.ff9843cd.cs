@@ -2,7 +2,7 @@ namespace ASP {
     using System;
     using System.Diagnostics;
     using System.Web;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
@@ -2493,7 +2493,7 @@ namespace ASP {
             // Skin first, then DataMode and width, so the integer mode and the 50px width are not
             // overridden by the skin.
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((Infragistics.WebUI.WebDataInput.WebNumericEdit)(@__ctrl)).DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int;
+            ((Infragistics.WebUI.WebDataInput.WebNumericEdit)(@__ctrl)).DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int32;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.ID = "rcneFXType";
             // Must match the ID "rcluFXType" set on the description placed right after this editor

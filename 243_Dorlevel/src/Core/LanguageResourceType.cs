@@ -12,5 +12,6 @@ namespace Dorlevel.Core
         public const int INVENTORY_ADMIN = 4;
         public const int Universal = 42;
         public const int ADMIN = 45;
+        public const int OKR102 = 47;
     }
 }

@@ -8,7 +8,6 @@ namespace ASP {
     using System.Runtime.CompilerServices;
     using Microsoft.VisualBasic;
     using Microsoft.Win32;
-    using Dorlevel.VisualControls;
     using Dorlevel.Core;
     using Dorlevel.Database;
     using Dorlevel.WEB.UI;
@@ -122,7 +121,6 @@ namespace __ASP {
     using System.Runtime.CompilerServices;
     using Microsoft.VisualBasic;
     using Microsoft.Win32;
-    using Dorlevel.VisualControls;
     using Dorlevel.Core;
     using Dorlevel.Database;
     using Dorlevel.WEB.UI;

@@ -2,22 +2,14 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using RCBase;
-using RCUI;
 
 using Dorlevel.WEB.UI.Container;
-using Dorlevel.WEB.UI.Management;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 
 using Dorlevel.POPS;
 
-using Dorlevel.WEB.DataAccess;
-using Dorlevel.WEB.System;
-using Dorlevel.WEB.Framework.Services;
-using Dorlevel.WEB.Framework.POP;
-using BRIDAZA.WEB.Framework.Services;
 
 namespace ASP
 {

@@ -11,11 +11,7 @@ namespace ASP
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Editors;
     using Dorlevel.WEB.UI.Container;
-    using Dorlevel.WEB.UI.Menu;
-    using Dorlevel.WEB.UI.ToolBar;
-    using Dorlevel.WEB.UI.DataGrid;
     using Dorlevel.WEB.UI.Tree;
-    using Dorlevel.WEB.UI.WebSync;
     
     
     /// <summary>

@@ -141,7 +141,9 @@ namespace Dorlevel.DAL.Core.Budget
         [EnumMember]
         Yearly,
         [EnumMember]
-        Custom
+        Custom,
+        [EnumMember]
+        HalfYear
     }
 
     /// <summary>

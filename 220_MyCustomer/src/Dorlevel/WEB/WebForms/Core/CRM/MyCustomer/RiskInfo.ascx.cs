@@ -7,13 +7,11 @@ using Dorlevel.Core.UI;
 using System.Data;
 using Dorlevel.Database;
 using System.Drawing;
-using Dorlevel.UI;
 using Infragistics.WebUI.UltraWebChart;
 using Dorlevel.WEB.UI.Charts;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 using System.Web.UI.HtmlControls;
-using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.Components;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 
