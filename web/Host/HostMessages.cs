@@ -10,7 +10,6 @@ namespace Dorlevel.WebHost
         public string Method = "GET";
         public string Path = "/";
         public string Query = "";
-        public string Protocol = "HTTP/1.1";
         public List<KeyValuePair<string, string>> Headers = new List<KeyValuePair<string, string>>();
         public byte[] Body = new byte[0];
         public string RemoteAddress = "127.0.0.1";

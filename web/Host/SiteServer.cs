@@ -90,7 +90,6 @@ namespace Dorlevel.WebHost
             request.Method = input.HttpMethod;
             request.Path = input.Url.AbsolutePath;
             request.Query = input.Url.Query.TrimStart('?');
-            request.Protocol = "HTTP/" + input.ProtocolVersion;
             foreach (string name in input.Headers.AllKeys)
                 request.Headers.Add(new KeyValuePair<string, string>(name, input.Headers[name]));
             using (MemoryStream body = new MemoryStream())
