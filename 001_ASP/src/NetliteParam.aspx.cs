@@ -1,5 +1,4 @@
 using Dorlevel.Core;
-using Dorlevel.Core.CommonItemDefinition;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
@@ -22,7 +21,7 @@ public class NPTemelSet_NetliteParam : Dorlevel.WEB.WebForms.Core.Common.TSBusin
 {
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.BaseTemel;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoActivationDataBind()

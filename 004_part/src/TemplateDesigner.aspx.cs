@@ -3,7 +3,6 @@ using Dorlevel.WEB;
 using System.Collections;
 using System.Collections.Generic;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.MenuManager;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.ClientWindow;
 using static Dorlevel.Catalog.Catalogs.Code;
@@ -97,7 +96,7 @@ public class StatementTemplateDesigner : RCUIBusinessPage<DocumentTemplateBaseUI
         if (fDesignId > 0)
             DPM.ActivateDPart(dpDsgn.DPartID,
             fDesignId
-            , PackageType.TemplateDesign
+            , PackageType.TEMELSET
             , ht[DualDataKeys.Common.DocumentTemplate.ModuleId]
             , ht[DualDataKeys.Common.DocumentTemplate.ProgramId]
     );
@@ -106,7 +105,7 @@ public class StatementTemplateDesigner : RCUIBusinessPage<DocumentTemplateBaseUI
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.TemplateDesign;
+        return PackageType.TEMELSET;
     }
     public void GetPageActions(List<UIAction> actions)
     {
@@ -180,6 +179,16 @@ public class StatementTemplateDesigner : RCUIBusinessPage<DocumentTemplateBaseUI
            , dpDsgn.GetData("DesignName").ToString()
        );
 
+    }
+
+    /// <summary>
+    /// Builds a fresh Hashtable on every open, so the registration page's dpDataEnt part receives
+    /// the design shown at that moment.
+    /// </summary>
+    protected void CollectReportParam(ClientWindowOpener clientWindowOpener, string eventArgument)
+    {
+        clientWindowOpener.WindowParameters = new System.Collections.Hashtable();
+        Dorlevel.WEB.UI.Part.DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "DPM", "dpDataEnt", new object[] { this.dpDsgn.GetData("DesignId") });
     }
 
     #region IConsume Members

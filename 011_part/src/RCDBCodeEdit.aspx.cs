@@ -4,18 +4,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.SystemFunctions;
-using Dorlevel.Utilities;
 using Dorlevel.Packages;
 using Dorlevel.WEB.Security;
-using Dorlevel.WEB.Server.Security;
-using DorlevelAppSecurity.WEB.Common;
-using Dorlevel.WEB.Server.Configs.Package;
-using DorlevelAppSecurity.WEB.Common.Ext;
-using Dorlevel.WEB.Server.Kernel;
-using Dorlevel.Configs.LookAndFeel;
 
-using Infragistics.WebUI.NamedStyles;
 
 [BWFCommonProgram]
 [BWFCommonModule]
@@ -38,7 +29,7 @@ public partial class __test__RCDBCodeEdit : RCBusinessPage
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.System;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

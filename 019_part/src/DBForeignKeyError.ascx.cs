@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.WEB.UI;
-using Dorlevel.Exception;
+using Dorlevel.Exceptions;
 using Dorlevel.Core;
 
 public partial class DBForeignKeyErrorUserControl : RCCommonBUC, ISetRCExceptionHelper

@@ -15,8 +15,8 @@ using Dorlevel.Database;
 using Dorlevel.WEB.UI.Common;
 
 
-[BWFProgram(PProgram.WEB)]
-[BWFModule(PModul.DESIGN)]
+[BWFCommonProgram]
+[BWFCommonModule]
 
 public partial class NUserControls_NPTemelSet_Design_RCDesignList :RCXGridUserControl<DizaynSabitTasarımGridUI, UIDizaynSabitTasarımPOPS>, IPostBackEventHandler {
 
@@ -144,7 +144,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignList :RCXGridUserCo
         // entered text.
         bool bilgi = (bool)InvokeBll(Catalogs.DM.Core.Design.DIZAYNSABIT_DM, "IsDesignNameExists",newCopyName);
         if (bilgi)
-            WriteMessage(WebMessageType.Warning, "Bu dizayn adı daha önce windows dizayn veya web dizayn modülünde kullanılmıştır.");
+            WriteMessage(WebMessageType.Warn, "Bu dizayn adı daha önce windows dizayn veya web dizayn modülünde kullanılmıştır.");
         else
         {
             if (newCopyName != null)

@@ -52,7 +52,7 @@ public class SalesInvoicePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS, Invoi
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Core;
+        return PackageType.TEMELSET;
     }
 
     protected override string OKReturnURL()

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Dorlevel.Database;
 using Dorlevel.Core.UI;
 using Dorlevel.UIService.Core.Invoice;
-using Dorlevel.WEB.WebForms.Core.Cari;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 
 [BWFModule(44)]

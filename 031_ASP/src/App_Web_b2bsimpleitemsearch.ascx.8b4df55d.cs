@@ -38,7 +38,7 @@ public partial class B2BSimpleItemSearch : Dorlevel.WEB.UI.RCUIBusinessUserContr
                 return this.UserItemFilterSQLStr = this.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", new object[] {
                                 "",
                                 "STOK_KODU",
-                                Dorlevel.DAL.Core.B2B.EnetFilterType.Items}) as string;
+                                Dorlevel.DAL.Core.B2B.EnetFilterType.InventoryFilter}) as string;
             }
         }
         set {
@@ -84,7 +84,7 @@ public partial class B2BSimpleItemSearch : Dorlevel.WEB.UI.RCUIBusinessUserContr
     
     [global::System.ComponentModel.DefaultValueAttribute(null)]
     [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-    [Dorlevel.Core.DorlevelCategoryAttribute()]
+    [Dorlevel.Core.DorlevelCategory()]
     [global::System.ComponentModel.NotifyParentPropertyAttribute(true)]
     [global::System.Web.UI.PersistenceModeAttribute(global::System.Web.UI.PersistenceMode.InnerProperty)]
     public global::System.Collections.Generic.List<Dorlevel.WEB.WebForms.Core.B2B.Common.SearchParam> Params {
@@ -179,7 +179,7 @@ public partial class B2BSimpleItemSearch : Dorlevel.WEB.UI.RCUIBusinessUserContr
     [global::System.ComponentModel.DefaultValueAttribute(null)]
     [global::System.Web.UI.PersistenceModeAttribute(global::System.Web.UI.PersistenceMode.InnerProperty)]
     [global::System.ComponentModel.NotifyParentPropertyAttribute(true)]
-    [Dorlevel.Core.DorlevelCategoryAttribute()]
+    [Dorlevel.Core.DorlevelCategory()]
     public global::System.Collections.Generic.List<Dorlevel.WEB.WebForms.Core.B2B.Common.SortParam> SortParams {
         // Like Params, this is not kept across postbacks and must be filled from markup or set on
         // every request.
@@ -188,6 +188,33 @@ public partial class B2BSimpleItemSearch : Dorlevel.WEB.UI.RCUIBusinessUserContr
         }
         set {
             this.fSortParams = value;
+        }
+    }
+    
+    /// <summary>
+    /// Every word of the text must match one of the Params columns; the user's item restriction
+    /// is added when one is defined. Raises OnSearchControl with the sorts of SortParams.
+    /// </summary>
+    protected void btnFind_Click(object sender, global::System.Web.UI.ImageClickEventArgs e) {
+        Dorlevel.Database.SQLQuery.SQLAndGroup filter = new Dorlevel.Database.SQLQuery.SQLAndGroup();
+        Dorlevel.Database.SQLQuery.SQLOrGroup columns = new Dorlevel.Database.SQLQuery.SQLOrGroup();
+        if (Dorlevel.Core.RCCoreLib.Assigned(this.fParams)) {
+            foreach (Dorlevel.WEB.WebForms.Core.B2B.Common.SearchParam param in this.fParams) {
+                Dorlevel.Database.SQLQuery.SQLFilter columnFilter = this.GetSQLConditionOfColumn(param.DataField, this.txtFind.Text);
+                if (Dorlevel.Core.RCCoreLib.Assigned(columnFilter)) {
+                    columns.Filters.Add(columnFilter);
+                }
+            }
+        }
+        if ((columns.Filters.Count > 0)) {
+            filter.Filters.Add(columns);
+        }
+        string userFilter = this.UserItemFilterSQLStr;
+        if (!string.IsNullOrEmpty(userFilter)) {
+            filter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLInStatement("STOK_KODU", "SELECT STOK_KODU FROM STOKANA WHERE " + userFilter));
+        }
+        if (Dorlevel.Core.RCCoreLib.Assigned(this.fOnSearchControl)) {
+            this.fOnSearchControl(filter, this.GetSQLColumnSortArray());
         }
     }
     

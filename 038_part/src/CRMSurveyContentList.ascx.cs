@@ -1,8 +1,6 @@
 using System;
 using Dorlevel.UIService.Core.CRM;
-using Dorlevel.WEB.RCForm;
 using Dorlevel.WEB.UI;
-using Dorlevel.UIService.Core.System;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.POPS.Core.CRM;

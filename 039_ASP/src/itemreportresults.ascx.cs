@@ -16,7 +16,6 @@ using Dorlevel.Core;
 using Dorlevel.UIService.Core.B2B.Reports;
 using Dorlevel.POPS.Core.B2B.Reports;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Web.UI.Forms;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Data;
 using static Dorlevel.Catalog.Catalogs;
@@ -90,7 +89,7 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
     /// </summary>
     protected int NDSDecimal
     {
-        get { return NDS[NDSType.NDS]; }
+        get { return NDS[NDSType.Amount]; }
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -284,12 +283,12 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
         else
         {
             SQLAndGroup andGroup = new SQLAndGroup();
-            andGroup.Filters.Add(new SQLCondition("TIPI", SQLOperator.Equals, 3));
+            andGroup.Filters.Add(new SQLCondition("TIPI", SQLOperator.Equal, 3));
             SQLOrGroup orGroup = new SQLOrGroup();
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, commonCustCode));
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, commonCustCode + "P"));
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, "7" + commonCustCode.Substring(1)));
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, "7" + commonCustCode.Substring(1) + "P"));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, commonCustCode));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, commonCustCode + "P"));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, "7" + commonCustCode.Substring(1)));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, "7" + commonCustCode.Substring(1) + "P"));
             andGroup.Filters.Add(orGroup);
             args.Filter = andGroup;
         }
@@ -308,12 +307,12 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
         else
         {
             SQLAndGroup andGroup = new SQLAndGroup();
-            andGroup.Filters.Add(new SQLCondition("TIPI", SQLOperator.Equals, 3));
+            andGroup.Filters.Add(new SQLCondition("TIPI", SQLOperator.Equal, 3));
             SQLOrGroup orGroup = new SQLOrGroup();
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, commonCustCode));
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, commonCustCode + "P"));
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, "7" + commonCustCode.Substring(1)));
-            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equals, "7" + commonCustCode.Substring(1) + "P"));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, commonCustCode));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, commonCustCode + "P"));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, "7" + commonCustCode.Substring(1)));
+            orGroup.Filters.Add(new SQLCondition("CARI_KODU", SQLOperator.Equal, "7" + commonCustCode.Substring(1) + "P"));
             andGroup.Filters.Add(orGroup);
             args.Filter = andGroup;
         }
@@ -372,6 +371,20 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
         HtmlTextWriter hw = new HtmlTextWriter(sw);
         lvItemDet.RenderControl(hw);
         return sw;
+    }
+
+    /// <summary>
+    /// Landscape A4 like the B2B grid exports; the list view's rendered HTML is laid out by
+    /// iTextSharp's simple HTML parser and written to the response.
+    /// </summary>
+    private Document CreatePDFDocument()
+    {
+        Document document = new Document(PageSize.A4.Rotate(), 10f, 10f, 10f, 0f);
+        PdfWriter.GetInstance(document, Response.OutputStream);
+        document.Open();
+        new iTextSharp.text.html.simpleparser.HtmlWorker(document).Parse(new StringReader(GetRenderedContent().ToString()));
+        document.Close();
+        return document;
     }
 
     private void urunCesidiDoldur()

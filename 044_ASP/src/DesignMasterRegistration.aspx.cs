@@ -119,7 +119,7 @@ public class DesignMasterRegistration : RCUIBusinessPage<DizaynGridUI, UIDizaynP
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.SaaS;
+        return PackageType.TEMELSET;
     }
     /// <summary>
     /// Action names match the public methods below. The list step offers newDesign and every other

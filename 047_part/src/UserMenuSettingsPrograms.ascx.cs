@@ -9,8 +9,6 @@ using System.Collections;
 using Dorlevel.DAL;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Framework.ServiceModel;
-using Dorlevel.WEB.UI.Natural;
 using Dorlevel.DAL.Common;
 
 [BWFCommonModule]
@@ -96,7 +94,7 @@ public class NUserControls_NPCommon_UserMenuSettingsPrograms : RCCommonBUC
         ProgramsStrGrid = new RCStrGrid();
         ProgramsStrGrid.ID = "ProgramsStrGrid";
         ProgramsStrGrid.AllowFiltering = true;
-        ProgramsStrGrid.ColumnClickAction = RCGridColumnClickAction.SortMulti;
+        ProgramsStrGrid.ColumnClickAction = RCGridColumnClickAction.ccaSortMulti;
         ProgramsStrGrid.AllowGrouping = true;
         container.Controls.Add(ProgramsStrGrid);
 

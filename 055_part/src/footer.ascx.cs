@@ -43,7 +43,7 @@ public class UserControls_footer : RCCommonBUC
     protected ImageButton btnSafeLogout;
     protected ImageButton btnHelp;
     protected ImageButton btnCalc;
-    protected ASP.nusercontrols_npcommon_ntf_mininotifier_ascx MiniNotifier1;
+    protected NPNTF.MiniNotifier MiniNotifier1;
     protected Literal litCompanyName;
     protected Image imageUser;
     protected Literal litUserName;
@@ -128,7 +128,7 @@ public class UserControls_footer : RCCommonBUC
 
         // The parameters button appears only for the Netlite major version.
         bool showParam = (PackageMajorVersionType)RCWEBCoreLib.GetWFParam(Page, "Common.PackageMajorVersion").AsObject
-                         == PackageMajorVersionType.Netlite;
+                         == PackageMajorVersionType.pmvtLowest;
 
         tdParam.Visible = tdParamSeperator.Visible = showParam;
 
@@ -166,7 +166,7 @@ public class UserControls_footer : RCCommonBUC
         {
             // Any failure returns null, including when the settings are not ShortcutKeySettings,
             // because the "as" cast then yields null. Callers treat null as "no shortcut".
-            try { return (((UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this).LogonDetail, UserSettingType.KeyStrokesSetting)) as ShortcutKeySettings).GenericOpKeys.KeyForChangeEntity); }
+            try { return (((UserSettingsProvider.GetCurrentUserSettings(((IBusinessControlContainer)RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this)).LogonDetail, UserSettingType.usrShortcutKey)) as ShortcutKeySettings).GenericOpKeys.KeyForChangeEntity); }
             catch { }
 
             return null;
@@ -176,7 +176,7 @@ public class UserControls_footer : RCCommonBUC
     {
         get
         {
-            try { return (((UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this).LogonDetail, UserSettingType.KeyStrokesSetting)) as ShortcutKeySettings).GenericOpKeys.KeyForRCHelp); }
+            try { return (((UserSettingsProvider.GetCurrentUserSettings(((IBusinessControlContainer)RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this)).LogonDetail, UserSettingType.usrShortcutKey)) as ShortcutKeySettings).GenericOpKeys.KeyForRCHelp); }
             catch { }
 
             return null;
@@ -309,9 +309,9 @@ public class UserControls_footer : RCCommonBUC
     {
         switch (LogonDetail.Session.Language)
         {
-            case DorlevelLanguageType.Turkish:
+            case DorlevelLanguageType.nltTR:
                 return "?lang=tr";
-            case DorlevelLanguageType.English:
+            case DorlevelLanguageType.nltEN:
                 return "?lang=en";
             default:
                 return string.Empty;

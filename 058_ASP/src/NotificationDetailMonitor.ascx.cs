@@ -124,7 +124,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
         ActiveDataSource.Filters = new SQLCondition("RECIPIENT_USERID", SQLOperator.Equal, base.LogonDetail.UserId);
         // MSGID breaks ties between messages with the same sent time, so rows keep a fixed order
         // across pages.
-        ActiveDataSource.Orders = new SQLColumnSort[] { new SQLColumnSort("SENT_DATETIME") { SortType = SQLSortType.DESC }, new SQLColumnSort("MSGID") { SortType = SQLSortType.DESC } };
+        ActiveDataSource.Orders = new SQLColumnSort[] { new SQLColumnSort("SENT_DATETIME") { SortType = SQLSortType.Descending }, new SQLColumnSort("MSGID") { SortType = SQLSortType.Descending } };
     }
 
     /// <summary>
@@ -143,7 +143,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
 
             switch (type)
             {
-                case RCMsgType.Email:
+                case RCMsgType.rcmtEMAIL:
                     cell = new HtmlTableCell();
                     cell.VAlign = "bottom";
                     cell.Attributes.Add("style","padding-right:7px;");
@@ -153,7 +153,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
                     cell.Controls.Add(imgmail);
                     row.Cells.Add(cell);
                     break;
-                case RCMsgType.HTML:
+                case RCMsgType.rcmtHTML:
                     cell = new HtmlTableCell();
                     cell.VAlign = "bottom";
                     cell.Attributes.Add("style", "padding-right:7px;");
@@ -163,7 +163,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
                     cell.Controls.Add(imghtml);
                     row.Cells.Add(cell);
                     break;
-                case RCMsgType.SMS:
+                case RCMsgType.rcmtSMS:
                     cell = new HtmlTableCell();
                     cell.VAlign = "bottom";
                     cell.Attributes.Add("style", "padding-right:7px;");
@@ -205,7 +205,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
             cell.Attributes.Add("style", "paddig-top: 5px; padding bottom:5px; padding-right: 2px; padding-left: 0px;");
             row.Cells.Add(cell);
             Image blankimgCategory = new Image();
-            blankimgCategory.ImageUrl = GetCategoryImageUrl(RCMsgCategory.NoCategory);
+            blankimgCategory.ImageUrl = GetCategoryImageUrl(RCMsgCategory.mcNone);
             cell.Controls.Add(blankimgCategory);
         }
         return table;
@@ -216,11 +216,11 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
     private Control GetMsgStatusHTML(RCMsgStatus status)
     {
         Image img = new Image() ;
-        if(status == RCMsgStatus.Read)
+        if(status == RCMsgStatus.rcnsRead)
             img.ImageUrl = "~/NImages/NNTFMessageMonitor/readmail.png";
-        else if (status == RCMsgStatus.Unread)
+        else if (status == RCMsgStatus.rcnsUnread)
             img.ImageUrl = "~/NImages/NNTFMessageMonitor/unreadmail.png";
-        else if (status == RCMsgStatus.Delete)
+        else if (status == RCMsgStatus.rcnsDeleted)
             img.ImageUrl = "~/NImages/NNTFMessageMonitor/deletemail.png";
 
         return img;
@@ -231,19 +231,19 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
     private string GetCategoryImageUrl(RCMsgCategory category)
     {
         string categoryImageUrl = "";
-        if (category == RCMsgCategory.Yellow)
+        if (category == RCMsgCategory.mcYellow)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/yellow_category.png";
-        else if (category == RCMsgCategory.Red)
+        else if (category == RCMsgCategory.mcRed)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/red_category.png";
-        else if (category == RCMsgCategory.Blue)
+        else if (category == RCMsgCategory.mcBlue)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/blue_category.png";
-        else if (category == RCMsgCategory.Green)
+        else if (category == RCMsgCategory.mcGreen)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/green_category.png";
-        else if (category == RCMsgCategory.Orange)
+        else if (category == RCMsgCategory.mcOrange)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/orange_category.png";
-        else if (category == RCMsgCategory.Purple)
+        else if (category == RCMsgCategory.mcPurple)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/purple_category.png";
-        else if (category == RCMsgCategory.NoCategory)
+        else if (category == RCMsgCategory.mcNone)
             categoryImageUrl = "~/NImages/NNTFMessageMonitor/no_category.png";
 
         return categoryImageUrl;
@@ -259,8 +259,8 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
             // 15 rows per page. Each search calls First() so the new results start on page one.
             ActiveDataSource.PageSize = 15;
 
-            ActiveDataSource.AfterInsertOperation = AfterInsertOpr.GetNewItem;
-            ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.GetNewItem;
+            ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+            ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
             ActiveDataSource.DMTypeName = NTF.NTFDM;
 
             ((NGrid)Grid).GridColumnsPOPs = new List<NECOPOP>(UIObject.GridColumns);
@@ -395,7 +395,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
             {
                 DBRCMsgStatus dbMsgStatus = new DBRCMsgStatus(value);
                 e.Cell.Text = "@html@" + RCWCCommon.RenderControlContent(GetMsgStatusHTML(dbMsgStatus.EnumValue));
-                e.Cell.ToolTip = dbMsgStatus.EnumValue == RCMsgStatus.Read ? "Okundu" : dbMsgStatus.EnumValue == RCMsgStatus.Unread ? "Okunmadı" : dbMsgStatus.EnumValue == RCMsgStatus.Delete ? "Silindi" : "N/A";
+                e.Cell.ToolTip = dbMsgStatus.EnumValue == RCMsgStatus.rcnsRead ? "Okundu" : dbMsgStatus.EnumValue == RCMsgStatus.rcnsUnread ? "Okunmadı" : dbMsgStatus.EnumValue == RCMsgStatus.rcnsDeleted ? "Silindi" : "N/A";
             }
         }
         else if (((System.Web.UI.WebControls.BoundField)e.Cell.ContainingField).DataField == "MSGTYPE")
@@ -510,7 +510,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
                 {
                     DateTime sentFrom = (DateTime)RCDateTimeEditFrom.Value;
                     DateTime sentTo = (DateTime)RCDateTimeEditTo.Value;
-                    andFilter.Filters.Add(new SQLCondition("SENT_DATETIME", SQLOperator.GreaterOrEqual, sentFrom.ToString(@"dd-MM-yyyy HH:mm")));
+                    andFilter.Filters.Add(new SQLCondition("SENT_DATETIME", SQLOperator.GreatOrEqual, sentFrom.ToString(@"dd-MM-yyyy HH:mm")));
                     // Both bounds are cut to the minute. The upper bound is moved one minute later
                     // so the whole "To" minute counts. Example: From 10:30:45 becomes "10:30" and
                     // To 10:30 becomes "10:31", so a message sent at 10:30:59 matches.
@@ -520,7 +520,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
                 {
                     DateTime sentFrom = (DateTime)RCDateTimeEditFrom.Value;
                     DateTime sentTo = (DateTime)RCDateTimeEditTo.Value;
-                    andFilter.Filters.Add(new SQLCondition("READ_DATETIME", SQLOperator.GreaterOrEqual, sentFrom.ToString(@"dd-MM-yyyy HH:mm")));
+                    andFilter.Filters.Add(new SQLCondition("READ_DATETIME", SQLOperator.GreatOrEqual, sentFrom.ToString(@"dd-MM-yyyy HH:mm")));
                     andFilter.Filters.Add(new SQLCondition("READ_DATETIME", SQLOperator.LessOrEqual, sentTo.AddMinutes(1).ToString(@"dd-MM-yyyy HH:mm")));
                 }
 
@@ -536,16 +536,16 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
             {
                 string status = RCComboBoxListStatus.SelectedValue;
                 // A value not listed below leaves the filter on Read.
-                RCMsgStatus msgStatus = RCMsgStatus.Read;
+                RCMsgStatus msgStatus = RCMsgStatus.rcnsRead;
                 if (status == "read")
-                    msgStatus = RCMsgStatus.Read;
+                    msgStatus = RCMsgStatus.rcnsRead;
                 if (status == "unread")
-                    msgStatus = RCMsgStatus.Unread;
+                    msgStatus = RCMsgStatus.rcnsUnread;
                 if (status == "deleted")
-                    msgStatus = RCMsgStatus.Delete;
+                    msgStatus = RCMsgStatus.rcnsDeleted;
                 // A bitwise condition on MSGSTATUS with the chosen flag as both operand and
                 // expected result. It matches rows whose status value has that flag set.
-                andFilter.Filters.Add(new SQLBitwiseCondition("MSGSTATUS", SQLOperator.IsAnd, msgStatus, msgStatus));
+                andFilter.Filters.Add(new SQLBitwiseCondition("MSGSTATUS", SQLOperator.BitwiseAnd, msgStatus, msgStatus));
             }
             catch
             {
@@ -557,21 +557,21 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
             try
             {
                 string status = RCComboBoxListCategory.SelectedValue;
-                RCMsgCategory msgCategory = RCMsgCategory.NoCategory;
+                RCMsgCategory msgCategory = RCMsgCategory.mcNone;
                 if (status == "red")
-                    msgCategory = RCMsgCategory.Red;
+                    msgCategory = RCMsgCategory.mcRed;
                 if (status == "blue")
-                    msgCategory = RCMsgCategory.Blue;
+                    msgCategory = RCMsgCategory.mcBlue;
                 if (status == "yellow")
-                    msgCategory = RCMsgCategory.Yellow;
+                    msgCategory = RCMsgCategory.mcYellow;
                 if (status == "green")
-                    msgCategory = RCMsgCategory.Green;
+                    msgCategory = RCMsgCategory.mcGreen;
                 if (status == "orange")
-                    msgCategory = RCMsgCategory.Orange;
+                    msgCategory = RCMsgCategory.mcOrange;
                 if (status == "purple")
-                    msgCategory = RCMsgCategory.Purple;
+                    msgCategory = RCMsgCategory.mcPurple;
 
-                andFilter.Filters.Add(new SQLBitwiseCondition("MSGCATEGORY", SQLOperator.IsAnd, msgCategory, msgCategory));
+                andFilter.Filters.Add(new SQLBitwiseCondition("MSGCATEGORY", SQLOperator.BitwiseAnd, msgCategory, msgCategory));
             }
             catch
             {
@@ -582,16 +582,16 @@ public partial class NUserControls_NPCommon_NTF_NotificationDetailMonitor : RCXG
             try
             {
                 string status = RCComboBoxListMessageTypes.SelectedValue;
-                RCMsgType msgType = RCMsgType.HTML;
+                RCMsgType msgType = RCMsgType.rcmtHTML;
                 // The comparisons are case-sensitive and must match the item values in the markup
                 // exactly.
                 if (status == "Email")
-                    msgType = RCMsgType.Email;
+                    msgType = RCMsgType.rcmtEMAIL;
                 if (status == "HTML")
-                    msgType = RCMsgType.HTML;
+                    msgType = RCMsgType.rcmtHTML;
                 if (status == "SMS")
-                    msgType = RCMsgType.SMS;
-                andFilter.Filters.Add(new SQLBitwiseCondition("MSGTYPE", SQLOperator.IsAnd, msgType, msgType));
+                    msgType = RCMsgType.rcmtSMS;
+                andFilter.Filters.Add(new SQLBitwiseCondition("MSGTYPE", SQLOperator.BitwiseAnd, msgType, msgType));
             }
             catch
             {

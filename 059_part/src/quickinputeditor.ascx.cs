@@ -12,8 +12,6 @@ using System.Runtime.ExceptionServices;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB;
-using Dorlevel.NMemory;
-using Dorlevel.NetMemory.DAL;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 
@@ -176,9 +174,8 @@ public class NUserControls_NPCommon_QuickInputEditor : RCBusinessUserControl {
 				// receives null and throws ArgumentNullException.
 				object activator = System.Activator.CreateInstance(ResolveUIQuickInputClassType());
 				UIObject = activator as BaseNECOUI;
-				// Without a subscriber, a fresh instance of the configured type gets all commands
-				// plus dummy data.
-				cbpf = ControlBasedPOPFunction.AllCommands | ControlBasedPOPFunction.DummyData;
+				// Without a subscriber, a fresh instance of the configured type gets all commands.
+				cbpf = UIPOPUtil.ALL_POP_FUNCTIONS;
 			}
 
 			this.ApplyPOPFunctions(cbpf, UIObject);
@@ -263,7 +260,7 @@ public class NUserControls_NPCommon_QuickInputEditor : RCBusinessUserControl {
 	/// <summary>
 	/// Occurs when QuickInputEditor is creating an editor control for a column that defined as validated(see ValidationColmns Property). 
 	/// </summary>
-	public event OnCreateEditorEvent CreateEditorEvent {
+	public event RCQuickInputEditorBaseControl.OnCreateEditorEvent CreateEditorEvent {
 		add {
 			ucRCQuickInputEditorControl.CreateEditorEvent += value;
 			ucRCDALQuickInputEditorControl.CreateEditorEvent += value;

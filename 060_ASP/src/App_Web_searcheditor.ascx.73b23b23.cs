@@ -357,20 +357,15 @@ namespace ASP {
     using Dorlevel.Core.UI;
     using Dorlevel.Data;
     using Dorlevel.Database;
-    using Dorlevel.Database.Report;
     using Dorlevel.Database.SQLQuery;
     using Dorlevel.WEB;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Menu;
-    using Dorlevel.WEB.UI.Report;
     using Infragistics.WebUI.Shared;
-    using Infragistics.WebUI.UltraWebBar;
     using Infragistics.WebUI.WebDataInput;
     using Infragistics.WebUI.WebSchedule;
     using Infragistics.WebUI.WebSpellChecker;
-    using Infragistics.WebUI.WebUltraGrid;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
-using Dorlevel.DBOperations;
 using Dorlevel.Catalog;
 using static Dorlevel.Catalog.Catalogs.BLL;
 

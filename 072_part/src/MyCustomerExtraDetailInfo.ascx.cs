@@ -22,6 +22,10 @@ using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 
 public partial class MyCustomer_MyCustomerExtraDetailInfo : MyCustomerExtraDetailInfo, IDataProcess
 {
+    protected global::System.Web.UI.UpdatePanel u;
+    protected global::ASP.nusercontrols_npcommon_collapsiblepanelextender_ascx ceSrc;
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell tcSrc;
+    protected global::System.Web.UI.HtmlControls.HtmlTable tblExtDetInfo;
     #region Private Variables / Properties
     private int RecordId {
         get { return RCWEBCoreLib.GetValue<int>(ViewState, "RecordId", 0); }

@@ -23,8 +23,6 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Resources;
-using Dorlevel.WEB.RESX.SR.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.CRM;
@@ -228,7 +226,7 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
 
         switch (currentState)
         {
-            case RCDataState.Browse:
+            case RCDataState.Normal:
                 if (RCCoreLib.Assigned(dataTable) && RCCoreLib.Assigned(dataTable.Rows) && dataTable.Rows.Count > 0)
                 {
                     Code = dataTable.Rows[0][DField].ToString();
@@ -292,7 +290,7 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
                 fOnGettingRecordStatus(recStatus);
             // |= keeps a read-only flag set from user rights; a non-open status can only make the
             // record read-only, never writable.
-            IsRecReadOnly |= recStatus != CRMAdayFirsatStatus.OPEN;
+            IsRecReadOnly |= recStatus != CRMAdayFirsatStatus.Open;
             ShowRecordStatusInfo(recStatus);
         }
     }
@@ -410,7 +408,7 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
 
     private CRMAdayFirsatStatus CheckRecordStatus(DataRow row)
     {
-        CRMAdayFirsatStatus result = CRMAdayFirsatStatus.OPEN;
+        CRMAdayFirsatStatus result = CRMAdayFirsatStatus.Open;
         if (RCCoreLib.Assigned(row))
         {
             object status = row["DURUM"];
@@ -435,7 +433,7 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
         // found by its code. After that, navigation is narrowed to open records (DURUM 'O').
         FActiveDataSource.Filters = GetCandOppSQLFilter(CustomerCode);
         if (RCCoreLib.Assigned(Code))
-            FActiveDataSource.Navigate(DBNavigation.FindFirst, Code);
+            FActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { Code });
         else
             FActiveDataSource.Navigate(DBNavigation.First);
         FActiveDataSource.Filters = GetCandOppSQLFilterForOpenState(CustomerCode);
@@ -457,14 +455,14 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
     private void ShowRecordStatusInfo(CRMAdayFirsatStatus recStatus)
     {
         // Open records show no warning.
-        if (recStatus == CRMAdayFirsatStatus.OPEN)
+        if (recStatus == CRMAdayFirsatStatus.Open)
             return;
         string sRecordStatus = "";
-        if (recStatus == CRMAdayFirsatStatus.LOST)
+        if (recStatus == CRMAdayFirsatStatus.Lost)
             sRecordStatus = LangResLost;
-        else if (recStatus == CRMAdayFirsatStatus.QUALIFIED)
+        else if (recStatus == CRMAdayFirsatStatus.Qualified)
             sRecordStatus = LangResQualified;
-        else if (recStatus == CRMAdayFirsatStatus.CLOSED)
+        else if (recStatus == CRMAdayFirsatStatus.Sold)
             sRecordStatus = LangResSold;
 
         // The text is "<cannot update> \n\r <status>:<closed>(<lost|qualified|sold>)". "\\n\\r"
@@ -534,10 +532,10 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
             pnlPrivacy.Visible = fOnPrivatePanelVisible(FParam);
             if (pnlPrivacy.Visible)
             {
-                this.pnlPrivacy.GetisHiddenRecCheckBoxObj().Checked = fOnGetDefaultPrivate(FParam) == DefaultSecrecy.Y ? true : false;
+                this.pnlPrivacy.GetisHiddenRecCheckBoxObj().Checked = fOnGetDefaultPrivate(FParam) == DefaultSecrecy.Private ? true : false;
                 // The order of the combo items matters: Password is item 0 and any other type is
                 // item 1.
-                this.pnlPrivacy.GetAccessTypeComboBoxObj().SelectedIndex = fOnGetDefaultType(FParam) == DefaultRecordCorrectionType.Password ? 0 : 1;
+                this.pnlPrivacy.GetAccessTypeComboBoxObj().SelectedIndex = fOnGetDefaultType(FParam) == DefaultRecordCorrectionType.ReadWrite ? 0 : 1;
             }
         }
         else
@@ -570,10 +568,10 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
     {
         // 'S' maps to CLOSED, which the warning shows as sold. Any other character, 'O' included,
         // counts as OPEN.
-        if (status.Equals('S')) return CRMAdayFirsatStatus.CLOSED;
-        if (status.Equals('L')) return CRMAdayFirsatStatus.LOST;
-        if (status.Equals('Q')) return CRMAdayFirsatStatus.QUALIFIED;
-        return CRMAdayFirsatStatus.OPEN;
+        if (status.Equals('S')) return CRMAdayFirsatStatus.Sold;
+        if (status.Equals('L')) return CRMAdayFirsatStatus.Lost;
+        if (status.Equals('Q')) return CRMAdayFirsatStatus.Qualified;
+        return CRMAdayFirsatStatus.Open;
     }
 
     #region SQLFilter
@@ -643,13 +641,13 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
         FActiveDataSource.OnBeforeNavigate += new OnBeforeNavigate(FActiveDataSource_OnBeforeNavigate);
         // After an update the current record is read again, so values computed by the data layer
         // are shown.
-        FActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.Requery;
-        FActiveDataSource.AfterInsertOperation = AfterInsertOpr.First;
-        FActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.First;
+        FActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
+        FActiveDataSource.AfterInsertOperation = AfterInsertOpr.GotoFirstRow;
+        FActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.GotoFirstRow;
         FActiveDataSource.AfterInitNavigation = DBNavigation.Last;
 
         RCCodeTxt.OnLookUpFilter += new LookUpFilterEventType(OnLookUpFilter);
-        numLBLSalesScaledWorth.Decimal = (int)NDS[NDSType.Number];
+        numLBLSalesScaledWorth.Decimal = (int)NDS[NDSType.Amount];
         numLBLSalesScaledWorth.NDSZeroType = NDS.ZeroType;
     }
 
@@ -691,8 +689,8 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
     {
         Code = this.RCCodeTxt.Text;
         // Searches by the typed code. In Edit state, the text box is set back to Code.
-        FActiveDataSource.Navigate(DBNavigation.FindFirst, Code);
-        if (FActiveDataSource.DataState == RCDataState.Edit)
+        FActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { Code });
+        if (FActiveDataSource.DataState == RCDataState.Update)
             RCCodeTxt.Text = Code;
     }
 
@@ -741,6 +739,31 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
         {
             RCOwnerCombo.Items.Add(new ListItem(credit.Value.ToString(), credit.Key.ToString()));
         }
+    }
+
+    /// <summary>
+    /// Lists the group codes that the DM method returns: the description is shown and the code is
+    /// the value, which the record's code columns are matched against.
+    /// </summary>
+    private void FillRadioList<T>(string dmName, string methodName, ListControl list) where T : ReportingGroupDAL
+    {
+        list.Items.Clear();
+        T groups = base.InvokeBll(dmName, methodName) as T;
+        if (RCCoreLib.NotAssigned(groups))
+            return;
+        groups.WhileNotEOF(delegate { list.Items.Add(new ListItem(groups.Description, groups.Code)); });
+    }
+
+    /// <summary>
+    /// Lists the marketing activities that the DM method returns by name, with the code as value.
+    /// </summary>
+    private void FillCombo<T>(string dmName, string methodName, ListControl combo) where T : TBLCRMPazAktBaseDAL
+    {
+        combo.Items.Clear();
+        T activities = base.InvokeBll(dmName, methodName) as T;
+        if (RCCoreLib.NotAssigned(activities))
+            return;
+        activities.WhileNotEOF(delegate { combo.Items.Add(new ListItem(activities.CodeDescription, activities.Code)); });
     }
 
 

@@ -14,7 +14,7 @@ using Dorlevel.WEB.UI.Container;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.Customer.Common;
 
-[Dorlevel.WEB.UI.BWFModule(BWFModules.TemelSet), BWFProgram(BWFCustomerPrograms.CustomerDebitCreditAgingSummary)]
+[Dorlevel.WEB.UI.BWFModule(5), BWFProgram(21)]
 public class NPTemelSet_Customer_Reports_DebitCreditAgingSummary :
   CustomerReportWPage<DebitCreditAgingSummaryUI, IFDOfCustDebCreditAgingSummaryPOPS, IFDOfCustDebCreditAgingSummary>
 {

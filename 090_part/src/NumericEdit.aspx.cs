@@ -8,8 +8,8 @@ using System.Web.UI.WebControls.WebParts;
 using Dorlevel.WEB.UI;
 using Dorlevel.Data;
 
-[BWFCommonProgramAttribute(ControlsVersion = "", DBSchemeType = "", ExtraModules = "", ProgramName = "", ProgramNo = "", ProgramType = BWFCommonProgramType.RCStandardProgram, Version = "", VersionControl = "")]
-[BWFCommonModuleAttribute(ModuleName = "Ribbon_Module", ModuleNo = "", FormName = "NumericEdit", FormNo = "", FormType = BWFCommonFormType.RCForm)]
+[BWFCommonProgramAttribute]
+[BWFCommonModuleAttribute]
 public partial class __test__NumericEdit : RCBusinessPage
 {
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -19,7 +19,7 @@ public partial class __test__NumericEdit : RCBusinessPage
         // Four decimal places, so 23.5 displays as 23.5000.
         ne.Decimal = 4;
         // A zero value is shown as a number.
-        ne.NDSZeroType = NDSZeroType.NDSZeroNumber;
+        ne.NDSZeroType = NDSZeroType.nztShowExact;
     }
 
     protected override void OnPreRender(EventArgs e)

@@ -7,12 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Net.Mail;
 
 using Dorlevel.Database;
-using Dorlevel.RCUIService;
-using RCUIService;
 
-using RCWebControls;
-using RCWebForms;
-using Dorlevel.Settings;
 
 /// <summary>
 /// Returning false refuses login for this customer code.

@@ -4,7 +4,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Current;
 using Dorlevel.Data;
 using Dorlevel.WEB;
 using Dorlevel.WEB.WebForms;
@@ -129,12 +128,12 @@ public class NUserControls_NPTemelSet_Inventory_ItemIOInfo : Dorlevel.WEB.UI.RCB
         // configured quantity setting, which is separate from the amount setting used in
         // WriteAmount.
         double value = Convert.ToDouble(((o is DBNull) ? 0 : o));
-        return PrintHelper.Print(value, ((int)(this.NDS[NDSType.Quantity])));
+        return PrintHelper.Print(value, this.NDS, NDSType.Quantity);
     }
     
     private string WriteAmount(object o) {
         double value = Convert.ToDouble(((o is DBNull) ? 0 : o));
-        return PrintHelper.Print(value, ((int)(this.NDS[NDSType.Amount])));
+        return PrintHelper.Print(value, this.NDS, NDSType.Amount);
     }
     
     public bool DisableConsume {
@@ -157,11 +156,11 @@ public class NUserControls_NPTemelSet_Inventory_ItemIOInfo : Dorlevel.WEB.UI.RCB
     
     protected override void DoAddManualLanguageResource(object sender, EventArgs e) {
         base.DoAddManualLanguageResource(sender, e);
-        this.LangBag.AddControlPropRes(this.ucItemInQuantity, new LanguageResource(LanguageResourceType.Core, 557), "Caption");
-        this.LangBag.AddControlPropRes(this.ucItemOutQuantity, new LanguageResource(LanguageResourceType.Core, 558), "Caption");
-        this.LangBag.AddControlPropRes(this.ucItemBalance, new LanguageResource(LanguageResourceType.Core, 1064), "Caption");
-        this.LangBag.AddControlPropRes(this.ucItemInAmount, new LanguageResource(LanguageResourceType.Core, 818), "Caption");
-        this.LangBag.AddControlPropRes(this.ucItemOutAmount, new LanguageResource(LanguageResourceType.Core, 561), "Caption");
+        this.LangBag.AddControlPropRes(this.ucItemInQuantity, new LanguageResource(557), "Caption");
+        this.LangBag.AddControlPropRes(this.ucItemOutQuantity, new LanguageResource(558), "Caption");
+        this.LangBag.AddControlPropRes(this.ucItemBalance, new LanguageResource(1064), "Caption");
+        this.LangBag.AddControlPropRes(this.ucItemInAmount, new LanguageResource(818), "Caption");
+        this.LangBag.AddControlPropRes(this.ucItemOutAmount, new LanguageResource(561), "Caption");
     }
     
     protected override void OnPreRender(EventArgs e) {
@@ -270,7 +269,7 @@ namespace ASP {
             @__ctrl.ID = "ucItemInQuantity";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 120px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Text;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -283,7 +282,7 @@ namespace ASP {
             @__ctrl.ID = "ucItemOutQuantity";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 120px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Text;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -296,7 +295,7 @@ namespace ASP {
             @__ctrl.ID = "ucItemBalance";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 120px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Text;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -309,7 +308,7 @@ namespace ASP {
             @__ctrl.ID = "ucItemInAmount";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 120px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Text;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -322,7 +321,7 @@ namespace ASP {
             @__ctrl.ID = "ucItemOutAmount";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 120px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Text;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.Global;
 using Dorlevel.Core;
 using Dorlevel.Packages;
 
@@ -58,6 +57,6 @@ public class NPTemelSet_Inventory_Operations_ItemTransCancel : RCBusinessPage
     }
     protected override PackageType GetPackageType()
     {
-        return PackageType.Inventory;
+        return PackageType.TEMELSET;
     }
 }

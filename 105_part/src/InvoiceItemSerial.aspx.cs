@@ -3,20 +3,16 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Web;
 using System.Linq;
-using Dorlevel.WEB.UI.BWFAttribute;
-using Dorlevel.WEB.UI.Grids;
 using Dorlevel.WEB.UI;
 using Dorlevel.Database;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.RCMenu;
-using Dorlevel.WEB.UI.Forms;
-using Dorlevel.Ops;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.UIService;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
+using Dorlevel.POPS.Core.Inventory;
 
 
 
@@ -89,7 +85,7 @@ using Dorlevel.POPS.Core.Invoice;
 
         protected void Button2_Click(object sender, EventArgs e)
         {
-            this.ActiveDataSource.Navigate(DBNavigation.Previous);
+            this.ActiveDataSource.Navigate(DBNavigation.Prior);
         }
 
         protected void Button3_Click(object sender, EventArgs e)
@@ -104,7 +100,7 @@ using Dorlevel.POPS.Core.Invoice;
             // the NoAction load uses them. ROPGuid stays null unless SetData ran first.
             this.ActiveDataSource.ROPGuid = fguid;
             this.ActiveDataSource.DALProcessorTypeName = "Dorlevel.BLL.Core.Invoice.InvoiceProcessor, RCBusiness";
-            this.ActiveDataSource.Navigate(DBNavigation.NoAction);
+            this.ActiveDataSource.Navigate(DBNavigation.Current);
         }
       
     }

@@ -2,9 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using RCDALS;
-using RCPOPS;
-using RCSystem;
 
 #region LanguageProperties
 

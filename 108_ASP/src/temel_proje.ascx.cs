@@ -14,22 +14,15 @@ using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Feedback;
 using Dorlevel.Database;
 using Dorlevel.WCF;
-using Dorlevel.WCF.RCCBLLService;
-using Dorlevel.WCF.BLLUIMappingService;
 using Dorlevel.WCF.WFDMService;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Core.UI.Permissions;
 using Dorlevel.UIService.Core;
-using Dorlevel.Resource.DM.Core;
-using Dorlevel.WEB.UI.Report;
 using Dorlevel.DAL.Common;
-using Dorlevel.WCF.BLLService;
 using Dorlevel.Resource.Common;
 namespace ASP
 {
@@ -88,12 +81,12 @@ namespace ASP
 
             // Holds the code last searched for; it is set by the code box change event and by
             // SetData, and is read only by FindData.
-            ActiveDataSource.Navigate(DBNavigation.KeyField, fprojecode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { fprojecode });
 
             // Only when the source is in Browse state after the key lookup does it move to the
             // first record and write the searched code back into the code box. In any other state
             // the source stays where the lookup left it.
-            if (ActiveDataSource.DataState == RCDataState.Browse)
+            if (ActiveDataSource.DataState == RCDataState.Normal)
             {
                 ActiveDataSource.Navigate(DBNavigation.First);
                 txtProjeCode.Text = fprojecode;

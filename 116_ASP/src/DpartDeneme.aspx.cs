@@ -5,9 +5,7 @@ using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Infragistics.WebUI.UltraWebToolbar;
-using Dorlevel.Core.UI.Controls;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Core.UI.Controls.ListProviders;
 
 [BWFCommonModule()]
 [BWFCommonProgram()]

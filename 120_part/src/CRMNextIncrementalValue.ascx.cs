@@ -3,8 +3,8 @@
 /// </summary>
 public delegate void GetNextIncrementalValue();
 
-[Dorlevel.WEB.UI.BWFCommonModuleAttribute("@NPUserControls")]
-[Dorlevel.WEB.UI.BWFCommonProgramAttribute("@NUserControls_NPTemelSet_NextIncrValAttribute")]
+[Dorlevel.WEB.UI.BWFCommonModuleAttribute]
+[Dorlevel.WEB.UI.BWFCommonProgramAttribute]
 public class NUserControls_NPTemelSet_CRMNextIncrementalValue : Dorlevel.WEB.UI.RCBusinessUserControl {
 	protected System.Web.UI.WebControls.ImageButton ImgNextValue;
 

@@ -10,32 +10,15 @@ using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using System.Web.Profile;
 using System.Web.SessionState;
-using NECOCatalog;
 using System.Xml.XPath;
 using Dorlevel;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.WebAddon;
-using Dorlevel.Core.XML;
-using Dorlevel.Catalog.Dictionary;
-using Dorlevel.WebForms.Security;
-using Dorlevel.Service;
-using Dorlevel.WebService;
-using Dorlevel.Resources;
-using Dorlevel.Info.Container;
-using Dorlevel.Info.Common;
 using Dorlevel.Packages;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Ajax;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Member;
-using Dorlevel.WEB.UI.Member.Login;
-using Dorlevel.WEB.UI.Member.User;
-using Dorlevel.WEB.UI.Member.Role;
-using Dorlevel.WEB.UI.Member.RoleCategory;
-using Dorlevel.WebResources.Dictionary;
 
 
 [BWFModule(42), BWFProgram(1)]
@@ -199,7 +182,7 @@ public partial class CrmSalesAutomationRecords : CRMBusinessPage, IReadOnlySessi
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.CRM;
+        return PackageType.TEMELSET;
     }
     protected override void DoAddParameterKeyList(List<string> list)
     {
@@ -424,9 +407,9 @@ public partial class CrmSalesAutomationRecords : CRMBusinessPage, IReadOnlySessi
 
     public void Consume(System.Collections.Hashtable ht)
     {
-        // Acts only when the page is opened singly and nothing has been browsed yet, so an outside
+        // Acts only when the page is opened for a record and nothing has been browsed yet, so an outside
         // request never replaces navigation the user has begun.
-        if (FormOpenMode == Dorlevel.Core.UI.FormOpenMode.Single && PM.BrowsedDParts.Count == 0)
+        if (FormOpenMode == Dorlevel.Core.UI.FormOpenMode.FindRecord && PM.BrowsedDParts.Count == 0)
             if (RCCoreLib.Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.CRM.SALES_AUTOMATION_RECORDS]) && ht[Dorlevel.Catalog.Catalogs.Code.Core.CRM.SALES_AUTOMATION_RECORDS].ToString() == Dorlevel.WEB.WebForms.DualDataKeys.Core.CRM.Action.ActivateDPart)
                 if (RCCoreLib.Assigned(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.CRM.PartData]))
                     PM.ActivateDPart(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.CRM.PartID].ToString(), ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.CRM.PartData] as object[]);

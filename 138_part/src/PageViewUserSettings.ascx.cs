@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 
-using Dorlevel.DAL.Common.PageViewSettings;
+using static Dorlevel.DAL.Common.PageViewSettings;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Core;
@@ -33,9 +33,9 @@ public partial class NUserControls_PageViewUserSettings : RCUserControl
 
     public NUserControls_NPCommon_RCAnimationControl RCAnimationControl(HelpImages imgType)
     {
-        // Any value other than DGroupDescImage returns the header control, so a new HelpImages
+        // Any value other than imgDGroup returns the header control, so a new HelpImages
         // member would get the header preview.
-        return imgType.Equals(HelpImages.DGroupDescImage) ? RCAnimationControlDGroup : RCAnimationControlHeader;
+        return imgType.Equals(HelpImages.imgDGroup) ? RCAnimationControlDGroup : RCAnimationControlHeader;
     }
 
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)

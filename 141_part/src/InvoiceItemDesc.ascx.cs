@@ -8,22 +8,18 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.UIService;
 using Dorlevel.UIService.Core;
-using Dorlevel.WEB.UI.SysBaseControl.SysBaseControl;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core;
-using Dorlevel.WEB.UI.Wizard;
 using Dorlevel.BLL.Core;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.UIService.Core.Invoice;
-using Dorlevel.WEB.UI.BaseControl;
-using Dorlevel.WEB.UI.Jobs;
 /// <summary>
 /// Shows and edits the extra description rows of one invoice item, loaded through InvoiceProcessor.
 /// </summary>
 [BWFModule(4)]
 [BWFProgram(24)]
-public class NUserControls_InvoiceItemDesc : RCDataUserControl<InvoiceItemsDescUI, Dorlevel.POPS.Core.Invoice.SSatiracPOPS>, IDataProcess, IDataFlow, IDualDataProcess
+public class NUserControls_InvoiceItemDesc : RCDataUserControl<InvoiceItemsDescUI, Dorlevel.POPS.Core.Inventory.SSatiracPOPS>, IDataProcess, IDataFlow, IDualDataProcess
 {
     protected RCLabel RCLabel2;
     protected Dorlevel.WEB.UI.Editors.RCTextEdit RCTextEdit1;
@@ -82,22 +78,22 @@ public class NUserControls_InvoiceItemDesc : RCDataUserControl<InvoiceItemsDescU
  
     protected void Button1_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.dbnLast);
+        ActiveDataSource.Navigate(DBNavigation.Last);
     }
  
     protected void Button3_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.dbnFirst);
+        ActiveDataSource.Navigate(DBNavigation.First);
     }
  
     protected void btnYeniKalem_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.dbnEdtNew);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
  
     protected void btnTumDegisiklikleriKaydet_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.dbnEdtPost);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
  
     protected override void DoActivationDataBind()
@@ -107,7 +103,7 @@ public class NUserControls_InvoiceItemDesc : RCDataUserControl<InvoiceItemsDescU
         // loads rows for the right parent form.
         ActiveDataSource.ROPGuid = fguid;
         ActiveDataSource.DALProcessorTypeName = "Dorlevel.BLL.Core.Invoice.InvoiceProcessor, RCBusiness";
-        ActiveDataSource.Navigate(DBNavigation.dbnRefresh);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
  
     private void ActiveDataSource_OnCollectActiveMembers(List<string> memberList)
@@ -125,10 +121,10 @@ public class NUserControls_InvoiceItemDesc : RCDataUserControl<InvoiceItemsDescU
         //Sorgulanacak bilgi Parameters Collectionslarındaki Parametreler haricinden görülüyorsa;
         //Aşağıdaki şekilde ekleme yapabilirsiniz .
         allParams.Add("MemberName", "TBLSSATIRAC");
-        // TBLSTHAR is joined as an inner join constraint and passed under "_Members". It must stay
+        // TBLSTHAR is passed as a member constraint under "_Members". It must stay
         // in step with the member path added in OnCollectActiveMembers.
         Hashtable hstTables = new Hashtable();
-        hstTables.Add("TBLSTHAR", new EDALMemberConstraint("TBLSTHAR", "", EJoinConstraintType.jctInner));
+        hstTables.Add("TBLSTHAR", new EDALMemberConstraint("TBLSTHAR", ""));
         allParams.Add("_Members", hstTables);
     }
  

@@ -1,16 +1,12 @@
 using System;
 using Dorlevel.WEB.UI;
-using Dorlevel.EXC;
 using Dorlevel.Core;
-using Dorlevel.Messaging;
-using Dorlevel.EXC.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.WEB.WebForms.Core.Cash.Common;
 using Dorlevel.POPS.Core.Cash.Reports;
 using Dorlevel.UIService.Core.Cash.Reports;
 using Dorlevel.DAL.Core.Cash.Reports;
-using Dorlevel.CONSTS.Core;
 
 [BWFProgram(10)]
 [BWFModule(6)]

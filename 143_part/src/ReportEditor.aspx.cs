@@ -646,7 +646,7 @@ public class NPCommon_ReportModule_ReportEditor :
                                         int selectedIndex = 0;
                                         // The positions depend on the shortened list for
                                         // non-numeric fields. There Sum selects position 1, the
-                                        // "3" option, and StDev and Var select positions 2 and 3,
+                                        // "3" option, and DistinctCount and Sample select positions 2 and 3,
                                         // the "6" and "7" options. A function with no case leaves
                                         // "--" selected.
                                         switch (freg.Function)
@@ -669,13 +669,13 @@ public class NPCommon_ReportModule_ReportEditor :
                                             case RMFooterExpressionFunction.Min:
                                                 selectedIndex = 5;
                                                 break;
-                                            case RMFooterExpressionFunction.StDev:
+                                            case RMFooterExpressionFunction.DistinctCount:
                                                 if (f is RMIntegerField || f is RMFloatField)
                                                     selectedIndex = 6;
                                                 else
                                                     selectedIndex = 2;
                                                 break;
-                                            case RMFooterExpressionFunction.Var:
+                                            case RMFooterExpressionFunction.Sample:
                                                 if (f is RMIntegerField || f is RMFloatField)
                                                     selectedIndex = 7;
                                                 else
@@ -809,7 +809,7 @@ public class NPCommon_ReportModule_ReportEditor :
                 });
                     if (rmf.FunctionType == RMFunctionType.PageNumber)
                         div.InnerHtml = resourceResult2[0];
-                    else if (rmf.FunctionType == RMFunctionType.PageCount)
+                    else if (rmf.FunctionType == RMFunctionType.ExecutionTime)
                         div.InnerHtml = resourceResult2[1];
 
                     div.Style["position"] = "absolute";
@@ -852,7 +852,7 @@ public class NPCommon_ReportModule_ReportEditor :
                     new Dorlevel.Core.LanguageResource(2311)
                     //Parameter value text item
                 });
-                        if (rmf.Param == RMParameter.ParameterValue)
+                        if (rmf.Param == RMParameter.ReportDate)
                             div.InnerHtml = resourceResult2[0];
 
                         div.Style["position"] = "absolute";
@@ -888,7 +888,7 @@ public class NPCommon_ReportModule_ReportEditor :
 
                     if (rmf.FunctionType == RMFunctionType.PageNumber)
                         div.InnerHtml = resourceResult2[0];
-                    else if (rmf.FunctionType == RMFunctionType.PageCount)
+                    else if (rmf.FunctionType == RMFunctionType.ExecutionTime)
                         div.InnerHtml = resourceResult2[1];
 
                     div.Style["position"] = "absolute";
@@ -968,12 +968,12 @@ public class NPCommon_ReportModule_ReportEditor :
                     op.FieldName = sf.FieldName;
                     if (sf.Direction == RMSortType.Ascending)
                     {
-                        op.OrderDirection = OrderDirection.Ascending.ToString();
+                        op.OrderDirection = OrderDirection.Asc.ToString();
                         sortColumn.SortType = Dorlevel.Database.SQLQuery.SQLSortType.Ascending;
                     }
                     else
                     {
-                        op.OrderDirection = OrderDirection.Descending.ToString();
+                        op.OrderDirection = OrderDirection.Desc.ToString();
                         sortColumn.SortType = Dorlevel.Database.SQLQuery.SQLSortType.Descending;
                     }
                     sortColumns[sortedFieldCounter] = (sortColumn);

@@ -12,10 +12,10 @@ using System.Collections.Generic;
 using Dorlevel;
 using System.Drawing.Design;
 using System.Drawing;
-using Dorlevel.Core.RCSystemLib;
-using Dorlevel.Core.RCSystemLib.Client;
-using Dorlevel.Core.RCSystemLib.Session;
-using Dorlevel.Core.RCSystemLib.Plugin.Client;
+
+public delegate void SetObjectEvent(object selectedObject);
+public delegate void SetPropertyValueEvent(object selectedObject);
+public delegate void AfterSetValues(object selectedObject);
 
 public class PropertyGridControl : System.Web.UI.UserControl
 {

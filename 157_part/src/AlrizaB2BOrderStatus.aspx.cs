@@ -1,4 +1,3 @@
-using Dorlevel.Entegrasyon.Parasut;
 using Dorlevel.WEB.UI;
 using System;
 using System.Linq;
@@ -11,9 +10,6 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB;
 using System.Data;
 using static Dorlevel.Catalog.Catalogs.BLL.Core;
-using Dorlevel.WEB.GridView;
-using Dorlevel.WEB.MVCMessageBox;
-using NECOCatalog.Database.Business;
 using static Dorlevel.Catalog.Catalogs.BLL.Core.Common;
 
 [BWFProgram(1)]
@@ -28,7 +24,7 @@ public partial class AlrizaB2BOrderStatus : RCBusinessPage
         string salesmanCode = SalesmanCode;
 
         if (RCCoreLib.Assigned(salesmanCode))
-            orderFilter = new SQLCondition("PLASIYERKODU", SQLOperator.EqualTo, salesmanCode);
+            orderFilter = new SQLCondition("PLASIYERKODU", SQLOperator.Equal, salesmanCode);
 
         if (RCCoreLib.Assigned(orderFilter))
             ucOrderStatus.StatusFilter = orderFilter;
@@ -51,7 +47,7 @@ public partial class AlrizaB2BOrderStatus : RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.B2BApp;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     public string SalesmanCode

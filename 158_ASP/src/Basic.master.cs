@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-public class NMasterPages_Basic : MasterPage
+public partial class NMasterPages_Basic : MasterPage
 {
     protected ContentPlaceHolder bcfh;
     protected ContentPlaceHolder BasicCPHBeforeForm;

@@ -49,8 +49,8 @@ public class PurchaseWaybillNLDV : Dorlevel.WEB.UserControls.Common.RCXGridUserC
     protected override void DoFormLoad(object sender, System.EventArgs e) {
         base.DoFormLoad(sender, e);
         this.ActiveDataSource.PageSize = 0;
-        this.ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.InsertData;
-        this.ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.UpdateData;
+        this.ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshCurrent;
+        this.ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
         this.ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.Invoice.NLDVAIRSGRID_DM;
         // The new List copies the column references into a list of the grid's own. Adding or
         // removing columns on one list does not change the other, but the column objects are
@@ -149,7 +149,7 @@ public class PurchaseWaybillNLDV : Dorlevel.WEB.UserControls.Common.RCXGridUserC
                 // them changes what the print target receives.
                 System.Collections.Hashtable filterParemeters = new System.Collections.Hashtable(4);
                 filterParemeters[0] = this.LogonDetail.PackageSegmentValue.ToString();
-                filterParemeters[1] = Dorlevel.DAL.Core.Invoice.InvoiceUseType.PurchaseWaybill;
+                filterParemeters[1] = Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutPurchaseWayBill;
                 filterParemeters[2] = commandParams[0];
                 filterParemeters[3] = commandParams[1];
                 urlParameters = new System.Collections.Hashtable(1);

@@ -2,13 +2,11 @@ using Dorlevel.WEB.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using RCWebForms;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using System.Web.UI.WebControls;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
 using System.Collections;
-using Dorlevel.WEB.UI.Special;
 
 [BWFModule(44)]
 [BWFProgram(1)]

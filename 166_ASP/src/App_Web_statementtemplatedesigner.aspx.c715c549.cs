@@ -15,44 +15,15 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.RCUIServices;
 using Dorlevel.WEB.ClientWindow;
-using Dorlevel.WEB.Dialog;
-using RC.Framework.Domain;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Services.Commons;
-using Dorlevel.Common.DomainRepository.Common;
-using RC.Framework.Services;
-using RC.Framework.ErrorHandling;
-using RC.Framework.Client;
-using RC.Framework.Client.ErrorHandling;
-using RC.Framework.Client.ClientVars;
-using RC.Framework.Client.Notification;
-using RC.Framework.QueryProvider;
-using RC.Framework.BusinessRule;
-using RC.Framework.BusinessRule.Validation;
-using RC.Framework.BusinessRule.Computation;
-using RC.Framework.BusinessRule.Authorization;
-using RC.Framework.DataLayer;
-using RC.Framework.BusinessRule.DataSelector;
-using RC.Framework.BusinessRule.ViewState;
-using RC.Framework.BusinessRule.Security;
-using RC.Framework.Client.Skins;
-using Dorlevel.Core.UI.ViewOptions;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.Common.DomainRepository;
-using Dorlevel.Core.MessagingMiddleware;
 using Dorlevel.Core.UI.Actions;
-using NSNPCommonGoldCore.CommonRepo.Repository;
-using Dorlevel.Services.Gold.Core.Business.Statement;
-using Dorlevel.Services.Gold.Core.Business.Statement.Data;
-using Dorlevel.Services.Modules;
-using NSNPTemelset.NPCommon.Domain;
-using NSNPTemelset.NPCommon.Repository;
 using System.Data.SqlClient;
 using Dorlevel.Packages;
 
+#if false // repeat of StatementTemplateDesigner in 004_part/src/TemplateDesigner.aspx.cs (older version; the page class kept there)
 /// <summary>
 /// Designer page for statement templates. Session state is read-only here, so ASP.NET does not take
 /// the exclusive session lock for these requests and session writes are not kept.
@@ -167,6 +138,7 @@ public class StatementTemplateDesigner : Dorlevel.WEB.UI.RCUIBusinessPage<Dorlev
         this.DPM.ActivateDPart(this.UIObject.GetNewTemplateDPartId(), new object[] {-1, this.UIObject.GetPackageType(), this.UIObject.GetModuleNo(), this.UIObject.GetProgramNo()});
     }
 }
+#endif
 
 namespace ASP {
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -16,7 +16,7 @@ public class LorlatoB2BMainMenu : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Ses
     }
 
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.SUBEDEMO;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected void btnOrderMonitoring_Click(Object sender, EventArgs e) {

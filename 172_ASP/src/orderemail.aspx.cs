@@ -77,7 +77,7 @@ public class OrderEmail : Dorlevel.WEB.WebForms.Core.B2B.Common.B2BContainerPage
     {
         get
         {
-            return base.NDS[Dorlevel.Data.NDSType.Gross];
+            return base.NDS[Dorlevel.Data.NDSType.Amount];
         }
     }
 
@@ -128,7 +128,7 @@ public class OrderEmail : Dorlevel.WEB.WebForms.Core.B2B.Common.B2BContainerPage
     {
         base.DoDataBind();
         // The latest order is shown. Only row 0 is read after navigating.
-        mainDS.Navigate(Dorlevel.Database.DBNavigation.last);
+        mainDS.Navigate(Dorlevel.Database.DBNavigation.Last);
         if (mainDS.DataTable.Rows.Count > 0)
         {
             // The item rows come back as a nested table in the column named after the items

@@ -4,7 +4,7 @@ using Dorlevel.UIService.Core.Design;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Grid.RCGrid;
+using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UserControls.Common;
 using System;
 using System.Web;
@@ -59,7 +59,7 @@ public class NUserControls_NPTemelSet_Design_RCDesignCopy : RCGridUserControl<Di
         // throws, and it shows ten rows per page.
         base.DoFormLoad(sender, e);
         ((BaseRCDataSource)base.ActiveDataSource).PageSize = 10;
-        this.Grid.ClickCellButton += new Dorlevel.WEB.UI.Grid.RCGrid.RCGrid.ClickCellButtonHandler(this.Grid_ClickCellButton);
+        this.Grid.ClickCellButton += new Dorlevel.WEB.UI.Grid.RCGrid.ClickCellButtonHandler(this.Grid_ClickCellButton);
     }
 
     private void Grid_ClickCellButton(object sender, CellEventArgs cellArgs, CommandEventArgs cmdArgs)

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-[BWFProgram(BWFProgramAttribute.BWFProgramType.Page), BWFModule(44)]
+[BWFProgram(1), BWFModule(44)]
 public partial class QuatazaSalesTerms : Dorlevel.WEB.UI.RCBusinessPage
 {
     #region Methods
@@ -125,7 +125,7 @@ public partial class QuatazaSalesTerms : Dorlevel.WEB.UI.RCBusinessPage
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Quataza;
+        return PackageType.TEMELSET;
     }
     #endregion
 }

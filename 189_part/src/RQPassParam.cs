@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Comm;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
 
@@ -15,11 +14,7 @@ using System.Web.Security;
 
 using System.Web.SessionState;
 using Dorlevel.WEB;
-using DAL.EnterpriseDAL;
-using Model.EnterpriseModel;
 using System.Web.Configuration;
-using Types;
-using Client;
 
 [BWFProgram(-1)]
 [BWFModule(40)]

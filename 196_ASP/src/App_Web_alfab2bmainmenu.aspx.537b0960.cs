@@ -243,7 +243,7 @@ namespace ASP {
         }
         
         protected override Dorlevel.Packages.PackageType GetPackageType() {
-            return Dorlevel.Packages.PackageType.CariOrtakPortalB2B;
+            return Dorlevel.Packages.PackageType.TEMELSET;
         }
         
         /// <summary>

@@ -136,6 +136,14 @@ public partial class GroupUserControl : System.Web.UI.UserControl, IGroupPart, I
         GOp.SelectedValue = fItemPart.OperationValue;
     }
 
+    /// <summary>
+    /// The first logon detail of the session, as the sibling condition and order controls read it.
+    /// </summary>
+    private Dorlevel.Database.LogonDetail GetLogonDetail()
+    {
+        return Dorlevel.WEB.Session.SLP.SLP.GetLogonDetails()[0];
+    }
+
     private void AddToolTipLangs()
     {
         string[] LangValues = new string[1];

@@ -15,7 +15,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Drawing.Design;
 using System.ComponentModel;
-using RCDesign.propertygrid;
 using static Dorlevel.Catalog.Catalogs;
 using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.POPS.Core.Design;
@@ -351,7 +350,7 @@ using System.Xml.Linq;
             // An IncKeyNo of 0 means no record was given, so navigation is skipped.
             if (IncKeyNo > 0)
             {
-                ActiveDataSource.Navigate(DBNavigation.Locate, IncKeyNo);
+                ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { IncKeyNo });
             }
         }
 
@@ -482,10 +481,10 @@ using System.Xml.Linq;
             DesignInfo = sw.ToString();
             ActiveDataSource.ROPGuid = ActiveDesignGuid.ToString();
             // The order is save, then post the row, then move to the first row.
-            ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.SaveData);
+            ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
 
-            ActiveDataSource.Navigate(DBNavigation.PostRow);
-            ActiveDataSource.Navigate(DBNavigation.FirstRow);
+            ActiveDataSource.Navigate(DBNavigation.Update);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
 
         protected void btnDeleteAll_Click(object sender, EventArgs e)

@@ -3,18 +3,15 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Profile;
-using Dorlevel.ERP.Business;
-using Dorlevel.ERP.DTO;
 using Dorlevel.Localization;
 using Dorlevel.WEB.UI;
 using ASP;
 
 using Dorlevel.Packages;
-using Dorlevel.WEB.Common.Util;
 using Dorlevel.WEB.UI.Part;
 
-[BWFModule(ModuleObject.Demo)]
-[BWFProgram(ProgramObject.Demo_ComponentFrameResizer)]
+[BWFCommonModule]
+[BWFCommonProgram]
 public class DPartTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected RCDPartManager DPartManager1;
@@ -40,7 +37,7 @@ public class DPartTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Netbull;
+        return PackageType.TEMELSET;
     }
 
     protected void Button1_Click(object sender, EventArgs e)

@@ -184,12 +184,12 @@ public partial class NUserControls_Common_FXInputHorizontalPanel : RCUIBusinessU
     private int NDSFXRate
     {
         // Pages that are not RCBusinessPage get 2 decimals.
-        get { return Page is RCBusinessPage ? (Page as RCBusinessPage).NDS[NDSType.FxRatio] : 2; }
+        get { return Page is RCBusinessPage ? (Page as RCBusinessPage).NDS[NDSType.FX] : 2; }
     }
 
     private int NDSFXPrice
     {
-        get { return Page is RCBusinessPage ? (Page as RCBusinessPage).NDS[NDSType.FxPrice] : 2; }
+        get { return Page is RCBusinessPage ? (Page as RCBusinessPage).NDS[NDSType.CurPrice] : 2; }
     }
 
     #endregion

@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Core.Task;
-using Dorlevel.Core.LookUp;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.ClientWindow;
@@ -29,7 +27,7 @@ public partial class __test__TemplateStatetementRegistration : RCUIBusinessPage<
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.MUHASEBE;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     public void GetPageActions(List<UIAction> actions)
@@ -45,7 +43,7 @@ public partial class __test__TemplateStatetementRegistration : RCUIBusinessPage<
 
         // The package passed here must match GetPackageType.
         DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "DPM", "dpDsgn",
-            -1, Dorlevel.Packages.PackageType.MUHASEBE, 11, 2);
+            new object[] { -1, Dorlevel.Packages.PackageType.TEMELSET, 11, 2 });
     }
 
     protected override IEnumerable<UIAction> DoBindLocalActions()

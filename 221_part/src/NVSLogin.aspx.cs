@@ -16,7 +16,6 @@ using Dorlevel.DAL.Common;
 using Dorlevel.Localization;
 using Dorlevel.Packages;
 using Dorlevel.POPS.Common;
-using Dorlevel.Security.CSManager;
 using Dorlevel.UIService.Common;
 using Dorlevel.WEB;
 using Dorlevel.WEB.Session.SLP;
@@ -108,8 +107,8 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
 
     private PackageType fPackType
     {
-        // Stored as an enum and read back by its name; Unknown when nothing has been saved.
-        get { return RCCoreLib.Assigned(ViewState["PackType"]) ? (PackageType)Enum.Parse(typeof(PackageType), ViewState["PackType"].ToString()) : PackageType.Unknown; }
+        // Stored as an enum and read back by its name; NONE when nothing has been saved.
+        get { return RCCoreLib.Assigned(ViewState["PackType"]) ? (PackageType)Enum.Parse(typeof(PackageType), ViewState["PackType"].ToString()) : PackageType.NONE; }
         set { ViewState["PackType"] = value; }
     }
 
@@ -180,7 +179,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
 
     private void PasswordChanged()
     {
-        LoginInfo.Result = LoginResult.Success;
+        LoginInfo.Result = LoginResult.OK;
 
         ValidateUser(DeleteLogin, LoginInfo);
     }
@@ -319,7 +318,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
             // sessions, skips Membership.ValidateUser and signs straight in.
             switch (loginResult.Result)
             {
-                case LoginResult.Success:
+                case LoginResult.OK:
                     // SLP.Count above zero means this session already holds logon details from an
                     // earlier sign-in.
                     if (SLP.Count > 0)
@@ -404,12 +403,12 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
 
     private LogonDetail PrepareTemporaryLogonDetail(PackageType pt, string dbName, string segmentValue, string userName)
     {
-        return PrepareLogonDetail(pt, dbName, segmentValue, userName, 0, -1, false, false, DorlevelLanguageType.NLTNotSupported, DorlevelCultureType.DorlevelCultureNotSupported);
+        return PrepareLogonDetail(pt, dbName, segmentValue, userName, 0, -1, false, false, DorlevelLanguageType.nltTR, DorlevelCultureType.CultureNeutral);
     }
 
     private LogonDetail PrepareRealLogonDetail(LoginInfoDAL loginResult, PackageType pt, string dbName, string segmentValue, string userName)
     {
-        return PrepareLogonDetail(pt, dbName, segmentValue, userName, loginResult.UserId, loginResult.GroupId, loginResult.IsAdminUser, false, GetLanguageType(), DorlevelCultureType.DorlevelCultureNotSupported);
+        return PrepareLogonDetail(pt, dbName, segmentValue, userName, loginResult.UserId, loginResult.GroupId, loginResult.IsAdminUser, false, GetLanguageType(), DorlevelCultureType.CultureNeutral);
     }
 
     private void PrepareCheckPasswordLogonDetail(LoginInfoDAL loginResult)
@@ -420,7 +419,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
 
         RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(CheckPasswordRecord), "There is no valid visa record.");
 
-        LogonDetail CheckPasswordLogonDetail = PrepareLogonDetail(CheckPasswordRecord.PackType, CheckPasswordRecord.DbName, CheckPasswordRecord.SegmentValue, rcTxtUserName.Text, loginResult.UserId, loginResult.GroupId, loginResult.IsAdminUser, false, GetLanguageType(), DorlevelCultureType.DorlevelCultureNotSupported);
+        LogonDetail CheckPasswordLogonDetail = PrepareLogonDetail(CheckPasswordRecord.PackType, CheckPasswordRecord.DbName, CheckPasswordRecord.SegmentValue, rcTxtUserName.Text, loginResult.UserId, loginResult.GroupId, loginResult.IsAdminUser, false, GetLanguageType(), DorlevelCultureType.CultureNeutral);
 
         RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(CheckPasswordLogonDetail), "Logondetail for visa security cannot be null.");
 
@@ -444,7 +443,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
                 LoginInfoDAL NewLoginInfo = UIObject.CheckLoginWithoutPassword(NewLogonDetail, OtherLoginUserName);
                 switch (NewLoginInfo.Result)
                 {
-                    case LoginResult.Success:
+                    case LoginResult.OK:
                         LogonDetail NewRealLogonDetail = PrepareRealLogonDetail(NewLoginInfo, OtherLogonDetails.PackType, OtherLogonDetails.DbName, OtherLogonDetails.SegmentValue, OtherLoginUserName);
                         SLP.Add(NewRealLogonDetail);
                         break;
@@ -464,7 +463,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
         // The enum is parsed from the list position, not the item value. The language list order
         // must therefore match DorlevelLanguageType numbering. Enum.Parse accepts a numeric string
         // even when no member has that value.
-        return RCCoreLib.Assigned(rcCmbLanguage) ? (DorlevelLanguageType)Enum.Parse(typeof(DorlevelLanguageType), rcCmbLanguage.SelectedIndex.ToString()) : DorlevelLanguageType.NLTNotSupported;
+        return RCCoreLib.Assigned(rcCmbLanguage) ? (DorlevelLanguageType)Enum.Parse(typeof(DorlevelLanguageType), rcCmbLanguage.SelectedIndex.ToString()) : DorlevelLanguageType.nltTR;
     }
 
     private TblNVSLogonDetailsDAL GetCheckPasswordRecord(int ParentId)
@@ -483,7 +482,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Unknown;
+        return PackageType.NONE;
     }
 
     #region Form Events
@@ -530,7 +529,7 @@ public class NVSLogin : RCUIBusinessPage<NVSLoginUI, NVSLoginPOPS>, IRequiresSes
         if (RCCoreLib.Assigned(LoginInfo) && LoginInfo.Result == LoginResult.ChangePassword)
             return PrepareRealLogonDetail(LoginInfo, fPackType, fDatabaseName, fSegmentValue, rcTxtUserName.Text);
         else
-            return new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.NPCheckin, "CRMFORERUNNER", "DORLEVEL", 5, true) { UserGrpId = -1, PackageSegmentValue = 0, Session = { Culture = DorlevelCultureType.DorlevelCultureNotSupported, RightToLeft = false, Language = DorlevelLanguageType.NLTNotSupported } };
+            return new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.TEMELSET, "CRMFORERUNNER", "DORLEVEL", 5, true) { UserGrpId = -1, PackageSegmentValue = 0, Session = { Culture = DorlevelCultureType.CultureNeutral, RightToLeft = false, Language = DorlevelLanguageType.nltTR } };
     }
     #endregion
 

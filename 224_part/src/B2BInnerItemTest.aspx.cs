@@ -9,7 +9,7 @@ public partial class NPTemelSet_B2BInnerItemTest : B2BContainerPage
 {
     protected override PackageType GetPackageType()
     {
-        return PackageType.sepetim;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

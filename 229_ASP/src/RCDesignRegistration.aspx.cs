@@ -11,7 +11,6 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Design.DS;
 using Dorlevel.Common;
 using Dorlevel.WEB.UI.Common;
 [Dorlevel.WEB.UI.BWFProgram(1)]
@@ -167,7 +166,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignRegistration : Dorl
         if (IncKeyNo > 0)
         {
             ActiveDataSource.ROPGuid = null;
-            ActiveDataSource.Navigate(DBNavigation.First, IncKeyNo);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { IncKeyNo });
 
             try
             {
@@ -179,7 +178,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignRegistration : Dorl
             catch (Exception) { }
         }
         else if (LoadDefaults)
-            ActiveDataSource.Navigate(DBNavigation.Init);
+            ActiveDataSource.Navigate(DBNavigation.New);
 
     }
 

@@ -14,7 +14,6 @@ using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.WEB.ClientWindow;
-using Dorlevel.DAL.Core.BO;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Resource.Common;
 using Dorlevel.WEB.UI.Part;
@@ -22,12 +21,9 @@ using Dorlevel.Catalog;
 using static Dorlevel.Catalog.Catalogs.BLL.Core;
 using Dorlevel.Database.DAL.CustomForms;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
-using Dorlevel.UIService.Core.CRM.EXT;
 using System.Collections;
 using System.Data;
-using Dorlevel.Database.Data;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Catalog.CRM;
 
 [BWFModuleAttribute(42)]
 [BWFProgramAttribute(11)]
@@ -66,7 +62,7 @@ public class NUserControls_NPTemelSet_CRM_CRMActivityCalendar : Dorlevel.WEB.UI.
         base.DoFormLoad(sender, e);
         WebMonthView1.Style.Add(HtmlTextWriterStyle.Overflow, "scroll");
         WebMonthView1.DayStyle.CustomRules = "overflow:auto";
-        WebMonthView1.AppointmentStyle.Width = Unit.Pixel(10000);
+        WebMonthView1.AppointmentStyle.Width = System.Web.UI.WebControls.Unit.Pixel(10000);
 
        
         WebScInfo.Attributes.Add("overflowX", "scroll");

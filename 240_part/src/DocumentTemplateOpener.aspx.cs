@@ -7,13 +7,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.MC.MF;
-using Dorlevel.MC;
-using Dorlevel.General.Catalogs;
 using Dorlevel.Security;
-using Dorlevel.Security.Catalogs;
 using Dorlevel.Packages;
-using Dorlevel.Common.Catalogs;
 using Dorlevel.WEB.UI;
 
 [BWFCommonModuleAttribute]
@@ -22,7 +17,7 @@ public partial class NPCommon_DocumentTemplateOpener : RCBusinessPage
 {
     protected override PackageType GetPackageType()
     {
-        return PackageType.Dorlevel;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>

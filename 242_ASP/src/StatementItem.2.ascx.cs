@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.Core.Statement.POPS;
-using Dorlevel.Core.Statement.UIService;
 using System.Web.Services;
 
 /// <summary>

@@ -12,7 +12,6 @@ using System.Web.UI.HtmlControls;
 
 using Dorlevel.WCF;
 using Dorlevel.WEB;
-using Dorlevel.WEB.Grid;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Grid;
@@ -20,7 +19,6 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Container;
 
 using Dorlevel.Core;
-using Dorlevel.Core.POP; 
 using Dorlevel.Core.UI;
 using Dorlevel.Core.Statement;
 
@@ -28,11 +26,9 @@ using Dorlevel.POPS.Core.Statement;
 using Dorlevel.UIService.Core.Statement;
 
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.WCF.WFBLLService;
 
 using Dorlevel.Catalog;
 using Dorlevel.Exceptions;
-using Dorlevel.WEB.UI.Controller;
 
 using Dorlevel.DAL.Core.Statement;
 using Dorlevel.DAL.Core.Common;
@@ -239,7 +235,7 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
     {
         // With no selection the line counts as Customer. The selected value must be a single
         // character, or Convert.ToChar throws.
-        get { return (rcrblStatementItemType.SelectedIndex == -1) ? StatementItemType.Customer : new DBStatementItemType(Convert.ToChar(rcrblStatementItemType.SelectedValue)).EnumValue; }
+        get { return (rcrblStatementItemType.SelectedIndex == -1) ? StatementItemType.CurrentAccount : new DBStatementItemType(Convert.ToChar(rcrblStatementItemType.SelectedValue)).EnumValue; }
     }
     #endregion
 
@@ -288,10 +284,10 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
     {
         switch (StatementItemType)
         {
-            case StatementItemType.Customer:
+            case StatementItemType.CurrentAccount:
                 rcteCode.UIPOPKey = "StatementItem.CustomerCode";
                 break;
-            case StatementItemType.Account:
+            case StatementItemType.GeneralLedger:
                 rcteCode.UIPOPKey = "StatementItem.AccountCode";
                 break;
             case StatementItemType.Bank:
@@ -605,7 +601,7 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
                 args.Visible = UIObject.IsCustomerReportCodeActive();
                 break;
             case "Reference":
-                args.Visible = UIObject.IsRefCodeActive() && (StatementItemType == StatementItemType.Account);
+                args.Visible = UIObject.IsRefCodeActive() && (StatementItemType == StatementItemType.GeneralLedger);
                 break;
             case "BFormSelectedAsChar":
             case "BFormCrrAccCode":
@@ -692,8 +688,8 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
         // A postback on a code change is enabled only where the change handler has work to do. For
         // Account it sets debit or credit. For Customer it fills the salesman, and only if that
         // field is shown.
-        rcteCode.AutoPostBack = (StatementItemType == StatementItemType.Account)
-            || ((StatementItemType == StatementItemType.Customer) && rcteSalesman.Visible);
+        rcteCode.AutoPostBack = (StatementItemType == StatementItemType.GeneralLedger)
+            || ((StatementItemType == StatementItemType.CurrentAccount) && rcteSalesman.Visible);
     }
 
     private void rccbBForm_CheckedChanged(object sender, EventArgs e)
@@ -712,7 +708,7 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
         rcluCode.Text = string.Empty;
 
         // Switching to Customer defaults the side to Credit. Other types keep the current side.
-        if (StatementItemType == StatementItemType.Customer)
+        if (StatementItemType == StatementItemType.CurrentAccount)
             SetDebitCredit(DebitCredit.Credit);
 
         rcteCode.Focus();
@@ -776,18 +772,18 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
         {
             switch (StatementItemType)
             {
-                case StatementItemType.Customer:
+                case StatementItemType.CurrentAccount:
                     string salesman = UIObject.GetCustomerSalesman(rcteCode.Text);
                     // A customer without a salesman leaves the salesman field as it was, instead
                     // of blanking it.
                     if (RCCoreLib.Assigned(salesman))
                         rcteSalesman.Text = salesman;
                     break;
-                case StatementItemType.Account:
+                case StatementItemType.GeneralLedger:
                     WorkingType wt = UIObject.GetAccountWorkingType(rcteCode.Text);
                     // Accounts with the Normal working type default to Credit. Every other working
                     // type defaults to Debit.
-                    if (wt == WorkingType.Normal)
+                    if (wt == WorkingType.None)
                         SetDebitCredit(DebitCredit.Credit);
                     else
                         SetDebitCredit(DebitCredit.Debit);
@@ -800,12 +796,12 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
 
     private void rcteCode_OnLookUpFilter(LookUpFilterEventArgs args)
     {
-        if (StatementItemType == StatementItemType.Customer)
+        if (StatementItemType == StatementItemType.CurrentAccount)
         {
             // Customer lookups exclude rows whose M_KOD is null or empty.
             args.Filter = new Dorlevel.Database.SQLQuery.SQLAndGroup(
                 new Dorlevel.Database.SQLQuery.SQLNotNullCondition("M_KOD"),
-                new Dorlevel.Database.SQLQuery.SQLCondition("M_KOD", Dorlevel.Database.SQLQuery.SQLOperator.NotEqualTo, string.Empty));
+                new Dorlevel.Database.SQLQuery.SQLCondition("M_KOD", Dorlevel.Database.SQLQuery.SQLOperator.NotEqual, string.Empty));
         }
     }
 

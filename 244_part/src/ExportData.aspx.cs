@@ -11,9 +11,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Element;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.Presentation.UI;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI.Editors;
@@ -255,7 +253,7 @@ public class NPCommon_ExportData : RCUIBusinessPage<Dorlevel.UIService.Common.Ex
     
     protected override PackageType GetPackageType()
     {
-        return PackageType.Common;
+        return PackageType.TEMELSET;
     }
 
 

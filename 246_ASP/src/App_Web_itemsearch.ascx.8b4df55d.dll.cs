@@ -69,7 +69,8 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearch : RCUIBusines
 
     private void SrcEditor_OnApplyingUIObject(ApplyingUIObjectEventArgs e)
     {
-        e.cbpf = ControlBasedPOPFunction.B2BStokAna;
+        e.cbpf = ControlBasedPOPFunction.NDS | ControlBasedPOPFunction.LangRes | ControlBasedPOPFunction.LookUp
+            | ControlBasedPOPFunction.ToolTipDescription | ControlBasedPOPFunction.AutoComplete | ControlBasedPOPFunction.MaxLength;
         e.UIObject = new B2BStokAnaUI();
         // Each Params entry can strip the lookup from its own column on the new UI object before
         // the editor uses it.
@@ -153,7 +154,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearch : RCUIBusines
         // This overrides the "Stok Arama" caption set when the control tree is built.
         SrcEditor.Caption = fCaption;
         AddFilteredColumns(fieldParam.ToArray());
-        SrcEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIObject;
+        SrcEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
         SrcEditor.UISearchClassType = typeof(B2BStokAnaUI);
         // The handler is attached before DrawInnerControl so that the captions apply while the
         // columns are being drawn.
@@ -199,6 +200,14 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearch : RCUIBusines
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
+    }
+
+    protected void btnApplyFilter_Click(object sender, EventArgs e)
+    {
+        // The editor's filter is kept for later postbacks and handed on with the sort order.
+        CustomSearchFilter = SrcEditor.GetSQLFilter();
+        if (RCCoreLib.Assigned(fOnSearchControl))
+            fOnSearchControl(CustomSearchFilter, GetSQLColumnSortArray());
     }
 
     protected void btnResetFilter_Click(object sender, EventArgs e)

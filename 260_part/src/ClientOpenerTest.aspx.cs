@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.DataAccessLayer;
-using Dorlevel.WEB.BusinessLogicLayer;
-using Dorlevel.WEB.WebControls;
-using Dorlevel.WEB.UDTRuntimeInfrastructure;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.ClientWindow;
 

@@ -15,6 +15,8 @@ using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Resource.Common;
 
+public delegate void ButtonClickHandler(object sender, EventArgs e);
+
 /// <summary>
 /// Panel that hands a lead or opportunity to a new owner and records the handover as a sales
 /// activity. The host supplies the record through SetData and the new owner and record kind through

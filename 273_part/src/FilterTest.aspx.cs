@@ -8,17 +8,14 @@ using Dorlevel.WEB.UI.Grid;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.UIService.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.TemplateUI;
-using Dorlevel.Core.UI.BM;
 using Dorlevel.Packages;
-using Dorlevel.Database.Query;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.Database;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 
 
-[Dorlevel.WEB.UI.BWFCommonProgramAttribute("NPTemelSet_Test_FilterTest", "NPTemelSet.Test.FilterTest.Mdl_FormCaption", "NTEMELTANIMLAR")]
-[Dorlevel.WEB.UI.BWFCommonModuleAttribute("NPTemelSet","Dorlevel.WEB.UI.Mdl_ModuleCaption")]
+[Dorlevel.WEB.UI.BWFCommonProgramAttribute]
+[Dorlevel.WEB.UI.BWFCommonModuleAttribute]
 public partial class NPTemelSet_Test_FilterTest : RCUIBusinessPage<StokKod1UI, StokKod1POPS>
 {
 
@@ -33,17 +30,17 @@ public partial class NPTemelSet_Test_FilterTest : RCUIBusinessPage<StokKod1UI, S
 
     protected void btnFirst_Click(object sender, ButtonEventArgs e)
     {
-        dsStok.Navigate(DBNavigation.dbNavFirst);
+        dsStok.Navigate(DBNavigation.First);
     }
 
     protected void btnInsert_Click(object sender, ButtonEventArgs e)
     {
-        dsStok.Navigate(DBNavigation.dbNavNew);
+        dsStok.Navigate(DBNavigation.New);
     }
 
     protected void btnLast_Click(object sender, ButtonEventArgs e)
     {
-        dsStok.Navigate(DBNavigation.dbNavLast);
+        dsStok.Navigate(DBNavigation.Last);
     }
 
     /// <summary>
@@ -53,13 +50,13 @@ public partial class NPTemelSet_Test_FilterTest : RCUIBusinessPage<StokKod1UI, S
     {
         // Unlike Navigate, this fetches the next page of records as a table instead of moving the
         // current record.
-        DataTable dt = dsStok.GetNavigationDataTable(DBNavigation.dbNavNext);
+        DataTable dt = dsStok.GetNavigationDataTable(DBNavigation.Next);
     }
 
     protected void btnGetPrior_Click(object sender, ButtonEventArgs e)
     {
         // Fetches the previous page of records as a table, not by moving the current record.
-        DataTable dt = dsStok.GetNavigationDataTable(DBNavigation.dbNavPrior);
+        DataTable dt = dsStok.GetNavigationDataTable(DBNavigation.Prior);
     }
 
     /// <summary>
@@ -68,14 +65,14 @@ public partial class NPTemelSet_Test_FilterTest : RCUIBusinessPage<StokKod1UI, S
     protected void btnNext_Click(object sender, ButtonEventArgs e)
     {
         // Moves the current record one step forward, within the paged data source.
-        dsStok.Navigate(DBNavigation.dbNavNext);
+        dsStok.Navigate(DBNavigation.Next);
     }
     /// <summary>
     /// btnPrior_Click
     /// </summary>
     protected void btnPrior_Click(object sender, ButtonEventArgs e)
     {
-        dsStok.Navigate(DBNavigation.dbNavPrior);
+        dsStok.Navigate(DBNavigation.Prior);
     }
     #region Overriden Event Methods
 
@@ -84,7 +81,7 @@ public partial class NPTemelSet_Test_FilterTest : RCUIBusinessPage<StokKod1UI, S
     /// </summary>
     protected override PackageType GetPackageType()
     {
-        return PackageType.RAPID;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using CustControls_Dorlevel_WEB;
-using Dorlevel.Commons;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.WEB;
@@ -14,17 +12,13 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.DAL.Core;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.UserQuery;
-using Dorlevel.Database.Localization;
 using Dorlevel.UIService.Core.Inventory;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 
 using System.Web.UI.WebControls;
 using System.Web.Security;
-using Dorlevel.Resources;
 using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.B2B;
-using Dorlevel.Core.Print.PrintKeys;
 
 [BWFProgram(1)]
 [BWFModule(44)]
@@ -56,7 +50,7 @@ public partial class TorlafenItemSearchEx : RCUIBusinessUserControl<StokAnaUI, S
             // The filter is cached in ViewState under a key that includes the user id, so each
             // user keeps their own filter across postbacks. On the first read it is fetched from
             // the BLL and stored through the setter.
-            return RCCoreLib.Assigned(ViewState["UserFilterSQL" + LogonDetail.UserId]) ? RCWEBCoreLib.GetValue<string>(ViewState, "UserFilterSQL" + LogonDetail.UserId) : (UserItemFilterSQLStr = InvokeBll(BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "", "STOK_KODU", EnetFilterType.Masking) as string);
+            return RCCoreLib.Assigned(ViewState["UserFilterSQL" + LogonDetail.UserId]) ? RCWEBCoreLib.GetValue<string>(ViewState, "UserFilterSQL" + LogonDetail.UserId) : (UserItemFilterSQLStr = InvokeBll(BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQL", "", "STOK_KODU", EnetFilterType.InventoryFilter) as string);
         }
         set
         {
@@ -365,8 +359,8 @@ public partial class TorlafenItemSearchEx : RCUIBusinessUserControl<StokAnaUI, S
 
         SQLAndGroup fg = new SQLAndGroup();
         // These two conditions go into every search, whatever the user selects.
-        fg.Filters.Add(new SQLCondition("DEPO_KODU", SQLOperator.Equals, 0));
-        fg.Filters.Add(new SQLCondition("ZAMAN_BIRIMI", SQLOperator.Equals, "B2B"));
+        fg.Filters.Add(new SQLCondition("DEPO_KODU", SQLOperator.Equal, 0));
+        fg.Filters.Add(new SQLCondition("ZAMAN_BIRIMI", SQLOperator.Equal, "B2B"));
 
         StringBuilder sb = new StringBuilder();
 
@@ -409,7 +403,7 @@ public partial class TorlafenItemSearchEx : RCUIBusinessUserControl<StokAnaUI, S
         }
 
         // Kullanciya Ozel Filtrele
-        object userItemFilter = InvokeBll(BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQLInStatement", "", "STOK_KODU", EnetFilterType.Masking);
+        object userItemFilter = InvokeBll(BLL.Core.B2B.COMMON_BLL, "GetUserFilterSQLInStatement", "", "STOK_KODU", EnetFilterType.InventoryFilter);
         // The cast expects the BLL to return an SQLInStatement here. The combo fills use the
         // string form of the same user filter.
         if (RCCoreLib.Assigned(userItemFilter))

@@ -12,6 +12,28 @@ using Dorlevel.WEB.UI;
 [BWFCommonModule]
 public partial class NPCommon_RCControlPanel : RCBusinessPage
 {
+  protected global::Dorlevel.WEB.UI.RCLabel lblCaption;
+  protected global::Dorlevel.WEB.UI.RCLabel lblSession;
+  protected global::Dorlevel.WEB.UI.RCLabel lblUsage;
+  protected global::Dorlevel.WEB.UI.RCLabel lblSystem;
+  protected global::System.Web.UI.WebControls.HyperLink hlSecure;
+  protected global::System.Web.UI.WebControls.HyperLink hlVisa;
+  protected global::System.Web.UI.WebControls.HyperLink hlCompany;
+  protected global::System.Web.UI.WebControls.HyperLink hlMain;
+  protected global::System.Web.UI.WebControls.HyperLink hlMen;
+  protected global::System.Web.UI.WebControls.HyperLink hlShort;
+  protected global::System.Web.UI.WebControls.HyperLink hlObj;
+  protected global::System.Web.UI.WebControls.HyperLink hlProginfo;
+  protected global::Dorlevel.WEB.UI.RCLabel lblUtil;
+  protected global::Dorlevel.WEB.UI.RCLabel lblScreen;
+  protected global::Dorlevel.WEB.UI.RCLabel lblNotification;
+  protected global::System.Web.UI.WebControls.HyperLink hlPage;
+  protected global::System.Web.UI.WebControls.HyperLink hlData;
+  protected global::System.Web.UI.WebControls.HyperLink hlThema;
+  protected global::System.Web.UI.WebControls.HyperLink hlPageScr;
+  protected global::System.Web.UI.WebControls.HyperLink hlMessage;
+  protected global::Dorlevel.WEB.UI.RCLabel lblUserAcc;
+  protected global::System.Web.UI.WebControls.HyperLink hlPass;
   readonly LanguageResource PageCaption = new LanguageResource(4261);
 
   #region MultiLanguage

@@ -1,54 +1,20 @@
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
-using Dorlevel.Database.Data;
-using Dorlevel.Database.POP;
-using Dorlevel.Database.UI.Grid;
 using Dorlevel.Core;
 using Dorlevel.Core.Database;
-using Dorlevel.Core.Resources;
 using Dorlevel.Core.Statement;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Statement;
-using Dorlevel.DAL.Generic;
-using Dorlevel.DAL.Generic.Statement;
-using Dorlevel.DAL.Messaging;
-using Dorlevel.DAL.Statement;
 using Dorlevel.Data;
-using Dorlevel.NDS;
-using Dorlevel.Parse;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Core.Statement;
-using Dorlevel.POPS.Generic;
-using Dorlevel.POPS.Generic.Statement;
-using Dorlevel.POPS.Messaging;
-using Dorlevel.POPS.Statement;
-using Dorlevel.POPS.UI;
-using Dorlevel.SoapMapper;
-using Dorlevel.SoapMapper.Interface;
-using Dorlevel.SoapMapper.Types;
-using Dorlevel.SoapMessages;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService.Core.Statement;
-using Dorlevel.UIService.Generic;
-using Dorlevel.UIService.Generic.Statement;
-using Dorlevel.UIService.Messaging;
-using Dorlevel.UIService.Statement;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.POP.Core.Statement;
-using Dorlevel.WEB.UI.POP.Generic;
-using Dorlevel.WEB.UI.POP.Generic.Statement;
-using Dorlevel.WEB.UI.POP.Messaging;
-using Dorlevel.WEB.UI.POP.Statement;
-using Dorlevel.WEB.UI.UIService.Core;
-using Dorlevel.WEB.UI.UIService.Core.Statement;
-using Dorlevel.WEB.UI.UIService.Generic;
-using Dorlevel.WEB.UI.UIService.Generic.Statement;
-using Dorlevel.WEB.UI.UIService.Messaging;
-using Dorlevel.WEB.UI.UIService.Statement;
 using System;
 using System.Collections;
 using System.Data;
@@ -109,7 +75,7 @@ public class NUserControls_NPTemelSet_Common_WithholdingEntry : Dorlevel.WEB.UI.
 
     public int NDSDecimal
     {
-        get { return NDS[NDSType.CIF]; }
+        get { return NDS[NDSType.CurAmount]; }
     }
 
     private double StopajRate

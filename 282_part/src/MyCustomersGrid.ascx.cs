@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
 
-using Dorlevel.Data.RCCoreENTITY;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
@@ -13,6 +12,7 @@ using Dorlevel.WEB.UI.Part;
 public partial class MyCustomersGrid : RCBusinessUserControl, IDataProcess, IDualDataProcess
 {
     protected LanguageBagExtender langBag;
+    protected ASP.nusercontrols_nptemelset_crm_selectcustomer_crmselectcustomerwithmaster_ascx ucCRMSelectCustWithMaster;
 
     #region Properties
     /// <summary>

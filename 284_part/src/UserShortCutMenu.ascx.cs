@@ -7,7 +7,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common; 
 using Dorlevel.DAL;
-using Dorlevel.DAL.MenuTreeDAL;
 using Infragistics.WebUI.Shared;
 using Infragistics.WebUI.UltraWebNavigator;
 using Infragistics.WebUI.UltraWebToolbar;

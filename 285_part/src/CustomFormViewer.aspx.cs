@@ -18,7 +18,7 @@ public class CustomFormPage : RCBusinessPage
 {
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.WEBUI;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     private void createCustomFormCC(CustomForm cf)

@@ -21,6 +21,14 @@ using System.Drawing.Printing;
 public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
     Dorlevel.WEB.UI.RCUIBusinessUserControl<InvoiceUI, InvoicePOPS>, Dorlevel.WEB.WebForms.Common.Design.IPrintInit
 {
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton RCIBCancel;
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton RCIBOK;
+    protected global::Dorlevel.WEB.UI.Editors.RCRadioButtonList RCRadioButtonList1;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel1;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox cbPrintPreview;
+    protected global::Dorlevel.WEB.UI.Editors.RCComboBox rccbPrinterCode;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit rcteDocType;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit rcteSelectedDesign;
     private readonly Dorlevel.Core.LanguageResource lrOK = new Dorlevel.Core.LanguageResource(44);
     private readonly Dorlevel.Core.LanguageResource lrCancel = new Dorlevel.Core.LanguageResource(25);
 
@@ -270,7 +278,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
         List<Dorlevel.Core.LanguageResource> requests = new List<Dorlevel.Core.LanguageResource>();
         requests.Add(lr);
         // Only one resource is requested, so the caption is the first response.
-        string[] responses = Dorlevel.Core.LanguageContext.GetResources(GetLogonDetail(), requests);
+        string[] responses = Dorlevel.Core.LanguageContext.GetResources(LogonDetail, requests);
 
         return responses[0];
     }

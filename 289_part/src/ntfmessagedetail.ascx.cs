@@ -14,6 +14,46 @@ using System.Resources;
 [BWFCommonModule]
 public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessUserControl<TSNTFPoolUI, TSNTFPoolPOPS>
 {
+    protected global::Dorlevel.WEB.UI.LanguageBagExtender LanguageBagExtender;
+    protected global::System.Web.UI.UpdatePanel UpdatePanelMsgContent;
+    protected global::System.Web.UI.WebControls.Panel PanelWarning;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelWarning;
+    protected global::System.Web.UI.WebControls.Panel PanelMessageContent;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelNtMsgTitle;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelMessageStatusTitle;
+    protected global::System.Web.UI.UpdatePanel UpdatePanelMessageStatus;
+    protected global::System.Web.UI.WebControls.Panel PanelMessageStatus;
+    protected global::System.Web.UI.WebControls.Image ImageMessageStatus;
+    protected global::System.Web.UI.WebControls.Panel PanelMessageStatusLabel;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelMessageTypeTitle;
+    protected global::System.Web.UI.WebControls.Panel PanelNtfMessageTypes;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelMessageCategoryTitle;
+    protected global::System.Web.UI.WebControls.Image ImageMessageCategory;
+    protected global::System.Web.UI.WebControls.Panel PanelNtfMsgCategories;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelNtfMsgSentTitle;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelNtfMsgSent;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelNtfMsgReadTitle;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelNtfMsgRead;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabelNtfMsgContent;
+    protected global::System.Web.UI.WebControls.LinkButton LinkButtonRead;
+    protected global::System.Web.UI.WebControls.LinkButton LinkButtonUnread;
+    protected global::System.Web.UI.WebControls.LinkButton LinkButtonDelete;
+    protected global::AjaxControlToolkit.PopupControlExtender PopExStatusList;
+    protected global::System.Web.UI.WebControls.LinkButton LinkButtonClearAllCategories;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox RCCheckBoxYellow;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox RCCheckBoxRed;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox RCCheckBoxBlue;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox RCCheckBoxGreen;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox RCCheckBoxOrange;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox RCCheckBoxPurple;
+    protected global::System.Web.UI.WebControls.Label LabelYellow;
+    protected global::System.Web.UI.WebControls.Label LabelRed;
+    protected global::System.Web.UI.WebControls.Label LabelBlue;
+    protected global::System.Web.UI.WebControls.Label LabelGreen;
+    protected global::System.Web.UI.WebControls.Label LabelOrange;
+    protected global::System.Web.UI.WebControls.Label LabelPurple;
+    protected global::System.Web.UI.WebControls.LinkButton LinkButtonAddMessageCategory;
+    protected global::AjaxControlToolkit.PopupControlExtender PopExCategoryList;
     /// <summary>
     /// Stays true on requests that never call FillUIbyMessageContent, so OnPreRender leaves the
     /// read-time label's existing text alone.
@@ -264,12 +304,12 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
 
         // Any status other than Read or Unread, not only Deleted, gets the deleted image and
         // label.
-        if (message.MsgStatus == (int)RCMsgStatus.Read)
+        if (message.MsgStatus == (int)RCMsgStatus.rcnsRead)
         {
             ImageMessageStatus.ImageUrl = "~/NImages/NNTFMessageMonitor/readmail.png";
             PanelMessageStatusLabel.Controls.Add(labelRead);
         }
-        else if (message.MsgStatus == (int)RCMsgStatus.Unread)
+        else if (message.MsgStatus == (int)RCMsgStatus.rcnsUnread)
         {
             ImageMessageStatus.ImageUrl = "~/NImages/NNTFMessageMonitor/unreadmail.png";
             PanelMessageStatusLabel.Controls.Add(labelUnread);
@@ -328,7 +368,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
                 row.Cells.Add(cell);
 
                 Image image = new Image();
-                image.ImageUrl = GetCategoryImageUrl(RCMsgCategory.None);
+                image.ImageUrl = GetCategoryImageUrl(RCMsgCategory.mcNone);
                 cell.Controls.Add(image);
             }
 
@@ -350,25 +390,25 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
     private string GetCategoryImageUrl(RCMsgCategory category)
     {
         string ImageURL = "";
-        if (category == RCMsgCategory.Yellow)
+        if (category == RCMsgCategory.mcYellow)
             ImageURL = "~/NImages/NNTFMessageMonitor/yellow_category.png";
 
-        else if (category == RCMsgCategory.Red)
+        else if (category == RCMsgCategory.mcRed)
             ImageURL = "~/NImages/NNTFMessageMonitor/red_category.png";
 
-        else if (category == RCMsgCategory.Blue)
+        else if (category == RCMsgCategory.mcBlue)
             ImageURL = "~/NImages/NNTFMessageMonitor/blue_category.png";
 
-        else if (category == RCMsgCategory.Green)
+        else if (category == RCMsgCategory.mcGreen)
             ImageURL = "~/NImages/NNTFMessageMonitor/green_category.png";
 
-        else if (category == RCMsgCategory.Orange)
+        else if (category == RCMsgCategory.mcOrange)
             ImageURL = "~/NImages/NNTFMessageMonitor/orange_category.png";
 
-        else if (category == RCMsgCategory.Purple)
+        else if (category == RCMsgCategory.mcPurple)
             ImageURL = "~/NImages/NNTFMessageMonitor/purple_category.png";
 
-        else if (category == RCMsgCategory.None)
+        else if (category == RCMsgCategory.mcNone)
             ImageURL = "~/NImages/NNTFMessageMonitor/no_category.png";
 
         return ImageURL;
@@ -397,7 +437,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
             HtmlTableCell cell = null;
             switch (type)
             {
-                case RCMsgType.Email:
+                case RCMsgType.rcmtEMAIL:
                     cell = new HtmlTableCell();
                     cell.VAlign = "bottom";
                     cell.Attributes.Add("style", "padding-right:7px;");
@@ -406,7 +446,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
                     cell.Controls.Add(imageEmail);
                     row.Cells.Add(cell);
                     break;
-                case RCMsgType.HTML:
+                case RCMsgType.rcmtHTML:
                     cell = new HtmlTableCell();
                     cell.VAlign = "bottom";
                     cell.Attributes.Add("style", "padding-right:7px;");
@@ -415,7 +455,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
                     cell.Controls.Add(imageHTML);
                     row.Cells.Add(cell);
                     break;
-                case RCMsgType.SMS:
+                case RCMsgType.rcmtSMS:
                     cell = new HtmlTableCell();
                     cell.VAlign = "bottom";
                     cell.Attributes.Add("style", "padding-right:7px;");
@@ -436,17 +476,17 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
         // check states carried over from the posted form.
         UncheckAllNtfMessageCategryList();
 
-        if (message.MsgCategoryList.Contains(RCMsgCategory.Yellow))
+        if (message.MsgCategoryList.Contains(RCMsgCategory.mcYellow))
             RCCheckBoxYellow.Checked = true;
-        if (message.MsgCategoryList.Contains(RCMsgCategory.Blue))
+        if (message.MsgCategoryList.Contains(RCMsgCategory.mcBlue))
             RCCheckBoxBlue.Checked = true;
-        if (message.MsgCategoryList.Contains(RCMsgCategory.Red))
+        if (message.MsgCategoryList.Contains(RCMsgCategory.mcRed))
             RCCheckBoxRed.Checked = true;
-        if (message.MsgCategoryList.Contains(RCMsgCategory.Green))
+        if (message.MsgCategoryList.Contains(RCMsgCategory.mcGreen))
             RCCheckBoxGreen.Checked = true;
-        if (message.MsgCategoryList.Contains(RCMsgCategory.Orange))
+        if (message.MsgCategoryList.Contains(RCMsgCategory.mcOrange))
             RCCheckBoxOrange.Checked = true;
-        if (message.MsgCategoryList.Contains(RCMsgCategory.Purple))
+        if (message.MsgCategoryList.Contains(RCMsgCategory.mcPurple))
             RCCheckBoxPurple.Checked = true;
     }
 
@@ -498,7 +538,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
     {
         NTFFilter filter = new NTFFilter();
         filter.MsgIDs.Add(NtfMessage.MsgID);
-        UIObject.UpdateMessageStatus(LogonDetail.UserId, filter, RCMsgStatus.Read);
+        UIObject.UpdateMessageStatus(LogonDetail.UserId, filter, RCMsgStatus.rcnsRead);
 
         MessageDataList list = UIObject.ReadMessages(LogonDetail.UserId, filter);
         if (RCCoreLib.Assigned(list) && list.Count > 0)
@@ -514,7 +554,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
     {
         NTFFilter filter = new NTFFilter();
         filter.MsgIDs.Add(NtfMessage.MsgID);
-        UIObject.UpdateMessageStatus(LogonDetail.UserId, filter, RCMsgStatus.Unread);
+        UIObject.UpdateMessageStatus(LogonDetail.UserId, filter, RCMsgStatus.rcnsUnread);
 
         MessageDataList list = UIObject.ReadMessages(LogonDetail.UserId, filter);
         if (RCCoreLib.Assigned(list) && list.Count > 0)
@@ -529,7 +569,7 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
     {
         NTFFilter filter = new NTFFilter();
         filter.MsgIDs.Add(NtfMessage.MsgID);
-        UIObject.UpdateMessageStatus(LogonDetail.UserId, filter, RCMsgStatus.Deleted);
+        UIObject.UpdateMessageStatus(LogonDetail.UserId, filter, RCMsgStatus.rcnsDeleted);
 
         MessageDataList list = UIObject.ReadMessages(LogonDetail.UserId, filter);
         if (RCCoreLib.Assigned(list) && list.Count > 0)
@@ -546,17 +586,17 @@ public partial class NUserControls_NPCommon_NTF_NTFMessageDetail : RCUIBusinessU
         RCMsgCategories categoryList = new RCMsgCategories();
 
         if (RCCheckBoxBlue.Checked)
-            categoryList.Add(RCMsgCategory.Blue);
+            categoryList.Add(RCMsgCategory.mcBlue);
         if (RCCheckBoxGreen.Checked)
-            categoryList.Add(RCMsgCategory.Green);
+            categoryList.Add(RCMsgCategory.mcGreen);
         if (RCCheckBoxOrange.Checked)
-            categoryList.Add(RCMsgCategory.Orange);
+            categoryList.Add(RCMsgCategory.mcOrange);
         if (RCCheckBoxPurple.Checked)
-            categoryList.Add(RCMsgCategory.Purple);
+            categoryList.Add(RCMsgCategory.mcPurple);
         if (RCCheckBoxRed.Checked)
-            categoryList.Add(RCMsgCategory.Red);
+            categoryList.Add(RCMsgCategory.mcRed);
         if (RCCheckBoxYellow.Checked)
-            categoryList.Add(RCMsgCategory.Yellow);
+            categoryList.Add(RCMsgCategory.mcYellow);
 
         NTFFilter filter = new NTFFilter();
         filter.MsgIDs.Add(NtfMessage.MsgID);

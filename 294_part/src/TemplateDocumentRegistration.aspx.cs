@@ -165,7 +165,7 @@ public partial class
 
 	protected override PackageType GetPackageType()
 	{
-		return PackagesCommon.UI;
+		return PackageType.TEMELSET;
 	}
 
 	/// <summary>

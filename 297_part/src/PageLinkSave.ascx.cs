@@ -9,6 +9,17 @@ using Dorlevel.Core;
 [BWFCommonModule, BWFCommonProgram]
 public partial class NUserControls_NPCommon_PageLinkSave : RCBusinessUserControl
 {
+    protected global::Dorlevel.WEB.UI.LanguageBagExtender rcLangBagExt;
+    protected global::System.Web.UI.WebControls.CheckBox chkbxSelectProg;
+    protected global::System.Web.UI.WebControls.Image imgEditItemText;
+    protected global::System.Web.UI.WebControls.Panel PanelEditMenuItemText;
+    protected global::System.Web.UI.WebControls.TextBox txtMenuItemText;
+    protected global::System.Web.UI.WebControls.Image imgSetDefaultValues;
+    protected global::System.Web.UI.WebControls.LinkButton lnkPageUrl;
+    protected global::System.Web.UI.WebControls.ImageButton imgBtnSavePage;
+    protected global::System.Web.UI.WebControls.Image imgAddFav;
+    protected global::System.Web.UI.WebControls.Image imgClearFav;
+    protected global::System.Web.UI.WebControls.HiddenField hdnFav;
     /// <summary>
     /// Kept in a field, not in ViewState, so the mode comes from the constructor used for this
     /// instance on each request.

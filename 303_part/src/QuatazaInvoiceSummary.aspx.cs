@@ -5,10 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 using System.Data.SqlClient;
 
-using Dorlevel.WEB.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.BLL.RCCatalog;
-using RCCore;
 using System.Data;
 using System.Collections;
 using Dorlevel.Core;
@@ -17,7 +14,7 @@ using Dorlevel.WEB.WebForms.Core.B2B.Common;
 
     [BWFProgram(1)]
     [BWFModule(44)]
-    public class QuatazaInvoiceSummary : B2BContainerPage
+    public partial class QuatazaInvoiceSummary : B2BContainerPage
     {
         #region Controls
         protected Label Label1;

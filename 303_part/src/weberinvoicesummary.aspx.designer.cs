@@ -5,29 +5,6 @@ using System.Web.UI.WebControls;
 
 public partial class QuatazaInvoiceSummary
 {
-    protected Label Label1;
-    protected Label Label2;
-    protected Label Label3;
-    protected Label Label4;
-    protected Label Label5;
-    protected Label Label6;
-    protected Label Label7;
-    protected Label Label8;
-    protected Label Label9;
-    protected Label Label10;
-    protected Label Label11;
-    protected Label Label12;
-    protected HtmlAnchor irsRapor;
-    protected HtmlTable tblDet;
-    protected DataGrid dlItems;
-    protected HtmlTable Table1;
-    protected HtmlTableRow tr11;
-    protected HtmlTableRow tr12;
-    protected Panel pnlItem;
-    protected Label lblWarn;
-    protected Panel pnlWarn;
-    protected HtmlForm formH;
-
     protected override void FrameworkInitialize()
     {
         base.FrameworkInitialize();

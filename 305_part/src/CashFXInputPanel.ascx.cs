@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Core;
 using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.POPS.Core;
 using Dorlevel.POPS.Common;

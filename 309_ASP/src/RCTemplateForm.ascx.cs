@@ -16,7 +16,6 @@ using Dorlevel.Resource.Common;
 using Dorlevel.Packages;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.DAL.NetOpenX40;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.Data;
 using Dorlevel.Database;
@@ -25,14 +24,12 @@ using Dorlevel.UIService.Core.Common;
 
 using Dorlevel.WEB;
 using Dorlevel.WEB.ClientWindow;
-using Dorlevel.WEB.Loader;
-using Dorlevel.WEB.Search;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.WEB.WebForms.DualDataKeys.Common;
+using static Dorlevel.WEB.WebForms.DualDataKeys.Common;
 using System.Web.Profile;
 #endregion
 
@@ -83,13 +80,13 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
       case 11:
         switch (fProgId) {
           case 2://Dekonttanım Form
-            return RCControlContainerHelper.CreateUIObjectHelper(this, PackageCatalogSelector.SelectCatalog(Package, new PackCatalog(PackageType.Integration, typeof(Dorlevel.UIService.Core.Common.DekontBelgeSablonUI).AssemblyQualifiedName))) as BelgeSablonUI;
+            return RCControlContainerHelper.CreateUIObjectHelper(this, PackageCatalogSelector.SelectCatalog(Package, new PackCatalog(PackageType.TEMELSET, typeof(Dorlevel.UIService.Core.Common.DekontBelgeSablonUI).AssemblyQualifiedName))) as BelgeSablonUI;
         }
         break;
       case 12:
         switch (fProgId) {
           case 4://YevmiyeFisTanım
-            return RCControlContainerHelper.CreateUIObjectHelper(this, PackageCatalogSelector.SelectCatalog(Package, new PackCatalog(PackageType.Integration, typeof(Dorlevel.UIService.Core.Common.YevmiyeFisBelgeSablonUI).AssemblyQualifiedName))) as BelgeSablonUI;
+            return RCControlContainerHelper.CreateUIObjectHelper(this, PackageCatalogSelector.SelectCatalog(Package, new PackCatalog(PackageType.TEMELSET, typeof(Dorlevel.UIService.Core.Common.YevmiyeFisBelgeSablonUI).AssemblyQualifiedName))) as BelgeSablonUI;
         }
         break;
     }
@@ -161,11 +158,11 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
       // On success, the keys of the created records switch the form into result mode. On failure
       // ResultKeys is left as it was, so the entry rows stay editable for another attempt.
       ResultKeys = UIObject.PrepareDocument(fDesignId, ValueTable);
-      WriteMessage(WebMessageType.Rc_Successfull, "Belge kayıt işlemleri başarıyla tanımlandı.");
+      WriteMessage(WebMessageType.Info, "Belge kayıt işlemleri başarıyla tanımlandı.");
       this.btnpre.Visible = false;
       RCNewDoc.Visible = true;
     } catch (Exception ex) {
-      WriteMessage(WebMessageType.Rc_Error, "Belge kayıt işleminde hata oluştu<br>" + ex.Message);
+      WriteMessage(WebMessageType.Error, "Belge kayıt işleminde hata oluştu<br>" + ex.Message);
     }
   }
 
@@ -179,19 +176,19 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
   private DataColumn GetNewDataColumn(TemplateKey TKey) {
     // Non-Constant keys always get a string column, so the defaults added below for them, such as
     // 0 or today's date, are stored as their text form.
-    if (TKey.Type == TemplateValueType.Variable)
+    if (TKey.Type == TemplateValueType.ValueEntry)
       return new DataColumn(TKey.Name, typeof(string));
     else
       switch (TKey.DataType) {
-        case TemplateValueDataType.Char:
+        case TemplateValueDataType.Character:
           return new DataColumn(TKey.Name, typeof(string));
-        case TemplateValueDataType.Clob:
+        case TemplateValueDataType.Text:
           return new DataColumn(TKey.Name, typeof(char));
-        case TemplateValueDataType.DateTime:
+        case TemplateValueDataType.Date:
           return new DataColumn(TKey.Name, typeof(DateTime));
         case TemplateValueDataType.Integer:
           return new DataColumn(TKey.Name, typeof(int));
-        case TemplateValueDataType.Logical:
+        case TemplateValueDataType.Byte:
           return new DataColumn(TKey.Name, typeof(byte));
         default:
           return new DataColumn(TKey.Name, typeof(double));
@@ -219,13 +216,13 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
               ObjectList.Add(tKey.Value);
             else
               switch (tKey.DataType) {
-                case TemplateValueDataType.Char:
+                case TemplateValueDataType.Character:
                   ObjectList.Add(string.Empty);
                   break;
-                case TemplateValueDataType.Clob:
+                case TemplateValueDataType.Text:
                   ObjectList.Add((char)0);
                   break;
-                case TemplateValueDataType.DateTime:
+                case TemplateValueDataType.Date:
                   // Date only, with the time at midnight.
                   ObjectList.Add(DateTime.Now.Date);
                   break;
@@ -257,19 +254,19 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
     foreach (TemplateKey tKey in this.FDefinitionDAL.TemplateKeys) {
       if (tKey.Type == TemplateValueType.Constant)
         switch (tKey.DataType) {
-          case TemplateValueDataType.Char:
+          case TemplateValueDataType.Character:
             ObjectList.Add(RCCoreLib.Assigned(tKey.Value) ? tKey.Value.ToString() : string.Empty);
             break;
-          case TemplateValueDataType.Clob:
+          case TemplateValueDataType.Text:
             ObjectList.Add(RCCoreLib.Assigned(tKey.Value) ? Convert.ToChar(tKey.Value) : (char)0);
             break;
-          case TemplateValueDataType.DateTime:
+          case TemplateValueDataType.Date:
             ObjectList.Add(RCCoreLib.Assigned(tKey.Value) ? Convert.ToDateTime(tKey.Value) : DateTime.Now.Date);
             break;
           case TemplateValueDataType.Integer:
             ObjectList.Add(RCCoreLib.Assigned(tKey.Value) ? Convert.ToInt32(tKey.Value) : 0);
             break;
-          case TemplateValueDataType.Logical:
+          case TemplateValueDataType.Byte:
             ObjectList.Add(RCCoreLib.Assigned(tKey.Value) ? Convert.ToByte(tKey.Value) : 0);
             break;
           default:
@@ -461,16 +458,16 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
     private HtmlTableCell GetValueCell(TemplateKey TempKey, object ColumnValue) {
       HtmlTableCell ContainerCell = new HtmlTableCell() { Width = "100px" };
       switch (TempKey.DataType) {
-        case TemplateValueDataType.Char:
-        case TemplateValueDataType.Clob:
+        case TemplateValueDataType.Character:
+        case TemplateValueDataType.Text:
           RCTextEdit LocalText = new RCTextEdit() { ID = "txt" + TempKey.Name };
           LocalText.Text = RCCoreLib.Assigned(ColumnValue) ? ColumnValue.ToString() : string.Empty;
           // A Clob value is held in a char column, so the editor accepts one character.
-          if (TempKey.DataType == TemplateValueDataType.Clob) LocalText.MaxLength = 1;
+          if (TempKey.DataType == TemplateValueDataType.Text) LocalText.MaxLength = 1;
           LocalText.Width = Unit.Pixel(90);
           ContainerCell.Controls.Add(LocalText);
           break;
-        case TemplateValueDataType.DateTime:
+        case TemplateValueDataType.Date:
           RCDateTimeEdit LocalDate = new RCDateTimeEdit() { ID = "txt" + TempKey.Name };
           LocalDate.Value = RCCoreLib.Assigned(ColumnValue) ? Convert.ToDateTime(ColumnValue) : DateTime.Now;
           LocalDate.Width = Unit.Pixel(90);
@@ -480,7 +477,7 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
           RCNumericEdit LocalNumeric = new RCNumericEdit() { ID = "txt" + TempKey.Name };
           LocalNumeric.Value = Convert.ToDouble(ColumnValue);
           LocalNumeric.Width = Unit.Pixel(90);
-          if (TempKey.DataType == TemplateValueDataType.Integer || TempKey.DataType == TemplateValueDataType.Logical)
+          if (TempKey.DataType == TemplateValueDataType.Integer || TempKey.DataType == TemplateValueDataType.Byte)
             LocalNumeric.Decimal = 0;
           LocalNumeric.Decimal = FNDSInfo[(NDSType)Convert.ToByte(TempKey.DataType)];
           ContainerCell.Controls.Add(LocalNumeric);
@@ -644,14 +641,14 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
     private HtmlTableCell GetValueCell(TemplateKey TempKey, object ColumnValue) {
       HtmlTableCell ContainerCell = new HtmlTableCell() { Width = "100px" };
       switch (TempKey.DataType) {
-        case TemplateValueDataType.Char:
-        case TemplateValueDataType.Clob:
+        case TemplateValueDataType.Character:
+        case TemplateValueDataType.Text:
           RCDBLabel LocalText = new RCDBLabel() { ID = "txt" + TempKey.Name };
           LocalText.Text = ColumnValue.ToString();
           LocalText.Width = Unit.Pixel(95);
           ContainerCell.Controls.Add(LocalText);
           break;
-        case TemplateValueDataType.DateTime:
+        case TemplateValueDataType.Date:
           LocalText = new RCDBLabel() { ID = "txt" + TempKey.Name };
           LocalText.Text = Convert.ToDateTime(ColumnValue).ToShortDateString();
           LocalText.Width = Unit.Pixel(95);
@@ -661,7 +658,7 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
           RCDBNumberLabel LocalNumeric = new RCDBNumberLabel() { ID = "txt" + TempKey.Name };
           LocalNumeric.Text = Convert.ToDouble(ColumnValue).ToString();
           // Integer and Logical values are shown without decimals.
-          if (TempKey.DataType == TemplateValueDataType.Integer || TempKey.DataType == TemplateValueDataType.Logical) LocalNumeric.Decimal = 0;
+          if (TempKey.DataType == TemplateValueDataType.Integer || TempKey.DataType == TemplateValueDataType.Byte) LocalNumeric.Decimal = 0;
           LocalNumeric.Width = Unit.Pixel(95);
           ContainerCell.Controls.Add(LocalNumeric);
           break;

@@ -26,6 +26,20 @@ using Dorlevel.Resource.Common;
 [BWFCommonModule]
 public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserControl<BelgeSablonUI, BelgeSablonPOPS>, IDataProcess, IDualDataProcess
 {
+    protected global::Dorlevel.WEB.UI.Common.DGroup DGMInfo;
+    protected global::Dorlevel.WEB.UI.RCLabel lblKod;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit txtkod;
+    protected global::Dorlevel.WEB.UI.RCLabel lblAd;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit TxtAd;
+    protected global::System.Web.UI.WebControls.DataList dlVDef;
+    protected global::Dorlevel.WEB.UI.LanguageBagExtender RCLangExt;
+    protected global::System.Web.UI.WebControls.MultiView mvTmp;
+    protected global::System.Web.UI.WebControls.View vwMn;
+    protected global::Dorlevel.WEB.UI.Common.DGroup dgEDAL;
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton imgNext;
+    protected global::System.Web.UI.WebControls.View vwDtl;
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton imgbck;
+    protected global::ASP.nusercontrols_nptemelset_common_rctemplateedaldesigner_ascx EdalDesgn;
     #region Captions
     readonly LanguageResource ADD = new LanguageResource(1293);
     readonly LanguageResource EXTRACT = new LanguageResource(1780);
@@ -124,7 +138,7 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
           // out of TemplateKeys.
           if (ht.Contains(txt.Text))
           {
-            WriteMessage(WebMessageType.Warning, "Şablon içerisinde aynı ismi taşıyan alanlar tanımlanamaz");
+            WriteMessage(WebMessageType.Warn, "Şablon içerisinde aynı ismi taşıyan alanlar tanımlanamaz");
             res = false;
           }
           else
@@ -142,7 +156,7 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
 
             if (Convert.ToInt16(cbVal.SelectedValue) == 0 && txtval.Text == string.Empty)
             {
-              WriteMessage(WebMessageType.Warning, "Sabit tipli şablon alan tanımlamalarının, değerleri boş geçilemez.");
+              WriteMessage(WebMessageType.Warn, "Sabit tipli şablon alan tanımlamalarının, değerleri boş geçilemez.");
               txtval.Focus();
               res = false;
             }
@@ -150,7 +164,7 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
             {
               if (Convert.ToInt16(cbVal.SelectedValue) == 2 && txtval.Text == string.Empty)
               {
-                WriteMessage(WebMessageType.Warning, "Formül tipli şablon alan tanımlamalarının, değerleri boş geçilemez.");
+                WriteMessage(WebMessageType.Warn, "Formül tipli şablon alan tanımlamalarının, değerleri boş geçilemez.");
                 txtval.Focus();
                 res = false;
               }
@@ -160,7 +174,7 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
       }
       if (!enam)
       {
-        WriteMessage(WebMessageType.Warning, "En az bir şablon alan tanımlaması yapılmalıdır.");
+        WriteMessage(WebMessageType.Warn, "En az bir şablon alan tanımlaması yapılmalıdır.");
         (dlVDef.Items[0].FindControl("TxValName") as TextBox).Focus();
         return false;
       }
@@ -273,9 +287,9 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
 
       // The record stays open after insert and update; after delete the control goes back to
       // browsing.
-      this.ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.Stay;
-      this.ActiveDataSource.AfterInsertOperation = AfterInsertOpr.Stay;
-      this.ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.Browse;
+      this.ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
+      this.ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+      this.ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.GotoFirstRow;
       this.imgNext.Click += new ClickHandler(imgNext_Click);
       this.imgbck.Click += new ClickHandler(imgbck_Click);
       // When the postback comes from one of the designer's event targets, bind it during load so
@@ -327,9 +341,9 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
       // The filter is applied whether or not navigation was cancelled, so browsing stays within
       // this package, module and program.
       SQLAndGroup andgr = new SQLAndGroup();
-      andgr.Filters.Add(new SQLCondition("PAKET_NO", SQLOperator.Equals, Convert.ToInt32(fPackageType)));
-      andgr.Filters.Add(new SQLCondition("MODUL_NO", SQLOperator.Equals, fModuleNo));
-      andgr.Filters.Add(new SQLCondition("PROGRAM_NO", SQLOperator.Equals, fProgNo));
+      andgr.Filters.Add(new SQLCondition("PAKET_NO", SQLOperator.Equal, Convert.ToInt32(fPackageType)));
+      andgr.Filters.Add(new SQLCondition("MODUL_NO", SQLOperator.Equal, fModuleNo));
+      andgr.Filters.Add(new SQLCondition("PROGRAM_NO", SQLOperator.Equal, fProgNo));
 
       dataSource.Filters = andgr;
     }
@@ -360,7 +374,7 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
     }
     void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)
     {
-      if (currentState == RCDataState.Active)
+      if (currentState == RCDataState.Normal)
       {
 
         // Only the first row of the table is read.
@@ -374,7 +388,7 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
         // May be 0. BindTemplateKeys then shows five blank rows and resets the count.
         DefItemCount = fTemplateDefinitionDAL.TemplateKeys.Count;
       }
-      else if (currentState == RCDataState.Inserting)
+      else if (currentState == RCDataState.Insert)
       {
         FDesingId = -1;
         // The skeleton below is rebuilt only on a fresh insert, not when a cancelled navigation
@@ -460,18 +474,18 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
       string code = this.txtkod.Text;
 
       // The template id is looked up by code within the current module and program.
-      FDesingId = this.UIObject.GetTemplateId(code, PackageType.MikroWIN, fModuleNo, fProgNo);
+      FDesingId = this.UIObject.GetTemplateId(code, PackageType.TEMELSET, fModuleNo, fProgNo);
 
       // Filters are cleared so FetchRecord is not limited by the filter set during navigation.
       this.ActiveDataSource.Filters = null;
 
-      this.ActiveDataSource.Navigate(DBNavigation.FetchRecord, FDesingId);
+      this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { FDesingId });
 
-      if (ActiveDataSource.DataState == RCDataState.NotFound)
+      if (ActiveDataSource.DataState == RCDataState.Inactive)
       {
         // No template has this code: fall back to FetchFrist and put the typed code back, so the
         // new record keeps it.
-        this.ActiveDataSource.Navigate(DBNavigation.FetchFrist);
+        this.ActiveDataSource.Navigate(DBNavigation.First);
         this.txtkod.Text = code;
       }
       txtkod.Focus();
@@ -480,9 +494,9 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
     void txtkod_OnLookUpFilter(LookUpFilterEventArgs args)
     {
       SQLAndGroup andgr = new SQLAndGroup();
-      andgr.Filters.Add(new SQLCondition("PAKET_NO", SQLOperator.Equals, Convert.ToInt32(fPackageType)));
-      andgr.Filters.Add(new SQLCondition("MODUL_NO", SQLOperator.Equals, fModuleNo));
-      andgr.Filters.Add(new SQLCondition("PROGRAM_NO", SQLOperator.Equals, fProgNo));
+      andgr.Filters.Add(new SQLCondition("PAKET_NO", SQLOperator.Equal, Convert.ToInt32(fPackageType)));
+      andgr.Filters.Add(new SQLCondition("MODUL_NO", SQLOperator.Equal, fModuleNo));
+      andgr.Filters.Add(new SQLCondition("PROGRAM_NO", SQLOperator.Equal, fProgNo));
 
       args.Filter = andgr;
     }
@@ -617,9 +631,9 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
       EdalDesgn.PrepareCaptions(fTemplateDesignerInfo);
 
       if (this.IsInsertMode())
-        this.ActiveDataSource.Navigate(DBNavigation.FetchFrist);
+        this.ActiveDataSource.Navigate(DBNavigation.First);
       else
-        this.ActiveDataSource.Navigate(DBNavigation.FetchRecord, FDesingId);
+        this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { FDesingId });
     }
 
     protected override void OnPreRender(EventArgs e)

@@ -15,13 +15,20 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using UIResource = Dorlevel.Resource.UIResource;
 using LanguageResource = Dorlevel.Core.LanguageResource;
 
-[BWFModule(ModuleTypes.SatisSipNetBPart)]
-[BWFProgram(ProgramTypes.Siparis)]
+[BWFModule(1)]
+[BWFProgram(-1)]
 public partial class InvoiceCustomerCodeChange : RCUIBusinessUserControl<InvoiceCustomerCodeChangeUI, InvoiceCustomerCodeChangePOPS>, IDataProcess, IDualDataProcess
 {
+    protected global::Dorlevel.WEB.UI.LanguageBagExtender RcLangBagExt;
+    protected global::Dorlevel.WEB.UI.Common.DGroup d;
+    protected global::Dorlevel.WEB.UI.Editors.RCDBCodeEdit txtDocNumber;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit txtCustCode;
+    protected global::Dorlevel.WEB.UI.Common.RCLookUpDesc txtChangeCustName;
+    protected global::Dorlevel.WEB.UI.Editors.RCCheckBox chkNotChangeDelCurrAcc;
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton btnOk;
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton btnCancel;
     private readonly LanguageResource notComplete = new LanguageResource(1, 3366);
     #region Properties
     private string NotComplete { get { return RCWEBCoreLib.GetValue<string>(ViewState, "NotComplete", string.Empty); } set { ViewState["NotComplete"] = value; } }

@@ -15,7 +15,7 @@ public class NPTemelSet_AssistantPrograms_BranchDefinition : Dorlevel.WEB.WebFor
     }
     
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.NPModules;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     protected override void DoAddManualLanguageResource() {

@@ -22,7 +22,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.Session.SLP;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.B2B.Common;
 using Dorlevel.DAL.Core.B2B.Login;
 
 [BWFCommonProgram]
@@ -360,13 +359,13 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
         {
             // Login işlemlerinin yapılabilmesi için cookie eklenir
 
-            LogonDetail logonDetail = DoAuthentication(true, TempLoginInfo, TempLogonDetail.UserName, Company, TempLogonDetail.PackageSegmentValue.To<short>(), TempCustomerCode, LanguageType);
+            LogonDetail logonDetail = DoAuthentication(true, TempLoginInfo, TempLogonDetail.UserName, Company, Convert.ToInt16(TempLogonDetail.PackageSegmentValue), TempCustomerCode, LanguageType);
 
             if (logonDetail.Assigned())
             {
                 string loginID = TempCustomerCode == string.Empty ? TempLogonDetail.UserName : TempLogonDetail.UserName + "@" + TempCustomerCode;
 
-                CreateLoginCookie(TempLogonDetail.PackageSegmentValue.To<string>(), loginID);
+                CreateLoginCookie(Convert.ToString(TempLogonDetail.PackageSegmentValue), loginID);
                 FormsAuthentication.RedirectFromLoginPage(logonDetail.UserName, false);
             }
         }
@@ -375,9 +374,9 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
 
     void ucChangePassword_OnPasswordChanged(ChangePasswordInfoDAL result, global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType userType)
     {
-        if (result.Result == PasswordChangeResult.Success)
+        if (result.Result == PasswordChangeResult.OK)
         {
-            if (userType == global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.Login)
+            if (userType == global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.Password)
             {
                 string userName = txtLoginID.Text;
                 B2BLoginTypes loginType = GetLoginType(userName);
@@ -388,12 +387,12 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
                 }
                 else
                 {
-                    LogonDetail logonDetail = DoAuthentication(true, TempLoginInfo, TempLogonDetail.UserName, Company, TempLogonDetail.PackageSegmentValue.To<short>(), TempCustomerCode, LanguageType);
+                    LogonDetail logonDetail = DoAuthentication(true, TempLoginInfo, TempLogonDetail.UserName, Company, Convert.ToInt16(TempLogonDetail.PackageSegmentValue), TempCustomerCode, LanguageType);
                     if (logonDetail.Assigned())
                     {
                         string loginID = TempCustomerCode == string.Empty ? TempLogonDetail.UserName : TempLogonDetail.UserName + "@" + TempCustomerCode;
 
-                        CreateLoginCookie(TempLogonDetail.PackageSegmentValue.To<string>(), loginID);
+                        CreateLoginCookie(Convert.ToString(TempLogonDetail.PackageSegmentValue), loginID);
                         FormsAuthentication.RedirectFromLoginPage(logonDetail.UserName, false);
                         return;
                     }
@@ -460,13 +459,13 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
 
             switch (loginStatus.Result)
             {
-                case LoginResult.Success:
+                case LoginResult.OK:
 
                     if (loginType == B2BLoginTypes.Customer && !ucContract.DoCheckContractApprovalStatus(loginStatus.UserId))
                     {
                         // Kontrat sözleşmesi kabul edilmediyse, kontrat edileceği ekran gösterilir
                         TempLoginInfo = loginStatus;
-                        TempLogonDetail = CreateLogonDetail(loginStatus, nUserName, Company, selectedBranchCode, DorlevelLanguageType.CurrentLanguage);
+                        TempLogonDetail = CreateLogonDetail(loginStatus, nUserName, Company, selectedBranchCode, LanguageType);
                         TempCustomerCode = customerCode;
 
                         ShowApproveContractDisplay(Company, selectedBranchCode, nUserName, loginStatus.UserId, loginStatus.GroupId, LanguageType);
@@ -486,13 +485,13 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
                     }
                     break;
 
-                case LoginResult.PasswordExpired:
+                case LoginResult.ChangePassword:
 
                     // Internal kullanıcılar Kayıtlı şifreleri ile login olabildikleri için bu kullanıcıların şifre değiştirmesini istemiyoruz.
                     if (loginType == B2BLoginTypes.Customer)
                     {
                         TempLoginInfo = loginStatus;
-                        TempLogonDetail = CreateLogonDetail(loginStatus, nUserName, Company, selectedBranchCode, DorlevelLanguageType.CurrentLanguage);
+                        TempLogonDetail = CreateLogonDetail(loginStatus, nUserName, Company, selectedBranchCode, LanguageType);
                         TempCustomerCode = customerCode;
 
                         ShowChangePasswordDisplay(false, Company, selectedBranchCode, nUserName, loginStatus.UserId, loginStatus.GroupId, LanguageType);
@@ -630,8 +629,8 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
         ucChangePassword.GroupId = groupId;
         ucChangePassword.LanguageType = langType;
 
-        if (isPassedByHintAnswer) ucChangePassword.CurrentUserAuthenticationType = global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.FindForgottenPassword;
-        else ucChangePassword.CurrentUserAuthenticationType = global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.Login;
+        if (isPassedByHintAnswer) ucChangePassword.CurrentUserAuthenticationType = global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.HintQuestion;
+        else ucChangePassword.CurrentUserAuthenticationType = global::NUserControls_NPTemelSet_B2B_Login_B2BChangePassword.AuthenticationType.Password;
 
         mvLogin.SetActiveView(viewChangePassword); 
     }
@@ -669,7 +668,7 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
     
     private LogonDetail CreateLogonDetail(LoginInfoDAL loginInfo, string userName, string company, short branchCode, DorlevelLanguageType langType)
     {
-        LogonDetail logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.Websale, company, userName, loginInfo.UserId, loginInfo.IsAdminUser);
+        LogonDetail logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.TEMELSET, company, userName, loginInfo.UserId, loginInfo.IsAdminUser);
 
         logonDetail.UserGrpId = loginInfo.GroupId;
         logonDetail.PackageSegmentValue = branchCode;
@@ -681,7 +680,7 @@ public class QuatazaB2BLoginControl : RCUIBusinessUserControl<B2BLoginUI, B2BLog
 
     private LogonDetail CreateLogonDetail(string userName, int userID, string company, short branchCode)
     {
-        LogonDetail logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.Websale, company, userName, userID, true);
+        LogonDetail logonDetail = new LogonDetail(RCWEBCoreLib.RCWebApplication.ApplicationId, PackageType.TEMELSET, company, userName, userID, true);
         logonDetail.UserGrpId = -1;
         logonDetail.PackageSegmentValue = branchCode;
         logonDetail.Session.RightToLeft = false;

@@ -1,5 +1,5 @@
 using static Dorlevel.Catalog.Catalogs.Code.Core;
-using Dorlevel.Core.RCCoreLib;
+using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
@@ -34,7 +34,7 @@ public class SalesOrderSummaryPage : InvoiceContainerPage, IReadOnlySessionState
     /// Reports this page's document type to the shared invoice container logic.
     /// </summary>
     protected override InvoiceUseType GetDocumentType() {
-        return InvoiceUseType.SIPARIS_OZETI;
+        return InvoiceUseType.iutSaleOrder;
     }
     
     protected override void DoFormLoad(object sender, EventArgs e) {

@@ -132,7 +132,7 @@ public class QuatazaB2BItemSearch : RCUIBusinessUserControl<Dorlevel.UIService.C
         if (RCCoreLib.Assigned(fOnSearchControl))
             fOnSearchControl(
                 filt,
-                new SQLColumnSort("STOK_KODU")
+                new SQLColumnSort[] { new SQLColumnSort("STOK_KODU") }
             );
 
 

@@ -80,7 +80,7 @@ public partial class NPCommon_SetSessionParams : RCBusinessPage
     
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.RedCore;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override bool GetIsDesignedForAllPackages()

@@ -11,22 +11,14 @@ using System.Web.Security;
 using System.Xml.Linq;
 
 using Dorlevel.Core;
-using Dorlevel.DB;
-using Dorlevel.DB.Interfaces;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Grids;
-using Dorlevel.WEB.UI.Editors.Interfaces;
 
-using Dorlevel.Core.Reporting.Interfaces;
-using Dorlevel.Core.Reporting;
 
-using Dorlevel.Core.Mvc;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Core.ApplicationEnvironment;
 
 using System.Data.SqlClient;
 
@@ -168,7 +160,7 @@ public class NMasterPages_Core_Cash_CashFiltering : System.Web.UI.MasterPage
                     this.fOnGettingBranchId(e);
                     branchId = e.BranchId;
 
-                    resultFilter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("SUBE_KODU", SQLOperator.Equals, branchId));
+                    resultFilter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("SUBE_KODU", SQLOperator.Equal, branchId));
                     this.ViewState["CashMasterCodeBranchFilter"] = resultFilter;
 
                 }
@@ -177,7 +169,7 @@ public class NMasterPages_Core_Cash_CashFiltering : System.Web.UI.MasterPage
                     // With no handler, the condition is not-equal to short.MinValue (-32768).
                     // Every SUBE_KODU other than that value passes, so the lookup spans all
                     // branches.
-                    resultFilter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("SUBE_KODU", SQLOperator.NotEquals, short.MinValue));
+                    resultFilter.Filters.Add(new Dorlevel.Database.SQLQuery.SQLCondition("SUBE_KODU", SQLOperator.NotEqual, short.MinValue));
                 }
 
                 return resultFilter;

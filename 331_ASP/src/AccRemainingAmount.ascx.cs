@@ -53,7 +53,7 @@ public class NUserControls_NPTemelSet_Customer_AccRemainingAmount : RCBusinessUs
     private string WriteAmount(object value)
     {
         double amount = Convert.ToDouble(value is DBNull ? (object)0 : value);
-        return PrintHelper.Print(amount, (int)base.NDS[NDSType.Amount]);
+        return PrintHelper.Print(amount, base.NDS, NDSType.Amount);
     }
 
     public bool DisableConsume

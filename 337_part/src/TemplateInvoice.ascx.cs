@@ -14,6 +14,7 @@ using System.Web.UI.WebControls;
 [BWFModule(1)]
 public partial class TemplateInvoice : RCBusinessUserControl
 {
+	protected global::System.Web.UI.WebControls.Table PersistenceObjectsHistoryTable;
 	#region " Delegates "
 	/// <summary>
 	/// Handlers receive the Guid of the template row that was clicked.
@@ -287,7 +288,7 @@ public partial class TemplateInvoice : RCBusinessUserControl
         base.DoAddManualLanguageResource(sender, e);
 
         var v = (Page as InvoiceContainerPage).DocumentType;
-        bool isNotMediDespatch = RCCoreLib.isInList(v, InvoiceUseType.Sales, InvoiceUseType.Buy);
+        bool isNotMediDespatch = RCCoreLib.isInList(v, InvoiceUseType.iutSaleInvoice, InvoiceUseType.iutPurchaseInvoice);
     }
 
     protected override void DoFormLoad(object sender, System.EventArgs e)

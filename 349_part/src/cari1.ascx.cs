@@ -1,6 +1,7 @@
 using Dorlevel.POPS.Core;
 using Dorlevel.UIService.Core;
 using Dorlevel.WEB.UserControls.Common;
+using Dorlevel.WEB.UI;
 
 public class __test__Cari1 : RCDataUserControl<CARI1UI, CARI1POPS>
 {

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="GroupUserControl.ascx.cs" Inherits="GroupUserControl" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeFile="GroupUserControl.ascx.cs" Inherits="NUserControls_OrderBy_GroupUserControl" %>
 <fieldset id="fs" runat="server" style="background-color: Menu;">
     <table cellpadding="0" cellspacing="1">
         <tr>

@@ -7,8 +7,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.Core.UI.OrderBy;
 
-public partial class GroupUserControl : System.Web.UI.UserControl, IOrderParts, IOrderItemPart
+public partial class NUserControls_OrderBy_GroupUserControl : System.Web.UI.UserControl, IOrderParts, IOrderItemPart
 {
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl fs;
+    protected global::System.Web.UI.WebControls.Label info;
+    protected global::System.Web.UI.WebControls.ImageButton btnAddCond;
+    protected global::System.Web.UI.WebControls.ImageButton btnRemove;
+    protected global::System.Web.UI.WebControls.Table mainTbl;
     protected override void OnInit(EventArgs e)
     {
         base.OnInit(e);

@@ -16,7 +16,7 @@ public class NPCommon_Personalization_PreviewTemplate : RCBusinessPage, System.W
     protected new global::ASP.global_asax ApplicationInstance { get { return ((global::ASP.global_asax)(this.Context.ApplicationInstance)); } }
    
 
-    protected override Dorlevel.Packages.PackageType GetPackageType() { return PackageType.Web; }
+    protected override Dorlevel.Packages.PackageType GetPackageType() { return PackageType.TEMELSET; }
 
     /// <summary>
     /// The template is loaded in PreInit so it is in the control tree before Init and goes through

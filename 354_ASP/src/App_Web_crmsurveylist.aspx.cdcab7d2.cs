@@ -11,6 +11,8 @@ namespace ASP {
     /// </remarks>
     public partial class NPTemelSet_CRM_Reports_CRMSurveyList : Dorlevel.WEB.WebForms.Core.CRM.Common.CRMReportWPage<Dorlevel.UIService.Core.CRM.CRMSurveyListUI, Dorlevel.POPS.Core.CRM.CRMSurveyListPOPS, Dorlevel.DAL.Core.CRM.IFDOfCRMSurveyList, Dorlevel.Core.UI.NECOPOPS>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
         
+        protected global::Dorlevel.WEB.UI.Editors.RCComboBox cbSurveyStatusLB;
+        
         /// <summary>
         /// The cast throws if the context's profile is not a DefaultProfile.
         /// </summary>

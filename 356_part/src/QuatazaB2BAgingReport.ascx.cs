@@ -7,7 +7,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Dorlevel.CRL;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;

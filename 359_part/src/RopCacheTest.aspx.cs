@@ -31,7 +31,7 @@ public class __test__RopCacheTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.S
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Dorlevel3;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

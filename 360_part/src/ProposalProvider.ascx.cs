@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Dorlevel.DAL.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.Utility;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.DAL.Core.Budget;
@@ -13,8 +12,8 @@ using Dorlevel.DAL.Core.Budget;
 /// <summary>
 /// Holds the context that the host page passes in through SetData.
 /// </summary>
-[BWFCommonModule(BWFSettings.Core.MelreLin)]
-[BWFCommonProgram("NUserControls_MelreLin_Budget_ProposalProvider", "NUserControls_MelreLin_Budget_ProposalProvider", 10000)]
+[BWFCommonModule]
+[BWFCommonProgram]
 public class NUserControls_MelreLin_Budget_ProposalProvider : RCBusinessUserControl, IDataProcess
 {
     #region Instance Variables

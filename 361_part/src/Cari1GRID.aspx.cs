@@ -6,15 +6,10 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using DevExpress.Web;
-using Dorlevel.DataAccessLayer;
-using Dorlevel.Sql.Dal;
 using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.POPS.Core;
 using Dorlevel.UIService.Core;
-using Dorlevel.WEB.Common.Extensions;
-using Dorlevel.WEB.Common.Helpers;
 
-using Dorlevel.WEB.UserControls.Common.GridUI;
 
 public partial class __test__Cari1Grid: RCGridUserControl<CARI1GRIDUI, CARI1POPS>
 {

@@ -11,10 +11,16 @@ using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
 
-[BWFModule(BWFModules.BWF_Temel_Tanimlar_Temel_Ayarlar)]
-[BWFProgram(BWFPrograms.BWF_Dizayn_Ice_Aktarim)]
+[BWFModule(29)]
+[BWFProgram(1)]
 public partial class NUserControls_NPTemelSet_Design_RCDesignImport : RCBusinessUserControl
 {
+    protected global::Dorlevel.WEB.UI.Common.RCImgButton RCImgButtonOK;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLblFileName;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLblDesignName;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit RCTEDesignName;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit RCTEFileName;
+    protected global::Dorlevel.WEB.UI.RCLabel RCLblInfo;
     #region Properties
     private string ImportWarning
     {
@@ -33,9 +39,9 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignImport : RCBusiness
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
     {
         base.DoAddManualLanguageResource(sender, e);
-        LanguageBag.AddControlPropRes(RCImgButtonOK, new LanguageResource((Int32)BWFModules.BWF_Temel_Tanimlar_Temel_Ayarlar, 76), "Text");
-        LanguageBag.AddControlPropRes(RCLblFileName, new LanguageResource((Int32)BWFModules.BWF_Temel_Tanimlar_Temel_Ayarlar, 78), "Text");
-        LanguageBag.AddControlPropRes(RCLblDesignName, new LanguageResource((Int32)BWFModules.BWF_Temel_Tanimlar_Temel_Ayarlar, 102), "Text");
+        LanguageBag.AddControlPropRes(RCImgButtonOK, new LanguageResource(29, 76), "Text");
+        LanguageBag.AddControlPropRes(RCLblFileName, new LanguageResource(29, 78), "Text");
+        LanguageBag.AddControlPropRes(RCLblDesignName, new LanguageResource(29, 102), "Text");
         ImportWarning = "Dosya Adı veya Yeni Dizayn Adı alanları boş bırakılamaz.";
     }
 
@@ -104,7 +110,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignImport : RCBusiness
     /// </summary>
     private void DisplayImportWarning()
     {
-        WriteMessage(WebMessageType.MessageBox, ImportWarning);
+        WriteMessage(WebMessageType.Warn, ImportWarning);
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ public class NPCommon_ReportModule_ReportDesign : RCBusinessPage, System.Web.Ses
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Standard;
+        return PackageType.TEMELSET;
     }
 
     protected override bool GetIsDesignedForAllPackages()

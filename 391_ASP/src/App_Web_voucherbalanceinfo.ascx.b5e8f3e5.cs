@@ -1,4 +1,3 @@
-using NECOCatalog;
 using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
@@ -7,11 +6,7 @@ using Dorlevel.Packages;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.WebForms.DualDataKeys;
-using RCSystem;
-using RCUISys;
-using RCWebForms;
-using RCWebSys;
+using Dorlevel.WEB.WebForms;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -160,19 +155,19 @@ public class NUserControls_NPTemelSet_Accounting_VoucherBalanceInfo : RCBusiness
         // DBNull counts as zero. The value is printed with the Quantity setting of NDS.
         double value = Convert.ToDouble(o is DBNull ? 0 : o);
 
-        return PrintHelper.Print(value, NDS[NDSType.Quantity]);
+        return PrintHelper.Print(value, NDS, NDSType.Quantity);
     }
 
     private string WriteAmount(object o) {
         double value = Convert.ToDouble(o is DBNull ? 0 : o);
 
-        return PrintHelper.Print(value, NDS[NDSType.Amount]);
+        return PrintHelper.Print(value, NDS, NDSType.Amount);
     }
 
     private string WriteFXAmount(object o) {
         double value = Convert.ToDouble(o is DBNull ? 0 : o);
 
-        return PrintHelper.Print(value, NDS[NDSType.FXAmount]);
+        return PrintHelper.Print(value, NDS, NDSType.CurAmount);
     }
 
     /// <summary>
@@ -192,11 +187,11 @@ public class NUserControls_NPTemelSet_Accounting_VoucherBalanceInfo : RCBusiness
 
     #region GetDataByPK
     private DataTable GetDataByGuid(string guid) {
-        return (DataTable)InvokeBll(Catalogs.BLL.Core.Accounting.VOUCHER_BLL, "GetBalanceValuesByGuid", guid);
+        return (DataTable)InvokeBll(BLL.Core.Accounting.VOUCHER_BLL, "GetBalanceValuesByGuid", guid);
     }
 
     private DataTable GetDataByPK(byte monthCode, string voucherNo) {
-        return (DataTable)InvokeBll(Catalogs.BLL.Core.Accounting.VOUCHER_BLL, "GetBalanceValuesByPK", monthCode, voucherNo);
+        return (DataTable)InvokeBll(BLL.Core.Accounting.VOUCHER_BLL, "GetBalanceValuesByPK", monthCode, voucherNo);
     }
     #endregion
 
@@ -338,8 +333,8 @@ public class NUserControls_NPTemelSet_Accounting_VoucherBalanceInfo : RCBusiness
         CreditFXAmount.Caption = LRFXAmountCredit;
 
         // The parameter must be present and hold a PackageMajorVersionType, because unboxing null
-        // throws. The FX rows are hidden only for the Logo3 value.
-        bool isVisibleFXRow = ((PackageMajorVersionType)base.Parameters["Common.PackageMajorVersion"] != PackageMajorVersionType.Logo3);
+        // throws. The FX rows are hidden only for the pmvtLowest value.
+        bool isVisibleFXRow = ((PackageMajorVersionType)base.Parameters["Common.PackageMajorVersion"] != PackageMajorVersionType.pmvtLowest);
         trFXEmpty.Visible = trFXDebitAmount.Visible = trFXCreditAmount.Visible = trFXBalanceAmount.Visible = isVisibleFXRow;
     }
     #endregion

@@ -10,15 +10,15 @@ using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Filter;
+using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.WEBControls;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.Core.UI.OrderBy;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Core.Serialization;
 [System.ComponentModel.DefaultEvent("OnApplyFilter")]
 [BWFCommonModuleAttribute()]
-[global::BWFCommonProgramAttribute()]
+[BWFCommonProgramAttribute()]
 [global::System.ComponentModel.DefaultPropertyAttribute("Caption")]
 public class OrderUserControl : global::Dorlevel.WEB.UI.RCBusinessUserControl, global::Dorlevel.Core.UI.IValueManagement, global::Dorlevel.Core.UI.INECOPOPUIImplementation
 {
@@ -109,8 +109,8 @@ public class OrderUserControl : global::Dorlevel.WEB.UI.RCBusinessUserControl, g
             Dorlevel.Database.SQLQuery.SQLColumnSort lColumnSort = new Dorlevel.Database.SQLQuery.SQLColumnSort(lPart.FieldName);
             // Direction is matched as text against the enum name. Any other value keeps the
             // default sort type of SQLColumnSort.
-            if (lPart.OrderDirection == OrderDirection.DESC.ToString())
-                lColumnSort.SortType = Dorlevel.Database.SQLQuery.SQLSortType.Desc;
+            if (lPart.OrderDirection == OrderDirection.Desc.ToString())
+                lColumnSort.SortType = Dorlevel.Database.SQLQuery.SQLSortType.Descending;
             if (!lTempColumns.Contains(lColumnSort.Column.Name))
             {
                 lSortItems.Add(lColumnSort);

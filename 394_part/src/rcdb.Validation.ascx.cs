@@ -1,6 +1,6 @@
-using Dorlevel.Exception;
+using Dorlevel.Exceptions;
 
-public class ColumnValidationUserControl : Dorlevel.WEB.UI.RCCommonBUC, Dorlevel.Exception.ISetRCExceptionHelper
+public class ColumnValidationUserControl : Dorlevel.WEB.UI.RCCommonBUC, Dorlevel.Exceptions.ISetRCExceptionHelper
 {
     protected System.Web.UI.WebControls.Image warn;
     protected System.Web.UI.WebControls.Literal lblValidationMessage;
@@ -27,11 +27,11 @@ public class ColumnValidationUserControl : Dorlevel.WEB.UI.RCCommonBUC, Dorlevel
 
     #region ISetRCExceptionHelper Members
 
-    string ISetRCExceptionHelper.ContainerCaption { set { base.ContainerCaption = value; } }
+    string ISetRCExceptionHelper.ContainerCaption { get { return base.ContainerCaption; } set { base.ContainerCaption = value; } }
 
   
 
-    public void SetRCExceptionHelper(Dorlevel.Exception.RCExceptionHelper helper)
+    public void SetRCExceptionHelper(Dorlevel.Exceptions.RCExceptionHelper helper)
     {
         // helper must not be null, because its Data is read here.
         Dorlevel.Core.RCColumnValidatonException canex = new Dorlevel.Core.RCColumnValidatonException(helper.Data);

@@ -9,8 +9,8 @@ using System.Web.UI.WebControls;
 /// <summary>
 ///ChangePassWordASPX sınıfı
 /// </summary>
-[BWFModule(BWFModule.MODUL.SYSMODUL)]
-[BWFProgram(BWFProgram.PROGRAM.T_KULLANICI_OTURUM_DEGISTIRMEK)]
+[BWFCommonModule]
+[BWFCommonProgram]
 public class ChangePassWordASPX : RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
@@ -55,6 +55,6 @@ public class ChangePassWordASPX : RCBusinessPage, System.Web.SessionState.IReadO
     /// </summary>
     protected override PackageType GetPackageType()
     {
-        return PackageType.Temel;
+        return PackageType.TEMELSET;
     }
 }

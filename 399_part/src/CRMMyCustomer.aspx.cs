@@ -4,47 +4,17 @@ using System.Data;
 using System.Text;
 
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.BaseData.Operator;
-using DorleVel.Common.NPMiniNotifier;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core;
-using Dorlevel.WEB.WebForms.Core.UI.Actions;
 using Dorlevel.Core;
-using Dorlevel.Core.BaseData.Scope;
-using Dorlevel.Core.BaseData.Common.ModuleFunction;
-using Dorlevel.Core.BaseData.Enum.CustomerSupplier;
-using Dorlevel.Core.DataManager;
-using Dorlevel.Core.BaseData.MasterData;
-using Dorlevel.Core.BaseData.MasterData.Customer;
 using Dorlevel.Packages;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.Core.BaseData.Common.CollapsibleUserShortCutMenu.CollapsibleUserShortCutMenu;
-using Dorlevel.WEB.UI.WFControls.WebGrid;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UISYS.WEBGrid;
-using Dorlevel.WEB.UI.WFControls.WebGrid.GridColumn.ComboBoxColumn;
-using Dorlevel.Core.DataManager.DataClass;
-using Dorlevel.WEB.WebForms.Core.CRM.BOOperationForms;
-using Dorlevel.Core.BaseData.MasterData.Product;
-using Dorlevel.Core.BaseData.LineItems;
-using Dorlevel.Core.CoreObjects.DAO.CRM;
-using Dorlevel.Core.CoreObjects.Interfaces.CRM;
-using DorleVel.CRM;
-using Dorlevel.WEB.RCBaseData;
-using Dorlevel.WEB.UI.WFControls.WebGrid.GridColumn.TextBoxColumn;
-using Dorlevel.WEB.UI.WFControls.WebGrid.GridColumn.CheckBoxColumn;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.Core.BaseData.IDTable;
-using Dorlevel.Core.BaseData.IDTable.Enum;
-using Dorlevel.Core.UISYS;
-using Dorlevel.Core.RCSystem;
-using Dorlevel.Core.RCSystem.IDTable;
 
 
-using Globals = Dorlevel.Core.UI.Globals;
-using DocPrint = Dorlevel.Core.ModI_Print;
 
 [BWFProgramAttribute(79)]
 [BWFModuleAttribute(42)]
@@ -190,7 +160,7 @@ public partial class CRMMyCustomer : CRMBusinessPage
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.NPTemelSetCRM;
+        return PackageType.TEMELSET;
     }
 
     protected override IEnumerable<UIAction> DoBindLocalActions()

@@ -8,8 +8,8 @@ using Dorlevel.WEB.UI;
 
 /// <summary>
 /// Master page that takes a budget code, typed in or looked up from the BudgetId query value. It
-/// accepts the code only when its report status is Approved, then fills the period combo and draws
-/// the component tree for the Reporter role.
+/// accepts the code only when its report status is Running, then fills the period combo and draws
+/// the component tree for the Reader role.
 /// </summary>
 public class NMasterPages_Core_Budget_BudgetFiltering : System.Web.UI.MasterPage
 {
@@ -119,7 +119,7 @@ public class NMasterPages_Core_Budget_BudgetFiltering : System.Web.UI.MasterPage
 
     private void PrepareComponents()
     {
-        BudgetTree.DrawTreeByCode(rctxtBudgetCode.Text, rctxtBudgetCode.Text, BudgetUserRole.Reporter);
+        BudgetTree.DrawTreeByCode(rctxtBudgetCode.Text, rctxtBudgetCode.Text, BudgetUserRole.Reader);
     }
 
     protected void Page_Load(object sender, EventArgs e)
@@ -140,9 +140,9 @@ public class NMasterPages_Core_Budget_BudgetFiltering : System.Web.UI.MasterPage
                 "GetReportStatus",
                 new object[] { rctxtBudgetCode.Text });
 
-            // Any status other than Approved rejects the code. The warning is shown inside the
+            // Any status other than Running rejects the code. The warning is shown inside the
             // update panel, then the code and periods are cleared and focus returns to the box.
-            if (status != BudgetReportStatus.Approved)
+            if (status != BudgetReportStatus.Running)
             {
                 WebModal.ShowError(PnlMain.ContentTemplateContainer, WarninCap.Value, WarninDesc.Value);
                 rctxtBudgetCode.Text = string.Empty;
@@ -213,7 +213,7 @@ public class NMasterPages_Core_Budget_BudgetFiltering : System.Web.UI.MasterPage
 
         // Same status rule as manual entry, but no warning dialog is shown here; the code is just
         // cleared.
-        if (status != BudgetReportStatus.Approved)
+        if (status != BudgetReportStatus.Running)
         {
             rctxtBudgetCode.Text = string.Empty;
             RCTermCmb.Items.Clear();
@@ -223,7 +223,7 @@ public class NMasterPages_Core_Budget_BudgetFiltering : System.Web.UI.MasterPage
         {
             PrepareTerms();
             // Here the tree is drawn from the queried id rather than from the code.
-            BudgetTree.DrawTree(BudgetId, rctxtBudgetCode.Text, BudgetUserRole.Reporter);
+            BudgetTree.DrawTree(BudgetId, rctxtBudgetCode.Text, BudgetUserRole.Reader);
         }
     }
 }

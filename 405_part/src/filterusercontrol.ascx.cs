@@ -77,35 +77,35 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
   {
     switch (vot)
     {
-      case ValueOpType.Esit:
+      case ValueOpType.Equal:
         return "=";
-      case ValueOpType.Buyuk:
+      case ValueOpType.Great:
         return ">";
-      case ValueOpType.BuyukEsit:
+      case ValueOpType.GreatOrEqual:
         return ">=";
-      case ValueOpType.Kucuk:
+      case ValueOpType.Less:
         return "<";
-      case ValueOpType.KucukEsit:
+      case ValueOpType.LessOrEqual:
         return "<=";
-      case ValueOpType.Arasinda:
+      case ValueOpType.Between:
         return "Arasında";
-      case ValueOpType.ArasindaDegil:
+      case ValueOpType.NotBetween:
         return "Arasında olmayan";
-      case ValueOpType.Iceren:
+      case ValueOpType.Contain:
         return "İçeren";
-      case ValueOpType.Icermeyen:
+      case ValueOpType.NotContain:
         return "İçermeyen";
-      case ValueOpType.Baslayan:
+      case ValueOpType.BeginWith:
         return "Başlayan";
-      case ValueOpType.Biten:
+      case ValueOpType.EndWith:
         return "Biten";
-      case ValueOpType.NullDegeri:
+      case ValueOpType.IsNull:
         return "is null";
-      case ValueOpType.NotNullDegeri:
+      case ValueOpType.IsNotNull:
         return "is not null";
-      case ValueOpType.Benzer:
+      case ValueOpType.Like:
         return "benzeyen";
-      case ValueOpType.Benzemeyen:
+      case ValueOpType.NotLike:
         return "benzemeyen";
       // Op types without a mapping are shown as "...".
       default:
@@ -141,7 +141,7 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
         // cell's Text. Only the literal markup here is left unencoded.
         string val = System.Web.HttpUtility.HtmlEncode(p.FieldValue1);
 
-        if (RCCoreLib.isInList(valType, ValueOpType.Arasinda, ValueOpType.ArasindaDegil))
+        if (RCCoreLib.isInList(valType, ValueOpType.Between, ValueOpType.NotBetween))
           val = "(" + val + " : " + System.Web.HttpUtility.HtmlEncode(p.FieldValue2) + ")";
 
         sl.Add("( <I>[" + System.Web.HttpUtility.HtmlEncode(fInfo != null ? fInfo.Description : p.FieldName) + "]</I> <span style='color:blue;'>" + System.Web.HttpUtility.HtmlEncode(GetOpValue(valType)) + "</span> " + val + ")");
@@ -153,11 +153,11 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
     switch (gType)
     {
       case GroupOpType.And:
-      case GroupOpType.AndNot:
+      case GroupOpType.NotAnd:
         s = string.Join("<span style='color:green;'><b> Ve </b></span>", sl.ToArray());
         break;
       case GroupOpType.Or:
-      case GroupOpType.OrNot:
+      case GroupOpType.NotOr:
         s = string.Join("<span style='color:green;'><b> Veya </b></span>", sl.ToArray());
         break;
     }
@@ -165,8 +165,8 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
     // Negation wraps the joined text, e.g. two conditions under OrNot give "Not ((a) Veya (b))".
     switch (gType)
     {
-      case GroupOpType.AndNot:
-      case GroupOpType.OrNot:
+      case GroupOpType.NotAnd:
+      case GroupOpType.NotOr:
         s = "<span style='color:red;'><b>Not</b></span> (" + s + ")";
         break;
     }
@@ -185,13 +185,13 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
 
     GroupOpType gType = (GroupOpType)Enum.Parse(typeof(GroupOpType), gp.OperationValue, false);
     SQLGroups sqlFilter;
-    if (RCCoreLib.isInList(gType, GroupOpType.AndNot, GroupOpType.And))
+    if (RCCoreLib.isInList(gType, GroupOpType.NotAnd, GroupOpType.And))
       sqlFilter = new SQLAndGroup(); //Filtreler arasına sonradan eklenen and-or tipi burada seçiliyor.
     else
       sqlFilter = new SQLOrGroup();
     // AndNot and OrNot reuse the plain And/Or group with NotCondition set, so NOT covers the whole
     // group.
-    if (RCCoreLib.isInList(gType, GroupOpType.AndNot, GroupOpType.OrNot))
+    if (RCCoreLib.isInList(gType, GroupOpType.NotAnd, GroupOpType.NotOr))
       sqlFilter.NotCondition = true;
 
     SQLFilter sf = sqlFilter;
@@ -216,60 +216,60 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
         // An op type with no case here adds nothing to the group.
         switch (valType)
         {
-          case ValueOpType.Esit:
+          case ValueOpType.Equal:
             (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.Equal, p.FieldValue1));
             break;
-          case ValueOpType.Buyuk:
-            (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.Greater, p.FieldValue1));
+          case ValueOpType.Great:
+            (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.Great, p.FieldValue1));
             break;
-          case ValueOpType.BuyukEsit:
-            (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.GreaterOrEqual, p.FieldValue1));
+          case ValueOpType.GreatOrEqual:
+            (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.GreatOrEqual, p.FieldValue1));
             break;
-          case ValueOpType.Kucuk:
+          case ValueOpType.Less:
             (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.Less, p.FieldValue1));
             break;
-          case ValueOpType.KucukEsit:
+          case ValueOpType.LessOrEqual:
             (sqlFilter).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.LessOrEqual, p.FieldValue1));
             break;
           // Inclusive range built as an AND group, e.g. values 10 and 20 give field >= 10 AND
           // field <= 20.
-          case ValueOpType.Arasinda:
+          case ValueOpType.Between:
             SQLGroups sqlForBetween = new SQLAndGroup();
-            (sqlForBetween).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.GreaterOrEqual, p.FieldValue1));
+            (sqlForBetween).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.GreatOrEqual, p.FieldValue1));
             (sqlForBetween).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.LessOrEqual, p.FieldValue2));
             (sqlFilter).Filters.Add(sqlForBetween);
             break;
-          case ValueOpType.ArasindaDegil:
+          case ValueOpType.NotBetween:
             // Same inclusive range as Arasinda, negated as a whole by NotCondition on the AND
             // group.
             SQLGroups sqlForNotBetween = new SQLAndGroup();
             sqlForNotBetween.NotCondition = true;
-            (sqlForNotBetween).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.GreaterOrEqual, p.FieldValue1));
+            (sqlForNotBetween).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.GreatOrEqual, p.FieldValue1));
             (sqlForNotBetween).Filters.Add(new SQLCondition(p.FieldName, SQLOperator.LessOrEqual, p.FieldValue2));
             (sqlFilter).Filters.Add(sqlForNotBetween);
             break;
-          case ValueOpType.Iceren:
+          case ValueOpType.Contain:
             (sqlFilter).Filters.Add(new SQLContainsCondition(p.FieldName, p.FieldValue1));
             break;
-          case ValueOpType.Icermeyen:
+          case ValueOpType.NotContain:
             (sqlFilter).Filters.Add(new SQLNotContainsCondition(p.FieldName, p.FieldValue1));
             break;
-          case ValueOpType.Baslayan:
+          case ValueOpType.BeginWith:
             (sqlFilter).Filters.Add(new SQLStartsWithCondition(p.FieldName, p.FieldValue1));
             break;
-          case ValueOpType.Biten:
+          case ValueOpType.EndWith:
             (sqlFilter).Filters.Add(new SQLEndsWithCondition(p.FieldName, p.FieldValue1));
             break;
-          case ValueOpType.NullDegeri:
+          case ValueOpType.IsNull:
             (sqlFilter).Filters.Add(new SQLNullCondition(p.FieldName));
             break;
-          case ValueOpType.NotNullDegeri:
+          case ValueOpType.IsNotNull:
             (sqlFilter).Filters.Add(new SQLNotNullCondition(p.FieldName));
             break;
-          case ValueOpType.Benzer:
+          case ValueOpType.Like:
             (sqlFilter).Filters.Add(new SQLLikeCondition(p.FieldName, p.FieldValue1));
             break;
-          case ValueOpType.Benzemeyen:
+          case ValueOpType.NotLike:
             (sqlFilter).Filters.Add(new SQLNotLikeCondition(p.FieldName, p.FieldValue1));
             break;
         }

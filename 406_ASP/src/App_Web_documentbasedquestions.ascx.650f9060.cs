@@ -17,18 +17,14 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Infragistics.WebUI;
 using Infragistics.WebUI.WebDataInput;
-using Infragistics.WebUI.WebSpell;
 using Infragistics.WebUI.UltraWebChart;
 using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.UltraWebTab;
 using Infragistics.WebUI.Misc;
-using Infragistics.WebUI.UltraWebTree;
 using Infragistics.WebUI.WebCombo;
 using Microsoft.Reporting.WebForms;
 using Dorlevel.WEB.UI;
-using Infragistics.WebUI.WebScheduleInfo;
 using Dorlevel.Core.UI;
-using Dorlevel.Main.Core.UI;
 using Infragistics.WebUI.Misc.Design;
 using Dorlevel.WEB.WebForms.Common.Design;
 using Dorlevel.UIService.Core.Design.Invoice;
@@ -38,13 +34,8 @@ using System.Collections.Generic;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Common;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.WEB.UI.Editors.Common;
-using Dorlevel.WEB.UI.Common.UISetting;
-using Dorlevel.WEB.UI.Authorization;
-using Dorlevel.WEB.UI.ControlHelper;
 using System.Web.UI.HtmlControls;
 using System.ComponentModel;
-using RCValidationLib.Types;
 
 #pragma warning disable 1591
 
@@ -175,7 +166,7 @@ public class NUserControls_NPTemelSet_Design_Print_DocumentBasedQuestions : Dorl
     private string GetLangCaption(LanguageResource lr) {
 		List<LanguageResource> resources = new List<LanguageResource>();
 		resources.Add(lr);
-		string[] caption = LanguageContext.GetResources(GetLogonDetail(), resources);
+		string[] caption = LanguageContext.GetResources(LogonDetail, resources);
 		// Exactly one resource is requested, so index 0 is its caption. An empty result array
 		// would throw IndexOutOfRangeException here.
 		return caption[0];
@@ -502,7 +493,7 @@ namespace ASP {
             #line 43 "c:\DATA\NUserControls\NPTemelSet\Design\Print\DocumentBasedQuestions.ascx"
             // ButtonType picks the OK variant; its caption is likewise replaced once the language
             // bag is ready.
-            __ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Ok;
+            __ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.OK;
             
             #line default
             #line hidden

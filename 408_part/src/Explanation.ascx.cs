@@ -247,7 +247,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_Explanation : RCBusin
         var lrList = new List<LanguageResource>();
         lrList.Add(lr);
 
-        var captions = LanguageContext.GetResources(GetLogonDetail(), lrList);
+        var captions = LanguageContext.GetResources(LogonDetail, lrList);
 
         return captions[0];
     }

@@ -117,7 +117,7 @@ public class CustomFormXMLEditor : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Se
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Desktop;
+        return PackageType.TEMELSET;
     }
 
     protected void cbIFTypeChange(object sender, EventArgs e)

@@ -32,7 +32,7 @@ public partial class NPCommon_PageDesigner_Default : RCUIBusinessPage<Personaliz
         set => ViewState["PageTitle"] = value;
     }
 
-    protected override PackageType GetPackageType() => PackageType.PageDesigner;
+    protected override PackageType GetPackageType() => PackageType.TEMELSET;
 
     protected override void DoFormLoad(object sender, EventArgs e)
     {

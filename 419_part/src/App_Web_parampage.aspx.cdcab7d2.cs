@@ -512,7 +512,7 @@ public class ParamPage : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState
         this.BTN_Back.ShowDisabled = true;
         this.BTN_Back.ImageWidth = 24;
         this.BTN_Back.ImageHeight = 24;
-        this.BTN_Back.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.mbCustomImageText;
+        this.BTN_Back.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
         this.BTN_Back.CustomImageURL = Dorlevel.WEB.UI.Images.RCWCImages.ImageURLFromDefaultAssembly(this.Page, this.BTN_Back, "", "previous_square24.gif");
         this.BTN_Back.CustomHoverImgURL = Dorlevel.WEB.UI.Images.RCWCImages.ImageURLFromDefaultAssembly(this.Page, this.BTN_Back, "", "previous_square24_h.gif");
         this.BTN_Back.CustomDisabledImgURL = Dorlevel.WEB.UI.Images.RCWCImages.ImageURLFromDefaultAssembly(this.Page, this.BTN_Back, "", "previous_square24_d.gif");
@@ -523,7 +523,7 @@ public class ParamPage : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState
         this.BTN_ViewParams.ShowDisabled = true;
         this.BTN_ViewParams.ImageWidth = 24;
         this.BTN_ViewParams.ImageHeight = 24;
-        this.BTN_ViewParams.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.mbCustomImageText;
+        this.BTN_ViewParams.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
         this.BTN_ViewParams.CustomImageURL = Dorlevel.WEB.UI.Images.RCWCImages.ImageURLFromDefaultAssembly(this.Page, this.BTN_Back, "", "next_square24.gif");
         this.BTN_ViewParams.CustomHoverImgURL = Dorlevel.WEB.UI.Images.RCWCImages.ImageURLFromDefaultAssembly(this.Page, this.BTN_Back, "", "next_square24_h.gif");
         this.BTN_ViewParams.CustomDisabledImgURL = Dorlevel.WEB.UI.Images.RCWCImages.ImageURLFromDefaultAssembly(this.Page, this.BTN_Back, "", "next_square24_d.gif");
@@ -607,7 +607,7 @@ public class ParamPage : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState
     }
 
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.eTemelset;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     /// <summary>

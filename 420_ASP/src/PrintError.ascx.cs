@@ -11,8 +11,8 @@ using Dorlevel.WEB.WebForms.Common.Design;
 /// <summary>
 /// PrintError ascx
 /// </summary>
-[BWFCommonProgram(BWFCommonProgram.RaporSablonDesigner)]
-[BWFCommonModule((int)Modules.Administration)]
+[BWFCommonProgram]
+[BWFCommonModule]
 public class NUserControls_NPTemelSet_Design_Print_PrintError : RCBusinessUserControl, IPrintErrorInit
 {
     protected RCLabel rcLblTitle;
@@ -109,7 +109,7 @@ public class NUserControls_NPTemelSet_Design_Print_PrintError : RCBusinessUserCo
     {
         List<LanguageResource> resources = new List<LanguageResource>();
         resources.Add(lr);
-        string[] captions = LanguageContext.GetResources(GetLogonDetail(), resources);
+        string[] captions = LanguageContext.GetResources(LogonDetail, resources);
         // Only one resource was requested, so index 0 is its caption.
         return captions[0];
     }

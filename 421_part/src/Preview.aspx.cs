@@ -12,12 +12,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.Profile;
 
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.BaseObjects;
-using Dorlevel.Catalog.UI;
-using Dorlevel.Catalog.DAL;
-using Dorlevel.Catalog.BfUI;
-using Dorlevel.Catalog.Generic;
-using Dorlevel.Catalog.Common;
 using Dorlevel.Database;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
@@ -26,13 +20,11 @@ using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Catalog.Resource;
 using Dorlevel.Packages;
 using Dorlevel.WEB.UI.Common;
-using static Dorlevel.Catalog.Catalogs.DTO;
 
-[BWFCommonProgram(BWFCodes.BWFProgram.NOTPECOM)]
-[BWFCommonModule(BWFCodes.BWFModule.NPCOMMON)]
+[BWFCommonProgram]
+[BWFCommonModule]
 public partial class NPCommon_Preview : RCBusinessPage, IReadOnlySessionState, IDataFlow
 {
     #region Props
@@ -48,9 +40,9 @@ public partial class NPCommon_Preview : RCBusinessPage, IReadOnlySessionState, I
 
     PackageType Package
     {
-        // Falls back to pkNone when ViewState has no entry, for example if GetPackageType never
+        // Falls back to NONE when ViewState has no entry, for example if GetPackageType never
         // stored one.
-        get { return RCCoreLib.Assigned(ViewState["Package"]) ? (PackageType)ViewState["Package"] : PackageType.pkNone; }
+        get { return RCCoreLib.Assigned(ViewState["Package"]) ? (PackageType)ViewState["Package"] : PackageType.NONE; }
         set { ViewState["Package"] = value; }
     }
 

@@ -158,7 +158,7 @@ public class NPCommon_ReportSharing : RCUIBusinessPage<ReportSharingCommonUI, Re
     protected override Dorlevel.UIService.Common.ReportSharingCommonUI CreateUIObject()
     {
         string catalog = Dorlevel.Packages.PackageCatalogSelector.SelectCatalog(Package,
-            new Dorlevel.Packages.PackCatalog(Dorlevel.Packages.PackageType.Web, typeof(ReportSharingTSUI).AssemblyQualifiedName));
+            new Dorlevel.Packages.PackCatalog(Dorlevel.Packages.PackageType.TEMELSET, typeof(ReportSharingTSUI).AssemblyQualifiedName));
         return RCControlContainerHelper.CreateUIObjectHelper(this, catalog) as ReportSharingCommonUI;
     }
 
@@ -195,7 +195,7 @@ public class NPCommon_ReportSharing : RCUIBusinessPage<ReportSharingCommonUI, Re
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Web;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource()

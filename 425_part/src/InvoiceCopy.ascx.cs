@@ -13,7 +13,6 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Editors.helpers;
 using Dorlevel.DAL.Core.Invoice;
 
 

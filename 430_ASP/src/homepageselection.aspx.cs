@@ -238,7 +238,7 @@ public class HomePageSelection : RCBusinessPage, IReadOnlySessionState, IRequire
         base.OnInit(e);
         // The handler is attached in OnInit, after base.OnInit, so it is in place before postback
         // events are raised for the viewer.
-        this.HomePageSelectionSitemapViewer.OnPageSaveButtonClick += new GenericSitemapViewer.PageSaveButtonClick(this.SaveHomepageAndRedirectForUser);
+        this.HomePageSelectionSitemapViewer.OnPageSaveButtonClick += new ASP.GenericSitemapViewer.PageSaveButtonClick(this.SaveHomepageAndRedirectForUser);
     }
     #endregion
 

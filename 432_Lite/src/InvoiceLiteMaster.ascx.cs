@@ -12,7 +12,6 @@ using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Core;
-using Dorlevel.CoreGlobal.LocalDBOper.Core;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
@@ -23,8 +22,8 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 using Infragistics.WebUI.WebDataInput;
 
-[BWFProgram(ProgramType.DerivedFromRCDataControl)]
-[BWFModule(ModuleTypes.Invoice)]
+[BWFProgram(-1)]
+[BWFModule(1)]
 public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOPS>, IProduce, ICodeDefinition, IInvoiceMaster, IInvoiceSave, IInvoiceLoad, IDataProcess, IDualDataProcess, IPostBackEventHandler
 {
   #region | Fields |
@@ -246,8 +245,8 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     {
       return RCCoreLib.isInList(
         InvoiceWebHelper.GetPageDocumentType(this),
-        InvoiceUseType.SalesWaybill,
-        InvoiceUseType.PurchaseWaybill);
+        InvoiceUseType.iutSaleWayBill,
+        InvoiceUseType.iutPurchaseWayBill);
     }
   }
 
@@ -257,8 +256,8 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     {
       return RCCoreLib.isInList(
         InvoiceWebHelper.GetPageDocumentType(this),
-        InvoiceUseType.PurchaseInvoice,
-        InvoiceUseType.PurchaseWaybill);
+        InvoiceUseType.iutPurchaseInvoice,
+        InvoiceUseType.iutPurchaseWayBill);
     }
   }
 
@@ -377,7 +376,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
       // Renumber, change customer and copy are offered only for a complete document in Edit state.
       // Waybill invoicing is added only for waybills.
-      c = ActiveDataSource.DataState == RCDataState.Edit && this.IsCompleteDocument;
+      c = ActiveDataSource.DataState == RCDataState.Update && this.IsCompleteDocument;
 
       if (c)
       {
@@ -429,16 +428,16 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
     switch (DocumentType)
     {
-      case InvoiceUseType.SalesInvoice:
+      case InvoiceUseType.iutSaleInvoice:
         keyTo = forPrint ? Code.Core.Invoice.SALES_INVOICE_PRINT_CODE : Code.Core.Invoice.SALES_INVOICE_CODE;
         break;
-      case InvoiceUseType.PurchaseInvoice:
+      case InvoiceUseType.iutPurchaseInvoice:
         keyTo = forPrint ? Code.Core.Invoice.PURCHASE_INVOICE_PRINT_CODE : Code.Core.Invoice.PURCHASE_INVOICE_CODE;
         break;
-      case InvoiceUseType.SalesWaybill:
+      case InvoiceUseType.iutSaleWayBill:
         keyTo = forPrint ? Code.Core.Invoice.SALES_WAYBILL_PRINT_CODE : Code.Core.Invoice.SALES_WAYBILL_CODE;
         break;
-      case InvoiceUseType.PurchaseWaybill:
+      case InvoiceUseType.iutPurchaseWayBill:
         keyTo = forPrint ? Code.Core.Invoice.PURCHASE_WAYBILL_PRINT_CODE : Code.Core.Invoice.PURCHASE_WAYBILL_CODE;
         break;
       default:
@@ -538,7 +537,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     bool c = RCCoreLib.NotAssigned(DocumentNumber);
 
     if (c)
-      ActiveDataSource.Navigate(DBNavigation.Insert);
+      ActiveDataSource.Navigate(DBNavigation.New);
     else
     {
       string custCode = GetCustomerCodeOfDocument();
@@ -549,7 +548,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
       if (!c)
       {
-        ActiveDataSource.Navigate(DBNavigation.Insert);
+        ActiveDataSource.Navigate(DBNavigation.New);
       }
       else
       {
@@ -570,8 +569,8 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     tempInvoice.TableCaption =
       RCCoreLib.isInList(
         this.DocumentType,
-        InvoiceUseType.SalesInvoice,
-        InvoiceUseType.PurchaseInvoice) ? "Kayıtlı Fatura Şablonları" : "Kayıtlı İrsaliye Şablonları";
+        InvoiceUseType.iutSaleInvoice,
+        InvoiceUseType.iutPurchaseInvoice) ? "Kayıtlı Fatura Şablonları" : "Kayıtlı İrsaliye Şablonları";
   }
 
   protected override void OnPreRender(EventArgs e)
@@ -627,9 +626,9 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     ActiveDataSource.ROPBusinessKey = InvoiceBusinessKey;
     ActiveDataSource.ROPCacheDuration = TimeSpan.FromMinutes(60).Seconds;
 
-    ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.Navigate;
-    ActiveDataSource.AfterInsertOperation = AfterInsertOpr.Navigate;
-    ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.Refresh;
+    ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
+    ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+    ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
 
     ActiveDataSource.OnAfterDataChange += ActiveDataSource_OnAfterDataChange;
     ActiveDataSource.OnBeforeInvoke += ActiveDataSource_OnBeforeInvoke;
@@ -745,7 +744,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
       ActiveInvoiceGuid = string.Empty;
       ActiveDataSource.ROPGuid = ActiveInvoiceGuid;
 
-      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.ERROR,
+      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error,
                                        NotComplete,
                                        exc.Message + exc.InnerException + exc.StackTrace);
     }
@@ -793,7 +792,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
       ActiveInvoiceGuid = string.Empty;
       ActiveDataSource.ROPGuid = ActiveInvoiceGuid;
 
-      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.ERROR,
+      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error,
                                        NotComplete,
                                        exc.Message + exc.InnerException + exc.StackTrace);
     }
@@ -804,7 +803,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     switch (navigationType)
     {
       case DBNavigation.First:
-      case DBNavigation.Prev:
+      case DBNavigation.Prior:
       case DBNavigation.Next:
       case DBNavigation.Last:
         // Before moving to another record, the processor of the current one is released and the
@@ -835,7 +834,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
         break;
       case DBNavigation.First:
-      case DBNavigation.Prev:
+      case DBNavigation.Prior:
       case DBNavigation.Next:
       case DBNavigation.Last:
         // Records reached by navigation are complete documents and never templates.
@@ -995,7 +994,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
       ActiveInvoiceGuid = string.Empty;
       ActiveDataSource.ROPGuid = ActiveInvoiceGuid;
 
-      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.ERROR,
+      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error,
                                        NotComplete,
                                        exc.Message + exc.InnerException + exc.StackTrace);
     }
@@ -1048,7 +1047,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
   {
     // A new record gets the next document number, an empty customer, special code index 0 and
     // empty line and total parts. It starts as an incomplete, non-template document.
-    if (currentState == RCDataState.Append)
+    if (currentState == RCDataState.Insert)
     {
       DocumentNumber = GetNextDocNumber();
       rctxtDocNumber.Text = DocumentNumber;
@@ -1072,7 +1071,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
       IsTemplate = false;
     }
-    else if (currentState == RCDataState.Edit)
+    else if (currentState == RCDataState.Update)
     {
       // In Edit state the data source already holds the processor guid. It is adopted here and
       // announced to consumers through Produce.
@@ -1119,7 +1118,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     {
       // While appending there is no saved document to recalculate, so totals refresh only in other
       // states.
-      if (ActiveDataSource.DataState != RCDataState.Append)
+      if (ActiveDataSource.DataState != RCDataState.Insert)
       {
         InvoiceEDAL invoice = (Page as InvoiceContainerPage).NetliteCalculate(this.ActiveInvoiceGuid);
 
@@ -1135,7 +1134,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
       ActiveInvoiceGuid = string.Empty;
       ActiveDataSource.ROPGuid = ActiveInvoiceGuid;
 
-      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.ERROR,
+      ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error,
                                        NotComplete,
                                        exc.Message + exc.InnerException + exc.StackTrace);
     }
@@ -1187,11 +1186,11 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
       {
         // Both a fresh insert and a document loaded from a template already have an unsaved
         // record, so an unknown number only triggers Insert outside those two states.
-        c = ((ActiveDataSource.DataState == RCDataState.Append) || (this.IsTemplate));
+        c = ((ActiveDataSource.DataState == RCDataState.Insert) || (this.IsTemplate));
 
         if (!c)
         {
-          ActiveDataSource.Navigate(DBNavigation.Insert);
+          ActiveDataSource.Navigate(DBNavigation.New);
         }
       }
       else
@@ -1233,7 +1232,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
     ActiveDataSource.ROPGuid = ActiveInvoiceGuid;
 
-    ActiveDataSource.Navigate(DBNavigation.Current, type, docNumber, custCode);
+    ActiveDataSource.Navigate(DBNavigation.Current, new object[] { type, docNumber, custCode });
 
     UpdateCustomerCodeDescription(custCode);
 
@@ -1386,7 +1385,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     // Setting this makes the message panel visible after the post.
     fShowMessage = true;
 
-    ActiveDataSource.Navigate(DBNavigation.Post);
+    ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
   }
 
   /// <summary>
@@ -1415,7 +1414,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
 
     // Number and customer are cleared after the insert navigation, so the hidden fields end up
     // empty.
-    ActiveDataSource.Navigate(DBNavigation.Insert);
+    ActiveDataSource.Navigate(DBNavigation.New);
 
     DocumentNumber = string.Empty;
     ActiveInvoiceCustCode = string.Empty;

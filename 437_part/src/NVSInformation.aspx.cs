@@ -19,16 +19,13 @@ using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Tree;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Core;
-using Dorlevel.Database.DB.Old;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Packages;
 using Dorlevel.Database;
-using Dorlevel.DataObjectModel;
-using Dorlevel.Database.Helper;
 using System.Data;
-using Dorlevel.WEB.RCWEBCoreLib;
+using static Dorlevel.WEB.RCWEBCoreLib;
+using static Dorlevel.Core.RCCoreLib;
 using static Dorlevel.Catalog.Catalogs.DM;
-using Dorlevel.WEB.UI.Converters;
 using System.Web.Profile;
 using DM_Common = Dorlevel.Catalog.Catalogs.DM.Common;
 
@@ -139,7 +136,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     /// </summary>
     private int fRecordId
     {
-        get { return Assigned(ViewState["RecordId"]) ? Convert.ToInt32(ViewState["RecordId"]) : -1; }
+        get { return RCCoreLib.Assigned(ViewState["RecordId"]) ? Convert.ToInt32(ViewState["RecordId"]) : -1; }
         set { ViewState["RecordId"] = value; }
     }
     /// <summary>
@@ -148,12 +145,12 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     /// </summary>
     private string fEntityValue
     {
-        get { return Assigned(ViewState["EntityValue"]) ? ViewState["EntityValue"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["EntityValue"]) ? ViewState["EntityValue"].ToString() : string.Empty; }
         set { ViewState["EntityValue"] = value; }
     }
     private string fSegmentValue
     {
-        get { return Assigned(ViewState["SegmentValue"]) ? ViewState["SegmentValue"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["SegmentValue"]) ? ViewState["SegmentValue"].ToString() : string.Empty; }
         set { ViewState["SegmentValue"] = value; }
     }
     /// <summary>
@@ -162,102 +159,102 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     /// </summary>
     private string WarningCaption
     {
-        get { return Assigned(ViewState["WarningCaption"]) ? ViewState["WarningCaption"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["WarningCaption"]) ? ViewState["WarningCaption"].ToString() : string.Empty; }
         set { ViewState["WarningCaption"] = value; }
     }
     private string ConfirmCaption
     {
-        get { return Assigned(ViewState["ConfirmCaption"]) ? ViewState["ConfirmCaption"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["ConfirmCaption"]) ? ViewState["ConfirmCaption"].ToString() : string.Empty; }
         set { ViewState["ConfirmCaption"] = value; }
     }
     private string DeleteConfirmationMsg
     {
-        get { return Assigned(ViewState["DelConfirm"]) ? ViewState["DelConfirm"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["DelConfirm"]) ? ViewState["DelConfirm"].ToString() : string.Empty; }
         set { ViewState["DelConfirm"] = value; }
     }
     private string UpdateConfirmationMsg
     {
-        get { return Assigned(ViewState["UpdateConfirm"]) ? ViewState["UpdateConfirm"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["UpdateConfirm"]) ? ViewState["UpdateConfirm"].ToString() : string.Empty; }
         set { ViewState["UpdateConfirm"] = value; }
     }
     private string SelectWarningMsg
     {
-        get { return Assigned(ViewState["SelectWarn"]) ? ViewState["SelectWarn"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["SelectWarn"]) ? ViewState["SelectWarn"].ToString() : string.Empty; }
         set { ViewState["SelectWarn"] = value; }
     }
     private string SelectCompWarningMsg
     {
-        get { return Assigned(ViewState["SelectCompWarn"]) ? ViewState["SelectCompWarn"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["SelectCompWarn"]) ? ViewState["SelectCompWarn"].ToString() : string.Empty; }
         set { ViewState["SelectCompWarn"] = value; }
     }
     private string HasCompDetailWarningMsg
     {
-        get { return Assigned(ViewState["HasCompDetailWarn"]) ? ViewState["HasCompDetailWarn"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["HasCompDetailWarn"]) ? ViewState["HasCompDetailWarn"].ToString() : string.Empty; }
         set { ViewState["HasCompDetailWarn"] = value; }
     }
     private string HasLogonDetailWarningMsg
     {
-        get { return Assigned(ViewState["HasLogonDetailWarn"]) ? ViewState["HasLogonDetailWarn"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["HasLogonDetailWarn"]) ? ViewState["HasLogonDetailWarn"].ToString() : string.Empty; }
         set { ViewState["HasLogonDetailWarn"] = value; }
     }
     private string SegmentValueSameWarningMsg
     {
-        get { return Assigned(ViewState["SegmentValueSameWarn"]) ? ViewState["SegmentValueSameWarn"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["SegmentValueSameWarn"]) ? ViewState["SegmentValueSameWarn"].ToString() : string.Empty; }
         set { ViewState["SegmentValueSameWarn"] = value; }
     }
     private string CpDeleteWarningMsg
     {
-        get { return Assigned(ViewState["CpDelWarningMsg"]) ? ViewState["CpDelWarningMsg"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["CpDelWarningMsg"]) ? ViewState["CpDelWarningMsg"].ToString() : string.Empty; }
         set { ViewState["CpDelWarningMsg"] = value; }
     }
     private string CannotChangeCpWarningMsg
     {
-        get { return Assigned(ViewState["cannotChangeCpWarningMsg"]) ? ViewState["cannotChangeCpWarningMsg"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["cannotChangeCpWarningMsg"]) ? ViewState["cannotChangeCpWarningMsg"].ToString() : string.Empty; }
         set { ViewState["cannotChangeCpWarningMsg"] = value; }
     }
     private string Comp
     {
-        get { return Assigned(ViewState["Comp"]) ? ViewState["Comp"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["Comp"]) ? ViewState["Comp"].ToString() : string.Empty; }
         set { ViewState["Comp"] = value; }
     }
     private string CompDetail
     {
-        get { return Assigned(ViewState["CompDetail"]) ? ViewState["CompDetail"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["CompDetail"]) ? ViewState["CompDetail"].ToString() : string.Empty; }
         set { ViewState["CompDetail"] = value; }
     }
     private string LogonDetailDesc
     {
-        get { return Assigned(ViewState["LogonDetailDesc"]) ? ViewState["LogonDetailDesc"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["LogonDetailDesc"]) ? ViewState["LogonDetailDesc"].ToString() : string.Empty; }
         set { ViewState["LogonDetailDesc"] = value; }
     }
     private string NewComp
     {
-        get { return Assigned(ViewState["NewComp"]) ? ViewState["NewComp"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["NewComp"]) ? ViewState["NewComp"].ToString() : string.Empty; }
         set { ViewState["NewComp"] = value; }
     }
     private string NewCompDetail
     {
-        get { return Assigned(ViewState["NewCompDetail"]) ? ViewState["NewCompDetail"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["NewCompDetail"]) ? ViewState["NewCompDetail"].ToString() : string.Empty; }
         set { ViewState["NewCompDetail"] = value; }
     }
     private string YesText
     {
-        get { return Assigned(ViewState["YesTxt"]) ? ViewState["YesTxt"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["YesTxt"]) ? ViewState["YesTxt"].ToString() : string.Empty; }
         set { ViewState["YesTxt"] = value; }
     }
     private string NoText
     {
-        get { return Assigned(ViewState["NoTxt"]) ? ViewState["NoTxt"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["NoTxt"]) ? ViewState["NoTxt"].ToString() : string.Empty; }
         set { ViewState["NoTxt"] = value; }
     }
     private string ExpandText
     {
-        get { return Assigned(ViewState["ExpandText"]) ? ViewState["ExpandText"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["ExpandText"]) ? ViewState["ExpandText"].ToString() : string.Empty; }
         set { ViewState["ExpandText"] = value; }
     }
     private string CollapseText
     {
-        get { return Assigned(ViewState["CollapseText"]) ? ViewState["CollapseText"].ToString() : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["CollapseText"]) ? ViewState["CollapseText"].ToString() : string.Empty; }
         set { ViewState["CollapseText"] = value; }
     }
     #endregion fields
@@ -280,7 +277,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     /// </summary>
     private int GetNodeValue(Node node)
     {
-        return Assigned(node) ? Convert.ToInt32(node.DataKey) : -1;
+        return RCCoreLib.Assigned(node) ? Convert.ToInt32(node.DataKey) : -1;
     }
 
     private bool ChildNodeInsertionValid()
@@ -423,7 +420,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     private void BindDataToGrid(SQLCondition condition)
     {
         dsNVSLogonDetails.Filters = condition;
-        dsNVSLogonDetails.Navigate(DBNavigation.dLast);
+        dsNVSLogonDetails.Navigate(DBNavigation.Last);
     }
 
     private void PrepareGrid()
@@ -444,7 +441,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     {
         pnlInsertUpdate.Visible = displayType;
 
-        if (displayType && dsInsertUpdate.DataState == RCDataState.dUpdate)
+        if (displayType && dsInsertUpdate.DataState == RCDataState.Update)
         {
             fillEntity();
             cbEntities.SelectedValue = fEntityValue;
@@ -474,7 +471,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     {
         Node selectedNode = SelectedNode();
         string retVal = LogonDetailDesc;
-        if (Assigned(selectedNode))
+        if (RCCoreLib.Assigned(selectedNode))
         {
             retVal = (IsSelectedNodeCompanyDetail()) ? CompDetail + " : " + selectedNode.Text : Comp + " : " + selectedNode.Text + "<br> <br>" + retVal;
         }
@@ -491,13 +488,13 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
         Node selectedNode = SelectedNode();
         string descr = string.Empty;
 
-        if (Assigned(selectedNode) && IsSelectedNodeCompanyDetail())
+        if (RCCoreLib.Assigned(selectedNode) && IsSelectedNodeCompanyDetail())
         {
-            SetMainPanel("inline", new SQLCondition("PARENTID", SQLOperator.equal, GetNodeValue(selectedNode)));
+            SetMainPanel("inline", new SQLCondition("PARENTID", SQLOperator.Equal, GetNodeValue(selectedNode)));
         }
         else
         {
-            SetMainPanel("none", new SQLCondition("PARENTID", SQLOperator.equal, "-1"));
+            SetMainPanel("none", new SQLCondition("PARENTID", SQLOperator.Equal, "-1"));
         }
         upMain.Update();
     }
@@ -530,7 +527,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     /// </summary>
     private void AddChildNode()
     {
-        bool v = !NotAssigned(SelectedNode());
+        bool v = !RCCoreLib.NotAssigned(SelectedNode());
         if (!v)
             WebModal.ShowWarning(upTree.ContentTemplateContainer, WarningCaption, SelectCompWarningMsg);
         else if (ChildNodeInsertionValid())
@@ -588,7 +585,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
         if (IsSelectedNodeCompanyMas()) deleteNodeDelegate = new D_DeleteCompanyXNode(DeleteCompanyMas);
         if (IsSelectedNodeCompanyDetail()) deleteNodeDelegate = new D_DeleteCompanyXNode(DeleteCompanyDetail);
 
-        if (Assigned(deleteNodeDelegate))
+        if (RCCoreLib.Assigned(deleteNodeDelegate))
         {
             deleteNodeDelegate.Invoke();
             upTree.Update();
@@ -602,7 +599,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
         D_UpdateCompanyXNode updateNodeDelegate = null;
         if (IsSelectedNodeCompanyMas()) updateNodeDelegate = new D_UpdateCompanyXNode(UpdateCompanyMas);
         if (IsSelectedNodeCompanyDetail()) updateNodeDelegate = new D_UpdateCompanyXNode(UpdateCompanyDetail);
-        if (Assigned(updateNodeDelegate))
+        if (RCCoreLib.Assigned(updateNodeDelegate))
         {
             // When client script did not fill the hidden field it holds "undefined". In that case
             // the node's current text is saved unchanged.
@@ -621,7 +618,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
 
     private void InsertLogonDetail(TblNVSLogonDetailsDAL dal)
     {
-        RaiseErrByCondition(NotAssigned(dal), "Insert operation failed.");
+        RaiseErrByCondition(RCCoreLib.NotAssigned(dal), "Insert operation failed.");
         DBInsertLogonDetail(dal);
     }
 
@@ -694,7 +691,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     private void UpdateAll()
     {
         TblNVSLogonDetailsDAL cpDal = GetCheckPassword(GetNodeValue(SelectedNode()));
-        if (Assigned(cpDal))
+        if (RCCoreLib.Assigned(cpDal))
         {
             cpDal.CheckPassword = false;
             UIObject.UpdateSingleLogonDetail(cpDal);
@@ -731,7 +728,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     private void InsertAndUpdate()
     {
         TblNVSLogonDetailsDAL oldDal = GetCheckPassword(GetNodeValue(SelectedNode()));
-        RaiseErrByCondition(NotAssigned(oldDal), "There isn't any valid visa record");
+        RaiseErrByCondition(RCCoreLib.NotAssigned(oldDal), "There isn't any valid visa record");
         oldDal.CheckPassword = false;
         UIObject.UpdateSingleLogonDetail(oldDal);
         TblNVSLogonDetailsDAL newDal = CreateLogonDetailObject();
@@ -764,7 +761,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     private void ViewUpdateView()
     {
         SetControlsEnabled(false);
-        dsInsertUpdate.Navigate(DBNavigation.dLast);
+        dsInsertUpdate.Navigate(DBNavigation.Last);
         SetControlsDisplayForGridView("none");
         SetControlsDisplayForIUView(true);
     }
@@ -803,12 +800,12 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
         okBtn.Text = YesText;
         cancelBtn.Text = NoText;
 
-        if (Assigned(okNavButton))
+        if (RCCoreLib.Assigned(okNavButton))
         {
             okNavButton.CommandName = okCommandName;
             okHandler = "var btn=document.getElementById('" + okNavButton.ClientID + "'); if(btn!=null) btn.click();";
         }
-        if (Assigned(cancelNavButton))
+        if (RCCoreLib.Assigned(cancelNavButton))
         {
             cancelNavButton.CommandName = cancelCommandName;
             cancelHandler = "var btn=document.getElementById('" + cancelNavButton.ClientID + "'); if(btn!=null) btn.click();";
@@ -863,7 +860,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
             case "5": getDatabases = new GetDbNames(GetDatabasesForNDIPacket); break;
             default: break;
         }
-        return Assigned(getDatabases) ? getDatabases() : null;
+        return RCCoreLib.Assigned(getDatabases) ? getDatabases() : null;
     }
 
     /// <summary>
@@ -913,7 +910,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
             case "3": getEntities = new GetEntitiesSegments(GetEntitiesForPersonelPacket); break;
         }
 
-        return Assigned(getEntities) ? getEntities(dbName) : null;
+        return RCCoreLib.Assigned(getEntities) ? getEntities(dbName) : null;
     }
 
     /// <summary>
@@ -980,9 +977,9 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
             case "5": getSegments = new GetEntitiesSegments(GetSegmentsForNDIPacket); break;
         }
 
-        if (Assigned(getSegments))
+        if (RCCoreLib.Assigned(getSegments))
             return getSegments(dbName);
-        if (Assigned(getBranches))
+        if (RCCoreLib.Assigned(getBranches))
             return getBranches(dbName, entityValue);
 
         return null;
@@ -1015,7 +1012,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
         RecordIdControl();
         bool v = !GetLogonDetailByRecordId(fRecordId).CheckPassword;
         SetUserNameCheckPasswordVisibilities(v);
-        dsInsertUpdate.Filters = new SQLCondition("RECORDID", SQLOperator.equal, fRecordId);
+        dsInsertUpdate.Filters = new SQLCondition("RECORDID", SQLOperator.Equal, fRecordId);
         ViewUpdateView();
     }
 
@@ -1033,7 +1030,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Packet_COM;
+        return PackageType.TEMELSET;
     }
 
     #endregion
@@ -1191,7 +1188,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     protected void btnInsert_Click(object sender, ButtonEventArgs e)
     {
         SetControlsEnabled(false);
-        dsInsertUpdate.Navigate(DBNavigation.dInsert);
+        dsInsertUpdate.Navigate(DBNavigation.New);
         SetUserNameCheckPasswordVisibilities(true);
         fillDatabases();
         SetControlsDisplayForGridView("none");
@@ -1213,9 +1210,9 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     {
         TblNVSLogonDetailsDAL dal = CreateLogonDetailObject();
 
-        if (dsInsertUpdate.DataState == RCDataState.dInsert)
+        if (dsInsertUpdate.DataState == RCDataState.Insert)
         {
-            if (Assigned(dal) && CanInsert(dal))
+            if (RCCoreLib.Assigned(dal) && CanInsert(dal))
             {
                 bool hasFirstlogonDetail = IsFirstLogonDetail(GetNodeValue(SelectedNode()));
                 bool checkPassword = hasFirstlogonDetail || cbCheckPassword.Checked;
@@ -1231,11 +1228,11 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
             }
             else WebModal.ShowError(upMain.ContentTemplateContainer, WarningCaption, SegmentValueSameWarningMsg);
         }
-        else if (dsInsertUpdate.DataState == RCDataState.dUpdate)
+        else if (dsInsertUpdate.DataState == RCDataState.Update)
         {
             // The id is set before CanUpdate so the check can recognise the row being edited.
             dal.RecordId = fRecordId;
-            if (Assigned(dal) && CanUpdate(dal))
+            if (RCCoreLib.Assigned(dal) && CanUpdate(dal))
                 UpdateLogonDetail(dal);
             else WebModal.ShowError(upMain.ContentTemplateContainer, WarningCaption, SegmentValueSameWarningMsg);
         }

@@ -55,7 +55,7 @@ public partial class InvoiceDocumentNumberChange : RCUIBusinessUserControl<Invoi
         }
         catch (Exception ex)
         {
-            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Hata,
+            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error,
                 NotComplete, ex.Message + ex.InnerException + ex.StackTrace);
         }
     }

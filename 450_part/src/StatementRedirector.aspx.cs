@@ -6,8 +6,7 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using System.Collections;
 using Dorlevel.Packages;
-using Dorlevel.WEB.WebForms.DualDataHelper;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core;
+using static Dorlevel.WEB.WebForms.DualDataKeys.Core;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 using static Dorlevel.Catalog.Catalogs.Code;
 using static Dorlevel.Catalog.Catalogs.Code.Core;
@@ -31,7 +30,7 @@ using StatementCodes = Dorlevel.Catalog.Catalogs.Code.Core.Statement;
 
         protected override PackageType GetPackageType()
         {
-            return PackageType.GeneralPackage;
+            return PackageType.TEMELSET;
         }
         #region IConsume Members
         public void Consume(Hashtable ht)

@@ -18,13 +18,13 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.WEB.WebForms;
 
-[BWFModuleAttribute(BWFModuleType.Invoice)]
+[BWFModuleAttribute(1)]
 [BWFProgramAttribute(3)]
 public partial class SalesWaybillPrinting : RCPrintingPage<InvoiceUI, InvoicePOPS, InvoiceInputData>, IConsume, ICodeDefinition
 {
     protected override PrintingResult DoExecute(InvoiceInputData filterInputData)
     {
-        return PrintingResult.NoneReportFound;
+        return PrintingResult.None;
     }
 
     protected override ControlCollection GetParentCollection()
@@ -54,7 +54,7 @@ public partial class SalesWaybillPrinting : RCPrintingPage<InvoiceUI, InvoicePOP
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.AccountPackage;
+        return PackageType.TEMELSET;
     }
 
     protected override string OKReturnURL()

@@ -34,7 +34,7 @@ using Dorlevel.WEB.UI.Editors;
 /// Page part that loads, edits, saves and deletes forecast exchange rates per budget period for one
 /// currency type.
 /// </summary>
-[BWFProgram]
+[BWFProgram(1)]
 [BWFModule(47)]
 public class BudgetExcRateForecast : RCUIBusinessUserControl<ButceKurTahminUI, UIButceKurTahminPOPS>, IDataProcess, IDataFlow
 {
@@ -262,7 +262,7 @@ public class BudgetExcRateForecast : RCUIBusinessUserControl<ButceKurTahminUI, U
         foreach (DataListItem item in this.DlTerms.Items)
             ((RCNumericEdit)item.FindControl("RCtxtExchangeRate")).Value = 0;
 
-        base.WriteMessage(WebMessageType.Information, DeleteRatesMessage);
+        base.WriteMessage(WebMessageType.Info, DeleteRatesMessage);
 
         this.RCDeleteBtn.Visible = false;
     }
@@ -294,7 +294,7 @@ public class BudgetExcRateForecast : RCUIBusinessUserControl<ButceKurTahminUI, U
         // All rows go to the store in one call, after the loop.
         this.UIObject.SaveFxForecasts(dal);
 
-        base.WriteMessage(WebMessageType.Information, SaveRatesMessage);
+        base.WriteMessage(WebMessageType.Info, SaveRatesMessage);
         this.RCDeleteBtn.Visible = true;
 
     }

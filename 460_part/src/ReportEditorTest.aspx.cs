@@ -18,8 +18,6 @@ using Dorlevel.WEB.UI.Common;
 using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.Core;
 using Dorlevel.Reporting;
-using Dorlevel.WEB.UI.AUtil;
-using Dorlevel.WEB.UI.Pagers;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.Core.UI.Filter;
@@ -34,8 +32,8 @@ using Catalog = Dorlevel.Catalog;
 
 #endregion
 
-[BWFCommonModule(FieldProperty = "LocalizationPrefix", PropertyForEffectiveUserRight = "EffectiveUserRight")]
-[BWFCommonProgram(Caption = "Rapor Editoru", IsCommonPage = false, IsBetweenTransactionProgram = false, ModuleName = "NPCommon", ProgramPath = "NPCommon/ReportModule/ReportEditorTest.aspx")]
+[BWFCommonModule]
+[BWFCommonProgram]
 public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<ReportUI, Dorlevel.POPS.Common.ReportModule.ReportPOPS, ReportID>
 {
 
@@ -373,7 +371,7 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
                         // "input" plus OrderIndex is unique only as long as OrderIndex values are.
                         simpleTextBox1.Name = "input" + item.OrderIndex;
                         simpleTextBox1.ID = "input" + item.OrderIndex;
-                        simpleTextBox1.Value = ((RMField)(item)).Caption;
+                        simpleTextBox1.Value = item.Caption;
                         simpleTextBox1.Style["width"] = "110px";
                         c1.Controls.Add(simpleTextBox1);
                         t.Rows[0].Cells.Add(c1);
@@ -426,17 +424,17 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
                                                 k = 2;
                                                 break;
                                             }
-                                        case RMFooterExpressionFunction.RecordCount:
+                                        case RMFooterExpressionFunction.Count:
                                             {
                                                 k = 3;
                                                 break;
                                             }
-                                        case RMFooterExpressionFunction.MaxValue:
+                                        case RMFooterExpressionFunction.Max:
                                             {
                                                 k = 4;
                                                 break;
                                             }
-                                        case RMFooterExpressionFunction.MinValue:
+                                        case RMFooterExpressionFunction.Min:
                                             {
                                                 k = 5;
                                                 break;
@@ -446,7 +444,7 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
                                                 k = 6;
                                                 break;
                                             }
-                                        case RMFooterExpressionFunction.Average:
+                                        case RMFooterExpressionFunction.Avg:
                                             {
                                                 k = 7;
                                                 break;
@@ -737,12 +735,12 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
 
                 if (item.Direction == RMSortType.Ascending)
                 {
-                    orderPart.OrderDirection = OrderDirection.Ascending.ToString();
+                    orderPart.OrderDirection = OrderDirection.Asc.ToString();
                     sqlColumnSort.SortType = SQLSortType.Ascending;
                 }
                 else
                 {
-                    orderPart.OrderDirection = OrderDirection.Descending.ToString();
+                    orderPart.OrderDirection = OrderDirection.Desc.ToString();
                     sqlColumnSort.SortType = SQLSortType.Descending;
                 }
 

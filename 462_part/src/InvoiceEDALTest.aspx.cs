@@ -4,7 +4,7 @@ using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 using System;
 using System.Web.UI.WebControls;
 
-[BWFProgram(BWFProgramAttribute.Programs.InvoiceEDALTest), BWFModule(BWFModuleAttribute.Modules.Invoice)]
+[BWFProgram(1), BWFModule(1)]
 public partial class __test__InvoiceEDALTest : InvoiceContainerPage
 {
 
@@ -30,7 +30,7 @@ public partial class __test__InvoiceEDALTest : InvoiceContainerPage
     protected override InvoiceUseType GetDocumentType()
     {
         // Tells the base page this page handles outgoing invoices.
-        return InvoiceUseType.outInvoice;
+        return InvoiceUseType.iutSaleInvoice;
     }
 
 }

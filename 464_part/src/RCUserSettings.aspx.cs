@@ -4,11 +4,9 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using Dorlevel.WEB.UI;
-using RCWEBControlLib.RCHelper;
 using Dorlevel.Core;
 using Dorlevel.Data;
 using Dorlevel.WEB;
-using Dorlevel.WEB.UI.Base;
 using Profile = Dorlevel.DAL.Common.RCUserSettings;
 
 [BWFCommonProgram]
@@ -35,7 +33,7 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
         get
         {
             if (Request.QueryString["ViewNum"].Assigned())
-                return Convert.ToInt32(Request.QueryString.TrimQueryString("ViewNum"));
+                return Convert.ToInt32(RCWEBCoreLib.TrimQueryString(Request.QueryString, "ViewNum"));
             return 1;
         }
     }
@@ -199,10 +197,10 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
         get
         {
             if (Request.Browser.Browser.Contains("IE"))
-                return BrowserType.IE;
+                return BrowserType.InternetExplorer;
             else if (Request.Browser.Browser.Contains("Firefox"))
                 return BrowserType.Firefox;
-            return BrowserType.IE;
+            return BrowserType.InternetExplorer;
         }
     }
 
@@ -214,7 +212,7 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
     /// </summary>
     private void LoadUserSettingsToPage()
     {
-        if (pageId == (int)Dorlevel.DAL.Common.UserSettingType.PageView)            
+        if (pageId == (int)Dorlevel.DAL.Common.UserSettingType.usrPageView)            
             LoadPageViewSettings();
          else           
             LoadKeyShortcuts();        
@@ -267,7 +265,7 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
     private void SaveCurrentUserSettings()
     {
          // Zero selects page-view settings here, while the loaders compare against
-         // UserSettingType.PageView. Any other value builds shortcut settings. The same pageId,
+         // UserSettingType.usrPageView. Any other value builds shortcut settings. The same pageId,
          // cast to UserSettingType, is also the type under which the provider stores the settings.
          if (pageId == 0)
              fCurrentUserSetting = new Dorlevel.DAL.Common.PageViewSettings(ucPageViewUserSettings.ShowDGroupDesc,ucPageViewUserSettings.ShowHeaderInThemes);
@@ -374,13 +372,13 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
         // filled.
         LoadLastSavedUserSettings();
         // Help animations are wired only for the page-view view. The shortcut view has none.
-        if (pageId == (int)Dorlevel.DAL.Common.UserSettingType.PageView)
+        if (pageId == (int)Dorlevel.DAL.Common.UserSettingType.usrPageView)
         {
             MVUserSettings.ActiveViewIndex = 0;            
-            ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.DGroupHelpImg)
-                                  .AddOpenAndCloseAnimationSequence(OpenAnimationDGroup, CloseAnimationDGroup, Dorlevel.DAL.Common.PageViewSettings.HelpImages.DGroupHelpImg);
-            ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.HeaderHelpImg)
-                                  .AddOpenAndCloseAnimationSequence(OpenAnimationHeader, CloseAnimationHeader, Dorlevel.DAL.Common.PageViewSettings.HelpImages.HeaderHelpImg);
+            ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgDGroup)
+                                  .AddOpenAndCloseAnimationSequence(OpenAnimationDGroup, CloseAnimationDGroup, Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgDGroup);
+            ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgHeader)
+                                  .AddOpenAndCloseAnimationSequence(OpenAnimationHeader, CloseAnimationHeader, Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgHeader);
         }
         else
         {
@@ -416,7 +414,7 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
         foreach (NUserControls_NPCommon_RCKeyStroke anyUc in NUserControls_NPCommon_RCKeyStroke.GetAllControls(new List<Control>(), ucKeyStrokeDelete.GetType(), this, null))
         {
             KeyStrokeResult tmpResult = anyUc.ValidateKey(anyUc.CurKeyStrokeOfCtrl, anyUc.OpMode);
-            if (!tmpResult.Equals(KeyStrokeResult.AllRight))
+            if (!tmpResult.Equals(KeyStrokeResult.KeyStrokeIsValid))
             {
                 // The error text appears twice: in the main message panel and in the failing
                 // control's own result label.
@@ -454,7 +452,7 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
         // Runs only on the shortcut view, and only when the loaded setting really is
         // ShortcutKeySettings. When the saved browser type matches the current one, ReturnArgs is
         // left unset and no message is shown.
-        if (fCurrentUserSetting is Dorlevel.DAL.Common.ShortcutKeySettings && pageId == (int)Dorlevel.DAL.Common.UserSettingType.ShortcutKeys)
+        if (fCurrentUserSetting is Dorlevel.DAL.Common.ShortcutKeySettings && pageId == (int)Dorlevel.DAL.Common.UserSettingType.usrShortcutKey)
         {
             // Shortcuts saved under another browser are accepted only if none of them is on a
             // control's deny list. The check stops at the first key found there and names that
@@ -483,32 +481,32 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
     /// </summary>
     protected void OpenAnimationDGroup_ResolveControlID(object sender, AjaxControlToolkit.ResolveControlEventArgs e)
     {
-        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.DGroupHelpImg).BtnAnimation;
+        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgDGroup).BtnAnimation;
     }
 
     protected void CloseAnimationDGroup_ResolveControlID(object sender, AjaxControlToolkit.ResolveControlEventArgs e)
     {
-        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.DGroupHelpImg).BtnClose;
+        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgDGroup).BtnClose;
     }
 
     protected void OpenAnimationHeader_ResolveControlID(object sender, AjaxControlToolkit.ResolveControlEventArgs e)
     {
-        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.HeaderHelpImg).BtnAnimation;
+        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgHeader).BtnAnimation;
     }
 
     protected void CloseAnimationHeader_ResolveControlID(object sender, AjaxControlToolkit.ResolveControlEventArgs e)
     {
-        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.HeaderHelpImg).BtnClose;
+        e.Control = ucPageViewUserSettings.RCAnimationControl(Dorlevel.DAL.Common.PageViewSettings.HelpImages.imgHeader).BtnClose;
     }
 
     protected void btnDefault_Click(object sender, Infragistics.WebUI.WebDataInput.ButtonEventArgs e)
     {
         // Defaults are only shown on the page, not stored. They persist only if the user then
         // saves. The button swap lets the user cancel back to the saved settings.
-        if(pageId == (int)Dorlevel.DAL.Common.UserSettingType.PageView)
-            fCurrentUserSetting = UserSettingsProvider.LoadDefaultUserSettings(Dorlevel.DAL.Common.UserSettingType.PageView) as Dorlevel.DAL.Common.PageViewSettings;
+        if(pageId == (int)Dorlevel.DAL.Common.UserSettingType.usrPageView)
+            fCurrentUserSetting = UserSettingsProvider.LoadDefaultUserSettings(Dorlevel.DAL.Common.UserSettingType.usrPageView) as Dorlevel.DAL.Common.PageViewSettings;
         else
-            fCurrentUserSetting = UserSettingsProvider.LoadDefaultUserSettings(Dorlevel.DAL.Common.UserSettingType.ShortcutKeys) as Dorlevel.DAL.Common.ShortcutKeySettings;
+            fCurrentUserSetting = UserSettingsProvider.LoadDefaultUserSettings(Dorlevel.DAL.Common.UserSettingType.usrShortcutKey) as Dorlevel.DAL.Common.ShortcutKeySettings;
         LoadUserSettingsToPage();
         btnSetDefault.Visible = false;  
         btnCancelDefault.Visible = true;
@@ -536,10 +534,10 @@ public partial class NPCommon_RCUserSettings : RCBusinessPage
     /// </summary>
     private void LoadLastSavedUserSettings()
     {
-        if(pageId == (int)Dorlevel.DAL.Common.UserSettingType.PageView)
-            fCurrentUserSetting = UserSettingsProvider.GetCurrentUserSettings(LogonDetail, Dorlevel.DAL.Common.UserSettingType.PageView) as Dorlevel.DAL.Common.PageViewSettings;
+        if(pageId == (int)Dorlevel.DAL.Common.UserSettingType.usrPageView)
+            fCurrentUserSetting = UserSettingsProvider.GetCurrentUserSettings(LogonDetail, Dorlevel.DAL.Common.UserSettingType.usrPageView) as Dorlevel.DAL.Common.PageViewSettings;
         else            
-            fCurrentUserSetting = UserSettingsProvider.GetCurrentUserSettings(LogonDetail, Dorlevel.DAL.Common.UserSettingType.ShortcutKeys) as Dorlevel.DAL.Common.ShortcutKeySettings;
+            fCurrentUserSetting = UserSettingsProvider.GetCurrentUserSettings(LogonDetail, Dorlevel.DAL.Common.UserSettingType.usrShortcutKey) as Dorlevel.DAL.Common.ShortcutKeySettings;
         
 
         LoadUserSettingsToPage();

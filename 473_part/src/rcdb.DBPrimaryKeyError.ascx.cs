@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Exception;
+using Dorlevel.Exceptions;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 
@@ -57,6 +57,7 @@ public class DBPrimaryKeyErrorUserControl : RCCommonBUC,ISetRCExceptionHelper
     /// </summary>
     string ISetRCExceptionHelper.ContainerCaption
     {
+        get { return this.ContainerCaption; }
         set { this.ContainerCaption = value; }
     }
 

@@ -10,22 +10,17 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.Database;
 using Dorlevel.Data;
-using Dorlevel.Rdac;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.Activation;
-using Dorlevel.Net.BRPC;
 using System.Collections;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB;
-using Dorlevel.Model.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice;
-using Dorlevel.UIService.Core.RQorder;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.DAL.Core.ModulParams;
 using Catalog = Dorlevel.Catalog;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 
 /// <summary>
 /// Cart editor: lists the document's items, posts per-row edits keyed by SIRA, deletes rows, and
@@ -54,7 +49,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
             if (res == -1)
             {
                 prepareDS();
-                this.ActiveDataSource.Navigate(DBNavigation.Reload);
+                this.ActiveDataSource.Navigate(DBNavigation.Current);
                 DataTable tb = this.ActiveDataSource.DataTable.Rows[0][B2BWebHelper.GetItemsDBObjectName(this)] as DataTable;
                 if (tb.Assigned())
                 {
@@ -524,8 +519,8 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             string res = "Sipariş Oluştur";
-            if ((this.Page as IB2BContainer).GetDocumentType() == Dorlevel.DAL.Core.Invoice.InvoiceUseType.RQForPurchase ||
-               (this.Page as IB2BContainer).GetDocumentType() == Dorlevel.DAL.Core.Invoice.InvoiceUseType.RQForSales)
+            if ((this.Page as IB2BContainer).GetDocumentType() == Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutPurchaseQuotation ||
+               (this.Page as IB2BContainer).GetDocumentType() == Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutCustomerQuotation)
                 res = "Teklif Oluştur";
             return res;
         }
@@ -535,7 +530,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.NDS[NDSType.NDSPRICE];
+            return this.NDS[NDSType.Price];
         }
     }
 
@@ -548,14 +543,14 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return this.SalesInvoiceParams.ItemBasedCondition == Dorlevel.DAL.Common.YesNo.Yes &&
-                   this.EditItemParams.ItemBasedCondition != EditItemDetailParam.ItemParamMode.No;
+                   this.EditItemParams.ItemBasedCondition != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
     protected bool EditableItemCondition
     {
         get
         {
-            return this.VisibleItemCondition && this.EditItemParams.ItemBasedCondition == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemCondition && this.EditItemParams.ItemBasedCondition == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -564,7 +559,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return Convert.ToBoolean((this.Page as RCBusinessPage).Parameters["Core.Project"]) &&
-                this.EditItemParams.ItemBasedProject != EditItemDetailParam.ItemParamMode.No;
+                this.EditItemParams.ItemBasedProject != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
 
@@ -572,7 +567,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.VisibleItemProject && this.EditItemParams.ItemBasedProject == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemProject && this.EditItemParams.ItemBasedProject == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -581,7 +576,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return Convert.ToBoolean((this.Page as RCBusinessPage).Parameters["Core.LocalWarehouse"]) &&
-                 this.EditItemParams.ItemBasedWH != EditItemDetailParam.ItemParamMode.No;
+                 this.EditItemParams.ItemBasedWH != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
 
@@ -589,7 +584,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.VisibleItemWH && this.EditItemParams.ItemBasedWH == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemWH && this.EditItemParams.ItemBasedWH == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -598,7 +593,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return this.SalesInvoiceParams.ItemBasedDiscount == Dorlevel.DAL.Common.YesNo.Yes &&
-            this.EditItemParams.ItemBasedDiscount1 != EditItemDetailParam.ItemParamMode.No;
+            this.EditItemParams.ItemBasedDiscount1 != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
 
@@ -606,7 +601,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.VisibleItemDisc1 && this.EditItemParams.ItemBasedDiscount1 == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemDisc1 && this.EditItemParams.ItemBasedDiscount1 == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -618,7 +613,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return this.SalesInvoiceParams.ItemBasedDiscount == Dorlevel.DAL.Common.YesNo.Yes &&
-                this.SalesInvoiceParams.ProgressiveAsByte >= 2 && this.EditItemParams.ItemBasedDiscount2 != EditItemDetailParam.ItemParamMode.No;
+                this.SalesInvoiceParams.ProgressiveAsByte >= 2 && this.EditItemParams.ItemBasedDiscount2 != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
 
@@ -626,7 +621,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.VisibleItemDisc2 && this.EditItemParams.ItemBasedDiscount2 == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemDisc2 && this.EditItemParams.ItemBasedDiscount2 == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -635,7 +630,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return this.SalesInvoiceParams.ItemBasedDiscount == Dorlevel.DAL.Common.YesNo.Yes &&
-                this.SalesInvoiceParams.ProgressiveAsByte >= 3 && this.EditItemParams.ItemBasedDiscount3 != EditItemDetailParam.ItemParamMode.No;
+                this.SalesInvoiceParams.ProgressiveAsByte >= 3 && this.EditItemParams.ItemBasedDiscount3 != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
 
@@ -643,7 +638,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.VisibleItemDisc3 && this.EditItemParams.ItemBasedDiscount3 == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemDisc3 && this.EditItemParams.ItemBasedDiscount3 == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -652,7 +647,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
         get
         {
             return this.SalesInvoiceParams.SHOWFREEGIFTDISC == Dorlevel.DAL.Common.YesNo.Yes &&
-                       this.EditItemParams.ItemGiftDisc != EditItemDetailParam.ItemParamMode.No;
+                       this.EditItemParams.ItemGiftDisc != EditItemDetailParam.ItemParamMode.Invisible;
         }
     }
 
@@ -660,7 +655,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            return this.VisibleItemGiftDisc && this.EditItemParams.ItemGiftDisc == EditItemDetailParam.ItemParamMode.Edit;
+            return this.VisibleItemGiftDisc && this.EditItemParams.ItemGiftDisc == EditItemDetailParam.ItemParamMode.Editable;
         }
     }
 
@@ -710,13 +705,13 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
             // fItemCount. The property is used only once the count is known to be positive.
             int iC = RCWEBCoreLib.GetValue<int>(this.ViewState, "fItemCount", -1);
             if (iC > 0)
-                this.WriteMessage(WebMessageType.Information, string.Format("Sepetinizde toplam {0} adet ürün bulunmaktadır.", this.fItemCount.ToString()));
-            else this.WriteMessage(WebMessageType.Information, "Sepetinizde ürün bulunmamaktadır.");
+                this.WriteMessage(WebMessageType.Info, string.Format("Sepetinizde toplam {0} adet ürün bulunmaktadır.", this.fItemCount.ToString()));
+            else this.WriteMessage(WebMessageType.Info, "Sepetinizde ürün bulunmamaktadır.");
 
         }
         else
         {
-            this.WriteMessage(WebMessageType.Information, "Sepetinizde ürün bulunmamaktadır.");
+            this.WriteMessage(WebMessageType.Info, "Sepetinizde ürün bulunmamaktadır.");
         }
 
     }
@@ -929,19 +924,19 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     /// </summary>
     public void LoadUIData()
     {
-        this.ActiveDataSource.Navigate(DBNavigation.Reload);
+        this.ActiveDataSource.Navigate(DBNavigation.Current);
         DataTable tb = this.ActiveDataSource.DataTable.Rows[0][B2BWebHelper.GetItemsDBObjectName(this)] as DataTable;
         if (tb.Assigned() && tb.Rows.Count > 0)
         {
             this.fItemCount = tb.Rows.Count;
-            this.WriteMessage(WebMessageType.Information, string.Format("Sepetinizde toplam {0} adet ürün bulunmaktadır.", this.fItemCount.ToString()));
+            this.WriteMessage(WebMessageType.Info, string.Format("Sepetinizde toplam {0} adet ürün bulunmaktadır.", this.fItemCount.ToString()));
             this.dlCart.DataSource = tb;
             this.dlCart.DataBind();
         }
         else
         {
             this.fItemCount = 0;
-            this.WriteMessage(WebMessageType.Information, "Sepetinizde ürün bulunmamaktadır.");
+            this.WriteMessage(WebMessageType.Info, "Sepetinizde ürün bulunmamaktadır.");
         }
         this.dlCart.Visible = tb.Assigned() && tb.Rows.Count > 0;
 
@@ -1011,11 +1006,11 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         string bllString = string.Empty;
         InvoiceUseType docType = (this.Page as IB2BContainer).GetDocumentType();
-        if (docType == InvoiceUseType.Sale || docType == InvoiceUseType.Purchase)
+        if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
         {
             bllString = Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL;
         }
-        else if (docType == InvoiceUseType.RQForPurchase || docType == InvoiceUseType.RQForSales)
+        else if (docType == InvoiceUseType.iutPurchaseQuotation || docType == InvoiceUseType.iutCustomerQuotation)
         {
             bllString = Catalog.Catalogs.BLL.Core.RQ.RQ_BLL;
         }

@@ -24,16 +24,16 @@ using Dorlevel.POPS.Core.CRM;
 /// CRM Fiyat Teklif İşlemleri
 /// </summary>
 /// 
-[BWFModule(BWFModules.CRM)]
+[BWFModule(42)]
 [BWFProgram(31)]
 public partial class CRMSelectCustomerWithLead : RCGridUserControl<CRMAdayCariSecGridUI, CRMAdayCariSecUIPOPS>, IDataFlow
 {
  
-    private readonly LanguageResource btnOnlyMyLeads_LR = new LanguageResource(BWFModules.CRM, 1908);
-    private readonly LanguageResource btnAllMyLeads_LR = new LanguageResource(BWFModules.CRM, 1909);    
-    private readonly LanguageResource btnOpenLeads_LR = new LanguageResource(BWFModules.CRM, 1906);   
-    private readonly LanguageResource btnClosedLeads_LR = new LanguageResource(BWFModules.CRM, 1907);
-    private readonly LanguageResource btnAllLeads_LR = new LanguageResource(BWFModules.CRM, 602);
+    private readonly LanguageResource btnOnlyMyLeads_LR = new LanguageResource(42, 1908);
+    private readonly LanguageResource btnAllMyLeads_LR = new LanguageResource(42, 1909);    
+    private readonly LanguageResource btnOpenLeads_LR = new LanguageResource(42, 1906);   
+    private readonly LanguageResource btnClosedLeads_LR = new LanguageResource(42, 1907);
+    private readonly LanguageResource btnAllLeads_LR = new LanguageResource(42, 602);
 
     /// <summary>
     /// These keys must match the Key of the toolbar buttons. They are used both for text resources
@@ -91,7 +91,7 @@ public partial class CRMSelectCustomerWithLead : RCGridUserControl<CRMAdayCariSe
     {
         base.DoFormLoad(sender, e);
 
-        ActiveDataSource.AfterInitNavigation = DBNavigation.MovefirstRec;
+        ActiveDataSource.AfterInitNavigation = DBNavigation.First;
         // Fifteen rows per page. Adding, updating and deleting are turned off so the list stays
         // read-only.
         ActiveDataSource.PageSize = 15;
@@ -152,23 +152,23 @@ public partial class CRMSelectCustomerWithLead : RCGridUserControl<CRMAdayCariSe
     {
         List<PFVData> retH = new List<PFVData>();
 
-        PFVData coller = new PFVData(new LanguageResource(BWFModules.CRM, 1919));
-        PFVData willCreate = new PFVData(new LanguageResource(BWFModules.CRM, 1920));
+        PFVData coller = new PFVData(new LanguageResource(42, 1919));
+        PFVData willCreate = new PFVData(new LanguageResource(42, 1920));
         // Each reassignment creates a new object, so children already added stay unchanged. The
         // root ends up with six children, 1920 to 1925, in this order.
         coller.Childs.Add(willCreate);
 
-        willCreate = new PFVData(new LanguageResource(BWFModules.CRM, 1921));
+        willCreate = new PFVData(new LanguageResource(42, 1921));
         coller.Childs.Add(willCreate);
-        willCreate = new PFVData(new LanguageResource(BWFModules.CRM, 1922));
-        coller.Childs.Add(willCreate);
-
-        willCreate = new PFVData(new LanguageResource(BWFModules.CRM, 1923));
-        coller.Childs.Add(willCreate);
-        willCreate = new PFVData(new LanguageResource(BWFModules.CRM, 1924));
+        willCreate = new PFVData(new LanguageResource(42, 1922));
         coller.Childs.Add(willCreate);
 
-        willCreate = new PFVData(new LanguageResource(BWFModules.CRM, 1925));
+        willCreate = new PFVData(new LanguageResource(42, 1923));
+        coller.Childs.Add(willCreate);
+        willCreate = new PFVData(new LanguageResource(42, 1924));
+        coller.Childs.Add(willCreate);
+
+        willCreate = new PFVData(new LanguageResource(42, 1925));
         coller.Childs.Add(willCreate);
 
 

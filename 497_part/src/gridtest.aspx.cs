@@ -15,7 +15,7 @@ public partial class GridTest : RCBusinessPage
 {
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.MANAGEMENT_PACKAGE;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected void Page_Load(object sender, EventArgs e)

@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI.Editors;
 using Infragistics.WebUI.UltraWebTab;
 
-public partial class NUserControls_NPCommon_RCColumnMatchingControl : System.Web.UI.UserControl
+public partial class NUserControls_NPCommon_RCColumnMatchingControl
 {
     /// <summary>
     /// Each of these three fields is reassigned whenever a row's template is instantiated, so after
@@ -128,7 +128,7 @@ public partial class NUserControls_NPCommon_RCColumnMatchingControl : System.Web
         sourceTabs.Height = Unit.Percentage(98);
         // The source-column tab opens first. The values and expression tabs are alternatives the
         // user switches to.
-        sourceTabs.SelectedTab = 0;
+        sourceTabs.SelectedTabIndex = 0;
 
         Tab sourceColumnTab = new Tab();
         sourceColumnTab.Text = "Veri Kaynağı Sahalar";

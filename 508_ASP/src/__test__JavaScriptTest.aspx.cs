@@ -41,7 +41,7 @@ public class __test__JavaScriptTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web
     #endregion
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.PackageFreeStyleConfigLess;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void OnPreRender(EventArgs e)

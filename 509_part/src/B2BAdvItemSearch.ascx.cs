@@ -46,7 +46,8 @@ public partial class B2BAdvItemSearch : RCUIBusinessUserControl<B2BStokAnaUI, B2
 
     private void SrcEditor_OnApplyingUIObject(ApplyingUIObjectEventArgs e)
     {
-        e.cbpf = ControlBasedPOPFunction.SFCOMPBEDAS;
+        e.cbpf = ControlBasedPOPFunction.NDS | ControlBasedPOPFunction.LangRes | ControlBasedPOPFunction.LookUp
+            | ControlBasedPOPFunction.ToolTipDescription | ControlBasedPOPFunction.AutoComplete | ControlBasedPOPFunction.MaxLength;
         // Each apply builds a new B2BStokAnaUI, so lookups removed from it apply to that object
         // only.
         e.UIObject = new B2BStokAnaUI();
@@ -153,7 +154,7 @@ public partial class B2BAdvItemSearch : RCUIBusinessUserControl<B2BStokAnaUI, B2
 
         // ISeachControl Özellikleri
         SrcEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes
-            .UISearchClassType;
+            .UIClass;
         SrcEditor.UISearchClassType = typeof(B2BStokAnaUI);
         // The caption handler must be attached before DrawInnerControl, otherwise the columns are
         // drawn with their default captions.
@@ -267,6 +268,14 @@ public partial class B2BAdvItemSearch : RCUIBusinessUserControl<B2BStokAnaUI, B2
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
+    }
+
+    protected void btnApplyFilter_Click(object sender, EventArgs e)
+    {
+        // The editor's filter is kept for later postbacks and handed on with the sort order.
+        CustomSearchFilter = SrcEditor.GetSQLFilter();
+        if (RCCoreLib.Assigned(fOnSearchControl))
+            fOnSearchControl(CustomSearchFilter, GetSQLColumnSortArray());
     }
 
     protected void btnResetFilter_Click(object sender, EventArgs e)

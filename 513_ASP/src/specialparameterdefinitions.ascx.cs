@@ -19,8 +19,6 @@ using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 
-using Dorlevel.Profile;
-using Dorlevel.Db;
 
 using Dorlevel.UIService;
 using Dorlevel.POPS;
@@ -30,8 +28,8 @@ using Dorlevel.WEB;
 using Dorlevel.UIService.Common;
 using Dorlevel.POPS.Common;
 
-[BWFModule(BWFModules.ADILI_TEL_YAPILANDIRMA)]
-[BWFProgram(BWFPrograms.SPECIAL_PARAMETER_DEFINITIONS)]
+[BWFModule(22)]
+[BWFProgram(27)]
 public class NUserControls_NPCommon_SpecialParameterDefinitions : RCDataSourceUserControl<PrgOzelPrmUI, PrgOzelPrmPOPS>
 {
     protected NDBGrid grid;

@@ -5,11 +5,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Dorlevel.Connect.Lib;
 using Dorlevel.Packages;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.BWF;
 using ASP;
 using Lorlato.Web.UI.B2B;
 
@@ -50,7 +48,7 @@ public partial class LorlatoItemReport : LorlatoB2BBasePage
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.B2B_WEB;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

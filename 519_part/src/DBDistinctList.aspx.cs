@@ -5,13 +5,7 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.POPS;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UIMetaData;
 
-using Dorlevel.WEB.UI.Binders;
-using Dorlevel.WEB.UI.Dashboard;
-using Dorlevel.POPS.CMMetaData.CRM;
-using Dorlevel.DM.CMMetaData.CRM;
-using Dorlevel.WEB.UI.LuceneSearchProvider;
 using Dorlevel.Data;
 using System.Web.Script.Serialization;
 using Dorlevel.WEB.UI.Extender;
@@ -25,7 +19,7 @@ public partial class __test__DBDistinctList : RCUIBusinessPage<CRMSablonUI, CRMS
     /// <summary>
     /// Ties this page to the CRM package type, matching the CRM type arguments of its base page.
     /// </summary>
-    protected override Dorlevel.Packages.PackageType GetPackageType() { return Dorlevel.Packages.PackageType.CRM; }
+    protected override Dorlevel.Packages.PackageType GetPackageType() { return Dorlevel.Packages.PackageType.TEMELSET; }
 
     /// <summary>
     /// Formun load olayında çağrılacaktır.

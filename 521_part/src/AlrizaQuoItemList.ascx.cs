@@ -10,16 +10,12 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.SQLQuery.Builder;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Attribute;
-using Dorlevel.Database.SQLQuery.Builder.Raw;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.WEB.UserControls.Part;
 using Dorlevel.WEB.UI.Grid;
 using RCGridUserControl = Dorlevel.WEB.UserControls.Common.RCGridUserControl<Dorlevel.UIService.Core.RQ.TEKLIFTRAGridUI,Dorlevel.POPS.Core.RQ.TEKLIFTRAPOPS>;
 
@@ -175,9 +171,9 @@ public class AlrizaQuo2OrderItemList : RCGridUserControl, Dorlevel.WEB.UI.Part.I
         PrepareDS();
         ActiveDataSource.Filters = null;
         SQLAndGroup cardFilters = new SQLAndGroup();
-        cardFilters.Filters.Add(new SQLCondition("FTIRSIP", Dorlevel.Database.SQLQuery.SQLOperator.Equals, ftirsip));
-        cardFilters.Filters.Add(new SQLCondition("FATIRS_NO", Dorlevel.Database.SQLQuery.SQLOperator.Equals, fatirs_no));
-        cardFilters.Filters.Add(new SQLCondition("CARI_KODU", Dorlevel.Database.SQLQuery.SQLOperator.Equals, cari_kodu));
+        cardFilters.Filters.Add(new SQLCondition("FTIRSIP", Dorlevel.Database.SQLQuery.SQLOperator.Equal, ftirsip));
+        cardFilters.Filters.Add(new SQLCondition("FATIRS_NO", Dorlevel.Database.SQLQuery.SQLOperator.Equal, fatirs_no));
+        cardFilters.Filters.Add(new SQLCondition("CARI_KODU", Dorlevel.Database.SQLQuery.SQLOperator.Equal, cari_kodu));
 		ActiveDataSource.Filters = cardFilters;
         Grid.DataBind();
     }
@@ -186,6 +182,6 @@ public class AlrizaQuo2OrderItemList : RCGridUserControl, Dorlevel.WEB.UI.Part.I
     {
         // This restores the match-nothing filter so the grid empties again.
         ActiveDataSource.Filters = new Dorlevel.Database.SQLQuery.SQLFalseCondition();
-        ActiveDataSource.Navigate(DBNavigation.Insert);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
 }

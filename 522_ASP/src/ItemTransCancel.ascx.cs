@@ -217,7 +217,7 @@ public class NUserControls_NPTemelSet_Item_ItemTransCancel : RCUIBusinessUserCon
                 UIObject.CancelTransactions();
                 // This is written only after CancelTransactions returns. If that call throws, the
                 // completed message is never shown.
-                WriteMessage(WebMessageType.GeneralMessage, LangOpperationCompleted);
+                WriteMessage(WebMessageType.Info, LangOpperationCompleted);
             }
             else
             {
@@ -227,7 +227,7 @@ public class NUserControls_NPTemelSet_Item_ItemTransCancel : RCUIBusinessUserCon
         else if (eventArgument.Equals(CANCEL_OPERATION, StringComparison.InvariantCultureIgnoreCase))
         {
             // Only a message is shown. No data is changed.
-            WriteMessage(WebMessageType.GeneralMessage, LangOpperationCanceled);
+            WriteMessage(WebMessageType.Info, LangOpperationCanceled);
         }
     }
 

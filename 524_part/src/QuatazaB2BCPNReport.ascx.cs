@@ -8,8 +8,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
 
-[BWFProgramAttribute("WEBCPNREP")]
-[BWFModuleAttribute("WEB-B2B REPORTS")]
+[BWFProgramAttribute(1)]
+[BWFModuleAttribute(44)]
 public partial class QuatazaB2BCPNReport : RCBusinessUserControl
 {
 

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.Core.B2B.BKontrolleri.Login;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using System.Data.SqlClient;
 using System.Web.UI.HtmlControls;

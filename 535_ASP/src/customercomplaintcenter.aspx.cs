@@ -11,15 +11,13 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.LogicalSystemManagement;
 
 using Dorlevel.WEB.UI.Part;
 
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.WEB.WebForms.Core.CRM.BusinessLayer;
 
-[BWFModule(BWFM.CRM)]
-[BWFProgram(BWFP.MusteriReklamlari)]
+[BWFModule(42)]
+[BWFProgram(49)]
 public class ComplaintCenter : CRMBusinessPage
 {
   /// <summary>
@@ -123,7 +121,7 @@ public class ComplaintCenter : CRMBusinessPage
 
   protected override Dorlevel.Packages.PackageType GetPackageType()
   {
-    return Dorlevel.Packages.PackageType.pkgStandard;
+    return Dorlevel.Packages.PackageType.TEMELSET;
   }
 
   protected override void DoFormCreate(object sender, EventArgs e)

@@ -144,7 +144,7 @@ public class NUserControls_CollapsibleUserShortCutMenu : RCCommonBUC
         {
             try
             {
-                return (UserSettingsProvider.GetCurrentUserSettings(RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this).LogonDetail, UserSettingType.ShortcutKey) as Dorlevel.DAL.Common.ShortcutKeySettings).GenericOpKeys.KeyForOpenCloseMenu;
+                return (UserSettingsProvider.GetCurrentUserSettings((RCWEBCoreLib.GetContainerControl<IBusinessControlContainer>(this) as IBusinessControlContainer).LogonDetail, UserSettingType.usrShortcutKey) as Dorlevel.DAL.Common.ShortcutKeySettings).GenericOpKeys.KeyForOpenCloseMenu;
             }
             catch
             {

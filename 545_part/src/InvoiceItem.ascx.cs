@@ -12,14 +12,10 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Tooltips;
-using Dorlevel.Core.UI.ReportButton;
 using Dorlevel.Database;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
-using Dorlevel.ActivitySrv;
-using Dorlevel.Security.AuthenticationService;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 
 /// <summary>
@@ -78,7 +74,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
             int value = RCWEBCoreLib.GetValue<int>(this.ViewState, "fItemCount", -1);
             if (value == -1)
             {
-                ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.FetchTCS);
+                ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.FindKey);
                 DataTable dtTCS = ActiveDataSource.DataTable.Rows[0]["UISTHAR"] as DataTable;
                 if (RCCoreLib.Assigned(dtTCS))
                 {
@@ -201,7 +197,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
         EDALMemberConstraint memberConstraint = null;
         switch (dbNavigation)
         {
-            case DBNavigation.Post:
+            case DBNavigation.ApplyChanges:
                 if (RCCoreLib.Assigned(currentItemToPost))
                 {
                     // This limits the write to one line, keyed by its position. The third posted
@@ -209,7 +205,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
                     memberConstraint = new EDALMemberConstraint("UISTHAR", "SIRA=" + currentItemToPost.ItemIndex);
                 }
                 break;
-            case DBNavigation.PostDelete:
+            case DBNavigation.Delete:
                 memberConstraint = new EDALMemberConstraint("UISTHAR", "SIRA=" + fSiraNo);
                 break;
         }
@@ -265,7 +261,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
     {
         // Handlers must be attached before Navigate, or the fetch runs without the UISTHAR member.
         prepareDS();
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.FetchTCS, base.UIObject.GetTypeToChar(DocumentType), DocumentNumber, CustCode);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.FindKey, new object[] { base.UIObject.GetTypeToChar(DocumentType), DocumentNumber, CustCode });
         // The fetch is expected to return at least one row, and that row holds the lines as a
         // nested table.
         DataTable dtTCS = ActiveDataSource.DataTable.Rows[0]["UISTHAR"] as DataTable;
@@ -316,7 +312,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
                 // OnGetPostDataTable handlers read it during the post. It keeps the last item
                 // after the loop.
                 currentItemToPost = new PostableItem() { CurrentRowToPost = currentRow, ItemIndex = i++ };
-                ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Post);
+                ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
             }
         }
     }

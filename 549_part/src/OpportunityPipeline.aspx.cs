@@ -13,7 +13,7 @@ public partial class __test__OpportunityPipeline : RCBusinessPage
 {
     protected override PackageType GetPackageType()
     {
-        return PackageType.PkgOrdinaryPortal;
+        return PackageType.TEMELSET;
     }
 
 

@@ -31,7 +31,7 @@ public partial class CustomFormPrinterFriendly : RCBusinessPage
     }
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return PackageType.HeaderMaster;
+        return PackageType.TEMELSET;
     }
 
 

@@ -8,6 +8,6 @@ public partial class __test__UserMenuShortcuts : RCBusinessPage {
     /// Overrides the base page's package type, so this page belongs to NETSISWEB.
     /// </summary>
     protected override PackageType GetPackageType() {
-        return PackageType.NETSISWEB;
+        return PackageType.TEMELSET;
     }
 }

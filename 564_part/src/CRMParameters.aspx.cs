@@ -9,16 +9,14 @@ using System.Web.UI.HtmlControls;
 
 using Dorlevel.Core;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.WEB.WebForms.Base;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.WEB.UI.ValidationControls;
 using Dorlevel.Catalog;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 
-[BWFProgram(ProgramType.BWF_CRMPARAMETERS)]
-[BWFModule(ModuleType.BWM_CRM)]
+[BWFProgram(61)]
+[BWFModule(42)]
 public class CRMParameters : CRMBusinessPage
 {
     /// <summary>
@@ -29,11 +27,11 @@ public class CRMParameters : CRMBusinessPage
     protected RCLabel lblRefresh;
     protected UpdatePanel u;
 
-    private readonly LanguageResource PageCaption = new LanguageResource(ModuleType.BWM_CRM, 61);
+    private readonly LanguageResource PageCaption = new LanguageResource(42, 61);
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.CRM;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource()
@@ -41,7 +39,7 @@ public class CRMParameters : CRMBusinessPage
         base.DoAddManualLanguageResource();
 
         RcLangBagExt.AddControlPropRes(this.Page as RCPage, PageCaption, "ContainerCaption");
-        RcLangBagExt.AddControlPropRes(lblRefresh, new LanguageResource(ModuleType.BWM_CRM, 2603), "Text");
+        RcLangBagExt.AddControlPropRes(lblRefresh, new LanguageResource(42, 2603), "Text");
     }
 
     protected override void DoFormCreate(object sender, EventArgs e)

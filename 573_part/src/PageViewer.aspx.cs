@@ -42,7 +42,7 @@ public class __test__PageViewer : RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Stok; 
+        return Dorlevel.Packages.PackageType.TEMELSET; 
     }
 
     

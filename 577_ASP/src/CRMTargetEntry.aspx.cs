@@ -61,7 +61,7 @@ public class CRMTargetEntryPage : CRMBusinessPage, IReadOnlySessionState, IRequi
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.CRM;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormCreate(object sender, EventArgs e)

@@ -74,8 +74,8 @@ public class __test__StokKod1 : RCUIBusinessUserControl<StokKod1UI, Dorlevel.POP
         // the dorlevel package, "ndi" for the ndi package.
         string service = PackageCatalogSelector.SelectCatalog(
           base.Package, 
-          new PackCatalog(PackageType.dorlevel, typeof(StokKod1UI).AssemblyQualifiedName),
-          new PackCatalog(PackageType.ndi, "ndi")
+          new PackCatalog(PackageType.TEMELSET, typeof(StokKod1UI).AssemblyQualifiedName),
+          new PackCatalog(PackageType.NDI, "ndi")
          );
             
         // With `as`, an object of another type comes back as null instead of throwing.

@@ -7,18 +7,15 @@ using System.Web.UI.WebControls;
 
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Interface;
 using Dorlevel.WEB.UserControls.Common;
 
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
-using Dorlevel.Catalog.Taleplerim;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using static Dorlevel.Catalog.Catalogs.BLL.Core.CRM;
 using Dorlevel.WCF;
 using Dorlevel.WEB;
-using Dorlevel.Catalog.WFDefinition;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB.UI.Core;
 using Dorlevel.Database;
@@ -68,7 +65,7 @@ public class DorlevelB2BOpportunities : RCXGridUserControl<CRMFirsatCariSecGridU
             // The code is fetched at most once per page request through the page cache, then kept
             // in ViewState so later postbacks skip the service call.
             if (!RCCoreLib.Assigned(ViewState["CurrCrmUserCode"]))
-                CurrCrmUserCode = RCWEBCoreLib.GetPageCacheValue(Page, LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, CRM_USERS.Attributes, "GetCurrentUserCRMCode", null))));
+                CurrCrmUserCode = RCWEBCoreLib.GetPageCacheValue(Page, LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, CRM_USERS, "GetCurrentUserCRMCode", null))));
             return ViewState["CurrCrmUserCode"].ToString();
         }
         set { ViewState["CurrCrmUserCode"] = value; }
@@ -98,7 +95,7 @@ public class DorlevelB2BOpportunities : RCXGridUserControl<CRMFirsatCariSecGridU
     {
         base.DoFormLoad(sender, e);
 
-        ActiveDataSource.AfterInitNavigation = DBNavigation.None;
+        ActiveDataSource.AfterInitNavigation = DBNavigation.New;
         ActiveDataSource.PageSize = 20;
         Grid.AllowEditing = false;
         Grid.ClickCellButton += new EventHandler<CommandEventArgs>(Grid_ClickCellButton);
@@ -206,11 +203,11 @@ public class DorlevelB2BOpportunities : RCXGridUserControl<CRMFirsatCariSecGridU
         List<SQLCondition> filterCons = new List<SQLCondition>();
         ActiveDataSource.Filters = null;
         // This condition is always applied, whatever the checkbox state.
-        filterCons.Add( new SQLCondition("DURUM", SQLOperator.Equals, "O"));
+        filterCons.Add( new SQLCondition("DURUM", SQLOperator.Equal, "O"));
         // Unchecked is the default, so the first load lists only the current CRM user's
         // opportunities.
         if (!cbAllOpp.Checked)
-            filterCons.Add(new SQLCondition(CRM_FIRSATHAREKETLERI.CRMKULKOD, SQLOperator.Equals, CurrCrmUserCode));
+            filterCons.Add(new SQLCondition("CRMKULKOD", SQLOperator.Equal, CurrCrmUserCode));
         
         ActiveDataSource.Filters = new SQLAndGroup(filterCons.ToArray());
     }

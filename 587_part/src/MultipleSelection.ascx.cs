@@ -10,7 +10,6 @@ using Dorlevel.Core.Data;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
 using AjaxControlToolkit;
-using Dorlevel.Extensions;
 
 
 public partial class MultipleSelection : RCBusinessUserControl, ILookUpMultipleSelection

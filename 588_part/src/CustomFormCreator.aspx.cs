@@ -53,7 +53,7 @@ public partial class CustomFormCreator : RCBusinessPage, IReadOnlySessionState
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.PackageTypeSet;
+        return PackageType.TEMELSET;
     }
 
     protected void btnSaveFormClick(object sender, ButtonEventArgs e)

@@ -4,31 +4,16 @@ using System.Web.Profile;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.Core.Collections;
 using Dorlevel.Packages;
-using Dorlevel.WEB.Core;
-using Dorlevel.WEB.Data;
 using Dorlevel.WEB.UI.Part;
-using RCDatasetBind = Dorlevel.WEB.Data.RCDatasetBind;
-using RCParameter = Dorlevel.WEB.Data.RCParameter;
 
 using Dorlevel.Core;
 
-using Dorlevel.Core.DB;
-using Dorlevel.Core.DB.AS;
-using Dorlevel.Core.DB.AS.Entities;
-using Dorlevel.Core.DB.AS.Facades;
-using Dorlevel.Core.DB.AS.Impls.NEOV01;
 
-using RCParameterCollection1 = Dorlevel.WEB.Data.RCParameterCollection1;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
-using Dorlevel.Core.License;
 
-using OBSAItem = Dorlevel.Core.DB.AS.Entities.OBSAItem;
 
-using Dorlevel.MLE;
-using Dorlevel.Core.DB.AS.Impls.NPTemelSet;
 
 [BWFProgram(79)]
 [BWFModule(42)]
@@ -90,7 +75,7 @@ public class CRMMyCustomerDetailedInfo : CRMBusinessPage
     }
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return PackageType.NetBase;
+        return PackageType.TEMELSET;
     }
 
     protected override string DoGetContainerCaption()

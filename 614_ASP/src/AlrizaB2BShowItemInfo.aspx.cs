@@ -37,7 +37,7 @@ public class AlrizaB2BShowItemInfo : RCBusinessPage, System.Web.SessionState.IRe
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.B2B;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -15,8 +15,6 @@ using Dorlevel.UIService.Core.CRM;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Catalog;
-using Dorlevel.Assignments;
-using Dorlevel.AdvanceQueries;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Common;

@@ -8,7 +8,7 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.Database;
 using Dorlevel.WEB.Configuration;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.RCWEBCoreLib;
+using static Dorlevel.WEB.RCWEBCoreLib;
 using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.Localization;
@@ -54,7 +54,7 @@ public class QuatazaB2BLogin : RCBusinessPage, System.Web.SessionState.IRequires
     /// <returns>PackageType.Product type of inhereted instance overwrites this method</returns>
     protected override PackageType GetPackageType()
     {
-        return PackageType.B2BPackage;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ public class QuatazaB2BLogin : RCBusinessPage, System.Web.SessionState.IRequires
         //Read parameters of B2B Module
         foreach (RCPackagesConfigPackage package in RCPackagesConfig.GetConfig().rcPackages)
         {
-            if (package.PackageType == PackageType.B2BPackage)
+            if (package.PackageType == PackageType.TEMELSET)
             {
                 fCompany = package.DbName;
                 // DbDefaultSegment is a semicolon-separated list of branch codes, e.g. "1;2;5"
@@ -121,10 +121,10 @@ public class QuatazaB2BLogin : RCBusinessPage, System.Web.SessionState.IRequires
     private LogonDetail CreateTempLogonDetail(string Company,short BranchCode, string UserName, short UserID)
     {
         // create temp user for session
-        LogonDetail Temp = new LogonDetail(RCWebApplication.ApplicationId, PackageType.B2BPackage, Company, UserName, UserID, true);
+        LogonDetail Temp = new LogonDetail(RCWebApplication.ApplicationId, PackageType.TEMELSET, Company, UserName, UserID, true);
         Temp.UserGrpId = -1;
         Temp.PackageSegmentValue = BranchCode;
-        Temp.Session.Language = DorlevelLanguageType.TR;
+        Temp.Session.Language = DorlevelLanguageType.nltTR;
         Temp.Session.RightToLeft = false;
 
         return Temp;

@@ -14,7 +14,6 @@ using Dorlevel.Core;
 using Dorlevel.Core.Common;
 using Dorlevel.UIService.Core.Common.RCP;
 using Dorlevel.POPS.Core.Common.RCP;
-using Dorlevel.Interfaces.Core.RCP;
 using Dorlevel.DAL.Core.Common.RCP;
 using Dorlevel.Proxy.RCP;
 using Dorlevel.Diagnostics;
@@ -22,23 +21,13 @@ using Dorlevel.DAL.Common.RCP;
 using Infragistics.WebUI.UltraWebNavigator;
 using Dorlevel.WEB;
 using Dorlevel.WCF;
-using Dorlevel.WCF.Session;
 using Infragistics.WebUI.UltraWebTab;
 using Dorlevel.Core.Serialization;
-using Dorlevel.Interfaces.Core.Report;
-using Dorlevel.DAL.Common.Report;
-using Dorlevel.WEB.Report;
-using Dorlevel.Proxy.Core;
-using Dorlevel.Core.Log;
-using Dorlevel.WEB.Report.Util;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Data;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Common.Report;
-using Dorlevel.DAL.Common.Report.Parameters;
 using System.Web.UI.WebControls.Expressions;
-using Dorlevel.WEB.NLS;
 using Infragistics.WebUI.UltraWebListbar;
 
 [DorlevelAdminCanUse]
@@ -268,16 +257,16 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerAddNewTrace : RCUIBusi
 
         // Values are the TraceItem names so GetSelectedItems can parse them back. The list must
         // have at least ten items in this order.
-        CheckBoxListItems.Items[0].Value = TraceItem.Error.ToString();
-        CheckBoxListItems.Items[1].Value = TraceItem.Exception.ToString();
-        CheckBoxListItems.Items[2].Value = TraceItem.FailureAudit.ToString();
-        CheckBoxListItems.Items[3].Value = TraceItem.Format.ToString();
-        CheckBoxListItems.Items[4].Value = TraceItem.MethodIn.ToString();
-        CheckBoxListItems.Items[5].Value = TraceItem.MethodOut.ToString();
-        CheckBoxListItems.Items[6].Value = TraceItem.Other.ToString();
-        CheckBoxListItems.Items[7].Value = TraceItem.SqlStatement.ToString();
-        CheckBoxListItems.Items[8].Value = TraceItem.SuccessAudit.ToString();
-        CheckBoxListItems.Items[9].Value = TraceItem.Warning.ToString();
+        CheckBoxListItems.Items[0].Value = TraceItem.CommandText.ToString();
+        CheckBoxListItems.Items[1].Value = TraceItem.ObjectEvent.ToString();
+        CheckBoxListItems.Items[2].Value = TraceItem.ObjectMethod.ToString();
+        CheckBoxListItems.Items[3].Value = TraceItem.CustomInfo.ToString();
+        CheckBoxListItems.Items[4].Value = TraceItem.WCF.ToString();
+        CheckBoxListItems.Items[5].Value = TraceItem.WF.ToString();
+        CheckBoxListItems.Items[6].Value = TraceItem.Caching.ToString();
+        CheckBoxListItems.Items[7].Value = TraceItem.AJM.ToString();
+        CheckBoxListItems.Items[8].Value = TraceItem.Report.ToString();
+        CheckBoxListItems.Items[9].Value = TraceItem.Exception.ToString();
 
         // The Services node starts selected. DataKeys 0–2 match the node indexes that SetMainPanel
         // checks.

@@ -29,7 +29,7 @@ public class LorlatoB2BOrderMonitoringDetailed : RCBusinessUserControl, IDataPro
     }
     protected int NDSDecimal
     {
-        get { return NDS[Dorlevel.Data.NDSType.DOV]; }
+        get { return NDS[Dorlevel.Data.NDSType.CurAmount]; }
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

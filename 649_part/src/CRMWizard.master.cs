@@ -65,24 +65,24 @@ public partial class NMasterPages_Core_CRM_CRMWizard : System.Web.UI.MasterPage
     {
         switch (QueryType)
         {
-            case WizardQueryType.Firma:
+            case WizardQueryType.Customer:
                 return new List<string>() { "CARI_KOD", "CARI_ISIM", "CARI_IL", "CARI_ILCE", "CARI_ADRES" };
 
-            case WizardQueryType.Anket:
+            case WizardQueryType.Survey:
                 return new List<string>() { "ANKETKODU", "KONU", "GRUPKODU", "BASTARIH", "BITTARIH"};
 
-            case WizardQueryType.Sikayet:
+            case WizardQueryType.Complaint:
                 return new List<string>() { "SIKAYET_KODU", "CARI_KOD", "SIKAYET_TARIHI" };
 
-            case WizardQueryType.Aday:
+            case WizardQueryType.Lead:
                 return new List<string>() { "ADAYKOD", "CARI_KOD", "CRMKULKOD", "PAZAKTKOD", 
                                             "SATASAMAKOD", "D_YEDEK1", "KAPANISTARIHI", "OLASILIK", "SATISDEGER" };
 
-            case WizardQueryType.Firsat:
+            case WizardQueryType.Opportunity:
                 return new List<string>() { "FIRSATKOD", "CARI_KOD", "CRMKULKOD", "PAZAKTKOD", 
                                             "SATASAMAKOD", "D_YEDEK1", "KAPANISTARIHI", "OLASILIK", "SATISDEGER" };
 
-            case WizardQueryType.SatisAktivitesi:
+            case WizardQueryType.SalesActivity:
                 return new List<string>() { "SATAKTKOD", "SATAKTISIM", "CRMKULKOD", "CARI_KOD", "SATAKTYAPILAN", 
                                             "SATAKTYAPILANKOD", "KAYITTARIH", "AKTTARIH", "SATAKTTIPKOD", "DURUM"  };
 
@@ -154,42 +154,42 @@ public partial class NMasterPages_Core_CRM_CRMWizard : System.Web.UI.MasterPage
 
         switch (QueryType)
         {
-            case WizardQueryType.Firma:
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.Component;
+            case WizardQueryType.Customer:
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
                 searchCtrl.UISearchClassType = typeof(CaSabitUI);
                 searchCtrl.DrawInnerControl(GetFilteredColumns());
                 break;
-            case WizardQueryType.Anket:
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.Component;
+            case WizardQueryType.Survey:
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
                 searchCtrl.UISearchClassType = typeof(CRMAnkSabitGridUI);
                 searchCtrl.DrawInnerControl(GetFilteredColumns());
                 break;
-            case WizardQueryType.Sikayet:
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.Component;
+            case WizardQueryType.Complaint:
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
                 searchCtrl.UISearchClassType = typeof(CRMSkySabitUI);
                 searchCtrl.DrawInnerControl(GetFilteredColumns());
                 break;
-            case WizardQueryType.Aday:
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.Component;
+            case WizardQueryType.Lead:
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
                 searchCtrl.UISearchClassType = typeof(CRMAdayGridUI);
                 searchCtrl.DrawInnerControl(GetFilteredColumns());
                 break;
-            case WizardQueryType.Firsat:
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.Component;
+            case WizardQueryType.Opportunity:
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
                 searchCtrl.UISearchClassType = typeof(CRMFirsatGridUI);
                 searchCtrl.DrawInnerControl(GetFilteredColumns());
                 break;
-            case WizardQueryType.SatisAktivitesi:
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.Component;
+            case WizardQueryType.SalesActivity:
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.UIClass;
                 searchCtrl.UISearchClassType = typeof(CRMSatAktSecUI);
                 searchCtrl.DrawInnerControl(GetFilteredColumns());
                 break;
-            case WizardQueryType.NetOpak:
+            case WizardQueryType.Other:
                 DataTable dt = GetDataTableForColumns();
                 // With no column table, the search control stays closed, because Close has already
                 // run above.
                 if (RCCoreLib.NotAssigned(dt)) return;
-                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataSource;
+                searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataTable;
                 searchCtrl.DataSource = dt;
                 searchCtrl.DataBind();
                 searchCtrl.DrawInnerControl();
@@ -334,7 +334,7 @@ public partial class NMasterPages_Core_CRM_CRMWizard : System.Web.UI.MasterPage
             if (objInp.RecordType != fWizardWPage.RecordType) return;
             rbViews.SelectedValue = objInp.QueryType.ToString();
             // The view list is shown and restored only for NetOpak. Other sources ignore ViewName.
-            trViews.Visible = (objInp.QueryType == WizardQueryType.NetOpak);
+            trViews.Visible = (objInp.QueryType == WizardQueryType.Other);
             if(trViews.Visible) cbViews.SelectedValue = objInp.ViewName;
 
             MatchedColumns = objInp.MatchedColumns;
@@ -478,7 +478,7 @@ public partial class NMasterPages_Core_CRM_CRMWizard : System.Web.UI.MasterPage
         ClearValues();
         // Changing the source drops the cached columns, filter and matches, because they belong to
         // the previous source.
-        trViews.Visible = (QueryType == WizardQueryType.NetOpak);
+        trViews.Visible = (QueryType == WizardQueryType.Other);
     }
 
     protected void cbViews_SelectedIndexChanged(object sender, EventArgs e)

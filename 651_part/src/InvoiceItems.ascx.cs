@@ -64,7 +64,7 @@ public class NUserControls_InvoiceItems :
     /// <summary>
     /// A null filter leaves the grid as it is.
     /// </summary>
-    private void ctrl_OnSearch(SQLQuery.SQLFilter sqlFilter)
+    private void ctrl_OnSearch(Dorlevel.Database.SQLQuery.SQLFilter sqlFilter)
     {
         if (sqlFilter != null)
             (listControl as NUserControls_NPTemelSet_B2B_Order_B2BOrderList).BindGrid(sqlFilter);
@@ -79,8 +79,8 @@ public class NUserControls_InvoiceItems :
     {
         this.lstContent.Items.Add(CodeID);
         fCodeID = CodeID;
-        ActiveDataSource.Navigate(DBNavigation.Yeni);
-        ActiveDataSource.Navigate(DBNavigation.Activation);
+        ActiveDataSource.Navigate(DBNavigation.New);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
 
     protected void Page_Load(object sender, EventArgs e)
@@ -178,16 +178,16 @@ public class NUserControls_InvoiceItems :
         base.DoActivationDataBind();
         ActiveDataSource.ROPGuid = fguid;
         ActiveDataSource.DALProcessorTypeName = "Dorlevel.BLL.Core.Invoice.OrderProcessor, RCBusiness";
-        ActiveDataSource.Navigate(DBNavigation.Bul);
+        ActiveDataSource.Navigate(DBNavigation.FindKey);
     }
 
     protected void Button1_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.Activation);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
     protected void Button2_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.InsertOrUpdate);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
@@ -195,11 +195,11 @@ public class NUserControls_InvoiceItems :
     }
     protected void btnYeniKalem_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.Yeni);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
     protected void btnTumDegisiklikleriKaydet_Click(object sender, EventArgs e)
     {
-        ActiveDataSource.Navigate(DBNavigation.InsertOrUpdate);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
     protected void Button4_Click(object sender, EventArgs e)
     {

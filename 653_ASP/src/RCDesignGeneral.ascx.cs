@@ -14,15 +14,10 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.DataBinding;
-using Dorlevel.WEB.UI.Design;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.Core.PartArguments;
-using Dorlevel.WEB.UI.Navigation;
 using Dorlevel.Core;
 using Dorlevel.POPS.Core.Design;
 using Dorlevel.UIService.Core.Design;
-using Dorlevel.InterOp;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Database;
@@ -277,7 +272,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignGeneral :
     {
         // Set before saving so the record is written under the active design.
         ActiveDataSource.ROPGuid = ActiveDesignGuid.ToString();
-        ActiveDataSource.Navigate(DBNavigation.csave);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
     #endregion
 
@@ -289,7 +284,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignGeneral :
         if (IncKeyNo > 0)
         {
             ActiveDataSource.ROPGuid = ActiveDesignGuid.ToString();
-            ((BaseRCDataSource)(this.ActiveDataSource)).Navigate(DBNavigation.crownumber, IncKeyNo);
+            ((BaseRCDataSource)(this.ActiveDataSource)).Navigate(DBNavigation.FindKey, new object[] { IncKeyNo });
         }
     }
 

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 using Dorlevel.WEB.UI;
-using Dorlevel.Exception;
+using Dorlevel.Exceptions;
 
 
 public partial class UserControls_RCError_Validation001 : RCCommonBUC, ISetRCExceptionHelper

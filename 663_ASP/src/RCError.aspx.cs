@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.Exception;
+using Dorlevel.Exceptions;
 
 [Dorlevel.WEB.UI.BWFCommonProgram]
 [Dorlevel.WEB.UI.BWFCommonModule]

@@ -59,7 +59,7 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerControls_Loa
         base.CreateChildControls();
         // The grid edits an in-memory table supplied through BindData rather than loading its own
         // data.
-        qieEAC.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.OfflineDataTable;
+        qieEAC.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.DataTable;
         qieEAC.UIQuickInputClassType = typeof(Dorlevel.UIService.Core.Cash.LoanTransactionUI).AssemblyQualifiedName;
         // No add or extract buttons are shown in this sub-form.
         qieEAC.UseAddButton = false;

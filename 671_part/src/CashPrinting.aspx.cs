@@ -1,10 +1,3 @@
-using StyleSystem = Dorlevel.WEB.UI.StyleSystem;
-using NMaster = Dorlevel.Core_Design.NMaster;
-using DisplayMode = Dorlevel.WEB.UI.BWFControlNS.DisplayMode;
-using NTFCoreSys = Dorlevel.Core_Sys.NTFCoreSys;
-using BalloonType = Dorlevel.Core_Sys.BalloonType;
-using Parameters = Dorlevel.DAL.Program.Cash.Parameters;
-using MatTypeCol = Dorlevel.Enum.Program_Cash.MatTypeCol;
 using System;
 using System.Collections;
 using System.Text;
@@ -22,21 +15,13 @@ using Dorlevel.DAL.Core.Design;
 using Dorlevel.DAL.Common.Design;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
-using Dorlevel.Language;
-using Dorlevel.WEB.UI.BWFControlNS;
-using Dorlevel.WEB.RCWEBCoreLib;
+using Dorlevel.WEB;
 using Dorlevel.Packages;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Cash;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.BWFControlNS;
-using NPTemelSet.Control;
-using NPTemelSet.State;
-using Dorlevel.Applications.System;
-using Dorlevel.Medium.Mail.POPS;
-using Dorlevel.ApplicationService.Contract;
 
 /// <summary>
 ///	Cash voucher printing page.
@@ -64,7 +49,7 @@ public partial class NPTemelSet_Design_Core_Cash_CashPrinting : RCPrintingPage<C
     }
     protected override PackageType GetPackageType()
     {
-        return PackageType.Core;
+        return PackageType.TEMELSET;
     }
     protected override ControlCollection GetParentCollection()
     {
@@ -72,7 +57,7 @@ public partial class NPTemelSet_Design_Core_Cash_CashPrinting : RCPrintingPage<C
     }
     protected override PrintingResult DoExecute(CashInputData filterInputData)
     {
-        return PrintingResult.Success;
+        return PrintingResult.Ok;
     }
     protected override string DoAddControls()
     {

@@ -90,9 +90,9 @@ public partial class NUserControls_RCTemplateList : RCXGridUserControl<BelgeSabl
         base.DoActivationDataBind();
         SQLAndGroup asg = new SQLAndGroup();
         // The package number is compared as Int16, the same width used to read it back.
-        asg.Filters.Add(new SQLCondition("PAKET_NO", SQLOperator.Equals, Convert.ToInt16(this.PType)));
-        asg.Filters.Add(new SQLCondition("MODUL_NO", SQLOperator.Equals, this.ModNo));
-        asg.Filters.Add(new SQLCondition("PROGRAM_NO", SQLOperator.Equals, this.ProgNo));
+        asg.Filters.Add(new SQLCondition("PAKET_NO", SQLOperator.Equal, Convert.ToInt16(this.PType)));
+        asg.Filters.Add(new SQLCondition("MODUL_NO", SQLOperator.Equal, this.ModNo));
+        asg.Filters.Add(new SQLCondition("PROGRAM_NO", SQLOperator.Equal, this.ProgNo));
         // Set the filters before DataBind so the grid loads only rows for this package, module and
         // program.
         this.ActiveDataSource.Filters = asg;

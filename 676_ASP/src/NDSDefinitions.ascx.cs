@@ -93,7 +93,7 @@ public partial class NUserControls_NPCommon_AssistantPrograms_NDSDefinitions : R
         PId = Convert.ToInt32(rccbProgramList.SelectedValue);
 
         // The key order branch, user, module, program must match the Navigate calls.
-        DataTable dt_rec = ActiveDataSource.GetNavigationDataTable(DBNavigation.Current,BranchId, UserId, MId, PId);
+        DataTable dt_rec = ActiveDataSource.GetNavigationDataTable(DBNavigation.Current, new object[] { BranchId, UserId, MId, PId });
 
         // With no stored record, the keys just read are written back onto the selectors and the
         // user control, so a new record keeps the user's choice.
@@ -105,13 +105,13 @@ public partial class NUserControls_NPCommon_AssistantPrograms_NDSDefinitions : R
         }
         else
         {
-            ActiveDataSource.Navigate(DBNavigation.Current, BranchId, UserId, MId, PId);
+            ActiveDataSource.Navigate(DBNavigation.Current, new object[] { BranchId, UserId, MId, PId });
         }
     }
 	#endregion Methods
     protected override UINDSGridTSUI CreateUIObject()
     {
-    string catalog = PackageCatalogSelector.SelectCatalog(Package, new PackCatalog[] { new PackCatalog(PackageType.Samples, typeof(UINDSGridTSUI).AssemblyQualifiedName) });
+    string catalog = PackageCatalogSelector.SelectCatalog(Package, new PackCatalog[] { new PackCatalog(PackageType.TEMELSET, typeof(UINDSGridTSUI).AssemblyQualifiedName) });
     return RCControlContainerHelper.CreateUIObjectHelper(this, catalog) as UINDSGridTSUI;
     }
 
@@ -134,7 +134,7 @@ public partial class NUserControls_NPCommon_AssistantPrograms_NDSDefinitions : R
             ActiveDataSource.Navigate(DBNavigation.New);
         else
         {
-            ActiveDataSource.Navigate(DBNavigation.Current, BranchId,UserId,MId,PId);
+            ActiveDataSource.Navigate(DBNavigation.Current, new object[] { BranchId,UserId,MId,PId });
             // The flag resets after one navigation to the stored record, so later activations open
             // a new record unless it is set to false again.
             NewRecord = true;
@@ -154,7 +154,7 @@ public partial class NUserControls_NPCommon_AssistantPrograms_NDSDefinitions : R
         rccbModuleList.SelectedIndexChanged += new EventHandler(rccbModuleList_SelectedIndexChanged);
         rccbProgramList.SelectedIndexChanged += new EventHandler(rccbProgramList_SelectedIndexChanged);
 
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.MasterDetailChainRelated;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
         ActiveDataSource.OnStateChange += new OnStateChange(ActiveDataSource_OnStateChange);
         ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
         ActiveDataSource.OnAfterDataChange += new OnDataChange(ActiveDataSource_OnAfterDataChange);
@@ -163,7 +163,7 @@ public partial class NUserControls_NPCommon_AssistantPrograms_NDSDefinitions : R
 
     void ActiveDataSource_OnAfterDataChange(RCDataState currentState, DataTable dataTable)
     {
-        if (currentState == RCDataState.New)
+        if (currentState == RCDataState.Insert)
             FindRecord();
         
     }
@@ -187,13 +187,13 @@ public partial class NUserControls_NPCommon_AssistantPrograms_NDSDefinitions : R
     {
         switch (currentState)
         {
-            case RCDataState.New:
+            case RCDataState.Insert:
                 rccbModuleList.SelectedValue = "-1";
                 FillProgramList(-1);
                 // A new record starts with zeros shown, which is the null stored value.
                 rccbShowZeros.Checked = true;
                 break;
-            case RCDataState.Current:
+            case RCDataState.Normal:
                 
                 // With no stored module, the current selection is used, so the check below finds
                 // no difference and the program list is left as is.

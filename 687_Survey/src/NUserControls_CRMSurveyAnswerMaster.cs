@@ -240,7 +240,7 @@ public class NUserControls_CRMSurveyAnswerMaster : RCDataSourceUserControl<CRMAn
         // Passing only the survey code restarts with a fresh entry for the same survey.
         SetData(GetData("ActiveSurveyCode"));
         // The success message is written after the reset, so it shows on the participant view.
-        this.ucCRMSurverPrtcpntReg.WriteMessage(WebMessageType.Success, this.capPersistentSaveSuccess);
+        this.ucCRMSurverPrtcpntReg.WriteMessage(WebMessageType.Info, this.capPersistentSaveSuccess);
     }
 
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
@@ -283,7 +283,7 @@ public class NUserControls_CRMSurveyAnswerMaster : RCDataSourceUserControl<CRMAn
         SetData(GetData("ActiveSurveyCode"), NewSurveyAnswerIncKeyNo);
 
         this.ucCRMSurverPrtcpntReg.LoadUIData();
-        this.ucCRMSurverPrtcpntReg.WriteMessage(WebMessageType.Success, this.capAutoLoadExistingSurveyAnswer);
+        this.ucCRMSurverPrtcpntReg.WriteMessage(WebMessageType.Info, this.capAutoLoadExistingSurveyAnswer);
     }
 
     public void SyncControlsOnNewSurveyAnswerEntry()

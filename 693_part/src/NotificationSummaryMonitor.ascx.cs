@@ -131,12 +131,12 @@ public partial class NUserControls_NPCommon_NTF_NotificationSummaryMonitor
 
 		#region Message List Options Menu
 		// Message Status Options ("What"):
-		if (prefRegistry.MessageStatus.Contains(RCMsgStatus.Read))
+		if (prefRegistry.MessageStatus.Contains(RCMsgStatus.rcnsRead))
 			MenuMessageListOptions.Items[0].ChildItems[0].Selected = true;
-		else if (prefRegistry.MessageStatus.Contains(RCMsgStatus.Delete))
+		else if (prefRegistry.MessageStatus.Contains(RCMsgStatus.rcnsDeleted))
 			MenuMessageListOptions.Items[0].ChildItems[1].Selected = true;
 		else
-			if (prefRegistry.MessageStatus.Contains(RCMsgStatus.Read) && prefRegistry.MessageStatus.Contains(RCMsgStatus.Unread))
+			if (prefRegistry.MessageStatus.Contains(RCMsgStatus.rcnsRead) && prefRegistry.MessageStatus.Contains(RCMsgStatus.rcnsUnread))
 				MenuMessageListOptions.Items[0].ChildItems[3].Selected = true;
 
 		// Message Sorting by Date ("When")
@@ -149,22 +149,22 @@ public partial class NUserControls_NPCommon_NTF_NotificationSummaryMonitor
 		#region Category Options
 		// Each box is only ever checked here, so a category not in the registry leaves its box in
 		// its markup state.
-		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.Yellow))
+		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.mcYellow))
 			RCCheckBoxYellow.Checked = true;
 
-		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.Blue))
+		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.mcBlue))
 			RCCheckBoxBlue.Checked = true;
 
-		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.Red))
+		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.mcRed))
 			RCCheckBoxRed.Checked = true;
 
-		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.Green))
+		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.mcGreen))
 			RCCheckBoxGreen.Checked = true;
 
-		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.Orange))
+		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.mcOrange))
 			RCCheckBoxOrange.Checked = true;
 
-		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.Purple))
+		if (prefRegistry.MessageCategory.Contains(RCMsgCategory.mcPurple))
 			RCCheckBoxPurple.Checked = true;
 
 		#endregion
@@ -300,7 +300,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationSummaryMonitor
 	/// </summary>
 	protected override TSNTFPoolUI CreateUIObject() {
 		string selectedCat = PackageCatalogSelector.SelectCatalog(Package,
-			new PackCatalog(PackageType.UI, Dorlevel.Catalog.Catalogs.UIService.Core.Common.NTFPoolUI));
+			new PackCatalog(PackageType.TEMELSET, Dorlevel.Catalog.Catalogs.UIService.Core.Common.NTFPoolUI));
 		return this.CreateUIObjectHelper(selectedCat) as TSNTFPoolUI;
 	}
 	#endregion
@@ -568,14 +568,14 @@ public partial class NUserControls_NPCommon_NTF_NotificationSummaryMonitor
 			List<RCMsgStatus> MsgStatusList = new List<RCMsgStatus>();
 			switch (selectedOption) {
 				case "getReadMsg":
-					MsgStatusList.Add(RCMsgStatus.Read);
+					MsgStatusList.Add(RCMsgStatus.rcnsRead);
 					break;
 				case "getUnreadMsg":
-					MsgStatusList.Add(RCMsgStatus.Unread);
+					MsgStatusList.Add(RCMsgStatus.rcnsUnread);
 					break;
 				case "getAllMsg":
-					MsgStatusList.Add(RCMsgStatus.Read);
-					MsgStatusList.Add(RCMsgStatus.Unread);
+					MsgStatusList.Add(RCMsgStatus.rcnsRead);
+					MsgStatusList.Add(RCMsgStatus.rcnsUnread);
 					break;
 			}
 			UpdateMessageListStatusSettings(MsgStatusList);
@@ -617,12 +617,12 @@ public partial class NUserControls_NPCommon_NTF_NotificationSummaryMonitor
 	/// </summary>
 	protected void ButtonSaveCategorySettings_Click(object sender, ImageClickEventArgs e) {
 		List<RCMsgCategory> MsgCategories = new List<RCMsgCategory>();
-		if (RCCheckBoxBlue.Checked) MsgCategories.Add(RCMsgCategory.Blue);
-		if (RCCheckBoxGreen.Checked) MsgCategories.Add(RCMsgCategory.Green);
-		if (RCCheckBoxOrange.Checked) MsgCategories.Add(RCMsgCategory.Orange);
-		if (RCCheckBoxPurple.Checked) MsgCategories.Add(RCMsgCategory.Purple);
-		if (RCCheckBoxRed.Checked) MsgCategories.Add(RCMsgCategory.Red);
-		if (RCCheckBoxYellow.Checked) MsgCategories.Add(RCMsgCategory.Yellow);
+		if (RCCheckBoxBlue.Checked) MsgCategories.Add(RCMsgCategory.mcBlue);
+		if (RCCheckBoxGreen.Checked) MsgCategories.Add(RCMsgCategory.mcGreen);
+		if (RCCheckBoxOrange.Checked) MsgCategories.Add(RCMsgCategory.mcOrange);
+		if (RCCheckBoxPurple.Checked) MsgCategories.Add(RCMsgCategory.mcPurple);
+		if (RCCheckBoxRed.Checked) MsgCategories.Add(RCMsgCategory.mcRed);
+		if (RCCheckBoxYellow.Checked) MsgCategories.Add(RCMsgCategory.mcYellow);
 
 		NtfPreferenceRegistry prefRegistry = UIObject.ReadMsgMonitorRegistry(LogonDetail);
 		prefRegistry.MessageCategory = MsgCategories;

@@ -7,10 +7,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.Logon.SLP;
 using Dorlevel.WEB.Session.SLP;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.SLP;
 using Infragistics.WebUI.WebDataInput;
 
 [BWFCommonProgram, BWFCommonModule]

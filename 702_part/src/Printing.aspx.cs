@@ -9,7 +9,6 @@ using Dorlevel.UIService.Core.Design.Invoice;
 using Dorlevel.WEB;
 using Dorlevel.WEB.Common.Design;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core.Invoice;
 using Dorlevel.Packages;
 
 [BWFCommonModule]
@@ -70,7 +69,7 @@ public partial class NPTemelSet_Design_Printing : RCPrintingPage<InvoiceUI, Invo
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Document;
+        return PackageType.TEMELSET;
     }
 
     protected override string OKReturnURL()

@@ -1,21 +1,21 @@
-using Acme.UIService.Core.Customer.Reports;
-using Acme.POPS.Core.Customer.Reports;
+using Dorlevel.UIService.Core.Customer.Reports;
+using Dorlevel.POPS.Core.Customer.Reports;
 using System;
 using System.Collections.Generic;
 using System.Web.Profile;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Acme.Core;
-using Acme.Core.UI;
-using Acme.DAL.Core;
-using Acme.DAL.Core.Customer.Reports.Common;
-using Acme.DAL.Core.Customer.Reports;
-using Acme.WEB.UI;
-using Acme.WEB.UI.Common;
-using Acme.WEB.UI.Editors;
-using Acme.WEB.WebForms.Core.Customer.Common;
-using UI = Acme.WEB.UI;
-using Acme.WEB.WebForms.Core.Customer;
+using Dorlevel.Core;
+using Dorlevel.Core.UI;
+using Dorlevel.DAL.Core;
+using Dorlevel.DAL.Core.Customer.Reports.Common;
+using Dorlevel.DAL.Core.Customer.Reports;
+using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UI.Common;
+using Dorlevel.WEB.UI.Editors;
+using Dorlevel.WEB.WebForms.Core.Customer.Common;
+using UI = Dorlevel.WEB.UI;
+using Dorlevel.WEB.WebForms.Core.Customer;
 
 [BWFProgram(22)]
 [BWFModule(5)]

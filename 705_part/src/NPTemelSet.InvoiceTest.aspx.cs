@@ -19,8 +19,8 @@ using Dorlevel.UIService.Core;
 using Dorlevel.POPS.Core.Invoice;
 
 
-[BWFProgram(ProgramID.NPTEMELSET_INVOICETEST)]
-[BWFModule(WebModuleType.NPTEMELSET_INVOICETEST)]
+[BWFProgram(1)]
+[BWFModule(1)]
 public class NPTemelSet_InvoiceTest : RCUIBusinessPage<OrderUI, OrderPOPS>
 {
     #region Controls
@@ -48,7 +48,7 @@ public class NPTemelSet_InvoiceTest : RCUIBusinessPage<OrderUI, OrderPOPS>
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return PackageType.ORDER;
+        return PackageType.TEMELSET;
     }
 
     #region Event Code

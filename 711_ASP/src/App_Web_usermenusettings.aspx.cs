@@ -119,7 +119,7 @@ public class NPCommon_UserMenuSettings : Dorlevel.WEB.UI.RCBusinessPage, System.
 
     protected void CheckedChanged(object sender, System.EventArgs e)
     {
-        UserMenuSettingsProgramsCtrl.SelectAll(chkSelAll.Checked ? UserMenuCheckMode.True : UserMenuCheckMode.False);
+        UserMenuSettingsProgramsCtrl.SelectAll(chkSelAll.Checked ? UserMenuCheckMode.SelectAll : UserMenuCheckMode.SelectNone);
     }
 
     protected override void OnPreRender(System.EventArgs e)

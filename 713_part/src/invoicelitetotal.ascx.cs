@@ -106,7 +106,7 @@ public class InvoiceLiteTotal : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>,
     {
         get
         {
-            return (this.Page as RCBusinessPage).NDS[NDSType.KDVOrani];
+            return (this.Page as RCBusinessPage).NDS[NDSType.Ratio];
         }
     }
 
@@ -470,7 +470,7 @@ public class InvoiceLiteTotal : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>,
 
     public void DoEmpty()
     {
-        this.ActiveDataSource.Navigate(DBNavigation.Empty);
+        this.ActiveDataSource.Navigate(DBNavigation.New);
 
         // SetDetailedVats fills these boxes, so they are zeroed here alongside emptying the data
         // source.

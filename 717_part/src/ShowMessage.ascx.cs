@@ -55,7 +55,7 @@ public class ShowMessage : System.Web.UI.UserControl, IWebMessage, IDataProcess
                 case WebMessageType.Error:
                     Image1.ImageUrl = RCWEBCoreLib.GetImagePath("NButtons", "error_16x16.png");
                     break;
-                case WebMessageType.Warning:
+                case WebMessageType.Warn:
                     Image1.ImageUrl = RCWEBCoreLib.GetImagePath("NButtons", "warning_16x16.png");
                     break;
             }
@@ -115,7 +115,7 @@ public class ShowMessage : System.Web.UI.UserControl, IWebMessage, IDataProcess
     {
         Caption = title;
         Description = desc;
-        MessageType = WebMessageType.Warning;
+        MessageType = WebMessageType.Warn;
     }
 
     [Bindable(true)]

@@ -6,16 +6,11 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 using Dorlevel.Core;
-using Dorlevel.Core.Collections;
 using Dorlevel.POPS.Common;
-using Dorlevel.POPS.RC;
 using Dorlevel.UIService.Common;
-using Dorlevel.UIService.RC;
 using Dorlevel.WEB.ClientWindow;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Config.User;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.POPS.Shared;
 
 [BWFCommonModuleAttribute]
 [BWFCommonProgramAttribute]
@@ -41,7 +36,7 @@ public class __test__GridDeneme : RCUIBusinessPage<NVSLogonDetailsUI, NVSLogonDe
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Notfound;
+        return Dorlevel.Packages.PackageType.NONE;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

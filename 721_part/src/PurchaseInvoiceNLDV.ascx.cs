@@ -5,19 +5,15 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UserControls.Common;
-using Dorlevel.WEB.UserControls.Part;
-using Dorlevel.WEB.WebForms.BWFPrograms.Core.Invoice;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core.Customer;
 using System;
 using System.Collections;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Net = Dorlevel.WEB.UI;
-using RCPart = Dorlevel.WEB.UserControls.Part;
 
-[BWFModule(Dorlevel.WEB.UI.BWFConsts.ModuleCodes.Core.Invoice.InvoiceMenu)]
-[BWFProgram(Dorlevel.WEB.UI.BWFConsts.ProgramCodes.Core.Invoice.PurchaseInvoiceGeneral)]
+[BWFModule(1)]
+[BWFProgram(2)]
 public partial class PurchaseInvoiceNLDV : RCXGridUserControl<NLDVAFATGridUI, Dorlevel.POPS.Core.Invoice.NLDVAFATPOPS>, Dorlevel.WEB.UI.Part.IDataProcess, Dorlevel.WEB.UI.Part.IDualDataProcess
 {
 
@@ -31,8 +27,8 @@ public partial class PurchaseInvoiceNLDV : RCXGridUserControl<NLDVAFATGridUI, Do
 
 
         ActiveDataSource.PageSize = 0;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.OpenRecByAfterInsertOut;
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.OpenRecByAfterUpdateOut;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
         ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.Invoice.NLDVAFATGRID_DM;
         // This is a copy of the column list, so later changes to the grid's list do not alter
         // UIObject.GridColumns.
@@ -161,7 +157,7 @@ public partial class PurchaseInvoiceNLDV : RCXGridUserControl<NLDVAFATGridUI, Do
                     // the use type, 2 and 3 the two row keys.
                     var print = new Hashtable(4);
                     print[0] = LogonDetail.PackageSegmentValue.ToString();
-                    print[1] = InvoiceUseType.PurchaseInvoice;
+                    print[1] = InvoiceUseType.iutPurchaseInvoice;
                     print[2] = paramList[0];
                     print[3] = paramList[1];
                     list[Dorlevel.Catalog.Catalogs.Code.Core.Invoice.PURCHASE_INVOICE_PRINT_CODE] = print;

@@ -11,8 +11,8 @@ using Dorlevel.UIService.Core.Customer;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.Core.UI.Actions;
 
-[BWFModule(ModuleCategory.CRM)]
-[BWFProgram(ProgramsCRM.CustomerGridList)]
+[BWFModule(42)]
+[BWFProgram(1)]
 public partial class NUserControls_NPTemelSet_CRMTumCasabitGrid : RCXGridUserControl<TumCaSabitGridUI, UICaSabitPOPS>, IDataProcess, IDualDataProcess
 {
     #region Fields

@@ -10,7 +10,6 @@ using System.Web.UI.WebControls;
 using static Dorlevel.Catalog.Catalogs.BLL.Core;
 using Dorlevel.Core;
 using Dorlevel.Diagnostics;
-using Dorlevel.WEB.EBA.Models.B2B;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms.Core;

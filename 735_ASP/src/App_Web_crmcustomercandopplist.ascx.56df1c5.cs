@@ -134,15 +134,15 @@ public class CrmCustomerCandOpp : Dorlevel.WEB.UserControls.Common.RCXGridUserCo
     private string GetWarnMsgForCandOpp(string candOppCode, Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus status, Dorlevel.DAL.Core.CRM.CandOppRecordType type) {
         string msg = "";
         switch (status) {
-            case Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Nitelikli:
+            case Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Qualified:
                 msg = this.QualifiedWarning;
                 break;
-            case Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Kaybedildi:
-                msg = ((type == Dorlevel.DAL.Core.CRM.CandOppRecordType.Candidate)  
+            case Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Lost:
+                msg = ((type == Dorlevel.DAL.Core.CRM.CandOppRecordType.rtCandidate)  
                             ? this.LostCandWarning : this.LostOppWarning);
                 break;
-            case Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Satıldı:
-                msg = ((type == Dorlevel.DAL.Core.CRM.CandOppRecordType.Candidate)  
+            case Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Sold:
+                msg = ((type == Dorlevel.DAL.Core.CRM.CandOppRecordType.rtCandidate)  
                             ? this.SoldCandWarning : this.SoldOppWarning);
                 break;
         }
@@ -155,8 +155,8 @@ public class CrmCustomerCandOpp : Dorlevel.WEB.UserControls.Common.RCXGridUserCo
         // settings below.
         base.DoFormLoad(sender, e);
         ((Dorlevel.WEB.UI.BaseRCDataSource)(this.ActiveDataSource)).PageSize = 0;
-        ((Dorlevel.WEB.UI.BaseRCDataSource)(this.ActiveDataSource)).AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshByKeys;
-        ((Dorlevel.WEB.UI.BaseRCDataSource)(this.ActiveDataSource)).AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshByKeys;
+        ((Dorlevel.WEB.UI.BaseRCDataSource)(this.ActiveDataSource)).AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshCurrent;
+        ((Dorlevel.WEB.UI.BaseRCDataSource)(this.ActiveDataSource)).AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
         this.ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_CUSTOMERCANDOPPUI;
         // The grid gets its own copy of the column definitions.
         base.Grid.GridColumnsPOPs = new System.Collections.Generic.List<Dorlevel.Core.UI.NECOPOP>(this.UIObject.GridColumns);
@@ -211,11 +211,11 @@ public class CrmCustomerCandOpp : Dorlevel.WEB.UserControls.Common.RCXGridUserCo
             case "SELECTRECORD":
                 // If the matching detail part is not registered, the click does nothing and gives
                 // no message.
-                if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.Candidate) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpCandMain")))
+                if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.rtCandidate) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpCandMain")))
                     this.ActiveDPartManager.ActivateDPart("dpCandMain", new object[] {
                                 this.ActiveCustomerCode,
                                 splitCmdArg[1]});
-                else if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.Opportunity) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpOppMain")))
+                else if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.rtOpportunity) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpOppMain")))
                     this.ActiveDPartManager.ActivateDPart("dpOppMain", new object[] {
                                 this.ActiveCustomerCode,
                                 splitCmdArg[1]});
@@ -226,20 +226,20 @@ public class CrmCustomerCandOpp : Dorlevel.WEB.UserControls.Common.RCXGridUserCo
                 Dorlevel.DAL.Core.CRM.DBCRMAdayFirsatStatus status = new Dorlevel.DAL.Core.CRM.DBCRMAdayFirsatStatus(Convert.ToChar(splitCmdArg[3]));
                 // Only active records open a conversion part; every other status shows a warning
                 // instead.
-                if (status.EnumValue == Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Aktif) {
-                    if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.Candidate) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpartCandOrient")))
+                if (status.EnumValue == Dorlevel.DAL.Core.CRM.CRMAdayFirsatStatus.Open) {
+                    if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.rtCandidate) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpartCandOrient")))
                         this.ActiveDPartManager.ActivateDPart("dpartCandOrient", new object[] {
                                     this.ActiveCustomerCode,
                                     splitCmdArg[1],
                                     splitCmdArg[2]});
-                    else if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.Opportunity) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpartOppOrient")))
+                    else if ((candOppType.EnumValue == Dorlevel.DAL.Core.CRM.CandOppRecordType.rtOpportunity) && Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpartOppOrient")))
                         this.ActiveDPartManager.ActivateDPart("dpartOppOrient", new object[] {
                                     this.ActiveCustomerCode,
                                     splitCmdArg[1],
                                     splitCmdArg[2]});
                 }
                 else
-                    base.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Warning, this.GetWarnMsgForCandOpp(splitCmdArg[1], status.EnumValue, candOppType.EnumValue));
+                    base.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Warn, this.GetWarnMsgForCandOpp(splitCmdArg[1], status.EnumValue, candOppType.EnumValue));
                 break;
             case "DOSALEACTİVİTY":
                 if (Dorlevel.Core.RCCoreLib.Assigned(this.ActiveDPartManager.FindDPart("dpartSaleAct")))

@@ -17,12 +17,9 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.Core;
 using Dorlevel.WEB.WebForms.Common;
-using Dorlevel.WEB.UI.RCPanes;
-using Dorlevel.WEB.UI.RCPanes.Holder;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Filter;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Database.DTO;
 
 public partial class NMasterPages_Filter : MasterPage
 {

@@ -5,11 +5,7 @@ using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.Design.Web.Common.Design;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.Mobil.Controls;
-using Dorlevel.WEB.UI.Mobil;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.Core.DAL.ORM.DbTable;
-using Dorlevel.Enums;
 
 [Serializable]
 [BWFModuleAttribute(29)]

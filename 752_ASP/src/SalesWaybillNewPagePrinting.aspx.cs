@@ -21,8 +21,8 @@ using Dorlevel.Packages;
 /// <summary>
 /// Fiş basım formu
 /// </summary>
-[BWFModule(BWFModuleType.Design)]
-[BWFProgram(BWFProgramType.Design_Invoice)]
+[BWFModule(1)]
+[BWFProgram(3)]
 public class SalesWaybillNewPagePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS, InvoiceInputData>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
 
@@ -50,7 +50,7 @@ public class SalesWaybillNewPagePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS
     #region Logic
     protected override PrintingResult DoExecute(InvoiceInputData filterInputData)
     {
-        return PrintingResult.Successful;
+        return PrintingResult.Ok;
 
 
     }
@@ -71,7 +71,7 @@ public class SalesWaybillNewPagePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS
 
     protected override int SetDesignConstantID()
     {
-        return (int)BWFProgramType.Design_Invoice;
+        return 3;
     }
 
     protected override System.Collections.Hashtable SetDocumentKeysAndValues()
@@ -88,7 +88,7 @@ public class SalesWaybillNewPagePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Start;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ public class SalesWaybillNewPagePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS
         base.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.INVOICE_BLL, "PrintSavedDocument",
             new object[]
             {
-                DALData.InvoiceUseType.SalesWaybillNewPage,
+                DALData.InvoiceUseType.iutSaleWayBill,
                 KeysAndValues[2].ToString(),
                 KeysAndValues[3].ToString(),
                 pid
@@ -173,7 +173,7 @@ public class SalesWaybillNewPagePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS
         // Keys are the integers 0 to 3, not strings; DoPrint reads keys 2 and 3 by these numbers.
         KeysAndValues = new Hashtable(4);
         KeysAndValues[0] = LogonDetail.PackageSegmentValue.ToString();
-        KeysAndValues[1] = DALData.InvoiceUseType.SalesWaybillNewPage;
+        KeysAndValues[1] = DALData.InvoiceUseType.iutSaleWayBill;
         KeysAndValues[2] = RCWEBCoreLib.GetRequestValue(Request, "fatno").ToString();
         KeysAndValues[3] = RCWEBCoreLib.GetRequestValue(Request, "ckod").ToString();
    

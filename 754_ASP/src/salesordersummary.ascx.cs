@@ -16,23 +16,20 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Utils;
 using Dorlevel.UIService;
 using Infragistics.WebUI.WebDataInput;
-using UIServices.Services;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 using Infragistics.WebUI.UltraWebGrid;
-using Dorlevel.UIService.Core.Project;
 
 /// <summary>
 /// Read-only summary of a saved sales order. The invoice settings decide which rows, groups and
 /// grid columns appear.
 /// </summary>
-[Dorlevel.WEB.UI.BWFProgramAttribute(Program.Invoice)]
-[Dorlevel.WEB.UI.BWFModuleAttribute(Module.NP)]
+[Dorlevel.WEB.UI.BWFProgramAttribute(-1)]
+[Dorlevel.WEB.UI.BWFModuleAttribute(1)]
 
 public class SalesOrderSummary : Dorlevel.WEB.UI.RCDataSourceUserControl<OrderUI, OrderPOPS>
 {
@@ -605,7 +602,7 @@ public class SalesOrderSummary : Dorlevel.WEB.UI.RCDataSourceUserControl<OrderUI
             Columns.Add("PROJE_KODU");
         }
         //edit butonlarý
-        quickIE.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.ARef;
+        quickIE.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.UIClass;
         quickIE.UIQuickInputClassType = typeof(OrderItemsUI).AssemblyQualifiedName;
         // FilteredColumns and ReadOnlyColumns receive the same list instance, so any column added
         // here ends up in both sets.
@@ -644,8 +641,8 @@ public class SalesOrderSummary : Dorlevel.WEB.UI.RCDataSourceUserControl<OrderUI
 
     private void NavigateRecord(string custCode, string docNumber)
     {
-        ActiveDataSource.Navigate(DBNavigation.ByKey,
-            UIObject.GetTypeToChar(DocumentType), docNumber, custCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] {
+            UIObject.GetTypeToChar(DocumentType), docNumber, custCode });
 
         // Rows[0] assumes navigation by key found the row. LoadUIData only calls this after the
         // customer lookup matched the document. If the UISIPATRA cell is not a DataTable, the "as"

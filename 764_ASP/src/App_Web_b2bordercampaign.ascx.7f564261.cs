@@ -17,8 +17,6 @@ using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.DataManager;
-using Dorlevel.WEB.WebForms.Core.B2B.Pages.B2BMenu.B2BUIRelatedBase;
 using Dorlevel.Core;
 
 [BWFModuleAttribute(44)]
@@ -149,7 +147,7 @@ public class Customization_B2B_B2BOrderCampaign : RCDataSourceUserControl<OrderU
     public void SaveUIData()
     {//kaydetme
 
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.dnPost);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Update);
 
 
 
@@ -160,7 +158,7 @@ public class Customization_B2B_B2BOrderCampaign : RCDataSourceUserControl<OrderU
     /// </summary>
     public void LoadUIData()
     {//sayfa yükleme
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.dnReload);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Current);
 
     }
 

@@ -464,6 +464,25 @@ public partial class B2BShortOrderListUserControl : Dorlevel.WEB.UI.RCUIBusiness
         }
     }
 
+    /// <summary>
+    /// Adds the cell that shows the field of dp from dataRow. The ModifyValue handlers may change
+    /// the value first; a NumberDataParam shows it with its Decimal digits.
+    /// </summary>
+    private void AddValueCell(OrderDataType dataType, DataRow dataRow, TableRow row, DataParam dp)
+    {
+        var args = new OrderEventArgs(dataType, dp.DataField, dataRow[dp.DataField]);
+        if (RCCoreLib.Assigned(fModifyValueEvent))
+            fModifyValueEvent(args);
+        TableCell cell = new TableCell();
+        cell.ApplyStyle(dp.ValueStyle);
+        NumberDataParam ndp = dp as NumberDataParam;
+        if (ndp != null && args.FieldValue is IFormattable)
+            cell.Text = ((IFormattable)args.FieldValue).ToString("N" + ndp.Decimal, null);
+        else
+            cell.Text = Convert.ToString(args.FieldValue);
+        row.Cells.Add(cell);
+    }
+
     private List<DataParam> FinalDetailDataParams()
     {
         // An empty configured list falls back to defaults. A new default list is built on each
@@ -506,7 +525,7 @@ public partial class B2BShortOrderListUserControl : Dorlevel.WEB.UI.RCUIBusiness
         if (fOrderFound)
             WriteMessage(WebMessageType.Info, fTopOrderCount.ToString() + " sipariş bilgisi listelenmiştir.");
         else
-            WriteMessage(WebMessageType.Alert, "Sipariş bilgisi bulunamadı");
+            WriteMessage(WebMessageType.Warn, "Sipariş bilgisi bulunamadı");
     }
 
     private List<DataParam> PrepareDefaultDetailDataParams()
@@ -514,16 +533,16 @@ public partial class B2BShortOrderListUserControl : Dorlevel.WEB.UI.RCUIBusiness
         var dpks = new List<DataParam>();
         dpks.Add(new DataParam("STOK_KODU", "Ürün Kodu"));
         dpks.Add(new DataParam("STOK_ADI", "Ürün Adı"));
-        DataParam dp = new NumberDataParam("SIP_STHAR_GCMIK", "Miktar"){Decimal = NDS[NDSType.NDS_Amount]}; 
+        DataParam dp = new NumberDataParam("SIP_STHAR_GCMIK", "Miktar"){Decimal = NDS[NDSType.Quantity]}; 
         dp.ValueStyle.HorizontalAlign = HorizontalAlign.Right;
         dpks.Add(dp);
-        dp = new NumberDataParam("SIP_STHAR_BF", "Brüt Fiyat"){Decimal = NDS[NDSType.NDS_Price]};
+        dp = new NumberDataParam("SIP_STHAR_BF", "Brüt Fiyat"){Decimal = NDS[NDSType.Price]};
         dp.ValueStyle.HorizontalAlign = HorizontalAlign.Right;
         dpks.Add(dp);
-        dp = new NumberDataParam("SIP_TUTARI", "Tutar"){Decimal = NDS[NDSType.NDS_InvoiceLineAmount]};
+        dp = new NumberDataParam("SIP_TUTARI", "Tutar"){Decimal = NDS[NDSType.Amount]};
         dp.ValueStyle.HorizontalAlign = HorizontalAlign.Right;
         dpks.Add(dp);
-        dp = new NumberDataParam("SIPARIS_BAKIYE", "Kalan Miktar"){Decimal = NDS[NDSType.NDS_Amount]};
+        dp = new NumberDataParam("SIPARIS_BAKIYE", "Kalan Miktar"){Decimal = NDS[NDSType.Quantity]};
         dp.ValueStyle.HorizontalAlign = HorizontalAlign.Right;
         dpks.Add(dp);
         return dpks;
@@ -537,7 +556,7 @@ public partial class B2BShortOrderListUserControl : Dorlevel.WEB.UI.RCUIBusiness
         dpms.Add(new DataParam("TARIH", "Tarih"));
         dpms.Add(new DataParam("SIPARIS_TEST", "Teslim Tarihi"));
         dpms.Add(new DataParam("ACIKLAMA", "Açıklama"));
-        DataParam dp = new NumberDataParam("GENELTOPLAM", "Genel Toplam"){Decimal = NDS[NDSType.NDS_InvoiceLineAmount]}; 
+        DataParam dp = new NumberDataParam("GENELTOPLAM", "Genel Toplam"){Decimal = NDS[NDSType.Amount]}; 
         dp.ValueStyle.HorizontalAlign = HorizontalAlign.Right;
         dpms.Add(dp);
         return dpms;

@@ -157,7 +157,7 @@ public partial class NPCommon_ImportData : RCUIBusinessPage<ImportUI<ImportPOPS>
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.ptImport;
+        return PackageType.TEMELSET;
     }
 
     protected void clientWindowOpener_OnCollectParameters(ClientWindowOpener clientWindowOpener, string args)

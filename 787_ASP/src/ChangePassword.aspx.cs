@@ -20,7 +20,7 @@ public class ChangePasswordPage : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Ses
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.SISLEMLero;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource()

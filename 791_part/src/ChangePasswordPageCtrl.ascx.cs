@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Controllers;
 using Dorlevel.WEB.UI.Part;
 using System.Web.Security;
 

@@ -3,7 +3,6 @@ using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Page;
 using Dorlevel.UIService.Core.Design;
 using Dorlevel.POPS.Core.Design;
 using Dorlevel;
@@ -142,6 +141,6 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignExport : RCDataUser
 
     private void DisplayExportWarning()
     {
-        WriteMessage(WebMessageType.Warning, ExportWarning);
+        WriteMessage(WebMessageType.Warn, ExportWarning);
     }
 }

@@ -55,7 +55,7 @@ public class NUserControls_NPCommon_AssistantPrograms_NDSGrid : RCXGridUserContr
     
     protected override UINDSGridTSUI CreateUIObject() {
         var catalog = Dorlevel.Packages.PackageCatalogSelector.SelectCatalog(Package,
-                new Dorlevel.Packages.PackCatalog(Dorlevel.Packages.PackageType.UIService, typeof(UINDSGridTSUI).AssemblyQualifiedName));
+                new Dorlevel.Packages.PackCatalog(Dorlevel.Packages.PackageType.TEMELSET, typeof(UINDSGridTSUI).AssemblyQualifiedName));
 
         return RCControlContainerHelper.CreateUIObjectHelper(this, catalog) as UINDSGridTSUI;
     }

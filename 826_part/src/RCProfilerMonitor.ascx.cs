@@ -17,12 +17,12 @@ using Dorlevel.WEB.UserControls.Common;
 using System.Data.SqlClient;
 using Dorlevel.POPS.Common.RCP;
 using System.Drawing;
-using Dorlevel.Database.POP;
 using Dorlevel.Diagnostics;
 using Dorlevel.Proxy.RCP;
 using Dorlevel.Core.Serialization;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core.UI;
+using static Dorlevel.Core.RCCoreLib;
 
 /// <summary>
 /// Profiler trace izleme ekranı
@@ -62,7 +62,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
     {
         // Enum.Parse on the string form reads both a stored enum and its name; a missing entry
         // reads as None.
-        get { return Assigned(ViewState["State"]) ? (ScreenState)Enum.Parse(typeof(ScreenState), ViewState["State"].ToString(), true) : ScreenState.None; }
+        get { return RCCoreLib.Assigned(ViewState["State"]) ? (ScreenState)Enum.Parse(typeof(ScreenState), ViewState["State"].ToString(), true) : ScreenState.None; }
         set { ViewState["State"] = value; }
     }
 
@@ -72,7 +72,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
     private Guid MasID
     {
         // A missing entry reads as Guid.Empty, which CreateTraceConstraints treats as no trace.
-        get { return Assigned(ViewState["MasID"]) ? new Guid(ViewState["MasID"].ToString()) : Guid.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["MasID"]) ? new Guid(ViewState["MasID"].ToString()) : Guid.Empty; }
         set { ViewState["MasID"] = value; }
     }
     
@@ -82,7 +82,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
     private byte StatusAsByte
     {
         // A missing entry reads as 0, the value DoActivationDataBind treats as a stopped trace.
-        get { return Assigned(ViewState["Status"]) ? Convert.ToByte(ViewState["Status"]) : (byte)0; }
+        get { return RCCoreLib.Assigned(ViewState["Status"]) ? Convert.ToByte(ViewState["Status"]) : (byte)0; }
         set { ViewState["Status"] = value; }
     }
 
@@ -93,7 +93,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
     {
         // Also the part btnBack_Click returns to, so it must be a part name ActiveDPartManager
         // knows.
-        get { return Assigned(ViewState["Dpart"]) ? Convert.ToString(ViewState["Dpart"]) : string.Empty; }
+        get { return RCCoreLib.Assigned(ViewState["Dpart"]) ? Convert.ToString(ViewState["Dpart"]) : string.Empty; }
         set { ViewState["Dpart"] = value; }
     }
     
@@ -392,7 +392,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
         ActiveDataSource.Navigate(DBNavigation.First);
         // After an update the data source queries the records again rather than keeping the old
         // ones.
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.DataSourceRequery;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
     }
     
     private void Grid_OnColumnSize(NGrid.ColumnSizeEventArgs args)
@@ -423,11 +423,11 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
             return;
 
         // Limits the grid to the records of this trace only.
-        ActiveDataSource.Filters = new SQLCondition("MASID", SQLOperator.Equals, MasID);
+        ActiveDataSource.Filters = new SQLCondition("MASID", SQLOperator.Equal, MasID);
         ActiveDataSource.Navigate(DBNavigation.First);
 
         // Newest records come first, so navigating to the first page shows the latest captures.
-        ActiveDataSource.Orders = new SQLColumnSort[] { new SQLColumnSort("TIMESTAMP") { SortType = SQLSortType.DESC } };
+        ActiveDataSource.Orders = new SQLColumnSort[] { new SQLColumnSort("TIMESTAMP") { SortType = SQLSortType.Descending } };
 
         // A screen opened right after creating a trace is treated as running. From the trace list,
         // StatusAsByte decides, and 0 means not running.
@@ -654,7 +654,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
     {
         // Expected order: 0 description, 1 starter, 2 start time, 3 stop time, 4 trace id, 5
         // status, 6 name of the calling part.
-        Assert(!ValidArray(partData), TextResource.CantBeEmpty("Part Data"));
+        Assert(!RCCoreLib.ValidArray(partData), TextResource.CantBeEmpty("Part Data"));
 
         Assert(partData[0].ToString() == string.Empty, TextResource.CantBeNull("Trace Description"));
         valTraceDescription.Text = partData[0].ToString();

@@ -1,4 +1,4 @@
 /// <summary>
 /// Values number from 0 in order, so Started is the default.
 /// </summary>
-public enum ScreenState {Started, Stopped, Frozen, Defrozen};
+public enum ScreenState {Started, Stopped, Frozen, Defrozen, None};

@@ -7,9 +7,6 @@ using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using Dorlevel.WEB.UI;
 using Dorlevel.Packages;
-using Dorlevel.Utils;
-using Dorlevel.Enum;
-using ClassLib;
 
 #region Class: QuatazaContact
 
@@ -26,7 +23,7 @@ public partial class QuatazaContact : RCBusinessPage
     /// </summary>
     protected override PackageType GetPackageType()
     {
-        return PackageType.AccountsReceivable;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>

@@ -11,7 +11,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Field;
 using Dorlevel.Core.UI.Filter;
 using Dorlevel.Core.UI.OrderBy;
 using Dorlevel.Core;
@@ -61,8 +60,8 @@ public partial class OrderFieldUserControl : System.Web.UI.UserControl, IOrderPa
         opList.Items.Clear();
 
         // Item values are the enum names, and OrderDirection holds these same strings.
-        opList.Items.Add(new ListItem() { Text = "Değerler artacak şekilde sıralansın", Value = OrderDirection.ASC.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Değerler azalacak şekilde sıralansın", Value = OrderDirection.DESC.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Değerler artacak şekilde sıralansın", Value = OrderDirection.Asc.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Değerler azalacak şekilde sıralansın", Value = OrderDirection.Desc.ToString() });
     }
 
     readonly LanguageResource lr_RemoveCondition = new LanguageResource(782);
@@ -72,7 +71,7 @@ public partial class OrderFieldUserControl : System.Web.UI.UserControl, IOrderPa
     void AddToolTipLangs() {
 
         // The returned strings follow the order of this list: remove, up, down.
-        string[] ress = LanguageContext.GetResources(this.GetLogonDetail(), new List<LanguageResource>() { lr_RemoveCondition, lr_MoveUp, lr_MoveDown });
+        string[] ress = LanguageContext.GetResources(Dorlevel.WEB.Session.SLP.SLP.GetLogonDetails()[0], new List<LanguageResource>() { lr_RemoveCondition, lr_MoveUp, lr_MoveDown });
 
         btnRemove.ToolTip = ress[0];
         btnUp.ToolTip = ress[1];

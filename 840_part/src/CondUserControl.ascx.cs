@@ -86,7 +86,7 @@ public partial class CondUserControl : System.Web.UI.UserControl, IConditionPart
     private void AddToolTipLangs()
     {
         var textresource = new string[1];
-        textresource = LanguageContext.GetResources(GetLogonDetail(),
+        textresource = LanguageContext.GetResources(Dorlevel.WEB.Session.SLP.SLP.GetLogonDetails()[0],
             new List<LanguageResource>
                 {
                     lr_RemoveCondition
@@ -152,18 +152,18 @@ public partial class CondUserControl : System.Web.UI.UserControl, IConditionPart
         // Each Value is the ValueOpType name, because CreateValueInput parses it back with
         // Enum.Parse. The list is rebuilt on every SetValues call.
         opList.Items.Add(new ListItem() { Text = "Eşit", Value = ValueOpType.Equal.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Büyük", Value = ValueOpType.GreaterThan.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Büyük eşit", Value = ValueOpType.GreaterThanOrEqual.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Küçük", Value = ValueOpType.LessThan.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Küçük eşit", Value = ValueOpType.LessThanOrEqual.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Büyük", Value = ValueOpType.Great.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Büyük eşit", Value = ValueOpType.GreatOrEqual.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Küçük", Value = ValueOpType.Less.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Küçük eşit", Value = ValueOpType.LessOrEqual.ToString() });
         opList.Items.Add(new ListItem() { Text = "Arasında", Value = ValueOpType.Between.ToString() });
         opList.Items.Add(new ListItem() { Text = "Dışında", Value = ValueOpType.NotBetween.ToString() });
-        opList.Items.Add(new ListItem() { Text = "İçeren", Value = ValueOpType.Contains.ToString() });
-        opList.Items.Add(new ListItem() { Text = "İçermeyen", Value = ValueOpType.DoesNotContain.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Başlayan", Value = ValueOpType.StartsWith.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Biten", Value = ValueOpType.EndsWith.ToString() });
+        opList.Items.Add(new ListItem() { Text = "İçeren", Value = ValueOpType.Contain.ToString() });
+        opList.Items.Add(new ListItem() { Text = "İçermeyen", Value = ValueOpType.NotContain.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Başlayan", Value = ValueOpType.BeginWith.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Biten", Value = ValueOpType.EndWith.ToString() });
         opList.Items.Add(new ListItem() { Text = "Boş", Value = ValueOpType.IsNull.ToString() });
-        opList.Items.Add(new ListItem() { Text = "Boş olmayan", Value = ValueOpType.NotNull.ToString() });
+        opList.Items.Add(new ListItem() { Text = "Boş olmayan", Value = ValueOpType.IsNotNull.ToString() });
         opList.Items.Add(new ListItem() { Text = "Benzeyen", Value = ValueOpType.Like.ToString() });
         opList.Items.Add(new ListItem() { Text = "Benzemeyen", Value = ValueOpType.NotLike.ToString() });
         
@@ -201,7 +201,7 @@ public partial class CondUserControl : System.Web.UI.UserControl, IConditionPart
         pnlTable.ToolTip = RCCoreLib.Assigned(fi.Tooltip) ? fi.Tooltip : fi.Description;
         ValueOpType op = RCCoreLib.Assigned(fItemPart.OpType) ? (ValueOpType)Enum.Parse(typeof(ValueOpType), fItemPart.OpType) : ValueOpType.Equal;
         // Null checks take no value, so no editors or hover menu are added.
-        if (RCCoreLib.isInList(op,ValueOpType.IsNull, ValueOpType.NotNull))
+        if (RCCoreLib.isInList(op,ValueOpType.IsNull, ValueOpType.IsNotNull))
             return;   
         
         // prepare Enum as a combo
@@ -355,9 +355,9 @@ public partial class CondUserControl : System.Web.UI.UserControl, IConditionPart
     private void PrepareDateInputs(FilterFieldInfo fi)
     {
         RCDateTimeEdit dt = new RCDateTimeEdit();
-        dt.DateTimeFormatType = DateTimeFormatType.PreferRegionalSettings;
+        dt.DateTimeFormatType = DateTimeFormatType.OnlyDate;
         RCDateTimeEdit dt2 = new RCDateTimeEdit();
-        dt2.DateTimeFormatType = DateTimeFormatType.PreferRegionalSettings;
+        dt2.DateTimeFormatType = DateTimeFormatType.OnlyDate;
 
         fVal1 = dt;
         fVal2 = dt2;

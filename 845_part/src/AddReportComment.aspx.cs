@@ -88,7 +88,7 @@ public partial class NPCommon_AddReportComment : RCUIBusinessPage<
     #region Base Page Event Overrides
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Login;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
 
@@ -108,7 +108,7 @@ public partial class NPCommon_AddReportComment : RCUIBusinessPage<
         // The page stops here when the address has no ReportId. An explicit value of -1 is
         // rejected the same way.
         Dorlevel.Core.RCCoreLib.RaiseErrByCondition(ReportId == -1, "ReportId is not assigned.");
-        RcReportCommentDs.Navigate(DBNavigation.FetchDefault);
+        RcReportCommentDs.Navigate(DBNavigation.New);
         
     }
     /// <summary>
@@ -145,7 +145,7 @@ public partial class NPCommon_AddReportComment : RCUIBusinessPage<
 
         try
         {
-            RcReportCommentDs.Navigate(DBNavigation.Add);
+            RcReportCommentDs.Navigate(DBNavigation.Update);
 
         }
         catch

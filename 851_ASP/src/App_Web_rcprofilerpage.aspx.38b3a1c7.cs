@@ -116,7 +116,7 @@ public class NPCommon_RCP_RCProfilerPage : Dorlevel.WEB.UI.RCBusinessPage, Syste
     }
     
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.Standard;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     protected override bool GetIsDesignedForAllPackages() {
@@ -206,7 +206,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Mobile;
     using System.Web.Profile;
     using System.Web.Security;
@@ -450,7 +449,6 @@ namespace __ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Mobile;
     using System.Web.Profile;
     using System.Web.Security;

@@ -24,7 +24,6 @@ using Dorlevel.UIService.Core.Common.RCP;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.UI.ControlManager;
 using Dorlevel.WEB.UI.Part;
 
 using Dorlevel.WEB.UserControls.Common;
@@ -32,8 +31,8 @@ using Dorlevel.WEB.UserControls.Common;
 
 [DorlevelAdminCanUse]
 
-[BWFCommonModule(BWFCommonModuleType.Administration)]
-[BWFCommonProgram("MACRO", BWFCommonModuleType.Administration, "MNGMTTSK")]
+[BWFCommonModule]
+[BWFCommonProgram]
 
 public class NUserControls_NPCommon_RCP_RCProfilerTraceList : RCXGridUserControl<RCPMasWithUserUI<RCPMasWithUserPOPS, UIRCPMasWithUserDAL>, RCPMasWithUserPOPS>, IDataFlow
 {
@@ -97,7 +96,7 @@ public class NUserControls_NPCommon_RCP_RCProfilerTraceList : RCXGridUserControl
 
         ActiveDataSource.Navigate(DBNavigation.First);
         // After insert, update or delete, the data source reloads.
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.Refresh;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
 
         Grid.ClickCellButton += new EventHandler<CommandEventArgs>(Grid_ClickCellButton);
     }
@@ -121,7 +120,7 @@ public class NUserControls_NPCommon_RCP_RCProfilerTraceList : RCXGridUserControl
 
         // The trace's own id is passed here.
         Guid USERREF = FichNo;
-        String USERPROFILERTIME = UIObject.GetStatus(FichNo);
+        byte USERPROFILERTIME = UIObject.GetStatus(FichNo);
 
 
         // Positional values; their order must match what dpartViewTraceDetail reads.

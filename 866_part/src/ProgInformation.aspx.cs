@@ -10,6 +10,8 @@ using Dorlevel.Core.UI;
 [BWFCommonModuleAttribute]
 public partial class NPCommon_ProgInformation : RCUIBusinessPage<ProgramInformationUI, NoNECOPOPS>
 {
+    protected System.Web.UI.WebControls.DataList OuterList;
+
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
@@ -59,7 +61,7 @@ public partial class NPCommon_ProgInformation : RCUIBusinessPage<ProgramInformat
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.FreePackage;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
 

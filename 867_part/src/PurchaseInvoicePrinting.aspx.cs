@@ -47,7 +47,7 @@ public class PurchaseInvoicePrinting : RCPrintingPage<InvoiceUI, InvoicePOPS, In
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.TemelSet;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override string OKReturnURL()

@@ -46,7 +46,7 @@ using Dorlevel.Database.SQLQuery;
 
         protected override Dorlevel.Packages.PackageType GetPackageType()
         {
-            return Dorlevel.Packages.PackageType.Common;
+            return Dorlevel.Packages.PackageType.TEMELSET;
         }
 
         protected override void DoFormLoad(object sender, EventArgs e)
@@ -100,10 +100,10 @@ using Dorlevel.Database.SQLQuery;
             dt.Columns.Add("EVLI", System.Type.GetType("System.Boolean"));
             dt.Columns.Add("YAS", System.Type.GetType("System.Int16"));
 
-            ucSearchEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.ColumnStructure;
+            ucSearchEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataTable;
             ucSearchEditor.DataSource = dt;
 
-            ucSearchEditorNew.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.ColumnStructure;
+            ucSearchEditorNew.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataTable;
             ucSearchEditorNew.DataSource = dt;
         }
 

@@ -15,13 +15,12 @@ using Dorlevel.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
-using Dorlevel.Utility.Helper;
 
 /// <summary>
 /// Summary description for User control for Slip Completion From (NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipCompletion)
 /// </summary>
-[BWFCommonProgramAttribute("LANG-8031")]
-[BWFCommonModuleAttribute(LatestVersion = 1)]
+[BWFCommonProgramAttribute]
+[BWFCommonModuleAttribute]
 public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipCompletion : RCUIBusinessUserControl<Dorlevel.UIService.Core.CheckPromissoryNotes.SlipCompletionUI, IFDOfSlipCompletionPOPS>
 {
     #region Controls
@@ -214,8 +213,8 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipCompletion
         set
         {
             // Write-only; the amount is shown as text, formatted with the precision taken from the
-            // NDS UPrc entry.
-            idTotalAmount.Value = Dorlevel.Core.UI.PrintHelper.Print(value, (int)NDS[Dorlevel.Data.NDSType.UPrc]);
+            // NDS Price entry.
+            idTotalAmount.Value = Dorlevel.Core.UI.PrintHelper.Print(value, NDS, Dorlevel.Data.NDSType.Price);
         }
     }
 

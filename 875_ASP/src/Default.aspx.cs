@@ -44,7 +44,7 @@ public class NMasterPages_Default : RCUIBusinessPage<ComponentAPFRegistrationUI,
     private readonly LanguageResource DATA_ENTRY = new LanguageResource(45, 696);
     protected override PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Budget;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
 	protected DefaultProfile Profile {
@@ -104,14 +104,14 @@ public class NMasterPages_Default : RCUIBusinessPage<ComponentAPFRegistrationUI,
         clientWindowOpener.WindowParameters = new Hashtable();
 
         // This passes the shown budget id to the opened window's "DPBudgetMasInfo" part.
-        clientWindowOpener.WindowParameters.AddPassData("PartManager", "DPBudgetMasInfo", RCBudgetInfo.BudgetId);
+        Dorlevel.WEB.UI.Part.DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PartManager", "DPBudgetMasInfo", new object[] { RCBudgetInfo.BudgetId });
     }
 
     protected void CollectBudgetParam(ClientWindowOpener clientWindowOpener, string eventArgument)
     {
         clientWindowOpener.WindowParameters = new Hashtable();
 
-        clientWindowOpener.WindowParameters.AddPassData("BudgetPartManager", "dpBudgetRegistration", RCBudgetInfo.BudgetId);
+        Dorlevel.WEB.UI.Part.DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "BudgetPartManager", "dpBudgetRegistration", new object[] { RCBudgetInfo.BudgetId });
     }
 
     protected void CollectViewBudgetsParam(ClientWindowOpener clientWindowOpener, string eventArgument)
@@ -119,14 +119,14 @@ public class NMasterPages_Default : RCUIBusinessPage<ComponentAPFRegistrationUI,
         clientWindowOpener.WindowParameters = new Hashtable();
 
         // Only the part to show is passed, with no budget id.
-        clientWindowOpener.WindowParameters.AddPassData("BudgetPartManager", "dpShowBudgets");
+        Dorlevel.WEB.UI.Part.DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "BudgetPartManager", "dpShowBudgets");
     }
 
     protected void CollectViewComponentsParam(ClientWindowOpener clientWindowOpener, string eventArgument)
     {
         clientWindowOpener.WindowParameters = new Hashtable();
 
-        clientWindowOpener.WindowParameters.AddPassData("PartManager", "dpShowBudgets");
+        Dorlevel.WEB.UI.Part.DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PartManager", "dpShowBudgets");
     }
 
     #region ACTIONS

@@ -70,6 +70,6 @@ public class B2BMainMenu : RCBusinessPage
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Trade;
+        return PackageType.TEMELSET;
     }
 }

@@ -13,7 +13,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.POPS.Core.Invoice;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.Database;
-using Dorlevel.POPS.Data;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using static Dorlevel.Catalog.Catalogs;
 

@@ -23,7 +23,7 @@ public class NPCommon_NTF_NotificationDetailMonitor : RCBusinessPage
     /// </summary>
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.MicroMuhasebe;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     /// <summary>

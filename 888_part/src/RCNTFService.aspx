@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="RCNTFService.aspx.cs" Inherits="RCNTFService" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="RCNTFService.aspx.cs" Inherits="RCNTFServicePage" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">

@@ -15,19 +15,18 @@ using System.Linq;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.EMail;
-using Dorlevel.RCBL.NTF;
 using Dorlevel.Proxy.NTF;
 using System.Timers;
 using Dorlevel.WEB.UI;
 using Dorlevel.Packages;
 
-[BWFModule(BWFModule.Administration.Mutabakat)]
-[BWFProgram(BWFProgram.RCNTFService)]
-public partial class RCNTFService : RCBusinessPage
+[BWFModule(11)]
+[BWFCommonProgram]
+public partial class RCNTFServicePage : RCBusinessPage
 {
     protected override PackageType GetPackageType()
     {
-        return PackageType.Web;
+        return PackageType.TEMELSET;
     }
     
     protected void Page_Load(object sender, EventArgs e)
@@ -43,15 +42,15 @@ public partial class RCNTFService : RCBusinessPage
             var svc = factory.Channel;
 
             var msgTypes = new RCMsgTypes();
-            msgTypes.Add(RCMsgType.WebPushNotification);
+            msgTypes.Add(RCMsgType.rcmtHTML);
 
             var msg = new NtfMessage("Deneme", "Deneme", msgTypes);
             int[] ids; string errMsg;
 
             var retVal = svc.SendMessage(LogonDetail, msg, new short[] { 2 }, out ids, out errMsg);
-            // Any status other than AllSuccessful shows the service's error text, including
+            // Any status other than ntopOK shows the service's error text, including
             // partial success.
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
         }
     }
@@ -69,7 +68,7 @@ public partial class RCNTFService : RCBusinessPage
                 filter.MsgIDs.AddRange(TextBox1.Text.Split(',').Select(p => Convert.ToInt32(p)).ToArray());        
 
             var retVal = svc.GetMessages(LogonDetail, filter, out msgs, out errMsg);
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
             else
             {
@@ -90,7 +89,7 @@ public partial class RCNTFService : RCBusinessPage
             RCMsgStatus? status = null; string errMsg;
             // int.Parse throws on an empty or non-numeric box before the service is called.
             var retVal = svc.GetStatus(LogonDetail, int.Parse(TextBox1.Text), out status, out errMsg);
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
             else
             {
@@ -116,7 +115,7 @@ public partial class RCNTFService : RCBusinessPage
             var ids = TextBox1.Text.Trim( new char[]{','} ).Split( new char[]{','} ).Select( val => Convert.ToInt32( val ) ).ToArray();
 
             var retVal = svc.GetStatusList(LogonDetail, ids, out result, out errMsg);
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
             else
             {
@@ -147,7 +146,7 @@ public partial class RCNTFService : RCBusinessPage
             filter.MsgIDs.AddRange(ids);
 
             var retVal = svc.DeleteMessages(LogonDetail, filter, out errMsg);
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
         }
     }
@@ -167,7 +166,7 @@ public partial class RCNTFService : RCBusinessPage
             // Convert.ToByte throws OverflowException outside 0 to 255. The enum cast itself does
             // not check whether the value is a defined RCMsgStatus member.
             var retVal = svc.SetStatus(LogonDetail, filter, (RCMsgStatus)Convert.ToByte(TXTStatus.Text), out errMsg);
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
         }
     }
@@ -188,7 +187,7 @@ public partial class RCNTFService : RCBusinessPage
             filter.SentDateTimes.Add(Calendar2.SelectedDate);
 
             var retVal = svc.GetMessages(LogonDetail, filter, out msgs, out errMsg);
-            if (retVal != RCNtfOprStatus.AllSuccessful)
+            if (retVal != RCNtfOprStatus.ntopOK)
                 ErrLabel.Text = errMsg;
             else
             {

@@ -10,17 +10,13 @@ using Dorlevel.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 
-using NUserControls.NPTemelSet.Common;
 using Dorlevel.UIService.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.DAL.Core.Customer;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Catalog;
-using NUserControls.NPTemelSet.CRM;
 
 using Dorlevel.Packages;
-using Dorlevel.Core.LicenseUtilities;
-using Dorlevel.Core.GeneralConfig;
 
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.DAL.Core.CRM;
@@ -648,9 +644,9 @@ using Dorlevel.WCF.WFDMService;
             if (onRegisterCustomer != null) onRegisterCustomer();
 
             if (isNewCustomerRecorded)
-                WriteMessage(WebMessageType.Information, SaveOkMessage);
+                WriteMessage(WebMessageType.Info, SaveOkMessage);
             else
-                WriteMessage(WebMessageType.Warning, SaveNotOkMessage);
+                WriteMessage(WebMessageType.Warn, SaveNotOkMessage);
 
             // After a successful save the control leaves insert mode and turns off
             // candidate/opportunity registration. A later save then updates the same customer
@@ -746,7 +742,7 @@ using Dorlevel.WCF.WFDMService;
                     rblCandOpp.Enabled = isOppAllowed;
                 }
                 else
-                    throw new Dorlevel.Packages.PackSecurityException(PackageType.WebForms, DorlevelPackSecurityItem.DenyRender, ucCandMain.ModuleId, ucCandMain.ProgramId, "You have no permission to display page/container object");
+                    throw new Dorlevel.Packages.PackSecurityException(PackageType.TEMELSET, DorlevelPackSecurityItem.Query, ucCandMain.ModuleId, ucCandMain.ProgramId, "You have no permission to display page/container object");
             }
         }
 

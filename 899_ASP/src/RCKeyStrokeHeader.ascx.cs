@@ -7,27 +7,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.ManagedHelpers;
-using Dorlevel.WEB.Core;
 
-using Dorlevel.RCModel.Tables;
-using Dorlevel.RCModel;
-using Dorlevel.RCModel.DBModel;
-using Dorlevel.RCDal;
-using Dorlevel.RCDal.Interface;
-using Dorlevel.RCDataLogic;
-using Dorlevel.RCDataLogic.Interface;
-using Dorlevel.Utility.Util;
-using Dorlevel.Utility.Util.Interface;
-using Dorlevel.WEB.Core.Helpers.Interface;
 using Dorlevel.Core;
-using Dorlevel.WEB.POSManagedHelpers;
-using Dorlevel.RCModel.Common;
-using Dorlevel.RCLocalization;
-using Dorlevel.RCLocalization.ExceptionHandling;
-using Dorlevel.Utility.RC.ThreadItems;
-using Dorlevel.WEB.UI.Manual;
-using Dorlevel.RCModel.RC;
 
 [BWFCommonModule]
 [BWFCommonProgram]

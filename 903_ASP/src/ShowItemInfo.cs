@@ -11,7 +11,7 @@ using System.Web.UI.WebControls;
 
 [BWFProgram(1)]
 [BWFModule(44)]
-public class ShowItemInfo : RCBusinessPage, IReadOnlySessionState, IRequiresSessionState
+public class TorlafenShowItemInfo : RCBusinessPage, IReadOnlySessionState, IRequiresSessionState
 {
     protected ASP.nusercontrols_nptemelset_b2b_order_singleitemdetail_ascx ucSingleItem;
     protected Panel pnlItem;
@@ -30,7 +30,7 @@ public class ShowItemInfo : RCBusinessPage, IReadOnlySessionState, IRequiresSess
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.BASKET;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

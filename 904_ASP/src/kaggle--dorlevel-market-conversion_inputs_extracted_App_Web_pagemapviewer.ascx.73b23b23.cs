@@ -10,14 +10,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Server;
-using Dorlevel.WEB.UI.Header;
-using Dorlevel.WEB.UI.Menu;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
-using Dorlevel.Core.SecurityManagement;
-using Dorlevel.Core.Base;
-using Dorlevel.Core.DPart;
 
 /// <summary>
 /// Shows the visible sections of the page as a numbered table with anchor links and an item count,

@@ -278,29 +278,29 @@ public class NUserControls_NPCommon_TALNEVIASettings : Dorlevel.WEB.UI.RCUIBusin
 	private Dorlevel.Core.Data.AJMRecurBase GetAJMRecurData()
 	{
 		switch(AJMScheduleType){
-			case Dorlevel.Core.Data.AJMScheduleType.Once:
+			case Dorlevel.Core.Data.AJMScheduleType.astOnce:
 				// Once takes its extended settings through the constructor; the other types get
 				// them assigned after construction.
-				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurOnce(Dorlevel.Core.Data.AJMAction.StartProcess, dt.Date, AJMExtendedSettings);
+				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurOnce(Dorlevel.Core.Data.AJMAction.aaInvokeBLL, dt.Date, AJMExtendedSettings);
 				break;
 			
-			case Dorlevel.Core.Data.AJMScheduleType.Daily:
+			case Dorlevel.Core.Data.AJMScheduleType.astDaily:
 				// Convert.ToInt32 returns 0 for a null object, so an empty interval editor yields
 				// an interval of 0.
-				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurDaily(Dorlevel.Core.Data.AJMAction.StartProcess, dt.Date, Convert.ToInt32(editDInterval.Value));
+				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurDaily(Dorlevel.Core.Data.AJMAction.aaInvokeBLL, dt.Date, Convert.ToInt32(editDInterval.Value));
 				fAJMRecurData.ExtendedSettings = AJMExtendedSettings; 
 				break;
 			
-			case Dorlevel.Core.Data.AJMScheduleType.Weekly:
-				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurWeekly(Dorlevel.Core.Data.AJMAction.StartProcess, dt.Date, Convert.ToInt32(editWInterval.Value));
+			case Dorlevel.Core.Data.AJMScheduleType.astWeekly:
+				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurWeekly(Dorlevel.Core.Data.AJMAction.aaInvokeBLL, dt.Date, Convert.ToInt32(editWInterval.Value));
 				((Dorlevel.Core.Data.AJMRecurWeekly)fAJMRecurData).SelectedDayofWeek = GetSelectedDayOfWeekForWeekly();
 				fAJMRecurData.ExtendedSettings = AJMExtendedSettings;
 				break;
 			
-			case Dorlevel.Core.Data.AJMScheduleType.Monthly:
+			case Dorlevel.Core.Data.AJMScheduleType.astMonthly:
 				// All four lists are collected whatever the date type, so checked items in a
 				// hidden row still end up in the result.
-				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurMonthly(SelDateType, Dorlevel.Core.Data.AJMAction.StartProcess, dt.Date);
+				fAJMRecurData = new Dorlevel.Core.Data.AJMRecurMonthly(SelDateType, Dorlevel.Core.Data.AJMAction.aaInvokeBLL, dt.Date);
 				((Dorlevel.Core.Data.AJMRecurMonthly)fAJMRecurData).SelectedMonths = GetSelectedMonths();
 				((Dorlevel.Core.Data.AJMRecurMonthly)fAJMRecurData).SelectedDayGroups = GetSelectedDayGroups();
 				((Dorlevel.Core.Data.AJMRecurMonthly)fAJMRecurData).SelectedDays = GetSelectedDays();
@@ -321,16 +321,16 @@ public class NUserControls_NPCommon_TALNEVIASettings : Dorlevel.WEB.UI.RCUIBusin
 	private void SetAJMRecurData(Dorlevel.Core.Data.AJMRecurBase ajmRecurData)
 	{
 		switch(AJMScheduleType){
-			case Dorlevel.Core.Data.AJMScheduleType.Once:
+			case Dorlevel.Core.Data.AJMScheduleType.astOnce:
 				dt.Date = ajmRecurData.StartDateTime;
 				break;
 			
-			case Dorlevel.Core.Data.AJMScheduleType.Daily:
+			case Dorlevel.Core.Data.AJMScheduleType.astDaily:
 				dt.Date = ajmRecurData.StartDateTime;
 				editDInterval.Value = ((Dorlevel.Core.Data.AJMRecurDaily)ajmRecurData).Interval;
 				break;
 			
-			case Dorlevel.Core.Data.AJMScheduleType.Weekly:
+			case Dorlevel.Core.Data.AJMScheduleType.astWeekly:
 				dt.Date = ajmRecurData.StartDateTime;
 				editWInterval.Value = ((Dorlevel.Core.Data.AJMRecurWeekly)ajmRecurData).Interval;
 
@@ -340,7 +340,7 @@ public class NUserControls_NPCommon_TALNEVIASettings : Dorlevel.WEB.UI.RCUIBusin
 					SetSelectedDayOfWeekForWeekly(((Dorlevel.Core.Data.AJMRecurWeekly)ajmRecurData).SelectedDayofWeek);
 				break;
 			
-			case Dorlevel.Core.Data.AJMScheduleType.Monthly:
+			case Dorlevel.Core.Data.AJMScheduleType.astMonthly:
 				dt.Date = ajmRecurData.StartDateTime;
 				// The date type must be selected before SetMonthlyDays and the SelDateType check
 				// below, because both read cbDateType.
@@ -349,7 +349,7 @@ public class NUserControls_NPCommon_TALNEVIASettings : Dorlevel.WEB.UI.RCUIBusin
 				SetMonthlyDays();
 				// Only the lists that belong to the chosen date type are restored. Day restores
 				// the days of the month; any other type restores day groups and weekdays.
-				if(SelDateType == Dorlevel.Core.Data.AJMRecurMonthly.DateType.Day)
+				if(SelDateType == Dorlevel.Core.Data.AJMRecurMonthly.DateType.stSpecificDays)
 					SetSelectedDays(((Dorlevel.Core.Data.AJMRecurMonthly)ajmRecurData).SelectedDays);
 				else{
 					SetSelectedDayGroups(((Dorlevel.Core.Data.AJMRecurMonthly)ajmRecurData).SelectedDayGroups);
@@ -382,11 +382,11 @@ public class NUserControls_NPCommon_TALNEVIASettings : Dorlevel.WEB.UI.RCUIBusin
 	{
 		// Task hides both settings panels. Once shows them with none of the day, week or month
 		// panels.
-		pnlSettings.Visible = AJMScheduleType != Dorlevel.Core.Data.AJMScheduleType.Task;
-		pnlRecurSettings.Visible = AJMScheduleType != Dorlevel.Core.Data.AJMScheduleType.Task;
-		pnlDay.Visible = AJMScheduleType == Dorlevel.Core.Data.AJMScheduleType.Daily;
-		pnlWeek.Visible = AJMScheduleType == Dorlevel.Core.Data.AJMScheduleType.Weekly;
-		pnlMonth.Visible = AJMScheduleType == Dorlevel.Core.Data.AJMScheduleType.Monthly;
+		pnlSettings.Visible = AJMScheduleType != Dorlevel.Core.Data.AJMScheduleType.astNow;
+		pnlRecurSettings.Visible = AJMScheduleType != Dorlevel.Core.Data.AJMScheduleType.astNow;
+		pnlDay.Visible = AJMScheduleType == Dorlevel.Core.Data.AJMScheduleType.astDaily;
+		pnlWeek.Visible = AJMScheduleType == Dorlevel.Core.Data.AJMScheduleType.astWeekly;
+		pnlMonth.Visible = AJMScheduleType == Dorlevel.Core.Data.AJMScheduleType.astMonthly;
 	}
 	
 	private void SetMonthlyDays()

@@ -41,7 +41,7 @@ public partial class __test__QuickInputEditor
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Standard;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -30,11 +30,11 @@ public partial class NetLiteLogin : RCBusinessPage
     private Dorlevel.Database.LogonDetail CreateLogonDetail(string Company)
     {
         Dorlevel.Database.LogonDetail logonDetail = new Dorlevel.Database.LogonDetail(Dorlevel.WEB.RCWEBCoreLib.RCWebApplication.ApplicationId,
-         Dorlevel.Packages.PackageType.NETLITE, Company,
+         Dorlevel.Packages.PackageType.TEMELSET, Company,
                         "DORLEVEL", 1, true);
         logonDetail.UserGrpId = -1;
         logonDetail.PackageSegmentValue = 0;
-        logonDetail.Session.Language = Dorlevel.Localization.DorlevelLanguageType.TURKISH;
+        logonDetail.Session.Language = Dorlevel.Localization.DorlevelLanguageType.nltTR;
         logonDetail.Session.RightToLeft = false;
 
         return logonDetail;
@@ -43,7 +43,7 @@ public partial class NetLiteLogin : RCBusinessPage
     void lb_Click(object sender, EventArgs e)//Login butonu click olayı
     {
         Dorlevel.Database.LogonDetail logonDetail = CreateLogonDetail((sender as LinkButton).Text);
-        if (Membership.ValidateUser(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Dorlevel.Core.Serialization.RCSerialization.SerializeObject(Dorlevel.DAL.Common.LoginResult.SUCCEEDED))), string.Empty))
+        if (Membership.ValidateUser(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Dorlevel.Core.Serialization.RCSerialization.SerializeObject(Dorlevel.DAL.Common.LoginResult.OK))), string.Empty))
         {
             logonDetail.Session.AddCustomParam(Dorlevel.WEB.WebForms.DualDataKeys.Core.Login.NetLiteLogin, logonDetail.UserName);
             AddUserToSession(true, logonDetail);
@@ -89,7 +89,7 @@ public partial class NetLiteLogin : RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.NETLITE;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override Dorlevel.Database.LogonDetail GetPageLogonDetail()
@@ -97,7 +97,7 @@ public partial class NetLiteLogin : RCBusinessPage
         string comp = string.Empty;
         foreach (Dorlevel.WEB.Configuration.RCPackagesConfigPackage rcPack in Dorlevel.WEB.Configuration.RCPackagesConfig.GetConfig().rcPackages)
         {
-            if (rcPack.PackageType == Dorlevel.Packages.PackageType.NETLITE)
+            if (rcPack.PackageType == Dorlevel.Packages.PackageType.TEMELSET)
             {
                 comp = rcPack.DbName;
                 break;
@@ -114,7 +114,7 @@ public partial class NetLiteLogin : RCBusinessPage
     protected override void DoFormCreate(object sender, EventArgs e)
     {
         base.DoFormCreate(sender, e);
-        bool cond = ((Dorlevel.Packages.PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] != Dorlevel.Packages.PackageMajorVersionType.NETLITE_V2015);
+        bool cond = ((Dorlevel.Packages.PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] != Dorlevel.Packages.PackageMajorVersionType.pmvtLowest);
         Dorlevel.Core.RCCoreLib.RaiseErrByCondition(cond, "NetLite Paketinizin Olması Gerekmektedir!..");
     }
 

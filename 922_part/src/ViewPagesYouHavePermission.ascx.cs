@@ -3,12 +3,9 @@ using System.Data;
 using System.Web.UI.WebControls;
 
 using Dorlevel.WEB.UI;
-using Style = Dorlevel.BaseSupport.WEB.UI.Style;
-using Dorlevel.BaseSupport.Web;
 using Dorlevel.UIService.Core.PageDesigner;
 using Dorlevel.POPS.Core.PageDesigner;
 
-using Dorlevel.BaseSupport;
 
 [BWFCommonModule]
 [BWFCommonProgram]

@@ -22,8 +22,6 @@ using Dorlevel.Database.DAL;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Default;
-using Dorlevel.WEB.UI.PopupEditors;
 using Dorlevel.WEB.UI.Common;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 

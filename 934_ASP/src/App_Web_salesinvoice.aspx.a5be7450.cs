@@ -147,7 +147,7 @@ public class SalesInvoice : Dorlevel.WEB.WebForms.Core.Invoice.Common.InvoiceCon
     protected override Dorlevel.DAL.Core.Invoice.InvoiceUseType GetDocumentType()
     {
         // Tells the shared invoice container page that this page handles the sales use type.
-        return Dorlevel.DAL.Core.Invoice.InvoiceUseType.Sales;
+        return Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutSaleInvoice;
     }
 
     protected override void DoAddParameterKeyList(System.Collections.Generic.List<string> list)
@@ -216,6 +216,15 @@ public class SalesInvoice : Dorlevel.WEB.WebForms.Core.Invoice.Common.InvoiceCon
 
     public override void SetInterfaces()
     {
+    }
+
+    /// <summary>
+    /// A find-record link carries only the invoice number, under the sales invoice code; it opens that invoice.
+    /// </summary>
+    public void Consume(System.Collections.Hashtable ht)
+    {
+        if (Dorlevel.Core.RCCoreLib.Assigned(ht) && Dorlevel.Core.RCCoreLib.Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.Invoice.SALES_INVOICE_CODE]))
+            this.ActivateNewInvoiceDPart(ht[Dorlevel.Catalog.Catalogs.Code.Core.Invoice.SALES_INVOICE_CODE].ToString(), null);
     }
 
     public string[] Keys

@@ -12,7 +12,6 @@ using Dorlevel.DAL.Core.CRM;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Part.Define;
 
 [global::Dorlevel.WEB.UI.BWFModuleAttribute(42)]
 [global::Dorlevel.WEB.UI.BWFProgramAttribute(64)]

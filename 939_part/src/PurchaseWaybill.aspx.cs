@@ -1,31 +1,21 @@
 using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.Core;
-using Dorlevel.Core.ComponentModel;
-using Dorlevel.Core.Configurations;
-using Dorlevel.Core.Diagnostics;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.Utils;
-using Dorlevel.DAL.Core.Document;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.DAL.Core.Warehouse.StockCommitment;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Utils;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Dorlevel.WEB.WebForms.Core.Invoice.Common;
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
-using Dorlevel.Core.UI.Actions.Menu;
 using Dorlevel.DAL.Common;
-using Dorlevel.DAL.Core.Waybill.Common;
-using Dorlevel.DAL.Core.Waybill.WaybillInvoicing;
 
 
-[BWFModuleAttribute(PackageID = Dorlevel.Core.Package.PackageDefinition.INVOICE_MANAGEMENT_HEADER,   CategoryID = 1, ModuleID = 1, ModuleType = BWFModuleTypes.Form)]
-[BWFProgramAttribute(ProgramID = Dorlevel.Core.Package.PackageDefinition.INVOICE_MANAGEMENT_HEADER, CategoryID = 1, ModuleID = 1, IsVisible = false, ProgramHeaderId = Dorlevel.Core.Package.PackageDefinition.INVOICE_MANAGEMENT_HEADER, ProgramParentId = Dorlevel.Core.Package.PackageDefinition.BD_PACKAGE)]
+[BWFModuleAttribute(1)]
+[BWFProgramAttribute(4)]
 
 
 public class PurchaseWaybill : InvoiceContainerPage, IConsume, ICodeDefinition
@@ -159,7 +149,7 @@ public class PurchaseWaybill : InvoiceContainerPage, IConsume, ICodeDefinition
 
     protected override InvoiceUseType GetDocumentType()
     {
-        return InvoiceUseType.PurchaseWaybill;
+        return InvoiceUseType.iutPurchaseWayBill;
     }
 
     protected override void DoAddParameterKeyList(List<string> list)
@@ -220,6 +210,15 @@ public class PurchaseWaybill : InvoiceContainerPage, IConsume, ICodeDefinition
     /// <summary>
     /// Only the purchase waybill code is reported, so this page answers for that single code.
     /// </summary>
+    /// <summary>
+    /// A find-record link carries only the waybill number, under the purchase waybill code; it opens that waybill.
+    /// </summary>
+    public void Consume(System.Collections.Hashtable ht)
+    {
+        if (RCCoreLib.Assigned(ht) && RCCoreLib.Assigned(ht[Invoice.PURCHASE_WAYBILL_CODE]))
+            ActivateNewInvoiceDPart(ht[Invoice.PURCHASE_WAYBILL_CODE].ToString(), null);
+    }
+
     public string[] Keys { get { return new string[] { Invoice.PURCHASE_WAYBILL_CODE }; } }
 
     void ActivateNewInvoiceDPart(string docNumber, string custCode)

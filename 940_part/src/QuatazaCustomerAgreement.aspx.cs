@@ -16,7 +16,7 @@ public partial class QuatazaCustomerAgreement : RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.B2B;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoActivationDataBind()

@@ -240,7 +240,7 @@ public class WebUserControl : RCBusinessUserControl
         StringBuilder queryBuilder = new StringBuilder();
         List<string> checkBoxIds = new List<string>();
 
-        string[] multipleValues = SenderValue.GetMultipleValues();
+        string[] multipleValues = RCCoreLib.GetMultipleValues(SenderValue);
         for (int i = 0; i < grid.Rows.Count; i++)
         {
             CheckBox cb = grid.Rows[i].Cells[0].Controls[1] as CheckBox;

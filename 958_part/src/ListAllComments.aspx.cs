@@ -108,7 +108,7 @@ public partial class NPCommon_ListAllComments : Dorlevel.WEB.UI.RCUIBusinessPage
     }
 
     protected override PackageType GetPackageType() {
-        return PackageType.Silver;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormCreate(object sender, EventArgs e) {

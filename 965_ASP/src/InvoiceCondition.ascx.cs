@@ -53,12 +53,12 @@ public class InvoiceCondition : Dorlevel.WEB.UI.RCDataSourceUserControl<InvoiceU
   public void LoadUIData()
   {
     // Loads by the ROPGuid set in Consume.
-    ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ByROPGuid);
+    ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.FindKey);
   }
 
   public void SaveUIData()
   {
-    ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Save);
+    ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
     DataTable _dt = ActiveDataSource.DataTable;
   }
 

@@ -11,9 +11,7 @@ using Dorlevel.WEB.WebForms.Common.Design;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.WEB.UI.ATL.Browser;
 using System.Runtime.Remoting;
-using Dorlevel.WEB.UI.ATL.Browser.Helper;
 
 using RCWEB = Dorlevel.WEB.RCWEBCoreLib;
 
@@ -68,7 +66,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_PrintConfirm : RCBusi
         string[] translatedWords = null;
         List<LanguageResource> lrInitFill = new List<LanguageResource>();
         lrInitFill.Add(lrPrintConfirmMessage1);
-        translatedWords = LanguageContext.GetResources(base.GetLogonDetail(), lrInitFill);
+        translatedWords = LanguageContext.GetResources(base.LogonDetail, lrInitFill);
         string resUpdateErrorFields = "[Bu belge için basım işlemi daha önce yapılmış. " + System.Environment.NewLine + "Tekrar basım yapmak istiyor musunuz?]" + System.Environment.NewLine + replaceReadText;
         this.rcLblTitle.Text = "[Tekrarlı basım kontrolü]";
         this.rcLblBody.Text = resUpdateErrorFields;
@@ -125,7 +123,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_PrintConfirm : RCBusi
     {
         List<LanguageResource> lrInitFill = new List<LanguageResource>();
         lrInitFill.Add(lr);
-        string[] translatedWords = LanguageContext.GetResources(base.GetLogonDetail(), lrInitFill);
+        string[] translatedWords = LanguageContext.GetResources(base.LogonDetail, lrInitFill);
         return translatedWords[0];
     }
 

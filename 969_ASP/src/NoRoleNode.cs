@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// Fallback node, always disabled. GetUserRole reports NoRole whatever role value was passed in and
+/// Fallback node, always disabled. GetUserRole reports None whatever role value was passed in and
 /// stored in the Tag.
 /// </summary>
 public class NoRoleNode : BaseTreeNode
@@ -17,6 +17,6 @@ public class NoRoleNode : BaseTreeNode
 
     public override BudgetUserRole GetUserRole()
     {
-        return BudgetUserRole.NoRole;
+        return BudgetUserRole.None;
     }
 }

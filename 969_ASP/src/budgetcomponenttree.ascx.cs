@@ -211,15 +211,15 @@ using Dorlevel.Database.DAL;
                                                   if (RCCoreLib.Assigned(ParentNode))
                                                   {
                                                       ParentNode.Nodes.Add(NodeFactory.GetNode(FDal.ComponentId, FDal.ComponentType, FDal.UserRole, FDal.ComponentName, FDal.ComponentCode));
-                                                      if (FDal.ComponentType != Convert.ToByte(ComponentType.ButceBilesenKalemTipi))
+                                                      if (FDal.ComponentType != Convert.ToByte(ComponentType.Subsidiary))
                                                       {
                                                           // Only non-item components where the user may do
                                                           // more than view become insert targets. ContainsKey
                                                           // guards SortedList.Add, which throws on a duplicate
                                                           // key.
                                                           if (!InsertableComponents.ContainsKey(FDal.ComponentId) &&
-                                                              (FDal.UserRole != BudgetUserRole.Goruntuleyebilir) && 
-                                                              (FDal.UserRole != BudgetUserRole.Yok))
+                                                              (FDal.UserRole != BudgetUserRole.Reader) && 
+                                                              (FDal.UserRole != BudgetUserRole.None))
                                                           {
                                                               InsertableComponents.Add(FDal.ComponentId, FDal.ComponentName + "( " + FDal.ComponentCode + " )");
                                                           }
@@ -247,7 +247,7 @@ using Dorlevel.Database.DAL;
             // three fields (id;role;type) and no code, which is why code lookups start at the
             // root's children.
             RCCompTree.Nodes.Add(BudgetName, BudgetId + ";" + "1" + ";" + "0");
-            if (BudgetUserRole != BudgetUserRole.Goruntuleyebilir && BudgetUserRole != BudgetUserRole.Yok) InsertableComponents.Add(0, BudgetName);
+            if (BudgetUserRole != BudgetUserRole.Reader && BudgetUserRole != BudgetUserRole.None) InsertableComponents.Add(0, BudgetName);
             // A row is drawn only when its parent node already exists. Rows whose parent comes
             // later in the data are marked -1 and left for doDrawRemainingNodes.
             FDal.WhileNotEOF(delegate(NECODALRoot Dal)
@@ -258,11 +258,11 @@ using Dorlevel.Database.DAL;
                                       if (RCCoreLib.Assigned(ParentNode))
                                       {
                                           ParentNode.Nodes.Add(NodeFactory.GetNode(FDal.ComponentId, FDal.ComponentType, FDal.UserRole, FDal.ComponentName, FDal.ComponentCode));
-                                          if (FDal.ComponentType != Convert.ToByte(ComponentType.ButceBilesenKalemTipi))
+                                          if (FDal.ComponentType != Convert.ToByte(ComponentType.Subsidiary))
                                           {
                                               if (!InsertableComponents.ContainsKey(FDal.ComponentId) &&
-                                                  (FDal.UserRole != BudgetUserRole.Goruntuleyebilir) &&
-                                                  (FDal.UserRole != BudgetUserRole.Yok))
+                                                  (FDal.UserRole != BudgetUserRole.Reader) &&
+                                                  (FDal.UserRole != BudgetUserRole.None))
                                               {
                                                   InsertableComponents.Add(FDal.ComponentId, FDal.ComponentName + "( " + FDal.ComponentCode + " )");
                                               }
@@ -404,7 +404,7 @@ using Dorlevel.Database.DAL;
 
         private void InserttoParentNodes(int ComponentId, string ComponentName, string ComponentCode, ComponentType CType)
         {
-            if(CType != ComponentType.ButceBilesenKalemTipi) 
+            if(CType != ComponentType.Subsidiary) 
                 if (!InsertableComponents.ContainsKey(ComponentId))
                     InsertableComponents.Add(ComponentId, ComponentName + "( " + ComponentCode + " )");
         }
@@ -412,8 +412,8 @@ using Dorlevel.Database.DAL;
         public void AddNewNode(Int32 ParentId, Int32 ComponentId, string ComponentName, string ComponentCode, byte CompType)
         {
             Node ParentNode = FindParentNode(ParentId);
-            // New nodes always get the TumKullanici role, whatever role the tree was drawn with.
-            Node NewNode = NodeFactory.GetNode(ComponentId, CompType, BudgetUserRole.TumKullanici, ComponentName, ComponentCode);
+            // New nodes always get the Admin role, whatever role the tree was drawn with.
+            Node NewNode = NodeFactory.GetNode(ComponentId, CompType, BudgetUserRole.Admin, ComponentName, ComponentCode);
             // Keeps siblings ordered by code with a culture string compare, so "A10" goes before
             // "A9". An equal code goes after existing ones. ParentId must be 0 or an id present in
             // the tree.
@@ -462,10 +462,10 @@ using Dorlevel.Database.DAL;
             string ChildCode = string.Empty;
             switch (CT)
             { 
-                case ComponentType.ButceBilesenTipi:
+                case ComponentType.Group:
                     ChildCode = RCCompTree.SelectedNode.Nodes.Count > 0 ? ((Leaf)this.RCCompTree.SelectedNode.Nodes[RCCompTree.SelectedNode.Nodes.Count - 1]).Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
                     break;
-                case ComponentType.ButceBilesenKalemTipi:
+                case ComponentType.Subsidiary:
                     ChildCode = RCCompTree.SelectedNode.Parent.Nodes.Count > 0 ? ((Leaf)this.RCCompTree.SelectedNode.Parent.Nodes[RCCompTree.SelectedNode.Parent.Nodes.Count - 1]).Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
                     break; 
                 default:

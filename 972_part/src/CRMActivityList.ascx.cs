@@ -14,8 +14,6 @@ using Dorlevel.Resource.Common;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.WEB.UI.Common;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.Core.Data.EntityAccessor;
-using Dorlevel.Database.EntityAccessor;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UserControls.Common;
 
@@ -81,14 +79,14 @@ public partial class NUserControls_NPTemelSet_CRMActivityList :
     {
         SQLAndGroup filter = new SQLAndGroup
         (
-            new SQLCondition("SIKAYET_KODU", SQLOperator.Equals, ComplaintCode)
+            new SQLCondition("SIKAYET_KODU", SQLOperator.Equal, ComplaintCode)
         );
 
         // Index 2 is the default item with an empty value, labelled ALL, so it adds no DURUMU
         // condition. The other items filter DURUMU by their value. This index check and the
         // Items[0..2] labels below rely on the item order in the markup.
         if (RCActivityRdg.SelectedIndex != 2)
-            filter.Filters.Add(new SQLCondition("DURUMU", SQLOperator.Equals, RCActivityRdg.SelectedValue));
+            filter.Filters.Add(new SQLCondition("DURUMU", SQLOperator.Equal, RCActivityRdg.SelectedValue));
 
         ActiveDataSource.Filters = filter;
     }

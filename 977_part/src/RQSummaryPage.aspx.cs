@@ -36,7 +36,7 @@ public partial class RQSummaryPage : RQContainerPage, IConsume, ICodeDefinition
     #region Form Metotlar
     protected override InvoiceUseType GetDocumentType()
     {
-        return InvoiceUseType.Invoice_RQSummary;
+        return InvoiceUseType.iutCustomerQuotation;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/NMasterPages/Basic.master" AutoEventWireup="true" CodeFile="PermissionList.aspx.cs" Inherits="NPCommon_ReportSharing" Title="Untitled Page" EnableEventValidation="false" %>
+<%@ Page Language="C#" MasterPageFile="~/NMasterPages/Basic.master" AutoEventWireup="true" CodeFile="PermissionList.aspx.cs" Inherits="NPCommon_PageDesigner_PermissionList" Title="Untitled Page" EnableEventValidation="false" %>
 
 <%@ Register Src="~/NUserControls/NPCommon/UserSelection.ascx" TagName="UserSelection" TagPrefix="uc1" %>
 <%@ Register Assembly="RCWebControls" Namespace="Dorlevel.WEB.UI.Common" TagPrefix="rc" %>

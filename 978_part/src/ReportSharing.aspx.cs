@@ -24,7 +24,7 @@ using Dorlevel.Packages;
 /// </summary>
 [BWFCommonProgram]
 [BWFCommonModule]
-public partial class NPCommon_ReportSharing : RCUIBusinessPage<PagePermissionUI, PagePermissionPOPS>
+public partial class NPCommon_PageDesigner_PermissionList : RCUIBusinessPage<PagePermissionUI, PagePermissionPOPS>
 {
     #region Language Resources
 
@@ -70,7 +70,7 @@ public partial class NPCommon_ReportSharing : RCUIBusinessPage<PagePermissionUI,
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Business;
+        return PackageType.TEMELSET;
     }
 
     /// <summary>

@@ -5,7 +5,6 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.WEB.UI.Common;
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.UI.ViewControls;
 using Dorlevel.UIService.Core.Invoice;
 using System.Collections;
 using Dorlevel.POPS.Core.Invoice;
@@ -217,7 +216,7 @@ using Dorlevel.WEB.WebForms.Core.Invoice.Common;
         /// </summary>
         public void SaveUIData()
         {
-            this.ActiveDataSource.Navigate(DBNavigation.Save);           
+            this.ActiveDataSource.Navigate(DBNavigation.ApplyChanges);           
         }
 
         #endregion
@@ -338,7 +337,7 @@ using Dorlevel.WEB.WebForms.Core.Invoice.Common;
         {
             get
             {
-                return (PackageMajorVersionType)((RCBusinessPage)Page).Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.Netlite;
+                return (PackageMajorVersionType)((RCBusinessPage)Page).Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
             }
         }
     }

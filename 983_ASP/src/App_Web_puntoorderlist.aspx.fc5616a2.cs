@@ -25,7 +25,7 @@ public class Veltanex_B2B_VeltanexOrderList : Dorlevel.WEB.UI.RCBusinessPage, Sy
     /// Reports the BWF package type, in line with the BWF attributes on the class.
     /// </summary>
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.BWF;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     /// <summary>
@@ -44,7 +44,7 @@ public class Veltanex_B2B_VeltanexOrderList : Dorlevel.WEB.UI.RCBusinessPage, Sy
             // STOK_ADI is also the data field of the title column. If the view renames it, change
             // both places. Lines with the same title have no order fixed by this sort.
             Dorlevel.Database.SQLQuery.SQLColumnSort sqlSort = new Dorlevel.Database.SQLQuery.SQLColumnSort("STOK_ADI");
-            sqlSort.SortType = Dorlevel.Database.SQLQuery.SQLSortType.Asc;
+            sqlSort.SortType = Dorlevel.Database.SQLQuery.SQLSortType.Ascending;
             return new Dorlevel.Database.SQLQuery.SQLColumnSort[] { sqlSort };
         }
     }
@@ -244,9 +244,9 @@ namespace ASP {
             ((Dorlevel.WEB.WebForms.Core.B2B.Common.DataParam)(@__ctrl)).DataField = "SIP_STHAR_GCMIK";
             ((Dorlevel.WEB.WebForms.Core.B2B.Common.DataParam)(@__ctrl)).Caption = "Sip. Miktarı";
             @__ctrl.Decimal = 0;
-            // Ordered and delivered quantities show no decimals and use the Blank zero type. Price
+            // Ordered and delivered quantities show no decimals and trim trailing zeros. Price
             // and total keep the default zero type and show two decimals.
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.Blank;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztTrim;
             return @__ctrl;
         }
 
@@ -257,7 +257,7 @@ namespace ASP {
             ((Dorlevel.WEB.WebForms.Core.B2B.Common.DataParam)(@__ctrl)).DataField = "HAR_STHAR_GCMIK";
             ((Dorlevel.WEB.WebForms.Core.B2B.Common.DataParam)(@__ctrl)).Caption = "Tes.Miktarı";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.Blank;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztTrim;
             return @__ctrl;
         }
 

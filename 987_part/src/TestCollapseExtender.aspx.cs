@@ -11,7 +11,7 @@ public partial class __test__TestCollapseExtender : Dorlevel.WEB.UI.RCBusinessPa
 {
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Muhasebe;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -26,7 +26,7 @@ public class UserControls_ImageHeader : System.Web.UI.UserControl
             if (RCCoreLib.Assigned(page.LogonDetail))
             {
                 productLogo.ImageUrl = IsNetlite ? "~/NImages/netlite_logo.png" : "~/NImages/redcode_enterprise.png";
-                divImageHeader.Visible = (UserSettingsProvider.GetCurrentUserSettings(page.LogonDetail, UserSettingType.PageView) as PageViewSettings).ShowHeaderPartInThemes;
+                divImageHeader.Visible = (UserSettingsProvider.GetCurrentUserSettings(page.LogonDetail, UserSettingType.usrPageView) as PageViewSettings).ShowHeaderPartInThemes;
             }
         }
     }
@@ -37,7 +37,7 @@ public class UserControls_ImageHeader : System.Web.UI.UserControl
         {
             // Callers must make sure Page is an RCBusinessPage; otherwise the as-cast gives null
             // and this throws.
-            return (PackageMajorVersionType)(Page as RCBusinessPage).Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.Netlite;
+            return (PackageMajorVersionType)(Page as RCBusinessPage).Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
         }
     }
 }

@@ -103,9 +103,9 @@ namespace ASP {
             this.__controlSkins.Add(((object)(__BuildControl__control83_skinKey)), new System.Web.UI.ControlSkin(typeof(Dorlevel.WEB.UI.Common.DGroup), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control83)));
             this.__controlSkins.Add(((object)(__BuildControl__control86_skinKey)), new System.Web.UI.ControlSkin(typeof(Dorlevel.WEB.UI.Part.RCDPartManager), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control86)));
             this.__controlSkins.Add(((object)(__BuildControl__control87_skinKey)), new System.Web.UI.ControlSkin(typeof(Dorlevel.WEB.UI.Extender.RCDBDistinctList), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control87)));
-            this.__controlSkins.Add(((object)(__BuildControl__control88_skinKey)), new System.Web.UI.ControlSkin(typeof(RCWebPart.RCWebPartZone), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control88)));
-            this.__controlSkins.Add(((object)(__BuildControl__control97_skinKey)), new System.Web.UI.ControlSkin(typeof(RCWebPart.RCCatalogZone), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control97)));
-            this.__controlSkins.Add(((object)(__BuildControl__control101_skinKey)), new System.Web.UI.ControlSkin(typeof(RCWebPart.RCEditorZone), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control101)));
+            this.__controlSkins.Add(((object)(__BuildControl__control88_skinKey)), new System.Web.UI.ControlSkin(typeof(global::RCWebPart.RCWebPartZone), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control88)));
+            this.__controlSkins.Add(((object)(__BuildControl__control97_skinKey)), new System.Web.UI.ControlSkin(typeof(global::RCWebPart.RCCatalogZone), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control97)));
+            this.__controlSkins.Add(((object)(__BuildControl__control101_skinKey)), new System.Web.UI.ControlSkin(typeof(global::RCWebPart.RCEditorZone), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control101)));
             this.__controlSkins.Add(((object)(__BuildControl__control102_skinKey)), new System.Web.UI.ControlSkin(typeof(System.Web.UI.WebControls.Calendar), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control102)));
             this.__controlSkins.Add(((object)(__BuildControl__control108_skinKey)), new System.Web.UI.ControlSkin(typeof(Infragistics.WebUI.WebSchedule.WebCalendar), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control108)));
             this.__controlSkins.Add(((object)(__BuildControl__control118_skinKey)), new System.Web.UI.ControlSkin(typeof(System.Web.UI.WebControls.Wizard), new System.Web.UI.ControlSkinDelegate(this.__BuildControl__control118)));
@@ -1012,7 +1012,7 @@ namespace ASP {
             return __ctrl;
         }
         
-        private static object __BuildControl__control88_skinKey = ((object)(System.Web.UI.PageTheme.CreateSkinKey(typeof(RCWebPart.RCWebPartZone), "")));
+        private static object __BuildControl__control88_skinKey = ((object)(System.Web.UI.PageTheme.CreateSkinKey(typeof(global::RCWebPart.RCWebPartZone), "")));
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control89(System.Web.UI.WebControls.Style __ctrl) {
@@ -1078,7 +1078,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.Control __BuildControl__control88(System.Web.UI.Control ctrl) {
-            RCWebPart.RCWebPartZone __ctrl = ((RCWebPart.RCWebPartZone)(ctrl));
+            global::RCWebPart.RCWebPartZone __ctrl = ((global::RCWebPart.RCWebPartZone)(ctrl));
             __ctrl.BorderColor = System.Drawing.Color.FromArgb(221, 221, 221);
             __ctrl.Padding = 2;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
@@ -1100,7 +1100,7 @@ namespace ASP {
         /// The catalog zone has a #F4F3F3 background, the same as the web part menu pop-up and grid
         /// alternate rows. Its header reuses the WebPartZoneHeader class from the web part zone.
         /// </summary>
-        private static object __BuildControl__control97_skinKey = ((object)(System.Web.UI.PageTheme.CreateSkinKey(typeof(RCWebPart.RCCatalogZone), "")));
+        private static object __BuildControl__control97_skinKey = ((object)(System.Web.UI.PageTheme.CreateSkinKey(typeof(global::RCWebPart.RCCatalogZone), "")));
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control98(System.Web.UI.WebControls.Style __ctrl) {
@@ -1119,7 +1119,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.Control __BuildControl__control97(System.Web.UI.Control ctrl) {
-            RCWebPart.RCCatalogZone __ctrl = ((RCWebPart.RCCatalogZone)(ctrl));
+            global::RCWebPart.RCCatalogZone __ctrl = ((global::RCWebPart.RCCatalogZone)(ctrl));
             __ctrl.BackColor = System.Drawing.Color.FromArgb(244, 243, 243);
             this.__BuildControl__control98(__ctrl.PartChromeStyle);
             this.__BuildControl__control99(__ctrl.PartStyle);
@@ -1127,14 +1127,14 @@ namespace ASP {
             return __ctrl;
         }
         
-        private static object __BuildControl__control101_skinKey = ((object)(System.Web.UI.PageTheme.CreateSkinKey(typeof(RCWebPart.RCEditorZone), "")));
+        private static object __BuildControl__control101_skinKey = ((object)(System.Web.UI.PageTheme.CreateSkinKey(typeof(global::RCWebPart.RCEditorZone), "")));
         
         /// <summary>
         /// The editor zone has a #DDDDDD border on a #EEEEEE background.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.Control __BuildControl__control101(System.Web.UI.Control ctrl) {
-            RCWebPart.RCEditorZone __ctrl = ((RCWebPart.RCEditorZone)(ctrl));
+            global::RCWebPart.RCEditorZone __ctrl = ((global::RCWebPart.RCEditorZone)(ctrl));
             __ctrl.BorderColor = System.Drawing.Color.FromArgb(221, 221, 221);
             __ctrl.BackColor = System.Drawing.Color.FromArgb(238, 238, 238);
             return __ctrl;

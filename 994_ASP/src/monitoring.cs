@@ -19,16 +19,12 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Data.SqlClient;
     using Infragistics.WebUI.UltraWebToolbar;
-    using Dorlevel.BaseCatalogs;
     using Dorlevel.BLL;
-    using Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
+    using static Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
     using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
     using static Dorlevel.Catalog.Catalogs.DM.Core.Inventory;
     using Dorlevel.Core;
-    using Dorlevel.Core.POCO;
     using Dorlevel.Core.UI;
-    using Dorlevel.Core.UI.Infragistics;
-    using Dorlevel.Core.UI.Infragistics.v10_3;
     using Dorlevel.Data;
     using Dorlevel.Database;
     using Dorlevel.DAL.Core.B2B;
@@ -36,17 +32,13 @@ namespace ASP {
     using Dorlevel.DAL.Core.Invoice;
     using Dorlevel.NECO;
     using Dorlevel.POPS.Core.B2B.Reports;
-    using Dorlevel.UI;
-    using Dorlevel.UI.Core.Inventory;
     using Dorlevel.UIService.Core.B2B.Reports;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Editors;
     using Dorlevel.WEB.UI.Grid;
-    using Dorlevel.WEB.UI.Grid.Grids;
     using Dorlevel.WEB.UI.Part;
     using Dorlevel.WEB.WebForms.Core.B2B.Common;
-    using Dorlevel.WEB.WebForms.Core.POCO;
     using Infragistics.WebUI.WebSchedule;
     using Infragistics.WebUI.WebDataInput;
     using Infragistics.WebUI.UltraWebListbar;
@@ -116,7 +108,7 @@ namespace ASP {
             {
                 if (RCCoreLib.NotAssigned(ViewState["VisibleItemDesc"]))
                 {
-                    ViewState["VisibleItemDesc"] = bool.Parse(Convert.ToString(InvokeBll(COMMON_BLL.GetPurchaseInvoiceParamValue,
+                    ViewState["VisibleItemDesc"] = bool.Parse(Convert.ToString(InvokeBll(COMMON_BLL, "GetPurchaseInvoiceParamValue",
                                     "C_YEDEK3")) == "E" ? bool.TrueString : bool.FalseString);
                 }
 
@@ -128,7 +120,7 @@ namespace ASP {
         {
             get
             {
-                return NDS[NDSType.YDISK];
+                return NDS[NDSType.Quantity];
             }
         }
 
@@ -178,7 +170,7 @@ namespace ASP {
             try
             {
                 if (selectedItemsDAL.RecordCount > 0)
-                    result = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.ORDER_BLL.OrderToWaybill, selectedItemsDAL, "7",
+                    result = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.ORDER_BLL, "OrderToWaybill", selectedItemsDAL, "7",
                         "000000000000001", System.DateTime.Today) as TBLFatuIrsDAL;
             }
             catch (Exception exc)
@@ -309,7 +301,7 @@ namespace ASP {
             bool isSuccess = false;
             try
             {
-                InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.ORDER_BLL.ConfirmOrder, isConfirm, ftirsip, fisNo, custCode);
+                InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.ORDER_BLL, "ConfirmOrder", isConfirm, ftirsip, fisNo, custCode);
                 isSuccess = true;
             }
             catch (Exception exc)
@@ -359,7 +351,7 @@ namespace ASP {
                 ssatiracDAL.Description1 = satiracik1;
                 ssatiracDAL.CommitNewRecord();
 
-                InvokeBll(INV_ITEMDESCRIPTION_DM.InsertItemDesc, ssatiracDAL);
+                InvokeBll(INV_ITEMDESCRIPTION_DM, "InsertItemDesc", ssatiracDAL);
             }
             catch (Exception exc)
             {
@@ -377,7 +369,7 @@ namespace ASP {
                 " WHERE SUBE_KODU=" + sube_kodu + " AND BGTIP='" + EscapeSqlText(bgtip) + "' " +
                 " AND FATNO='" + EscapeSqlText(fatno) + "'AND CKOD='" + EscapeSqlText(ckod) + "' AND SIRANO=" + sirano;
 
-                x = (int)InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL.ExecuteNonQuery, sqlText);
+                x = (int)InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "ExecuteNonQuery", sqlText);
             }
             finally
             {
@@ -396,7 +388,7 @@ namespace ASP {
             SSatiracDAL ssatiracDAL = new SSatiracDAL();
             try
             {
-                ssatiracDAL = InvokeBll(INV_ITEMDESCRIPTION_DM.GetItemDesc, sube_kodu, bgtip, fatno, ckod,
+                ssatiracDAL = InvokeBll(INV_ITEMDESCRIPTION_DM, "GetItemDesc", sube_kodu, bgtip, fatno, ckod,
                     sirano) as SSatiracDAL;
             }
             finally
@@ -426,7 +418,7 @@ namespace ASP {
 
             prepareSQLByParams(out sql, out paramFldList, out paramValList);
 
-            itemDataTable = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL.GetSQLDataTableByParams, sql,
+            itemDataTable = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTableByParams", sql,
                                         paramFldList.ToArray(), paramValList.ToArray()) as DataTable;
 
             lvItemDet.DataSource = itemDataTable;
@@ -596,7 +588,7 @@ namespace ASP {
                 if (headerRow.Cells[i].Visible)
                 {
                     iTextSharp.text.pdf.PdfPCell cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(headerRow.Cells[i].InnerText, pdfFont));
-                    cell.BackgroundColor = iTextSharp.text.BaseColor.GRAY;
+                    cell.BackgroundColor = iTextSharp.text.BaseColor.Gray;
                     cell.VerticalAlignment = iTextSharp.text.pdf.PdfPCell.ALIGN_TOP;
                     pdfTable.AddCell(cell);
                 }

@@ -1,4 +1,4 @@
-public class UserControls_RCError_Error001 : Dorlevel.WEB.UI.RCCommonBUC, Dorlevel.Exception.ISetRCExceptionHelper {
+public class UserControls_RCError_Error001 : Dorlevel.WEB.UI.RCCommonBUC, Dorlevel.Exceptions.ISetRCExceptionHelper {
     
     protected global::System.Web.UI.WebControls.Image warn;
     
@@ -18,14 +18,14 @@ public class UserControls_RCError_Error001 : Dorlevel.WEB.UI.RCCommonBUC, Dorlev
     
     protected Dorlevel.WEB.UI.RCLabel lblProgValue;
     
-    private Dorlevel.Exception.RCExceptionHelper fHelper;
+    private Dorlevel.Exceptions.RCExceptionHelper fHelper;
     
     /// <summary>
     /// Fills the value labels from helper.Data and then sets the caption. helper must not be null,
     /// because helper.Data is read at once. The label fields must already be built by
     /// FrameworkInitialize, or these assignments throw.
     /// </summary>
-    public void SetRCExceptionHelper(Dorlevel.Exception.RCExceptionHelper helper) {
+    public void SetRCExceptionHelper(Dorlevel.Exceptions.RCExceptionHelper helper) {
         fHelper = helper;
         // If building the exception from Data throws, neither the labels nor the caption are set,
         // because the caption is assigned last.
@@ -43,7 +43,8 @@ public class UserControls_RCError_Error001 : Dorlevel.WEB.UI.RCCommonBUC, Dorlev
     /// Because this is an explicit implementation, the setter is reachable only through the
     /// interface. It writes the same base caption that SetRCExceptionHelper also sets.
     /// </summary>
-    string Dorlevel.Exception.ISetRCExceptionHelper.ContainerCaption {
+    string Dorlevel.Exceptions.ISetRCExceptionHelper.ContainerCaption {
+        get { return base.ContainerCaption; }
         set { base.ContainerCaption = value; }
     }
 }

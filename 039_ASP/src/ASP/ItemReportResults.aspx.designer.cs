@@ -1778,7 +1778,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblen";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control49);
             return @__ctrl;
         }
@@ -1813,7 +1813,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblBoy";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control50);
             return @__ctrl;
         }
@@ -1848,7 +1848,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblGenislik";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control51);
             return @__ctrl;
         }
@@ -1916,7 +1916,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSipMik";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control53);
             return @__ctrl;
         }
@@ -1951,7 +1951,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSevkMik";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control54);
             return @__ctrl;
         }
@@ -1986,7 +1986,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblKalanMik";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control55);
             return @__ctrl;
         }
@@ -2156,7 +2156,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblUretMik";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control60);
             return @__ctrl;
         }
@@ -2191,7 +2191,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblKalanStokMik";
             @__ctrl.Decimal = 0;
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NONE;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.ZERO_NONE;
             return @__ctrl;
         }
         

@@ -217,7 +217,7 @@ namespace ASP {
             this.rcneDefaultRowNumber = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             // Int mode makes the Infragistics numeric editor accept whole numbers only.
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Int32;
             // Only 30 pixels wide, so only a few digits are visible at once.
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(30D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.ID = "rcneDefaultRowNumber";

@@ -5,16 +5,12 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Dorlevel.XDataAccess.Core;
 using Dorlevel.WEB.UI;
 using Dorlevel.Packages;
 using Dorlevel.Common;
-using Dorlevel.CommonReport;
-using Dorlevel.CommonUtil;
 using Dorlevel.Diagnostics;
 using Dorlevel.Localization;
 using Dorlevel.Web;
-using DorlevelUser = Dorlevel.User;
 
 /// <summary>
 /// Session is read-only here: ASP.NET does not take the exclusive session lock for this page, and
@@ -51,7 +47,7 @@ public class NPCommon_NTF_NotificationSummaryMonitor : Dorlevel.WEB.UI.RCBusines
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return PackageType.NetBILPP;
+        return PackageType.TEMELSET;
     }
 
     protected override bool GetIsDesignedForAllPackages()

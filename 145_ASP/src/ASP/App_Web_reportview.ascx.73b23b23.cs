@@ -7,7 +7,7 @@ namespace ASP {
     ///nusercontrols_npcommon_reportview_ascx 
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nusercontrols_npcommon_reportview_ascx : global::ReportControl {
+    public class nusercontrols_npcommon_reportview_ascx : global::Dorlevel.WEB.UI.ReportControl {
         
         private static bool @__initialized;
         

@@ -11,7 +11,7 @@ namespace ASP
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Grid.RCGrid;
+    using Dorlevel.WEB.UI.Grid;
     using Dorlevel.WEB.UserControls.Common;
 
     [CompilerGlobalScope]

@@ -8,7 +8,7 @@ namespace ASP {
     using Dorlevel.WEB.UI.Editors;
     
     
-    public class nusercontrols_nptemelset_invoice_enterprise_invoicesupplemental_ascx : global::InvoiceSupplemental {
+    public class nusercontrols_nptemelset_invoice_enterprise_invoicesupplemental_ascx : global::Dorlevel.WEB.WebForms.Core.Common.UI.InvoiceSupplemental {
         
         /// <summary>
         /// These whitespace literals reproduce the markup's spacing around cell content and carry
@@ -57,7 +57,7 @@ namespace ASP {
             DGEK.GroupCaption = "Ek Sahalar";
             DGEK.ImageURL = "~/NImages/CRM/tarihce_16x16.png";
             DGEK.UIPOPKey = "Description1";
-            DGEK.ImagePosition = DGroup.DGroupImagePosition.Right;
+            DGEK.ImagePosition = DGroup.DGroupImagePosition.Left;
             // The table is built only when this template is instantiated, so tblek and the row
             // fields stay null until then.
             DGEK.InnerPanel.InnerTemplate = new CompiledTemplateBuilder(BuildGroupContent);

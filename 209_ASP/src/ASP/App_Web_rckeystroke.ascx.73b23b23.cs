@@ -11,10 +11,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Dorlevel.WEB;
     using Dorlevel.WEB.UI;
-    using Dorlevel.WEB.UI.Debug;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Utility;
-    using RCSystem;
     
     
     /// <summary>

@@ -9,8 +9,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using Dorlevel.Core.Design.UIService;
-    using Dorlevel.Core.Design.POPS;
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class nusercontrols_nptemelset_design_rcdesignregistration_ascx : global::NUserControls_NPTemelSet_Design_RCDesignRegistration {
@@ -708,8 +706,6 @@ namespace __ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using Dorlevel.Core.Design.UIService;
-    using Dorlevel.Core.Design.POPS;
 
     /// <summary>
     /// Holds a static creator for the user control. The private constructor keeps this holder class

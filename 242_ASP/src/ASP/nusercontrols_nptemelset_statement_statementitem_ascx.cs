@@ -4,13 +4,9 @@ namespace ASP {
     
     using Infragistics.WebUI.WebDataInput;
     
-    using Dorlevel.Core.Statement.POPS.Statement;
     
-    using Dorlevel.Core.Statement.POPS;
     
-    using Dorlevel.Core.Statement.POPS.CommonDefinition;
     
-    using Dorlevel.WS.NPTemelSet.Statement;
     
     using Dorlevel.WEB.UI.Common;
     
@@ -1226,7 +1222,7 @@ namespace ASP {
             @__ctrl.UIPOPKey = "StatementItem.ValorDay";
             @__ctrl.AutoPostBack = true;
             @__ctrl.DataField = "VALORGUN";
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.UShort;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.UInt16;
             return @__ctrl;
         }
         
@@ -1514,7 +1510,7 @@ namespace ASP {
             @__ctrl.ID = "rcteDepotCode";
             @__ctrl.UIPOPKey = "StatementItem.DepotCode";
             @__ctrl.DataField = "DEPO_KODU";
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.UInt;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.UInt32;
             return @__ctrl;
         }
         
@@ -1730,7 +1726,7 @@ namespace ASP {
             @__ctrl.ID = "rcneNewBranchId";
             @__ctrl.UIPOPKey = "StatementItem.NewBranchId";
             @__ctrl.DataField = "YEDEK9";
-            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.UInt;
+            @__ctrl.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.UInt32;
             return @__ctrl;
         }
         

@@ -22,5 +22,7 @@ namespace Dorlevel.Core
         public const int Core_Accounting_Print_Quantity_Values = 706;
         public const int Core_Accounting_Account_Name_Type = 1368;
         public const int Core_Accounting_Include_Branches_Or_Entities = 3;
+        // Module id of the complaint center captions (CRM, as the complaint controls use).
+        public const int ComplaintCenterService = 42;
     }
 }

@@ -49,7 +49,7 @@ namespace ASP {
             @__ctrl.ID = "ucDebitTotal";
             @__ctrl.CaptionStyle = "width: 100px; padding: 3px";
             @__ctrl.ValueStyle = "width: 100px; padding: 3px; text-align: right";
-            @__ctrl.DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.DisplayOnly;
+            @__ctrl.DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -62,7 +62,7 @@ namespace ASP {
             @__ctrl.ID = "ucCreditTotal";
             @__ctrl.CaptionStyle = "width: 100px; padding: 3px";
             @__ctrl.ValueStyle = "width: 100px; padding: 3px; text-align: right";
-            @__ctrl.DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.DisplayOnly;
+            @__ctrl.DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -75,7 +75,7 @@ namespace ASP {
             @__ctrl.ID = "ucBalance";
             @__ctrl.CaptionStyle = "width: 100px; padding: 3px";
             @__ctrl.ValueStyle = "width: 100px; padding: 3px; text-align: right";
-            @__ctrl.DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.DisplayOnly;
+            @__ctrl.DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         

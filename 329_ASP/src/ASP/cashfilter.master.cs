@@ -14,7 +14,6 @@ namespace ASP
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Grids;
 
     #endregion
     

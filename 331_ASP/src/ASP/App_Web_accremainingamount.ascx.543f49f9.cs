@@ -47,7 +47,7 @@ namespace ASP {
             @__ctrl.ID = "ucDebitTotal";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 100px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 100px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -60,7 +60,7 @@ namespace ASP {
             @__ctrl.ID = "ucCreditTotal";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 100px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 100px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -73,7 +73,7 @@ namespace ASP {
             @__ctrl.ID = "ucBalance";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 100px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 100px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         
@@ -86,7 +86,7 @@ namespace ASP {
             @__ctrl.ID = "ucTotalPoint";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).CaptionStyle = "width: 100px; padding: 3px";
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 60px; padding: 3px; text-align: right";
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             return @__ctrl;
         }
         

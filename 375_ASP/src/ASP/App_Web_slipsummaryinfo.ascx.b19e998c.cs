@@ -1,35 +1,16 @@
 using System;
 using ASP;
 using Dorlevel.Catalog;
-using Dorlevel.Catalog.Common;
-using Dorlevel.Catalog.Core;
-using Dorlevel.Catalog.Core.Customer;
-using Dorlevel.Catalog.Core.EORDERBL;
-using Dorlevel.Catalog.Core.Policy;
-using Dorlevel.Catalog.Core.Security;
-using Dorlevel.Catalog.Core.Security.EOrderAuthorization;
-using Dorlevel.Catalog.Core.Security.SpecialCode;
-using Dorlevel.Catalog.Core.Security.Users;
 using Dorlevel.Core;
-using Dorlevel.Core.DataLink;
 using Dorlevel.Core.UI;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.DAL.Core.EORDERBL;
-using Dorlevel.DAL.Core.Policy;
-using Dorlevel.DAL.Core.Security;
-using Dorlevel.DAL.Core.Security.EOrderAuthorization;
-using Dorlevel.DAL.Core.Security.SpecialCode;
-using Dorlevel.DAL.Core.Security.Users;
 using Dorlevel.Database.DAL;
 using Dorlevel.WEB.UI;
 using System.Data;
 using System.Linq;
 using System.Collections.Generic;
-using Dorlevel.BWF;
-using Dorlevel.Catalog.Core.Customer.CaSabit;
-using Dorlevel.Core.CommonDefinitions;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Caching;
@@ -127,15 +108,15 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipSummaryInf
     
     /// <summary>
     /// Until DoBindData runs, all five fields show zero placeholders. Both amounts use the same
-    /// APPROFIL-based formatting as DoBindData, so the placeholder and the bound value look alike.
+    /// Amount-based formatting as DoBindData, so the placeholder and the bound value look alike.
     /// </summary>
     protected override void DoFormCreate(object sender, System.EventArgs e) {
         base.DoFormCreate(sender, e);
         this.ucAvarageDate.Value = "-0";
         this.ucAvarageDay.Value = "0";
         this.ucRecordCount.Value = "0";
-        this.ucCustomerBalance.Value = Dorlevel.Core.UI.PrintHelper.Print(0d, ((int)(this.NDS[Dorlevel.Data.NDSType.APPROFIL])));
-        this.ucSlipAmount.Value = Dorlevel.Core.UI.PrintHelper.Print(0d, ((int)(this.NDS[Dorlevel.Data.NDSType.APPROFIL])));
+        this.ucCustomerBalance.Value = Dorlevel.Core.UI.PrintHelper.Print(0d, this.NDS, Dorlevel.Data.NDSType.Amount);
+        this.ucSlipAmount.Value = Dorlevel.Core.UI.PrintHelper.Print(0d, this.NDS, Dorlevel.Data.NDSType.Amount);
         // The order of this list sets the index of each text in tcevirler below. Adding or
         // reordering a resource means changing both places together.
         System.Collections.Generic.List<global::Dorlevel.Core.LanguageResource> res = new System.Collections.Generic.List<global::Dorlevel.Core.LanguageResource>();
@@ -223,8 +204,8 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipSummaryInf
         this.ucRecordCount.Value = recordCount.ToString();
         // MinValue marks "no rows counted" and is shown as "-".
         this.ucAvarageDate.Value = (averageDate > DateTime.MinValue) ? Dorlevel.Core.UI.PrintHelper.PrintAsShortDate(averageDate) : "-";
-        this.ucCustomerBalance.Value = Dorlevel.Core.UI.PrintHelper.Print(customerBalance, ((int)(this.NDS[Dorlevel.Data.NDSType.APPROFIL])));
-        this.ucSlipAmount.Value = Dorlevel.Core.UI.PrintHelper.Print(slipAmount, ((int)(this.NDS[Dorlevel.Data.NDSType.APPROFIL])));
+        this.ucCustomerBalance.Value = Dorlevel.Core.UI.PrintHelper.Print(customerBalance, this.NDS, Dorlevel.Data.NDSType.Amount);
+        this.ucSlipAmount.Value = Dorlevel.Core.UI.PrintHelper.Print(slipAmount, this.NDS, Dorlevel.Data.NDSType.Amount);
 
     }
     
@@ -233,7 +214,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipSummaryInf
     /// </summary>
     public void DoBindData(string customerCode) {
         double customerBalance = GetCustomerBalance(customerCode);
-        this.ucCustomerBalance.Value = Dorlevel.Core.UI.PrintHelper.Print(customerBalance, ((int)(this.NDS[Dorlevel.Data.NDSType.APPROFIL])));
+        this.ucCustomerBalance.Value = Dorlevel.Core.UI.PrintHelper.Print(customerBalance, this.NDS, Dorlevel.Data.NDSType.Amount);
     }
     
     /// <summary>
@@ -312,7 +293,7 @@ namespace ASP {
             
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 30px; padding: 2px; text-align: right";
             
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Number;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             
             return @__ctrl;
         }
@@ -335,7 +316,7 @@ namespace ASP {
             
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 2px; text-align: right";
             
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Number;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             
             return @__ctrl;
         }
@@ -358,7 +339,7 @@ namespace ASP {
             
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 30px; padding: 2px; text-align: right";
             
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Number;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             
             return @__ctrl;
         }
@@ -381,7 +362,7 @@ namespace ASP {
             
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 60px; padding: 2px; text-align: right";
             
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Number;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             
             return @__ctrl;
         }
@@ -404,7 +385,7 @@ namespace ASP {
             
             ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).ValueStyle = "width: 120px; padding: 2px; text-align: right";
             
-            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Number;
+            ((global::NUserControls_NPCommon_InfoDisplay)(@__ctrl)).DisplayType = global::NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             
             return @__ctrl;
         }

@@ -34,7 +34,7 @@ namespace ASP {
             @__ctrl.ID = "DebitAmount";
             // Debit, credit and balance totals all use the Amount display type. The three quantity
             // displays use it as well.
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             // These CSS strings are passed through unchanged. With the default box model, the
             // caption takes 80 + 2×5 = 90 px and the value takes 100 + 2×5 = 110 px.
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
@@ -49,7 +49,7 @@ namespace ASP {
             this.CreditAmount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CreditAmount";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -62,7 +62,7 @@ namespace ASP {
             this.BalanceAmount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "BalanceAmount";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -107,7 +107,7 @@ namespace ASP {
             this.DebitFXAmount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "DebitFXAmount";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -154,7 +154,7 @@ namespace ASP {
             this.CreditFXAmount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CreditFXAmount";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -199,7 +199,7 @@ namespace ASP {
             this.BalanceFXAmount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "BalanceFXAmount";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -245,7 +245,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "DebitQuantity";
             // Quantities are shown with the Amount display type, the same as money totals.
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -258,7 +258,7 @@ namespace ASP {
             this.CreditQuantity = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CreditQuantity";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;
@@ -271,7 +271,7 @@ namespace ASP {
             this.BalanceQuantity = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "BalanceQuantity";
-            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Amount;
+            @__ctrl.DisplayType = NUserControls_NPCommon_InfoDisplay.DisplayTypes.Horizontal;
             @__ctrl.CaptionStyle = "width: 80px;padding: 5px;";
             @__ctrl.ValueStyle = "width: 100px; text-align: right; padding: 5px;";
             return @__ctrl;

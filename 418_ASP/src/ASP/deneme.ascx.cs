@@ -77,7 +77,7 @@ namespace ASP {
 
             @__ctrl.ActivePagePartViewID = "as";
 
-            @__ctrl.DisplayMode = Dorlevel.WEB.UI.Container.PagePartViewerDisplayMode.MultiPage;
+            @__ctrl.DisplayMode = Dorlevel.WEB.UI.Container.PagePartViewerDisplayMode.Tabbed;
 
             this.__BuildControl__control2(@__ctrl.PagePartViews);
 

@@ -24,7 +24,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Web;
 using System.Web.Caching;
-using System.Web.HtmlControls;
 using System.Web.Mail;
 using System.Web.Profile;
 using System.Web.Security;

@@ -13,7 +13,7 @@ using Dorlevel.WEB.UI.Editors;
 
     
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
-    public class nusercontrols_nptemelset_common_branchdefinition_ascx : global::NUserControls_NPTemelSet_Common_BranchDefinition {
+    public class nusercontrols_nptemelset_common_branchdefinition_ascx : global::Dorlevel.WEB.UI.NUserControls_NPTemelSet_Common_BranchDefinition {
         
         /// <summary>
         /// This is set once the resource has been read. Like __stringResource, it is static and

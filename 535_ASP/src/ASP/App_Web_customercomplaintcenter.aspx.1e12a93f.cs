@@ -97,10 +97,10 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_crm_crmcustomerinfo_ascx @__BuildControlRCCustomerInfo() {
-            global::nusercontrols_nptemelset_crm_crmcustomerinfo_ascx @__ctrl;
+        private global::ASP.nusercontrols_nptemelset_crm_crmcustomerinfo_ascx @__BuildControlRCCustomerInfo() {
+            global::ASP.nusercontrols_nptemelset_crm_crmcustomerinfo_ascx @__ctrl;
             
-            @__ctrl = new global::nusercontrols_nptemelset_crm_crmcustomerinfo_ascx();
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_crm_crmcustomerinfo_ascx();
             this.RCCustomerInfo = @__ctrl;
             
             // A user control created in code is initialized against the page before it is added to
@@ -327,7 +327,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n          " +
                         "          <td colspan=\"2\">\r\n                        "));
-            global::nusercontrols_nptemelset_crm_crmcustomerinfo_ascx @__ctrl4 = this.@__BuildControlRCCustomerInfo();
+            global::ASP.nusercontrols_nptemelset_crm_crmcustomerinfo_ascx @__ctrl4 = this.@__BuildControlRCCustomerInfo();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n          " +
                         "          <td colspan=\"2\">\r\n                        "));

@@ -177,7 +177,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnClearConstraints";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.btn_CustomImage;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/kisitlari_temizle.gif";
             // Clearing constraints must post back even when validated inputs such as the purpose
             // text fail validation.

@@ -204,7 +204,7 @@ namespace ASP
 			// The quantity and dimension labels are fixed at zero decimals when they are built.
 			// Unlike the price columns, they ignore NDSDecimal.
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control15);
 			return @__ctrl;
 		}
@@ -228,7 +228,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "lblBoy";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control16);
 			return @__ctrl;
 		}
@@ -248,7 +248,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "lblGenislik";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control17);
 			return @__ctrl;
 		}
@@ -286,7 +286,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "lblSipMik";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control19);
 			return @__ctrl;
 		}
@@ -306,7 +306,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "lblSevkMik";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control20);
 			return @__ctrl;
 		}
@@ -326,7 +326,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "lblKalanMik";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control21);
 			return @__ctrl;
 		}
@@ -432,7 +432,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "lblUretMik";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			@__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control26);
 			return @__ctrl;
 		}
@@ -454,7 +454,7 @@ namespace ASP
 			// binding.
 			@__ctrl.ID = "lblKalanStokMik";
 			@__ctrl.Decimal = 0;
-			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.NotFormat;
+			@__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztShowExact;
 			return @__ctrl;
 		}
 

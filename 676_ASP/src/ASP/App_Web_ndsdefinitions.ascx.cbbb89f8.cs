@@ -90,9 +90,9 @@ namespace ASP {
         /// The user selector is configured to pick a single item and to show one column.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_npcommon_userselection_ascx @__BuildControlus() {
-            global::nusercontrols_npcommon_userselection_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_npcommon_userselection_ascx();
+        private global::ASP.nusercontrols_npcommon_userselection_ascx @__BuildControlus() {
+            global::ASP.nusercontrols_npcommon_userselection_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_npcommon_userselection_ascx();
             this.@us = @__ctrl;
             // The nested user control is created with new rather than loaded from its file, so it
             // has to be initialised against this page before its properties are set.
@@ -114,7 +114,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
-            global::nusercontrols_npcommon_userselection_ascx @__ctrl1;
+            global::ASP.nusercontrols_npcommon_userselection_ascx @__ctrl1;
             @__ctrl1 = this.@__BuildControlus();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));

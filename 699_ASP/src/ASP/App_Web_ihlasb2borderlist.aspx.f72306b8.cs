@@ -36,7 +36,7 @@ public class DaldadexTopNOrders : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Ses
     /// GetPackageType
     /// </summary>
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.B2B;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     /// <summary>
@@ -45,7 +45,7 @@ public class DaldadexTopNOrders : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Ses
     /// </summary>
     protected Dorlevel.Database.SQLQuery.SQLFilter GetDetailSQLFilter {
         get {
-            return new Dorlevel.Database.SQLQuery.SQLCondition("SIP_STHAR_GCKOD", Dorlevel.Database.SQLQuery.SQLOperator.NotEqualTo, "C");
+            return new Dorlevel.Database.SQLQuery.SQLCondition("SIP_STHAR_GCKOD", Dorlevel.Database.SQLQuery.SQLOperator.NotEqual, "C");
         }
     }
     
@@ -57,7 +57,7 @@ public class DaldadexTopNOrders : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Ses
         get {
             return new Dorlevel.Database.SQLQuery.SQLColumnSort[] {
                     new Dorlevel.Database.SQLQuery.SQLColumnSort("TARIH") {
-                        SortType = Dorlevel.Database.SQLQuery.SQLSortType.Desc}};
+                        SortType = Dorlevel.Database.SQLQuery.SQLSortType.Descending}};
         }
     }
     
@@ -68,7 +68,7 @@ public class DaldadexTopNOrders : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Ses
         get {
             return new Dorlevel.Database.SQLQuery.SQLColumnSort[] {
                     new Dorlevel.Database.SQLQuery.SQLColumnSort("STOK_ADI") {
-                        SortType = Dorlevel.Database.SQLQuery.SQLSortType.Asc}};
+                        SortType = Dorlevel.Database.SQLQuery.SQLSortType.Ascending}};
         }
     }
 }
@@ -248,9 +248,9 @@ namespace ASP {
             @__ctrl = new Dorlevel.WEB.WebForms.Core.B2B.Common.NumberDataParam();
             @__ctrl.DataField = "SIP_STHAR_GCMIK";
             @__ctrl.Caption = "Sip. Miktarı";
-            // Ordered quantity uses 0 decimals and the Hide zero mode.
+            // Ordered quantity uses 0 decimals with trailing zeros trimmed.
             @__ctrl.Decimal = ((byte)(0));
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.Hide;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztTrim;
             return @__ctrl;
         }
 
@@ -262,7 +262,7 @@ namespace ASP {
             @__ctrl.Caption = "Tes.Miktarı";
             // Delivered quantity uses the same settings as ordered quantity, 0 decimals and Hide.
             @__ctrl.Decimal = ((byte)(0));
-            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.Hide;
+            @__ctrl.NDSZeroType = Dorlevel.Data.NDSZeroType.nztTrim;
             return @__ctrl;
         }
 

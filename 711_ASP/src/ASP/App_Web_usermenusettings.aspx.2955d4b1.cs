@@ -78,7 +78,7 @@ namespace ASP {
             __ctrl1.ID = "UserMenuSettingsProgramsCtrl";
             // Set at creation, before the control joins the tree. This sitemap viewer is the
             // program list that SelectAll and SaveMenuItems act on.
-            __ctrl1.PageType = global::GenericSitemapViewer.PageTypes.MenuSettings;
+            __ctrl1.PageType = global::ASP.GenericSitemapViewer.PageTypes.UserMenuSettings;
             return __ctrl;
         }
         

@@ -211,18 +211,18 @@ namespace ASP {
         {
             System.Web.UI.HtmlControls.HtmlTableRow trGroupHeadersInfo = new System.Web.UI.HtmlControls.HtmlTableRow();
             System.Web.UI.HtmlControls.HtmlTableRow trGroupPagesInfo = new System.Web.UI.HtmlControls.HtmlTableRow();
-            List<Dorlevel.Data.RCSiteMapData> grpListOfModul = 
+            List<Dorlevel.Data.RCRawDataItem.RCSiteMapData> grpListOfModul = 
                     Dorlevel.WEB.UI.RCSiteMapBuilder.GetGroupsForModuleSitemap(modulItem.GlobalData.PackageId,
                     modulItem.GlobalData.ModuleId);
 
-            List<Dorlevel.Data.RCSiteMapData> groupForModul = new List<Dorlevel.Data.RCSiteMapData>();
+            List<Dorlevel.Data.RCRawDataItem.RCSiteMapData> groupForModul = new List<Dorlevel.Data.RCRawDataItem.RCSiteMapData>();
 
             ////add empty sitemap structures for each module in all enumeration.
             ////this is required for seperating programs into their group columns.
             ////if specified group does not containg any group, just empty cell will be added for this.
             ////without this completion code, column orders will be changed.
-            Dorlevel.Data.RCSiteMapData[] modulGroups = new Dorlevel.Data.RCSiteMapData[3];
-            Dorlevel.Data.RCSiteMapData rowDefSitemap = new Dorlevel.Data.RCSiteMapData();
+            Dorlevel.Data.RCRawDataItem.RCSiteMapData[] modulGroups = new Dorlevel.Data.RCRawDataItem.RCSiteMapData[3];
+            Dorlevel.Data.RCRawDataItem.RCSiteMapData rowDefSitemap = new Dorlevel.Data.RCRawDataItem.RCSiteMapData();
             foreach (Dorlevel.WEB.UI.ModuleGroupType mgType in Enum.GetValues(typeof(Dorlevel.WEB.UI.ModuleGroupType)))
             {
                 rowDefSitemap.MenuGroup = Convert.ToInt32(mgType);
@@ -231,12 +231,12 @@ namespace ASP {
 
             // Real groups overwrite the filler in their slot. If two groups share a MenuGroup, the
             // later one wins.
-            foreach (Dorlevel.Data.RCSiteMapData grpItem in grpListOfModul)
+            foreach (Dorlevel.Data.RCRawDataItem.RCSiteMapData grpItem in grpListOfModul)
             {
                 modulGroups[grpItem.MenuGroup] = grpItem;
             }
             
-            Dorlevel.Data.RCSiteMapData grpSiteMap = new Dorlevel.Data.RCSiteMapData();
+            Dorlevel.Data.RCRawDataItem.RCSiteMapData grpSiteMap = new Dorlevel.Data.RCRawDataItem.RCSiteMapData();
             // Each pass adds exactly one header cell and one page cell, so both rows always have
             // three cells and column i always belongs to group i. For example, a module with only
             // group 2 gets two empty columns and then group 2.
@@ -358,8 +358,8 @@ namespace ASP {
                     // The group caption passed to the control is the title of the first group
                     // whose MenuGroup equals the page's. It stays empty if none matches.
                     Dorlevel.Data.RCRawDataItem modulInfoItem = Dorlevel.WEB.UI.RCSiteMapBuilder.GetRelatedModulInfo(rdItem.GlobalData.PackageId,rdItem.GlobalData.ModuleId);
-                    List<Dorlevel.Data.RCSiteMapData> grps = Dorlevel.WEB.UI.RCSiteMapBuilder.GetGroupsForModuleSitemap(rdItem.GlobalData.PackageId, rdItem.GlobalData.ModuleId);
-                    foreach (Dorlevel.Data.RCSiteMapData grpInfo in grps)
+                    List<Dorlevel.Data.RCRawDataItem.RCSiteMapData> grps = Dorlevel.WEB.UI.RCSiteMapBuilder.GetGroupsForModuleSitemap(rdItem.GlobalData.PackageId, rdItem.GlobalData.ModuleId);
+                    foreach (Dorlevel.Data.RCRawDataItem.RCSiteMapData grpInfo in grps)
                     {
                         if (grpInfo.MenuGroup == rdItem.SiteMapData.MenuGroup)
                         {
@@ -460,7 +460,7 @@ namespace ASP {
         /// the sitemap title is used otherwise. A null Url makes the indexer throw
         /// ArgumentNullException.
         /// </summary>
-        private String GetUserMenuText(Dorlevel.Data.RCSiteMapData sitemapData)
+        private String GetUserMenuText(Dorlevel.Data.RCRawDataItem.RCSiteMapData sitemapData)
         {
             Dorlevel.DAL.Common.UserMenuItemDAL _item =
                 this.fHashedUserMenuItems[sitemapData.Url] as Dorlevel.DAL.Common.UserMenuItemDAL;

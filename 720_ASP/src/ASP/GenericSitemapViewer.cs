@@ -6,7 +6,7 @@ namespace ASP {
     /// and site map table to the base control.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nusercontrols_npcommon_genericsitemapviewer_ascx : global::GenericSitemapViewer {
+    public class nusercontrols_npcommon_genericsitemapviewer_ascx : global::ASP.GenericSitemapViewer {
         
         private static bool __initialized;
         

@@ -84,7 +84,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnSaveForm";
             @__ctrl.Text = "Göster";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Kaydet;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Save;
             // Click is wired to btnSaveFormClick, which runs on the full postback set up by the
             // trigger below.
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.btnSaveFormClick);
@@ -268,7 +268,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnSaveDal";
             @__ctrl.Text = "Formu Kaydet";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Kaydet;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Save;
             // The final save button starts hidden. A control with Visible false renders nothing
             // and cannot raise Click, so btnSaveDalClick can run only after something makes the
             // button visible.

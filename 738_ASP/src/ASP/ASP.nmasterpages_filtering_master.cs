@@ -25,9 +25,6 @@ namespace ASP {
     using Dorlevel.WEB.UI.Container;
     using Infragistics.WebUI.WebSchedule.Designer;
     using Infragistics.WebUI.WebCombo.Designer;
-    using Dorlevel.WEB.UI.BPVirtualPrint;
-    using Dorlevel.WEB.UI.Cubers;
-    using Dorlevel.WEB.UI.Charters;
     using Infragistics.WebUI.WebDataInput.Design;
     
     
@@ -1532,7 +1529,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "wt";
             @__ctrl.ActivePagePartViewID = "tab1";
-            @__ctrl.DisplayMode = global::Dorlevel.WEB.UI.Container.PagePartViewerDisplayMode.LeftTop;
+            @__ctrl.DisplayMode = global::Dorlevel.WEB.UI.Container.PagePartViewerDisplayMode.Tabbed;
             @__ctrl.TabbedButtonsPanelWidth = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
             this.__BuildControl__control3(@__ctrl.PagePartViews);

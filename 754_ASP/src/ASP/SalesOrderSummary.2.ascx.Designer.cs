@@ -2,9 +2,6 @@ namespace ASP
 {
 	using Dorlevel.WEB.UI;
 	using Dorlevel.WEB.UI.Editors;
-	using Dorlevel.WEB.UI.Grids;
-	using Dorlevel.WEB.UI.Grids.Tabular;
-	using Dorlevel.WEB.RelationModel;
 	using Infragistics.WebUI.WebCombo;
 	using Infragistics.WebUI.UltraWebToolbar;
 	using Infragistics.WebUI.UltraWebListbar;

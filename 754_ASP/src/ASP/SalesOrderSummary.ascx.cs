@@ -14,7 +14,6 @@ namespace ASP
     using Dorlevel.WEB.UI.Editors;
     
     
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class nusercontrols_nptemelset_invoice_salesordersummary_ascx : global::SalesOrderSummary {
         
         /// <summary>

@@ -281,9 +281,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_npcommon_quickinputeditor_ascx __BuildControlquickIE() {
-            global::nusercontrols_npcommon_quickinputeditor_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_npcommon_quickinputeditor_ascx();
+        private global::ASP.nusercontrols_npcommon_quickinputeditor_ascx __BuildControlquickIE() {
+            global::ASP.nusercontrols_npcommon_quickinputeditor_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_npcommon_quickinputeditor_ascx();
             this.quickIE = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "quickIE";
@@ -294,7 +294,7 @@ namespace ASP {
         private void __BuildControl__control54(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n            "));
-            global::nusercontrols_npcommon_quickinputeditor_ascx quickIE1;
+            global::ASP.nusercontrols_npcommon_quickinputeditor_ascx quickIE1;
             quickIE1 = this.__BuildControlquickIE();
             @__parser.AddParsedSubObject(quickIE1);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));

@@ -204,9 +204,9 @@ namespace ASP {
         /// </summary>
         protected new global::System.Web.Profile.DefaultProfile Profile {
             get {
-                // The base Profile is cast to the typed DefaultProfile so members can be used
+                // The context Profile is cast to the typed DefaultProfile so members can be used
                 // without casting at each call.
-                return ((global::System.Web.Profile.DefaultProfile)(base.Profile));
+                return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
             }
         }
         
@@ -215,9 +215,9 @@ namespace ASP {
         /// </summary>
         protected new global::ASP.global_asax ApplicationInstance {
             get {
-                // The base ApplicationInstance is cast to the site's global_asax type for typed
+                // The context ApplicationInstance is cast to the site's global_asax type for typed
                 // access.
-                return ((global::ASP.global_asax)(base.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -1,3 +1,5 @@
+namespace DynamicUIs.Web.CRM
+{
 public partial class CrmCustomerContactRegistration
 {
     protected global::Dorlevel.WEB.UI.LanguageBagExtender RcLangBagExt;
@@ -52,6 +54,7 @@ public partial class CrmCustomerContactRegistration
     protected global::Dorlevel.WEB.UI.Editors.RCTextEdit teZipCode;
 }
 
+}
 namespace ASP
 {
     using System.Web.UI;
@@ -61,7 +64,7 @@ namespace ASP
     using Dorlevel.WEB.UI.Editors;
 
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nusercontrols_nptemelset_crm_crmcustomercontactregistration_ascx : global::CrmCustomerContactRegistration
+    public class nusercontrols_nptemelset_crm_crmcustomercontactregistration_ascx : global::DynamicUIs.Web.CRM.CrmCustomerContactRegistration
     {
         private const string NewLine = "\r\n";
         private const string TableStart = "\r\n            <div>\r\n                <table width=\"550px\" border=\"0\">\r\n                    <tr>\r\n                        <td style=\"width: 20%\">\r\n                            ";
@@ -333,7 +336,7 @@ namespace ASP
         private RCTextEdit CreateCountryCodeEdit(string id, string popKey, string dataField)
         {
             RCTextEdit edit = CreateTextEdit(id, popKey, dataField, Unit.Pixel(60));
-            edit.HorizontalAlign = HorizontalAlign.Left;
+            edit.Style[HtmlTextWriterStyle.TextAlign] = "left";
             return edit;
         }
 

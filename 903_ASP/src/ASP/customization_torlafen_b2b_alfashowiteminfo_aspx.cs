@@ -1,7 +1,6 @@
 namespace ASP
 {
   using Dorlevel.WEB.WebForms.Core.B2B.Common;
-  using Dorlevel.WEB.WebForms.DataField;
   using System.Collections.Generic;
   using System.Diagnostics;
   using System.Runtime.CompilerServices;
@@ -15,7 +14,7 @@ namespace ASP
   using System.Web.UI.WebControls;
 
   [CompilerGlobalScope]
-  public class customization_torlafen_b2b_alfashowiteminfo_aspx : global::ShowItemInfo, IHttpHandler
+  public class customization_torlafen_b2b_alfashowiteminfo_aspx : global::TorlafenShowItemInfo, IHttpHandler
   {
     private static bool __initialized;
     private static object __fileDependencies;
@@ -116,7 +115,7 @@ namespace ASP
       singleItem.InitializeAsUserControl(this.Page);
       singleItem.ID = "ucSingleItem";
       singleItem.ShowImage = true;
-      singleItem.ImageSize = ItemImageSize.Normal;
+      singleItem.ImageSize = ItemImageSize.Medium;
       List<DataParam> __control2 = this.__BuildControl__control2();
       // Params and the image settings are in place before DoFormLoad calls SetData on the control.
       singleItem.Params = __control2;

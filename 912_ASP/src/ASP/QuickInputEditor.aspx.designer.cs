@@ -170,7 +170,7 @@ namespace ASP {
             @__ctrl.ShowFocused = true;
             @__ctrl.ShowPressed = true;
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(75D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ButtonType = global::Dorlevel.WEB.UI.Common.RCImgButtonType.GC_SAVE;
+            @__ctrl.ButtonType = global::Dorlevel.WEB.UI.Common.RCImgButtonType.Save;
             @__ctrl.ID = "rcibtSaveData";
             @__ctrl.Text = "Kaydet";
             @__ctrl.Click += new global::Infragistics.WebUI.WebDataInput.ClickHandler(this.rcibtSaveData_OnClick);

@@ -15,7 +15,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web;
     using Dorlevel;
-    using Dorlevel.WEB.Messaging;
     
     
     /// <summary>

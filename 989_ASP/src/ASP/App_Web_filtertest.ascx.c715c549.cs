@@ -1,4 +1,3 @@
-using Dorlevel.BWF;
 using Dorlevel.Database;
 using System;
 using System.CodeDom;
@@ -72,7 +71,6 @@ public class __test__FilterTest : Dorlevel.WEB.UI.RCBusinessUserControl {
     }
 }
 namespace ASP {
-    using Dorlevel.BWF;
     using Dorlevel.Database;
     using System;
     using System.CodeDom;

@@ -1,21 +1,16 @@
 namespace Dorlevel.MODULES
 {
     using Dorlevel.Catalog;
-    using Dorlevel.Catalog.Items.Inventory;
     using Dorlevel.Core;
-    using Dorlevel.Core.Bll;
     using Dorlevel.Core.Enums;
     using Dorlevel.MODULES;
     using Dorlevel.POPS;
     using Dorlevel.POPS.Core;
     using Dorlevel.POPS.Core.Inventory;
-    using Dorlevel.SystemConstants;
     using Dorlevel.UIService.Core.Inventory;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Editors;
-    using Dorlevel.WEB.UI.Search;
     using Dorlevel.WEB.WebForms.Core.B2B.Common;
-    using Dorlevel.WEB.WebForms.Core.B2B.ItemSearch;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -64,7 +64,11 @@ namespace Infragistics.WebUI.UltraWebNavigator
         public Node()
         {
             nodes = new Nodes(this);
+            Enabled = true;
         }
+
+        /// <summary>A disabled node is shown but can't be selected.</summary>
+        public bool Enabled { get; set; }
 
         public Node(string text, Style style)
             : this()

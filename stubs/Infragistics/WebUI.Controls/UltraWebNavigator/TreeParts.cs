@@ -135,7 +135,8 @@ namespace Infragistics.WebUI.UltraWebNavigator
     public enum ExpandAnimation
     {
         Decelerate = 0,
-        Linear
+        Linear,
+        None
     }
 
     /// <summary>When child nodes are asked for: Automatic raises DemandLoad when an empty expandable node opens.</summary>

@@ -334,7 +334,7 @@ namespace Infragistics.WebUI.UltraWebNavigator
             switch (parts[0])
             {
                 case "Select":
-                    if (!Selectable)
+                    if (!Selectable || !node.Enabled)
                         return;
                     Node old = selectedNode;
                     selectedNode = node;

@@ -324,7 +324,8 @@ namespace Infragistics.WebUI.UltraWebToolbar
     /// <summary>How a button's text stands to its image.</summary>
     public enum TextAlign
     {
-        Beneath
+        Beneath,
+        Left
     }
 
     /// <summary>Style of the toolbar and its items.</summary>

@@ -21,7 +21,6 @@ using Dorlevel.UIService.Common;
 using Dorlevel.Packages;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.BWFUIHelper;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UserControls.Common;
 
@@ -142,7 +141,7 @@ namespace Dorlevel.WEB.UI
         {
             ActiveDataSource.Orders = new SQLColumnSort[1] 
             {
-                new SQLColumnSort("REPTIMESTAMP") {  SortType = SQLSortType.DESC}
+                new SQLColumnSort("REPTIMESTAMP") {  SortType = SQLSortType.Descending}
             };
         }
 
@@ -228,7 +227,7 @@ namespace Dorlevel.WEB.UI
             {
                 TBLReportingContentCommonDAL tblReport = UIObject.GetActiveReport<TBLReportingContentCommonDAL>(Convert.ToInt32(Request.QueryString["id"]));
 
-                if (RCCoreLib.Assigned(tblReport) && (tblReport.ReportStatus == ReportStatus.Completed) && RCCoreLib.Assigned(tblReport.BinaryReportData))
+                if (RCCoreLib.Assigned(tblReport) && (tblReport.ReportStatus == ReportStatus.Complete) && RCCoreLib.Assigned(tblReport.BinaryReportData))
                 {
                     Response.Clear();
                     Response.ClearContent();
@@ -281,20 +280,20 @@ namespace Dorlevel.WEB.UI
             fImageTable = new Hashtable();
 
             fImageTable.Add(ReportContentType.JPG, new ImageData() { ContentType = JPEG_CONTENT });
-            fImageTable.Add(ReportContentType.EXCEL, new ImageData() { ContentType = XLS_CONTENT });
+            fImageTable.Add(ReportContentType.XLS, new ImageData() { ContentType = XLS_CONTENT });
             fImageTable.Add(ReportContentType.PDF, new ImageData() { ContentType = PDF_CONTENT });
-            fImageTable.Add(ReportContentType.ARCHIVE, new ImageData() { ContentType = WARCH_CONTENT });
-            fImageTable.Add(ReportContentType.HTML, new ImageData() { ContentType = HTML_CONTENT });
-            fImageTable.Add(ReportContentType.UnKnown, new ImageData() { ContentType = string.Empty });
-            fImageTable.Add(ReportContentType.EXCEL2007, new ImageData() { ContentType = XLS_CONTENT });
-            fImageTable.Add(ReportContentType.WORD, new ImageData() { ContentType = "application/msword" });
-            fImageTable.Add(ReportContentType.WORD2007, new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.wordprocessingml.document" });
-            fImageTable.Add(ReportContentType.WORD2007_Xlsx, new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.wordprocessingml.document" });
-            fImageTable.Add(ReportContentType.WORD_Doc, new ImageData() { ContentType = "application/msword" });
+            fImageTable.Add(ReportContentType.WebArchive, new ImageData() { ContentType = WARCH_CONTENT });
+            fImageTable.Add(ReportContentType.Html40, new ImageData() { ContentType = HTML_CONTENT });
+            fImageTable.Add(ReportContentType.None, new ImageData() { ContentType = string.Empty });
+            fImageTable[ReportContentType.XLS] = new ImageData() { ContentType = XLS_CONTENT };
+            fImageTable.Add(ReportContentType.Doc, new ImageData() { ContentType = "application/msword" });
+            fImageTable.Add(ReportContentType.DocX, new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.wordprocessingml.document" });
+            fImageTable[ReportContentType.DocX] = new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.wordprocessingml.document" };
+            fImageTable[ReportContentType.Doc] = new ImageData() { ContentType = "application/msword" };
             fImageTable.Add(ReportContentType.RTF, new ImageData() { ContentType = "text/plain" });
             fImageTable.Add(ReportContentType.XPS, new ImageData() { ContentType = "application/vnd.ms-xpsdocument" });
-            fImageTable.Add(ReportContentType.EXCEL2007_Xlsx, new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet" });
-            fImageTable.Add(ReportContentType.EXCEL_Xls, new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet" });
+            fImageTable.Add(ReportContentType.XLSX, new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet" });
+            fImageTable[ReportContentType.XLSX] = new ImageData() { ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet" };
         }
         #endregion
 
@@ -321,9 +320,9 @@ namespace Dorlevel.WEB.UI
             // Seçilenlere göre filtre oluştur
             ((BaseRCDataSource)ActiveDataSource).Filters = null;
             if (tbOptions.Items.FromKeyButton(BTN_ONLY_COMPLETED_ONES).Selected)
-                DoForFilter(ReportStatus.Completed);
+                DoForFilter(ReportStatus.Complete);
             else if (tbOptions.Items.FromKeyButton(BTN_ONLY_INCOMPLETED_ONES).Selected)
-                DoForFilter(ReportStatus.NotCompleted);
+                DoForFilter(ReportStatus.Incomplete);
             else if (tbOptions.Items.FromKeyButton(BTN_ALL_REPORTS).Selected)
                 ((BaseRCDataSource)ActiveDataSource).Filters = null;
 

@@ -45,5 +45,11 @@ namespace Dorlevel.WEB.WebForms.Core.Cash
             object value = GetDCValue(aRow, aColumn);
             return value == null ? DateTime.MinValue : Convert.ToDateTime(value);
         }
+
+        /// <summary>The edit's number; an empty (or missing) edit gives 0.</summary>
+        public static double GetRCNEDoubleValue(Dorlevel.WEB.UI.Editors.RCNumericEdit aEdit)
+        {
+            return aEdit == null || aEdit.GetValue() == null ? 0 : aEdit.ValueDouble;
+        }
     }
 }

@@ -2,23 +2,15 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Profile;
-using Dorlevel.WEB.UI.Language;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.ComponentModel;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 
-using Dorlevel.Database.ManagementStudio;
 using Dorlevel.Core;
-using Dorlevel.Core.Service.Common;
-using Dorlevel.Core.Service.Common.Data;
-using Dorlevel.Core.Service.Common.DataSource;
-using Dorlevel.Core.Framework.Common;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.UIService.Core.Common.Util;
 
 
 
@@ -48,7 +40,7 @@ namespace Dorlevel.WEB.UI
         //Seçili şubeyi gösterir
         private void ShowCurrentBranchDefinition()
         {
-            ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("SUBE_KODU", SQLOperators.Equals, Convert.ToInt16(LogonDetail.PackageSegmentValue));
+            ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("SUBE_KODU", SQLOperator.Equal, Convert.ToInt16(LogonDetail.PackageSegmentValue));
             ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.First);
         }
 
@@ -100,7 +92,7 @@ namespace Dorlevel.WEB.UI
 
         public void DoSaveBranchDefinition()
         {
-            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Save);
+            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
             // Re-applies the session branch filter after saving, so the form shows that branch
             // again rather than wherever the save left the data source.
             ShowCurrentBranchDefinition();

@@ -7,7 +7,6 @@ using System.ComponentModel;
 
 using Dorlevel.Core;
 using Dorlevel.Data;
-using Dorlevel.Utils;
 using Dorlevel.WEB;
 using Dorlevel.Core.UI;
 using Dorlevel.Database;
@@ -16,10 +15,8 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.WEB.UI.Services;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService.Core.CRM;
-using Dorlevel.WEB.UI.ServerControls;
 using Dorlevel.POPS.Core.CRM;
 
 using System.Web.UI.WebControls;
@@ -100,6 +97,18 @@ namespace DynamicUIs.Web.CRM
 			btnSendEMailToPrivate.Attributes.Add("onclick", "javascript:SendEMail(igedit_getById('" + edtPrivateEmail.ClientID + "')); return false;");
 		}
 
+		/// <summary>
+		/// Empties every editor of the contact, phone and address groups, so a new contact starts blank.
+		/// </summary>
+		private void clearScreen()
+		{
+			IValueManagement[] editors = { teEmail, edtPrivateEmail, teAuthPerson, teTitle, teTask, mleExtraInfo, cbActive,
+				teCountryTelCode, teCityTelCode, tePhoneExtension, teCountryTel2Code, teTel2, tePhoneExtension2,
+				teCountryDirectTelNo, teDirectTel, teGSMNo, teGSMNo2, mleAddress, teDistrict, teProvince, teZipCode };
+			foreach (IValueManagement editor in editors)
+				editor.SetValue(null);
+		}
+
 
 		/// <summary>
 		/// A full GSM number is area plus main, 3 + 7 = 10 digits.
@@ -151,7 +160,7 @@ namespace DynamicUIs.Web.CRM
 				if (partData.Length == 2)
 					ActiveRecordId = Convert.ToInt32(partData[1]);
 				ActiveDataSource.Filters = new SQLCondition(
-					"CARI_KOD", SQLOperator.Equals, ActiveCustomerCode);
+					"CARI_KOD", SQLOperator.Equal, ActiveCustomerCode);
 			}
 		}
 
@@ -237,17 +246,17 @@ namespace DynamicUIs.Web.CRM
 			// The filter is applied again on each load because SetData runs only when data is
 			// passed in. The customer code itself persists in inputCode.
 			ActiveDataSource.Filters = new SQLCondition(
-				"CARI_KOD", SQLOperator.Equals, ActiveCustomerCode);
+				"CARI_KOD", SQLOperator.Equal, ActiveCustomerCode);
 			// Event subscriptions do not survive a postback, so the handlers are attached again on
 			// every load.
 			ActiveDataSource.OnGetPostDataTable +=new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
 			ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
 			ActiveDataSource.OnStateChange += new OnStateChange(ActiveDataSource_OnStateChange);
-			// After a delete or an insert, the source returns to insert state for the next
-			// contact. After an update, it stays on the same record.
-			ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.PostDataStInsert;
-			ActiveDataSource.AfterInsertOperation = AfterInsertOpr.PostDataStInsert;
-			ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.PostDataStUpdate;
+			// After a delete or an insert, the source reads nothing back (the data source offers no
+			// return to insert state). After an update, it stays on the same record.
+			ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
+			ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DoNothing;
+			ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
 		}
 
 		protected override void DoActivationDataBind()
@@ -256,9 +265,9 @@ namespace DynamicUIs.Web.CRM
 			clearScreen();
 			// -1 means no record is chosen, so activation starts an insert.
 			if (ActiveRecordId > -1)
-				ActiveDataSource.Navigate(DBNavigation.FirstRow, ActiveRecordId);
+				ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ActiveRecordId });
 			else
-				ActiveDataSource.Navigate(DBNavigation.Insert);
+				ActiveDataSource.Navigate(DBNavigation.New);
 		}
 
 		protected override void DoAddManualLanguageResource(object sender, EventArgs e)
@@ -296,7 +305,7 @@ namespace DynamicUIs.Web.CRM
 		{
 			get
 			{
-				return NDS[NDSType.TEL];
+				return NDS[NDSType.None];
 			}
 		}
 
@@ -332,7 +341,7 @@ namespace DynamicUIs.Web.CRM
 
 		public void PostCurrentContact()
 		{
-			ActiveDataSource.Navigate(DBNavigation.Post);
+			ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
 		}
 
 		public void MoveCustomerContactToTarget()

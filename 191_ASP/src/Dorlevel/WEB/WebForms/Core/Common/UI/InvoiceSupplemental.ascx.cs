@@ -10,7 +10,7 @@ using System.Data.Common;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.Core.RCCoreLib;
+using Dorlevel.Core;
 using Dorlevel.DAL.Common;
 
 using Dorlevel.POPS.Core.Common;
@@ -28,8 +28,8 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
     /// <summary>
     /// Fatura Ekran
     /// </summary>
-    [BWFProgramAttribute(ProgramCode.PRGFatura_Satis)]
-    [BWFModuleAttribute(FrameworkModule.B2BNetOfis)]
+    [BWFProgramAttribute(1)]
+    [BWFModuleAttribute(44)]
     public class InvoiceSupplemental : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, IConsume, ICodeDefinition
     {
         protected LanguageBagExtender LangBagExt;
@@ -148,9 +148,9 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
 
             // When no invoice settings are returned, no row or panel visibility is changed, and
             // the markup defaults stay in effect.
-            if (Assigned(param))
+            if (RCCoreLib.Assigned(param))
             {
-                bool TicarBelgeEkAciklama = Assigned(param) && param.SUPPLEMENTALONSALES == YesNo.Yes;
+                bool TicarBelgeEkAciklama = RCCoreLib.Assigned(param) && param.SUPPLEMENTALONSALES == YesNo.Yes;
                 // Set to true by the first configured caption and never reset, so one caption is
                 // enough to show the panel.
                 bool DrawPanel = false;
@@ -160,7 +160,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                 {
                     // A caption that is not assigned hides its row, so a stale label from the
                     // markup is never shown.
-                    if (Assigned(param.DESC1))
+                    if (RCCoreLib.Assigned(param.DESC1))
                     {
                         trek1.Visible = true;
                         RCLabelEK1.Text = param.DESC1;
@@ -171,7 +171,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek1.Visible = false;
                     }
 
-                    if (Assigned(param.DESC2))
+                    if (RCCoreLib.Assigned(param.DESC2))
                     {
                         trek2.Visible = true;
                         RCLabelEK2.Text = param.DESC2;
@@ -182,7 +182,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek2.Visible = false;
                     }
 
-                    if (Assigned(param.DESC3))
+                    if (RCCoreLib.Assigned(param.DESC3))
                     {
                         trek3.Visible = true;
                         RCLabelEK3.Text = param.DESC3;
@@ -193,7 +193,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek3.Visible = false;
                     }
 
-                    if (Assigned(param.DESC4))
+                    if (RCCoreLib.Assigned(param.DESC4))
                     {
                         trek4.Visible = true;
                         RCLabelEK4.Text = param.DESC4;
@@ -204,7 +204,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek4.Visible = false;
                     }
 
-                    if (Assigned(param.DESC5))
+                    if (RCCoreLib.Assigned(param.DESC5))
                     {
                         trek5.Visible = true;
                         RCLabelEK5.Text = param.DESC5;
@@ -215,7 +215,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek5.Visible = false;
                     }
 
-                    if (Assigned(param.DESC6))
+                    if (RCCoreLib.Assigned(param.DESC6))
                     {
                         trek6.Visible = true;
                         RCLabelEK6.Text = param.DESC6;
@@ -226,7 +226,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek6.Visible = false;
                     }
 
-                    if (Assigned(param.DESC7))
+                    if (RCCoreLib.Assigned(param.DESC7))
                     {
                         trek7.Visible = true;
                         RCLabelEK7.Text = param.DESC7;
@@ -237,7 +237,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek7.Visible = false;
                     }
 
-                    if (Assigned(param.DESC8))
+                    if (RCCoreLib.Assigned(param.DESC8))
                     {
                         trek8.Visible = true;
                         RCLabelEK8.Text = param.DESC8;
@@ -248,7 +248,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek8.Visible = false;
                     }
 
-                    if (Assigned(param.DESC9))
+                    if (RCCoreLib.Assigned(param.DESC9))
                     {
                         trek9.Visible = true;
                         RCLabelEK9.Text = param.DESC9;
@@ -259,7 +259,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek9.Visible = false;
                     }
 
-                    if (Assigned(param.DESC10))
+                    if (RCCoreLib.Assigned(param.DESC10))
                     {
                         trek10.Visible = true;
                         RCLabelEK10.Text = param.DESC10;
@@ -270,7 +270,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek10.Visible = false;
                     }
 
-                    if (Assigned(param.DESC11))
+                    if (RCCoreLib.Assigned(param.DESC11))
                     {
                         trek11.Visible = true;
                         RCLabelEK11.Text = param.DESC11;
@@ -281,7 +281,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek11.Visible = false;
                     }
 
-                    if (Assigned(param.DESC12))
+                    if (RCCoreLib.Assigned(param.DESC12))
                     {
                         trek12.Visible = true;
                         RCLabelEK12.Text = param.DESC12;
@@ -292,7 +292,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek12.Visible = false;
                     }
 
-                    if (Assigned(param.DESC13))
+                    if (RCCoreLib.Assigned(param.DESC13))
                     {
                         trek13.Visible = true;
                         RCLabelEK13.Text = param.DESC13;
@@ -303,7 +303,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
                         trek13.Visible = false;
                     }
 
-                    if (Assigned(param.DESC14))
+                    if (RCCoreLib.Assigned(param.DESC14))
                     {
                         trek14.Visible = true;
                         RCLabelEK14.Text = param.DESC14;

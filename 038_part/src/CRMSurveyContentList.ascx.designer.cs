@@ -1,0 +1,4 @@
+// Control fields of the code-behind, from its markup CRMSurveyContentList.ascx.
+public partial class NUserControls_NPTemelSet_CRM_SurveyContentDefGrid {
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell GridColumn;
+}
