@@ -23,7 +23,9 @@ namespace Dorlevel.WebHost
             this.port = port;
             siteDir = Path.GetFullPath(siteDir);
             SitePreparer.Prepare(siteDir, AppDomain.CurrentDomain.BaseDirectory);
-            siteHost = (SiteHost)ApplicationHost.CreateApplicationHost(typeof(SiteHost), "/", siteDir);
+            // With the separator at its end, the site domain's BaseDirectory ends in one too, as under IIS: the
+            // application reads its app.config from BaseDirectory + "app.config".
+            siteHost = (SiteHost)ApplicationHost.CreateApplicationHost(typeof(SiteHost), "/", siteDir + Path.DirectorySeparatorChar);
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 

@@ -63,7 +63,10 @@ namespace Dorlevel.WCF {
                 np.MaxConnections = MAX_CONCURRENT_CALLS * Environment.ProcessorCount;
                 np.ReaderQuotas.MaxStringContentLength = DATA_LIMIT;
 
-                sh.AddServiceEndpoint(item.InterfaceType, nt, item.GetEndPointAddress(nt));
+                if (RCWCFSharedPort.Needed)
+                    sh.AddServiceEndpoint(item.InterfaceType, nt, item.GetEndPointAddress(nt), RCWCFSharedPort.ListenUri(item.GetEndPointAddress(nt)));
+                else
+                    sh.AddServiceEndpoint(item.InterfaceType, nt, item.GetEndPointAddress(nt));
                 RCTrace.TraceWCF("host-open-" + this.fClassType.Name, item.GetEndPointAddress(nt));
 
                 sh.AddServiceEndpoint(item.InterfaceType, np, item.GetEndPointAddress(np));
