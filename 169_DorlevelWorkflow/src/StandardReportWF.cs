@@ -5,7 +5,6 @@ using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.Runtime;
 using System.Workflow.Runtime.Hosting;
-using System.Workflow.Runtime.Tracking;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
 using System.Diagnostics;

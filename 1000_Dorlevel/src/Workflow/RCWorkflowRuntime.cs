@@ -7,7 +7,6 @@ using System.Workflow.Runtime.Hosting;
 using System.Threading;
 using Dorlevel.Core;
 using Dorlevel.Diagnostics;
-using System.Workflow.Runtime.Tracking;
 using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.Packages.Globals;
