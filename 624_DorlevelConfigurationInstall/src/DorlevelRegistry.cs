@@ -19,7 +19,7 @@ namespace Dorlevel.Configuration.Install
         public bool IsInstalled()
         {
             // An empty machine name opens the local machine's hive.
-            using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+            using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
             {
                 using (RegistryKey dorlevelRootKey = lm.OpenSubKey(this.GetRootDirectoryRegKey()))
                 {
@@ -36,7 +36,7 @@ namespace Dorlevel.Configuration.Install
 
         public string GetRootDirectory()
         {
-            using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+            using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
             {
                 using (RegistryKey dorlevelRootKey = lm.OpenSubKey(this.GetRootDirectoryRegKey()))
                 {
@@ -56,7 +56,7 @@ namespace Dorlevel.Configuration.Install
 
         public string GetProgramDirectory(DorlevelProgramTypes type)
         {
-            using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+            using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
             {
                 using (RegistryKey programRootKey = lm.OpenSubKey(this.GetProgramDirectoryRegKey(type)))
                 {
@@ -79,7 +79,7 @@ namespace Dorlevel.Configuration.Install
         /// </summary>
         public string GetProgramKeyValue(DorlevelProgramTypes type, string key)
         {
-            using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+            using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
             {
                 using (RegistryKey programRootKey = lm.OpenSubKey(this.GetProgramDirectoryRegKey(type)))
                 {

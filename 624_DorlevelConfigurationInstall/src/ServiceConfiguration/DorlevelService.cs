@@ -436,7 +436,7 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
                     string pathRoot = string.Empty;
 
                     // iis is non-null here only because IsInstalled just opened the same key.
-                    using (RegistryKey lm = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
+                    using (RegistryKey lm = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Default))
                     using (RegistryKey iis = WinRegistryManager.Software.OpenSubkey(lm, IIS_KEY))
                     {
                         object iisVer = iis.GetValue("MajorVersion");
@@ -484,7 +484,7 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
 
         private static bool IsInstalled()
         {
-            using (RegistryKey lm = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
+            using (RegistryKey lm = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Default))
             using (RegistryKey iis = WinRegistryManager.Software.OpenSubkey(lm, IIS_KEY))
             {
                 return RCCoreLib.Assigned(iis);

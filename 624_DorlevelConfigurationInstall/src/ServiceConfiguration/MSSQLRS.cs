@@ -37,7 +37,7 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
             if (RCCoreLib.NotAssigned(instanceKey))
                 return result;
 
-            using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+            using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
             using (RegistryKey setup = WinRegistryManager.Software.OpenSubkey(lm, string.Format(SQL_SERVER_KEY, instanceKey)))
             {
                 object value = RCCoreLib.Assigned(setup) ? (setup.GetValue("Version") ?? setup.GetValue("PatchLevel")) : null;
@@ -56,7 +56,7 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
         {
             try
             {
-                using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+                using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
                 using (RegistryKey instances = WinRegistryManager.Software.OpenSubkey(lm, RS_INSTANCES_KEY))
                 {
                     if (RCCoreLib.Assigned(instances))

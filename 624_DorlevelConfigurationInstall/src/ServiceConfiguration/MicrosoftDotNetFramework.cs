@@ -43,7 +43,7 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
         {
             try
             {
-                using (RegistryKey lm = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, ""))
+                using (RegistryKey lm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
                 using (RegistryKey ndp = WinRegistryManager.Software.OpenSubkey(lm, string.Format(NDP_KEY, version.Major, version.Minor)))
                 {
                     if (RCCoreLib.NotAssigned(ndp))
