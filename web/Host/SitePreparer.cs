@@ -56,16 +56,32 @@ namespace Dorlevel.WebHost
             {
                 if (type == null || type.Namespace != "ASP" || type.IsAbstract)
                     continue;
-                if (typeof(HttpApplication).IsAssignableFrom(type))
+                if (Derives(type, typeof(HttpApplication)))
                 {
                     yield return new KeyValuePair<Type, string>(type, GlobalAsaxPath);
                     continue;
                 }
-                if (!typeof(TemplateControl).IsAssignableFrom(type))
+                if (!Derives(type, typeof(TemplateControl)))
                     continue;
                 string path = ReadVirtualPath(type);
                 if (path != null)
                     yield return new KeyValuePair<Type, string>(type, path.StartsWith("~") ? path.Substring(1) : path);
+            }
+        }
+
+        /// <summary>
+        /// A class whose fields or bases this runtime can't load is not served: Mono's System.Web has no Web Parts
+        /// (WebPartManager, WebPartZone, CatalogZone ...), so the pages and controls built on them can't run here.
+        /// </summary>
+        private static bool Derives(Type type, Type baseType)
+        {
+            try
+            {
+                return baseType.IsAssignableFrom(type);
+            }
+            catch (TypeLoadException)
+            {
+                return false;
             }
         }
 
