@@ -35,6 +35,8 @@ public partial class NPTemelSet_Accounting_Reports_ClassicJournalVoucher : Accou
     protected Dorlevel.WEB.UI.RCLabel rclbTransferReferenceNo;
     protected Dorlevel.WEB.UI.Editors.RCNumericEdit rcneTransferReferenceNo;
     protected Dorlevel.WEB.UI.Common.DGroup dgMain;
+    protected NUserControls_NPTemelSet_Accounting_Reports_JournalVoucherGeneralFilter1 filterGeneral1;
+    protected NUserControls_NPTemelSet_Accounting_Reports_JournalVoucherGeneralFilter2 filterGeneral2;
 
     #endregion
     protected override int GetVisibleCustomTabsCount()
@@ -96,7 +98,7 @@ public partial class NPTemelSet_Accounting_Reports_ClassicJournalVoucher : Accou
         {
             switch (FormOpenMode)
             {
-                case Dorlevel.Core.UI.FormOpenMode.Execute:
+                case Dorlevel.Core.UI.FormOpenMode.FindRecord:
                     if (RCCoreLib.Assigned(ht))
                     {
                         // A missing VoucherCode entry makes ToString throw, while a missing month
@@ -105,7 +107,7 @@ public partial class NPTemelSet_Accounting_Reports_ClassicJournalVoucher : Accou
                         this.filterGeneral1.VoucherMonthCode = Convert.ToByte(ht[ConsumeKeys.VoucherMonthCode]);
                     }
                     break;
-                case Dorlevel.Core.UI.FormOpenMode.UIDesign:
+                case Dorlevel.Core.UI.FormOpenMode.None:
                     break;
             }
         }

@@ -124,7 +124,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_ExpenseAc
         base.CreateChildControls();
         // The editor builds its rows from this UI class, so both settings must stay in place for
         // the quick input grid to have a source.
-        qieEAC.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.UIQuickInputClass;
+        qieEAC.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.UIClass;
         qieEAC.UIQuickInputClassType = typeof(KasaGiderHesapEkrUI).AssemblyQualifiedName;
     }
 

@@ -9,26 +9,15 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Container;
-using Dorlevel.WEB.UI.Composites;
-using Dorlevel.WEB.WebForms.Customer;
 using Dorlevel.WEB.WebForms.Core.Customer.Common;
 
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Base;
 using Dorlevel.UIService.Core.Customer.Reports;
 using Dorlevel.POPS.Core.Customer.Reports;
 using Dorlevel.DAL.Core.Customer.Reports;
 
-using Dorlevel.WEB.UI.Constants;
 
-using NUserControls;
-using Dorlevel.Core.Customer.Common.Interfaces;
-using Dorlevel.Core.Common.Interfaces;
-using Dorlevel.Core.Hesaplamalar.Interfaces;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Core.Base.Common;
-using Dorlevel.POPS.Core.Common.NETObjects.Reports;
-using Dorlevel.Core.Company.Common.Interfaces;
 
 [BWFModuleAttribute(5)]
 [BWFProgram(25)]

@@ -11,8 +11,8 @@ using Dorlevel.WEB.UI.Part;
 using Dorlevel.Resource.Common;
 using Dorlevel.WEB.UI.Common;
 
-[BWFModule(Module.CRM)]
-[BWFProgram(BusinessWorkFlows.CRMCustomerCodeDegistir)]
+[BWFModule(42)]
+[BWFProgram(-1)]
 
 public partial class NUserControls_NPTemelSet_CRM_CRMChangeCustomerCode : RCUIBusinessUserControl<CRMChangeCustomerCodeUI, CRMChangeCustomerCodePOPS>, IDataProcess, IDualDataProcess
 {

@@ -9,21 +9,17 @@ using System.Web.UI.HtmlControls;
 using System.Data;
 
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.POPBasicScreen;
 using Dorlevel.Core;
 using Dorlevel.UIService.Core.Statement;
 using Dorlevel.POPS.Core.Statement;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB;
-using Dorlevel.Text;
 using Dorlevel.WCF;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 using Dorlevel.Database;
 using System.Collections;
 using Dorlevel.DAL.Core.Statement;
-using Dorlevel.Object;
-using Dorlevel.Catalogs;
 using Dorlevel.Catalog;
 using Dorlevel.DAL.Common;
 using Dorlevel.Localization;
@@ -231,9 +227,9 @@ public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCD
 
         TableValues = e.NewValues;
 
-        // RressReset then Update posts a new line. Its values come from TableValues through
+        // New then Update posts a new line. Its values come from TableValues through
         // OnGetPostDataTable.
-        ActiveDataSource.Navigate(DBNavigation.RressReset);
+        ActiveDataSource.Navigate(DBNavigation.New);
         ActiveDataSource.Navigate(DBNavigation.Update);
 
         if (RCCoreLib.Assigned(fOnNewChildAdded))
@@ -253,9 +249,9 @@ public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCD
     private void grid_OnCustomNewRecord(object sender, NDBGrid.RowCustomNewRecordEventArgs e)
     {
         ActiveDataSource.ROPGuid = DocumentUniqueID;
-        ActiveDataSource.Navigate(DBNavigation.RressReset);
+        ActiveDataSource.Navigate(DBNavigation.New);
 
-        // After RressReset, row 0 of the items table holds the default values for a new line. An
+        // After New, row 0 of the items table holds the default values for a new line. An
         // empty table makes the next lines throw.
         e.DefaultValuesDataTable = ActiveDataSource.DataTable.Rows[0][DatabaseObjectName] as DataTable;
 
@@ -460,7 +456,7 @@ public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCD
             grid.GridColumnsPOPs.Add(pops["Description3"]);
 
             // Description4 is added only when the session culture is not tr_TR.
-            rendered = LogonDetail.Session.Culture == DorlevelCultureType.tr_TR;
+            rendered = LogonDetail.Session.Culture == DorlevelCultureType.nctTurkey;
             if (!rendered) grid.GridColumnsPOPs.Add(pops["Description4"]);
         }
     }
@@ -534,10 +530,10 @@ public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCD
     /// </summary>
     public void NavigateNewRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.NewRecord);
+        ActiveDataSource.Navigate(DBNavigation.New);
         // Rows.Clear removes the lines outright rather than marking them Deleted, so no deletes
         // are recorded for them.
-        ActiveDataSource.DataTable.Rows[0][DatabaseObjectName].As<DataTable>().Rows.Clear();
+        (ActiveDataSource.DataTable.Rows[0][DatabaseObjectName] as DataTable).Rows.Clear();
         grid.First();
     }
 
@@ -555,7 +551,7 @@ public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCD
     {
         // Clears the document guid so the record is looked up by INCKEYNO alone.
         ActiveDataSource.ROPGuid = string.Empty;
-        ActiveDataSource.Navigate(DBNavigation.First, inckeyno);
+        ActiveDataSource.Navigate(DBNavigation.First, new object[] { inckeyno });
         grid.First();
     }
 
@@ -583,7 +579,7 @@ public partial class NUserControls_NPTemelSet_Statement_StatementItemsGrid : RCD
     /// </summary>
     private void grid_OnChangeDataTable(ref DataTable datable)
     {
-        DataTable dt = ActiveDataSource.DataTable.Rows[0][DatabaseObjectName].As<DataTable>();
+        DataTable dt = ActiveDataSource.DataTable.Rows[0][DatabaseObjectName] as DataTable;
 
         double debit = 0d;
         double credit = 0d;

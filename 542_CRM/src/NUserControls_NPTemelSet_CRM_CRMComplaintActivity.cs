@@ -1,36 +1,16 @@
 using System;
-using Dorlevel.WCF.Core;
 using Dorlevel.WCF;
-using Dorlevel.DataManager;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DM.Common;
-using Dorlevel.DM.Common.DynamicQuery;
-using Dorlevel.DM.Common.PresentationSchema;
 using Dorlevel.DM.Core;
 using Dorlevel.DM.Core.CRM;
-using Dorlevel.DM.Core.DGroup;
-using Dorlevel.DM.Core.EDMS;
-using Dorlevel.DM.Core.LISTS;
-using Dorlevel.DM.Core.SYSMAN;
 using Dorlevel.DM.Core.UserManagement;
-using Dorlevel.DM.Core.NECOCBK;
-using Dorlevel.DM.CRM;
-using Dorlevel.DM.General;
-using Dorlevel.DM.Ortak;
-using Dorlevel.DM.Ortak.HisseSenedi;
-using Dorlevel.DM.TemelSet;
-using Dorlevel.DM.Common.Reporting;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
-using Dorlevel.POPS.Core.CRM.Converters;
-using Dorlevel.POPS.Core.ORTAK;
 using Dorlevel.UIService.Core.CRM;
-using Dorlevel.UIService.Core.CRM.Converters;
 using Dorlevel.DAL;
-using Dorlevel.UIService.Core.CRM.Members;
 using Dorlevel.DAL.Common;
-using Dorlevel.POPS.Core.CRM.Members;
 using Dorlevel.BLL.Core.CRM;
 using Dorlevel.Database.DAL;
 using Dorlevel.Catalog;
@@ -41,13 +21,10 @@ using Dorlevel.WEB;
 using Dorlevel.Core;
 using Dorlevel.Resource.Common;
 using System.Collections.Generic;
-using Dorlevel.CORE.Common;
 using Dorlevel.Resource;
 using System.Data;
-using Dorlevel.Database.SQLQuery.DSL;
 using System.Web.SessionState;
 using System.Web.Security;
-using Dorlevel.WEB.UI.Controls.RCDataSources.SQL;
 using Dorlevel.WCF.DataCenter;
 using System.Collections;
 using Infragistics.WebUI.WebDataInput;
@@ -59,12 +36,7 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI;
 using Dorlevel.UIService.Core.UserManagement;
 using Dorlevel.DAL.Core.UserManagement;
-using Dorlevel.Resource.Core.CRM;
-using Dorlevel.WEB.UI.CustomFields;
-using Dorlevel.WEB.UI.Controls.RCDataSources.WCF;
 using Dorlevel.UIService.Core;
-using Dorlevel.Database.WCF;
-using Dorlevel.POPS.Core.CRM.POCOs;
 
 
 [Dorlevel.WEB.UI.BWFProgramAttribute(50)]
@@ -182,7 +154,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
     /// </summary>
     private void NextIncrementalValue()
     {
-        this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Insert);
+        this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.New);
     }
 
     /// <summary>
@@ -291,9 +263,9 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
         this.ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(this.RcComplaintActDs_OnGetPostDataTable);
         // After an update or delete the current position is kept. After an insert the new record
         // is selected.
-        this.ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.KeepPosition;
-        this.ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.KeepPosition;
-        this.ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.Select;
+        this.ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
+        this.ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.DoNothing;
+        this.ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshCurrent;
         this.ActiveDataSource.IUDDMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_COMPLAINTACTIVITYDM;
         this.Navigator.ValidationGroup = "ComplaintActivity";
         this.FooterNavigator.ValidationGroup = "ComplaintActivity";
@@ -375,7 +347,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
     private void RCActivityTypeEdt_OnLookUpFilter(Dorlevel.WEB.UI.Common.LookUpFilterEventArgs args)
     {
         // Limits lookup rows to the current complaint.
-        args.Filter = new SQLCondition("SIKAYET_KODU", SQLOperator.Equals, ComplaintCode);
+        args.Filter = new SQLCondition("SIKAYET_KODU", SQLOperator.Equal, ComplaintCode);
     }
 
     protected void RcComplaintActDs_OnGetPostDataTable(Hashtable AdditionalColumnsAndValues)
@@ -411,7 +383,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
     {
         switch (currentState)
         {
-            case Dorlevel.Database.RCDataState.Active:
+            case Dorlevel.Database.RCDataState.Normal:
 
                 if (dataTable.Rows.Count > 0)
                 {
@@ -478,13 +450,13 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
     {
         ActivityCode = RCActNoEdt.Text;
         // Tries to open the typed code. An Inactive state afterwards means no such record exists.
-        this.ActiveDataSource.Navigate(DBNavigation.ByPrimary, ActivityCode);
+        this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ActivityCode });
 
         if (this.ActiveDataSource.DataState == Dorlevel.Database.RCDataState.Inactive)
         {
             // Set before navigating, because OnDataChange reads it in its Insert case.
             FromCodeChange = true;
-            this.ActiveDataSource.Navigate(DBNavigation.Insert);
+            this.ActiveDataSource.Navigate(DBNavigation.New);
         }
     }
 
@@ -496,14 +468,14 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
         this.FillUsers();
 
         // The list is restricted to the current complaint before any navigation.
-        this.ActiveDataSource.Filters = new SQLCondition("SIKAYET_KODU", SQLOperator.Equals, ComplaintCode);
+        this.ActiveDataSource.Filters = new SQLCondition("SIKAYET_KODU", SQLOperator.Equal, ComplaintCode);
 
         if ((ActivityCode != string.Empty))
         {
             // Set before navigating so OnDataChange and the save path see edit mode. It turns back
             // to insert mode when no extra row exists.
             InInsertMode = false;
-            this.ActiveDataSource.Navigate(DBNavigation.ByPrimary, ActivityCode);
+            this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ActivityCode });
 
             Dorlevel.DAL.Core.CRM.CRMSkyAktEkDAL dalCRMSkyAktEk = InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_COMPLAINTACTIVITYEXTENDEDDM.ToString(), "GetComplaintActivityExtra", ActivityCode) as Dorlevel.DAL.Core.CRM.CRMSkyAktEkDAL;
             if (dalCRMSkyAktEk.RecordCount > 0)
@@ -518,7 +490,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintActivity : Dorlevel.WEB.UI
         {
             InInsertMode = true;
             // No activity code was passed in, so a new activity is started.
-            this.ActiveDataSource.Navigate(DBNavigation.Insert);
+            this.ActiveDataSource.Navigate(DBNavigation.New);
         }
     }
 

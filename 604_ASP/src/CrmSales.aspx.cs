@@ -1,16 +1,9 @@
 using System;
 using System.Web;
-using NE = Dorlevel.Expression;
 using NC = Dorlevel.Core;
 using ND = Dorlevel.Data;
-using NF = Dorlevel.Filter;
-using NQ = Dorlevel.Querying;
-using NSP = Dorlevel.StatusParameter;
-using NU = Dorlevel.Utility;
 using ST = System.Text;
-using NV = Dorlevel.Validation;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Commands;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;

@@ -7,8 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.BW;
-using Dorlevel.Core.BASECode.Data;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 

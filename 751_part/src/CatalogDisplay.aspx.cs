@@ -10,14 +10,15 @@ using Dorlevel.Catalog;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Webparts;
-using Dorlevel.WEB.UI.Design;
 using Dorlevel.WEB.UI.Editors;
 
 [BWFProgram(-1)]
 [BWFModule(44)]
 public partial class NPTemelSet_B2B_LookUpCatalog_CatalogDisplay : RCBusinessPage
 {
+    protected NUserControls_NPCommon_SearchEditor searchCtrl;
+    protected GridView gridLookUp;
+
     #region Properties
 
     private System.Data.DataTable DsGrid       { get { return RCCoreLib.Assigned(ViewState["DsGrid"])       ? (System.Data.DataTable)ViewState["DsGrid"]      : null; } set { ViewState["DsGrid"]       = value; } }
@@ -40,7 +41,7 @@ public partial class NPTemelSet_B2B_LookUpCatalog_CatalogDisplay : RCBusinessPag
     {
         if (RCCoreLib.NotAssigned(DataSource)) return;
 
-        searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataSource;
+        searchCtrl.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataTable;
         searchCtrl.DataSource = DataSource.Tables["SearchableTable"];
         searchCtrl.DataBind();
     }
@@ -139,6 +140,6 @@ public partial class NPTemelSet_B2B_LookUpCatalog_CatalogDisplay : RCBusinessPag
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Advanced;
+        return PackageType.TEMELSET;
     }
 }

@@ -22,6 +22,7 @@ namespace Dorlevel.Catalog
                         // for MRP.
                         get { return Catalogs.GetString("$NBLL.Core.Statement.StatementBLL$RC_STATEMENT_DM"); }
                     }
+                    public static string StatementProcessor { get { return Catalogs.GetString("$NBLL.Core.Statement.StatementProcessor$RC_STATEMENT_DM"); } }
                 }
 
                 /// <summary>

@@ -10,15 +10,12 @@ using Dorlevel;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
-using Dorlevel.Core.Queries;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.POPS.Core.B2B.Reports;
 
 using Dorlevel.UIService.Core.B2B.Reports;
-using Dorlevel.WEB.UI.Adapter;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.UIService.Core.UI;
 
 [BWFProgram(2)]
 [BWFModule(44)]

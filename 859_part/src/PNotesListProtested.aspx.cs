@@ -44,9 +44,9 @@ public class NPTemelSet_CPN_CustomerPNote_Reports_PNotesListProtested :
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
-        // The state choice is hidden because DoBeforeExecute always overwrites it with PROTESTED.
+        // The state choice is hidden because DoBeforeExecute always overwrites it with Bounced (protested).
         ucFilter.StateBlockVisible = false;
-        ucFilter.FilterModuleType = ModuleType.CUSTOMER;
+        ucFilter.FilterModuleType = ModuleType.CustomerPNote;
     }
 
     protected override void DoBeforeExecute(IFDOfPNotesListGeneral filterInputData)
@@ -54,6 +54,6 @@ public class NPTemelSet_CPN_CustomerPNote_Reports_PNotesListProtested :
         base.DoBeforeExecute(filterInputData);
         // Set after the base call so the report always runs with the protested state, whatever the
         // filter held. The state block is hidden, so users cannot choose another state.
-        filterInputData.State = CheckState.PROTESTED;
+        filterInputData.State = CheckState.Bounced;
     }
 }

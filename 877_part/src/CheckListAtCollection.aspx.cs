@@ -58,7 +58,7 @@ public class NPTemelSet_CPN_CustomerCheck_Reports_CheckListAtCollection : Dorlev
     {
         base.DoFormLoad(sender, e);
         ucFilter.StateHasReturn = UIObject.CheckStateHasReturn();
-        // Fixes the filter to the MullaAdatPor module type for this page.
-        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.MullaAdatPor;
+        // Fixes the filter to the CustomerCheck module type for this page.
+        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck;
     }
 }

@@ -7,7 +7,6 @@ using Dorlevel.UIService.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common;
 using Dorlevel.POPS.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.DAL.Core.CheckPromissoryNotes.Reports;
-using Dorlevel.Core.CheckPromissoryNotes.UIService;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.Core.UI;
 

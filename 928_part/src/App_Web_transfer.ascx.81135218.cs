@@ -7,27 +7,7 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.BaseControls;
-using Dorlevel.BaseControls.Html;
-using Dorlevel.BaseControls.Web;
-using Dorlevel.DynamReport;
-using Dorlevel.DynamReport.Chart;
-using Dorlevel.FirebirdProvider;
-using Dorlevel.Helper;
-using Dorlevel.HtmlViewerLib;
-using Dorlevel.MySQLProvider;
-using Dorlevel.OleDBProvider;
-using Dorlevel.OracleProvider;
-using Dorlevel.PDFLibrary;
 using Dorlevel.Security;
-using Dorlevel.SqlDBProvider;
-using Dorlevel.Logging;
-using Dorlevel.ObjectCache;
-using Dorlevel.Core.Cash.UIService;
-using Dorlevel.Core.Cash.POPS;
-using Dorlevel.Core.Cash.DAL;
-using Dorlevel.WEB.UI.Core.Cash;
-using Dorlevel.WEB.UI.Core.Cash.BaseControls;
 using Dorlevel.WEB.WebForms.Core.Cash;
 using Dorlevel.DAL.Core;
 
@@ -44,6 +24,6 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Transfer : Dorlev
     /// it always reports TRANSFER regardless of state.
     /// </summary>
     protected override Dorlevel.DAL.Core.Cash.CashReceiptType DoGetCashReceiptType() {
-        return Dorlevel.DAL.Core.Cash.CashReceiptType.TRANSFER;
+        return Dorlevel.DAL.Core.Cash.CashReceiptType.Transfer;
     }
 }

@@ -165,16 +165,16 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFil
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender,e);
-        // The remainder row appears only for Payables with UseRemainderAmount set, and bank info
-        // appears only for Treasury and Collections. This method only shows these rows and never
+        // The remainder row appears only for customer notes (CustomerPNote) with UseRemainderAmount set, and bank info
+        // appears only for cheques (CustomerCheck, CompanyCheck). This method only shows these rows and never
         // hides them.
-        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Payables)
+        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote)
         {
             if (UseRemainderAmount == true)
                 this.trRemainderAmount.Visible = true;
         }
-        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Treasury
-            || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Collections)
+        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck
+            || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck)
         {
             this.trPrintBankInfo.Visible = true;
         }
@@ -222,17 +222,17 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFil
                                       "Text");
         this.LangBag.AddObjectPropRes(this.rcrblState.Items[1],
                                       new LanguageResource(ResourceManagerSource.NCorePOP, 578), "Text");
-        // Item 2 takes resource 580 from NCorePOP for Treasury and Collections and from NCore for
-        // Bank and Payables. Any other module type leaves it with no resource. Order item 0 below
+        // Item 2 takes resource 580 from NCorePOP for cheques (CustomerCheck, CompanyCheck) and from NCore for
+        // notes (CompanyPNote, CustomerPNote). Any other module type leaves it with no resource. Order item 0 below
         // follows the same rule with resource 632.
-        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Treasury
-            || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Collections)
+        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck
+            || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck)
         {
             this.LangBag.AddObjectPropRes(this.rcrblState.Items[2], new LanguageResource(ResourceManagerSource.NCorePOP, 580),
                                           "Text");
         }
-        else if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Bank
-                 || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Payables)
+        else if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyPNote
+                 || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote)
         {
             this.LangBag.AddObjectPropRes(this.rcrblState.Items[2], new LanguageResource(ResourceManagerSource.NCore, 580),
                                           "Text");
@@ -242,14 +242,14 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFil
         this.LangBag.AddObjectPropRes(this.rcrblState.Items[4], new LanguageResource(ResourceManagerSource.NCorePOP, 701),
                                       "Text");
 
-        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Treasury
-            || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Collections)
+        if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck
+            || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck)
         {
             this.LangBag.AddObjectPropRes(this.rcrblOrder.Items[0], new LanguageResource(ResourceManagerSource.NCorePOP, 632),
                                           "Text");
         }
-        else if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Bank
-                 || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Payables)
+        else if (FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyPNote
+                 || FilterModuleType == Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote)
         {
             this.LangBag.AddObjectPropRes(this.rcrblOrder.Items[0], new LanguageResource(ResourceManagerSource.NCore, 632),
                                           "Text");

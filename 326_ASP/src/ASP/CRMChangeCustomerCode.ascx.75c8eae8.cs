@@ -1087,7 +1087,7 @@ namespace ASP {
             @__ctrl.ID = "ucInvalidCustMessage";
             // All message controls are Warning except ucSuccessMessage, which is Success. This
             // value decides which of the two kinds each view shows.
-            @__ctrl.MessageType = Dorlevel.WEB.UI.WebMessageType.Warning;
+            @__ctrl.MessageType = Dorlevel.WEB.UI.WebMessageType.Warn;
             return @__ctrl;
         }
         
@@ -1112,7 +1112,7 @@ namespace ASP {
             this.ucSameCustMessage = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucSameCustMessage";
-            @__ctrl.MessageType = Dorlevel.WEB.UI.WebMessageType.Warning;
+            @__ctrl.MessageType = Dorlevel.WEB.UI.WebMessageType.Warn;
             return @__ctrl;
         }
         
@@ -1567,7 +1567,7 @@ namespace ASP {
             this.ucNotCrmUserMessage = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucNotCrmUserMessage";
-            @__ctrl.MessageType = Dorlevel.WEB.UI.WebMessageType.Warning;
+            @__ctrl.MessageType = Dorlevel.WEB.UI.WebMessageType.Warn;
             return @__ctrl;
         }
         

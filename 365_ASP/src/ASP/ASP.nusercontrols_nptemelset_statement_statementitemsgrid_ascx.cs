@@ -64,7 +64,7 @@ namespace ASP {
             @__ctrl.ID = "grid";
             @__ctrl.AllowFiltering = false;
             @__ctrl.AllowSorting = false;
-            @__ctrl.DisplayStyle = Dorlevel.WEB.UI.Grid.GridDisplayStyle.datatable;
+            @__ctrl.DisplayStyle = Dorlevel.WEB.UI.Grid.GridDisplayStyle.Table;
             @__ctrl.AllowEditing = true;
             return @__ctrl;
         }

@@ -7,6 +7,7 @@ namespace Dorlevel.WEB.UI
     {
         Info,
         Error,
-        Warn
+        Warn,
+        Success
     }
 }

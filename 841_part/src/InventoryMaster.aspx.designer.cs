@@ -1,0 +1,8 @@
+// Controls of InventoryMaster.aspx that the code-behind reads (the markup's IDs).
+public partial class NPTemelSet_B2B_Reports_InventoryMaster
+{
+    protected global::Dorlevel.WEB.UI.LanguageBagExtender rcLangBag;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit rctxtItemCode;
+    protected global::Dorlevel.WEB.UI.RCLabel rclblBakiye;
+    protected global::Dorlevel.WEB.UI.Editors.RCComboBox rccomboBalanceStatus;
+}
