@@ -295,7 +295,7 @@ public class NPTemelSet_CRM_CrmSummary : RCXGridUserControl<CRMMonitoringSummary
         // When returns are excluded, invoices whose TIPI is either of these two transaction types
         // are left out of the grid.
         if (ControlReturns)
-            _andGrocery.Filters.Add(new SQLNotInCondition("TIPI", crmTranType.AddInvoice, crmTranType.PuttingOutInvoice));
+            _andGrocery.Filters.Add(new SQLNotInCondition("TIPI", (byte)Dorlevel.DAL.Core.Invoice.InvoiceType.Return, (byte)Dorlevel.DAL.Core.Invoice.InvoiceType.DamagedReturn));
 
         return _andGrocery;
     }
@@ -352,7 +352,7 @@ public class NPTemelSet_CRM_CrmSummary : RCXGridUserControl<CRMMonitoringSummary
         if (partData.Length == 5)
         {
             this.MonUserFilter.SetFilterData(partData[0] as Array);
-            this.MonFilter.SetFilterData(partData[1], partData[2], partData[3], partData[4]);
+            this.MonFilter.SetFilterData(new object[] { partData[1], partData[2], partData[3], partData[4] });
         }
     }
 

@@ -1,5 +1,5 @@
 /// <summary>
-/// Shows one customer's record in the ArayanMusteri mode. The six panel fields and tblCustCalled
+/// Shows one customer's record in the CustomerCalled mode. The six panel fields and tblCustCalled
 /// stay null until the tree built in FrameworkInitialize assigns them.
 /// </summary>
 public class MyCustomer_CustomerCalledGroup : Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.MyCustomerInfoGroupControl {
@@ -44,10 +44,10 @@ public class MyCustomer_CustomerCalledGroup : Dorlevel.WEB.WebForms.Core.CRM.MyC
     }
     
     /// <summary>
-    /// Always ArayanMusteri, whichever customer is shown.
+    /// Always CustomerCalled, whichever customer is shown.
     /// </summary>
     public override Dorlevel.DAL.Core.CRM.MyCustomerMode GetMyCustomerMode() {
-        return Dorlevel.DAL.Core.CRM.MyCustomerMode.ArayanMusteri;
+        return Dorlevel.DAL.Core.CRM.MyCustomerMode.CustomerCalled;
     }
     
     /// <summary>

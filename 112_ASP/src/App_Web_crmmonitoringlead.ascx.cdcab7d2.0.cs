@@ -7,7 +7,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.WEB.Base;
+using Dorlevel.WEB.UserControls.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
@@ -20,7 +20,7 @@ using Dorlevel.POPS.Core.CRM;
 using Dorlevel.Core.Data;
 using Dorlevel.Database.SQLQuery;
 using Action = Dorlevel.WEB.WebForms.DualDataKeys.Core.CRM.Action;
-using Dorlevel.Core.UI.Common;
+using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Common;
 
 
@@ -49,6 +49,18 @@ public class NPTemelSet_CRM_CrmLead : RCXGridUserControl<CRMMonitoringLeadUI, CR
     /// once. Keys are grid column names and values are widths in points.
     /// </summary>
     static Hashtable fCustomWidthList = null;
+    /// <summary>
+    /// CRM parameter leadGroupInfoShare: whether the group's records are shared; without parameters nothing is shared.
+    /// </summary>
+    private bool GroupInfoShare
+    {
+        get
+        {
+            CRMParamDal param = Dorlevel.WEB.ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal;
+            return RCCoreLib.Assigned(param) && param.leadGroupInfoShare == Dorlevel.DAL.Common.YesNo.Yes;
+        }
+    }
+
     protected override void DoFormLoad(Object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
@@ -168,7 +180,7 @@ public class NPTemelSet_CRM_CrmLead : RCXGridUserControl<CRMMonitoringLeadUI, CR
         if (partData.Length == 5)
         {
             MonUserFilter.SetFilterData(partData[0] as Array);
-            MonFilter.SetFilterData(partData[1], partData[2], partData[3], partData[4]);
+            MonFilter.SetFilterData(new object[] { partData[1], partData[2], partData[3], partData[4] });
         }
     }
 

@@ -21,8 +21,8 @@ using Dorlevel.WEB.WebForms.Core.Cash;
 using Dorlevel.Core.UI;
 
 //Muhtelif tipinden kasa işlemleri
-[BWFProgram(ProgramId.CHECKYA_2)]
-[BWFModule(ModuleTypes.CHC)]
+[BWFProgram(2)]
+[BWFModule(6)]
 
 public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Misc : CashReceiptTypeBaseControl<KasaMuhtelifEkrUI, KasaMuhtelifEkrPOPS>
 {      
@@ -44,7 +44,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Misc : Ca
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
     {
         base.DoAddManualLanguageResource(sender, e);
-        LangBag.AddControlPropRes(pnlFis, new LanguageResource((int)ModuleTypes.CHC, 1175), "GroupingText"); 
+        LangBag.AddControlPropRes(pnlFis, new LanguageResource(6, 1175), "GroupingText"); 
         LangBag.AddControlPropRes(pnlDiger, new LanguageResource(1725), "GroupingText"); 
     }
 
@@ -55,7 +55,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Misc : Ca
 
     protected override CariMuh DoGetCustomerLegderCode()
     {
-        return CariMuh.Nakit;
+        return CariMuh.Muh;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)

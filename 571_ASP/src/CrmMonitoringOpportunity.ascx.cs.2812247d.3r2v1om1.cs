@@ -63,6 +63,18 @@ using Dorlevel.WEB.UserControls.Common;
         #endregion
     
     /// <summary>
+    /// CRM parameter OpportunityGroupInfoShare: whether the group's records are shared; without parameters nothing is shared.
+    /// </summary>
+    private bool GroupInfoShare
+    {
+        get
+        {
+            CRMParamDal param = Dorlevel.WEB.ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal;
+            return RCCoreLib.Assigned(param) && param.OpportunityGroupInfoShare == Dorlevel.DAL.Common.YesNo.Yes;
+        }
+    }
+
+    /// <summary>
     /// Sayfa ilk defa cagrildiginda yapilacaklari yazar.
     /// </summary>
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -230,7 +242,7 @@ using Dorlevel.WEB.UserControls.Common;
         if (partData.Length == 5)
         {
             MonUserFilter.SetFilterData(partData[0] as Array);
-            MonFilter.SetFilterData(partData[1],partData[2],partData[3],partData[4]);
+            MonFilter.SetFilterData(new object[] { partData[1],partData[2],partData[3],partData[4] });
         }
     }
 

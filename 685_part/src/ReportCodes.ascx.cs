@@ -147,46 +147,46 @@ public partial class MyCustomer_ReportCodes : MyCustomerInfoDataSourceControl
         // down the rows, and the right pair runs codes 3, 4, 5, so the values read down and then
         // across.
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(capGrupKod, InfoType.normal));
+        HC.Controls.Add(DoCreateInfoComponent(capGrupKod, InfoType.itCaption));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("GRUP_KODU").AsString, InfoType.reportCode));
+        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("GRUP_KODU").AsString, InfoType.itData));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(capRapKod3, InfoType.normal));
+        HC.Controls.Add(DoCreateInfoComponent(capRapKod3, InfoType.itCaption));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU3").AsString, InfoType.reportCode));
+        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU3").AsString, InfoType.itData));
         HR.Cells.Add(HC);
         tblRepCodes.Rows.Add(HR);
         //2. Satır
         HR = new HtmlTableRow();
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(capRapKod1, InfoType.normal));
+        HC.Controls.Add(DoCreateInfoComponent(capRapKod1, InfoType.itCaption));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU1").AsString, InfoType.reportCode));
+        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU1").AsString, InfoType.itData));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(capRapKod4, InfoType.normal));
+        HC.Controls.Add(DoCreateInfoComponent(capRapKod4, InfoType.itCaption));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU4").AsString, InfoType.reportCode));
+        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU4").AsString, InfoType.itData));
         HR.Cells.Add(HC);
         tblRepCodes.Rows.Add(HR);
         //3. Satır
         HR = new HtmlTableRow();
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(capRapKod2, InfoType.normal));
+        HC.Controls.Add(DoCreateInfoComponent(capRapKod2, InfoType.itCaption));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU2").AsString, InfoType.reportCode));
+        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU2").AsString, InfoType.itData));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(capRapKod5, InfoType.normal));
+        HC.Controls.Add(DoCreateInfoComponent(capRapKod5, InfoType.itCaption));
         HR.Cells.Add(HC);
         HC = new HtmlTableCell();
-        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU5").AsString, InfoType.reportCode));
+        HC.Controls.Add(DoCreateInfoComponent(FrDR.FieldByName("RAPOR_KODU5").AsString, InfoType.itData));
         HR.Cells.Add(HC);
         tblRepCodes.Rows.Add(HR);
     }

@@ -31,6 +31,18 @@ public class NPTemelSet_CRM_CrmActivity : RCXGridUserControl<CRMMonitoringActivi
 
     private string fstatusAsStringDALField;
 
+    /// <summary>
+    /// CRM parameter ActivityGroupInfoShare: whether the group's records are shared; without parameters nothing is shared.
+    /// </summary>
+    private bool GroupInfoShare
+    {
+        get
+        {
+            CRMParamDal param = Dorlevel.WEB.ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal;
+            return RCCoreLib.Assigned(param) && param.ActivityGroupInfoShare == Dorlevel.DAL.Common.YesNo.Yes;
+        }
+    }
+
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);

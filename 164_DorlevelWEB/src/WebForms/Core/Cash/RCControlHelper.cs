@@ -51,5 +51,17 @@ namespace Dorlevel.WEB.WebForms.Core.Cash
         {
             return aEdit == null || aEdit.GetValue() == null ? 0 : aEdit.ValueDouble;
         }
+
+        /// <summary>The edit's text, trimmed; an empty (or missing) edit gives an empty string.</summary>
+        public static string GetRCTEStringValue(Dorlevel.WEB.UI.Editors.RCTextEdit aEdit)
+        {
+            return aEdit == null || aEdit.GetValue() == null ? string.Empty : Convert.ToString(aEdit.GetValue()).Trim();
+        }
+
+        /// <summary>The chooser's date; an empty (or missing) chooser gives DateTime.MinValue.</summary>
+        public static DateTime GetRCDCDateValue(Dorlevel.WEB.UI.Editors.RCDateChooser aEdit)
+        {
+            return aEdit == null || aEdit.GetValue() == null ? DateTime.MinValue : Convert.ToDateTime(aEdit.GetValue());
+        }
     }
 }
