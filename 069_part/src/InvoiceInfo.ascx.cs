@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Database;
 using Dorlevel.Core;
-using Dorlevel.Core.Security;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 using Dorlevel.WEB.UI;
@@ -80,8 +79,8 @@ public class MyCustomer_InvoiceInfo : Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.
 
         // These bind the group caption and description to language resources, in place of the
         // fixed texts in the markup.
-        this.dgInvoiceList.AddObjectPropRes(lrDGCaption, "GroupCaption");
-        this.dgInvoiceList.AddObjectPropRes(lrDGDesc, "Description");
+        RcLangBagExtender.AddObjectPropRes(dgInvoiceList, lrDGCaption, "GroupCaption");
+        RcLangBagExtender.AddObjectPropRes(dgInvoiceList, lrDGDesc, "Description");
 
         LangGrp langgrp = RcLangBagExtender.AddGroup("lGrp");
 
@@ -97,11 +96,11 @@ public class MyCustomer_InvoiceInfo : Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.
     {
         base.DoAfterLanguageBagReady(sender, e);
 
-        capTarih        = lrTarih.GetCaption();
-        capNo           = lrNo.GetCaption();
-        capBrut         = lrBrut.GetCaption();
-        capKDV          = lrKDV.GetCaption();
-        capGenelTop     = lrGenelTop.GetCaption();
+        capTarih        = LanguageBagExtender.GetCaption(lrTarih);
+        capNo           = LanguageBagExtender.GetCaption(lrNo);
+        capBrut         = LanguageBagExtender.GetCaption(lrBrut);
+        capKDV          = LanguageBagExtender.GetCaption(lrKDV);
+        capGenelTop     = LanguageBagExtender.GetCaption(lrGenelTop);
     }
 
 
@@ -127,29 +126,29 @@ public class MyCustomer_InvoiceInfo : Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.
 
         HtmlTableCell HTC = new HtmlTableCell();
         SetColumnWidth(HTC, fColTarihWidth);
-        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("TARIH").AsDate, InfoType.Info));
+        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("TARIH").AsDate, InfoType.itData));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetColumnWidth(HTC, fColFatuNoWidth);
-        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("FATIRS_NO").AsString, InfoType.Info));
+        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("FATIRS_NO").AsString, InfoType.itData));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetColumnWidth(HTC, fColBrutTutarWidth);
         // The amounts go out as their plain string form. No number or currency formatting is
         // applied here.
-        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("BRUTTUTAR").AsString, InfoType.Info));
+        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("BRUTTUTAR").AsString, InfoType.itData));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetColumnWidth(HTC, fColKDVWidth);
-        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("KDV").AsString, InfoType.Info));
+        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("KDV").AsString, InfoType.itData));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetColumnWidth(HTC, fColGenelTopWidth);
-        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("GENELTOPLAM").AsString, InfoType.Info));
+        HTC.Controls.Add(DoCreateInfoComponent(new FRDataRow(DrInvoice).FieldByName("GENELTOPLAM").AsString, InfoType.itData));
         HTR.Cells.Add(HTC);
 
         tblInvoiceInfo.Rows.Add(HTR);
@@ -175,27 +174,27 @@ public class MyCustomer_InvoiceInfo : Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.
 
         HtmlTableCell HTC = new HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponent(capTarih, InfoType.Caption));
+        HTC.Controls.Add(DoCreateInfoComponent(capTarih, InfoType.itCaption));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponent(capNo, InfoType.Caption));
+        HTC.Controls.Add(DoCreateInfoComponent(capNo, InfoType.itCaption));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponent(capBrut, InfoType.Caption));
+        HTC.Controls.Add(DoCreateInfoComponent(capBrut, InfoType.itCaption));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponent(capKDV, InfoType.Caption));
+        HTC.Controls.Add(DoCreateInfoComponent(capKDV, InfoType.itCaption));
         HTR.Cells.Add(HTC);
 
         HTC = new HtmlTableCell();
         SetCaptionStyle(HTC);
-        HTC.Controls.Add(DoCreateInfoComponent(capGenelTop, InfoType.Caption));
+        HTC.Controls.Add(DoCreateInfoComponent(capGenelTop, InfoType.itCaption));
         HTR.Cells.Add(HTC);
 
         tblInvoiceInfo.Rows.Add(HTR);

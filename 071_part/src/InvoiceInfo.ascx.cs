@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.Infrastructure;
 using Core = Dorlevel.WEB.WebForms.Core;
 using Dorlevel.UIService.Core.Invoice;
 using Dorlevel.POPS.Core.Invoice;
@@ -18,7 +17,7 @@ using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Core;
 
-[BWFProgram(BWFProgramAttribute.DefaultPrograms.TemelSet), BWFModule(BWFModuleAttribute.DefaultModules.Cash)]
+[BWFProgram(2), BWFModule(6)]
 public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerControls_InvoiceInfo : Core.Cash.CashInfoBaseUserControl<InvoiceUI, InvoicePOPS>
 {
     private string fEntegrefkey;
@@ -54,7 +53,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerCont
             NewRecordMode();
             return;
         }
-        ActiveDataSource.Navigate(DBNavigation.findrecord, fFtIrsIp, fFtIrsNo, fCustomerCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { fFtIrsIp, fFtIrsNo, fCustomerCode });
     }
 
     protected override void OnInit(EventArgs e)
@@ -67,7 +66,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerCont
     void ActiveDataSource_OnAfterDataChange(RCDataState currentState, System.Data.DataTable dataTable)
     {
         // Only a browsed record carries a loaded invoice.
-        if (currentState != RCDataState.drBrowse)
+        if (currentState != RCDataState.Normal)
             return;
 
         // The name box has no data field, so it is filled here.
@@ -81,13 +80,13 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerCont
 
             switch (new DBInvoiceUseType(fFtIrsIp).EnumValue)
             {
-                case InvoiceUseType.SalesInvoice:
+                case InvoiceUseType.iutSaleInvoice:
                     hashTable.Add(Dorlevel.Catalog.Catalogs.Code.Core.Invoice.SALES_INVOICE_CODE, fFtIrsNo);
                     navigateKey = Dorlevel.Catalog.Catalogs.Code.Core.Invoice.SALES_INVOICE_CODE;
                     break;
                 // Purchase invoices are found by number plus customer code; sales invoices by
                 // number alone.
-                case InvoiceUseType.PurchaseInvoice:
+                case InvoiceUseType.iutPurchaseInvoice:
                     hashTable.Add(Dorlevel.Catalog.Catalogs.Code.Core.Invoice.PURCHASE_INVOICE_CODE, fFtIrsNo);
                     hashTable.Add(Dorlevel.Catalog.Catalogs.Code.Core.Customer.CODE, fCustomerCode);
                     navigateKey = Dorlevel.Catalog.Catalogs.Code.Core.Invoice.PURCHASE_INVOICE_CODE;

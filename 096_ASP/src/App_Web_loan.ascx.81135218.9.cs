@@ -54,7 +54,7 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Loan : global::Do
 			kasaDal.Type = new DBCashReceiptType(owner.GetCashReceiptType()).ObjectValue;
 			kasaDal.Description = description;
 			kasaDal.CreditCardNo = masterInfo.CreditCardNo;
-			kasaDal.CustomerLedgerCode = new DBCariMuh(CariMuh.Normal).ObjectValue;
+			kasaDal.CustomerLedgerCode = new DBCariMuh(CariMuh.Cari).ObjectValue;
 			kasaDal.Code = masterInfo.CustomerCode;
 			kasaDal.SalesmanCode = masterInfo.SalesmanCode;
 			kasaDal.ProjectCode = masterInfo.ProjectCode;
@@ -201,7 +201,7 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Loan : global::Do
 	
 	protected override global::Dorlevel.DAL.Core.Cash.CariMuh DoGetCustomerLegderCode()
 	{
-		return global::Dorlevel.DAL.Core.Cash.CariMuh.Normal;
+		return global::Dorlevel.DAL.Core.Cash.CariMuh.Cari;
 	}
 	
 	protected override void DoSetValuesToEditor(Hashtable rowValues)

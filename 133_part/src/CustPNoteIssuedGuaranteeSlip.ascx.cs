@@ -12,6 +12,7 @@ using Dorlevel.DAL.Core.CheckPromissoryNotes;
 [BWFProgram(6)]
 public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_CustPNoteIssuedGuaranteeSlip : CusPNoteIssuedGuaranteeSlip
 {
+    protected global::ASP.nusercontrols_nptemelset_checkpromissorynotes_common_slipmaster_ascx uc;
     public override string DatabaseObjectName
     {
         get
@@ -24,14 +25,14 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote
     {
         get
         {
-            return ModuleType.CUSTOMER_PNOTE;
+            return ModuleType.CustomerPNote;
         }
     }
     public override SlipType SlipType
     {
         get
         {
-            return SlipType.CUST_SLIP_TYPE;
+            return SlipType.Issued;
         }
     }
     public override ICPNSlipUserControl CheckPNoteUserControl
@@ -47,7 +48,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote
     {
         get
         {
-            return PlaceType.CUSTOMERGURANTEELIST;
+            return PlaceType.Guarantee;
         }
     }
 }

@@ -14,11 +14,8 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Html;
 using Dorlevel.WEB.UI.Container;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.CatalogDAL.Core;
-using Dorlevel.WEB.CatalogDAL.Code;
 using Dorlevel.Resource.Common;
 using Dorlevel.Catalog;
 using Dorlevel.WEB.UI.Editors;
@@ -35,14 +32,11 @@ using Dorlevel.DAL.Common;
 using Infragistics.WebUI.WebSchedule;
 using Infragistics.WebUI.WebCombo;
 using Dorlevel.WEB.UI.Extender;
-using Dorlevel.DAL.Core.PlaceTypes;
 using static Dorlevel.Catalog.Catalogs;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.WCF.WFDMService;
-using Dorlevel.DAL.Core.CheckPromissoryNotes.Db;
 using Dorlevel.WEB.Validation;
 using System.Reflection;
-using Dorlevel.LangPack.Manager;
 
 [BWFCommonModule]
 [BWFCommonProgram]
@@ -219,7 +213,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
 
             // ReceivedDate is listed only for CustomerIssued slips. DoBeforeLibraryFormLoad clears
             // its render list for customer modules before the base load runs.
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ReceivedDate"]) && SlipType == SlipType.CustomerIssued)
+            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ReceivedDate"]) && SlipType == SlipType.Issued)
                 yield return UIObject.BaseTypeNECOPops["Items.ReceivedDate"] as NECOPOP;
 
             yield return UIObject.BaseTypeNECOPops["Items.DueDate"] as NECOPOP;
@@ -347,7 +341,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
             GridObject.AllowEditing = true;
             // Insert is disabled only when a Customer or CustomerNote module shows a
             // CustomerIssued slip.
-            GridObject.AllowInsert = SlipType != SlipType.CustomerIssued || (ModuleType != ModuleType.Customer && ModuleType != ModuleType.CustomerNote);
+            GridObject.AllowInsert = SlipType != SlipType.Issued || (ModuleType != ModuleType.CustomerCheck && ModuleType != ModuleType.CustomerPNote);
             GridObject.AllowExport = false;
             GridObject.AllowBrowse = false;
             GridObject.AllowFiltering = false;
@@ -364,7 +358,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
             SQLAndGroup branchFilter = new SQLAndGroup();
             // The range covers every Int16 value, so the only rows this excludes are those whose
             // SUBE_KODU is null, because SQL comparisons with null are not true.
-            branchFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.GreaterOrEqual, short.MinValue));
+            branchFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.GreatOrEqual, short.MinValue));
             branchFilter.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.LessOrEqual, short.MaxValue));
             GridObject.DefaultSQLFilter = branchFilter;
 
@@ -400,22 +394,22 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
 
     private bool IsCustomerIssued()
     {
-        return ((ModuleType == ModuleType.Customer || ModuleType == ModuleType.CustomerNote) && SlipType == SlipType.CustomerIssued);
+        return ((ModuleType == ModuleType.CustomerCheck || ModuleType == ModuleType.CustomerPNote) && SlipType == SlipType.Issued);
     }
 
     private bool IsCustomerReceived()
     {
-        return ((ModuleType == ModuleType.Customer || ModuleType == ModuleType.CustomerNote) && SlipType == SlipType.CustomerReceived);
+        return ((ModuleType == ModuleType.CustomerCheck || ModuleType == ModuleType.CustomerPNote) && SlipType == SlipType.Received);
     }
 
     private bool IsCompny()
     {
-        return (ModuleType == ModuleType.CompanyCheck || ModuleType == ModuleType.CompanyNote);
+        return (ModuleType == ModuleType.CompanyCheck || ModuleType == ModuleType.CompanyPNote);
     }
 
     private bool IsCustomer()
     {
-        return (ModuleType == ModuleType.Customer || ModuleType == ModuleType.CustomerNote);
+        return (ModuleType == ModuleType.CustomerCheck || ModuleType == ModuleType.CustomerPNote);
     }
 
   
@@ -444,7 +438,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
 
         // For company modules SC_ABORCLU is always replaced with the company title, whatever the
         // user entered.
-        if (ModuleType == ModuleType.CompanyCheck || ModuleType == ModuleType.CompanyNote)
+        if (ModuleType == ModuleType.CompanyCheck || ModuleType == ModuleType.CompanyPNote)
             values["SC_ABORCLU"] = Parameters["Common.CTitle"];
     }
     #endregion
@@ -458,7 +452,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         PrepareInnerDataSource();
         InnerDataSource.Navigate(DBNavigation.New);
-        InnerDataSource.Navigate(DBNavigation.Post);
+        InnerDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     private void UpdateChildRecord()
@@ -466,7 +460,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
         // Needs SelectedItemUniqueNo and ChildRecordPostValues set first. The first is used for
         // the Post constraint, the second for the posted values.
         PrepareInnerDataSource();
-        InnerDataSource.Navigate(DBNavigation.Post);
+        InnerDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     private void DeleteChildRecord()
@@ -480,11 +474,11 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
         string DMTypeName = "";
         if (ModuleType == ModuleType.CompanyCheck)
             DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompCheckParDM;
-        else if (ModuleType == ModuleType.CompanyNote)
+        else if (ModuleType == ModuleType.CompanyPNote)
             DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompPNotesParDM;
-        else if (ModuleType == ModuleType.Customer)
+        else if (ModuleType == ModuleType.CustomerCheck)
             DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckParDM;
-        else if (ModuleType == ModuleType.CustomerNote)
+        else if (ModuleType == ModuleType.CustomerPNote)
             DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustPNotesParDM;
 
         if (DMTypeName.Assigned())
@@ -666,7 +660,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         base.DoFormLoad(sender, e);
 
-        CPNFilterPanel.ShowAllFilters = (ModuleType == ModuleType.Customer || ModuleType == ModuleType.CustomerNote);
+        CPNFilterPanel.ShowAllFilters = (ModuleType == ModuleType.CustomerCheck || ModuleType == ModuleType.CustomerPNote);
         CPNFilterPanel.ModuleType = ModuleType;
         CPNFilterPanel.OnApplyFilterClicked += new ApplyFilterClickedHandler(CPNFilterPanel_OnApplyFilterClicked);
         CPNFilterPanel.OnCancelFilterClicked += new CancelFilterClickedHandler(CPNFilterPanel_OnCancelFilterClicked);
@@ -678,7 +672,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     protected override void DoBeforeLibraryFormLoad()
     {
         // The render list is cleared before the base load so the base sees it empty.
-        if (((ModuleType == ModuleType.Customer || ModuleType == ModuleType.CustomerNote) && SlipType == SlipType.CustomerIssued))
+        if (((ModuleType == ModuleType.CustomerCheck || ModuleType == ModuleType.CustomerPNote) && SlipType == SlipType.Issued))
         {
             NECOPOPForDAL ropop = UIObject.BaseTypeNECOPops["Items.ReceivedDate"] as NECOPOPForDAL;
             ropop.RenderList.Clear();
@@ -694,7 +688,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
         // gets none.
         switch (ModuleType)
         {
-            case ModuleType.Customer:
+            case ModuleType.CustomerCheck:
             case ModuleType.CompanyCheck:
                 LangBag.AddControlPropRes(dgItems, new LanguageResource(9, 1344), "GroupCaption");
                 LangBag.AddControlPropRes(dgFilter, new LanguageResource(9, 1345), "GroupCaption");
@@ -703,8 +697,8 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
                 LangBag.AddControlPropRes(rcimgSelectItem, new LanguageResource(9, 1106), "Text");
 
                 break;
-            case ModuleType.CustomerNote:
-            case ModuleType.CompanyNote:
+            case ModuleType.CustomerPNote:
+            case ModuleType.CompanyPNote:
                 LangBag.AddControlPropRes(dgItems, new LanguageResource(7, 1322), "GroupCaption");
                 LangBag.AddControlPropRes(dgFilter, new LanguageResource(7, 1323), "GroupCaption");
                 LangBag.AddControlPropRes(dgSelect, new LanguageResource(7, 1324), "GroupCaption");
@@ -721,8 +715,8 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
 
         // The toolbar for picking existing notes shows only for customer-issued slips in Vault,
         // Collection or Guarantee places.
-        rowToolbar.Visible = ((ModuleType == ModuleType.Customer || ModuleType == ModuleType.CustomerNote) && SlipType == SlipType.CustomerIssued) &&
-            (PlaceType == PlaceType.Vault || PlaceType == PlaceType.Collection || PlaceType == PlaceType.Guarantee);
+        rowToolbar.Visible = ((ModuleType == ModuleType.CustomerCheck || ModuleType == ModuleType.CustomerPNote) && SlipType == SlipType.Issued) &&
+            (PlaceType == PlaceType.Portfolio || PlaceType == PlaceType.Collection || PlaceType == PlaceType.Guarantee);
 
         fActual.Enabled = !DisableActual;
         BindJavaScript();
@@ -759,7 +753,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
         if (items.Assigned())
             foreach (string item in items)
             {
-                result.Filters.Add(new SQLCondition("SC_NO", SQLOperator.Equals, item));
+                result.Filters.Add(new SQLCondition("SC_NO", SQLOperator.Equal, item));
             }
         return result;
     }
@@ -825,7 +819,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     private void GridDataBind()
     {
         PrepareInnerDataSource();
-        InnerDataSource.Navigate(DBNavigation.Select);
+        InnerDataSource.Navigate(DBNavigation.Current);
         // Select reloads the current document, and then the grid moves to its first row.
         GridObject.First();
     }
@@ -1012,11 +1006,11 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
                 string codeID = "";
                 if (ModuleType == ModuleType.CompanyCheck)
                     codeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPANY_CHECK_NO;
-                else if (ModuleType == ModuleType.CompanyNote)
+                else if (ModuleType == ModuleType.CompanyPNote)
                     codeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPANY_PNOTE_NO;
-                else if (ModuleType == ModuleType.Customer)
+                else if (ModuleType == ModuleType.CustomerCheck)
                     codeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSTOMER_CHECK_NO;
-                else if (ModuleType == ModuleType.CustomerNote)
+                else if (ModuleType == ModuleType.CustomerPNote)
                     codeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSTOMER_PNOTE_NO;
                 e.CodeID = codeID;
 
@@ -1075,7 +1069,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
         GetMasterDataEventArgs m = GetMasterData();
         // The grid shows the nested items table. Slip info is bound to RecievedFrom for received
         // slips and to IssuedTo otherwise.
-        SlipInf.DoBindData(datable, SlipType == SlipType.CustomerReceived ? m.RecievedFrom : m.IssuedTo);
+        SlipInf.DoBindData(datable, SlipType == SlipType.Received ? m.RecievedFrom : m.IssuedTo);
     }
 
     private DataTable GetItemsData(RCDataSource ds)
@@ -1103,7 +1097,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
 
         switch (dbNavigation)
         {
-            case DBNavigation.Post:
+            case DBNavigation.ApplyChanges:
                 // Post and Delete are limited to the row whose SC_NO is in SelectedItemUniqueNo,
                 // so the caller must set it before navigating. Quotes are doubled to keep the
                 // number inside the literal, and a null number becomes an empty literal. Other
@@ -1169,7 +1163,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
         // The document id is cleared before the select so that any guid the select produces
         // differs from DocumentUniqueID. OnAfterDataChange then adopts it and notifies listeners.
         ClearDocumentID();
-        InnerDataSource.Navigate(DBNavigation.Select, this.BranchCode, new DBSlipType(SlipType).ObjectValue, slipNo, new DBModuleType(ModuleType).ObjectValue);
+        InnerDataSource.Navigate(DBNavigation.FindKey, new object[] { this.BranchCode, new DBSlipType(SlipType).ObjectValue, slipNo, new DBModuleType(ModuleType).ObjectValue });
         GridDataBind(GetItemsData(InnerDataSource));
     }
 
@@ -1177,7 +1171,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         ClearDocumentID();
         InnerDataSource.ROPGuid = ROPGuid.ToString();
-        InnerDataSource.Navigate(DBNavigation.Select);
+        InnerDataSource.Navigate(DBNavigation.Current);
         GridDataBind(GetItemsData(InnerDataSource));
     }
     #endregion

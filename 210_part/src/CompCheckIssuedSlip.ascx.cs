@@ -22,12 +22,12 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompChec
 
     public override Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType ModuleType
     {
-        get { return ModuleType.COM; }
+        get { return ModuleType.CompanyCheck; }
     }
 
     public override Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType SlipType
     {
-        get { return SlipType.ISSUED_SLIP; }
+        get { return SlipType.Issued; }
     }
 
     public override Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.ICPNSlipUserControl CheckPNoteUserControl
@@ -39,6 +39,6 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompChec
 
     public override Dorlevel.DAL.Core.B2B.Reports.PlaceType PlaceType
     {
-        get { return Dorlevel.DAL.Core.B2B.Reports.PlaceType.COMPANY_CHECK_ISSUED_SLIP; }
+        get { return Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro; }
     }
 }

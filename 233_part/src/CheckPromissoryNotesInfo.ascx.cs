@@ -9,9 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 
-using RCWebControls;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.WFiltering;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
@@ -21,7 +19,6 @@ using Dorlevel.WEB.WebForms.Core.CRM.MyCustomer;
 
 using Dorlevel.Data;
 using Dorlevel.Database;
-using Dorlevel.Core.HashTables;
 
 public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSourceControl {
 
@@ -115,28 +112,28 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
         fHTRights = new Hashtable();
         // One entry is needed for each table column, since every value cell of that column reads
         // its entry.
-        fHTRights.Add(CheckPromissoryNoteTblName.MusteriCekleri, DoCheckPageSecurity(null, 9, 17));
-        fHTRights.Add(CheckPromissoryNoteTblName.MusteriSenetleri, DoCheckPageSecurity(null, 7, 17));
-        fHTRights.Add(CheckPromissoryNoteTblName.FirmaCekleri, DoCheckPageSecurity(null, 10, 17));
-        fHTRights.Add(CheckPromissoryNoteTblName.FirmaSenetleri, DoCheckPageSecurity(null, 8, 17));
+        fHTRights.Add(CheckPromissoryNoteTblName.CustomerCheck, DoCheckPageSecurity(null, 9, 17));
+        fHTRights.Add(CheckPromissoryNoteTblName.CustomerPNote, DoCheckPageSecurity(null, 7, 17));
+        fHTRights.Add(CheckPromissoryNoteTblName.CompanyCheck, DoCheckPageSecurity(null, 10, 17));
+        fHTRights.Add(CheckPromissoryNoteTblName.CompanyPNote, DoCheckPageSecurity(null, 8, 17));
     }
 
     private void PopulateScreenSettingsHashTables() {
         fHTTableRowIndexStateMatcing = new Hashtable();
         // The values are table row indexes and must match the order of rows built in
         // CreateEmptyHTMLTable. Row 0 is taken by the header.
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Paid, (int)1);//Odendi
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Onhold, (int)2);//Beklemede
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Return, (int)3);//Iade
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.OnProtest, (int)4);//Protesto
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.TheAllSum, (int)5);//Tum
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Payed, (int)1);//Odendi
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Idle, (int)2);//Beklemede
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Bonced, (int)3);//Iade
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Protested, (int)4);//Protesto
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.All, (int)5);//Tum
 
         fHTTableColumnTypeMatching = new Hashtable();
         // The values are table cell indexes. Cell 0 is taken by the row captions.
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.MusteriCekleri, (int)1);
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.MusteriSenetleri, (int)2);
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.FirmaCekleri, (int)3);
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.FirmaSenetleri, (int)4);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CustomerCheck, (int)1);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CustomerPNote, (int)2);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CompanyCheck, (int)3);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CompanyPNote, (int)4);
     }
     #endregion
 
@@ -203,16 +200,16 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
     /// Write Caption of rows an columns
     /// </summary>
     private void WriteCaptionValues() {
-        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.MusteriCekleri]].Controls.Add(DoCreateInfoComponent(capMustCek, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.MusteriSenetleri]].Controls.Add(DoCreateInfoComponent(capMustSen, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.FirmaCekleri]].Controls.Add(DoCreateInfoComponent(capBorcCek, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.FirmaSenetleri]].Controls.Add(DoCreateInfoComponent(capBorcSen, InfoType.ControWithHLButton));
+        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CustomerCheck]].Controls.Add(DoCreateInfoComponent(capMustCek, InfoType.itCaption));
+        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CustomerPNote]].Controls.Add(DoCreateInfoComponent(capMustSen, InfoType.itCaption));
+        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CompanyCheck]].Controls.Add(DoCreateInfoComponent(capBorcCek, InfoType.itCaption));
+        tblCPNInf.Rows[0].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CompanyPNote]].Controls.Add(DoCreateInfoComponent(capBorcSen, InfoType.itCaption));
 
-        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Paid]].Cells[0].Controls.Add(DoCreateInfoComponent(capOdendi, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Onhold]].Cells[0].Controls.Add(DoCreateInfoComponent(capBeklemede, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Return]].Cells[0].Controls.Add(DoCreateInfoComponent(capIade, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.OnProtest]].Cells[0].Controls.Add(DoCreateInfoComponent(capProtesto, InfoType.ControWithHLButton));
-        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.TheAllSum]].Cells[0].Controls.Add(DoCreateInfoComponent(capToplam, InfoType.ControWithHLButton));
+        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Payed]].Cells[0].Controls.Add(DoCreateInfoComponent(capOdendi, InfoType.itCaption));
+        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Idle]].Cells[0].Controls.Add(DoCreateInfoComponent(capBeklemede, InfoType.itCaption));
+        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Bonced]].Cells[0].Controls.Add(DoCreateInfoComponent(capIade, InfoType.itCaption));
+        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.Protested]].Cells[0].Controls.Add(DoCreateInfoComponent(capProtesto, InfoType.itCaption));
+        tblCPNInf.Rows[(int)fHTTableRowIndexStateMatcing[CheckPromissoryNoteStatus.All]].Cells[0].Controls.Add(DoCreateInfoComponent(capToplam, InfoType.itCaption));
     }
     #endregion
 
@@ -227,16 +224,16 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
     private string GetCWOParameter(CheckPromissoryNoteTblName TableName, CheckPromissoryNoteStatus Status) {
         string _WindowsName = string.Empty;
         switch (TableName) {
-            case CheckPromissoryNoteTblName.MusteriSenetleri:
+            case CheckPromissoryNoteTblName.CustomerPNote:
                 _WindowsName = "dgCustPromNote";
                 break;
-            case CheckPromissoryNoteTblName.FirmaSenetleri:
+            case CheckPromissoryNoteTblName.CompanyPNote:
                 _WindowsName = "dgCompPromNote";
                 break;
-            case CheckPromissoryNoteTblName.MusteriCekleri:
+            case CheckPromissoryNoteTblName.CustomerCheck:
                 _WindowsName = "dgCustCheck";
                 break;
-            case CheckPromissoryNoteTblName.FirmaCekleri:
+            case CheckPromissoryNoteTblName.CompanyCheck:
                 _WindowsName = "dgCompCheck";
                 break;
             // An unknown table falls back to the customer cheque window.
@@ -250,13 +247,13 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
 
     private void WriteDetailLinkInfo() {
         //Müsteri Çek Link
-        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.MusteriCekleri]].Controls.Add(DoCreateDetailLinkComponent("dgCustCheck"));
+        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CustomerCheck]].Controls.Add(DoCreateDetailLinkComponent("dgCustCheck"));
         //Müsteri Senetleri Link
-        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.MusteriSenetleri]].Controls.Add(DoCreateDetailLinkComponent("dgCustPromNote"));
+        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CustomerPNote]].Controls.Add(DoCreateDetailLinkComponent("dgCustPromNote"));
         //Firma Çek Link
-        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.FirmaCekleri]].Controls.Add(DoCreateDetailLinkComponent("dgCompCheck"));
+        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CompanyCheck]].Controls.Add(DoCreateDetailLinkComponent("dgCompCheck"));
         //Firma Senetleri Link
-        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.FirmaSenetleri]].Controls.Add(DoCreateDetailLinkComponent("dgCompPromNote"));
+        tblCPNInf.Rows[tblCPNInf.Rows.Count - 1].Cells[(int)fHTTableColumnTypeMatching[CheckPromissoryNoteTblName.CompanyPNote]].Controls.Add(DoCreateDetailLinkComponent("dgCompPromNote"));
     }
 
     #endregion
@@ -285,7 +282,7 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
         // old one.
         if (_hc.Controls.Count > 0)
             _hc.Controls.Clear();
-        _hc.Controls.Add(DoCreateInfoComponentWithNDS(NumOfDocument, InfoType.Plain,NDSType.Number));
+        _hc.Controls.Add(DoCreateInfoComponentWithNDS(NumOfDocument, InfoType.itData,NDSType.Quantity));
     }
 
     private void InternalWriteXListDefaultValues(CheckPromissoryNoteTblName TableType)
@@ -317,27 +314,27 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
             _StdTotalNumOfDocument += _FDr.FieldByName("KACADET").AsInteger;
             WriteValueToTable(_FDr.FieldByName("KACADET").AsInteger, new DBCheckPromissoryNoteStatus(_FDr.FieldByName("DURUM").AsChar).EnumValue, TableType);
         }
-        WriteValueToTable(_StdTotalNumOfDocument, CheckPromissoryNoteStatus.TheAllSum, TableType);
+        WriteValueToTable(_StdTotalNumOfDocument, CheckPromissoryNoteStatus.All, TableType);
     }
 
     private void InternalWriteCustomerCheckList(DataTable DtCustCheck)
     {
-        InternalWriteXList(DtCustCheck, CheckPromissoryNoteTblName.MusteriCekleri);
+        InternalWriteXList(DtCustCheck, CheckPromissoryNoteTblName.CustomerCheck);
     }
 
     private void InternalWriteCustomerPromList(DataTable DtCustPromissory)
     {
-        InternalWriteXList(DtCustPromissory, CheckPromissoryNoteTblName.MusteriSenetleri);
+        InternalWriteXList(DtCustPromissory, CheckPromissoryNoteTblName.CustomerPNote);
     }
 
     private void InternalWriteCompanyCheckList(DataTable DtCompanyCheck)
     {
-        InternalWriteXList(DtCompanyCheck, CheckPromissoryNoteTblName.FirmaCekleri);
+        InternalWriteXList(DtCompanyCheck, CheckPromissoryNoteTblName.CompanyCheck);
     }
 
     private void InternalWriteCompanyPromList(DataTable DtCompanyPromissory)
     {
-        InternalWriteXList(DtCompanyPromissory, CheckPromissoryNoteTblName.FirmaSenetleri);
+        InternalWriteXList(DtCompanyPromissory, CheckPromissoryNoteTblName.CompanyPNote);
     }
 
     private void InternalWriteCheckPromissoryNotesList()
@@ -378,7 +375,7 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
         {
             // The total cell gets no link because it covers every status and has no single status
             // to open.
-            if (fActiveStatus == CheckPromissoryNoteStatus.TheAllSum)
+            if (fActiveStatus == CheckPromissoryNoteStatus.All)
                 return base.DoCreateInfoComponentWithNDS(ItemValue, InfType, NDSType);
             else
             {

@@ -181,14 +181,14 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
 
     private void NavigateNewSlip()
     {
-        DataSource.Navigate(DBNavigation.tbnNew);
+        DataSource.Navigate(DBNavigation.New);
         Items.NewRecord();
     }
 
     private void NavigateSlip(string slipNo)
     {
         // Key values must stay in this order: branch, slip type, slip number, module type.
-        DataSource.Navigate(DBNavigation.tbnKey, new object[] {
+        DataSource.Navigate(DBNavigation.FindKey, new object[] {
             BranchCode,
             new DBSlipType(SlipType).ObjectValue,
             slipNo,
@@ -201,7 +201,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
     private void NavigateSlipByGuid(string guid)
     {
         DataSource.ROPGuid = guid;
-        DataSource.Navigate(DBNavigation.tbnKey);
+        DataSource.Navigate(DBNavigation.FindKey);
         // Persisted unfinished slips are loaded by guid, not by number.
         Items.Fill(new Guid(guid));
     }
@@ -223,7 +223,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
     {
         IFDOfSlipCompleteParams completionParams = new IFDOfSlipCompleteParams();
         // Received slips use operation 2 and all others 3.
-        completionParams.OpNo = SlipType == SlipType.stpReceived ? 2 : 3;
+        completionParams.OpNo = SlipType == SlipType.Received ? 2 : 3;
         // String.Replace removes every "EKR" in the name, so "ABCEKR" becomes "ABC".
         completionParams.TableName = DatabaseObjectName.Replace("EKR", "");
         completionParams.Module = (int)new DBModuleType(((ICPNUserControl)this).ModuleType).ObjectValue;
@@ -286,11 +286,11 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         // completion call, so ROPGuid must be set first. The form is reset to a new slip
         // afterwards even when the call returns a message.
         DataSource.ROPGuid = DocumentUniqueID;
-        DataSource.Navigate(DBNavigation.tbnDeleteROP);
+        DataSource.Navigate(DBNavigation.DeleteROP);
         string slipCompletionResult = CompleteSlip(completionInputData, completionParams);
         // A non-empty string from the completion call is shown in place of the success text.
         WebModal.ShowInfo(up.ContentTemplateContainer, WarningCaption, RCCoreLib.Assigned(slipCompletionResult) ? slipCompletionResult : SlipCompletedStr);
-        DataSource.Navigate(DBNavigation.tbnNew);
+        DataSource.Navigate(DBNavigation.New);
         Items.NewRecord();
         mv.SetActiveView(vCItemsGrid);
     }
@@ -334,7 +334,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
     {
         base.DoFormCreate(sender, e);
         OP.BusinessKey = BusinessKey;
-        OP.DataSelectionType = DataSelectionTypes.Autonomous;
+        OP.DataSelectionType = DataSelectionTypes.BusinessKey;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -402,14 +402,14 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         {
             // The slip is posted first so the server can total it by DocumentUniqueID.
             DataSource.ROPGuid = DocumentUniqueID;
-            DataSource.Navigate(DBNavigation.tbnPost);
+            DataSource.Navigate(DBNavigation.ApplyChanges);
             mv.SetActiveView(vSC);
             SlipCompletion.DoSetDefaultData(new IFDOfSlipCompletion
             {
                 CuAccRepCode = "",
                 IntegRecordDate = DateTime.Now,
                 ReportCode = "",
-                WTotalBaseDate = Convert.ToDateTime(SlipType == SlipType.stpIssued ? rcdcIssuedDate.Value : rcdcReceivedDate.Value),
+                WTotalBaseDate = Convert.ToDateTime(SlipType == SlipType.Issued ? rcdcIssuedDate.Value : rcdcReceivedDate.Value),
                 SlipPrint = false,
                 PrivateSlipPrint = false,
                 Split = false,
@@ -439,7 +439,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
 
     protected string DoCancelSlip(IFDOfSlipCancel cancelInputData)
     {
-        if (SlipType == SlipType.stpReceived)
+        if (SlipType == SlipType.Received)
         {
             return (string)InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CheckPromissoryNotes.SLIP_CANCEL_BLL, "ReceivedSlipCancel", new object[] { cancelInputData });
         }
@@ -454,7 +454,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         // record.
         if (RCCoreLib.NotAssigned(slipNo))
             NavigateNewSlip();
-        else if (DataSource.DataState == RCDataState.rdsInsert)
+        else if (DataSource.DataState == RCDataState.Insert)
         {
             if (SlipExist(slipNo))
                 NavigateSlip(slipNo);
@@ -478,7 +478,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
     protected void ReceivedIssuedCodeChanged(object sender, EventArgs e)
     {
         // The grid's customer code is taken from the party field that matches the slip type.
-        grid.DoSetCustomerCode(SlipType == SlipType.stpIssued ? rcteIssuedTo.Value.ToString() : rcteReceivedFrom.Value.ToString());
+        grid.DoSetCustomerCode(SlipType == SlipType.Issued ? rcteIssuedTo.Value.ToString() : rcteReceivedFrom.Value.ToString());
     }
 
     public void DoBeforeNavigate(DBNavigation navigationType)
@@ -495,23 +495,23 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         mv.SetActiveView(vCItemsGrid);
         switch (navigationType)
         {
-            case DBNavigation.tbnPost:
+            case DBNavigation.ApplyChanges:
                 WebModal.ShowInfo(up.ContentTemplateContainer, WarningCaption, SlipUnCompletedWarn);
-                DataSource.Navigate(DBNavigation.tbnNew);
+                DataSource.Navigate(DBNavigation.New);
                 Items.NewRecord();
                 break;
-            case DBNavigation.tbnDelete:
-                DataSource.Navigate(DBNavigation.tbnDeleteROP);
+            case DBNavigation.Delete:
+                DataSource.Navigate(DBNavigation.DeleteROP);
                 Items.NewRecord();
                 break;
-            case DBNavigation.tbnNew:
+            case DBNavigation.New:
                 Items.NewRecord();
                 break;
-            case DBNavigation.tbnFirst:
-            case DBNavigation.tbnPrevious:
-            case DBNavigation.tbnNext:
-            case DBNavigation.tbnLast:
-            case DBNavigation.tbnKey:
+            case DBNavigation.First:
+            case DBNavigation.Prior:
+            case DBNavigation.Next:
+            case DBNavigation.Last:
+            case DBNavigation.FindKey:
                 Items.Fill(ActiveSlipNo);
                 break;
         }
@@ -522,10 +522,10 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         // The grid raises this when it needs a stored master before adding items. Only a slip in
         // insert state is posted and its id handed back. Otherwise CreatedUniqueID is left
         // untouched.
-        if (DataSource.DataState == RCDataState.rdsInsert)
+        if (DataSource.DataState == RCDataState.Insert)
         {
             PrepareDataSource();
-            DataSource.Navigate(DBNavigation.tbnPost);
+            DataSource.Navigate(DBNavigation.ApplyChanges);
             args.CreatedUniqueID = DocumentUniqueID;
         }
     }
@@ -540,10 +540,10 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
     {
         switch (currentState)
         {
-            case RCDataState.rdsBrowse:
+            case RCDataState.Normal:
                 ActiveSlipNo = string.Empty;
                 break;
-            case RCDataState.rdsInsert:
+            case RCDataState.Insert:
                 // The slip number comes from the BORDRONO column of the first row. It is empty
                 // when the table is null or has no rows.
                 ActiveSlipNo = RCCoreLib.Assigned(dataTable) && dataTable.Rows.Count > 0 ? dataTable.Rows[0]["BORDRONO"].ToString() : string.Empty;
@@ -554,7 +554,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         // or 12 for issued slips. This runs a CheckSlip call and a service call on every data
         // change.
         rcimgCancelSlip.Visible = RCCoreLib.Assigned(ActiveSlipNo) && SlipExist(ActiveSlipNo) &&
-            ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, ModuleId, SlipType == SlipType.stpReceived ? 11 : 12).AllowQuery;
+            ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, ModuleId, SlipType == SlipType.Received ? 11 : 12).AllowQuery;
     }
 
     private void DataSource_OnAfterDataChange(RCDataState currentState, DataTable dataTable)
@@ -623,7 +623,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
             // leaves the slip on screen.
             if (RCCoreLib.NotAssigned(slipCancelResult))
             {
-                DataSource.Navigate(DBNavigation.tbnNew);
+                DataSource.Navigate(DBNavigation.New);
                 Items.NewRecord();
                 mv.SetActiveView(vCItemsGrid);
             }

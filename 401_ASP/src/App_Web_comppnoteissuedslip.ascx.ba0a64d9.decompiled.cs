@@ -30,7 +30,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompPNot
 
 	public override string DatabaseObjectName => "BSENEKR";
 
-	public override ModuleType ModuleType => ModuleType.CheckPromissoryNotes;
+	public override ModuleType ModuleType => ModuleType.CompanyPNote;
 
 	public override SlipType SlipType => SlipType.Issued;
 
@@ -39,5 +39,5 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompPNot
 	/// </summary>
 	public override ICPNSlipUserControl CheckPNoteUserControl => uc;
 
-	public override PlaceType PlaceType => PlaceType.CompanyPNote;
+	public override PlaceType PlaceType => PlaceType.Giro;
 }

@@ -122,7 +122,7 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Invoice : Dorleve
     
     protected System.Web.UI.WebControls.Panel pnlDiger;
 
-    protected Dorlevel.Core.LanguageResource lrGecerliKalemSayisi = new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageMsgGroup.Msg, 1180);
+    protected Dorlevel.Core.LanguageResource lrGecerliKalemSayisi = new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.Cash, 1180);
 
     protected System.Web.Profile.DefaultProfile Profile {
         get {
@@ -150,9 +150,9 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Invoice : Dorleve
 
     protected override void DoAddManualLanguageResource(object sender, System.EventArgs e) {
         base.DoAddManualLanguageResource(sender, e);
-        LangBag.AddControlPropRes(pnlMuhKalemler, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageMsgGroup.Msg, 1178), "GroupingText");
-        LangBag.AddControlPropRes(pnlInvoiceInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageMsgGroup.Msg, 1179), "GroupingText");
-        LangBag.AddControlPropRes(pnlFisNo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageMsgGroup.Msg, 1175), "GroupingText");
+        LangBag.AddControlPropRes(pnlMuhKalemler, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.Cash, 1178), "GroupingText");
+        LangBag.AddControlPropRes(pnlInvoiceInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.Cash, 1179), "GroupingText");
+        LangBag.AddControlPropRes(pnlFisNo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.Cash, 1175), "GroupingText");
         LangBag.AddControlPropRes(pnlDiger, new Dorlevel.Core.LanguageResource(1725), "GroupingText");
         Dorlevel.WEB.UI.LangGrp invoice = LangBag.AddGroup("lGrpInvoice");
         invoice.AddCodeRes("kGKS", lrGecerliKalemSayisi);
@@ -486,7 +486,7 @@ public class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Invoice : Dorleve
     }
 
     protected override Dorlevel.DAL.Core.Cash.CariMuh DoGetCustomerLegderCode() {
-        return Dorlevel.DAL.Core.Cash.CariMuh.Debit;
+        return Dorlevel.DAL.Core.Cash.CariMuh.Cari;
     }
 
     /// <summary>

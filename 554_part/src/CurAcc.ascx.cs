@@ -19,8 +19,8 @@ using Dorlevel.WEB.WebForms.Core.Customer;
 using Dorlevel.Core.Customer;
 using Dorlevel.POPS.Core.Customer;
 
-[BWFProgram(BWFProgramAttribute.Program.PTEMELSET)]
-[BWFModule(BWFModuleAttribute.Module.BASE)]
+[BWFProgram(2)]
+[BWFModule(6)]
 
 public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_CurAcc : CashReceiptTypeBaseControl<KasaCariEkrUI, KasaCariEkrPOPS>
 {
@@ -196,10 +196,10 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_CurAcc : 
         var resourceList = new List<LanguageResource>();
         switch (this.InputOutput)
         {
-            case IO.RCInput:
+            case IO.Input:
                 resourceList.Add(new LanguageResource(6, 188));
                 break;
-            case IO.RCOutput:
+            case IO.Output:
                 resourceList.Add(new LanguageResource(6, 189));
                 break;
         }

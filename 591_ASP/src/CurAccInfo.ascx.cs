@@ -1,21 +1,17 @@
 using System;
 using System.Collections;
 using System.Data;
-using Dorlevel.Captions;
 using Dorlevel.Catalog;
 using static Dorlevel.Catalog.Catalogs;
 using static Dorlevel.Catalog.Catalogs.DM;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.ImpExp;
-using Dorlevel.Logon;
 using Dorlevel.POPS.Core;
-using Dorlevel.Sync;
+using Dorlevel.POPS.Core.Customer;
 using Dorlevel.UIService.Core;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.Export;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.WebForms.Core.Cash;
 using Dorlevel.WEB.WebForms.Core.Customer;
@@ -61,19 +57,19 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_CurAccInf
     protected override void OnPreRender(EventArgs e)
     {
         base.OnPreRender(e);
-        // The link text is set only after a Browse-state data change has built the URL. Otherwise
+        // The link text is set only after a Normal-state data change has built the URL. Otherwise
         // lCustTrans keeps its previous text.
         if (RCCoreLib.Assigned(txtCariHareketlerUrl))
             lCustTrans.Text = String.Format(txtCariHareketlerUrl, capCariHareketler);
     }
 
     /// <summary>
-    /// Links are rebuilt only when the data source settles in Browse state. Both use fCustomerCode,
+    /// Links are rebuilt only when the data source settles in Normal state. Both use fCustomerCode,
     /// not the code typed into rcteceCode.
     /// </summary>
     void ActiveDataSource_OnAfterDataChange(RCDataState currentState, DataTable dataTable)
     {
-        if (currentState != RCDataState.Browse)
+        if (currentState != RCDataState.Normal)
             return;
 
         String findRecordCode = Dorlevel.Catalog.Catalogs.Code.Core.Customer.CODE;
@@ -126,12 +122,12 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_CurAccInf
     private void GetCustomerInfo(String CustomerCode)
     {
         ActiveDataSource.Navigate(
-                  DBNavigation.SearchKey,
-                  CustomerCode);
+                  DBNavigation.FindKey,
+                  new Object[] { CustomerCode });
 
-        // The balance is fetched only when navigation left the source in Browse state. Otherwise
+        // The balance is fetched only when navigation left the source in Normal state. Otherwise
         // rcneHesapBak keeps its previous value.
-        if (ActiveDataSource.DataState == RCDataState.Browse)
+        if (ActiveDataSource.DataState == RCDataState.Normal)
             rcneHesapBak.ValueDouble = (Double)InvokeBll(DM.Core.Customer.CUSTOMER_CAHARGROUP,
                     "GetCustomerBalance",
                     CustomerCode);

@@ -64,7 +64,7 @@ public class MyCustomer_CollectionGroup : MyCustomerInfoGroupControl
     /// tell this group from the other customer groups.
     /// </summary>
     public override MyCustomerMode GetMyCustomerMode() {
-        return MyCustomerMode.MyCustomerCollectionInfoGroup;
+        return MyCustomerMode.Collection;
     }
     #endregion
 

@@ -22,6 +22,7 @@ namespace Dorlevel.Database
         SetData,
         ApplyChanges,
         ApplyNFetchBack,
-        Cancel
+        Cancel,
+        DeleteROP
     }
 }

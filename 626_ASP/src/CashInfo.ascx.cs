@@ -10,8 +10,6 @@ using System.Web.UI.HtmlControls;
 using Dorlevel;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.BaseTypes;
-using Dorlevel.Core.Cash;
 using Dorlevel.Data;
 using Dorlevel.UIService.Core.Cash;
 using Dorlevel.POPS.Core.Cash;
@@ -20,7 +18,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.WebForms.Core.Cash;
 
-[Dorlevel.WEB.UI.BWFModuleAttribute((int)ModuleID.ptSet)]
+[Dorlevel.WEB.UI.BWFModuleAttribute(6)]
 [Dorlevel.WEB.UI.BWFCommonProgramAttribute()]
 public partial class NUserControls_NPTemelSet_Cash_CashInfo : RCDataSourceUserControl<KasaMasExEkrUI, KasaMasGridPOPS>
 {
@@ -93,7 +91,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashInfo : RCDataSourceUserCo
     {
         get
         {
-            return base.NDS[NDSType.Number];
+            return base.NDS[NDSType.Amount];
         }
     }
 
@@ -173,33 +171,33 @@ public partial class NUserControls_NPTemelSet_Cash_CashInfo : RCDataSourceUserCo
         COLanguage.AddControlPropRes(rclbPrint, UIObject.NECOPOPS[rclbPrint.UIPOPKey].LanguageResource, "Text");
 
         // Hareketler
-        COLanguage.AddControlPropRes(ibHareketler, new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 1162), "ToolTip");
+        COLanguage.AddControlPropRes(ibHareketler, new Dorlevel.Core.LanguageResource(6, 1162), "ToolTip");
 
         // Son Durum
-        COLanguage.AddControlPropRes(ibSonDurum, new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 71), "ToolTip");
+        COLanguage.AddControlPropRes(ibSonDurum, new Dorlevel.Core.LanguageResource(6, 71), "ToolTip");
 
-        COLanguage.AddControlPropRes(ibKasaTanim, new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 1107), "ToolTip");
+        COLanguage.AddControlPropRes(ibKasaTanim, new Dorlevel.Core.LanguageResource(6, 1107), "ToolTip");
 
         // Kasa TL (TL Karþýlýðý)
-        COLanguage.AddControlPropRes(rclbGelir, new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 430), "Text");
+        COLanguage.AddControlPropRes(rclbGelir, new Dorlevel.Core.LanguageResource(6, 430), "Text");
 
         // Kasa TL (TL Karþýlýðý) Gider
-        COLanguage.AddControlPropRes(rclbGider, new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 470), "Text");
+        COLanguage.AddControlPropRes(rclbGider, new Dorlevel.Core.LanguageResource(6, 470), "Text");
 
         // Kasa TL (TL Karþýlýðý) Bakiye
-        COLanguage.AddControlPropRes(rclbBakiye, new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 1104), "Text");
+        COLanguage.AddControlPropRes(rclbBakiye, new Dorlevel.Core.LanguageResource(6, 1104), "Text");
 
         // Yazýcý Tipi
-        COLanguage.AddObjectPropRes(rcrblPrintType.Items[0], new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 1080), "Text");
+        COLanguage.AddObjectPropRes(rcrblPrintType.Items[0], new Dorlevel.Core.LanguageResource(6, 1080), "Text");
         // The indexes are fixed, so rcrblPrintType must hold at least three items in this order. A
         // shorter list throws here.
-        COLanguage.AddObjectPropRes(rcrblPrintType.Items[1], new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 1081), "Text");
-        COLanguage.AddObjectPropRes(rcrblPrintType.Items[2], new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 1082), "Text");
+        COLanguage.AddObjectPropRes(rcrblPrintType.Items[1], new Dorlevel.Core.LanguageResource(6, 1081), "Text");
+        COLanguage.AddObjectPropRes(rcrblPrintType.Items[2], new Dorlevel.Core.LanguageResource(6, 1082), "Text");
 
         // Yazıcı
-        COLanguage.AddObjectPropRes(rcrblPrint.Items[0], new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 306), "Text");
+        COLanguage.AddObjectPropRes(rcrblPrint.Items[0], new Dorlevel.Core.LanguageResource(6, 306), "Text");
         // rcrblPrint must hold at least two items in this order.
-        COLanguage.AddObjectPropRes(rcrblPrint.Items[1], new Dorlevel.Core.LanguageResource((int)ModuleID.ptSet, 307), "Text");
+        COLanguage.AddObjectPropRes(rcrblPrint.Items[1], new Dorlevel.Core.LanguageResource(6, 307), "Text");
 
         // Runs after every label, tooltip and list item above has been registered, so all of them
         // load in one pass.
@@ -283,9 +281,9 @@ public partial class NUserControls_NPTemelSet_Cash_CashInfo : RCDataSourceUserCo
         // query rights on that screen. Because of the short-circuit, no security call is made when
         // there is no handler. This runs on every render, so a handler added after PreRender has
         // no effect in that request.
-        iKasaTanim.Visible = ibKasaTanim.Visible = RCCoreLib.Assigned(fOnShowCashDefinition) && ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, (int)ModuleID.ptSet, (int)UserControl.KasaTanimlarý).AllowQuery;
-        iHareketler.Visible = ibHareketler.Visible = RCCoreLib.Assigned(fOnShowCashTransactions) && ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, (int)ModuleID.ptSet, (int)UserControl.KasaHareketleri).AllowQuery;
-        iSonDurum.Visible = ibSonDurum.Visible = RCCoreLib.Assigned(fOnShowCashFinalState) && ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, (int)ModuleID.ptSet, (int)UserControl.KasaSonDurum).AllowQuery;
+        iKasaTanim.Visible = ibKasaTanim.Visible = RCCoreLib.Assigned(fOnShowCashDefinition) && ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 6, 1).AllowQuery;
+        iHareketler.Visible = ibHareketler.Visible = RCCoreLib.Assigned(fOnShowCashTransactions) && ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 6, 2).AllowQuery;
+        iSonDurum.Visible = ibSonDurum.Visible = RCCoreLib.Assigned(fOnShowCashFinalState) && ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 6, 3).AllowQuery;
 
         // Nothing guards the index, so rcrblPrint must have a selected item by this point; a
         // SelectedIndex of -1 would throw here. The text box shows the same localized text as the

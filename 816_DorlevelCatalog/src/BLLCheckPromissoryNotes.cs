@@ -22,6 +22,9 @@ namespace Dorlevel.Catalog
                     public static string SlipCusPNoteIssuedGiroProcessor { get { return Catalogs.GetString("$NBLL.Core.CheckPromissoryNotes.SlipCusPNoteIssuedGiroProcessor$RC_CHECKPNOTE_DM"); } }
                     public static string SlipCusPNoteIssuedGuaranteeProcessor { get { return Catalogs.GetString("$NBLL.Core.CheckPromissoryNotes.SlipCusPNoteIssuedGuaranteeProcessor$RC_CHECKPNOTE_DM"); } }
                     public static string SlipCusPNoteReceivedProcessor { get { return Catalogs.GetString("$NBLL.Core.CheckPromissoryNotes.SlipCusPNoteReceivedProcessor$RC_CHECKPNOTE_DM"); } }
+                    public static string SLIP_COMPLETION_BLL { get { return Catalogs.GetString("$NBLL.Core.CheckPromissoryNotes.SlipCompletionBLL$RC_CHECKPNOTE_DM"); } }
+                    public static string SLIP_CANCEL_BLL { get { return Catalogs.GetString("$NBLL.Core.CheckPromissoryNotes.SlipCancelBLL$RC_CHECKPNOTE_DM"); } }
+                    public static string SlipBLL { get { return Catalogs.GetString("$NBLL.Core.CheckPromissoryNotes.SlipBLL$RC_CHECKPNOTE_DM"); } }
                 }
             }
         }

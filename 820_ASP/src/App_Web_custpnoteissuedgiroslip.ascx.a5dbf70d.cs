@@ -44,12 +44,12 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_CustPNo
 
     public override ModuleType ModuleType
     {
-        get { return ModuleType.Customer; }
+        get { return ModuleType.CustomerPNote; }
     }
 
     public override SlipType SlipType
     {
-        get { return SlipType.SlipExchange; }
+        get { return SlipType.Issued; }
     }
 
     /// <summary>
@@ -67,7 +67,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_CustPNo
     /// </summary>
     public override PlaceType PlaceType
     {
-        get { return PlaceType.PayableAccount; }
+        get { return PlaceType.Giro; }
     }
 
     protected nusercontrols_nptemelset_checkpromissorynotes_common_slipmaster_ascx uc;

@@ -1,4 +1,4 @@
-[Dorlevel.WEB.UI.BWFModuleAttribute(Dorlevel.WEB.UI.BWFModuleAttribute.ActiveModule.Dorlevel3_NPTemelset)]
+[Dorlevel.WEB.UI.BWFModuleAttribute(7)]
 [Dorlevel.WEB.UI.BWFProgramAttribute(5)]
 public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_CustPNoteIssuedCollectionSlip : Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.CusPNoteIssuedCollectionSlip
 {
@@ -19,14 +19,14 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_CustPNo
     {
         get
         {
-            return Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CheckPromissoryNote;
+            return Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote;
         }
     }
     public override Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType SlipType
     {
         get
         {
-            return Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.CustomerPromissoryNotesCollectioned_TR;
+            return Dorlevel.DAL.Core.CheckPromissoryNotes.SlipType.Issued;
         }
     }
     /// <summary>
@@ -44,7 +44,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_CustPNo
     {
         get
         {
-            return Dorlevel.DAL.Core.B2B.Reports.PlaceType.CustomerPromissoryNotesCollectioned;
+            return Dorlevel.DAL.Core.B2B.Reports.PlaceType.Collection;
         }
     }
 }

@@ -6,14 +6,12 @@ using System.Web.UI.WebControls;
 using Dorlevel.WEB;
 using Dorlevel.DAL.Core.Cash;
 using Dorlevel.UIService.Core.Customer;
-using Dorlevel.USRV.Core.Cash;
 using Dorlevel.POPS.Core.Customer;
 using Dorlevel.WEB.WebForms.Core.Cash;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.WEB.UI;
-using Dorlevel.POPS.Core.SysD.ResourceData;
 using Dorlevel.Core;
-using Dorlevel.Core.Cash;
+using Dorlevel.Core.UI;
 using Dorlevel.UIService.Core.Cash;
 using Dorlevel.WEB.UI.Grid;
 using Infragistics.WebUI.WebDateChooser;
@@ -21,8 +19,8 @@ using Infragistics.WebUI.WebDataInput;
 using Dorlevel.POPS.Core.Cash;
 using Infragistics.WebUI.WebSchedule;
 
-[BWFProgram(BWFProgramType.TemelSet)]
-[BWFModule(BWFModuleType.Cash)]
+[BWFProgram(2)]
+[BWFModule(6)]
 public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerControls_LoanMasterInfo : RCUIBusinessUserControl<LoanMasterInfoUI, LoanMasterInfoPOPS>, INGridSuppressControls
 {
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
@@ -224,3 +222,27 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerCont
         ucCurAccInfo.NewRecordMode();
     }
 }
+
+public class LoanMasterInfoEntryResultEventArgs : EventArgs
+{
+    private Dorlevel.DAL.Core.Cash.IDOfLoanMasterInfo dalObject;
+
+    public LoanMasterInfoEntryResultEventArgs(Dorlevel.DAL.Core.Cash.IDOfLoanMasterInfo DalObject)
+    {
+        dalObject = DalObject;
+    }
+
+    public Dorlevel.DAL.Core.Cash.IDOfLoanMasterInfo LoanMasterInfo
+    {
+        get
+        {
+            return dalObject;
+        }
+    }
+}
+
+/// <summary>
+/// The handler supplies the cash date to use.
+/// </summary>
+public delegate DateTime OnGetCashDateHandler();
+public delegate void OnLoanMasterInfoEntryCompletedHandler(LoanMasterInfoEntryResultEventArgs args);

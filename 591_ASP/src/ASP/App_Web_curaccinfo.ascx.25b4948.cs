@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -13,22 +12,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Dorlevel.WEB.UI;
     using Infragistics.WebUI.WebDataInput;
-    using Dorlevel.WEB.UI.Managers;
-    using Dorlevel.Core.Customer.UIService.NPData;
-    using Dorlevel.Web.Portal.Infrastructure.CrmPortalDao;
-    using Dorlevel.Web.Portal.Infrastructure.Dao;
-    using Dorlevel.Web.Portal.Infrastructure.DropDown;
-    using Dorlevel.Web.Portal.Infrastructure.RightsManagement;
 
-    using Dorlevel.Web.Portal.Views.New;
-    using Dorlevel.Web.Portal.Views.Master;
-    using Dorlevel.Web.Portal.Views.RightsManagement;
-    using Dorlevel.Web.Portal.Views.Systems;
-    using Dorlevel.Web.Portal.Views.Settings;
-    using Dorlevel.Web.Portal.Views.Desktop;
-    using Dorlevel.Web.Portal.Infrastructure.CrmPortalDao.JoinItem;
-    using Dorlevel.Core.Customer.UIService.Base;
-    using Dorlevel.Web.Portal.Infrastructure;
     
     
     /// <summary>
