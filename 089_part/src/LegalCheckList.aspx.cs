@@ -9,6 +9,8 @@ using System;
 [BWFProgram(26)]
 public partial class NPTemelSet_CPN_CompanyCheck_Reports_LegalCheckList : CPNReportWPage<LegalCompanyCheckListUI, IFDOfLegalCPNListPOPS, IFDOfLegalCPNList>
 {
+    protected ASP.nusercontrols_nptemelset_checkpromissorynotes_reports_common_cpnfilter_ascx ucFilter;
+
     protected override int GetVisibleCustomTabsCount()
     {
         // Only cphCustom1 has content in the markup; the other custom placeholders are empty.

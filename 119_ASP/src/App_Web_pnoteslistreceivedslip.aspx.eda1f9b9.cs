@@ -72,7 +72,7 @@ public class NPTemelSet_CPN_CustomerPNote_Reports_PNotesListReceivedSlip : Dorle
         // These filter settings are assigned on every load, postbacks included. StateHasReturn
         // false keeps the returned-state options out of this report.
         ucFilter.StateHasReturn = false;
-        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.NPTemelSet;
+        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote;
     }
 }
 namespace ASP {

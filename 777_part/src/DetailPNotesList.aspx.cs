@@ -94,7 +94,7 @@ public class NPTemelSet_CPN_CustomerPNote_Reports_DetailPNotesList : CPNReportWP
         base.DoFormLoad(sender, e);
 
         // Limits the filter to the customer side of notes.
-        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.Customer;
+        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote;
         ucFilter.ProjectSupport = true;
         // Unlike the fixed flags around it, the return-state option is not hardcoded; it follows
         // whatever the UI object's CheckStateHasReturn reports.
