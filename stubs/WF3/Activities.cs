@@ -90,12 +90,9 @@ namespace System.Workflow.Activities
   [Serializable]
   public class ExternalDataEventArgs : EventArgs
   {
-    public ExternalDataEventArgs() { }
     public ExternalDataEventArgs(Guid instanceId) { InstanceId = instanceId; }
-    public ExternalDataEventArgs(Guid instanceId, object workItem) { InstanceId = instanceId; }
 
-    public Guid InstanceId { get; set; }
-    public bool WaitForIdle { get; set; }
+    public Guid InstanceId { get; private set; }
   }
 
   [AttributeUsage(AttributeTargets.Interface)]
@@ -132,7 +129,6 @@ namespace System.Workflow.Activities
 
     public Type TargetWorkflow { get; set; }
     public Guid InstanceId { get; internal set; }
-    public event EventHandler Invoking;
   }
 
   public sealed class WorkflowServiceAttributes : DependencyObject

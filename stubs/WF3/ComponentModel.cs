@@ -11,43 +11,36 @@ namespace System.Workflow.ComponentModel
   {
     public string Name { get; private set; }
     public Type PropertyType { get; private set; }
-    public Type OwnerType { get; private set; }
     public PropertyMetadata DefaultMetadata { get; private set; }
 
-    private DependencyProperty(string name, Type propertyType, Type ownerType, PropertyMetadata metadata)
+    private DependencyProperty(string name, Type propertyType, PropertyMetadata metadata)
     {
       Name = name;
       PropertyType = propertyType;
-      OwnerType = ownerType;
-      DefaultMetadata = metadata ?? new PropertyMetadata();
+      DefaultMetadata = metadata ?? new PropertyMetadata(null, DependencyPropertyOptions.Default);
     }
 
     public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
     {
-      return new DependencyProperty(name, propertyType, ownerType, null);
+      return new DependencyProperty(name, propertyType, null);
     }
 
     public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
     {
-      return new DependencyProperty(name, propertyType, ownerType, defaultMetadata);
+      return new DependencyProperty(name, propertyType, defaultMetadata);
     }
 
   }
 
   [Flags]
-  public enum DependencyPropertyOptions { Default = 1, ReadOnly = 2, Optional = 4, Metadata = 8, NonSerialized = 16, DelegateProperty = 32 }
+  public enum DependencyPropertyOptions { Default = 1, Metadata = 8 }
 
   public class PropertyMetadata
   {
     public object DefaultValue { get; set; }
     public DependencyPropertyOptions Options { get; set; }
 
-    public PropertyMetadata() { }
-    public PropertyMetadata(object defaultValue) { DefaultValue = defaultValue; }
-    public PropertyMetadata(DependencyPropertyOptions options) { Options = options; }
     public PropertyMetadata(object defaultValue, DependencyPropertyOptions options) { DefaultValue = defaultValue; Options = options; }
-    public PropertyMetadata(DependencyPropertyOptions options, params Attribute[] attributes) { Options = options; }
-    public PropertyMetadata(object defaultValue, DependencyPropertyOptions options, params Attribute[] attributes) { DefaultValue = defaultValue; Options = options; }
   }
 
   /// <summary>Names the member of the activity Name whose value a bound property reads.</summary>
@@ -252,7 +245,6 @@ namespace System.Workflow.ComponentModel
   {
     public ActivityCollectionChangeAction Action { get; set; }
     public IList<Activity> AddedItems { get; set; }
-    public object Owner { get; set; }
   }
 
   public sealed class TerminateActivity : Activity
@@ -299,8 +291,7 @@ namespace System.Workflow.ComponentModel
 
   public sealed class ActivityValidatorAttribute : Attribute
   {
-    public ActivityValidatorAttribute(Type validatorType) { ValidatorType = validatorType; }
-    public Type ValidatorType { get; private set; }
+    public ActivityValidatorAttribute(Type validatorType) { }
   }
 
   public abstract class ActivityCondition : DependencyObject

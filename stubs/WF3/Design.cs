@@ -64,8 +64,7 @@ namespace System.Workflow.ComponentModel.Design
 
   public sealed class ActivityDesignerThemeAttribute : Attribute
   {
-    public ActivityDesignerThemeAttribute(Type designerThemeType) { DesignerThemeType = designerThemeType; }
-    public Type DesignerThemeType { get; private set; }
+    public ActivityDesignerThemeAttribute(Type designerThemeType) { }
   }
 
   public class ActivityDesigner { }

@@ -93,8 +93,6 @@ namespace System.Workflow.Runtime
 
     public Guid InstanceId { get; private set; }
 
-    public WorkflowRuntime WorkflowRuntime { get { return fRuntime; } }
-
     public void Start()
     {
       fRuntime.Run(this);
@@ -137,9 +135,6 @@ namespace System.Workflow.Runtime.Hosting
   {
     public SqlWorkflowPersistenceService(string connectionString, bool unloadOnIdle, TimeSpan instanceOwnershipDuration, TimeSpan loadingInterval)
     {
-      ConnectionString = connectionString;
     }
-
-    public string ConnectionString { get; private set; }
   }
 }

@@ -63,10 +63,11 @@ namespace Dorlevel.WCF {
                 np.MaxConnections = MAX_CONCURRENT_CALLS * Environment.ProcessorCount;
                 np.ReaderQuotas.MaxStringContentLength = DATA_LIMIT;
 
+                string address = item.GetEndPointAddress(nt);
                 if (RCWCFSharedPort.Needed)
-                    sh.AddServiceEndpoint(item.InterfaceType, nt, item.GetEndPointAddress(nt), RCWCFSharedPort.ListenUri(item.GetEndPointAddress(nt)));
+                    sh.AddServiceEndpoint(item.InterfaceType, nt, address, RCWCFSharedPort.ListenUri(address));
                 else
-                    sh.AddServiceEndpoint(item.InterfaceType, nt, item.GetEndPointAddress(nt));
+                    sh.AddServiceEndpoint(item.InterfaceType, nt, address);
                 RCTrace.TraceWCF("host-open-" + this.fClassType.Name, item.GetEndPointAddress(nt));
 
                 sh.AddServiceEndpoint(item.InterfaceType, np, item.GetEndPointAddress(np));
