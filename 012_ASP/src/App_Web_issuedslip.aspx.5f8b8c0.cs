@@ -10,7 +10,7 @@ using Dorlevel.WEB.UI.Part;
 using static Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.UI;
     
-[BWFProgram(ProgramThings.CompanyPNote_IssuedSlip), BWFModule(Modules.Notes)]
+[BWFProgram(4), BWFModule(8)]
 public partial class NPTemelSet_CPN_CompanyPNote_IssuedSlip : TSSlipBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
 
@@ -19,13 +19,13 @@ public partial class NPTemelSet_CPN_CompanyPNote_IssuedSlip : TSSlipBusinessPage
     protected UpdatePanel m;
     protected DefaultProfile Profile => (DefaultProfile)Context.Profile;
     protected ASP.global_asax ApplicationInstance => (ASP.global_asax)Context.ApplicationInstance;
-    protected override LanguageResource ContainerCaption => new LanguageResource(Modules.Notes, PUBResource.P_IssuedSlip);
+    protected override LanguageResource ContainerCaption => new LanguageResource(8, 1312);
     protected override void DoAddManualLanguageResource()
     {
         base.DoAddManualLanguageResource();
         // The real caption comes from this language resource; the markup sets only a "[]"
         // placeholder.
-        LangBag.AddControlPropRes(dpCompPNoteIssuedSlip, new LanguageResource(Modules.Notes, PUBResource.P_Slip), "Caption");
+        LangBag.AddControlPropRes(dpCompPNoteIssuedSlip, new LanguageResource(8, 109), "Caption");
     }
     protected override RCDPartManager DoGetActiveDPM()
     {

@@ -67,7 +67,7 @@ public partial class AlrizaQuo2OrderMas : RCDataSourceUserControl<RQUI, TEKLIFMA
             tdBtn.Visible = tdItems.Visible = true;
             // The key order is type, document number, customer code. The item list gets the same
             // values so header and items show the same quotation.
-            ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Child, new object[]
+            ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.FindKey, new object[]
             {
                 type, //FTIRSIP
                 docNumber, //FATIRS_NO
@@ -99,7 +99,7 @@ public partial class AlrizaQuo2OrderMas : RCDataSourceUserControl<RQUI, TEKLIFMA
     protected string GetCustomerCodeOfRQ()
     {
         // Reads the text box directly, not the number passed to LoadDocumentInfo.
-        return UIObject.GetCustomerCodeOfDocument(Convert.ToInt16(LogonDetail.PackageSegmentValue), Dorlevel.DAL.Core.Invoice.InvoiceUseType.P3, txtDocNumber.Text);
+        return UIObject.GetCustomerCodeOfDocument(Convert.ToInt16(LogonDetail.PackageSegmentValue), Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutCustomerQuotation, txtDocNumber.Text);
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -125,7 +125,7 @@ public partial class AlrizaQuo2OrderMas : RCDataSourceUserControl<RQUI, TEKLIFMA
 
     protected SQLFilter GetCustQuoFilter()
     {
-        SQLCondition sqlCond = new SQLCondition("FTIRSIP", SQLOperator.Equals, "H");
+        SQLCondition sqlCond = new SQLCondition("FTIRSIP", SQLOperator.Equal, "H");
 
         return sqlCond;
     }

@@ -4,11 +4,8 @@ using Dorlevel.Core.UI;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.VPOPS;
 using Dorlevel.DAL.Core.Customer;
-using Dorlevel.EXEC;
 using Dorlevel.POPS.Core.Customer;
-using Dorlevel.Service;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
@@ -25,9 +22,7 @@ using Dorlevel.Core;
 using Dorlevel.DAL;
 using Dorlevel.DAL.Common;
 using Dorlevel.UIService;
-using Dorlevel.UIService.Base;
 using Dorlevel.UIService.Core;
-using Dorlevel.UIService.Core.Product;
 using Dorlevel.WCF;
 using Dorlevel.WCF.WFDMService;
 using Dorlevel.WEB.UI.Common;
@@ -37,9 +32,7 @@ using Dorlevel.WEB.UI.Part;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebSchedule;
 using Dorlevel.WEB.WebForms;
-using Dorlevel.WEB.WFDM.Catalog;
 using Dorlevel.Catalog;
-using Dorlevel.Utility;
 #endregion
 
 [BWFModule(5)]
@@ -128,7 +121,7 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
     /// </summary>
     private void InitComponents()
     {
-        NavigationType = DBNavigation.Save;
+        NavigationType = DBNavigation.Update;
         Navigator.ValidationGroup = "TransactionReg";
         FooterNavigator.ValidationGroup = "TransactionReg";
     }
@@ -159,11 +152,11 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
     }
     private void NavigateTransaction(Int32 TransactionCode)
     {
-        ActiveDataSource.Navigate(DBNavigation.KeyPage, TransactionCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { TransactionCode });
     }
     private void NavigateNextTransaction(Int32 TransactionCode)
     {
-        ActiveDataSource.Navigate(DBNavigation.NextRow, TransactionCode);
+        ActiveDataSource.Navigate(DBNavigation.Next, new object[] { TransactionCode });
     }
     private CaharDAL NewCaharDAL()
     {
@@ -203,9 +196,9 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
     }
     private void ArrangeActionButtons(RCDataState state)
     {
-        if (state == RCDataState.Edit)
+        if (state == RCDataState.Update)
             Navigator.AllowDelete = FooterNavigator.AllowDelete = !IntegratedRecord;
-        else if (state == RCDataState.New)
+        else if (state == RCDataState.Insert)
             Navigator.AllowDelete = FooterNavigator.AllowDelete = true;
     }
     private void EnableInputFields()
@@ -374,14 +367,14 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
         base.DoActivationDataBind();
         IsQuantityParamOpen = (((IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).GetModuleParameter
            (LogonDetail, Catalogs.DM.Core.Customer.CUSTOMER_PARAM) as CARIPARAMDAL).Quantity == YesNo.Yes;
-        ActiveDataSource.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equals, ActiveAccountCode);
+        ActiveDataSource.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equal, ActiveAccountCode);
         CaSabitDAL accountDAL;
         if (RCCoreLib.Assigned(ActiveAccountCode))
         {
             accountDAL = UIObject.GetCustomer(ActiveAccountCode);
             FX = accountDAL.FX;
             FXType = accountDAL.FXType;
-            ReadOnly = accountDAL.LockTypeEnum == LockTypes.Complete;
+            ReadOnly = accountDAL.LockTypeEnum == LockTypes.Locked;
         }
         if (!ReadOnly && ActiveTransactionCode > 0)
         {
@@ -400,7 +393,7 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
         base.DoDataBind();
         if (!DoNotBindData)
             return;
-        if (NavigationType == DBNavigation.NextRow)
+        if (NavigationType == DBNavigation.Next)
             NavigateNextTransaction(ActiveTransactionCode);
         else if (NavigationType == DBNavigation.New)
             NavigateNewTransaction();
@@ -454,17 +447,17 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
         ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
         ActiveDataSource.OnBeforeNavigate += new OnBeforeNavigate(ActiveDataSource_OnBeforeNavigate);
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.SameScreenAfterInsertAndUpdate;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.SameScreenAfterInsert;
-        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.NextReord;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.GotoNextRow;
         ScriptManager.GetCurrent(Page).SetFocus(rcdcTransactionDate);
     }
     //Functions
     protected void DeleteTransactionRecord(Object sender, ButtonEventArgs e)
     {
         UIObject.DeleteTransaction(ActiveTransactionCode);
-        WriteMessage(WebMessageType.Information, LRProcessCompleted);
-        NavigationType = DBNavigation.NextRow;
+        WriteMessage(WebMessageType.Info, LRProcessCompleted);
+        NavigationType = DBNavigation.Next;
     }
     protected void SaveTransactionRecord(Object sender, ButtonEventArgs e)
     {
@@ -473,13 +466,13 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
         {
             caharDAL.INC_KEY_NUMBER = ActiveTransactionCode;
             UIObject.UpdateTransaction(caharDAL);
-            WriteMessage(WebMessageType.Information, LRProcessCompleted);
-            NavigationType = DBNavigation.NextRow;
+            WriteMessage(WebMessageType.Info, LRProcessCompleted);
+            NavigationType = DBNavigation.Next;
         }
         else
         {
             UIObject.InsertTransaction(caharDAL);
-            WriteMessage(WebMessageType.Information, LRSaveOpCompleted);
+            WriteMessage(WebMessageType.Info, LRSaveOpCompleted);
             NavigationType = DBNavigation.New;
         }
     }
@@ -491,7 +484,7 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
         NavigationCanceled = false;
         switch (eventArgs.DBNavigation)
         {
-            case DBNavigation.Save:
+            case DBNavigation.Update:
                 NavigationCanceled = true;
                 SaveTransactionRecord(null, null);
                 eventArgs.Result = false;
@@ -511,13 +504,13 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
         ClearScreen();
         switch (currentState)
         {
-            case RCDataState.New:
+            case RCDataState.Insert:
                 EnableInputFields();
                 break;
-            case RCDataState.Edit:
+            case RCDataState.Update:
                 ArrangeActiveTransactionFields(RCCoreLib.Assigned(dataTable) && dataTable.Rows.Count > 0 ? dataTable.Rows[0] : null);
                 break;
-            case RCDataState.Filter:
+            case RCDataState.Parameter:
                 NavigateNewTransaction();
                 break;
         }

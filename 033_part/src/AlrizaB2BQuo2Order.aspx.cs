@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.Packages;
-using RCCommonWebComponents.Utils;
 using System.Web;
 
 public partial class Customization_Alriza_B2B_AlrizaB2BQuo2Order : RCBusinessPage
@@ -20,10 +19,10 @@ public partial class Customization_Alriza_B2B_AlrizaB2BQuo2Order : RCBusinessPag
     }
 
     /// <summary>
-    /// Reports this page's package to the host; always B2B.
+    /// Reports this page's package to the host; always TEMELSET.
     /// </summary>
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.B2B;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 }

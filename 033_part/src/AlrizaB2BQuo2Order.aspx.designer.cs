@@ -1,7 +1,5 @@
 using Microsoft.Practices.EnterpriseLibrary.Security;
-using Dorlevel.WEB.Belge;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.WebMESAjaxExtensions;
 
 
 [BWFModuleAttribute(44)]

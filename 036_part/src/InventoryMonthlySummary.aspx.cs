@@ -16,8 +16,10 @@ using Dorlevel.Core;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI.Editors;
 
-public partial class NPTemelSet_Inventory_Reports_InventoryMonthlySummary : Dorlevel.WEB.WebForms.Core.Inventory.Common.InventoryReportWPage<InvMonthlySummaryUI, InvMonthlySummaryPOPS, IFDOFInvMonthlySummary, NECOPOPS>
+public partial class NPTemelSet_Inventory_Reports_InventoryTransactionMonthlySummary : Dorlevel.WEB.WebForms.Core.Inventory.Common.InventoryReportWPage<InventoryTransactionMonthlySummaryUI, IFDOfInventoryTransactionMonthlySummaryPOPS, IFDOfInventoryTransactionMonthlySummary>
 {
+    private LanguageResource[] lr_Types;
+
     /// <summary>
     /// Clears the target, then copies each item as a new ListItem so selection in one combo does
     /// not change another; the source order is kept.
@@ -44,16 +46,16 @@ public partial class NPTemelSet_Inventory_Reports_InventoryMonthlySummary : Dorl
     protected override void DoFormCreate(object sender, EventArgs e)
     {
         base.DoFormCreate(sender, e);
-        CopyItems(cbBeginTypeCode, cbExcBeginTypeCode);
-        CopyItems(cbBeginTypeCode, cbEndTypeCode);
-        CopyItems(cbBeginTypeCode, cbExcEndTypeCode);
+        CopyItems(rccbBeginTypeCode, rccbExcBeginTypeCode);
+        CopyItems(rccbBeginTypeCode, rccbEndTypeCode);
+        CopyItems(rccbBeginTypeCode, rccbExcEndTypeCode);
         ListItem sampleItem = new ListItem() { Text = "", Value = "None" };
-        cbExcBeginTypeCode.Items.Insert(0, sampleItem);
+        rccbExcBeginTypeCode.Items.Insert(0, sampleItem);
         // The blank entry pushes every type down one place, so dropping the last item keeps the
         // count equal to the source; the last type is not offered for exclusion.
-        cbExcBeginTypeCode.Items.RemoveAt(cbExcBeginTypeCode.Items.Count - 1);
-        cbExcEndTypeCode.Items.Insert(0, sampleItem);
-        cbExcEndTypeCode.Items.RemoveAt(cbExcEndTypeCode.Items.Count - 1);
+        rccbExcBeginTypeCode.Items.RemoveAt(rccbExcBeginTypeCode.Items.Count - 1);
+        rccbExcEndTypeCode.Items.Insert(0, sampleItem);
+        rccbExcEndTypeCode.Items.RemoveAt(rccbExcEndTypeCode.Items.Count - 1);
     }
 
     protected override void DoAddParameterKeyList(List<string> list)
@@ -68,20 +70,19 @@ public partial class NPTemelSet_Inventory_Reports_InventoryMonthlySummary : Dorl
     protected override void DoAddManualLanguageResource()
     {
         base.DoAddManualLanguageResource();
-        LanguageBagExtender1.AddObjectPropRes(pnlCodeProjFilt, new Dorlevel.Core.LanguageResource(5, 2376), "GroupingText");
-        // Resources are matched by index, so cbBeginTypeCode and cbEndTypeCode need at least
+        // Resources are matched by index, so rccbBeginTypeCode and rccbEndTypeCode need at least
         // lr_Types.Length items in the same order.
         for(int j=0; j<this.lr_Types.Length; j++)
         {
-            LanguageBagExtender1.AddObjectPropRes(cbBeginTypeCode.Items[j], lr_Types[j], "Text");
-            LanguageBagExtender1.AddObjectPropRes(cbEndTypeCode.Items[j], lr_Types[j], "Text");
+            LangBag.AddObjectPropRes(rccbBeginTypeCode.Items[j], lr_Types[j], "Text");
+            LangBag.AddObjectPropRes(rccbEndTypeCode.Items[j], lr_Types[j], "Text");
         }
         // The exclusion lists are one position shifted and lack the last type, hence the j+1 index
         // and stopping one short of lr_Types.
         for (int j = 0; j < this.lr_Types.Length-1; j++)
         {
-            LanguageBagExtender1.AddObjectPropRes(cbExcBeginTypeCode.Items[j+1], lr_Types[j], "Text");
-            LanguageBagExtender1.AddObjectPropRes(cbExcEndTypeCode.Items[j+1], lr_Types[j], "Text");
+            LangBag.AddObjectPropRes(rccbExcBeginTypeCode.Items[j+1], lr_Types[j], "Text");
+            LangBag.AddObjectPropRes(rccbExcEndTypeCode.Items[j+1], lr_Types[j], "Text");
         }
     }
 
@@ -90,12 +91,29 @@ public partial class NPTemelSet_Inventory_Reports_InventoryMonthlySummary : Dorl
         base.DoBeforeApplyPOPFunctions();
         ProjFilterBlock.SetMainPOPS((BaseNECOUI)this.UIObject);
     }
+    /// <summary>
+    /// Summary-only clears and locks project grouping and the project code; unchecking re-enables
+    /// only the grouping option.
+    /// </summary>
+    protected void rcchbReportWithSummary_CheckedChanged(object sender, EventArgs e)
+    {
+        if (rcchbReportWithSummary.Checked)
+        {
+            ProjFilterBlock.GroupingOnProjectCodeChecked = false;
+            ProjFilterBlock.GroupingOnProjectCodeEnabled = false;
+            ProjFilterBlock.ProjectCodeEnabled = false;
+        }
+        else
+        {
+            ProjFilterBlock.GroupingOnProjectCodeEnabled = true;
+        }
+    }
     protected override int GetVisibleCustomTabsCount()
     {
         return 2;
     }
 
-    public NPTemelSet_Inventory_Reports_InventoryMonthlySummary()
+    public NPTemelSet_Inventory_Reports_InventoryTransactionMonthlySummary()
     {
         // The order here must follow the type combo items, since texts are assigned by position.
         lr_Types = new LanguageResource[] { new LanguageResource(4, 721),

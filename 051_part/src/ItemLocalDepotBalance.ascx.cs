@@ -9,32 +9,15 @@ using System.Web.UI.WebControls;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.Core.Data;
-using Dorlevel.Data.Interface;
 using Dorlevel.WEB;
-using Dorlevel.WEB.BusinessBeans;
-using Dorlevel.WEB.ClientServices;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.Core.UI;
-using Dorlevel.Catalog.Interface;
-using Dorlevel.Catalog.Interface.ColumnBeans;
 using Dorlevel.Data;
-using Dorlevel.Data.DbAccess;
-using Dorlevel.Core.Data.DbAccess;
-using Dorlevel.Core.DbCommand;
-using Dorlevel.Core.DbCommand.Interface;
-using Dorlevel.Core.Industry;
-using Dorlevel.Core.Dal;
-using Dorlevel.Core.Exceptions;
-using Dorlevel.WEB.Data.Query.Core;
-using Dorlevel.WEB.Interface;
-using Dorlevel.WEB.UI.Web;
-using Dorlevel.Catalog.Core;
-using Dorlevel.WEB.WebForms.Iface;
 
-[BWFProgram(ProgramName.RapordaStokBakiyesiViewerRaporu)]
-[BWFModule(Module.Stok)]
+[BWFProgram(16)]
+[BWFModule(4)]
 public partial class NUserControls_NPTemelSet_Inventory_ItemLocalDepotBalance : RCBusinessUserControl, IDataProcess, IDualDataProcess, IConsume, ICodeDefinition
 {
     protected new DefaultProfile Profile
@@ -114,13 +97,13 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemLocalDepotBalance : 
         #region ***** Muhtelif *****
 
         List<LanguageResource> lstLanguageResource = new List<LanguageResource>();
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 1982));
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 592));
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 556));
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 646));
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 793));
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 794));
-        lstLanguageResource.Add(new LanguageResource((int)LanguageGroup.Muhtelif, 1459));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 1982));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 592));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 556));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 646));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 793));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 794));
+        lstLanguageResource.Add(new LanguageResource((int)Dorlevel.Core.Enums.Modules.Inventory, 1459));
         string[] arRes = LanguageContext.GetResources(LogonDetail, lstLanguageResource);
 
         // The indexes follow the order in which the resources were added above, so adding or
@@ -173,7 +156,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemLocalDepotBalance : 
         if (RCCoreLib.Assigned(o) && !(o is System.DBNull))
         {
             double val = Convert.ToDouble(o);
-            return PrintHelper.Print(val, NDS, NDSType.Stok);
+            return PrintHelper.Print(val, NDS, NDSType.Quantity);
         }
         return string.Empty;
     }

@@ -114,13 +114,13 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
 
     private ProviderDataType PDType
     {
-        get { return (ProviderDataType)(Dorlevel.Core.RCCoreLib.Assigned(ViewState["PDType"]) ? Convert.ToByte(ViewState["PDType"]) : (byte)ProviderDataType.OPS); }
+        get { return (ProviderDataType)(Dorlevel.Core.RCCoreLib.Assigned(ViewState["PDType"]) ? Convert.ToByte(ViewState["PDType"]) : (byte)ProviderDataType.Quantity); }
         set { ViewState["PDType"] = value; }
     }
 
     public ProviderType PType
     {
-        get { return (ProviderType)(Dorlevel.Core.RCCoreLib.Assigned(ViewState["PType"]) ? Convert.ToByte(ViewState["PType"]) : (byte)ProviderType.DataSource); }
+        get { return (ProviderType)(Dorlevel.Core.RCCoreLib.Assigned(ViewState["PType"]) ? Convert.ToByte(ViewState["PType"]) : (byte)ProviderType.Actual); }
         set { ViewState["PType"] = value; }
     }
 
@@ -271,7 +271,7 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
         }
         else
         {
-            WriteMessage(WebMessageType.Warning, SQLError);
+            WriteMessage(WebMessageType.Warn, SQLError);
 
         }
     }
@@ -330,11 +330,11 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
                 this.BrowseMode = true;
                 switch (Info.GetProviderType())
                 {
-                    case ProviderInfoType.Datasource:
-                    case ProviderInfoType.SearchEditor:
+                    case ProviderInfoType.CustomView:
+                    case ProviderInfoType.SalesCTS:
                         SrcEditor.Visible = true;
                         this.mvDataSource.ActiveViewIndex = VIEW_SELECTION;
-                        if (Info.GetProviderType() == ProviderInfoType.SearchEditor)
+                        if (Info.GetProviderType() == ProviderInfoType.SalesCTS)
                         {
                             this.RCdataSourceRdg.ClearSelection();
                             this.RCdataSourceRdg.Items.FindByValue(SALES_VALUE).Selected = true;
@@ -344,7 +344,7 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
                             else
                                 this.SrcEditor.DrawInnerControl();
                         }
-                        else if (Info.GetProviderType() == ProviderInfoType.Datasource)
+                        else if (Info.GetProviderType() == ProviderInfoType.CustomView)
                         {
                             this.SrcEditor.Close();
                             this.RCdataSourceRdg.ClearSelection();
@@ -429,7 +429,7 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
             {
                 hdnDescription.Value = string.Empty;
                 hdnToolTip.Value = string.Empty;
-                WriteMessage(WebMessageType.Warning, ErrorMessage);
+                WriteMessage(WebMessageType.Warn, ErrorMessage);
             }
         }
     }
@@ -445,7 +445,7 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
             }
             if (RCSqlMultiText.Text.IndexOf("DELETE", StringComparison.OrdinalIgnoreCase) > -1)
             {
-                WriteMessage(WebMessageType.Warning, "DELETE geçemez");
+                WriteMessage(WebMessageType.Warn, "DELETE geçemez");
                 RCSqlMultiText.Focus();
                 return false;
             }
@@ -475,7 +475,7 @@ public partial class NUserControls_NPTemelSet_Budget_CTSProvider : RCUIBusinessU
     {
         SrcEditor.Visible = true;
         SrcEditor.Close();
-        SrcEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.CodeView;
+        SrcEditor.DataSourceType = NUserControls_NPCommon_SearchEditor.EditorDataSourceTypes.DataTable;
         SrcEditor.DataSource = UIObject.GetViewColumns(ViewName);
         SrcEditor.DataBind();
 

@@ -5,29 +5,18 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.CREPS.DataManager;
-using Dorlevel.WEB.UI.CREPS.TemplateManager;
 using Dorlevel.DAL.Core;
 using Dorlevel.POPS.Core;
-using Dorlevel.UIService.Core.VolunteerManagement;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Core.Util;
-using Dorlevel.POPS.Core.BaseManager.HELPER;
-using Dorlevel.Core.UI.Util;
 
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Report;
-using Dorlevel.POPS.Core.TreeHierarchy;
 using System.Web.UI.WebControls;
-using Dorlevel.DAL.Core.MasterOutput;
-using Dorlevel.POPS.Core.MasterOutput.Helpers;
 using Dorlevel.UIService.Core.CheckPromissoryNotes.Reports;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes.Common;
-using NPTemelSet.Common;
 
 
-[BWFModule(BWFModule.CheckPromissoryNotes)]
-[BWFProgram(BWFProgram.CheckPromissoryNotesPNotesListReceivedFrom)]
+[BWFModule(7)]
+[BWFProgram(20)]
 
 public partial class NPTemelSet_CPN_CustomerPNote_Reports_PNotesListReceivedFrom
     : CPNReportWPage<CustomerPNotesListReceivedFromUI, Dorlevel.POPS.Core.CheckPromissoryNotes.Reports.IFDOfPNotesListReceivedFromPOPS, Dorlevel.DAL.Core.CheckPromissoryNotes.Reports.IFDOfPNotesListGeneral>,

@@ -23,6 +23,8 @@ using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.Validation;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
+using OnAfterDataBoundEvent = Dorlevel.WEB.WebForms.Core.B2B.Common.OnAfterDataBoundEvent;
 
 [BWFProgram(1)]
 [BWFModule(44)]
@@ -156,10 +158,10 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
 
     protected override void setInterfaces()
     {
-        interfaces[B2BInterfaces.intConstInfo] = ucConstInfo;
-        interfaces[B2BInterfaces.intItemSrc] = ucItemSrc;
-        interfaces[B2BInterfaces.intShoppingCart] = ucShoppingCart;
-        interfaces[B2BInterfaces.intAfterSave] = ucAfterSave;
+        interfaces[B2BInterfaces.MasterInfo] = ucConstInfo;
+        interfaces[B2BInterfaces.InventorySearch] = ucItemSrc;
+        interfaces[B2BInterfaces.ShoppingCart] = ucShoppingCart;
+        interfaces[B2BInterfaces.AfterSave] = ucAfterSave;
     }
 
     #endregion
@@ -420,7 +422,7 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
             {
                 CustomerCode = ((B2B_Order_B2BMasterInfo)ucConstInfo).CustomerCode;
                 prepareOrderDS();
-                orderDS.Navigate(DBNavigation.NEW);
+                orderDS.Navigate(DBNavigation.New);
             }
             mvMain.SetActiveView(viewItems);
         }
@@ -433,7 +435,7 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
         orderDS.OnGetPostDataTable += new OnGetPostDataTable(orderDS_OnGetPostDataTable);
         Controls.Add(orderDS);
         B2BWebHelper.PrepareDS(orderDS, this);
-        orderDS.Navigate(DBNavigation.LAST);
+        orderDS.Navigate(DBNavigation.Last);
     }
 
     void orderDS_OnGetPostDataTable(Hashtable AdditionalColumnsAndValues)
@@ -463,8 +465,8 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
             case QuickSRType.srNew:
                 // KULL2S holds a yyyyMMdd string, so the text comparison follows date order. Items
                 // dated on or after the day one month back count as new.
-                filter = new SQLCondition("KULL2S", SQLOperator.GreaterThanOrEqual, DateTime.Now.AddMonths(-1).ToString("yyyyMMdd"));
-                colSort = new SQLColumnSort[] { new SQLColumnSort("KULL2S") { SortType = SQLSortType.DESC }, new SQLColumnSort("STOK_ADI") };
+                filter = new SQLCondition("KULL2S", SQLOperator.GreatOrEqual, DateTime.Now.AddMonths(-1).ToString("yyyyMMdd"));
+                colSort = new SQLColumnSort[] { new SQLColumnSort("KULL2S") { SortType = SQLSortType.Descending }, new SQLColumnSort("STOK_ADI") };
                 pnlBooks.GroupingText = "Yeni Çıkan Kitaplar";
                 lbtnShowYC.Enabled = false;
                 break;
@@ -591,11 +593,11 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
         orderDS.OnCollectActiveMembers += new OnCollectActiveMembers(orderDS_OnCollectActiveMembers);
         Controls.Add(orderDS);
         B2BWebHelper.PrepareDS(orderDS, this);
-        orderDS.Navigate(DBNavigation.LAST);
+        orderDS.Navigate(DBNavigation.Last);
 
         DataTable dt = orderDS.DataTable.Rows[0]["TBLFATUEK"] as DataTable;
         to = Convert.ToString(dt.Rows[0]["ACIK6"]);
-        orderDS.Navigate(DBNavigation.NEW);
+        orderDS.Navigate(DBNavigation.New);
     }
 
     void orderDS_OnCollectActiveMembers(List<string> memberList)

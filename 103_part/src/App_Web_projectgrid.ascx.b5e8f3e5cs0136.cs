@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Netfab.RCModule;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UserControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;

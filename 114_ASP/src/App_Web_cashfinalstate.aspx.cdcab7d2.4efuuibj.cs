@@ -185,7 +185,7 @@ public class NPTemelSet_Cash_CashFinalState : Dorlevel.WEB.WebForms.Core.Common.
     }
     
     protected override global::Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.Profesyonel;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     protected void DoOnGetActions(System.Collections.Generic.List<Dorlevel.Core.UI.Actions.UIAction> actions) {

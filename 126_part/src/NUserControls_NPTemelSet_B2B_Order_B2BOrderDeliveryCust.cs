@@ -19,8 +19,6 @@ using Infragistics.WebUI.WebDataInput;
 using Dorlevel.Core;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.Database;
-using Dorlevel.Utilities;
-using DorlevelB2BOpportunities = ASP.customization_dorlevel_b2b_b2bopportunities_ascx;
 using Dorlevel.DAL.Core.Common;
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.POPS.Core.Customer;
@@ -270,7 +268,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
     {
         // Also clears CustRecDate, so the special codes treat the record as new.
         IsLoaded = false;
-        ActiveDataSource.Navigate(DBNavigation.firstRecord);
+        ActiveDataSource.Navigate(DBNavigation.First);
         mvCusto.SetActiveView(vCustoDet);
     }
 
@@ -290,7 +288,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
             DelCustomer = customerCode;
 
             // The fields that follow are read from the first row of this search.
-            ActiveDataSource.Navigate(DBNavigation.searchRecordsInt, customerCode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { customerCode });
 
             IsLoaded = true;
             if (ActiveDataSource.DataTable.Rows[0]["KAYITTARIHI"] != DBNull.Value)
@@ -298,6 +296,20 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
 
             InvokeAfterSelectCustomer();
         }
+    }
+
+    private void ucOpportunities_AfterSelectOpportunity(string customerCode, string oppCode)
+    {
+        // The opportunity's customer is loaded as the delivery customer, as a picked search row is.
+        OpportunityCode = oppCode;
+        DelCustomer = customerCode;
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { customerCode });
+
+        IsLoaded = true;
+        if (ActiveDataSource.DataTable.Rows[0]["KAYITTARIHI"] != DBNull.Value)
+            CustRecDate = Convert.ToDateTime(ActiveDataSource.DataTable.Rows[0]["KAYITTARIHI"]);
+
+        InvokeAfterSelectOpportunity(customerCode, oppCode);
     }
 
     protected void btnShowDelCust_Click(object sender, EventArgs e)
@@ -313,7 +325,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
             customerCode = (sender as ImageButton).CommandArgument;
             DelCustomer = customerCode;
             
-            ActiveDataSource.Navigate(DBNavigation.searchRecordsInt, customerCode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { customerCode });
 
             IsLoaded = true;
             if (ActiveDataSource.DataTable.Rows[0]["KAYITTARIHI"] != DBNull.Value)
@@ -402,7 +414,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
         // straight to the details view.
         if (IsLoaded == false)
         {
-            ActiveDataSource.Navigate(DBNavigation.firstRecord);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
         else
         {
@@ -425,7 +437,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
         // matches no row marks the control as not loaded.
         if (RCCoreLib.Assigned(custCode))
         {
-            ActiveDataSource.Navigate(DBNavigation.searchRecordsInt, custCode);
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { custCode });
             if (RCCoreLib.Assigned(ActiveDataSource.DataTable) && ActiveDataSource.DataTable.Rows.Count > 0)
             {
                 IsLoaded = true;
@@ -439,12 +451,12 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
 
     public void SaveUIData()
     {
-        ActiveDataSource.Navigate(DBNavigation.saveChanges);
+        ActiveDataSource.Navigate(DBNavigation.Update);
 
         // Set between the two steps, so only the save pass adds ACIK3 = INTERNET to the posted
         // data and the apply pass does not.
         isOnApply = true;
-        ActiveDataSource.Navigate(DBNavigation.applyChanges);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
 
         ActiveDataSource.ROPGuid = null;
     }

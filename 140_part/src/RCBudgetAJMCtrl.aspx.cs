@@ -107,29 +107,29 @@ public partial class NUserControls_NPTemelSet_Budget_RCBudgetAJMCtrl : Dorlevel.
         {
             // StartDateTime is reassigned after construction, so its final value comes from the
             // second DateTime.Now reading.
-            case AJMScheduleType.Now:
-                AJMRecurOnce ret4 = new AJMRecurOnce(AJMAction.Execute, DateTime.Now, new AJMRecurExSettings());
+            case AJMScheduleType.astNow:
+                AJMRecurOnce ret4 = new AJMRecurOnce(AJMAction.aaInvokeBLL, DateTime.Now, new AJMRecurExSettings());
                 ret4.StartDateTime = DateTime.Now;
                 return ret4;
 
 
-            case AJMScheduleType.OneTime:
-                AJMRecurOnce ret = new AJMRecurOnce(AJMAction.Execute, this.TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, new AJMRecurExSettings());
+            case AJMScheduleType.astOnce:
+                AJMRecurOnce ret = new AJMRecurOnce(AJMAction.aaInvokeBLL, this.TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, new AJMRecurExSettings());
                 ret.StartDateTime = this.TALNEVIASettingsCtrl.AJMRecurData.StartDateTime;
                 return ret;
-            case AJMScheduleType.Daily:
-                AJMRecurDaily ret1 = new AJMRecurDaily(AJMAction.Execute, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurDaily).Interval);
+            case AJMScheduleType.astDaily:
+                AJMRecurDaily ret1 = new AJMRecurDaily(AJMAction.aaInvokeBLL, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurDaily).Interval);
 
                 ret1.Interval = (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurDaily).Interval;
                 return ret1;
 
-            case AJMScheduleType.Weekly:
-                AJMRecurWeekly ret2 = new AJMRecurWeekly(AJMAction.Execute, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).Interval);
+            case AJMScheduleType.astWeekly:
+                AJMRecurWeekly ret2 = new AJMRecurWeekly(AJMAction.aaInvokeBLL, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).Interval);
                 ret2.SelectedDayofWeek = (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).SelectedDayofWeek;
                 ret2.Interval = (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).Interval;
                 return ret2;
-            case AJMScheduleType.Monthly:
-                AJMRecurMonthly ret3 = new AJMRecurMonthly((this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDateType, AJMAction.Execute, (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).StartDateTime);
+            case AJMScheduleType.astMonthly:
+                AJMRecurMonthly ret3 = new AJMRecurMonthly((this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDateType, AJMAction.aaInvokeBLL, (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).StartDateTime);
 
                 ret3.SelectedDateType = (this.TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDateType;
 
@@ -154,18 +154,18 @@ public partial class NUserControls_NPTemelSet_Budget_RCBudgetAJMCtrl : Dorlevel.
             BudgetId = this.BudgetId,
             AJMRecurData = this.GetRecurInstance(),
             ScheduleType = this.TALNEVIASettingsCtrl.AJMScheduleType,
-            BudgetAJMExecution = this.TALNEVIASettingsCtrl.AJMScheduleType == AJMScheduleType.Now ? Dorlevel.DAL.Core.Budget.BudgetAJMExecutionType.Now : Dorlevel.DAL.Core.Budget.BudgetAJMExecutionType.Periodic
+            BudgetAJMExecution = this.TALNEVIASettingsCtrl.AJMScheduleType == AJMScheduleType.astNow ? Dorlevel.DAL.Core.Budget.BudgetAJMExecutionType.First : Dorlevel.DAL.Core.Budget.BudgetAJMExecutionType.Periodic
 
         };
         Dorlevel.Core.Data.AJMStatus a = UIObject.DelegateReportExecution(data);
-        // Any status other than Registered or Failed shows no message.
-        if (a == AJMStatus.Registered)
+        // Any status other than asOK or asERROR shows no message.
+        if (a == AJMStatus.asOK)
         {
-            this.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Information, this.SuccesMsg);
+            this.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, this.SuccesMsg);
         }
-        else if (a == AJMStatus.Failed)
+        else if (a == AJMStatus.asERROR)
         {
-            this.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Information, this.FailMsg);
+            this.WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, this.FailMsg);
         }
 
     }

@@ -9,9 +9,7 @@ using Dorlevel.Core;
 using Dorlevel.Database;
 using System.Web.UI.WebControls;
 using System.Collections;
-using Dorlevel.Core.MetaSys;
 using Dorlevel.Core.UI;
-using Dorlevel.WEB.OriginalDesign.UI.Common;
 using Dorlevel.DAL.Core.Inventory;
 using static Dorlevel.Catalog.Catalogs.DM.Core;
 
@@ -110,7 +108,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemPriceQuantityInfo : 
                                                o is System.DBNull ? 0 : o);
 
         return PrintHelper.Print(value,
-                                base.NDS[NDSType.Quantity]);
+                                base.NDS, NDSType.Quantity);
     }
 
     private string WriteAmount(object o)
@@ -119,7 +117,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemPriceQuantityInfo : 
                                                o is System.DBNull ? 0 : o);
 
         return PrintHelper.Print(value,
-                                base.NDS[NDSType.Amount]);
+                                base.NDS, NDSType.Amount);
     }
 
     private string WritePrice(object o)
@@ -128,7 +126,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemPriceQuantityInfo : 
                                                o is System.DBNull ? 0 : o);
 
         return PrintHelper.Print(value,
-                                base.NDS[NDSType.Price]);
+                                base.NDS, NDSType.Price);
     }
 
     private string WriteFXPrice(object o)
@@ -137,7 +135,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemPriceQuantityInfo : 
                                                o is System.DBNull ? 0 : o);
 
         return PrintHelper.Print(value,
-                                base.NDS[NDSType.FXPrice]);
+                                base.NDS, NDSType.CurPrice);
     }
 
     #region BWFControl Implementations

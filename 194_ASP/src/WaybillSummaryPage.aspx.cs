@@ -34,7 +34,7 @@ public class WaybillSummaryPage : InvoiceContainerPage, System.Web.SessionState.
 
 	protected override InvoiceUseType GetDocumentType()
 	{
-		return InvoiceUseType.ClrGdsIss;
+		return InvoiceUseType.iutSaleWayBill;
 	}
 
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -1,31 +1,18 @@
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Managers;
 
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.Statement;
 
-using Dorlevel.WEB.WebSys.SimpleCollections;
-using Dorlevel.WEB.WebSys.Utils;
 
 
-using Dorlevel.Core.Utils;
-using Dorlevel.Core.CollectionsEx;
 
-using Dorlevel.Core.SimpleCollections;
-using Dorlevel.Core.Logger;
-using Dorlevel.Core.Comm;
-using Dorlevel.Core.DTO;
-using Dorlevel.Core.BusinessObjects.Statement;
 using Dorlevel.WEB.UI.Part;
 using System.Web.UI.WebControls;
 using System.Web.UI;
-using Dorlevel.Core.BusinessLibrary;
-using Dorlevel.Core.BusinessObjects.Multiparameter;
-using Dorlevel.Core.DTO.Statement;
 
-[BWFProgram(ProgramEnum.SupplierBouncedCheck)]
-[BWFModule(ModuleEnum.Financial_CustomerPromissoryNotes)]
+[BWFProgram(7)]
+[BWFModule(11)]
 public partial class NPTemelSet_CPN_CustomerCheck_SupplierBouncedCheck : Dorlevel.WEB.WebForms.Core.Statement.BouncedProtestedCPNBusinessPage
 {
     protected override void DoAddManualLanguageResource()

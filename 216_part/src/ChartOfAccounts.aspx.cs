@@ -10,7 +10,7 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core;
+using static Dorlevel.WEB.WebForms.DualDataKeys.Core;
 using Dorlevel.Packages;
 
 [BWFModule(12)]
@@ -77,7 +77,7 @@ public partial class NPTemelSet_Accounting_ChartOfAccounts : TSBusinessPage, IRe
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.Accounting;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -157,12 +157,12 @@ public partial class NPTemelSet_Accounting_ChartOfAccounts : TSBusinessPage, IRe
         if (!_final) {
             switch (FormOpenMode)
             {
-                // Single mode always starts on a new record, whatever the table holds.
-                case FormOpenMode.Single:
+                // NewRecord mode always starts on a new record, whatever the table holds.
+                case FormOpenMode.NewRecord:
                     NewAccountingPlan();
                     break;
-                case FormOpenMode.Dual:
-                    // Dual mode opens the passed account for editing only when the table and its
+                case FormOpenMode.FindRecord:
+                    // FindRecord mode opens the passed account for editing only when the table and its
                     // account code are both present. A null table or a missing code falls back to
                     // a blank new-record form.
                     _final = !RCCoreLib.Assigned(ht) || !RCCoreLib.Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.Account.ACCOUNT_CODE]);

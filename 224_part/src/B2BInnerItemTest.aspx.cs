@@ -29,9 +29,9 @@ public partial class NPTemelSet_B2BInnerItemTest : B2BContainerPage
     protected override void setInterfaces()
     {
         // Each control is stored in interfaces under its role key.
-        interfaces[B2BInterfaces.I_Filter] = ucInvSearch;
-        interfaces[B2BInterfaces.I_Table] = ucGridSearchResults;
-        interfaces[B2BInterfaces.I_Cytara] = ucCytaraSearchResults;
-        interfaces[B2BInterfaces.I_Cart] = ucShoppingcart;
+        interfaces[B2BInterfaces.InventorySearch] = ucInvSearch;
+        interfaces[B2BInterfaces.ItemSearchResultGrid] = ucGridSearchResults;
+        interfaces[B2BInterfaces.ItemSearchResultCytara] = ucCytaraSearchResults;
+        interfaces[B2BInterfaces.ShoppingCart] = ucShoppingcart;
     }
 }

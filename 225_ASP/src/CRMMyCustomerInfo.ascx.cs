@@ -14,7 +14,6 @@ using System.Collections;
 using Dorlevel.WEB.ClientWindow;
 using Dorlevel.Core;
 using Dorlevel.DAL.Common;
-using Dorlevel.WEB.WWZML;
 
 public class NUserControls_NPTemelSet_CRM_CRMMyCustomerInfo
 						 :Dorlevel.WEB.WebForms.Core.CRM.MyCustomer.MyCustomerPersistentInfoDataSourceUserControl
@@ -79,13 +78,13 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerInfo
 	protected override void DoAddManualLanguageResource( object sender,EventArgs e )
 	{
 		base.DoAddManualLanguageResource( sender,e );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.UserMenuTitle,this.lrSecenek,"Text" );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.lbMyCust,this.lrSabitBilgiler,"Text" );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.lbHistory,this.lrTarihce,"Text" );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.lbCollection,this.lrTahsilat,"Text" );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.lbSale,this.lrSatis,"Text" );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.lbCustCalled,this.lrMusteriAradi,"Text" );
-		Dorlevel.WEB.LanguageBag.RcLangBagExtender.AddObjectPropRes( this.lbSearch,this.lrSearch,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.UserMenuTitle,this.lrSecenek,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.lbMyCust,this.lrSabitBilgiler,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.lbHistory,this.lrTarihce,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.lbCollection,this.lrTahsilat,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.lbSale,this.lrSatis,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.lbCustCalled,this.lrMusteriAradi,"Text" );
+		RcLangBagExtender.AddObjectPropRes( this.lbSearch,this.lrSearch,"Text" );
 	}
 
 	/// <summary>
@@ -115,7 +114,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerInfo
 		CRMParamDal mParam = Dorlevel.WEB.ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter( LogonDetail, Catalogs.DM.Core.CRM.CRM_PARAM ) as CRMParamDal;
 		// The module parameter counts as true only when ControlReturns is YesNo.J, and it is later
 		// passed to GetMyCustomerInfo.
-		ControlReturns = mParam.ControlReturns == YesNo.J;
+		ControlReturns = mParam.ControlReturns == YesNo.Yes;
 		// The row color at creation is stored as the unselected color that SetActionSelectedColor
 		// restores.
 		fMenuItemForeColor = trSabit.BgColor;

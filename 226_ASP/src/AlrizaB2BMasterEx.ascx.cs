@@ -129,9 +129,9 @@ public class AlrizaB2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB
         InvoiceUseType docType = (Page as IB2BContainer).GetDocumentType();
         // Orders get the fixed number and quotes take theirs from the database. Any other document
         // type makes the save throw.
-        if (docType == InvoiceUseType.SalesOrder || docType == InvoiceUseType.PurchaseOrder)
+        if (docType == InvoiceUseType.iutSaleOrder || docType == InvoiceUseType.iutPurchaseOrder)
             docNumber = "1011W0000000001";
-        else if (docType == InvoiceUseType.SalesOffer || docType == InvoiceUseType.PurchaseOffer)
+        else if (docType == InvoiceUseType.iutCustomerQuotation || docType == InvoiceUseType.iutPurchaseQuotation)
             docNumber = GetQuoDocNumber();
         else
             throw new Exception("Document type is not supported in B2B!");
@@ -197,12 +197,12 @@ public class AlrizaB2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB
 
     public void SaveUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Post);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
     }
 
     public void LoadUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Insert);
+        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.New);
     }
 
     public MasterInfoParam DesignParameters

@@ -6,18 +6,16 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.Query;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.WebForms;
 using Dorlevel.POPS.Core.Customer;
-using RCWEBDataSource = Dorlevel.WEB.UI.RCWEBDataSource;
 
 /// <summary>
 ///  İş ortağı çerçeveden çağrılabilen bir kullanıcı kontrolüdür.
 /// </summary>
-[BWFModule(BWFInfraModules.Account)]
+[BWFModule(5)]
 [BWFCommonProgram]
 public class NUserControls_NPTemelSet_Customer_AccountInfo : RCInfoUserControl<CaSabitExtendUI, CaSabitExtendPOPS>, IConsume, ICodeDefinition
 {
@@ -61,7 +59,7 @@ public class NUserControls_NPTemelSet_Customer_AccountInfo : RCInfoUserControl<C
     void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)
     {
 
-        if (currentState == RCDataState.dsFind)
+        if (currentState == RCDataState.Normal)
         {
             //Görüntülenen id yi tutuyoruz
             ActiveAccountCode = dataTable.Rows[0]["CARI_KOD"].ToString();
@@ -113,7 +111,7 @@ public class NUserControls_NPTemelSet_Customer_AccountInfo : RCInfoUserControl<C
         // With no code kept, the first record is shown instead.
         if (RCCoreLib.NotAssigned(ActiveAccountCode))
         {
-            ActiveDataSource.Navigate(DBNavigation.dnFirst);
+            ActiveDataSource.Navigate(DBNavigation.First);
 
         }
         else
@@ -139,11 +137,11 @@ public class NUserControls_NPTemelSet_Customer_AccountInfo : RCInfoUserControl<C
     {
         base.DoAddManualLanguageResource(sender, e);
 
-        RcLangBag.AddControlPropRes(imageMail, new LanguageResource((int)MainLangPackID.COMMON_LANGPACK, (int)MainSourceID.Common.Others, 132), "ToolTip");
-        RcLangBag.AddControlPropRes(imagePhone, new LanguageResource((int)MainLangPackID.COMMON_LANGPACK, (int)MainSourceID.Common.BusinessObjects, (int)BusinessObjects.BaTelefon), "ToolTip");
-        RcLangBag.AddControlPropRes(imagePhone2, new LanguageResource((int)MainLangPackID.COMMON_LANGPACK, (int)MainSourceID.Common.BusinessObjects, 4348), "ToolTip");
-        RcLangBag.AddControlPropRes(imagePhone3, new LanguageResource((int)MainLangPackID.COMMON_LANGPACK, (int)MainSourceID.Common.BusinessObjects, (int)BusinessObjects.BaTelefon2), "ToolTip");
-        RcLangBag.AddControlPropRes(imageAddress, new LanguageResource((int)MainLangPackID.COMMON_LANGPACK, (int)MainSourceID.Common.FaturaAdresleri, (int)FaturaAdresleri.BA_FATKISI), "ToolTip");
+        RcLangBag.AddControlPropRes(imageMail, new LanguageResource(42, 132), "ToolTip");
+        RcLangBag.AddControlPropRes(imagePhone, new LanguageResource(5, 2483), "ToolTip");
+        RcLangBag.AddControlPropRes(imagePhone2, new LanguageResource(4348), "ToolTip");
+        RcLangBag.AddControlPropRes(imagePhone3, new LanguageResource(5, 2484), "ToolTip");
+        RcLangBag.AddControlPropRes(imageAddress, new LanguageResource(5, 308), "ToolTip");
 
     }
 
@@ -154,10 +152,9 @@ public class NUserControls_NPTemelSet_Customer_AccountInfo : RCInfoUserControl<C
 
     protected override bool DoCheckCode(string code)
     {
-        // The existence check goes to the business object named in the data source tag, and its
+        // The existence check goes to the UI object's business object, as in the other info controls; its
         // result must be a bool.
-        return (bool)InvokeBll(((RCWEBDataSource)ActiveDataSource).Tag.BusinessObjectTypeName,
-            RCConstants.BllOperationNames.CheckCode, code);
+        return (bool)InvokeBll(UIObject.BusinessObjectTypeName, "CodeExist", code);
     }
 
     protected override string GetCodeInfoToolTip()

@@ -23,18 +23,12 @@ using System.Collections.Generic;
 using Dorlevel.Database.Field;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI;
-using Dorlevel.Filer.Catalogs.Core;
-using static Dorlevel.Catalog.Catalogs.DM.StockCard;
 using static Dorlevel.Catalog.Catalogs.DM.Core.Invoice;
 using Infragistics.WebUI.WebDataInput;
-using static Dorlevel.Catalog.Catalogs.DM.Core.Constant;
-using Dorlevel.DAL.Core.Constant;
 using Dorlevel.WCF.WFDMService;
 using static Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
-using static Dorlevel.Catalog.Catalogs.BLL.Core.Invoice;
 using System.Globalization;
 using Dorlevel.DAL.Core.Invoice;
-using Dorlevel.WEB.UI.Topbar;
 using Dorlevel.DAL.Core.B2B;
 using System.IO;
 
@@ -95,7 +89,7 @@ using System.IO;
             SQLInStatement basisCondition = new SQLInStatement("STOK_KODU", whereStr);
             // The search term is matched as typed, lower-cased and upper-cased, so that a
             // case-sensitive comparison still finds names stored in a different case.
-            if (Assigned(txtFind.Text.Trim()))
+            if (RCCoreLib.Assigned(txtFind.Text.Trim()))
             {
                 SQLAndGroup gr = new SQLAndGroup();
                 SQLOrGroup gr1 = new SQLOrGroup();
@@ -125,7 +119,7 @@ using System.IO;
             lock (fCacheLock)
             {
                 boData = HttpRuntime.Cache["B2BDorlevelRakip"];
-                if (NotAssigned(boData))
+                if (RCCoreLib.NotAssigned(boData))
                 {
                     boData = InvokeBll(ORDER_BLL, "GetSQLDataTable", strQuery);
                     HttpRuntime.Cache.Add("B2BDorlevelRakip", boData, null, System.Web.Caching.Cache.NoAbsoluteExpiration, TimeSpan.FromHours(2), System.Web.Caching.CacheItemPriority.Low, null);
@@ -137,13 +131,13 @@ using System.IO;
 
             // A blank first option lets the ACIK3 field be left empty.
             DataParam p = ucAddDesc.Params.Where(p1 => (p1.DataField.Equals("ACIK3"))).FirstOrDefault();
-            if (Assigned(p) && p is OptionalDataParam)
+            if (RCCoreLib.Assigned(p) && p is OptionalDataParam)
             {
                 (p as OptionalDataParam).OptionsChanged = true;
                 (p as OptionalDataParam).Options.Add(new OptionItem { Text = "", Value = "" });
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    if (Assigned(Convert.ToString(dt.Rows[i]["GRUP_ISIM"])))
+                    if (RCCoreLib.Assigned(Convert.ToString(dt.Rows[i]["GRUP_ISIM"])))
                     {
 
                         (p as OptionalDataParam).Options.Add(new OptionItem { Text = Convert.ToString(dt.Rows[i]["GRUP_ISIM"]), Value = Convert.ToString(dt.Rows[i]["GRUP_ISIM"]) });
@@ -159,7 +153,7 @@ using System.IO;
           
                 // The cache key includes the customer code, so choosing another customer loads
                 // that customer's dealers instead of reusing the previous list.
-                if (NotAssigned(this.ViewState["YSat" + this.CustomerCode]))
+                if (RCCoreLib.NotAssigned(this.ViewState["YSat" + this.CustomerCode]))
              
                     this.YetkiliSaticilar = GetYekiliSaticilar();
                 return (this.ViewState["YSat" + this.CustomerCode]) as DataTable;
@@ -193,7 +187,7 @@ using System.IO;
                     strQuery = "SELECT EK.KULL1N FROM TBLSTSABITEK EK INNER JOIN TBLSTSABIT MAS ON (MAS.STOK_KODU = EK.STOK_KODU) WHERE EK.STOK_KODU = '" + Convert.ToString(dr["STOK_KODU"]).Replace("'", "''") + "'"
                                + "AND MAS.KOD_4 = 'MSSQL'";
                     DataTable dt = InvokeBll(ORDER_BLL, "GetSQLDataTable", strQuery) as DataTable;
-                    if (Assigned(dt) && dt.Rows.Count > 0)
+                    if (RCCoreLib.Assigned(dt) && dt.Rows.Count > 0)
                     {
                         gcMik += Convert.ToDouble(dr["STHAR_GCMIK"]) * Convert.ToDouble(dt.Rows[0][0]);
                     }
@@ -213,7 +207,7 @@ using System.IO;
                     // The licence line is priced at 0.01.
                     this.bf = 0.01;
                     orderDS.Navigate(DBNavigation.Last);
-                    orderDS.Navigate(DBNavigation.Insert);
+                    orderDS.Navigate(DBNavigation.New);
                 }
 
             }
@@ -231,7 +225,7 @@ using System.IO;
             PackageSegmentType packageSegmentType;
             SFATUPRM invoiceparameter = ((IPageBLLManager)Dorlevel.WEB.ChannelFactoryCache.WebFormWCFManager.Channel).GetModuleParameter(LogonDetail, INVOICE_SFATUPRM) as SFATUPRM;
 
-            if (invoiceparameter.FATURADA_SERI_VARMI == "E") // Seri sistemde aktif mi
+            if (invoiceparameter.UseSerial == "E") // Seri sistemde aktif mi
             {
                 packageSegmentType = (PackageSegmentType)Convert.ToInt32(LogonDetail.PackageSegmentValue);
 
@@ -332,7 +326,7 @@ using System.IO;
         }
         private void srGrid_OnModifyDataTable(DataTable datable)
         {
-            if (NotAssigned(datable) || datable.Rows.Count == 0)
+            if (RCCoreLib.NotAssigned(datable) || datable.Rows.Count == 0)
                 return;
             foreach (DataRow dr in datable.Rows)
             {
@@ -345,13 +339,13 @@ using System.IO;
         /// </summary>
         private void ucCytaraSearchResults_OnModifyDataTable(DataTable datable)
         {
-            if (NotAssigned(datable) || datable.Rows.Count == 0)
+            if (RCCoreLib.NotAssigned(datable) || datable.Rows.Count == 0)
                 return;
             ModifyRow(datable.Rows[0]);
         }
         private void BindSearchUI()
         {
-            GetSR().DoSearchControl(PrepareWhereStr(), new SQLColumnSort("STOK_ADI"));
+            GetSR().DoSearchControl(PrepareWhereStr(), new SQLColumnSort[] { new SQLColumnSort("STOK_ADI") });
         }
 
         /// <summary>
@@ -369,7 +363,7 @@ using System.IO;
 
             // Loads the current order so that GENELTOPLAM and the UISIPATRA lines can be read from
             // row 0.
-            orderDS.Navigate(DBNavigation.PreviosSame);
+            orderDS.Navigate(DBNavigation.Current);
 
             double total = Convert.ToDouble(orderDS.DataTable.Rows[0]["GENELTOPLAM"]);
             System.Data.DataTable dtRisk;
@@ -400,7 +394,7 @@ using System.IO;
 
             // The recipient comes from Description6 of the saved document. When it is empty, no
             // mail is sent.
-            string email = Assigned(savedEDAL) ? savedEDAL.Supplemental.Description6 : "";
+            string email = RCCoreLib.Assigned(savedEDAL as OrderEDAL) ? ((OrderEDAL)savedEDAL).Supplemental.Description6 : "";
             if (!string.IsNullOrEmpty(email))
             {
                 InvokeBll(ORDER_BLL, "SendMail", "order-notify@mailer.example", email, "", "Sipariş kaydı bilgilendirme", emailContent);
@@ -503,22 +497,22 @@ using System.IO;
             BindSearchUI();
 
             ucCamp.ProductCategory = ProductCategory;
-            if (Assigned(ucDelCust.SpecialCode1))
+            if (RCCoreLib.Assigned(ucDelCust.SpecialCode1))
             {
                 // An order counts as an upgrade when a delivery customer is chosen and that
                 // customer's special code 1 is not 'Y'. The delivery customer's code takes
                 // precedence over the ordering customer's when it is set.
-                ucCamp.IsUpgrade = Assigned(this.DelCustCode) & !(ucDelCust.SpecialCode1 == 'Y');
+                ucCamp.IsUpgrade = RCCoreLib.Assigned(this.DelCustCode) & !(ucDelCust.SpecialCode1 == 'Y');
             }
             else
             {
-                ucCamp.IsUpgrade = Assigned(this.DelCustCode) & !(ucConstInfo.SpecCode1 == 'Y');
+                ucCamp.IsUpgrade = RCCoreLib.Assigned(this.DelCustCode) & !(ucConstInfo.SpecCode1 == 'Y');
             }
         }
 
         private void DorlevelOrderPage_OnCustomerCodeChanged(string customerCode)
         {
-            if (Assigned(customerCode))
+            if (RCCoreLib.Assigned(customerCode))
             {
                 System.Data.DataTable dtRisk = null;
 
@@ -538,7 +532,7 @@ using System.IO;
                 // ACIK2 lists a direct sale under the customer's own code first, followed by the
                 // customer's authorised dealers.
                 DataParam p = ucAddDesc.Params.Where(p1 => (p1.DataField.Equals("ACIK2"))).FirstOrDefault();
-                if (Assigned(p) && p is OptionalDataParam)
+                if (RCCoreLib.Assigned(p) && p is OptionalDataParam)
                 {
                     (p as OptionalDataParam).Options.Add(new OptionItem { Text = "Doğrudan Satış", Value = customerCode });
                     (p as OptionalDataParam).OptionsChanged = true;
@@ -574,7 +568,7 @@ using System.IO;
 
             // A missing result or an empty table leaves result false, which is treated the same as
             // a risk limit being exceeded.
-            if (Assigned(dtRisk) && dtRisk.Rows.Count > 0)
+            if (RCCoreLib.Assigned(dtRisk) && dtRisk.Rows.Count > 0)
             {
                 result = Convert.ToBoolean(dtRisk.Rows[0]["RESULT"]);
             }
@@ -630,15 +624,15 @@ using System.IO;
         /// </summary>
         private void ucConstInfo_OnDefaultData(Hashtable AdditionalColumnsAndValues)
         {
-            if (Assigned(ucDelCust.DelCustomer))
+            if (RCCoreLib.Assigned(ucDelCust.DelCustomer))
             {
                 AdditionalColumnsAndValues["CARI_KOD2"] = ucDelCust.DelCustomer;
 
-                if (Assigned(ucDelCust.SpecialCode1))
+                if (RCCoreLib.Assigned(ucDelCust.SpecialCode1))
                 {
                     AdditionalColumnsAndValues["KOD1"] = ucDelCust.SpecialCode1;
                 }
-                if (Assigned(ucDelCust.SpecialCode2))
+                if (RCCoreLib.Assigned(ucDelCust.SpecialCode2))
                 {
                     AdditionalColumnsAndValues["KOD2"] = ucDelCust.SpecialCode2;
                 }
@@ -653,7 +647,7 @@ using System.IO;
             upMain.Update();
         }
 
-        private void DorlevelOrderPage_OnAfterAddItem(ItemEventArgs melsarel)
+        private void DorlevelOrderPage_OnAfterAddItem(Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs melsarel)
         {
             upMain.Update();
         }
@@ -714,8 +708,8 @@ using System.IO;
             if (SaveOk)
             {
             
-                string email = Assigned(savedEDAL) ? savedEDAL.Supplemental.Description6 : "";
-                if (Assigned(email))
+                string email = RCCoreLib.Assigned(savedEDAL as OrderEDAL) ? ((OrderEDAL)savedEDAL).Supplemental.Description6 : "";
+                if (RCCoreLib.Assigned(email))
                 {
                     // The address is HTML-encoded because it is placed into the HTML of the
                     // confirmation message.
@@ -753,15 +747,15 @@ using System.IO;
         protected override void setInterfaces()
         {
 
-            this.interfaces[B2BInterfaces.CustomerCode] = CustInfo;
+            this.interfaces[B2BInterfaces.CustomerInfo] = CustInfo;
 
 
-            this.interfaces[B2BInterfaces.ConstantInfo] = ucConstInfo;
-            this.interfaces[B2BInterfaces.GridSearchResults] = srGrid;
-            this.interfaces[B2BInterfaces.CytaraSearchResults] = ucCytaraSearchResults;
-            this.interfaces[B2BInterfaces.ShopingCart] = ucShoppingCart;
+            this.interfaces[B2BInterfaces.MasterInfo] = ucConstInfo;
+            this.interfaces[B2BInterfaces.ItemSearchResultGrid] = srGrid;
+            this.interfaces[B2BInterfaces.ItemSearchResultCytara] = ucCytaraSearchResults;
+            this.interfaces[B2BInterfaces.ShoppingCart] = ucShoppingCart;
             
-            this.interfaces[B2BInterfaces.AddDescriptions] = ucAddDesc;
+            this.interfaces[B2BInterfaces.AdditionalInfo] = ucAddDesc;
         }
 
         protected override void DoFormCreate(object sender, EventArgs e)
@@ -781,7 +775,7 @@ using System.IO;
             btnShowCytara.Enabled = (mvsr.ActiveViewIndex != 0);
             // Jumping straight to the items is offered only after a delivery customer has been
             // chosen.
-            this.btnSaveMasterToItems.Visible = Assigned(this.DelCustCode);
+            this.btnSaveMasterToItems.Visible = RCCoreLib.Assigned(this.DelCustCode);
         }
 
         protected void btnShowGrid_Click(object sender, EventArgs e)
@@ -834,7 +828,7 @@ using System.IO;
             this.OnCustomerCodeChanged += new OnCustomerCodeChangedEvent(DorlevelOrderPage_OnCustomerCodeChanged);
             // The category field becomes read-only as soon as the cart has items.
             DataParam p = ucAddDesc.Params.Where(p1 => (p1.DataField.Equals("ACIK1"))).FirstOrDefault();
-            if (Assigned(p))
+            if (RCCoreLib.Assigned(p))
             {
                 p.ReadOnly = IsCategoryReadOnly;
             }

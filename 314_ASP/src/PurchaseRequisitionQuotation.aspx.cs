@@ -72,7 +72,7 @@ public partial class PurchaseRequisitionQuotation : RQFilterWPage<RQPurchaseRequ
 
   protected override Dorlevel.DAL.Core.Invoice.InvoiceUseType GetDocumentType()
   {
-      return Dorlevel.DAL.Core.Invoice.InvoiceUseType.RQTYP_PURCHASE_REQUISITION_QUOTATION;
+      return Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutPurchaseRequisition;
   }
 
   #region ..property & methods ..

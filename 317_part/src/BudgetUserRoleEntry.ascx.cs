@@ -12,13 +12,10 @@ using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.UIService.Core.Common;
 using Dorlevel.WEB.UI;
-using Dorlevel.Core.BusObject;
 using Dorlevel.UIService.Core.Budget;
-using Dorlevel.UIService.Core.General;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.UIService.Core.Accounting;
-using Dorlevel.ServerControl.Interface;
 using System.Data;
 
 [BWFCommonProgram]
@@ -496,7 +493,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleEntry : RCBus
 
         else
         {
-            WriteMessage(WebMessageType.Warning, GenerateWDescription);
+            WriteMessage(WebMessageType.Warn, GenerateWDescription);
         }
 
     }
@@ -534,7 +531,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleEntry : RCBus
 
         else
         {
-            WriteMessage(WebMessageType.Warning, GenerateWDescription);
+            WriteMessage(WebMessageType.Warn, GenerateWDescription);
         }
     }
 

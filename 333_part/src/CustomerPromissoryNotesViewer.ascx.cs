@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using Dorlevel.Core;
 using Dorlevel.Database;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.Database.Helper;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.WCF.DataCenter;
@@ -17,9 +16,6 @@ using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Grid;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.PopUp;
-using Dorlevel.WEB.UI.Query;
-using Dorlevel.WEB.UI.Json;
 using static Dorlevel.Catalog.Catalogs.Code.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.Packages;
@@ -136,8 +132,8 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
         // refreshed here before the grid binds.
         fPlaceCode = CPNViewer.GetActivePlace();
 
-        // ALLPLACE clears the filters so notes from every place are listed.
-        if (fPlaceCode != PlaceType.ALLPLACE)
+        // All clears the filters so notes from every place are listed.
+        if (fPlaceCode != PlaceType.All)
             ActiveDataSource.Filters = GetPlaceFilter();
         else
             ActiveDataSource.Filters = null;
@@ -150,7 +146,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
         e.CodeIDList = new Hashtable(1);
         if (Convert.ToString(e.RowValues["SC_NO"]).Trim() != string.Empty)
         {
-            if (e.Cell.ContainingField.DataField == "PROTESTEDPNOTE")
+            if (((BoundField)e.Cell.ContainingField).DataField == "PROTESTEDPNOTE")
             {
                 // Only notes whose SC_SONDUR is 'P' get the reverse tooltip; others get an
                 // explicit empty one.
@@ -163,7 +159,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
                     e.Cell.ToolTip = string.Empty;
                 }
             }
-            else if (e.Cell.ContainingField.DataField == "SC_VERB_NO")
+            else if (((BoundField)e.Cell.ContainingField).DataField == "SC_VERB_NO")
             {
                 // The slip link depends on where the note went: 'C' giro, 'T' collection, 'E'
                 // guarantee. 'D' and any other value leave the cell without a link.
@@ -186,7 +182,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
 
                 }
             }
-            else if (e.Cell.ContainingField.DataField == "SC_NO")
+            else if (((BoundField)e.Cell.ContainingField).DataField == "SC_NO")
             {
                 e.CodeID = CheckPromissoryNotes.CUSTOMER_PNOTE_NO;
                 e.CodeIDList = new Hashtable(1);
@@ -208,7 +204,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
                     // Supplier place opens the supplier panel, and portfolio or bank opens the
                     // bank panel; any other place, or a panel not found on the page, opens
                     // nothing.
-                    if (fPlaceCode == PlaceType.PLACE_SUPPLIER)
+                    if (fPlaceCode == PlaceType.Giro)
                     {
                         if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpNewSupplierProtestedPNote")))
                         {
@@ -216,7 +212,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
                             ActiveDPartManager.ActivateDPart("dpNewSupplierProtestedPNote", e.CommandName);
                         }
                     }
-                    else if (fPlaceCode.Equals(PlaceType.PLACE_PORTFOLIO) || fPlaceCode.Equals(PlaceType.PLACE_BANK))
+                    else if (fPlaceCode.Equals(PlaceType.Portfolio) || fPlaceCode.Equals(PlaceType.Collection))
                     {
                         if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpNewBankProtestedPNote")))
                         {
@@ -240,17 +236,17 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
         {
             case "PROTESTEDPNOTE":
                 {
-                    if (fPlaceCode.Equals(PlaceType.PLACE_SUPPLIER))
+                    if (fPlaceCode.Equals(PlaceType.Giro))
                     {
                         // The column shows when any one of insert, query, update or delete is
                         // allowed. The rights are fetched from the DataCenter service each time
                         // this column's visibility is decided.
-                        psi = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, (int)Security.DLLccCheckPromissoryNotes, (int)Security.ActionccTakeToPortfolioAtReturnCustomerPNotes);
+                        psi = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 4);
                         ugc.Hidden = (psi.AllowInsert || psi.AllowQuery || psi.AllowUpdate || psi.AllowDelete) ? false : true;
                     }
-                    else if (fPlaceCode.Equals(PlaceType.PLACE_PORTFOLIO) || fPlaceCode.Equals(PlaceType.PLACE_BANK))
+                    else if (fPlaceCode.Equals(PlaceType.Portfolio) || fPlaceCode.Equals(PlaceType.Collection))
                     {
-                        psi = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, (int)Security.DLLccCheckPromissoryNotes, (int)Security.ActionccSetProtestedChannelPortfolioAtCustomerPNotes);
+                        psi = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 5);
                         ugc.Hidden = (psi.AllowInsert || psi.AllowQuery || psi.AllowUpdate || psi.AllowDelete) ? false : true;
                     }
                     else
@@ -262,9 +258,9 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
                     // NetLite always hides the return column, whatever the user's rights.
                     if(UIObject.IsNetLite())
                         ugc.Hidden = true;
-                    else if (fPlaceCode.Equals(PlaceType.PLACE_SUPPLIER) || fPlaceCode.Equals(PlaceType.PLACE_PORTFOLIO) || fPlaceCode.Equals(PlaceType.PLACE_BANK))
+                    else if (fPlaceCode.Equals(PlaceType.Giro) || fPlaceCode.Equals(PlaceType.Portfolio) || fPlaceCode.Equals(PlaceType.Collection))
                     {
-                        psi = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, (int)Security.DLLccCheckPromissoryNotes, (int)Security.ActionccReturnCustomerPNote);
+                        psi = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 11);
                         ugc.Hidden = (psi.AllowInsert || psi.AllowQuery || psi.AllowUpdate || psi.AllowDelete) ? false : true;
                     }
                     else
@@ -275,14 +271,14 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerPNote_Custome
             case "SC_CIKTRH":
             case "SC_VERILENK":
             case "CLC_SC_VERILENISIM":
-                // Slip and issue columns are hidden only under PLACE_ALL_RECORD.
-                if (fPlaceCode.Equals(PlaceType.PLACE_ALL_RECORD))
+                // Slip and issue columns are hidden only under Portfolio.
+                if (fPlaceCode.Equals(PlaceType.Portfolio))
                     ugc.Hidden = true;
                 break;
             case "PLACECODEASSTRING":
-                // The place name column appears only in the ALLPLACE view, the only view where
+                // The place name column appears only in the All view, the only view where
                 // rows from different places mix.
-                if (!fPlaceCode.Equals(PlaceType.ALLPLACE))
+                if (!fPlaceCode.Equals(PlaceType.All))
                     ugc.Hidden = true;
                 break;
         }

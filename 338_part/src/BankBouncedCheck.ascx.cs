@@ -32,7 +32,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_BankBou
         // Runs on every request, postbacks included, so the shared form is set to customer checks
         // each time, after the base class has finished loading.
         BouncedCheck.CtrlModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck;
-        BouncedCheck.CtrlTransactionSource = TransactionSource.Print;
+        BouncedCheck.CtrlTransactionSource = TransactionSource.Bank;
     }
 
     /// <summary>

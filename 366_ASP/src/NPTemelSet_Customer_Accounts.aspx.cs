@@ -64,12 +64,12 @@ public partial class NPTemelSet_Customer_Accounts : TSBusinessPage, IConsume, IC
         LocalActionData action25 = new LocalActionData { ActionData = new UILocalAction(new UIActionData("ShowFXTransactions") { Description = new LanguageResource(5, 1577), CausesValidation = false }) };
         // Unlike the other actions, the FX transaction and contact actions carry a render list.
         action25.RenderList = new List<POPRenderData>();
-        action25.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ACF)));
+        action25.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
         AddLocalActionData(actions, action25, "AFXT");
         //Contacts
         LocalActionData action30 = new LocalActionData { ActionData = new UILocalAction(new UIActionData("ShowContacts") { Description = new LanguageResource(5, 2350), CausesValidation = false }) };
         action30.RenderList = new List<POPRenderData>();
-        action30.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.ACF)));
+        action30.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
         AddLocalActionData(actions, action30, "ACL");
     }
 
@@ -173,7 +173,7 @@ public partial class NPTemelSet_Customer_Accounts : TSBusinessPage, IConsume, IC
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.CAF;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoAddParameterKeyList(List<string> list)
@@ -270,10 +270,10 @@ public partial class NPTemelSet_Customer_Accounts : TSBusinessPage, IConsume, IC
         {
             switch (FormOpenMode)
             {
-                case FormOpenMode.NEW:
+                case FormOpenMode.NewRecord:
                     NewAccount();
                     break;
-                case FormOpenMode.EXIST:
+                case FormOpenMode.FindRecord:
                     // A transaction request takes precedence over a plain customer code. If the
                     // table has neither, no panel is opened. A null table falls back to creating a
                     // new account.

@@ -185,7 +185,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
     /// </summary>
     private CRMUserViewRights OnDataChanged(global::Dorlevel.WEB.UI.RCDataSource ds) {
         CRMUserViewRights ret = ((CRMUserViewRights)(0));
-        if ((ds.DataState == global::Dorlevel.Database.RCDataState.Edit)) {
+        if ((ds.DataState == global::Dorlevel.Database.RCDataState.Update)) {
             bool result = base.UIObject.IsGroup(ds.DataTable.Rows[0]["CRMKULKOD"].ToString());
             bool group = ds.DataTable.Rows[0]["KAYITDEGTIP"].ToString().Equals("R");
             // Editing is blocked only when both hold: the user is in the record's group and the
@@ -239,7 +239,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
     }
 
     private Dorlevel.DAL.Core.CRM.CRMRightControlType GroupInfoShare() {
-        return Dorlevel.DAL.Core.CRM.CRMRightControlType.All;
+        return Dorlevel.DAL.Core.CRM.CRMRightControlType.LeadRight;
     }
 
     private void InternalCandidatetoOpportunity(bool AfterNavigate) {
@@ -283,10 +283,10 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
     }
 
     private void ActiveDataSource_OnAfterNavigate(global::Dorlevel.WEB.UI.RCDataSource dataSource, global::Dorlevel.WEB.UI.NavigationEventArgs eventArgs) {
-        // Only the automatic post raised by PostCurrentCandidate reaches here. The inventory gets
+        // Only a post (ApplyChanges, as PostCurrentCandidate raises) reaches here. The inventory gets
         // the candidate and customer codes before PostItems, and only then may automatic
         // opportunity making run.
-        if ((eventArgs.DBNavigation == Dorlevel.Database.DBNavigation.On_Posted_Parent_Auto)) {
+        if ((eventArgs.DBNavigation == Dorlevel.Database.DBNavigation.ApplyChanges)) {
             ((NUserControls_NPTemelSet_CRM_CRMCandidateInventory)(this.candInv)).ActiveCandidateCode = this.CandMainControl.Code;
             ((NUserControls_NPTemelSet_CRM_CRMCandidateInventory)(this.candInv)).CustomerCode = this.CandMainControl.CustomerCode;
             ((NUserControls_NPTemelSet_CRM_CRMCandidateInventory)(this.candInv)).PostItems();
@@ -463,7 +463,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
         Dictionary<string, Dorlevel.Core.UI.Actions.UIActionData> allowedActions = base.BaseNECOUI.GetActionsData(this);
         // Actions are offered only while an existing record is being edited and editing is
         // enabled. Each one also depends on its part's display condition.
-        if ((base.ActiveDataSource.DataState == global::Dorlevel.Database.RCDataState.Edit) && EnableControl) {
+        if ((base.ActiveDataSource.DataState == global::Dorlevel.Database.RCDataState.Update) && EnableControl) {
             if (ActiveDPartManager.CheckDisplayCondition("dpartCandOrient")) AddActionList(actions, allowedActions, "OriantateCandidate");
             if (ActiveDPartManager.CheckDisplayCondition("dpartCandtoOpp")) AddActionList(actions, allowedActions, "CandidatetoOpportunity");
             if (ActiveDPartManager.CheckDisplayCondition("dpartSaleAct")) AddActionList(actions, allowedActions, "DoSaleActivityOfCandidate");
@@ -478,11 +478,11 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
     }
 
     /// <summary>
-    /// This navigation raises OnAfterNavigate with On_Posted_Parent_Auto, which triggers the
+    /// This navigation raises OnAfterNavigate with ApplyChanges, which triggers the
     /// inventory post and the optional automatic conversion.
     /// </summary>
     public void PostCurrentCandidate() {
-        base.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.On_Posted_Parent_Auto);
+        base.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
     }
 
     public void CandidatetoOpportunity() {
@@ -500,7 +500,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
         base.ActiveDPartManager.ActivateDPart("dpartSaleAct", new object[] {
                     CandMainControl.CustomerCode,
                     CandMainControl.Code,
-                    Dorlevel.DAL.Core.CRM.ActivityMadeTo.Candidate});
+                    Dorlevel.DAL.Core.CRM.ActivityMadeTo.Lead});
     }
 
     /// <summary>
@@ -511,7 +511,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCandidateMain : global::Dorlevel.WE
         string ControlStatus = AllowQuotation(CandMainControl.Code);
         if (string.IsNullOrEmpty(ControlStatus)) {
             base.ActiveDPartManager.ActivateDPart("dpartQuotation", new object[] {
-                        Dorlevel.DAL.Core.CRM.CRMQuotationType.New,
+                        Dorlevel.DAL.Core.CRM.CRMQuotationType.CandidateQuotation,
                         CandMainControl.Code,
                         CandMainControl.CustomerCode});
         }

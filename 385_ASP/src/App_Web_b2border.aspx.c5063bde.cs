@@ -40,7 +40,7 @@ public class NPTemelSet_B2BOrder : Dorlevel.WEB.WebForms.Core.B2B.Common.B2BCont
         // Handlers are attached on every request because each request builds a new page instance.
         // When the order is prepared, the page moves to the summary view.
         base.OnPrepareOrder += new OnPrepareOrder(DoCalculation);
-        (interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.IB2BOrderSearchControl] as Dorlevel.WEB.WebForms.Core.B2B.Common.IB2BOrderSearchControl).OnSearchControl += new OnSearchControlEvent(NPTemelSet_B2BOrder_OnSearchControl);
+        (interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.InventorySearch] as Dorlevel.WEB.WebForms.Core.B2B.Common.IB2BOrderSearchControl).OnSearchControl += new OnSearchControlEvent(NPTemelSet_B2BOrder_OnSearchControl);
     }
 
     private void NPTemelSet_B2BOrder_OnSearchControl(global::Dorlevel.Database.SQLQuery.SQLFilter sqlFilter, global::Dorlevel.Database.SQLQuery.SQLColumnSort[] sqlSort) {
@@ -57,11 +57,11 @@ public class NPTemelSet_B2BOrder : Dorlevel.WEB.WebForms.Core.B2B.Common.B2BCont
         // The search control must stay registered under this key. The lookup in DoFormLoad casts
         // it with "as", and a missing or wrong entry makes that subscription throw a
         // NullReferenceException.
-        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.IB2BConstants] = this.ucConstInfo;
-        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.IB2BOrderSearchControl] = this.ucSimpleSearch;
-        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.ITableGridView] = this.ucGridSR;
-        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.IB2BOrderOutput] = this.ucShoppingCart;
-        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.IB2BAfterSave] = this.ucAfterSave;
+        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.MasterInfo] = this.ucConstInfo;
+        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.InventorySearch] = this.ucSimpleSearch;
+        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.ItemSearchResultGrid] = this.ucGridSR;
+        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.ShoppingCart] = this.ucShoppingCart;
+        interfaces[Dorlevel.WEB.WebForms.Core.B2B.Common.B2BInterfaces.AfterSave] = this.ucAfterSave;
     }
 
     /// <summary>

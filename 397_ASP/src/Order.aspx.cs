@@ -4,7 +4,6 @@ using Dorlevel.Database.SQLQuery;
 using System.Data;
 using Dorlevel.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.Catalog.Catalogs.BLL.B2B.Common;
 using static Dorlevel.Catalog.Catalogs.BLL;
 using Dorlevel.WEB.WebForms.Core.B2B;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
@@ -57,12 +56,12 @@ public class Customization_Egitim_Order : B2BContainerPage
 
     protected override void setInterfaces()
     {
-        interfaces[B2BInterfaces.B2BMasterInfo] = uc_MasterInfo;
-        interfaces[B2BInterfaces.OrderLines] = uc_AdditionalInfo;
-        interfaces[B2BInterfaces.SimpleSearch] = uc_SimpleSearch;
+        interfaces[B2BInterfaces.MasterInfo] = uc_MasterInfo;
+        interfaces[B2BInterfaces.AdditionalInfo] = uc_AdditionalInfo;
+        interfaces[B2BInterfaces.InventorySearch] = uc_SimpleSearch;
 
-        interfaces[B2BInterfaces.ResultsGridviewForOrder] = uc_Grid;
-        interfaces[B2BInterfaces.ShoppingCartForOrder] = uc_shoppingcart;
+        interfaces[B2BInterfaces.ItemSearchResultGrid] = uc_Grid;
+        interfaces[B2BInterfaces.ShoppingCart] = uc_shoppingcart;
         interfaces[B2BInterfaces.AfterSave] = uc_AfterSave;
     }
 

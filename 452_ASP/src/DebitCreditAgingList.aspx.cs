@@ -9,14 +9,10 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.Customer.Common;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.POPS.Core.Customer.Reports;
-using Dorlevel.POPS.Core.Customer.Collections.PaymentStatus;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Container;
-using Dorlevel.WEB.UI.Container.Grid;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Enumeration;
-using NMERP.Common;
 using System.Web.UI.HtmlControls;
 using Dorlevel.POPS.Core.Customer.Reports.Common;
 
@@ -98,8 +94,8 @@ public partial class NPTemelSet_Customer_Reports_DebitCreditAgingList : Customer
     protected override void DoAddManualLanguageResource()
     {
         base.DoAddManualLanguageResource();
-        this.langBagExtender.AddObjectPropRes(this.DGGroupingOptions, new LanguageResource(LanguageCacheObjectType.LangCodeResource, 2377), "GroupCaption");
-        this.langBagExtender.AddObjectPropRes(this.dgPrintDetails, new Dorlevel.Core.LanguageResource(LanguageCacheObjectType.LangCodeResource, 303), "GroupCaption");
+        this.langBagExtender.AddObjectPropRes(this.DGGroupingOptions, new LanguageResource(5, 2377), "GroupCaption");
+        this.langBagExtender.AddObjectPropRes(this.dgPrintDetails, new Dorlevel.Core.LanguageResource(5, 303), "GroupCaption");
 
         var langs = this.langBagExtender.AddGroup("langs");
         langs.AddCodeRes("DateIntervals", resDateIntervals);
@@ -116,8 +112,8 @@ public partial class NPTemelSet_Customer_Reports_DebitCreditAgingList : Customer
     }
     #region Language
 
-    readonly LanguageResource resDateIntervals = new LanguageResource(LanguageCacheObjectType.LangCodeResource, 1557);
-    readonly LanguageResource resOptions = new LanguageResource(LanguageCacheObjectType.LangCodeResource, 1788);
+    readonly LanguageResource resDateIntervals = new LanguageResource(5, 1557);
+    readonly LanguageResource resOptions = new LanguageResource(5, 1788);
     #endregion
 
 
@@ -139,8 +135,8 @@ public partial class NPTemelSet_Customer_Reports_DebitCreditAgingList : Customer
                     // column but never show it. It stays visible for headquarters usage, or for
                     // branch-specific usage when the user is headquarters; any other usage type
                     // hides it.
-                    args.Visible = (usageType == (byte)UsageTypes.BranchSpecific && isHQ) ||
-                        usageType == (byte)UsageTypes.HeadQuarter;
+                    args.Visible = (usageType == 1 && isHQ) ||
+                        usageType == 2;
                     break;
             }
         }

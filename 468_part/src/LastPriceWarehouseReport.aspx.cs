@@ -15,8 +15,8 @@ using Dorlevel.WEB.WebForms.Core.Inventory.Common;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.UI.Editors;
 
-[BWFProgram(Dorlevel.BWPrograms.ProgramName.pgInventoryFifoCostReport)]
-[BWFModule(Dorlevel.BWPrograms.Module.Inventory)]
+[BWFProgram(168)]
+[BWFModule(4)]
 public class NPTemelSet_Inventory_Reports_LastPriceWarehouseReport : InventoryReportWPage<LastPriceWarehouseReportUI, IFDOfLastPriceWarehouseReportPOPS, IFDOfLastPriceWarehouseReport>
 {
     protected LanguageBagExtender LangBag;
@@ -30,12 +30,12 @@ public class NPTemelSet_Inventory_Reports_LastPriceWarehouseReport : InventoryRe
     protected RCLabel rclbListInventoryThatOnlyHaveTransaction;
     protected RCCheckBox rcchbListInventoryThatOnlyHaveTransaction;
 
-    readonly LanguageResource lr_MeasureUnit = new LanguageResource(LangModule.CF, 757);
-    readonly LanguageResource lr_Unit1 = new LanguageResource(LangModule.CF, 2078);
-    readonly LanguageResource lr_Unit2 = new LanguageResource(LangModule.CF, 2079);
-    readonly LanguageResource lr_LastPriceType = new LanguageResource(LangModule.CF, 873);
-    readonly LanguageResource lr_Net = new LanguageResource(LangModule.CF, 894);
-    readonly LanguageResource lr_Gross = new LanguageResource(LangModule.CF, 895);
+    readonly LanguageResource lr_MeasureUnit = new LanguageResource(4, 757);
+    readonly LanguageResource lr_Unit1 = new LanguageResource(4, 2078);
+    readonly LanguageResource lr_Unit2 = new LanguageResource(4, 2079);
+    readonly LanguageResource lr_LastPriceType = new LanguageResource(4, 873);
+    readonly LanguageResource lr_Net = new LanguageResource(4, 894);
+    readonly LanguageResource lr_Gross = new LanguageResource(4, 895);
 
 
 

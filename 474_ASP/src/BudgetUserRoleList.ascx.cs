@@ -11,11 +11,9 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.ProductManagement;
-using Dorlevel.WEB.UI.ABound;
 
-[Dorlevel.WEB.UI.BWFCommonProgram("BudgetUserRoleList")]
-[Dorlevel.WEB.UI.BWFCommonModule("Budget")]
+[Dorlevel.WEB.UI.BWFCommonProgram()]
+[Dorlevel.WEB.UI.BWFCommonModule()]
 public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlevel.WEB.UI.RCBusinessUserControl, IPostBackEventHandler
 {
 	#region Fields
@@ -315,7 +313,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 
 	public void PrepareControl(int Id, BudgetComponentUserRole UserRole, int EntityId, int BranchId)
 	{
-		LastIndex = UserRole == BudgetComponentUserRole.Admin ? (short)0 : (short)1;
+		LastIndex = UserRole == BudgetComponentUserRole.BudgetAdmin ? (short)0 : (short)1;
 		this.Id = Id;
 		this.EntityId = EntityId;
 		this.BranchId = BranchId;
@@ -516,7 +514,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 		}
 		else
 		{
-			WriteMessage(WebMessageType.Warning, DeleteWDescription);
+			WriteMessage(WebMessageType.Warn, DeleteWDescription);
 		}
 	}
 
@@ -585,7 +583,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 		}
 		else
 		{
-			WriteMessage(WebMessageType.Warning, DeleteWDescription);
+			WriteMessage(WebMessageType.Warn, DeleteWDescription);
 		}
 	}
 
@@ -715,10 +713,10 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 
 				ComponentRoleOperation Operation = (ComponentRoleOperation)Convert.ToInt16((e.Item.DataItem as DataRow)["OPERATION"]);
 
-				// Only rows marked ToDelete can be deleted or selected for bulk actions. Rows with
+				// Only rows marked InsertUpdate can be deleted or selected for bulk actions. Rows with
 				// operation None cannot be edited, and the save button follows the combo.
-				RCBtnDelete.Visible = Operation == ComponentRoleOperation.ToDelete;
-				(e.Item.FindControl("RCSelectChk") as RCCheckBox).Visible = Operation == ComponentRoleOperation.ToDelete;
+				RCBtnDelete.Visible = Operation == ComponentRoleOperation.InsertUpdate;
+				(e.Item.FindControl("RCSelectChk") as RCCheckBox).Visible = Operation == ComponentRoleOperation.InsertUpdate;
 				Dr.Enabled = Operation != ComponentRoleOperation.None;
 				RCBtnSave.Visible = Dr.Enabled;
 				break;

@@ -7,9 +7,9 @@ using Dorlevel.WEB.UI;
 
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.Core;
-using static Dorlevel.Catalog.Catalogs.Report.IO;
+using ASP;
 
-[BWFProgram(ProgramTypes.Main), BWFModule(ModuleTypes.NPTemelSet)]
+[BWFProgram(-1), BWFModule(ModuleTypes.B2B)]
 public partial class DaldadexB2BMainMenu : Dorlevel.WEB.UI.RCBusinessPage
 {
     protected new System.Web.Profile.DefaultProfile Profile
@@ -119,7 +119,7 @@ public partial class DaldadexB2BMainMenu : Dorlevel.WEB.UI.RCBusinessPage
     }
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Main;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void OnPreRender(EventArgs e)

@@ -8,7 +8,7 @@ using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 
-public partial class NMasterPages_Default
+public partial class NPTemelSet_Budget_BudgetPaymentPlanRegistration
 {
     /// <summary>
     /// Web Forms binds these fields to markup controls by ID, so each name must match its control's

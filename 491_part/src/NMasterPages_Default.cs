@@ -14,13 +14,13 @@ using Dorlevel.WEB.UI.Part;
 
 [BWFModule(47)]
 [BWFProgram(4)]
-public partial class NMasterPages_Default : RCBusinessPage
+public partial class NPTemelSet_Budget_BudgetPaymentPlanRegistration : RCBusinessPage
 {
     readonly LanguageResource DPREGCAP = new LanguageResource(45, 630);
     readonly LanguageResource DPREGDESC = new LanguageResource(45, 638);
     readonly LanguageResource DPLISTDESC = new LanguageResource(45, 639);
 
-    protected override Dorlevel.Packages.PackageType GetPackageType() { return Dorlevel.Packages.PackageType.Modul; }
+    protected override Dorlevel.Packages.PackageType GetPackageType() { return Dorlevel.Packages.PackageType.TEMELSET; }
     protected void PageActions_OnGetActions(List<UIAction> actions)
     {
         actions.AddRange(base.BindLocalActions());

@@ -10,22 +10,18 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.WebForms.Core.B2B.ONeminut;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.DAL.Core;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using Dorlevel.Enumerations;
-using Dorlevel.WEB.WebForms.Core.B2B.Common.Validation;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Database.SQLQuery;
-using Dorlevel.PARA;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Net;
 
-[BWFModule(BWFModules.ONEMINUT)]
-[BWFProgram(BWFPrograms.B2B)]
+[BWFModule(44)]
+[BWFProgram(1)]
 public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
 {
     protected ASP.nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx SIPUst;
@@ -79,12 +75,12 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
 
     protected override void setInterfaces()
     {
-        interfaces[B2BInterfaces.masterinfo] = SIPUst;
-        interfaces[B2BInterfaces.orderadditionaldesc] = AddInfo;
-        interfaces[B2BInterfaces.simpleitemsearch] = SMPLSearch;
-        interfaces[B2BInterfaces.itemsearchresultsgridinput] = GRIDResult;
-        interfaces[B2BInterfaces.aftersave] = AINFO;
-        interfaces[B2BInterfaces.editstock] = KLMDetay;
+        interfaces[B2BInterfaces.MasterInfo] = SIPUst;
+        interfaces[B2BInterfaces.AdditionalInfo] = AddInfo;
+        interfaces[B2BInterfaces.InventorySearch] = SMPLSearch;
+        interfaces[B2BInterfaces.ItemSearchResultGrid] = GRIDResult;
+        interfaces[B2BInterfaces.AfterSave] = AINFO;
+        interfaces[B2BInterfaces.EditItemDetail] = KLMDetay;
     }
 
     private void SendBlindHTML2(string from, string to, string subject, string body, string smtpServer, ICredentialsByHost credentials, int smtpPort, string displayName)

@@ -19,7 +19,6 @@ using Dorlevel.Database.SQLQuery;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.DAL.Core.CRM;
 using System.Collections;
-using Dorlevel.WCF.DAL;
 using Dorlevel.Database;
 using Dorlevel.WEB.WebForms.Core.CRM.Common;
 using Dorlevel.Database.DAL;
@@ -29,9 +28,7 @@ using Dorlevel.Resource;
 using Dorlevel.Resource.Common;
 using Dorlevel.WCF.DataCenter;
 using Dorlevel.Catalog;
-using Dorlevel.Resource.Core.Core;
 using Dorlevel.Core;
-using Dorlevel.WEB.UI.WucErrMsg;
 using Dorlevel.UIService.Core.UserManagement;
 using Dorlevel.DAL.Core.UserManagement;
 
@@ -270,8 +267,8 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
         RCComplaintCodeEdt.Text = ComplaintCode;
         // The state is read before Navigate because navigating may change DataState; a new record
         // then gets the insert defaults again.
-        Boolean inInsert = ActiveDataSource.DataState == Dorlevel.Database.RCDataState.NewRecord;
-        ActiveDataSource.Navigate(DBNavigation.ActiveRecord);
+        Boolean inInsert = ActiveDataSource.DataState == Dorlevel.Database.RCDataState.Insert;
+        ActiveDataSource.Navigate(DBNavigation.Current);
         if (inInsert)
             DoForInsertState();
     }
@@ -333,7 +330,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
 
     private void NavigateCurrentRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.FindOnPrimaryKey, ComplaintCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ComplaintCode });
     }
 
 
@@ -351,7 +348,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
     private void NavigateNewRecord()
     {
         ComplaintCode = UIObject.GetNextComplaintCode(CustomerCode);
-        ActiveDataSource.Navigate(DBNavigation.ActiveRecord);
+        ActiveDataSource.Navigate(DBNavigation.Current);
         RCComplaintCodeEdt.Text = ComplaintCode;
         SetShouldCloseDate(Convert.ToDateTime(RCComplaintDateEdt.Text));
     }
@@ -382,10 +379,10 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
         InitDataSourceFilters();
         NavigateCurrentRecord();
 
-        if (ActiveDataSource.DataState == Dorlevel.Database.RCDataState.NotInEditMod)
+        if (ActiveDataSource.DataState == Dorlevel.Database.RCDataState.Normal)
         {
             ComplaintCode = UIObject.GetFeasibleComplaintCode(CustomerCode, ComplaintCode);
-            ActiveDataSource.Navigate(DBNavigation.ActiveRecord);
+            ActiveDataSource.Navigate(DBNavigation.Current);
             RCComplaintCodeEdt.Text = ComplaintCode;
         }
    }
@@ -399,7 +396,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
     {
         switch (currentState)
         {
-            case RCDataState.InEditMod:
+            case RCDataState.Update:
                 if (RCCoreLib.Assigned(dataTable) && RCCoreLib.Assigned(dataTable.Rows) && dataTable.Rows.Count > 0)
                 {
                     DataRow cmpRow = dataTable.Rows[0];
@@ -423,9 +420,9 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
                     ComplaintCode = dataTable.Rows[0]["SIKAYET_KODU"].ToString();
                     SelectedComplaint = ComplaintCode;
                     complaintTracing.Reset();
-                    // An empty tracing type falls back to Invoice.
+                    // An empty tracing type falls back to None.
                     complaintTracing.TracingType = cmpRow["TAKIPTIPI"] != DBNull.Value ?
-                        (ComplaintTracingType)(new DBComplaintTracingType((Int16)cmpRow["TAKIPTIPI"]).EnumValue) : ComplaintTracingType.Invoice;
+                        (ComplaintTracingType)(new DBComplaintTracingType((Int16)cmpRow["TAKIPTIPI"]).EnumValue) : ComplaintTracingType.None;
                     complaintTracing.TracingCode = cmpRow["TAKIPKODU"].ToString();
                     // The description column is optional in the result set, so it is read only
                     // when present.
@@ -446,7 +443,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
                     }
                 }
                 break;
-            case RCDataState.NewRecord:
+            case RCDataState.Insert:
                 DoForInsertState();
                 complaintTracing.Reset();
                 // The warning names whichever of the two lookups returned nothing. OnPreRender
@@ -458,7 +455,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
                         msg += "Müşteri ile ilgilenen müşteri temsilcisi bulunamadı. ";
                     if (RCCoreLib.NotAssigned(GetDefaultComplaintstatus()))
                         msg += "Şikayet durum bilgisi için ön değer tanımlanmamış.";
-                    WriteMessage(WebMessageType.Warning,msg );
+                    WriteMessage(WebMessageType.Warn,msg );
                 }
 
                 InInsertMode = true;
@@ -537,6 +534,18 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
         DoActivationNavigate();
     }
 
+    /// <summary>
+    /// Lists the groups that the DM method returns by description, with the code as value.
+    /// </summary>
+    private void FillCombo<T>(string dmName, string methodName, ListControl combo) where T : ReportingGroupDAL
+    {
+        combo.Items.Clear();
+        T groups = InvokeBll(dmName, methodName) as T;
+        if (RCCoreLib.NotAssigned(groups))
+            return;
+        groups.WhileNotEOF(delegate { combo.Items.Add(new ListItem(groups.Description, groups.Code)); });
+    }
+
     protected override bool DoCheckDisplayCondition()
     {
         return true;
@@ -565,8 +574,8 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
         this.ActiveDataSource.OnDataChange += new OnDataChange(DataChange);
         // After insert the saved record stays displayed, and after update the edited record keeps
         // focus.
-        this.ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DisplaySameRecord;
-        this.ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.FocusOnEditedRecord;
+        this.ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
+        this.ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
         ControlBand.OnGetActions += new OnGetActions(GetPageActions);
         Navigator.ValidationGroup = "ComplaintRecord";
         FooterNavigator.ValidationGroup = "ComplaintRecord";
@@ -575,12 +584,12 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
     }
 
     /// <summary>
-    /// Extra fields are saved here only after a new complaint is submitted, once the complaint code
+    /// Extra fields are saved here after a complaint is saved (ApplyChanges), once the complaint code
     /// exists.
     /// </summary>
     void ActiveDataSource_OnAfterNavigate(RCDataSource dataSource, NavigationEventArgs eventArgs)
     {
-        if (eventArgs.DBNavigation == Dorlevel.Database.DBNavigation.SubmitNewRecord)
+        if (eventArgs.DBNavigation == Dorlevel.Database.DBNavigation.ApplyChanges)
         {
             SaveComplaintExtra();
         }
@@ -659,7 +668,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
     protected override void OnPreRender(EventArgs e)
     {
         base.OnPreRender(e);
-        if (ActiveDataSource.DataState == RCDataState.NewRecord)
+        if (ActiveDataSource.DataState == RCDataState.Insert)
         {
             var modify = RCCoreLib.Assigned(GetCustomerRepresantative()) && RCCoreLib.Assigned(GetDefaultComplaintstatus());
             Navigator.AllowUpdate = FooterNavigator.AllowUpdate = modify;
@@ -733,7 +742,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
         List<Dorlevel.Core.UI.Actions.UIAction> newActions =
             new List<Dorlevel.Core.UI.Actions.UIAction>(base.DoBindLocalActions());
         Dictionary<string, Dorlevel.Core.UI.Actions.UIActionData> actionsData = BaseNECOUI.GetActionsData(this);
-        if (ActiveDataSource.DataState == Dorlevel.Database.RCDataState.InEditMod)
+        if (ActiveDataSource.DataState == Dorlevel.Database.RCDataState.Update)
         {
             // The complaint is treated as open if either the row's DURUMU is "A" or the status
             // kept in ViewState is Open.

@@ -2,7 +2,6 @@ using Dorlevel.Core.UI.Actions;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.UIService.Core.Budget;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Data.Binder;
 using Dorlevel.WEB.UI.Part;
 using System;
 using System.Collections;
@@ -12,17 +11,14 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Dorlevel.Core;
-using Dorlevel.Core.Client;
 using Dorlevel.Core.UI;
 using Dorlevel.Exceptions;
 using Dorlevel.Packages;
-using Dorlevel.CommonQueries;
 using Dorlevel.POPS.Core.Budget;
 using Dorlevel.POPS.Core.Common;
-using Dorlevel.Qdt.Interchange;
 using Dorlevel.WEB.ClientWindow;
 
-[BWFProgram(1), BWFModule(Module.Budget)]
+[BWFProgram(1), BWFModule(47)]
 public partial class Budget_BudgetRegistration : RCUIBusinessPage<ButceMasUI, UIButceMasPOPS>, IPostBackEventHandler
 {
 	#region Resources
@@ -267,13 +263,13 @@ public partial class Budget_BudgetRegistration : RCUIBusinessPage<ButceMasUI, UI
         clientWindowOpener.WindowParameters = new Hashtable();
         // Each opened window gets a fresh parameter table, so values from an earlier open do not
         // carry over.
-        DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PartManager", "DPBudgetMasInfo", dpBudgetRegistration.GetData("BudgetId"));
+        DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PartManager", "DPBudgetMasInfo", new object[] { dpBudgetRegistration.GetData("BudgetId") });
     }
 
     protected void CollectParam(ClientWindowOpener clientWindowOpener, string eventArgument)
     {
         clientWindowOpener.WindowParameters = new Hashtable();
-        DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PartManager", "DPBudgetMasInfo", dpBudgetRegistration.GetData("BudgetId"));
+        DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "PartManager", "DPBudgetMasInfo", new object[] { dpBudgetRegistration.GetData("BudgetId") });
     }
 
 	protected void CollectInfoParam(ClientWindowOpener clientWindowOpener, string eventArgument)
@@ -337,7 +333,7 @@ public partial class Budget_BudgetRegistration : RCUIBusinessPage<ButceMasUI, UI
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return PackageType.Budget;
+        return PackageType.TEMELSET;
     }
 
     protected override IEnumerable<UIAction> DoBindLocalActions()
@@ -597,9 +593,9 @@ public partial class Budget_BudgetRegistration : RCUIBusinessPage<ButceMasUI, UI
         else if (eventArgument == "LOCKCLICK")
         {
             // Locking runs without a prior check, unlike the other transitions. The registration
-            // part then reopens with the Freeze status.
+            // part then reopens with the Locked status.
             UIObject.LockBudget(Convert.ToInt32(dpBudgetRegistration.GetData("BudgetId")));
-            InternalBudgetregistration(BudgetStatus.Freeze);
+            InternalBudgetregistration(BudgetStatus.Locked);
         }
         else if (eventArgument == "PREPOKCLICK")
         {

@@ -15,16 +15,12 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.Routing;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.WebControls;
-using app_controls;
 using System.Data;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using RCWEBCoreLib;
 using Dorlevel.WEB.Configuration;
 using Dorlevel.Localization;
 using System.Net.Mail;
-using Lorlato.B2B;
-using Lorlato.Core.B2BLib;
 using Lorlato.Web.UI.B2B;
 using Lorlato.Core.B2B.Web;
 
@@ -70,7 +66,7 @@ public class LorlatoB2BLogin : Lorlato.Web.UI.B2B.LorlatoB2BBasePage, System.Web
     }
     
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.DORLEVEL_B2B;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     
     /// <summary>
@@ -113,13 +109,13 @@ public class LorlatoB2BLogin : Lorlato.Web.UI.B2B.LorlatoB2BBasePage, System.Web
     }
     
     /// <summary>
-    /// Takes the first DORLEVEL_B2B package from web.config. A DbDefaultSegment of "1;2" gives branch
+    /// Takes the first TEMELSET package from web.config. A DbDefaultSegment of "1;2" gives branch
     /// codes {1, 2}. A trailing ';' or a value outside the Int16 range makes Parse throw.
     /// </summary>
     private void InitialDefaultLoginParams() {
         bool Found = false;
         foreach (Dorlevel.WEB.Configuration.RCPackagesConfigPackage package in Dorlevel.WEB.Configuration.RCPackagesConfig.GetConfig().rcPackages) {
-            if ((package.PackageType == Dorlevel.Packages.PackageType.DORLEVEL_B2B)) {
+            if ((package.PackageType == Dorlevel.Packages.PackageType.TEMELSET)) {
                 this.fCompany = package.DbName;
                 string[] branches = package.DbDefaultSegment.Split(';');
                 this.fBranchCodes = new short[branches.Length];
@@ -137,10 +133,10 @@ public class LorlatoB2BLogin : Lorlato.Web.UI.B2B.LorlatoB2BBasePage, System.Web
     }
     
     private Dorlevel.Database.LogonDetail CreateTempLogonDetail(string Company, short BranchCode, string UserName, short UserID) {
-        Dorlevel.Database.LogonDetail logonDetail = new Dorlevel.Database.LogonDetail(Dorlevel.WEB.RCWEBCoreLib.RCWebApplication.ApplicationId, Dorlevel.Packages.PackageType.DORLEVEL_B2B, Company, UserName, ((int)(UserID)), true);
+        Dorlevel.Database.LogonDetail logonDetail = new Dorlevel.Database.LogonDetail(Dorlevel.WEB.RCWEBCoreLib.RCWebApplication.ApplicationId, Dorlevel.Packages.PackageType.TEMELSET, Company, UserName, ((int)(UserID)), true);
         logonDetail.UserGrpId = -1;
         logonDetail.PackageSegmentValue = BranchCode;
-        logonDetail.Session.Language = Dorlevel.Localization.DorlevelLanguageType.Turkish;
+        logonDetail.Session.Language = Dorlevel.Localization.DorlevelLanguageType.nltTR;
         logonDetail.Session.RightToLeft = false;
         return logonDetail;
     }

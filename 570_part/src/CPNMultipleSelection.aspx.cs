@@ -56,7 +56,7 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
     {
         get
         {
-            var _res = RCWEBCoreLib.GetValue<ModuleType>(this.ViewState, "FilterModuleType", ModuleType.CheckAndPromissoryNotes);
+            var _res = RCWEBCoreLib.GetValue<ModuleType>(this.ViewState, "FilterModuleType", ModuleType.CustomerCheck);
             return _res;
         }
         set { this.ViewState["FilterModuleType"] = value; }
@@ -64,7 +64,7 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Lite;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -73,8 +73,8 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
         // This runs on every load so the filter panel always gets the type stored in ViewState.
         this.CPNFilterPanel.ModuleType = this.FilterModuleType;
 
-        if ((this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CheckAndPromissoryNotes) ||
-            (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.PayOrder)) CPNFilterPanel.ShowAllFilters = true;
+        if ((this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck) ||
+            (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote)) CPNFilterPanel.ShowAllFilters = true;
 
         // Event subscriptions are not kept across postbacks, so these handlers must be attached on
         // every request.
@@ -92,18 +92,18 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
         base.DoFormCreate(sender, e);
 
         // If the query value matches none of these types, FilterModuleType keeps its ViewState
-        // value, or CheckAndPromissoryNotes when none is stored.
-        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.Check.ToString())
-            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.Check;
+        // value, or CustomerCheck when none is stored.
+        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck.ToString())
+            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck;
 
-        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.OverdAccount.ToString())
-            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.OverdAccount;
+        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.CompanyPNote.ToString())
+            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.CompanyPNote;
 
-        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.CheckAndPromissoryNotes.ToString())
-            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.CheckAndPromissoryNotes;
+        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck.ToString())
+            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck;
 
-        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.PayOrder.ToString())
-            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.PayOrder;
+        if (Request.QueryString["ModuleType"].ToString() == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote.ToString())
+            FilterModuleType = DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote;
 
         ValueControlId = getReturnId();
     }
@@ -117,11 +117,11 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
     protected override void DoAddManualLanguageResource()
     {
         base.DoAddManualLanguageResource();
-        // OverdAccount falls to the else branch and takes the non-PayOrder filter caption.
-        if ((this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.Check) ||
-            (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CheckAndPromissoryNotes))
+        // CompanyPNote falls to the else branch and takes the non-CustomerPNote filter caption.
+        if ((this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck) ||
+            (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck))
         {
-            if (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CheckAndPromissoryNotes)
+            if (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerCheck)
                 LangBag.AddObjectPropRes(dgFilter, new Dorlevel.Core.LanguageResource(9, 642), "GroupCaption");
             else
                 LangBag.AddObjectPropRes(dgFilter, new Dorlevel.Core.LanguageResource(10, 642), "GroupCaption");
@@ -130,7 +130,7 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
         }
         else
         {
-            if (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.PayOrder)
+            if (this.FilterModuleType == DAL.Core.CheckPromissoryNotes.ModuleType.CustomerPNote)
                 LangBag.AddObjectPropRes(dgFilter, new Dorlevel.Core.LanguageResource(7, 642), "GroupCaption");
             else
                 LangBag.AddObjectPropRes(dgFilter, new Dorlevel.Core.LanguageResource(8, 642), "GroupCaption");

@@ -3,6 +3,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
+using Dorlevel.WEB.WebForms.Core.Inventory.Common;
 using Dorlevel.DAL.Core.Inventory.Reports;
 using Dorlevel.POPS.Core.Inventory.Reports;
 using Dorlevel.UIService.Core.Inventory.Reports;

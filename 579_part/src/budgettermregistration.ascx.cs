@@ -381,7 +381,7 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
         }
         catch (Exception ex)
         {
-            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Warning, string.Empty, PostErrorMessage + Environment.NewLine + ex.Message);
+            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Warn, string.Empty, PostErrorMessage + Environment.NewLine + ex.Message);
         }
         WriteMessage(WebMessageType.Info, PostInfoMessage);
     }
@@ -453,15 +453,15 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
             // stored.
             switch (Result.Result)
             {
-                case BudgetTermControlResultType.NoTerm:
-                    WriteMessage(WebMessageType.Warning, getWarningMessage(Result.TermNumber, NoTermError));
+                case BudgetTermControlResultType.NoTerms:
+                    WriteMessage(WebMessageType.Warn, getWarningMessage(Result.TermNumber, NoTermError));
                     RCUndoBtn.Visible = true;
                     break;
                 case BudgetTermControlResultType.GreaterBeginDate:
-                    WriteMessage(WebMessageType.Warning, getWarningMessage(Result.TermNumber, GreaterBeginDateError));
+                    WriteMessage(WebMessageType.Warn, getWarningMessage(Result.TermNumber, GreaterBeginDateError));
                     RCUndoBtn.Visible = true;
                     break;
-                case BudgetTermControlResultType.OverLaps:
+                case BudgetTermControlResultType.OverlappingTerms:
                     WriteMessage(WebMessageType.Error, getWarningMessage(Result.TermNumber, OverlapTermError));
                     RCUndoBtn.Visible = true;
                     break;
@@ -474,7 +474,7 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
 
         }
         else
-            WriteMessage(WebMessageType.Warning, NoTermError);
+            WriteMessage(WebMessageType.Warn, NoTermError);
     }
 
     private string getWarningMessage(int termNumber, string message)
@@ -608,7 +608,7 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
         base.DoActivationDataBind();
         // Saved terms set the start date from the first row's start and the count from the number
         // of rows. With no rows, the grid and buttons stay as they are.
-        if (TermType != BudgetTermType.NotDefined)
+        if (TermType != BudgetTermType.None)
         {
             RCTermTypeCmb.SelectedValue = Convert.ToByte(TermType).ToString();
             DataTable TermTable = UIObject.GetTermsByBudgetId(BudgetId);
@@ -629,7 +629,7 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
             // The text "16" and the literal count passed below have to be changed together, or the
             // box and the generated rows disagree.
             RCTermCountTxt.Text = "16";
-            DataTable dt = UIObject.GenerateTerms(BudgetTermType.NotDefined, Convert.ToDateTime(RCStartDateChsr.Value), 16);
+            DataTable dt = UIObject.GenerateTerms(BudgetTermType.None, Convert.ToDateTime(RCStartDateChsr.Value), 16);
             // Index 4 is the custom item, which is the mode in which the generated dates can be
             // edited.
             RCTermTypeCmb.SelectedIndex = 4;

@@ -13,8 +13,8 @@ using Dorlevel.Packages;
 using System.Security.Cryptography;
 using System.Linq;
 
-[BWFModule(Modules.Order)]
-[BWFProgram(Programs.Order_Program_)]
+[BWFModule(1)]
+[BWFProgram(49)]
 public partial class NPTemelSet_Invoice_Operations_Order_ConfirmOrder : RCBusinessPage
 {
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -210,11 +210,11 @@ public class NUserControls_NPTemelSet_Budget_RCActualDataSource : Dorlevel.WEB.U
                                                                       Width = Unit.Pixel(250), 
                                                                       ToolTip = _compCaprDAL.ComponentName + "("  + _compCaprDAL.ComponentCode + ")" });
             cRow.Cells.Add(cCell);
-            // Only items of type Component seen by a Manager, Participant or Responsible user get
+            // Only items of type Subsidiary seen by an Admin, Contributor or Owner user get
             // source cells with delete and edit links. Every other row shows the group warning in
             // each data type column.
-            if (_compCaprDAL.ComponentGSType == Dorlevel.DAL.Core.Budget.ComponentType.Component && (_compCaprDAL.UserRole == Dorlevel.DAL.Core.Budget.BudgetUserRole.Manager || 
-                _compCaprDAL.UserRole == Dorlevel.DAL.Core.Budget.BudgetUserRole.Participant || _compCaprDAL.UserRole == Dorlevel.DAL.Core.Budget.BudgetUserRole.Responsible)) {
+            if (_compCaprDAL.ComponentGSType == Dorlevel.DAL.Core.Budget.ComponentType.Subsidiary && (_compCaprDAL.UserRole == Dorlevel.DAL.Core.Budget.BudgetUserRole.Admin || 
+                _compCaprDAL.UserRole == Dorlevel.DAL.Core.Budget.BudgetUserRole.Contributor || _compCaprDAL.UserRole == Dorlevel.DAL.Core.Budget.BudgetUserRole.Owner)) {
                 ht = this.ComponentDSInfo.SummaryInfos[_compCaprDAL.ComponentId] as Hashtable;
                 foreach (Dorlevel.DAL.Core.Budget.ProviderDataType pdtype in PDTypes) {
                     tableCell = new System.Web.UI.HtmlControls.HtmlTableCell();
@@ -242,7 +242,7 @@ public class NUserControls_NPTemelSet_Budget_RCActualDataSource : Dorlevel.WEB.U
                     // With no data provider the link does nothing, and the greyed delete image is
                     // shown instead.
                     string deletejs = "\"" + "javascript:void(0);" + "\"";
-                    if (dsInfo.PInfoType != Dorlevel.DAL.Core.Budget.ProviderInfoType.NoDataProvider) {
+                    if (dsInfo.PInfoType != Dorlevel.DAL.Core.Budget.ProviderInfoType.None) {
                         deletejs = "\"" + "javascript:DeleteProvider(" + _compCaprDAL.ComponentId.ToString() + "," + System.Convert.ToByte(pdtype) + ");" + "\"";
                     }
                     t.Rows[0].Cells[1].InnerHtml = "<a " +
@@ -254,9 +254,9 @@ public class NUserControls_NPTemelSet_Budget_RCActualDataSource : Dorlevel.WEB.U
                                                 + "<img id="
                                                 + "\"" + "iXX" + _compCaprDAL.ComponentId.ToString() + "XX" + System.Convert.ToByte(pdtype) + "\"" + 
                                                 " src="
-                                                + "\"" + (dsInfo.PInfoType == Dorlevel.DAL.Core.Budget.ProviderInfoType.NoDataProvider ? "../../NImages/NButtons/btnDeleteDis.png" : "../../NImages/NButtons/btnDelete.png") + "\""
+                                                + "\"" + (dsInfo.PInfoType == Dorlevel.DAL.Core.Budget.ProviderInfoType.None ? "../../NImages/NButtons/btnDeleteDis.png" : "../../NImages/NButtons/btnDelete.png") + "\""
                                                 + "Style="
-                                                + "\"" + (dsInfo.PInfoType == Dorlevel.DAL.Core.Budget.ProviderInfoType.NoDataProvider ? "cursor: default" : "cursor: pointer") + "\""
+                                                + "\"" + (dsInfo.PInfoType == Dorlevel.DAL.Core.Budget.ProviderInfoType.None ? "cursor: default" : "cursor: pointer") + "\""
                                                 + " /></a>";
                     t.Rows[0].Cells.Add(new HtmlTableCell() { Width = "30px" });
                     t.Rows[0].Cells[2].InnerHtml = "<a href="
@@ -366,8 +366,8 @@ public class NUserControls_NPTemelSet_Budget_RCActualDataSource : Dorlevel.WEB.U
         this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.Quantity), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(QUANTITY));
         this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.Amount), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(AMOUNT));
         this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.Price), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(PRICE));
-        this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.FirmAmount), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(FIRM_AMOUNT));
-        this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.FirmPrice), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(FIRM_PRICE));
+        this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.FirmFXAmount), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(FIRM_AMOUNT));
+        this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.FirmFXPrice), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(FIRM_PRICE));
         this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.FXAmount), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(FX_AMOUNT));
         this.DataStrs.Add(System.Convert.ToByte(Dorlevel.DAL.Core.Budget.ProviderDataType.FXPrice), Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(FX_PRICE));
         this.NoProviderInfo = Dorlevel.WEB.UI.LanguageBagExtender.GetCaption(NPINFO);

@@ -7,7 +7,7 @@ using Dorlevel.WEB.WebForms.Core.CRM.Common;
 
 [BWFProgram(10)]
 [BWFModule(42)]
-partial class NPTemelSet_CRM_Reports_LabelPrinting : CRMFilterWPage<CRMLabelPrintingUI, IFDOfCrmLabelPrintPOPS, IFDOfCrmLabelPrint>
+public partial class NPTemelSet_CRM_Reports_LabelPrinting : CRMReportWPage<CRMLabelPrintingUI, IFDOfCrmLabelPrintPOPS, IFDOfCrmLabelPrint>
 {
     /// <summary>
     /// Each field name must match a control ID in the markup, because Web Forms assigns every

@@ -7,11 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
-using Dorlevel.WEB.Controls.Extras;
-using Dorlevel.Core.NsiBiLib;
-using Dorlevel.BusinessComponents;
-using Dorlevel.Data.NsiDataBaseLib;
-using Dorlevel.Bank;
 
 [BWFProgram(2)]
 [BWFModule(8)]

@@ -23,6 +23,7 @@ namespace Dorlevel.Database
         ApplyChanges,
         ApplyNFetchBack,
         Cancel,
-        DeleteROP
+        DeleteROP,
+        None
     }
 }

@@ -56,17 +56,17 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
     protected string capGider { get { return RCWEBCoreLib.GetValue<string>(this.ViewState, "capGider", string.Empty); } set { this.ViewState["capGider"] = value; } }
     protected string capOncekiHareketler { get { return RCWEBCoreLib.GetValue<string>(this.ViewState, "capOncekiHareketler", string.Empty); } set { this.ViewState["capOncekiHareketler"] = value; } }
 
-    protected Dorlevel.Core.LanguageResource lrTip = new LanguageResource(LanguageType.Web, 329);
-    protected Dorlevel.Core.LanguageResource lrTopGelir = new LanguageResource(LanguageType.Web, 1115);
-    protected Dorlevel.Core.LanguageResource lrTopGider = new LanguageResource(LanguageType.Web, 1116);
-    protected Dorlevel.Core.LanguageResource lrBakiye = new LanguageResource(LanguageType.Web, 1104);
-    protected Dorlevel.Core.LanguageResource lrControlBasTar = new LanguageResource(LanguageType.Web, 1187);
-    protected Dorlevel.Core.LanguageResource lrControlBitTar = new LanguageResource(LanguageType.Web, 1188);
-    protected Dorlevel.Core.LanguageResource lrBitTarGreaterBasTar = new LanguageResource(LanguageType.Web, 1189);
-    protected Dorlevel.Core.LanguageResource lrTutar = new LanguageResource(LanguageType.Web, 335);
-    protected Dorlevel.Core.LanguageResource lrGelir = new LanguageResource(LanguageType.Web, 326);
-    protected Dorlevel.Core.LanguageResource lrGider = new LanguageResource(LanguageType.Web, 327);
-    protected Dorlevel.Core.LanguageResource lrOncekiHareketler = new LanguageResource(LanguageType.Web, 1190);
+    protected Dorlevel.Core.LanguageResource lrTip = new LanguageResource(LanguageResource.Cash, 329);
+    protected Dorlevel.Core.LanguageResource lrTopGelir = new LanguageResource(LanguageResource.Cash, 1115);
+    protected Dorlevel.Core.LanguageResource lrTopGider = new LanguageResource(LanguageResource.Cash, 1116);
+    protected Dorlevel.Core.LanguageResource lrBakiye = new LanguageResource(LanguageResource.Cash, 1104);
+    protected Dorlevel.Core.LanguageResource lrControlBasTar = new LanguageResource(LanguageResource.Cash, 1187);
+    protected Dorlevel.Core.LanguageResource lrControlBitTar = new LanguageResource(LanguageResource.Cash, 1188);
+    protected Dorlevel.Core.LanguageResource lrBitTarGreaterBasTar = new LanguageResource(LanguageResource.Cash, 1189);
+    protected Dorlevel.Core.LanguageResource lrTutar = new LanguageResource(LanguageResource.Cash, 335);
+    protected Dorlevel.Core.LanguageResource lrGelir = new LanguageResource(LanguageResource.Cash, 326);
+    protected Dorlevel.Core.LanguageResource lrGider = new LanguageResource(LanguageResource.Cash, 327);
+    protected Dorlevel.Core.LanguageResource lrOncekiHareketler = new LanguageResource(LanguageResource.Cash, 1190);
     #endregion
 
     #region DoAddManualLanguageResource(), DoAfterLanguageBagReady()
@@ -74,7 +74,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
     {
         base.DoAddManualLanguageResource(sender, e);
 
-        base.LanguageBag.AddControlPropRes(rclbStartDate, new Dorlevel.Core.LanguageResource(LanguageType.Web, 419), "Text");
+        base.LanguageBag.AddControlPropRes(rclbStartDate, new Dorlevel.Core.LanguageResource(LanguageResource.Cash, 419), "Text");
         base.LanguageBag.AddControlPropRes(ibRefresh, new LanguageResource(2384), "ToolTip");
 
         LangGrp lGrp = base.LanguageBag.AddGroup("lGrp");
@@ -324,7 +324,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
     {
         get
         {
-            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Fiyat) + "> ";
+            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Price) + "> ";
         }
     }
 
@@ -395,13 +395,13 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
     {
         get
         {
-            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Fiyat) + "> ";
+            return "<DATA_VALUE:0,0." + GetZerosInNDSFormat(NDSType.Price) + "> ";
         }
     }
 
     public int NDSDecimal
     {
-        get { return NDS[NDSType.Fiyat]; }
+        get { return NDS[NDSType.Price]; }
     }
     #endregion
 

@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 using System.Web.Security;
+using System.Web.Profile;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
@@ -8,10 +9,11 @@ using System.Web.UI.HtmlControls;
 
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
-using Dorlevel.Catalog.Catalogs.BLL.Core.B2B;
+using Dorlevel.BLL.Core.B2B.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.DAL.Core.B2B.Informing;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
+using ASP;
 
 [BWFProgram(-1)]
 [BWFModule(44)]
@@ -40,7 +42,7 @@ public partial class NUserControls_NPTemelSet_B2B_Common_InformingControlContain
 
         // The cast throws if the BLL returns any other type. A null result passes through the
         // cast.
-        fInformingMessages = (InformingMessageList)InvokeBll(typeof(PORTAL_BLL).FullName, "GetPermittedMessages");
+        fInformingMessages = (InformingMessageList)InvokeBll(typeof(B2BPortalBLL).FullName, "GetPermittedMessages");
     }
 
     private Control CreateInformingControl(IDOfInforming msg)
@@ -83,7 +85,7 @@ public partial class NUserControls_NPTemelSet_B2B_Common_InformingControlContain
                 case DisplayType.Alarm:
                     pnlAlarmMessages.Controls.Add(ctrl);
                     break;
-                case DisplayType.Info:
+                case DisplayType.Information:
                     pnlInfoMessages.Controls.Add(ctrl);
                     break;
                 case DisplayType.Warning:

@@ -1,4 +1,4 @@
-using System; using System.Collections; using System.Web; using System.Web.Security; using System.Web.UI; using System.Web.UI.HtmlControls; using System.Web.UI.WebControls; using System.Web.UI.WebControls.WebParts; using Dorlevel; using Dorlevel.Core.POP; using Dorlevel.Modules.Core.SSI; using Dorlevel.WEB; using Dorlevel.WEB.UI; using Dorlevel.WEB.UI.Common; using Dorlevel.WEB.UI.Controls; using Dorlevel.WEB.UI.Editors; using Dorlevel.WEB.WEBObjectModel; namespace Dorlevel.WEB.WebForms.Core.Invoice {
+using System; using System.Collections; using System.Web; using System.Web.Security; using System.Web.UI; using System.Web.UI.HtmlControls; using System.Web.UI.WebControls; using System.Web.UI.WebControls.WebParts; using Dorlevel; using Dorlevel.WEB; using Dorlevel.WEB.UI; using Dorlevel.WEB.UI.Common; using Dorlevel.WEB.UI.Editors; namespace Dorlevel.WEB.WebForms.Core.Invoice {
     
     
     #line 1 "C:\\Work\\NECO\\NECOWEB\\NecoWebsite\\webforms\\CORE\\INVOICE\\invoicemaster.ascx"
@@ -605,7 +605,7 @@ using System; using System.Collections; using System.Web; using System.Web.Secur
             // Reordering the combo items, or their language resources in
             // DoAddManualLanguageResource, changes which item this tests.
             if ((this.rccmbType.SelectedIndex == 5)) {
-                expRem = Dorlevel.Core.RCCoreLib.isInList(this.DocumentType, new object[] { Dorlevel.DAL.Core.Invoice.InvoiceUseType.SalesInvoice, Dorlevel.DAL.Core.Invoice.InvoiceUseType.ReturnPurchaseInvoice });
+                expRem = Dorlevel.Core.RCCoreLib.isInList(this.DocumentType, new object[] { Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutSaleInvoice, Dorlevel.DAL.Core.Invoice.InvoiceUseType.iutPurchaseInvoice });
             }
             else {
                 expRem = false;
@@ -850,7 +850,7 @@ using System; using System.Collections; using System.Web; using System.Web.Secur
             // ROPGuid is assigned only for a non-empty guid. Otherwise the data source keeps
             // whatever ROPGuid it already had before Post.
             if (Dorlevel.Core.RCCoreLib.Assigned(ActiveInvoiceGuid) && (ActiveInvoiceGuid != System.Guid.Empty)) this.ActiveDataSource.ROPGuid = ActiveInvoiceGuid.ToString();
-            this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.Post);
+            this.ActiveDataSource.Navigate(Dorlevel.Database.DBNavigation.ApplyChanges);
         }
         private bool _UpdateROPObject;
 

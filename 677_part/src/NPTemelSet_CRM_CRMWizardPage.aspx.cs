@@ -11,8 +11,8 @@ using System.Data.SqlClient;
 using Dorlevel.Core.UI.Actions;
 using Dorlevel.Core;
 
-[BWFProgram(BWFPrograms.CRMWizardPage)]
-[BWFModule(BWFModules.CRM)]
+[BWFProgram(81)]
+[BWFModule(42)]
 public class NPTemelSet_CRM_CRMWizardPage : RCBusinessPage
 {
     protected ClientWindowOpener LWOpener;
@@ -110,13 +110,13 @@ public class NPTemelSet_CRM_CRMWizardPage : RCBusinessPage
         var locActionList = new List<UIAction>(base.DoBindLocalActions());
 
         // CausesValidation is false so opening a wizard does not run page validators.
-        lDat = new UIActionData("ShowLeadWizard") { Description = new LanguageResource(Resource.DataKey, 2407), CausesValidation = false };
+        lDat = new UIActionData("ShowLeadWizard") { Description = new LanguageResource(42, 2407), CausesValidation = false };
         locActionList.Add(new UILocalAction(LWOpener.ClientID + ".open('');", lDat));
 
-        lDat = new UIActionData("ShowOppWizard") { Description = new LanguageResource(Resource.DataKey, 2408), CausesValidation = false };
+        lDat = new UIActionData("ShowOppWizard") { Description = new LanguageResource(42, 2408), CausesValidation = false };
         locActionList.Add(new UILocalAction(OWOpener.ClientID + ".open('');", lDat));
 
-        lDat = new UIActionData("ShowSalesActWizard") { Description = new LanguageResource(Resource.DataKey, 2409), CausesValidation = false };
+        lDat = new UIActionData("ShowSalesActWizard") { Description = new LanguageResource(42, 2409), CausesValidation = false };
         locActionList.Add(new UILocalAction(SAWOpener.ClientID + ".open('');", lDat));
 
         return locActionList;

@@ -23,10 +23,10 @@ public partial class NUserControls_NPTemelSet_Customer_AccFXTransactions :
 
     #region Language Resource Variables
 
-    private LanguageResource LRFXType = new LanguageResource(LRScope.Web, 320);
-    private LanguageResource LRFXName = new LanguageResource(LRScope.Web, 1960);
-    private LanguageResource LRDebitTotal = new LanguageResource(LRScope.Web, 347);
-    private LanguageResource LRCreditTotal = new LanguageResource(LRScope.Web, 348);
+    private LanguageResource LRFXType = new LanguageResource(320);
+    private LanguageResource LRFXName = new LanguageResource(1960);
+    private LanguageResource LRDebitTotal = new LanguageResource(347);
+    private LanguageResource LRCreditTotal = new LanguageResource(348);
 
     /// <summary>
     /// These values are kept in ViewState so the headers persist across postbacks.
@@ -81,8 +81,8 @@ public partial class NUserControls_NPTemelSet_Customer_AccFXTransactions :
         // DOVIZ_TURU against it to add the asterisk. That template cast requires DOVIZ_TURU to be
         // a byte column.
         CompanyFXType = (byte)InvokeBll(Catalogs.DM.Core.Customer.CUSTOMER_CAHARWFDM, "GetFirmFXType", ActiveAccountCode);
-        bool isYTLCompany = (bool)Parameters[Common.IsYTLCompany];
-        object currency = Parameters[Common.Currency];
+        bool isYTLCompany = (bool)Parameters["Common.IsYTLCompany"];
+        object currency = Parameters["Common.Currency"];
         // A YTL company shows the configured currency, or the YTL unit resource when none is set.
         // Any other company shows the TL unit resource.
         string tlUnit = isYTLCompany ? (RCCoreLib.Assigned(currency) ? currency.ToString() : LangResYTLUnit) : LangResTLUnit;
@@ -104,7 +104,7 @@ public partial class NUserControls_NPTemelSet_Customer_AccFXTransactions :
     {
         // A DBNull total is printed as 0, using the QUANTITY decimal setting.
         double value = Convert.ToDouble(((o is DBNull) ? 0 : o));
-        return PrintHelper.Print(value, Convert.ToInt32(NDS[NDSType.QUANTITY]));
+        return PrintHelper.Print(value, NDS, NDSType.Quantity);
     }
 
     #endregion
@@ -120,8 +120,8 @@ public partial class NUserControls_NPTemelSet_Customer_AccFXTransactions :
         LRList.Add(LRDebitTotal);
         LRList.Add(LRFXName);
         LRList.Add(LRFXType);
-        LRList.Add(new LanguageResource(LRScope.Web, 1289));
-        LRList.Add(new LanguageResource(LRScope.Web, 1965));
+        LRList.Add(new LanguageResource(1289));
+        LRList.Add(new LanguageResource(1965));
 
         string[] resourcevalues = LanguageContext.GetResources(LogonDetail, LRList);
 

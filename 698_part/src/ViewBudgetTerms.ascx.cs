@@ -10,7 +10,6 @@ using Dorlevel.POPS.Core.Budget;
 using Dorlevel.UIService.Core.Budget;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Config;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Resource.Common;

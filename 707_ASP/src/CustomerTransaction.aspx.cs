@@ -1,4 +1,3 @@
-using Dorlevel.Core.B2B.Reports;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.WEB.UI;
@@ -6,14 +5,6 @@ using Dorlevel.Core;
 using Dorlevel.POPS.Core.B2B.Reports;
 using Dorlevel.UIService.Core.B2B.Reports;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.Core.WformsCommon;
-using Dorlevel.UI.CoreEDO.UI.SPs;
-using Dorlevel.UI.CoreMaster.SPs;
-using Dorlevel.UI.CoreMaster.SPs.BOM;
-using Dorlevel.UI.CoreMaster.SPs.NTF;
-using Dorlevel.UI.CoreMaster.SPs.Stock;
-using Dorlevel.UI.CorePTSV.SPs;
-using Dorlevel.UI.Service;
 using System;
 
 [BWFProgramAttribute(4)]

@@ -17,6 +17,8 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.CRM;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Part;
+using Status = Dorlevel.DAL.Core.CRM.Status;
+using DBStatus = Dorlevel.DAL.Core.CRM.DBStatus;
 
 /// <summary>
 /// Page section for one sales activity. The customer, activity code, lead/opportunity code and
@@ -265,9 +267,9 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
         ActiveDataSource.OnBeforeNavigate += ActiveDataSource_OnBeforeNavigate;
         ActiveDataSource.OnGetPostDataTable += ActiveDataSource_OnGetPostDataTable;
         ActiveDataSource.OnDataChange += ActiveDataSource_DataChange;
-        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.None;
-        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.None;
-        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.None;
+        ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.DoNothing;
+        ActiveDataSource.AfterInsertOperation = AfterInsertOpr.DoNothing;
+        ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
         rcTxtActivityCode.OnLookUpFilter += rcTxtActivityCode_OnLookUpFilter;
         rcTxtActivityMadeToCode.OnLookUpFilter += rcTxtActivityMadeToCode_OnLookUpFilter;
         RCCallBackHelperMain.OnServerCallBack += RCCallBackHelperMain_OnServerCallBack;
@@ -291,9 +293,9 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
         // Only candidate and opportunity lookups get a filter here. A customer lookup is left
         // unfiltered by this handler.
         if (rcTxtActivityMadeToCode.UIPOPKey.Equals("SalesActivityMadeToCodeForCandidate"))
-            args.Filter = GetStateAndCustomerFilter(CRMRightControlType.Candidate);
+            args.Filter = GetStateAndCustomerFilter(CRMRightControlType.LeadRight);
         else if (rcTxtActivityMadeToCode.UIPOPKey.Equals("SalesActivityMadeToCodeForOpportunity"))
-            args.Filter = GetStateAndCustomerFilter(CRMRightControlType.Opportunity);
+            args.Filter = GetStateAndCustomerFilter(CRMRightControlType.OpportunityRight);
     }
 
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
@@ -368,7 +370,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
             return;
         switch (ActMadeToType)
         {
-            case ActivityMadeTo.Candidate:
+            case ActivityMadeTo.Lead:
                 comboAuthorizedPerson.SetValue(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.CRM.CRM_CRMCANDIDATE, "GetAuthorizedPerson", new object[] { rcTxtActivityMadeToCode.Text }).ToString());
                 break;
             case ActivityMadeTo.Opportunity:
@@ -380,7 +382,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
     private void ArrangeForLeadOrOpp()
     {
         // Any type other than Candidate selects item 2.
-        rcCmbActivityMadeToType.SelectedIndex = ActMadeToType == ActivityMadeTo.Candidate ? 1 : 2;
+        rcCmbActivityMadeToType.SelectedIndex = ActMadeToType == ActivityMadeTo.Lead ? 1 : 2;
         rcTxtActivityMadeToCode.Text = LeadOppCode;
         SetAuthorizedPerson();
         LeadOppCode = string.Empty;
@@ -424,7 +426,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
                 rcTxtActivityMadeToCode.Visible = false;
                 rcTxtActivityMadeToCode.UIPOPKey = "SalesActivityMadeToCodeForCustomer";
                 break;
-            case ActivityMadeTo.Candidate:
+            case ActivityMadeTo.Lead:
                 rcTxtActivityMadeToCode.Visible = true;
                 rcTxtActivityMadeToCode.UIPOPKey = "SalesActivityMadeToCodeForCandidate";
                 rcTxtActivityMadeToCode.Width = new Unit(120d, UnitType.Pixel);
@@ -490,7 +492,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
         OrientActTypeState = false;
         switch (currentState)
         {
-            case RCDataState.Browse:
+            case RCDataState.Normal:
                 if (RCCoreLib.Assigned(dataTable) && RCCoreLib.Assigned(dataTable.Rows) && dataTable.Rows.Count > 0)
                 {
                     DataRow row = dataTable.Rows[0];
@@ -520,7 +522,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
                                 madeToType = ActivityMadeTo.Opportunity;
                                 break;
                             case 'A':
-                                madeToType = ActivityMadeTo.Candidate;
+                                madeToType = ActivityMadeTo.Lead;
                                 break;
                         }
                     }
@@ -592,8 +594,8 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
 
     private void NavigateCurrentRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.Locate, new object[] { ActiveActivityCode });
-        if (ActiveDataSource.DataState == RCDataState.Browse)
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { ActiveActivityCode });
+        if (ActiveDataSource.DataState == RCDataState.Normal)
         {
             // A successful locate with no rows means the code was not found. A fresh code is then
             // drawn. GetNextValue already opens a new record, and 550 opens one again.
@@ -637,7 +639,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
     private string GetNextActivityCode()
     {
         // The next number is drawn per customer. A null result gives an empty code.
-        object nextCode = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", new object[] { CRMIncrementalField.SalesActivity, ActiveCustomerCode });
+        object nextCode = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField", new object[] { CRMIncrementalField.SaleActivity, ActiveCustomerCode });
         if (RCCoreLib.Assigned(nextCode))
             return nextCode.ToString();
         return string.Empty;
@@ -659,7 +661,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
 
     private SQLFilter GetStateAndCustomerFilter(CRMRightControlType ControlType)
     {
-        if (ControlType == CRMRightControlType.Candidate || ControlType == CRMRightControlType.Opportunity)
+        if (ControlType == CRMRightControlType.LeadRight || ControlType == CRMRightControlType.OpportunityRight)
         {
             SQLAndGroup andGroup = new SQLAndGroup();
             andGroup.Filters.Add(GetCustomerFilter());
@@ -802,7 +804,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
 
     private Hashtable GetCRMUsers()
     {
-        return InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRM_USERS, "GetCrmUsers", new object[] { CRMRightControlType.SalesActivity }) as Hashtable;
+        return InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRM_USERS, "GetCrmUsers", new object[] { CRMRightControlType.ActivityRight }) as Hashtable;
     }
 
     private void FillUsers()
@@ -826,13 +828,13 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
         {
             switch ((CandOppRecordType)Enum.Parse(typeof(CandOppRecordType), prm.ToString()))
             {
-                case CandOppRecordType.Candidate:
-                    ActMadeToType = ActivityMadeTo.Candidate;
+                case CandOppRecordType.rtCandidate:
+                    ActMadeToType = ActivityMadeTo.Lead;
                     break;
-                case CandOppRecordType.Opportunity:
+                case CandOppRecordType.rtOpportunity:
                     ActMadeToType = ActivityMadeTo.Opportunity;
                     break;
-                case CandOppRecordType.Customer:
+                case CandOppRecordType.rtCustomer:
                     ActMadeToType = ActivityMadeTo.Customer;
                     break;
             }

@@ -5,9 +5,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.WebDataInput;
-using Dorlevel.Client.Library;
-using Dorlevel.Control.Core.AuthorizationCtrl;
-using Dorlevel.Control.Core.SecurityCtrl;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
 using Dorlevel.UIService.Core.B2B.Reports;
@@ -16,26 +13,10 @@ using Dorlevel.Core;
 using Dorlevel.Core.Common;
 using Dorlevel.Core.Data;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Validation;
-using Dorlevel.Record.Core.Platform;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Controls;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.WebForms.Core.Base;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.Core.B2B.Company;
-using Dorlevel.Core.Profiles;
-using Dorlevel.Core.RCMExce;
-using static Dorlevel.Catalog.Catalogs.DAL.Core.Util;
-using Dorlevel.DAL.Core.Base;
-using Dorlevel.DAL.Core.SystemTable;
-using Dorlevel.WEB.WebForms.Core.Corporation.Company;
-using Dorlevel.WEB.WebForms.Core.Base.Common;
-using Dorlevel.Core.B2BGeneral;
-using Dorlevel.Control.Core.B2BGeneral;
-using Dorlevel.Control.Core.B2BGeneral.Utility;
-using Dorlevel.WEB.WebForms.Core.B2B.Base;
 
 [BWFProgram(6), BWFModule(44)]
 public partial class NPTemelSet_B2B_Reports_B2BOrder
@@ -54,7 +35,7 @@ public partial class NPTemelSet_B2B_Reports_B2BOrder
     {
         get
         {
-            return (global::System.Web.Profile.DefaultProfile)((System.Web.UI.Control)this).Context.Profile;
+            return (global::System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
 
@@ -62,7 +43,7 @@ public partial class NPTemelSet_B2B_Reports_B2BOrder
     {
         get
         {
-            return (global::ASP.global_asax)((System.Web.UI.Control)this).Context.ApplicationInstance;
+            return (global::ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
     #endregion

@@ -3,14 +3,10 @@ using System.Collections;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.UltraWebToolbar;
 
-using Dorlevel.Attributes;
 using Dorlevel.Catalog;
-using Dorlevel.Common.DataAccess;
 using Dorlevel.Configuration;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.DAL.Core.Entity;
-using Dorlevel.DAL.Core.Entity.Master;
 using Dorlevel.Database;
 using Dorlevel.Packages;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
@@ -91,7 +87,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
         // The place code is reset to customer on every refresh, so the toolbar choice changes the
         // filter but never the place.
         ActiveDataSource.Filters = null;
-        fPlaceCode = PlaceType.CUSTOMER;
+        fPlaceCode = PlaceType.Giro;
         ActiveDataSource.Filters = GetPlaceFilter();
     }
 
@@ -129,7 +125,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
                 break;
             case "PNOTEPAYMENT":
                 // If no part named dpPP is registered, a payment click does nothing.
-                if (Assigned(ActiveDPartManager.FindDPart("dpPP")))
+                if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpPP")))
                 {
                     ActiveDPartManager.FindDPart("dpPP").SetData(e.CommandName);
                     ActiveDPartManager.ActivateDPart("dpPP", e.CommandName);
@@ -186,7 +182,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
 
     private string ReverseStr
     {
-        get { return (Assigned(ViewState["ReverseStr"]) ? ViewState["ReverseStr"].ToString() : string.Empty); }
+        get { return (RCCoreLib.Assigned(ViewState["ReverseStr"]) ? ViewState["ReverseStr"].ToString() : string.Empty); }
         set { ViewState["ReverseStr"] = value; }
     }
 }

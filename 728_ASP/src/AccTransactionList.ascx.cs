@@ -335,7 +335,7 @@ public class NUserControls_NPTemelSet_Customer_AccTransactionList : RCXGridUserC
             // filter, so a locked or missing account's entries are not loaded. The IsNotNull
             // condition is joined with AND, so it narrows the match further and never widens it.
             SQLAndGroup andGr = new SQLAndGroup();
-            andGr.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equals, "-1"));
+            andGr.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.Equal, "-1"));
             andGr.Filters.Add(new SQLCondition("CARI_KOD", SQLOperator.IsNotNull, "-1"));
             this.ActiveDataSource.Filters = andGr;
             this.ActiveDataSource.Navigate(DBNavigation.First);
@@ -343,7 +343,7 @@ public class NUserControls_NPTemelSet_Customer_AccTransactionList : RCXGridUserC
     }
     
     private SQLCondition GetAccountCodeFilter(string accountCode) {
-        return new SQLCondition("CARI_KOD", SQLOperator.Equals, accountCode);
+        return new SQLCondition("CARI_KOD", SQLOperator.Equal, accountCode);
     }
     
     private void DisableScreen() {
@@ -469,12 +469,12 @@ public class NUserControls_NPTemelSet_Customer_AccTransactionList : RCXGridUserC
         frcrbtnDebitCredit.Items.Add(new ListItem(this.LangResAlacak, "A"));
         frcnedebit.Width = new Unit(150, UnitType.Pixel);
         frcnedebit.Style.Add(HtmlTextWriterStyle.Padding, "3px");
-        frcnedebit.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Float;
+        frcnedebit.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Double;
         frcnedebit.DataField = "BORC";
         frcnedebit.UIPOPKey = "DEBIT";
         frcnecredit.Width = new Unit(150, UnitType.Pixel);
         frcnecredit.Style.Add(HtmlTextWriterStyle.Padding, "3px");
-        frcnecredit.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Float;
+        frcnecredit.DataMode = Infragistics.WebUI.WebDataInput.NumericDataMode.Double;
         frcnecredit.DataField = "ALACAK";
         frcnecredit.UIPOPKey = "CREDIT";
     }
@@ -493,7 +493,7 @@ public class NUserControls_NPTemelSet_Customer_AccTransactionList : RCXGridUserC
         result.StartNewRecord();
         PropertyInfo[] pis = result.GetType().GetProperties();
         foreach (PropertyInfo pi in pis) {
-            BRIDAZABaseDALPropertyAttribute attr = NECODALRoot.GetPIAttribute(pi);
+            NECOBaseDALPropertyAttribute attr = NECODALRoot.GetPIAttribute(pi);
             if (RCCoreLib.Assigned(attr) &&
                 attr is NECODBDALPropertyAttribute &&
                 RCCoreLib.Assigned(pi.GetSetMethod()))
@@ -550,7 +550,7 @@ public class NUserControls_NPTemelSet_Customer_AccTransactionList : RCXGridUserC
                 // FX columns are shown only when the customer has the FX flag and an FXType above
                 // zero.
                 ShowFXBalance = customerDal.FX && customerDal.FXType > 0;
-                LockedAccount = customerDal.LockTypeEnum == LockTypes.Balance;
+                LockedAccount = customerDal.LockTypeEnum == LockTypes.Locked;
                 this.ActiveDataSource.Filters = GetAccountCodeFilter(AccountCode);
                 // For a locked account, NavigateTransactions(false) overwrites the account filter
                 // just set with the "-1" filter. The remaining amount panel is skipped and the
@@ -811,40 +811,40 @@ public class NUserControls_NPTemelSet_Customer_AccTransactionList : RCXGridUserC
                     // the cell text unchanged.
                     if (RCCoreLib.Assigned(e.RowValues["HAREKET_TURU"])) {
                         switch (new DBTransactionType(Convert.ToChar(e.RowValues["HAREKET_TURU"])).EnumValue) {
-                            case TransactionType.DevrenHesap:
+                            case TransactionType.Opening:
                                 e.Cell.Text = LangResDevir;
                                 break;
-                            case TransactionType.Fatura:
+                            case TransactionType.Invoice:
                                 e.Cell.Text = LangResFatura;
                                 break;
-                            case TransactionType.IadeFaturasi:
+                            case TransactionType.ReturnInvoice:
                                 e.Cell.Text = LangResIadeFatura;
                                 break;
-                            case TransactionType.Kasa:
+                            case TransactionType.Cash:
                                 e.Cell.Text = LangResKasa;
                                 break;
-                            case TransactionType.MusteriSenedi:
+                            case TransactionType.CustomerPNote:
                                 e.Cell.Text = LangResMusteriSen;
                                 break;
-                            case TransactionType.BorcSenedi:
+                            case TransactionType.CompanyPNote:
                                 e.Cell.Text = LangResBorcSen;
                                 break;
-                            case TransactionType.MusteriCeki:
+                            case TransactionType.CustomerCheck:
                                 e.Cell.Text = LangResMusteriCek;
                                 break;
-                            case TransactionType.BorcCeki:
+                            case TransactionType.CompanyCheck:
                                 e.Cell.Text = LangResBorcCek;
                                 break;
-                            case TransactionType.ProtestoluSenetler:
+                            case TransactionType.ProtestedPNote:
                                 e.Cell.Text = LangResProtestoluSen;
                                 break;
-                            case TransactionType.KarsiliksizCekler:
+                            case TransactionType.BoncedCheck:
                                 e.Cell.Text = LangResKarsiliksizCek;
                                 break;
-                            case TransactionType.Dekont:
+                            case TransactionType.Statement:
                                 e.Cell.Text = LangResDekont;
                                 break;
-                            case TransactionType.Muhtelif:
+                            case TransactionType.Miscellaneous:
                                 e.Cell.Text = LangResMuhtelif;
                                 break;
                             default:

@@ -9,15 +9,9 @@ using Dorlevel.Catalog;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.WEB.WebForms.NMainUSys;
-using Dorlevel.WEB.WebLib.ENUMs;
-using Dorlevel.WEB.WebLib;
 using Dorlevel.Core.Database;
-using Dorlevel.Text.Searching;
-using Dorlevel.WEB.Global;
 
 using static Dorlevel.Catalog.Catalogs;
-using Dorlevel.WEB.WebForms.Catalog;
 
 [Dorlevel.WEB.UI.BWFProgram(4)]
 [Dorlevel.WEB.UI.BWFModule(12)]
@@ -29,7 +23,7 @@ public class NPTemelSet_Accounting_VoucherEntry : TSBusinessPage,
     protected System.Web.UI.UpdatePanel upVoucherEntry;
 
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return Dorlevel.Packages.PackageType.npTemelSET;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource() {
@@ -56,11 +50,11 @@ public class NPTemelSet_Accounting_VoucherEntry : TSBusinessPage,
         // call SetData again and reset the voucher being edited.
         if (!IsPostBack) {
             switch (this.FormOpenMode) {
-                case Dorlevel.Core.UI.FormOpenMode.Search:
+                case Dorlevel.Core.UI.FormOpenMode.NewRecord:
                     dpVoucherEntry.SetData(true);
                     break;
-                case Dorlevel.Core.UI.FormOpenMode.Fetch:
-                    // A Fetch without a hashtable leaves the panel unloaded.
+                case Dorlevel.Core.UI.FormOpenMode.FindRecord:
+                    // A FindRecord without a hashtable leaves the panel unloaded.
                     if (RCCoreLib.Assigned(ht)) {
                         // A missing code key throws here. A missing month gives 0, and a value
                         // outside 0–255 makes Convert.ToByte throw.

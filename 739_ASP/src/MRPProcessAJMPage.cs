@@ -28,7 +28,7 @@ public class MRPProcessAJMPage : RCBusinessPage, System.Web.SessionState.IReadOn
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.MRPProcessAJM;
+        return PackageType.TEMELSET;
     }
 
     protected void Page_Load(object sender, EventArgs e)

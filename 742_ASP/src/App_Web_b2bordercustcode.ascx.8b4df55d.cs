@@ -11,23 +11,15 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Runtime.CompilerServices;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.Net;
 using Dorlevel.WEB.UI;
 using Dorlevel.Database;
 using System.Xml.Serialization;
-using Dorlevel.WEB.WebForms.Core.B2B.Reports;
 using Dorlevel.Core.UI;
 using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.WEB.WebForms.Core.Common;
-using Dorlevel.POPS.Core.Catalog;
 using System.Data.SqlClient;
-using Dorlevel.WEB.WebForms.Core.B2B.Catalog;
-using Dorlevel.WEB.WebForms.Core.B2B.CRM;
-using Dorlevel.WEB.WebForms.Core.B2B.Order;
-using WhereDef = Dorlevel.WEB.UI.WhereDef;
 using Dorlevel.Core.Common;
 using System.Data.SqlTypes;
-using Dorlevel.POPS.Databases.CRM;
 
 namespace ASP {
     #line hidden
@@ -179,7 +171,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BOrderCustCode : RCDataSourceU
     }
     
     public void LoadUIData() {
-        this.ActiveDataSource.Navigate(DBNavigation.dnCurrent);
+        this.ActiveDataSource.Navigate(DBNavigation.Current);
         // Requires the current data table to hold at least one row. Only row 0 is read, after
         // moving to the current record.
         String CustCode = this.ActiveDataSource.DataTable.Rows[0][this.fDataField].ToString();

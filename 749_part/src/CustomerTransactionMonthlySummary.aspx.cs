@@ -5,9 +5,7 @@ using Dorlevel.POPS.Core.Customer.Reports;
 using Dorlevel.DAL.Core.Customer.Reports;
 using Dorlevel.WEB.WebForms.Core.Customer.Common;
 using System.Web.UI.WebControls;
-using NUserControls.NPTemelSet.Customer.Reports.Common;
 using Dorlevel.Core;
-using NUserControls.NPTemelSet.Common.Reports;
 
 [Dorlevel.WEB.UI.BWFProgramAttribute(17)]
 [Dorlevel.WEB.UI.BWFModuleAttribute(5)]

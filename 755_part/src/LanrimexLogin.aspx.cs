@@ -8,12 +8,9 @@ using System;
 using Dorlevel.Core;
 using Dorlevel.Localization;
 using Dorlevel.Database;
-using Dorlevel.Migration;
+using ASP;
 using Dorlevel.Packages;
-using Dorlevel.Core.Session;
-using Dorlevel.Core.Log.Performance;
-using Dorlevel.WEB.RCWEBCoreLib;
-using Dorlevel.WEB.ViewStateHelpers;
+using static Dorlevel.WEB.RCWEBCoreLib;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.Configuration;
 
@@ -59,7 +56,7 @@ public class Customization_Lanrimex_B2B_LanrimexLogin : RCBusinessPage, IReadOnl
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.B2BWebSiparis;
+        return PackageType.TEMELSET;
     }
 
     protected override LogonDetail GetPageLogonDetail()
@@ -84,11 +81,11 @@ public class Customization_Lanrimex_B2B_LanrimexLogin : RCBusinessPage, IReadOnl
     private void InitialDefaultLoginParams()
     {
         bool err = false;
-        // Only the first B2BWebSiparis package is used; later ones are ignored because of the
+        // Only the first TEMELSET package is used; later ones are ignored because of the
         // break.
         foreach (RCPackagesConfigPackage package in RCPackagesConfig.GetConfig().rcPackages)
         {
-            if (package.PackageType == PackageType.B2BWebSiparis)
+            if (package.PackageType == PackageType.TEMELSET)
             {
                 fCompany = package.DbName;
                 string[] segmentValues = package.DbDefaultSegment.Split(';');
@@ -112,10 +109,10 @@ public class Customization_Lanrimex_B2B_LanrimexLogin : RCBusinessPage, IReadOnl
 
     private LogonDetail CreateTempLogonDetail(string Company, short BranchCode, string UserName, short UserID)
     {
-        LogonDetail tempLogonDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.B2BWebSiparis, Company, UserName, UserID, true);
+        LogonDetail tempLogonDetail = new LogonDetail(RCWebApplication.ApplicationId, PackageType.TEMELSET, Company, UserName, UserID, true);
         tempLogonDetail.UserGrpId = -1;
         tempLogonDetail.PackageSegmentValue = BranchCode;
-        tempLogonDetail.Session.Language = DorlevelLanguageType.TURKISH;
+        tempLogonDetail.Session.Language = DorlevelLanguageType.nltTR;
         tempLogonDetail.Session.RightToLeft = false;
         return tempLogonDetail;
     }

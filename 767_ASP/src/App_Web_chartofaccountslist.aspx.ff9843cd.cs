@@ -10,7 +10,9 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.Core;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.Accounting.UI;
+using Editors = Dorlevel.WEB.UI.Editors;
+using Container = Dorlevel.WEB.UI.Container;
+using Common = Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.Accounting.Common;
 

@@ -25,11 +25,11 @@ public partial class Customization_Sellador_B2B_SelladorOrder : B2BContainerPage
 
     protected override void setInterfaces()
     {
-        interfaces[B2BInterfaces.MASTER_INFORMATIONS] = ucMasterInfo;
-        interfaces[B2BInterfaces.ADDITIONAL_FIELDS] = ucAddDesc;
-        interfaces[B2BInterfaces.SIMPLE_SEARCH] = ucSimpleSearch;
-        interfaces[B2BInterfaces.RESULT_GRID] = ucGridSR;
-        interfaces[B2BInterfaces.SHOPPING_CART] = ucShoppingCart;
+        interfaces[B2BInterfaces.MasterInfo] = ucMasterInfo;
+        interfaces[B2BInterfaces.AdditionalInfo] = ucAddDesc;
+        interfaces[B2BInterfaces.InventorySearch] = ucSimpleSearch;
+        interfaces[B2BInterfaces.ItemSearchResultGrid] = ucGridSR;
+        interfaces[B2BInterfaces.ShoppingCart] = ucShoppingCart;
     }
     protected override void DoFormCreate(object sender, EventArgs e)
     {

@@ -20,21 +20,14 @@ using Dorlevel.Packages;
 
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.BWFPart;
-using Dorlevel.WEB.ToolbarBlocks.Analysis;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.WEB.UI.Grid;
 
 using static Dorlevel.Catalog.Catalogs;
 
-using Dorlevel.WEB.WebForms.Kerne.WEBBank.CommonBank;
-using Dorlevel.POPS.Core.WEBBank.EFTReceivables;
-using Dorlevel.POPS.Core.WEBBank.EFT;
 using Dorlevel.WEB.WebForms.Core.B2B;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
-using Dorlevel.UIService.Core.WEBBank.EFTReceivables;
 
-using Dorlevel.Core.RCCoreLib;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.B2B.Reports;
@@ -46,7 +39,7 @@ using Infragistics.WebUI.UltraWebToolbar;
 public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompanyChecksViewer : CekSenListPlaceGridBase<BCekExtendedGridUI, UIBCekExtendedPOPS>
 {
     #region Language Resources
-    private readonly LanguageResource btnIssued_LR = new LanguageResource(ProductType.DorlevelB2BCore, 1305);
+    private readonly LanguageResource btnIssued_LR = new LanguageResource(9, 1305);
     #endregion
 
     protected LanguageBagExtender LangBag;
@@ -68,12 +61,12 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompanyC
         get { return (ASP.global_asax)Context.ApplicationInstance; }
     }
 
-    private readonly LanguageResource lr_Reverse = new LanguageResource(ProductType.Wings, 1688);
+    private readonly LanguageResource lr_Reverse = new LanguageResource(11, 1688);
     private string ReverseStr
     {
         // This is kept in ViewState so the caption lasts across postbacks. It returns empty when
         // unset.
-        get { return (Assigned(ViewState["ReverseStr"])) ? ViewState["ReverseStr"].ToString() : string.Empty; }
+        get { return (RCCoreLib.Assigned(ViewState["ReverseStr"])) ? ViewState["ReverseStr"].ToString() : string.Empty; }
         set { ViewState["ReverseStr"] = value; }
     }
 
@@ -125,10 +118,10 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompanyC
 
     protected override void RefreshFilters()
     {
-        // The filters are cleared and the place code is fixed to COMPANY before GetPlaceFilter
+        // The filters are cleared and the place code is fixed to Giro (cheques given to customers) before GetPlaceFilter
         // builds the new filter.
         ActiveDataSource.Filters = null;
-        fPlaceCode = PlaceType.COMPANY;
+        fPlaceCode = PlaceType.Giro;
         ActiveDataSource.Filters = GetPlaceFilter();
     }
 
@@ -172,7 +165,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompanyC
 
             case "CHECKPAYMENT":
                 // If no dpCP panel is registered, the click does nothing.
-                if (Assigned(ActiveDPartManager.FindDPart("dpCP")))
+                if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("dpCP")))
                 {
                     // The panel gets the clicked row's CommandName before it is activated with the
                     // same value.
@@ -194,7 +187,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompanyC
                     ugc.Hidden = true;
                 else
                 {
-                    packSec = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(this.LogonDetail, InternalPackages.CheckPromissoryNotes, 11);
+                    packSec = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(this.LogonDetail, 11, 11);
 
                     // The column is hidden only when the user has none of the insert, query,
                     // update or delete rights on this package; any single right shows it.
@@ -207,7 +200,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyCheck_CompanyC
         else if (ugc.DataField.Equals("CHECKPAYMENT", StringComparison.InvariantCultureIgnoreCase))
         {
                 // The same any-right rule applies, checked against a different package number.
-                packSec = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(this.LogonDetail, InternalPackages.CheckPromissoryNotes, 10);
+                packSec = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(this.LogonDetail, 11, 10);
 
                 ugc.Hidden = !packSec.AllowInsert
                     && !packSec.AllowQuery

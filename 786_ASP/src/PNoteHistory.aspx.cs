@@ -1,19 +1,10 @@
 using System;
 using static Dorlevel.Catalog.Catalogs.Code.Core;
-using static Dorlevel.Catalog.Catalogs.DAL.Core.CheckAndPromissoryNote;
-using static Dorlevel.Catalog.Catalogs.POPS.Core.CheckAndPromissoryNote;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
-using Dorlevel.Data.Core;
-using Dorlevel.Data.Core.Select.Fields;
-using Dorlevel.DAL.Core.Extensions;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
-using Dorlevel.Data.Core.Select;
-using Dorlevel.Data.Core.Select.Conditions;
-using Dorlevel.Data.Core.Select.Tables;
 using Dorlevel.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
-using Dorlevel.WEB.Page;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 
@@ -21,7 +12,7 @@ using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 /// With read-only session state, session values can be read, but changes made during this request
 /// are not kept.
 /// </summary>
-[BWFProgram(POPProgramID.CPN_COMPANY_PNOTE_PNOTEHISTORY), BWFModule(Modules.CheckPromissoryNotes)]
+[BWFProgram(17), BWFModule(9)]
 public class NPTemelSet_CPN_CompanyPNote_PNoteHistory : CPNHistory<CompanyPNoteUI, Dorlevel.POPS.Core.CheckPromissoryNotes.CompanyPNotePOPS>, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected Dorlevel.WEB.UI.LanguageBagExtender LangBag;
@@ -70,11 +61,11 @@ public class NPTemelSet_CPN_CompanyPNote_PNoteHistory : CPNHistory<CompanyPNoteU
 
         // Resources 1308 and 1310 are for the general details group, and 1309 and 1311 are for the
         // history group.
-        this.LangBag.AddControlPropRes(this.rcdgMasterInfo, new LanguageResource(Modules.CheckPromissoryNotes, 1308), "GroupCaption");
-        this.LangBag.AddControlPropRes(this.rcdgMasterInfo, new LanguageResource(Modules.CheckPromissoryNotes, 1310), "Description");
+        this.LangBag.AddControlPropRes(this.rcdgMasterInfo, new LanguageResource(LanguageResource.CheckPromissoryNotes, 1308), "GroupCaption");
+        this.LangBag.AddControlPropRes(this.rcdgMasterInfo, new LanguageResource(LanguageResource.CheckPromissoryNotes, 1310), "Description");
 
-        this.LangBag.AddControlPropRes(this.rcdgHistoryInfo, new LanguageResource(Modules.CheckPromissoryNotes, 1309), "GroupCaption");
-        this.LangBag.AddControlPropRes(this.rcdgHistoryInfo, new LanguageResource(Modules.CheckPromissoryNotes, 1311), "Description");
+        this.LangBag.AddControlPropRes(this.rcdgHistoryInfo, new LanguageResource(LanguageResource.CheckPromissoryNotes, 1309), "GroupCaption");
+        this.LangBag.AddControlPropRes(this.rcdgHistoryInfo, new LanguageResource(LanguageResource.CheckPromissoryNotes, 1311), "Description");
     }
 
 }

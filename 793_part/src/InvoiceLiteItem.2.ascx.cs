@@ -1,10 +1,4 @@
-using Dorlevel.BLL.Service;
-using Dorlevel.WEB.Base;
-using Dorlevel.WEB.Bean;
-using Dorlevel.WEB.DAL.Base;
-using Dorlevel.WEB.POPS;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Dialog;
 using Dorlevel.WEB.UI.Editors;
 using System.Web;
 using System.Web.UI;

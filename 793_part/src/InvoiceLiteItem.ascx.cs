@@ -148,7 +148,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
     /// Purchase and WayBillCharge documents count as purchase. This selects the VAT side and is
     /// negated for the price lookup.
     /// </summary>
-    private bool IsPurchase { get { return RCCoreLib.isInList(InvoiceWebHelper.GetPageDocumentType(this), InvoiceUseType.Purchase, InvoiceUseType.WayBillCharge); } }
+    private bool IsPurchase { get { return RCCoreLib.isInList(InvoiceWebHelper.GetPageDocumentType(this), InvoiceUseType.iutPurchaseInvoice, InvoiceUseType.iutPurchaseWayBill); } }
 
     /// <summary>
     /// Combines the page business key, module and program id so each page and module pair keeps its
@@ -221,7 +221,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
         EDALMemberConstraint mc = null;
         switch (dbNavigation)
         {
-            case DBNavigation.Insert:
+            case DBNavigation.ApplyChanges:
                 if(RCCoreLib.Assigned(currentItemToPost))
                     mc = new EDALMemberConstraint("UISTHAR", "SIRA=" + currentItemToPost.ItemIndex);
                 break;
@@ -282,7 +282,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
     protected override void CreateChildControls()
     {                       
         base.CreateChildControls();
-        quickIE.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.Provided;
+        quickIE.DataSourceType = NUserControls_NPCommon_QuickInputEditor.EditorDataSourceTypes.DataTable;
         quickIE.UIQuickInputClassType = typeof(InvoiceItemsUI).AssemblyQualifiedName;
     }
 
@@ -327,9 +327,9 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
         base.DoFormLoad(sender, e);
         // Handlers added in code are not kept across postbacks, so they are wired again on every
         // load.
-        quickIE.OnValidatingDataField += new NUserControls_NPCommon_QuickInputEditor.ValidatingDataFieldHandler(quickIE_OnValidatingDataField);
-        quickIE.OnAfterExecutingRowCommand += new NUserControls_NPCommon_QuickInputEditor.QuickInputRowCommandHandler(quickIE_OnAfterExecutingRowCommand);
-        quickIE.OnExecutingRowCommand += new NUserControls_NPCommon_QuickInputEditor.QuickInputRowCommandHandler(quickIE_OnExecutingRowCommand);
+        quickIE.OnValidatingDataField += new RCQuickInputEditorBaseControl.ValidatingDataFieldHandler(quickIE_OnValidatingDataField);
+        quickIE.OnAfterExecutingRowCommand += new RCQuickInputEditorBaseControl.QuickInputRowCommandHandler(quickIE_OnAfterExecutingRowCommand);
+        quickIE.OnExecutingRowCommand += new RCQuickInputEditorBaseControl.QuickInputRowCommandHandler(quickIE_OnExecutingRowCommand);
         ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.Invoice.INVOICE_EDM;
         ActiveDataSource.DALProcessorTypeName = Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.INVOICE_PROCESSOR;
         ActiveDataSource.ROPBusinessKey = InvoiceBusinessKey;
@@ -677,7 +677,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
                         dr["SIRA"] = ++lastRowRecPos;
                         quickIE.SetValueToField(index, "SIRA", lastRowRecPos);
                         // New lines go through Generate before Insert.
-                        ActiveDataSource.Navigate(DBNavigation.Generate);
+                        ActiveDataSource.Navigate(DBNavigation.New);
                     }
                     else
                         lastRowRecPos = Convert.ToInt32(dr["SIRA"]);
@@ -685,7 +685,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
                     // so it must be set before Navigate. Its ItemIndex becomes the SIRA constraint
                     // in ActiveDataSource_OnBeforeInvoke.
                     currentItemToPost = new PostableItem { CurrentRowToPost = dr, ItemIndex = lastRowRecPos };
-                    ActiveDataSource.Navigate(DBNavigation.Insert);
+                    ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
                 }
                 catch (Exception ex)
                 {
@@ -729,7 +729,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
         // guid.
         InvoiceGuid = string.Empty;
         ActiveDataSource.ROPGuid = InvoiceGuid;
-        ActiveDataSource.Navigate(DBNavigation.Select, type, docNo, custCode);
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { type, docNo, custCode });
         DataTable dtItems = ActiveDataSource.DataTable.Rows[0]["UISTHAR"] as DataTable;
         dtItems = GetSortedDataTable(dtItems);
         // Return mode is switched only for purchase-type documents. For other documents it keeps
@@ -774,7 +774,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
     {
         InvoiceGuid = guid;
         ActiveDataSource.ROPGuid = InvoiceGuid;
-        ActiveDataSource.Navigate(DBNavigation.Select);
+        ActiveDataSource.Navigate(DBNavigation.FindKey);
         SetItems(ActiveDataSource.DataTable.Rows[0]["UISTHAR"] as DataTable);
     }
     #endregion

@@ -15,7 +15,7 @@ using System.Web.UI.HtmlControls;
 /// NUserControls_NPTemelSet_RQ_RQInformationDisplay sinifi
 /// </summary>
 [BWFProgram(-1)]
-[BWFModule((int)Dorlevel.DAL.Common.BWFModuleEnum.RQ)]
+[BWFModule(40)]
 public class NUserControls_NPTemelSet_RQ_RQInformationDisplay : RCBusinessUserControl
 {
     #region Degiskenler
@@ -89,7 +89,7 @@ public class NUserControls_NPTemelSet_RQ_RQInformationDisplay : RCBusinessUserCo
         base.DoActivationDataBind();
         // Column indexes follow the column order in the markup (0 is the checkbox, 12 is
         // TALEP_NO), so adding or moving a column there shifts every index here and below.
-        gv.Columns[12].Visible = DocumentType.isInList(InvoiceUseType.ThirdSourceReceipt, InvoiceUseType.FourthSourceReceipt);
+        gv.Columns[12].Visible = DocumentType.isInList(InvoiceUseType.iutPurchaseQuotation, InvoiceUseType.iutCustomerQuotation);
         TEKLIFPRM param = RQWebHelper.GetRQParams(this);
         // Columns 21 and 22 (STHAR_DOVTIP, STHAR_DOVFIAT) are shown only when the USEFX setting is
         // Yes.
@@ -118,31 +118,31 @@ public class NUserControls_NPTemelSet_RQ_RQInformationDisplay : RCBusinessUserCo
         base.DoAddManualLanguageResource(sender, e);
         // Column 1 gets resource 97 for first and second source receipts and 98 otherwise; column
         // 12 always uses 97.
-        LanguageResource lang = DocumentType.isInList(InvoiceUseType.FirstSourceReceipt, InvoiceUseType.SecondSourceReceipt) ? new LanguageResource((int)BWFModuleEnum.RQ, 97) : new LanguageResource((int)BWFModuleEnum.RQ, 98);
+        LanguageResource lang = DocumentType.isInList(InvoiceUseType.iutPurchaseRequisition, InvoiceUseType.iutCustomerInquiry) ? new LanguageResource(40, 97) : new LanguageResource(40, 98);
         this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[1], lang, "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[2], new LanguageResource((int)BWFModuleEnum.RQ, 172), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[3], new LanguageResource((int)BWFModuleEnum.RQ, 336), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[4], new LanguageResource((int)BWFModuleEnum.RQ, 173), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[5], new LanguageResource((int)BWFModuleEnum.RQ, 174), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[6], new LanguageResource((int)BWFModuleEnum.RQ, 176), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[7], new LanguageResource((int)BWFModuleEnum.RQ, 266), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[8], new LanguageResource((int)BWFModuleEnum.RQ, 178), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[9], new LanguageResource((int)BWFModuleEnum.RQ, 134), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[10], new LanguageResource((int)BWFModuleEnum.RQ, 229), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[11], new LanguageResource((int)BWFModuleEnum.RQ, 228), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[12], new LanguageResource((int)BWFModuleEnum.RQ, 97), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[13], new LanguageResource((int)BWFModuleEnum.RQ, 300), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[14], new LanguageResource((int)BWFModuleEnum.RQ, 224), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[15], new LanguageResource((int)BWFModuleEnum.RQ, 225), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[16], new LanguageResource((int)BWFModuleEnum.RQ, 323), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[17], new LanguageResource((int)BWFModuleEnum.RQ, 324), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[18], new LanguageResource((int)BWFModuleEnum.RQ, 325), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[19], new LanguageResource((int)BWFModuleEnum.RQ, 326), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[20], new LanguageResource((int)BWFModuleEnum.RQ, 233), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[21], new LanguageResource((int)BWFModuleEnum.RQ, 234), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[22], new LanguageResource((int)BWFModuleEnum.RQ, 235), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[23], new LanguageResource((int)BWFModuleEnum.General, 1619), "HeaderText");
-        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[24], new LanguageResource((int)BWFModuleEnum.General, 1368), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[2], new LanguageResource(40, 172), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[3], new LanguageResource(40, 336), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[4], new LanguageResource(40, 173), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[5], new LanguageResource(40, 174), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[6], new LanguageResource(40, 176), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[7], new LanguageResource(40, 266), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[8], new LanguageResource(40, 178), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[9], new LanguageResource(40, 134), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[10], new LanguageResource(40, 229), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[11], new LanguageResource(40, 228), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[12], new LanguageResource(40, 97), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[13], new LanguageResource(40, 300), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[14], new LanguageResource(40, 224), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[15], new LanguageResource(40, 225), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[16], new LanguageResource(40, 323), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[17], new LanguageResource(40, 324), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[18], new LanguageResource(40, 325), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[19], new LanguageResource(40, 326), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[20], new LanguageResource(40, 233), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[21], new LanguageResource(40, 234), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[22], new LanguageResource(40, 235), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[23], new LanguageResource(0, 1619), "HeaderText");
+        this.RcLangBagExtender.AddObjectPropRes(this.gv.Columns[24], new LanguageResource(0, 1368), "HeaderText");
     }
     #endregion
 

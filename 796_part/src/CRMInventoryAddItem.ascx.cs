@@ -8,7 +8,6 @@ using Dorlevel.Catalog;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.POPS.Core.CRM;
 using Dorlevel.UIService.Core.CRM;
-using Dorlevel.DAL.Common.Base;
 using Dorlevel.DAL.Common;
 using Dorlevel.WEB.UI.Editors;
 using Infragistics.WebUI.WebDataInput;
@@ -142,6 +141,16 @@ public partial class NUserControls_NPTemelSet_CRM_CRMInventoryAddItem : RCUIBusi
             }
             return (bool)(this.ViewState["fFxUsage"]);
         }
+    }
+
+    /// <summary>
+    /// Whether quantities are entered in one of the item's units (the conversion combo). No module
+    /// parameter carries this switch: it is on unless the host turns it off.
+    /// </summary>
+    public bool UseConversion
+    {
+        get { return RCWEBCoreLib.GetValue<bool>(ViewState, "fUseConversion", true); }
+        set { ViewState["fUseConversion"] = value; }
     }
 
     private bool AutoPricing

@@ -11,14 +11,14 @@ using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
 using Dorlevel.UIService.Core.CheckPromissoryNotes;
 using Dorlevel.POPS.Core.CheckPromissoryNotes;
 
-[BWFProgram(BWFProgramType.WEBFORM)]
-[BWFModule(Dorlevel.Catalog.Catalogs.BWFModule.NPTemelSet_CheckPromissoryNotes)]
+[BWFProgram(17)]
+[BWFModule(9)]
 public class NPTemelSet_CPN_CustomerCheck_CheckHistory : CPNHistory<CustomerCheckUI, CustomerCheckPOPS>
 {
     protected LanguageBagExtender LangBag;
     protected NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromissoryNotesInfo CNPInfo;
     protected DGroup rcdgMasterInfo;
-    protected NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CheckPromissoryNotesHistory CPNHistory;
+    protected NUserControls_NPTemelSet_CheckPromissoryNotes_CheckPromissoryNotesHistory CPNHistory;
     protected DGroup rcdgHistoryInfo;
 
     protected System.Web.Profile.DefaultProfile Profile => (System.Web.Profile.DefaultProfile)Context.Profile;
@@ -48,10 +48,10 @@ public class NPTemelSet_CPN_CustomerCheck_CheckHistory : CPNHistory<CustomerChec
         base.DoAddManualLanguageResource();
         // These resources replace the markup captions and descriptions, where both groups carry
         // the same caption.
-        LangBag.AddControlPropRes(rcdgMasterInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Catalog.Catalogs.BWFModule.NPTemelSet_CheckPromissoryNotes, 1339), "GroupCaption");
-        LangBag.AddControlPropRes(rcdgMasterInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Catalog.Catalogs.BWFModule.NPTemelSet_CheckPromissoryNotes, 1340), "Description");
+        LangBag.AddControlPropRes(rcdgMasterInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.CheckPromissoryNotes, 1339), "GroupCaption");
+        LangBag.AddControlPropRes(rcdgMasterInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.CheckPromissoryNotes, 1340), "Description");
         
-        LangBag.AddControlPropRes(rcdgHistoryInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Catalog.Catalogs.BWFModule.NPTemelSet_CheckPromissoryNotes, 1341), "GroupCaption");
-        LangBag.AddControlPropRes(rcdgHistoryInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Catalog.Catalogs.BWFModule.NPTemelSet_CheckPromissoryNotes, 1342), "Description");
+        LangBag.AddControlPropRes(rcdgHistoryInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.CheckPromissoryNotes, 1341), "GroupCaption");
+        LangBag.AddControlPropRes(rcdgHistoryInfo, new Dorlevel.Core.LanguageResource(Dorlevel.Core.LanguageResource.CheckPromissoryNotes, 1342), "Description");
     }
 }

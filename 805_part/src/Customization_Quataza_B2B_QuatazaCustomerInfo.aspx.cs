@@ -6,22 +6,14 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core;
-using Dorlevel.WEB.WebForms.Core.UI;
 using static Dorlevel.Catalog.Catalogs;
 using static Dorlevel.Catalog.Catalogs.BLL.Core;
-using Dorlevel.CRM.Catalogs.BLL.Core.SIS;
-using Dorlevel.CRM.Catalogs.BLL.Core.TUG;
-using static Dorlevel.Catalog.Catalogs.DAL.Core.SIS.Tables;
 using Dorlevel.Core;
-using Dorlevel.CRM.Catalogs.DAL.Core.TUG.Tables;
 using static Dorlevel.Catalog.Catalogs.DAL.Core;
-using Dorlevel.CRM.Catalogs.DAL.Core.TUG.Collections;
-using static Dorlevel.Catalog.Catalogs.BLL.Core.SIS;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Infragistics.WebUI.WebDataInput;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.UI.UserControls.LayoutControls;
 using System.Web.SessionState;
 
 

@@ -7,20 +7,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.Data;
-using Dorlevel.Data.MB;
 using Dorlevel.Database;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebSchedule;
 using Infragistics.WebUI.UltraWebNavigator;
-using Dorlevel.WEB.UI.FlowChain;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.WebForms.Generic;
 using Dorlevel.POPS.Core;
-using Dorlevel.POPS.Core.MB;
-using Dorlevel.POPS.MB.Muhasebe;
-using Dorlevel.POPS.MB.Finans;
-using Dorlevel.POPS.MB.Envanter;
-using Dorlevel.WEB.WebForms.Core.MB;
 using Dorlevel.WEB.WebForms.Core.Cash;
 using Dorlevel.Core;
 using Dorlevel.WEB;
@@ -28,15 +20,15 @@ using Dorlevel.WEB.WebForms.Core;
 using Dorlevel.POPS.Core.Cash;
 using Dorlevel.UIService.Core.Cash;
 
-[BWFModule(BusinessFlowModule.HsptiSistem)]
-[BWFProgram(BusinessFlowProgram.HsptiKasaDevir)]
+[BWFModule(6)]
+[BWFProgram(4)]
 public partial class NUserControls_NPTemelSet_Cash_CashDayClosingInfo : RCDataSourceUserControl<KasaMasExEkrUI, KasaMasGridPOPS>
 {
     protected LanguageResource lrOncekiDonemler = new LanguageResource(6, 1182);
 
     public event OnDoDayClosingHandler OnDoDayClosing = null;
 
-    public int NDSDecimal => base.NDS[NDSType.Kasa];
+    public int NDSDecimal => base.NDS[NDSType.Amount];
 
     public int SeqNo
     {

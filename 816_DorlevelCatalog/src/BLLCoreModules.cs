@@ -25,6 +25,7 @@ namespace Dorlevel.Catalog
                 {
                     public static string CUSTOMER_CASABIT_BLL { get { return Catalogs.GetString("$NBLL.Core.Customer.CustomerOperationsBLL$RC_CUST_DM"); } }
                     public static string AGING_BLL { get { return Catalogs.GetString("$NBLL.Core.Customer.CUSTOMERAgingBLL$RC_CUST_DM"); } }
+                    public static string CUSTOMER_PROCESSOR { get { return Catalogs.GetString("$NBLL.Core.Customer.CustomerProcessor$RC_CUST_DM"); } }
                 }
 
                 public partial class Inventory : ModuleCatalog

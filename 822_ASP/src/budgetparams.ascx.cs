@@ -10,27 +10,15 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.UIService.Core.Budget;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.POPS.Core.Budget;
-using Dorlevel.Core.Budget;
-using Dorlevel.Core.Budget.Enum;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.WEB.CORE.CUSTOM;
-using Dorlevel.WEB.UI.Data;
 using Dorlevel.POPS;
-using Dorlevel.UIService.Core.Sistem;
-using Dorlevel.WEBUI.Core.FileUpload;
-using Dorlevel.UIService.Core.User;
-using Dorlevel.UIService.SYSTEM.COMMON;
-using Dorlevel.DAL.SYSTEM.COMMON;
-using Dorlevel.Core.User;
-using Dorlevel.WEB.UI.CustomControls;
 using Dorlevel.Database;
 using System.Web.UI.WebControls;
 using Dorlevel.UIService.Core.Common;
-using Dorlevel.WebLib;
 
 
-[Dorlevel.WEB.UI.BWFModule(Dorlevel.Core.Budget.Enum.ModuleEnum.CoreBudgetParams)]
-[Dorlevel.WEB.UI.BWFProgram(Dorlevel.Core.Budget.Enum.ProgEnum.BudgetParams)]
+[Dorlevel.WEB.UI.BWFModule(47)]
+[Dorlevel.WEB.UI.BWFProgram(8)]
 
     public class Budget_BudgetParams : RCUIBusinessUserControl<ButceParamUI, ButceParamPOPS>, Dorlevel.WEB.UI.Part.IDataFlow
     {
@@ -251,20 +239,20 @@ using Dorlevel.WebLib;
             bool exception = (rcTaxCodeTxt.Text.Trim() == string.Empty) && (Convert.ToDouble(rcTaxValueTxt.GetValue()) != 0);
             if (exception)
             {
-                WriteMessage(WebMessageType.Warning, TaxCodeError);
+                WriteMessage(WebMessageType.Warn, TaxCodeError);
                 return;
             }
             exception = (RcDbtTaxAccCodeTxt.Text.Trim() == string.Empty) && (Convert.ToDouble(RCDbtTaxAccValTxt.GetValue()) != 0);
             if (exception)
             {
-                WriteMessage(WebMessageType.Warning, DebitTaxError);
+                WriteMessage(WebMessageType.Warn, DebitTaxError);
                 return;
             }
 
             exception = (RCCrdtTaxAccCodeTxt.Text.Trim() == string.Empty) && (Convert.ToDouble(RCCrdtTaxAccValTxt.GetValue()) != 0);
             if (exception)
             {
-                WriteMessage(WebMessageType.Warning, CreditTaxError);
+                WriteMessage(WebMessageType.Warn, CreditTaxError);
                 return;
             }
             // The record is read again at save time rather than kept from form creation. IsEmpty
@@ -282,7 +270,7 @@ using Dorlevel.WebLib;
                 FillBudgetParams(prmDAL);
                 prmDAL.CommitNewRecord();
                 UIObject.InsertButgetParams(prmDAL);
-                WriteMessage(WebMessageType.Information, SaveInfo);
+                WriteMessage(WebMessageType.Info, SaveInfo);
             }
             else
             {
@@ -290,7 +278,7 @@ using Dorlevel.WebLib;
                 // stored values.
                 FillBudgetParams(prmDAL);
                 UIObject.UpdateButgetParams(prmDAL);
-                WriteMessage(WebMessageType.Information, SaveInfo);
+                WriteMessage(WebMessageType.Info, SaveInfo);
             }
         }
 

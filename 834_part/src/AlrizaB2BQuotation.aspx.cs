@@ -2,10 +2,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
-using Dorlevel.WEB.WebForms.Core.B2B.Order.BL;
-using Dorlevel.DAO;
 
-public partial class AlrizaB2BQuotation : System.Web.UI.Page
+public partial class AlrizaB2BQuotation
 {
     public AlrizaB2BQuotation()
     {

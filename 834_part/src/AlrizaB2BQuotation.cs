@@ -10,24 +10,20 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Collections;
 using Dorlevel.Database;
-using Dorlevel.Database.Container;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.Database.Field;
-using Dorlevel.Database.Interface;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.Catalog;
 using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.Localization;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.Core;
 using Dorlevel.WEB.WebForms.Core.Invoice;
-using Dorlevel.DAL.Core.Catalog;
 
-[BWFModule((int)ModuleNames.B2B)]
-[BWFProgram((int)ProgramNames.AlrizaB2BQuotation)]
-public class AlrizaB2BQuotation : B2BContainerPage
+[BWFModule(44)]
+[BWFProgram(1)]
+public partial class AlrizaB2BQuotation : B2BContainerPage
 {
     protected ASP.customization_alriza_b2b_tuspab2bmenu_ascx b2bLeftMenu;
     protected ASP.customization_alriza_b2b_tuspab2bmasterex_ascx ucConstInfo;
@@ -96,7 +92,7 @@ public class AlrizaB2BQuotation : B2BContainerPage
 
     public override InvoiceUseType GetDocumentType()
     {
-        return InvoiceUseType.B2BOrder;
+        return InvoiceUseType.iutSaleOrder;
     }
 
     protected override void DoFormCreate(object sender, EventArgs e)
@@ -199,10 +195,10 @@ public class AlrizaB2BQuotation : B2BContainerPage
     protected override void setInterfaces()
     {
         interfaces[B2BInterfaces.CustomerInfo] = ucConstInfo;
-        interfaces[B2BInterfaces.ItemSearchControl] = ucItemSrc;
+        interfaces[B2BInterfaces.InventorySearch] = ucItemSrc;
         interfaces[B2BInterfaces.EditItemDetail] = ucEditItems;
-        interfaces[B2BInterfaces.AfterOrderSave] = ucAfterSave;
-        interfaces[B2BInterfaces.SearchGrid] = ucGridResults;
+        interfaces[B2BInterfaces.AfterSave] = ucAfterSave;
+        interfaces[B2BInterfaces.ItemSearchResultGrid] = ucGridResults;
 
     }
 

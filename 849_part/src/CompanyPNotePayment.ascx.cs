@@ -5,19 +5,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Dorlevel.BWF.UIEntities;
-using RCBase;
-using RCBussines;
-using RCDAL;
-using RCUI;
-using Dorlevel.AppModuleMng;
-using Dorlevel.Core.CheckPromissoryNotes.BLL;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.WebForms.Core.DataServiceClient;
-using Dorlevel.Core.CheckPromissoryNotes.DAL;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.WEB.WebForms.Core.Statement;
-using Dorlevel.WEB.UI.RCEntities.Extensions;
 
 [BWFProgram(10)]
 [BWFModule(11)]
@@ -49,7 +39,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
 		base.OnLoad(e);
         // Set on every load, postbacks included, so the shared cheque and note payment control
         // runs in promissory-note mode.
-        CompanyCPPayment.CtrlModuleType = ModuleType.NPromissoryNotes;
+        CompanyCPPayment.CtrlModuleType = ModuleType.CompanyPNote;
     }
 
     protected override bool GetAllowAutoTab()
@@ -67,5 +57,13 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
         {
             return CompanyCPPayment;
         }
+    }
+
+    /// <summary>
+    /// Reads through to the shared payment control, as SetData writes to it.
+    /// </summary>
+    public override object GetData(string dataKey)
+    {
+        return (ActiveInputControl as Dorlevel.WEB.UI.Part.IDualDataProcess)?.GetData(dataKey);
     }
 }

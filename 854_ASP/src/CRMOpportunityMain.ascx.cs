@@ -22,7 +22,6 @@ using Dorlevel.DAL.Core.Invoice;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.Resource.Common;
 using Dorlevel.Workflow;
-using NECOCatalog.Core;
 using Dorlevel.BLL.Core.RQ;
 using Dorlevel.BLL.Core.Invoice;
 
@@ -119,7 +118,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
     {
         // Each call fetches the next incremental opportunity code for the given user code.
         return InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.CRM.CRMCommonBLL, "GetNextIncrementalField"
-            , CRMIncrementalField.Opportunities, UserCode).ToString();
+            , CRMIncrementalField.Opportunitiy, UserCode).ToString();
     }
 
     private DefaultSecrecy GetDefaultPrivate(CRMParamDal Param)
@@ -139,25 +138,25 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
 
     private CRMRightControlType GroupInfoShare()
     {
-        return CRMRightControlType.CustomersGroupsOnly;
+        return CRMRightControlType.OpportunityRight;
     }
 
     private CRMUserViewRights OnDataChanged(RCDataSource ds)
     {
-        CRMUserViewRights result = CRMUserViewRights.NoRights;
+        CRMUserViewRights result = CRMUserViewRights.None;
 
-        if (ds.DataState == RCDataState.Browse)
+        if (ds.DataState == RCDataState.Normal)
         {
-            // Only the first row is read, so in Browse state the data source must hold at least
+            // Only the first row is read, so in Normal state the data source must hold at least
             // one row.
             bool IsGroup = UIObject.IsGroup(ds.DataTable.Rows[0]["CRMKULKOD"].ToString());
             bool IsPrivate = ds.DataTable.Rows[0]["KAYITDEGTIP"]
-                .ToString().Equals(((char)CRMRecordCorrectionType.Private).ToString());
+                .ToString().Equals("R");
             // Edit and delete stay enabled unless the record is both a group record and private;
             // either one alone keeps them on.
             EnableControl = !IsGroup || !IsPrivate;
 
-            result = IsPrivate ? CRMUserViewRights.PrivateView : CRMUserViewRights.Visible;
+            result = IsPrivate ? CRMUserViewRights.Read : CRMUserViewRights.Write;
         }
 
         return result;
@@ -198,7 +197,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
         // This can only turn EnableControl off: once it is false, the status is not consulted
         // again, and only a later assignment of true restores it.
         if (EnableControl)
-            EnableControl = status == CRMAdayFirsatStatus.Opportunity;
+            EnableControl = status == CRMAdayFirsatStatus.Open;
     }
 
     private bool IsSequentialOpportunityCodes()
@@ -318,7 +317,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
     {
         // Product lines are posted only on a Post navigation, after the main record, and take the
         // opportunity code current at that moment.
-        if(eventArgs.DBNavigation== DBNavigation.Post)
+        if(eventArgs.DBNavigation== DBNavigation.ApplyChanges)
         {
             oppInv.ActiveOpportunityCode = OppMainControl.Code;
             oppInv.PostItems();
@@ -381,7 +380,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
 
         // The base actions are kept, but the four opportunity actions are offered only when the
         // record is browsed and editable.
-        if (ActiveDataSource.DataState != RCDataState.Browse || !EnableControl)
+        if (ActiveDataSource.DataState != RCDataState.Normal || !EnableControl)
             return result;
 
         if (ActiveDPartManager.CheckDisplayCondition("dpartOppOrient"))
@@ -441,12 +440,12 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
 
     public void DoSaleActivityOfCandidate()
     {
-        ActiveDPartManager.ActivateDPart("dpartSaleAct", OppMainControl.CustomerCode, OppMainControl.Code, ActivityMadeTo.Sys);
+        ActiveDPartManager.ActivateDPart("dpartSaleAct", OppMainControl.CustomerCode, OppMainControl.Code, ActivityMadeTo.Opportunity);
     }
 
     public void PostCurrentOpportunity()
     {
-        ActiveDataSource.Navigate(DBNavigation.Post);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     public void DoOpportunityQuotation()
@@ -455,10 +454,10 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
 
         // An empty check result opens the quotation part; otherwise only a warning is shown.
         if (string.IsNullOrEmpty(s))
-            ActiveDPartManager.ActivateDPart("dpartQuotation", CRMQuotationType.Sales, OppMainControl.Code,
+            ActiveDPartManager.ActivateDPart("dpartQuotation", CRMQuotationType.OpportunityQuotation, OppMainControl.Code,
                 OppMainControl.CustomerCode);
         else
-            WriteMessage(WebMessageType.Warnning, s);
+            WriteMessage(WebMessageType.Warn, s);
     }
 
     public void DoOrdering()
@@ -469,7 +468,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityMain
         if (string.IsNullOrEmpty(s))
             ActiveDPartManager.ActivateDPart("dpartOrdering", OppMainControl.Code, OppMainControl.CustomerCode);
         else
-            WriteMessage(WebMessageType.Warnning, s);
+            WriteMessage(WebMessageType.Warn, s);
     }
 
     #endregion

@@ -138,7 +138,7 @@ public partial class NPTemelSet_Inventory_ItemTrancsations : Dorlevel.WEB.WebFor
 
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return Dorlevel.Packages.PackageType.Inventory;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
 
     protected override void DoFormLoad(Object sender, EventArgs e)

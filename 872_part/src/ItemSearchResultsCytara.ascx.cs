@@ -15,10 +15,11 @@ using Dorlevel.WEB.ClientWindow;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.WebForms.Core.B2B.Common;
 using Dorlevel.UIService.Core.B2B;
+using ItemEventArgs = Dorlevel.WEB.WebForms.Core.RQ.Common.ItemEventArgs;
 
 [BWFProgram(1)]
 [BWFModule(44)]
-public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsCytara : RCBusinessUserControl, IItemSearchResultsCytara, IControlParam<DataParam>, ISearchResults, IPartOfInnerItemDetail, IB2BAddItem
+public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsCytara : RCBusinessUserControl, IControlParam<DataParam>, ISearchResults, IPartOfInnerItemDetail, IB2BAddItem
 {
     private DataTable cytaraSourceDT = null;
     private PagedDataSource objPDS = new PagedDataSource();
@@ -342,13 +343,13 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsCytara 
         }
     }
 
-    [System.ComponentModel.DefaultValueAttribute(ItemImageSize.Thumb)]
+    [System.ComponentModel.DefaultValueAttribute(ItemImageSize.Small)]
     [System.ComponentModel.Browsable(true)]
     public ItemImageSize ImageSize
     {
         get
         {
-            return RCWEBCoreLib.GetValue<ItemImageSize>(ViewState, "ImageSize", ItemImageSize.Thumb);
+            return RCWEBCoreLib.GetValue<ItemImageSize>(ViewState, "ImageSize", ItemImageSize.Small);
         }
         set
         {
@@ -388,8 +389,8 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsCytara 
 
             // fItemCode has to be set before these calls, because OnGetPostDataTable reads it
             // while building the posted row.
-            itemsDataSource.Navigate(DBNavigation.NewRow);
-            itemsDataSource.Navigate(DBNavigation.Commit);
+            itemsDataSource.Navigate(DBNavigation.First);
+            itemsDataSource.Navigate(DBNavigation.New);
         }
 
         // The after-add handlers run even when a before-add handler returned false and nothing was

@@ -35,8 +35,8 @@ public partial class NUserControls_NPTemelSet_Budget_RCAccountCodesCtrl : RCBusi
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)
     {
         base.DoAddManualLanguageResource(sender, e);
-        ClpPnl.AddControlPropRes(new LanguageResource(45, 595), "CollapsedText");
-        ClpPnl.AddControlPropRes(new LanguageResource(45, 596), "ExpandedText");
+        RCLangBagExt.AddControlPropRes(ClpPnl, new LanguageResource(45, 595), "CollapsedText");
+        RCLangBagExt.AddControlPropRes(ClpPnl, new LanguageResource(45, 596), "ExpandedText");
     }
 
     public void PrepareAccCodeControl(List<ListItem> LedgerList, string LedgerCode)

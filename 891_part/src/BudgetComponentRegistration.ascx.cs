@@ -597,7 +597,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
                 ClearComponentInfos();
                 DisableNavigationButtons();
                 break;
-            case DBNavigation.Save:
+            case DBNavigation.ApplyChanges:
                 ButceBilesenMasDAL dalComp = null;
                 // If DataMode is neither Insert nor Update, Save writes nothing.
                 if (DataMode == ComponentDataMode.Insert)
@@ -605,7 +605,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
                     dalComp = new ButceBilesenMasDAL();
                     dalComp.StartNewRecord();
                     fillComponentBeforePost(dalComp);
-                    dalComp.ComponentStatus = ComponentStatus.Open;
+                    dalComp.ComponentStatus = ComponentStatus.Preparing;
 
                     // A parent is linked only when ParentId is above zero. Zero means the
                     // component sits directly under the budget, and InsertedParentId then stays 0.
@@ -628,10 +628,10 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
                     fillComponentBeforePost(dalComp);
                     updateComponent(dalComp);
                     //// bilesen durumunu degistirmek icin
-                    FNavigationType = DBNavigation.Refresh;
+                    FNavigationType = DBNavigation.Current;
                 }
                 break;
-            case DBNavigation.Edit:
+            case DBNavigation.FindKey:
                 FNavigationComponentId = CompInfo.ComponentId;
                 FNavigationType = dbNavigation;
                 break;
@@ -672,7 +672,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
     /// </summary>
     private void rctxtComponentCode_OnLookUpFilter(LookUpFilterEventArgs args)
     {
-        args.Filter = new SQLCondition("BUTCE_ID", SQLOperator.Equals, CompInfo.BudgetId);
+        args.Filter = new SQLCondition("BUTCE_ID", SQLOperator.Equal, CompInfo.BudgetId);
 
     }
 
@@ -696,7 +696,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
                     RCCashFlowDesc.Text = BalanceCashAccountName;
                     switch (dal.AccountType)
                     {
-                        case AccountType.Debit:
+                        case AccountType.Expense:
                             rctxtBalanceCode.Text = DebitBalanceAccCode;
                             RCBalanceCodeDesc.Text = DebitBalanceAccName;
                             rctxtPayment.Text = DebitPaymentPlanCode;
@@ -705,7 +705,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
                             RCKDVCodeDesc.Text = DebitTaxAccName;
                             RCtxtKDVRatio.SetValue(DebitTaxAccRate);
                             break;
-                        case AccountType.Credit:
+                        case AccountType.Income:
                             rctxtBalanceCode.Text = CreditBalanceAccCode;
                             RCBalanceCodeDesc.Text = CreditBalanceAccName;
                             rctxtPayment.Text = CreditPaymentPlanCode;
@@ -780,7 +780,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
 
     private void rctxtAccountingCode_OnLookUpFilter(LookUpFilterEventArgs args)
     {
-        args.Filter = new SQLCondition("AGM", SQLOperator.Equals, 'M');
+        args.Filter = new SQLCondition("AGM", SQLOperator.Equal, 'M');
     }
 
     /// <summary>
@@ -834,7 +834,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
     {
         if ((rctxtComponentCode.Text[0] == '1') || (rctxtComponentCode.Text[0] == '2'))
         {
-            return IncomeExpenseType.Debit;
+            return IncomeExpenseType.Expense;
         }
         else if ((rctxtComponentCode.Text[0] == '3')
             || (rctxtComponentCode.Text[0] == '4')
@@ -842,16 +842,16 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
             || (rctxtComponentCode.Text[0] == '6')
             )
         {
-            return IncomeExpenseType.Credit;
+            return IncomeExpenseType.Income;
         }
         else if (rctxtComponentCode.Text[0] == '7')
         {
             if (rctxtComponentCode.Text[2] == '1')
-                return IncomeExpenseType.Credit;
+                return IncomeExpenseType.Income;
             else
-                return IncomeExpenseType.Debit;
+                return IncomeExpenseType.Expense;
         }
-        return IncomeExpenseType.Credit;
+        return IncomeExpenseType.Income;
     }
 
     /// <summary>
@@ -863,7 +863,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
     {
         switch (DCType)
         {
-            case IncomeExpenseType.Debit:
+            case IncomeExpenseType.Expense:
                 rctxtBalanceCode.Text = DebitBalanceAccCode;
                 rctxtPayment.Text = DebitPaymentPlanCode;
                 if (!((GrupMuhKod == 60) || (GrupMuhKod == 61) || (GrupMuhKod == 15)))
@@ -872,7 +872,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
                     RCtxtKDVRatio.SetValue(DebitTaxAccRate);
                 }
                 break;
-            case IncomeExpenseType.Credit:
+            case IncomeExpenseType.Income:
                 rctxtBalanceCode.Text = CreditBalanceAccCode;
                 rctxtPayment.Text = CreditPaymentPlanCode;
                 if (!((GrupMuhKod == 60) || (GrupMuhKod == 61) || (GrupMuhKod == 15)))
@@ -1005,7 +1005,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
         int parentID = CompInfo.ParentId;
         compDAL.IncKeyNo = UIObject.InsertComponent(compDAL);
 
-        base.WriteMessage(WebMessageType.Information, PostInfo);
+        base.WriteMessage(WebMessageType.Info, PostInfo);
 
         if (compDAL.ComponentType != ComponentType.Subsidiary)
         {
@@ -1046,7 +1046,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
         int parentID = CompInfo.ParentId;
         UIObject.UpdateComponent(compDAL);
 
-        base.WriteMessage(WebMessageType.Information, PostInfo);
+        base.WriteMessage(WebMessageType.Info, PostInfo);
 
         if (compDAL.ComponentType != ComponentType.Subsidiary)
         {
@@ -1148,13 +1148,13 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
 
     /// <summary>
     /// The budget is read-only when element 3 of the "BudgetInfo" string array from part
-    /// "DPBudgetMasInfo" equals WorkingOver. That part must be active, and the element must parse
+    /// "DPBudgetMasInfo" equals Locked. That part must be active, and the element must parse
     /// as a byte.
     /// </summary>
     public override bool GetIsReadOnly()
     {
         byte budgetState = Convert.ToByte(((string[])ActiveDPartManager.FindDPart("DPBudgetMasInfo").GetData("BudgetInfo"))[3]);
-        bool retVal = (budgetState == (byte)BudgetStatus.WorkingOver);
+        bool retVal = (budgetState == (byte)BudgetStatus.Locked);
         return retVal;
     }
 

@@ -17,11 +17,11 @@ public partial class NPTemelSet_Inventory_Reports_InventoryTransactionList : Inv
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
-    protected new global_asax ApplicationInstance
+    protected new ASP.global_asax ApplicationInstance
     {
         get
         {
-            return (global_asax)this.Context.ApplicationInstance;
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
 

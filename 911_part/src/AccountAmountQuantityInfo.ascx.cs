@@ -11,7 +11,6 @@ using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.Database.DAL;
-using Dorlevel.WEB.UI.Controls;
 using System.Web.UI.WebControls;
 
 	[BWFModule(12)]
@@ -212,7 +211,7 @@ using System.Web.UI.WebControls;
 			// With branch accounting enabled, the figures come from the branch DAL and are
 			// filtered by the logon's package segment value. Otherwise the plain table DAL is
 			// called with -1 in that place. A null parameter converts to false.
-			bool _usePlanSube = System.Convert.ToBoolean(Parameters[Constant.DorlevelParams.BranchSupportAccounting]);
+			bool _usePlanSube = System.Convert.ToBoolean(Parameters["Core.BranchSupportAccounting"]);
 			// load data related to the account
 			if (_usePlanSube)
 			{
@@ -280,7 +279,7 @@ using System.Web.UI.WebControls;
 		/// <summary>
 		/// NDS Decimal
 		/// </summary>
-		protected int NDSDecimal { get { return (int)NDS[NDSType.Amounts]; } }
+		protected int NDSDecimal { get { return (int)NDS[NDSType.Amount]; } }
 
 		protected override void DoFormCreate(object sender, EventArgs e)
 		{
@@ -419,7 +418,7 @@ using System.Web.UI.WebControls;
 				Convert.ToDouble((o is DBNull) ? 0 : o);
 
 			return
-				PrintHelper.Print(_value, (int)NDS[NDSType.Amounts]);
+				PrintHelper.Print(_value, NDS, NDSType.Amount);
 		}
 
 		/// <summary>
@@ -435,6 +434,6 @@ using System.Web.UI.WebControls;
 				Convert.ToDouble((o is DBNull) ? 0 : o);
 
 			return
-				PrintHelper.Print(_value, (int)NDS[NDSType.Quantity]);
+				PrintHelper.Print(_value, NDS, NDSType.Quantity);
 		}
 	}

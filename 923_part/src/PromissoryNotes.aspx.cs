@@ -1,24 +1,17 @@
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.Core.UI.Part;
 using Dorlevel.WEB.WebForms.Core.Common;
 using System.Collections.Generic;
 using System.Web.UI;
 using System;
-using Dorlevel.WEB.WebForms.NBase.Common.Interfaces;
 using Dorlevel.Core;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI;
-using Dorlevel.Core.UI.Dataset;
 using Dorlevel.Database;
-using Dorlevel.DataManager;
 using Dorlevel.Common;
-using Dorlevel.Core.CBS;
-using Dorlevel.Templates;
-using Dorlevel.Core.UI.Event;
 
-[BWFProgram(PRGID.NPTemelSet_CPN_CustomerPNote_PromissoryNotes), BWFModule(MODLID.NPTemelSet)]
+[BWFProgram(2), BWFModule(7)]
 // Oluşturma Tarihi : 02.01.2020 13:28:34
 public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPage
 {
@@ -26,7 +19,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
     /// This one resource is the page container caption, the list part caption and the list action
     /// text. Changing it changes all three.
     /// </summary>
-    private readonly LanguageResource btnCustomerPNotes_LR = new LanguageResource((int)MODLID.NPTemelSet, 527);
+    private readonly LanguageResource btnCustomerPNotes_LR = new LanguageResource(7, 527);
 
     #region AddDefaultActions Metodu
     private void AddLocalActionData(List<LocalActionData> actions, LocalActionData action, string DPartID)
@@ -60,7 +53,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
             ActionData = new Dorlevel.Core.UI.Actions.UILocalAction(
             new Dorlevel.Core.UI.Actions.UIActionData("NewPNotesReceived") // CustomerPNotesReceivedSlip
             {
-                Description = (CaptionResource)new LanguageResource((int)MODLID.NPTemelSet, 107),
+                Description = (CaptionResource)new LanguageResource(7, 107),
                 CausesValidation = false
             })
         };
@@ -71,7 +64,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
             ActionData = new Dorlevel.Core.UI.Actions.UILocalAction(
             new Dorlevel.Core.UI.Actions.UIActionData("NewPNotesIssued") // CustomerPNotesIssuedSlip -> Cirosu
             {
-                Description = (CaptionResource)new LanguageResource((int)MODLID.NPTemelSet, 109),
+                Description = (CaptionResource)new LanguageResource(7, 109),
                 CausesValidation = false
             })
         };
@@ -82,7 +75,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
             ActionData = new Dorlevel.Core.UI.Actions.UILocalAction(
             new Dorlevel.Core.UI.Actions.UIActionData("NewPNotesIssuedForCollection") // CustomerPNotesIssuedSlip -> Tahsile
             {
-                Description = (CaptionResource)new LanguageResource((int)MODLID.NPTemelSet, 111),
+                Description = (CaptionResource)new LanguageResource(7, 111),
                 CausesValidation = false
             })
         };
@@ -93,7 +86,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
             ActionData = new Dorlevel.Core.UI.Actions.UILocalAction(
             new Dorlevel.Core.UI.Actions.UIActionData("NewPNotesIssuedForGuarantee") //CustomerPNotesIssuedSlip -> Teminat
             {
-                Description = (CaptionResource)new LanguageResource((int)MODLID.NPTemelSet, 113),
+                Description = (CaptionResource)new LanguageResource(7, 113),
                 CausesValidation = false
             })
         };
@@ -104,7 +97,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
     #region DoXXX Metotlari
     protected override Dorlevel.Packages.PackageType GetPackageType()
     {
-        return PackageType.TEMEL;
+        return PackageType.TEMELSET;
     }
 
     protected override void DoAddManualLanguageResource()
@@ -117,10 +110,10 @@ public partial class NPTemelSet_CPN_CustomerPNote_PromissoryNotes : TSBusinessPa
         LangBag.AddControlPropRes(this.dpCustomerPNotes, this.btnCustomerPNotes_LR, "Caption");
         // These resource numbers (107, 109, 111, 113) match the action descriptions in
         // AddDefaultActions, so a button and the part it opens show the same text.
-        LangBag.AddControlPropRes(this.dpNewPNotesReceived, new LanguageResource((int)MODLID.NPTemelSet, 107), "Caption");
-        LangBag.AddControlPropRes(this.dpNewPNotesIssued, new LanguageResource((int)MODLID.NPTemelSet, 109), "Caption");
-        LangBag.AddControlPropRes(this.dpNewPNotesIssuedForCollection, new LanguageResource((int)MODLID.NPTemelSet, 111), "Caption");
-        LangBag.AddControlPropRes(this.dpNewPNotesIssuedForGuarantee, new LanguageResource((int)MODLID.NPTemelSet, 113), "Caption");
+        LangBag.AddControlPropRes(this.dpNewPNotesReceived, new LanguageResource(7, 107), "Caption");
+        LangBag.AddControlPropRes(this.dpNewPNotesIssued, new LanguageResource(7, 109), "Caption");
+        LangBag.AddControlPropRes(this.dpNewPNotesIssuedForCollection, new LanguageResource(7, 111), "Caption");
+        LangBag.AddControlPropRes(this.dpNewPNotesIssuedForGuarantee, new LanguageResource(7, 113), "Caption");
         // The two protested-note parts take captions from module 11, not NPTemelSet. They get no
         // action in AddDefaultActions.
         LangBag.AddControlPropRes(this.dpNewBankProtestedPNote, new LanguageResource(11, 109), "Caption");

@@ -233,8 +233,12 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CheckPromissoryNotesH
     public void Consume(Hashtable ht)
     {
         HistoryData = ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.CheckPromissoryNote.CheckPromissoryNotesHistoryData] as UICekSenLogDAL;
-        // Unboxing fails if "ModType" is missing or is not a CPNTypes value.
-        fCPNType = (CPNTypes)ht["ModType"];
+        // The details control produces its ModuleType under "ModType"; CPNTypes numbers the same
+        // kinds otherwise, so the value is mapped by kind. Unboxing fails if "ModType" is missing.
+        ModuleType moduleType = (ModuleType)ht["ModType"];
+        fCPNType = moduleType == ModuleType.CustomerCheck ? CPNTypes.CustomerCheck
+            : moduleType == ModuleType.CustomerPNote ? CPNTypes.CustomerPromisoryNotes
+            : moduleType == ModuleType.CompanyCheck ? CPNTypes.CompanyCheck : CPNTypes.CompanyPromisoryNotes;
     }
 
     public string[] Keys

@@ -7,8 +7,6 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core.UI;
 using Dorlevel.Core;
 using Dorlevel.WEB.WebForms.Core.Inventory.Common;
-using Dorlevel.Core.WebApp;
-using Dorlevel.RPS;
 
 [BWFProgram(164),BWFModule(4)]
 public partial class NPTemelSet_Inventory_Reports_FreeCostWarehouseReport : InventoryReportWPage<FreeCostWareHouseReportUI, IFDOfFreeCostWarehouseReportPOPS, IFDOfFreeCostWarehouseReport>
@@ -99,7 +97,7 @@ public partial class NPTemelSet_Inventory_Reports_FreeCostWarehouseReport : Inve
                     bool isHeadquart = Convert.ToBoolean((Page as RCBusinessPage).Parameters["Core.IsHeadQuarter"]);
                     // Include Branches is visible for local cost accounting only at headquarters,
                     // and always for corporate plus local.
-                    args.Visible = (usageType == (byte)CA_USG_TYP.LOCAL_CA && isHeadquart) || (usageType == (byte)CA_USG_TYP.COPORATE_PLUS_LOCAL_CA);
+                    args.Visible = (usageType == 1 && isHeadquart) || (usageType == 2);
                     break;
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Filter;
 using Dorlevel.WEB.UI.Editors;
 using Dorlevel.WEB.UI.Common;
 

@@ -1,10 +1,10 @@
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.WebForms.DualDataKeys.Core;
+using static Dorlevel.WEB.WebForms.DualDataKeys.Core;
 using Dorlevel.WEB.UI.Part;
 using System;
 
 [BWFCommonProgram]
-[BWFModule(Modules.Inventory)]
+[BWFModule(4)]
 public partial class NUserControls_NPTemelSet_Inventory_ItemSummary : RCBusinessUserControl, IDualDataProcess
 {
     protected override void DoFormLoad(object sender, EventArgs e)

@@ -8,50 +8,10 @@ using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
 using Dorlevel.WEB.UI.Grid;
-using Dorlevel.WEB.Object.Catalog;
-using Dorlevel.WEB.Page.Catalog;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.Object;
-using Dorlevel.WEB.Page;
-using Dorlevel.WEB.Page.Core;
-using Dorlevel.WEB.Object.Static;
-using Dorlevel.WEB.UI._Report;
-using Dorlevel.WEB.UI.Menu;
-using Dorlevel.WEB.Object.Systems;
 using Dorlevel.Data;
-using Dorlevel.Core.SystemsMaintenance.Localization;
-using Dorlevel.WEB.Page.Slip;
-using Dorlevel.WEB.Object.Slip;
-using Dorlevel.WEB.Object.Static.Slip;
-using Dorlevel.WEB.UI.Report;
-using Dorlevel.WEB.UI.PostIt;
-using Dorlevel.WEB.Page.Report;
-using Dorlevel.WEB.Page.Slip.SpecificSlips;
-using Dorlevel.WEB.UI.Button;
-using Dorlevel.WEB.Object.WebReports;
-using Dorlevel.WEB.Page.ContinuousProcess;
-using Dorlevel.WEB.UI._ContinuousProcess;
 using Dorlevel.WEB.UI.Container;
-using Dorlevel.Data.OpenSifir;
 using System.Data.SqlTypes;
-using Dorlevel.WEB.Page.Systems;
-using Dorlevel.Data.CrossPlatformData;
-using Dorlevel.WEB.Page.Catalog.CatalogVariantGeneratePage;
-using Dorlevel.WEB.Page.Systems.FastingLama;
-using Dorlevel.WEB.Object.Wechat;
-using Dorlevel.WEB.Page._3rdParty.Alxacore;
-using Dorlevel.CalculationsMRP;
-using Dorlevel.Catalog.Custom;
-using Dorlevel.WEB.Object.ERPStarterPackage.Sector;
-using Dorlevel.WEB.Object.ERPStarterPackage.Empyrean;
-using Dorlevel.WEB.UI.DynamicData;
-using CatalogConst = Dorlevel.Catalog.Catalogs.Code.Core.InventoryItemCosts;
-using Dorlevel.WEB.UI.TemplateBuilders;
-using Dorlevel.WEB.UI.TemplateBuilders.Steps;
-using Dorlevel.Data.Cloud;
-using Dorlevel.Data.Systems;
-using Dorlevel.Data.Story;
-using Dorlevel.WEB.Page.CheckPromissoryNotes;
 
 
 [BWFProgram(6)]
@@ -66,7 +26,7 @@ public partial class NPTemelSet_CPN_CustomerCheck_IssuedToGuaranteeSlip : Dorlev
     {
         get
         {
-            return new LanguageResource((int)ModuleType.Checkpromissorynotes, 1350);
+            return new LanguageResource(9, 1350);
         }
     }
 
@@ -76,7 +36,7 @@ public partial class NPTemelSet_CPN_CustomerCheck_IssuedToGuaranteeSlip : Dorlev
         base.DoAddManualLanguageResource();
         // The markup gives the part only the placeholder caption "[]"; this binds its Caption to
         // resource 113 of the check and promissory notes module, after the base registrations run.
-        LangBag.AddControlPropRes(this.dpCusCheckIssuedGuaranteeSlip, new LanguageResource((int)ModuleType.Checkpromissorynotes, 113), "Caption");
+        LangBag.AddControlPropRes(this.dpCusCheckIssuedGuaranteeSlip, new LanguageResource(9, 113), "Caption");
     }
 
     /// <summary>

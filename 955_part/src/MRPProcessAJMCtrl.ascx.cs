@@ -80,30 +80,30 @@ public partial class NUserControls_NPTemelSet_MRP_MRPProcessAJMCtrl : RCUIBusine
         {
             // Instant runs are scheduled as a one-off recurrence starting at the server's current
             // local time at the moment of saving.
-            case AJMScheduleType.Instant:
-                AJMRecurOnce aJMRecurOnce = new AJMRecurOnce(AJMAction.Run, System.DateTime.Now, new AJMRecurExSettings());
+            case AJMScheduleType.astNow:
+                AJMRecurOnce aJMRecurOnce = new AJMRecurOnce(AJMAction.aaInvokeBLL, System.DateTime.Now, new AJMRecurExSettings());
                 aJMRecurOnce.StartDateTime = DateTime.Now;
                 return aJMRecurOnce;
-            case AJMScheduleType.Once:
-                AJMRecurOnce aJMRecurOnce2 = new AJMRecurOnce(AJMAction.Run, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, new AJMRecurExSettings());
+            case AJMScheduleType.astOnce:
+                AJMRecurOnce aJMRecurOnce2 = new AJMRecurOnce(AJMAction.aaInvokeBLL, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, new AJMRecurExSettings());
                 aJMRecurOnce2.StartDateTime = TALNEVIASettingsCtrl.AJMRecurData.StartDateTime;
                 return aJMRecurOnce2;
-            case AJMScheduleType.Daily:
-                AJMRecurDaily aJMRecurDaily = new AJMRecurDaily(AJMAction.Run, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurDaily).Interval);
+            case AJMScheduleType.astDaily:
+                AJMRecurDaily aJMRecurDaily = new AJMRecurDaily(AJMAction.aaInvokeBLL, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurDaily).Interval);
                 aJMRecurDaily.Interval = (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurDaily).Interval;
                 return aJMRecurDaily;
-            case AJMScheduleType.Weekly:
+            case AJMScheduleType.astWeekly:
                 // The interval goes to the constructor and is set again below; the chosen weekday
                 // is copied only after construction.
-                AJMRecurWeekly aJMRecurWeekly = new AJMRecurWeekly(AJMAction.Run, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).Interval);
+                AJMRecurWeekly aJMRecurWeekly = new AJMRecurWeekly(AJMAction.aaInvokeBLL, TALNEVIASettingsCtrl.AJMRecurData.StartDateTime, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).Interval);
 
                 aJMRecurWeekly.SelectedDayofWeek = (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).SelectedDayofWeek;
                 aJMRecurWeekly.Interval = (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurWeekly).Interval;
                 return aJMRecurWeekly;
-            case AJMScheduleType.Monthly:
+            case AJMScheduleType.astMonthly:
                 // Every selection list from the control is copied, so the new object repeats on
                 // the same days and months the user picked.
-                AJMRecurMonthly aJMRecurMonthly = new AJMRecurMonthly((TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDateType, AJMAction.Run, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).StartDateTime);
+                AJMRecurMonthly aJMRecurMonthly = new AJMRecurMonthly((TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDateType, AJMAction.aaInvokeBLL, (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).StartDateTime);
 
                 aJMRecurMonthly.SelectedDateType = (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDateType;
                 aJMRecurMonthly.SelectedDayGroups = (TALNEVIASettingsCtrl.AJMRecurData as AJMRecurMonthly).SelectedDayGroups;
@@ -171,9 +171,9 @@ public partial class NUserControls_NPTemelSet_MRP_MRPProcessAJMCtrl : RCUIBusine
 
         // Only Added and Failed produce a message. Any other status returns with nothing shown to
         // the user.
-        if (status == AJMStatus.Added)
+        if (status == AJMStatus.asOK)
             WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, "Delegasyon işlemi başarılı");
-        else if (status == AJMStatus.Failed)
+        else if (status == AJMStatus.asERROR)
             WriteMessage(Dorlevel.WEB.UI.WebMessageType.Info, "Delegasyon işleminde hata oluştu");
     }
 }

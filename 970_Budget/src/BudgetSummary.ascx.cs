@@ -13,7 +13,7 @@ using Dorlevel.UIService.Core.Budget;
 using Dorlevel.DAL.Core.Budget;
 
 [BWFProgram(2)]
-[BWFModule(DorlevelProducts.Budget)]
+[BWFModule(47)]
 public partial class NUserControls_NPTemelSet_Budget_BudgetSummary : RCUIBusinessUserControl<ButceMasUI, UIButceMasPOPS>, IDataProcess, IDualDataProcess
 {
     #region Sabitler Keys

@@ -7,26 +7,24 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
+using Dorlevel.WEB.UI.Part;
 using Dorlevel.Core;
 using Dorlevel.Catalog;
-using COMBOBOX = Dorlevel.WEB.UI.Controls.COMBOBOX;
-using TEXTBOX = Dorlevel.WEB.UI.Controls.TEXTBOX;
 using Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes;
-using Dorlevel.ILLogo.Account;
 using Dorlevel.Core.Database;
 
-[BWFProgram(DORLEVEL.BWFPrograms.BWFPrgCheckPromissoryNotes_CustomerCheckIssuedGiroSlip)]
-[BWFModule(DORLEVEL.BWFModules.BWFMdlCPN)]
+[BWFProgram(4)]
+[BWFModule(9)]
 public partial class NPTemelSet_CPN_CustomerCheck_IssuedToGiroSlip : TSSlipBusinessPage
 {
-    protected override LanguageResource ContainerCaption { get { return new LanguageResource(LanguageResourceProvider.Caption.ResourceSetName, LanguageResourceProvider.Caption.CUSTOMER_CHECK_ISSUED_GIRO_SLIP); } }
+    protected override LanguageResource ContainerCaption { get { return new LanguageResource(9, 1348); } }
 
     protected override void DoAddManualLanguageResource()
     {
         base.DoAddManualLanguageResource();
 
         // The markup gives this part the caption "[]"; the slip-number label is supplied here.
-        LangBag.AddControlPropRes(dpCusCheckIssuedGiroSlip, new LanguageResource(LanguageResourceProvider.Common.ResourceSetName, LanguageResourceProvider.Common.SLIP_NO), LanguageDatabaseSources.Control.Caption);
+        LangBag.AddControlPropRes(dpCusCheckIssuedGiroSlip, new LanguageResource(9, 109), "Caption");
     }
 
     protected override RCDPartManager DoGetActiveDPM()

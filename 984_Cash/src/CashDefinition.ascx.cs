@@ -173,11 +173,11 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
         ((WebTextEdit)rcceCashCode).ValueChange += new ValueChangeHandler(rcceCashCode_ValueChange);
         this.ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
 
-        this.ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.None;
-        // With a single cash desk, inserts and updates return to the previous card. Otherwise the
-        // form stays on the record.
-        this.ActiveDataSource.AfterInsertOperation = UIObject.IsSingleCash() ? AfterInsertOpr.BackToBeforeCard: AfterInsertOpr.None;
-        this.ActiveDataSource.AfterUpdateOperation = UIObject.IsSingleCash() ? AfterUpdateOpr.BackToBeforeCard: AfterUpdateOpr.None;
+        this.ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
+        // With a single cash desk, inserts and updates stay on the saved card. Otherwise the form
+        // moves to a blank new record (DoNothing).
+        this.ActiveDataSource.AfterInsertOperation = UIObject.IsSingleCash() ? AfterInsertOpr.RefreshCurrent: AfterInsertOpr.DoNothing;
+        this.ActiveDataSource.AfterUpdateOperation = UIObject.IsSingleCash() ? AfterUpdateOpr.RefreshCurrent: AfterUpdateOpr.DoNothing;
 	}
 
 	private void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)
@@ -189,7 +189,7 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
 
 		switch (currentState)
 		{
-			case RCDataState.Modify:
+			case RCDataState.Update:
 				if (RCCoreLib.Assigned(dataTable) && dataTable.Rows.Count > 0)
 					if (RCCoreLib.Assigned(fOnCashInfoChanged) && RCCoreLib.Assigned(dataTable.Rows[0]["KSMAS_KOD"])
 						&& RCCoreLib.Assigned(dataTable.Rows[0]["KSMAS_KOD"].ToString()) && !fConsuming)
@@ -215,7 +215,7 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
 	{
 		// In new-record mode CashCode is ignored and the source moves to the last record.
 		if (!NewRecord)
-			ActiveDataSource.Navigate(DBNavigation.Current, CashCode);
+			ActiveDataSource.Navigate(DBNavigation.Current, new object[] { CashCode });
 		else
 			ActiveDataSource.Navigate(DBNavigation.Last);
 	}
@@ -245,11 +245,11 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
 		// Trimmed so surrounding spaces neither miss an existing code nor get stored on a new one.
 		string fCashCode = ((WebTextEdit)rcceCashCode).Text.Trim();
 
-		ActiveDataSource.Navigate(DBNavigation.Current, fCashCode);
+		ActiveDataSource.Navigate(DBNavigation.Current, new object[] { fCashCode });
 
-		// A DataState of None after navigating means no desk has the typed code, so the form
+		// A DataState of Inactive after navigating means no desk has the typed code, so the form
 		// switches to new-record mode.
-		if (ActiveDataSource.DataState == RCDataState.None)
+		if (ActiveDataSource.DataState == RCDataState.Inactive)
 		{
 			ActivateNewRecordMode();
 

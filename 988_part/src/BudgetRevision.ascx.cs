@@ -119,7 +119,7 @@ public partial class Budget_BudgetRevision : RCUIBusinessUserControl<ButceMasUI,
 
         if (!b)
         {
-            this.WriteMessage(WebMessageType.Warning, CodeWarning);
+            this.WriteMessage(WebMessageType.Warn, CodeWarning);
             return;
         }
 
@@ -130,19 +130,19 @@ public partial class Budget_BudgetRevision : RCUIBusinessUserControl<ButceMasUI,
         brclid.BudgetName = rctxtBudgetName.Text;
         brclid.BudgetDescription = rctxtBudgetDescription.Text;
         // The revision or copy is scheduled as a job that runs once, starting now.
-        brclid.AJMRecurData = new AJMRecurOnce(AJMAction.Execute, DateTime.Now, new AJMRecurExSettings());
+        brclid.AJMRecurData = new AJMRecurOnce(AJMAction.aaInvokeBLL, DateTime.Now, new AJMRecurExSettings());
 
         // Only Revise revises; every other copy type copies the budget.
-        b = RevisionCopyType == BudgetRevisionCopyType.Revise;
+        b = RevisionCopyType == BudgetRevisionCopyType.Revision;
 
         if (b)
         {
-            brclid.RevisionClosingType = BudgetRevisionClosingType.Revise;
+            brclid.RevisionClosingType = BudgetRevisionClosingType.Revision;
             UIObject.MakeBudgetRevision(brclid);
         }
         else
         {
-            brclid.RevisionClosingType = BudgetRevisionClosingType.Copy;
+            brclid.RevisionClosingType = BudgetRevisionClosingType.Closing;
             UIObject.CopyBudget(brclid);
         }
 

@@ -12,7 +12,6 @@ using Dorlevel.POPS.Core.Inventory;
 using Dorlevel.WEB.UI.Part;
 using Dorlevel.Packages;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.WEB.UI.Component;
 using static Dorlevel.Core.RCCoreLib;
 
 [BWFProgram(16)]
@@ -94,11 +93,11 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
         });
         this.AddLocalActionData(actions, actData, "PQI");
 
-        // The last four actions carry a render entry for PackageMajorVersionType.Dorlevel3, which
+        // The last four actions carry a render entry for PackageMajorVersionType.pmvtLowest, which
         // the earlier actions lack.
         actData = new LocalActionData();
         actData.RenderList = new List<POPRenderData>();
-        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Dorlevel3)));
+        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
         actData.ActionData = new UILocalAction(
             new UIActionData("ShowLocalDepotBalance")
             {
@@ -109,7 +108,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
 
         actData = new LocalActionData();
         actData.RenderList = new List<POPRenderData>();
-        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Dorlevel3)));
+        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
         actData.ActionData = new UILocalAction(new UIActionData("ShowPriceInfo")
         {
             Description = new LanguageResource(4, 1358),
@@ -119,7 +118,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
 
         actData = new LocalActionData();
         actData.RenderList = new List<POPRenderData>();
-        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Dorlevel3)));
+        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
         actData.ActionData = new UILocalAction(new UIActionData("ShowBOMInfo")
         {
             Description = new LanguageResource(4, 1768),
@@ -129,7 +128,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
 
         actData = new LocalActionData();
         actData.RenderList = new List<POPRenderData>();
-        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.Dorlevel3)));
+        actData.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
         actData.ActionData = new UILocalAction(
             new UIActionData("ItemFXTransactions")
             {
@@ -166,7 +165,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
         object itemCode = ucItemInfo.GetData(Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.ItemCode);
         // This returns string.Empty rather than null, so callers can always pass the result on as
         // a code.
-        return Assigned(itemCode) ? itemCode.ToString() : string.Empty;
+        return RCCoreLib.Assigned(itemCode) ? itemCode.ToString() : string.Empty;
     }
 
     private void SetItemInfoData(params object[] partData)
@@ -190,7 +189,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
         List<string> friendDPartList = new List<string>();
         // The header is shown only while an item code is held, unless the active D-Part is in the
         // friend list.
-        return Assigned(GetItemCode()) && !friendDPartList.Any(p => p.Equals(PM.ActiveDPartID.ToString(), StringComparison.InvariantCultureIgnoreCase));
+        return RCCoreLib.Assigned(GetItemCode()) && !friendDPartList.Any(p => p.Equals(PM.ActiveDPartID.ToString(), StringComparison.InvariantCultureIgnoreCase));
     }
 
     void ItemRecords_OnShowTransactionsClicked(string itemCode)
@@ -219,7 +218,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
         // Handlers are attached on every load because event subscriptions do not survive between
         // requests. If the container is not the item list control, the list's buttons do nothing.
         NUserControls_NPTemelSet_Inventory_ItemList control = dpItemRecords.ControlContainer as NUserControls_NPTemelSet_Inventory_ItemList;
-        if (Assigned(control))
+        if (RCCoreLib.Assigned(control))
         {
             control.OnShowItemClicked += ItemRecords_OnShowItemClicked;
             control.OnShowItemTransactionsClicked += ItemRecords_OnShowTransactionsClicked;
@@ -237,7 +236,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
 
     protected override PackageType GetPackageType()
     {
-        return PackageType.inventory;
+        return PackageType.TEMELSET;
     }
 
     protected override List<LocalActionData> DoGetLocalActions()
@@ -246,7 +245,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
 
         // The choice is made from the active D-Part's own item code, not from the header. With no
         // code, only New and Select are offered.
-        if (NotAssigned(PM.ActiveDPartControl.GetData(Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.ItemCode)))
+        if (RCCoreLib.NotAssigned(PM.ActiveDPartControl.GetData(Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.ItemCode)))
             AddDefaultActions(actions);
         else
             AddSelectedItemActions(actions);
@@ -367,22 +366,22 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
             switch (FormOpenMode)
             {
                 // A request-mode opening always starts on the new-record D-Part.
-                case FormOpenMode.Request:
+                case FormOpenMode.NewRecord:
                     NewItem();
                     break;
-                case FormOpenMode.SearchSelect:
-                    if (Assigned(ht))
+                case FormOpenMode.FindRecord:
+                    if (RCCoreLib.Assigned(ht))
                     {
                         //Cari hesap ekstresi popup'indan çaðýrýldýysa, ItemCode / CustomerBased key'leri ile menüye esit satiri getirip, hareketlerini gosterecek.
-                        if (Assigned(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.Action.OpenTransaction]))
+                        if (RCCoreLib.Assigned(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.Action.OpenTransaction]))
                         {
                             ShowTransactionsByCode(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.Action.OpenTransaction].ToString());
                         }
-                        else if (Assigned(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.Action.OpenCustomerBasedTransaction]) && Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.Inventory.INVCODE]))
+                        else if (RCCoreLib.Assigned(ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.Action.OpenCustomerBasedTransaction]) && RCCoreLib.Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.Inventory.INVCODE]))
                         {
                             PM.ActivateDPart(dpItemTransactions, ht[Dorlevel.Catalog.Catalogs.Code.Core.Inventory.INVCODE].ToString(), ht[Dorlevel.WEB.WebForms.DualDataKeys.Core.Inventory.Action.OpenCustomerBasedTransaction].ToString());
                         }
-                        else if (Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.Inventory.INVCODE]))
+                        else if (RCCoreLib.Assigned(ht[Dorlevel.Catalog.Catalogs.Code.Core.Inventory.INVCODE]))
                         {
                             ActiveItemByCode(ht[Dorlevel.Catalog.Catalogs.Code.Core.Inventory.INVCODE].ToString());
                         }

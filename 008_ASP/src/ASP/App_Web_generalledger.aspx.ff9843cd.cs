@@ -6,7 +6,7 @@ namespace ASP {
     /// contains it has been instantiated.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nptemelset_accounting_reports_generalledger_aspx : global::NPTemelSet_Accounting_Reports_GeneralLedger, System.Web.IHttpHandler {
+    public class nptemelset_accounting_reports_generalledger_aspx : global::Dorlevel.WEB.UI.NPTemelSet.Accounting.Reports.NPTemelSet_Accounting_Reports_GeneralLedger, System.Web.IHttpHandler {
         
         /// <summary>
         /// Guards the one-time set-up in the constructor. Being static, it is shared by every

@@ -121,7 +121,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgDataSelectionNext";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/next_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgDataSelectionNext_Click);
             return @__ctrl;
@@ -222,7 +222,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgViewSelectionBack";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/back_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgViewSelectionBack_Click);
             return @__ctrl;
@@ -236,7 +236,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgViewSelectionNext";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/next_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgViewSelectionNext_Click);
             return @__ctrl;
@@ -428,7 +428,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgColumnSelectionBack";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/back_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgColumnSelectionBack_Click);
             return @__ctrl;
@@ -442,7 +442,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgColumnSelectionOk";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/save_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgColumnSelectionOk_Click);
             return @__ctrl;
@@ -588,7 +588,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgSqlBack";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/back_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgSqlBack_Click);
             return @__ctrl;
@@ -602,7 +602,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImgSqlOk";
-            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.CUSTOM;
+            @__ctrl.ButtonType = Dorlevel.WEB.UI.Common.RCImgButtonType.Custom;
             @__ctrl.CustomImageURL = "~/NImages/NButtons/save_16x16.png";
             @__ctrl.Click += new Infragistics.WebUI.WebDataInput.ClickHandler(this.ImgSqlOk_Click);
             return @__ctrl;

@@ -7,7 +7,7 @@ namespace ASP {
     /// declared properties and place them in the tree.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nusercontrols_nptemelset_checkpromissorynotes_common_companycppayment_ascx : global::NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CompanyCPPayment {
+    public class nusercontrols_nptemelset_checkpromissorynotes_common_companycppayment_ascx : global::Dorlevel.WEB.UI.BWF.NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CompanyCPPayment {
 
         /// <summary>
         /// Set to true once __stringResource has been loaded, so later instances skip
@@ -445,7 +445,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             // FX type is an integer-mode editor, unlike the double-mode amount editors beside it,
             // and it is also disabled.
-            @__ctrl.DataMode = global::Infragistics.WebUI.WebDataInput.NumericDataMode.Int;
+            @__ctrl.DataMode = global::Infragistics.WebUI.WebDataInput.NumericDataMode.Int32;
             @__ctrl.ID = "rcneFXType";
             @__ctrl.UIPOPKey = "FXType";
             @__ctrl.Enabled = false;

@@ -24,7 +24,9 @@ namespace TestAndDebugConsoleApplication
                rcwebservice = new Process();
               // With shell execution off, FileName is launched directly as an executable.
               rcwebservice.StartInfo.UseShellExecute = false;
-              rcwebservice.StartInfo.FileName = @"C:\rc20\Release\RCWebService.exe";
+              // The program's setting names the service, relative to the program's folder; the Windows path stays the default.
+              rcwebservice.StartInfo.FileName = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+                  System.Configuration.ConfigurationManager.AppSettings["RCWebService"] ?? @"C:\rc20\Release\RCWebService.exe"));
               rcwebservice.Start();
               // Returns only when the process exits, for example after StopRCWebService kills it.
               rcwebservice.WaitForExit();

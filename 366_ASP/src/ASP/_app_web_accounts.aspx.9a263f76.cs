@@ -12,15 +12,10 @@ using System.Web.Profile;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Data.Odbc;
-using Dorlevel.SQL;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using RCS.Library;
-using RCS.Core.Customer;
 using Control = System.Web.UI.Control;
 using System.Web.Security.AntiXss;
-using LC = RCS.Core.Customer.Localization.LC;
-using Dorlevel.WEB.UI.Controls;
 
 
 [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -349,9 +344,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Dorlevel.WEB.UI;
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.UI.Controls;
 using Dorlevel.WEB.UI.Part;
-using LC = RCS.Core.Customer.Localization.LC;
 
     
     internal class FastObjectFactory_app_web_accounts_aspx_9a263f76 {

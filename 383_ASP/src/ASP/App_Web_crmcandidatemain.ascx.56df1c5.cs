@@ -11,8 +11,6 @@ namespace ASP
     using Dorlevel.DAL.Core.CRM;
     using Dorlevel.POPS.Core.CRM;
     using Dorlevel.UIService.Core.CRM;
-    using Dorlevel.Web.Controls;
-    using Dorlevel.Web.Controls.Common;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
 
@@ -212,8 +210,6 @@ namespace __ASP
     using Dorlevel.DAL.Core.CRM;
     using Dorlevel.POPS.Core.CRM;
     using Dorlevel.UIService.Core.CRM;
-    using Dorlevel.Web.Controls;
-    using Dorlevel.Web.Controls.Common;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.Common;
     

@@ -91,9 +91,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx @__BuildControlucConstInfo() {
-            global::nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx @__BuildControlucConstInfo() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx();
             this.ucConstInfo = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucConstInfo";
@@ -112,7 +112,7 @@ namespace ASP {
             @__ctrl.GroupingText = "Sipariş Temel Bilgileri";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            global::nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx @__ctrl1 = this.@__BuildControlucConstInfo();
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bmasterinfo_ascx @__ctrl1 = this.@__BuildControlucConstInfo();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <br />\r\n                                    "));
             return @__ctrl;
@@ -180,9 +180,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx @__BuildControlucAddDesc() {
-            global::nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx @__BuildControlucAddDesc() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx();
             this.ucAddDesc = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucAddDesc";
@@ -201,7 +201,7 @@ namespace ASP {
             @__ctrl.GroupingText = "Sipariş Yardımcı Bilgileri";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            global::nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx @__ctrl1 = this.@__BuildControlucAddDesc();
+            global::ASP.nusercontrols_nptemelset_b2b_order_orderadditionaldesc_ascx @__ctrl1 = this.@__BuildControlucAddDesc();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <br />\r\n                                    "));
             return @__ctrl;
@@ -286,9 +286,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx @__BuildControlucSimpleSearch() {
-            global::nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx @__BuildControlucSimpleSearch() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx();
             this.ucSimpleSearch = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucSimpleSearch";
@@ -310,7 +310,7 @@ namespace ASP {
             @__ctrl.GroupingText = "Ürün Arama";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        \r\n                                        "));
-            global::nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx @__ctrl1 = this.@__BuildControlucSimpleSearch();
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bsimpleitemsearch_ascx @__ctrl1 = this.@__BuildControlucSimpleSearch();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             return @__ctrl;
@@ -441,9 +441,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx @__BuildControlucGridSR() {
-            global::nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx @__BuildControlucGridSR() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx();
             this.ucGridSR = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucGridSR";
@@ -470,16 +470,16 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllblSearchRes();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            global::nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx @__ctrl2 = this.@__BuildControlucGridSR();
+            global::ASP.nusercontrols_nptemelset_b2b_order_itemsearchresultsgridview_ascx @__ctrl2 = this.@__BuildControlucGridSR();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx @__BuildControlucShoppingCart() {
-            global::nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx @__BuildControlucShoppingCart() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx();
             this.ucShoppingCart = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucShoppingCart";
@@ -496,7 +496,7 @@ namespace ASP {
             @__ctrl.GroupingText = "Sepetinize eklenen ürünler";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            global::nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx @__ctrl1 = this.@__BuildControlucShoppingCart();
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bshoppingcart_ascx @__ctrl1 = this.@__BuildControlucShoppingCart();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             return @__ctrl;
@@ -672,9 +672,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx @__BuildControlucPrintPreview() {
-            global::nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx @__BuildControlucPrintPreview() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx();
             this.ucPrintPreview = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucPrintPreview";
@@ -731,7 +731,7 @@ namespace ASP {
             @__ctrl.ID = "viewSummary";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            global::nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx @__ctrl1 = this.@__BuildControlucPrintPreview();
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2bprintpreview_ascx @__ctrl1 = this.@__BuildControlucPrintPreview();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
             global::System.Web.UI.WebControls.Button @__ctrl2 = this.@__BuildControlbtnBackMaster2();
@@ -747,9 +747,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::nusercontrols_nptemelset_b2b_order_b2baftersave_ascx @__BuildControlucAfterSave() {
-            global::nusercontrols_nptemelset_b2b_order_b2baftersave_ascx @__ctrl;
-            @__ctrl = new global::nusercontrols_nptemelset_b2b_order_b2baftersave_ascx();
+        private global::ASP.nusercontrols_nptemelset_b2b_order_b2baftersave_ascx @__BuildControlucAfterSave() {
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2baftersave_ascx @__ctrl;
+            @__ctrl = new global::ASP.nusercontrols_nptemelset_b2b_order_b2baftersave_ascx();
             this.ucAfterSave = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ucAfterSave";
@@ -776,7 +776,7 @@ namespace ASP {
             @__ctrl.ID = "viewAfterSave";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <center>\r\n                            "));
-            global::nusercontrols_nptemelset_b2b_order_b2baftersave_ascx @__ctrl1 = this.@__BuildControlucAfterSave();
+            global::ASP.nusercontrols_nptemelset_b2b_order_b2baftersave_ascx @__ctrl1 = this.@__BuildControlucAfterSave();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             global::System.Web.UI.WebControls.Button @__ctrl2 = this.@__BuildControlbtnNew();

@@ -14,15 +14,11 @@ namespace __ASP {
     using System.Web.Routing;
     using Dorlevel.WEB.UI;
     using Dorlevel.WEB.UI.WebControls;
-    using app_controls;
     using Dorlevel.Core;
     using Dorlevel.Database;
-    using RCWEBCoreLib;
     using Dorlevel.WEB.Configuration;
     using Dorlevel.Localization;
     using System.Net.Mail;
-    using Lorlato.B2B;
-    using Lorlato.Core.B2BLib;
     using Lorlato.Web.UI.B2B;
     using Lorlato.Core.B2B.Web;
     

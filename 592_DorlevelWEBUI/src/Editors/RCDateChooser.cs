@@ -564,5 +564,19 @@ namespace Dorlevel.WEB.UI.Editors
         }
 
         #endregion
+
+        #region ReadOnly
+
+        /// <summary>
+        /// When true, Render shows the date as read-only text (RCWCCommon.CheckReadOnlyRender reads this property).
+        /// </summary>
+        [DefaultValue(false)]
+        public bool ReadOnly
+        {
+            get { return this.ViewState.GetValue("ReadOnly", false); }
+            set { this.ViewState["ReadOnly"] = value; }
+        }
+
+        #endregion
     }
 }

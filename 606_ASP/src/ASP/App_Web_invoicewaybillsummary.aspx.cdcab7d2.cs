@@ -5,7 +5,7 @@ namespace ASP {
     ///NPTemelSet_Invoice_Reports_InvoiceWaybillSummary_aspx 
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nptemelset_invoice_reports_invoicewaybillsummary_aspx : global::InvoiceWaybillSummary, System.Web.IHttpHandler {
+    public class nptemelset_invoice_reports_invoicewaybillsummary_aspx : global::Dorlevel.WEB.UI.InvoiceWaybillSummary, System.Web.IHttpHandler {
         
         /// <summary>
         /// Page class for ~/NPTemelSet/Invoice/Reports/InvoiceWaybillSummary.aspx. It creates every

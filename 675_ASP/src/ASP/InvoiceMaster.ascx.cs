@@ -10,7 +10,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class nusercontrols_nptemelset_invoice_enterprise_invoicemaster_ascx : global::InvoiceMaster {
+    public class nusercontrols_nptemelset_invoice_enterprise_invoicemaster_ascx : global::Dorlevel.WEB.WebForms.Core.Invoice.InvoiceMaster {
         
         /// <summary>
         /// Shared by every instance of this control in the AppDomain. Within this class, only the
@@ -2153,7 +2153,7 @@ namespace ASP {
             // The "~/" prefix resolves from the application root. The icon path does not depend on
             // which page hosts this control.
             @__ctrl.ImageURL = "~/NImages/NButtons/info_16x16.png";
-            @__ctrl.ImagePosition = global::Dorlevel.WEB.UI.Common.DGroup.DGroupImagePosition.ImageFurtherToCaption;
+            @__ctrl.ImagePosition = global::Dorlevel.WEB.UI.Common.DGroup.DGroupImagePosition.Left;
             // InnerPanel receives the template that holds the three tables. This is the only place
             // the group gets content.
             this.__BuildControl__control2(@__ctrl.InnerPanel);

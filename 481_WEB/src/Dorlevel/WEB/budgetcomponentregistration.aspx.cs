@@ -6,18 +6,14 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Part;
-using Dorlevel.WEB.UI.Wizards;
 using Dorlevel.WEB.ClientWindow;
 using Dorlevel.UIService.Core.Budget;
 using Dorlevel.POPS.Core.Budget;
-using Dorlevel.WEB.UI.GridView;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.Core;
 using Dorlevel.Database;
-using Dorlevel.UIService.Core.Directory;
 using Dorlevel.Core.UI;
 using Dorlevel.Core.UI.Actions;
-using Dorlevel.WEB.UI.Wizard;
 
 namespace Dorlevel.WEB
 {
@@ -246,7 +242,7 @@ namespace Dorlevel.WEB
 
         protected override Dorlevel.Packages.PackageType GetPackageType()
         {
-            return global::Dorlevel.Packages.PackageType.ExPackage;
+            return global::Dorlevel.Packages.PackageType.TEMELSET;
         }
 
         /// <summary>
@@ -313,7 +309,7 @@ namespace Dorlevel.WEB
         {
             // The component name column shows only for an existing component while the budget list
             // is active.
-            CInfoColumn.Visible = (ComponentDataMode)DPCompReg.GetData("DataMode") == ComponentDataMode.ExistingData && PartManager.ActiveDPartID == dpShowBudgets.DPartID;
+            CInfoColumn.Visible = (ComponentDataMode)DPCompReg.GetData("DataMode") == ComponentDataMode.Update && PartManager.ActiveDPartID == dpShowBudgets.DPartID;
             // When the column is visible, ComponentName must be non-null or ToString throws.
             RCComponentInfo.ComponentName = CInfoColumn.Visible ? DPCompReg.GetData("ComponentName").ToString() : string.Empty;
         }
@@ -347,7 +343,7 @@ namespace Dorlevel.WEB
         {
             clientWindowOpener.WindowParameters = new Hashtable();
             DPartPassData.AddPassData(clientWindowOpener.WindowParameters, "BudgetPartManager", 
-                "dpBudgetRegistration", ((string[])(DPBudgetMasInfo.GetData("BudgetInfo")))[0]);            
+                "dpBudgetRegistration", new object[] { ((string[])(DPBudgetMasInfo.GetData("BudgetInfo")))[0] });            
         }
 
         protected override IEnumerable<UIAction> DoBindLocalActions()
@@ -360,7 +356,7 @@ namespace Dorlevel.WEB
                 if (PartManager.ActiveDPartID == DPBudgetMasInfo.DPartID)
                 {
                     BudgetUserRole userRole = (BudgetUserRole)DPBudgetMasInfo.GetData("UserRole");
-                    if ((userRole != BudgetUserRole.ViewOnly || userRole != BudgetUserRole.BudgetCreator) && PartManager.CheckDisplayCondition("DPCompReg") && ((BudgetStatus)DPBudgetMasInfo.GetData("Status")) == BudgetStatus.Prepared)
+                    if ((userRole != BudgetUserRole.Reader || userRole != BudgetUserRole.Owner) && PartManager.CheckDisplayCondition("DPCompReg") && ((BudgetStatus)DPBudgetMasInfo.GetData("Status")) == BudgetStatus.Preparing)
                         actions.Add(new UILocalAction(new UIActionData("RegisterComponent") { Description = new LanguageResource(45, 413), Group = new LanguageResource(45, 388) }));
                 }
             }
@@ -375,9 +371,9 @@ namespace Dorlevel.WEB
             // Component actions apply only to an existing component, and not while the budget
             // summary or the Excel import is active.
             if (PartManager.ActiveDPartID != DPBudgetMasInfo.DPartID && PartManager.ActiveDPartID != RCBudgetImportExcel.DPartID
-                && (ComponentDataMode)DPCompReg.GetData("DataMode") == ComponentDataMode.ExistingData)
+                && (ComponentDataMode)DPCompReg.GetData("DataMode") == ComponentDataMode.Update)
             {
-                // In ExistingData mode a ComponentInfo is expected; if GetData returned another
+                // In Update mode a ComponentInfo is expected; if GetData returned another
                 // type, info would be null and info.Status would throw.
                 ComponentInfo info = DPCompReg.GetData(COMPONENTINFO) as ComponentInfo;
                 Dictionary<string, UIActionData> dPActions = UIService.Core.Budget.ComponentActionFactory.GetActions
@@ -517,8 +513,8 @@ namespace Dorlevel.WEB
             base.OnPreRender(e);
             if (PartManager.ActiveDPartID == DPCompReg.DPartID)
             {
-                // Layout: [0] navigation, [1] component id; Insert also reads [2], [3] and [7],
-                // Post reads [2] to [6].
+                // Layout: [0] navigation, [1] component id; New also reads [2], [3] and [7],
+                // ApplyChanges reads [2] to [6].
                 object[] data = (object[])PartManager.GetActiveDPartData("NavigationType");
                 DBNavigation navigation = (DBNavigation)data[0];
                 int cmpId = Convert.ToInt32(data[1]);
@@ -528,7 +524,7 @@ namespace Dorlevel.WEB
                         RCCompTree.SelectFirst();
                         UpdTree.Update();
                         break;
-                    case DBNavigation.Insert:
+                    case DBNavigation.New:
                         if (RCCoreLib.Assigned(data[2])) RCCompTree.UpdateNodeData(data[2].ToString(), data[3].ToString(),
                             (ComponentType)Convert.ToByte(data[7]));
                         RCCompTree.SelectNextSibling();                       
@@ -542,22 +538,22 @@ namespace Dorlevel.WEB
                         RCCompTree.SelectLast();
                         UpdTree.Update();
                         break;
-                    case DBNavigation.Post:
+                    case DBNavigation.ApplyChanges:
                         if (RCCoreLib.Assigned(data[2]))
                             RCCompTree.AddNewNode(Convert.ToInt32(data[6]), Convert.ToInt32(data[4]),
                                                       data[2].ToString(), data[3].ToString(),
                                                       Convert.ToByte(data[5]));
                         else
                         {
-                            // Post without data[2] means no new node: the saved component is
+                            // ApplyChanges without data[2] means no new node: the saved component is
                             // reselected and its account code is pushed back to the part.
                             RCCompTree.SelectTreeNode(Convert.ToInt32(data[1]));
                             PartManager.ActiveDPartControl.SetControlPropertyValues(
-                            new PropertyParam() { Name = "AccountCode", Value = RCCompTree.GetAccountCode() });
+                            new[] { new PropertyParam() { Name = "AccountCode", Value = RCCompTree.GetAccountCode() } });
                         }
                         UpdTree.Update();
                         break;
-                    case DBNavigation.Select:
+                    case DBNavigation.Current:
                         SelectedComponentChanged(RCCompTree.GetSelectedComponentInfo());                       
                         break;
                     case DBNavigation.Delete:
@@ -568,7 +564,7 @@ namespace Dorlevel.WEB
                         RCCompTree.PrepareParentComponents();
                         PartManager.FindDPart("DPCompReg").SetData(RCCompTree.InsertableComponents);                      
                         break;
-                    case DBNavigation.SelectParent:
+                    case DBNavigation.FindKey:
                         RCCompTree.SelectComponent(cmpId);
                         UpdTree.Update();
                        break;

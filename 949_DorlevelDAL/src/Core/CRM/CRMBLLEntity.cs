@@ -156,7 +156,9 @@ namespace Dorlevel.DAL.Core.CRM
         [EnumMember]
         rtOpportunity,
         [EnumMember]
-        rtAll
+        rtAll,
+        [EnumMember]
+        rtCustomer
     }
 
     [DataContract]

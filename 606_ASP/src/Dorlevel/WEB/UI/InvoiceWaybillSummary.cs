@@ -171,22 +171,22 @@ namespace Dorlevel.WEB.UI
 			LanguageBagExtender extender = LanguageBagExtender.PrepareNewBag(this);
 			// These indexes must follow the item order in the combo markup. Fewer items than
 			// indexed here throws at runtime.
-			extender.AddObjectPropRes(this.cmbDocType.Items[0], GlobalLanguage[1746], "Text");
-			extender.AddObjectPropRes(this.cmbDocType.Items[1], GlobalLanguage[1747], "Text");
-			extender.AddObjectPropRes(this.cmbDocType.Items[2], GlobalLanguage[1748], "Text");
-			extender.AddObjectPropRes(this.cmbDocType.Items[3], GlobalLanguage[1749], "Text");
+			extender.AddObjectPropRes(this.cmbDocType.Items[0], new LanguageResource(1, 1746), "Text");
+			extender.AddObjectPropRes(this.cmbDocType.Items[1], new LanguageResource(1, 1747), "Text");
+			extender.AddObjectPropRes(this.cmbDocType.Items[2], new LanguageResource(1, 1748), "Text");
+			extender.AddObjectPropRes(this.cmbDocType.Items[3], new LanguageResource(1, 1749), "Text");
 
-			extender.AddObjectPropRes(this.cmbType.Items[0], GlobalLanguage[538], "Text");
-			extender.AddObjectPropRes(this.cmbType.Items[1], GlobalLanguage[539], "Text");
-			extender.AddObjectPropRes(this.cmbType.Items[2], GlobalLanguage[540], "Text");
-			extender.AddObjectPropRes(this.cmbType.Items[3], GlobalLanguage[541], "Text");
-			extender.AddObjectPropRes(this.cmbType.Items[4], GlobalLanguage[542], "Text");
-			extender.AddObjectPropRes(this.cmbType.Items[5], GlobalLanguage[543], "Text");
-			extender.AddObjectPropRes(this.cmbType.Items[6], GlobalLanguage[1175], "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[0], new LanguageResource(1, 538), "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[1], new LanguageResource(1, 539), "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[2], new LanguageResource(1, 540), "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[3], new LanguageResource(1, 541), "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[4], new LanguageResource(1, 542), "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[5], new LanguageResource(1, 543), "Text");
+			extender.AddObjectPropRes(this.cmbType.Items[6], new LanguageResource(1, 1175), "Text");
 
 			LangGrp filterGroup = extender.AddGroup("tsfilter");
-			filterGroup.AddCodeRes("custom1", GlobalLanguage[1330]);
-			filterGroup.AddCodeRes("custom2", GlobalLanguage[1256]);
+			filterGroup.AddCodeRes("custom1", new LanguageResource(1, 1330));
+			filterGroup.AddCodeRes("custom2", new LanguageResource(1, 1256));
 
 			#endregion
 		}
@@ -336,7 +336,7 @@ namespace Dorlevel.WEB.UI
 		{
 			get
 			{
-				return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.Netlite;
+				return (PackageMajorVersionType)Parameters["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;
 			}
 		}
 		#endregion

@@ -1,17 +1,12 @@
 using System;
 
 using Dorlevel.Core;
-using Dorlevel.Core.CheckPromissoryNotes.BOS;
-using Dorlevel.Core.CheckPromissoryNotes.BOS.Report;
-using Dorlevel.Core.RCCommonIF;
-using Dorlevel.Core.RCExecTasks;
 using Dorlevel.Database;
 using Dorlevel.Database.DAL;
 using Dorlevel.Database.SQLQuery;
 using Dorlevel.DAL.Core;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.B2B.Reports;
-using Dorlevel.DBMan;
 using Dorlevel.WEB.UI;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Container;
@@ -255,7 +250,7 @@ namespace Dorlevel.WEB.UI.BWF
                 rcneAmount.Value = dal.Amount;
                 // The reversed status alone decides whether the confirmation row is shown and
                 // whether OK_Click demands the checkbox.
-                ReverseOperation = (dal.Status == CheckPromissoryNoteStatus.OperationReversed);
+                ReverseOperation = (dal.Status == CheckPromissoryNoteStatus.Payed);
                 trReverseOp.Visible = ReverseOperation;
                 rcteCurrAccReportCode.Text = dal.CustomerReportCode;
                 rcteSalesManCode.Text = dal.SalesManCode;
@@ -268,12 +263,12 @@ namespace Dorlevel.WEB.UI.BWF
                     rcneAmount.ValueDouble = (dal.Amount + dal.ExchangeDifference);
                     // The explanation is the note number followed by a localized suffix. The
                     // suffix is chosen by module type and by reversal.
-                    rcteExplanation.Text = dal.CheckPromissoryNoteNumber + ((CtrlModuleType == ModuleType.CheckPromissory) ? CheckPayRevExpl : PNotePayRevExpl);
+                    rcteExplanation.Text = dal.CheckPromissoryNoteNumber + ((CtrlModuleType == ModuleType.CompanyCheck) ? CheckPayRevExpl : PNotePayRevExpl);
                 }
                 else
                 {
                     rcneAmount.ValueDouble = dal.Amount;
-                    rcteExplanation.Text = dal.CheckPromissoryNoteNumber + ((CtrlModuleType == ModuleType.CheckPromissory) ? CheckPayExpl : PNotePayExpl);
+                    rcteExplanation.Text = dal.CheckPromissoryNoteNumber + ((CtrlModuleType == ModuleType.CompanyCheck) ? CheckPayExpl : PNotePayExpl);
                 }
 
                 rcneFXType.ValueByte = dal.FXType;
@@ -288,13 +283,13 @@ namespace Dorlevel.WEB.UI.BWF
         private SQLFilter GetCPNItemFilter(string cpnNo)
         {
             SQLAndGroup result = new SQLAndGroup();
-            result.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.Equals, LogonDetail.PackageSegmentValue));
-            result.Filters.Add(new SQLCondition("SC_NO", SQLOperator.Equals, cpnNo));
-            result.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equals, 'C'));
+            result.Filters.Add(new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.PackageSegmentValue));
+            result.Filters.Add(new SQLCondition("SC_NO", SQLOperator.Equal, cpnNo));
+            result.Filters.Add(new SQLCondition("SC_YERI", SQLOperator.Equal, 'C'));
 
             SQLOrGroup orGroup = new SQLOrGroup();
-            orGroup.Filters.Add(new SQLCondition("SC_SONDUR", SQLOperator.Equals, 'B'));
-            orGroup.Filters.Add(new SQLCondition("SC_SONDUR", SQLOperator.Equals, 'O'));
+            orGroup.Filters.Add(new SQLCondition("SC_SONDUR", SQLOperator.Equal, 'B'));
+            orGroup.Filters.Add(new SQLCondition("SC_SONDUR", SQLOperator.Equal, 'O'));
             result.Filters.Add(orGroup);
 
             return result;
@@ -360,7 +355,7 @@ namespace Dorlevel.WEB.UI.BWF
 
             string resStr = "";
             // The text returned by the payment call is shown to the user as it is.
-            resStr = UIObject.DoCompanyCPPayment(CtrlModuleType== ModuleType.CheckPromissory,GetInputData() as IFDOfCompanyCPPayment);    
+            resStr = UIObject.DoCompanyCPPayment(CtrlModuleType== ModuleType.CompanyCheck,GetInputData() as IFDOfCompanyCPPayment);    
             WebModal.ShowInfo(up.ContentTemplateContainer, InfoCaption, resStr);
             // The form is reset after the message is queued, and focus returns to the note number
             // for the next entry.
@@ -397,7 +392,7 @@ namespace Dorlevel.WEB.UI.BWF
             // Only the branch condition applies to the lookup. A number picked here that fails the
             // location or status conditions in GetCPNItemFilter is treated as not found by
             // CPNNo_ValueChange.
-            args.Filter = new SQLCondition("SUBE_KODU", SQLOperator.Equals, LogonDetail.PackageSegmentValue);
+            args.Filter = new SQLCondition("SUBE_KODU", SQLOperator.Equal, LogonDetail.PackageSegmentValue);
         }
 
         #endregion

@@ -8,6 +8,7 @@ using System.Web.Profile;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Dorlevel.UIService.Core.RQ;
+using Dorlevel.WEB;
 using Dorlevel.WEB.UI;
 using Dorlevel.Core;
 using Dorlevel.Database;
@@ -34,14 +35,14 @@ namespace NUserControls.NPTemelSet.RQ.Reports
             // PrepareDS runs before Navigate so the data source is set up for the container page
             // before it loads.
             RQWebHelper.PrepareDS(ActiveDataSource, this.Page as IRQContainer);
-            ActiveDataSource.Navigate(DBNavigation.Specify);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
 
         public void SaveUIData()
         {
             // Same preparation as for loading, then Apply writes the header back.
             RQWebHelper.PrepareDS(ActiveDataSource, this.Page as IRQContainer);
-            ActiveDataSource.Navigate(DBNavigation.Apply);
+            ActiveDataSource.Navigate(DBNavigation.SetData);
         }
 
         private void DrawContent()
@@ -202,7 +203,7 @@ namespace NUserControls.NPTemelSet.RQ.Reports
             // The extra-information group appears only when the feature is on and at least one of
             // the sixteen DESC labels is assigned.
             this.DGEK.Visible = useFurtherInformation ? drawFurtherInfo : false;
-            this.DGUSR.Visible = this.DocumentType == InvoiceUseType.PurchaseRequest;
+            this.DGUSR.Visible = this.DocumentType == InvoiceUseType.iutPurchaseRequisition;
             // Both detail rows start hidden and appear only after a user or group selection is
             // made.
             this.trUsrKulNo.Visible = this.trUsrGrupKod.Visible = false;
@@ -346,8 +347,8 @@ namespace NUserControls.NPTemelSet.RQ.Reports
                 else
                 {
                     SQLAndGroup filter = new SQLAndGroup();
-                    filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equals, UIObject.GetTypeToChar(DocumentType)));
-                    filter.Filters.Add(new SQLCondition("FATIRS_NO", SQLOperator.Equals, DocumentNumber));
+                    filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, UIObject.GetTypeToChar(DocumentType)));
+                    filter.Filters.Add(new SQLCondition("FATIRS_NO", SQLOperator.Equal, DocumentNumber));
                     this.ViewState["RQDocumentFilter"] = filter;
                     return filter;
                 }
@@ -365,7 +366,7 @@ namespace NUserControls.NPTemelSet.RQ.Reports
                 else
                 {
                     SQLAndGroup filter = new SQLAndGroup();
-                    filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equals, UIObject.GetTypeToChar(DocumentType)));
+                    filter.Filters.Add(new SQLCondition("FTIRSIP", SQLOperator.Equal, UIObject.GetTypeToChar(DocumentType)));
                     this.ViewState["RQTypeFilter"] = filter;
                     return filter;
                 }
@@ -401,7 +402,7 @@ namespace NUserControls.NPTemelSet.RQ.Reports
             base.DoFormCreate(sender, e);
             // Both purchase requisitions and requisition outputs use the requisition number key;
             // every other type uses the quotation key.
-            this.rctxtDocNumber.UIPOPKey = this.rclblDocNumber.UIPOPKey = Dorlevel.Core.RCCoreLib.isInList(DocumentType, InvoiceUseType.PurchaseRequest, InvoiceUseType.RequisitionOutput) ? "RequisitionDocumentNumber" : "QuotationDocumentNumber";
+            this.rctxtDocNumber.UIPOPKey = this.rclblDocNumber.UIPOPKey = Dorlevel.Core.RCCoreLib.isInList(DocumentType, InvoiceUseType.iutPurchaseRequisition, InvoiceUseType.iutCustomerInquiry) ? "RequisitionDocumentNumber" : "QuotationDocumentNumber";
         }
 
         protected override void DoFormLoad(object sender, EventArgs e)
@@ -463,14 +464,14 @@ namespace NUserControls.NPTemelSet.RQ.Reports
                 ((NUserControls_NPTemelSet_RQ_Reports_CustomerCodeEx)this.CustCode).SetCustomerCode(string.Empty, false);
                 ((NUserControls_NPTemelSet_RQ_Reports_CustomerCodeEx)this.DelCurAcc).SetCustomerCode(string.Empty, false);
                 // Only purchase requests carry an approver; a new one defaults to all users.
-                if (DocumentType == InvoiceUseType.PurchaseRequest)
+                if (DocumentType == InvoiceUseType.iutPurchaseRequisition)
                     SetUserGroupInfo(-1);
             }
             else
             {
-                this.ActiveDataSource.Navigate(DBNavigation.Specify, UIObject.GetTypeToChar(DocumentType), DocumentNumber, customerCode);
+                this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { UIObject.GetTypeToChar(DocumentType), DocumentNumber, customerCode });
                 // I_YEDEK8 is read from the first loaded row and must fit in a short.
-                if (DocumentType == InvoiceUseType.PurchaseRequest)
+                if (DocumentType == InvoiceUseType.iutPurchaseRequisition)
                     SetUserGroupInfo(Convert.ToInt16(this.ActiveDataSource.DataTable.Rows[0]["I_YEDEK8"]));
                 ((NUserControls_NPTemelSet_RQ_Reports_CustomerCodeEx)this.CustCode).SetCustomerCode(this.ActiveDataSource.DataTable.Rows[0][((NUserControls_NPTemelSet_RQ_Reports_CustomerCodeEx)this.CustCode).DataField].ToString(), true);
                 ((NUserControls_NPTemelSet_RQ_Reports_CustomerCodeEx)this.DelCurAcc).SetCustomerCode(this.ActiveDataSource.DataTable.Rows[0][((NUserControls_NPTemelSet_RQ_Reports_CustomerCodeEx)this.DelCurAcc).DataField].ToString(), true);
@@ -507,7 +508,7 @@ namespace NUserControls.NPTemelSet.RQ.Reports
 
         void ActiveDataSource_OnGetPostDataTable(Hashtable AdditionalColumnsAndValues)
         {
-            if (DocumentType == InvoiceUseType.PurchaseRequest)
+            if (DocumentType == InvoiceUseType.iutPurchaseRequisition)
             {
                 // Mirrors SetUserGroupInfo. "K" stores the typed user number, which must fit in a
                 // short. "G" stores the code returned for the group. Any other selection stores

@@ -106,6 +106,11 @@ namespace Dorlevel.BLL.Core.B2B.Common
             {
                 return Fill(SQL);
             }
+
+            public DataTable GetDataTable(string SQL, Dorlevel.Database.DAL.BasicDBParameter[] parameters)
+            {
+                return Fill(SQL, parameters);
+            }
         }
 
         /// <summary>
@@ -272,6 +277,23 @@ namespace Dorlevel.BLL.Core.B2B.Common
 
             }
             return null;
+        }
+
+        /// <summary>
+        /// True when the current logon may see the item: no inventory restriction is defined, or
+        /// the item passes it.
+        /// </summary>
+        public static bool GetIsInventoryAllowed(string inventoryCode)
+        {
+            string itemFilter = GetUserFilterSQL("STOKANA", "STOK_KODU", EnetFilterType.InventoryFilter);
+            if (RCCoreLib.NotAssigned(itemFilter)) return true;
+
+            using (SQLDataDM dm = new SQLDataDM())
+            {
+                DataTable dataTable = dm.GetDataTable("SELECT STOK_KODU FROM STOKANA WHERE STOKANA.STOK_KODU = " + RCDBCoreLib.GetParam("STOK_KODU") + " AND " + itemFilter,
+                    new[] { new Dorlevel.Database.DAL.BasicDBParameter { Name = "STOK_KODU", NativeType = typeof(string), Value = inventoryCode } });
+                return dataTable.Rows.Count > 0;
+            }
         }
 
         /// <summary>
