@@ -7,18 +7,12 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data;
 
-using Dorlevel.Data.SQLModel;
 using Dorlevel.Catalog;
 using Dorlevel.Core;
 using Dorlevel.DAL.Core;
 using Dorlevel.WEB.UI;
-using Dorlevel.WEB.UI.Components;
 using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.DataAccess;
-using Dorlevel.DataServices;
-using Dorlevel.TransactionManagement;
-using Dorlevel.WEB.UI.Resources;
 using Dorlevel.Resource.Common;
 using Dorlevel.DAL.Core.Budget;
 using Dorlevel.UIService.Core.Common;
@@ -29,14 +23,12 @@ using Dorlevel.Database;
 /// Supplied by the host page: loads component data for a term and value type. May return null.
 /// </summary>
 public delegate IProviderInfo GetComponentInfo(int TermIndex, ProviderDataType PType);
-public delegate LanguageResource GetGroupCaption();
-public delegate LanguageResource GetGroupDescription();
 public delegate void SaveComponentInfo(int TermIndex, ProviderDataType PType, IProviderInfo ProviderInfo);
 
 #region RCUC
 
-[BWFCommonProgram("NPTemelSet")]
-[BWFCommonModule("Budget")]
+[BWFCommonProgram]
+[BWFCommonModule]
 public class NUserControls_NPTemelSet_Budget_ActualPlanForecastBase : RCBusinessUserControl
 {
     protected LanguageBagExtender RcLangBagExt;
@@ -118,7 +110,7 @@ public class NUserControls_NPTemelSet_Budget_ActualPlanForecastBase : RCBusiness
     private IProviderInfo GetProviderInfo()
     {
         // Only the CTSFinance panel's data is saved.
-        return (Providers[ProviderInfoType.CTSFinance] as IProviderControl).GetProviderInfo();
+        return (Providers[ProviderInfoType.FinanceCTS] as IProviderControl).GetProviderInfo();
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -130,7 +122,7 @@ public class NUserControls_NPTemelSet_Budget_ActualPlanForecastBase : RCBusiness
 
         // Providers is not kept across requests and must be rebuilt on every load, before
         // DoSetNDSValues reads it.
-        Providers.Add(ProviderInfoType.CTSFinance, RCCTSProvider);
+        Providers.Add(ProviderInfoType.FinanceCTS, RCCTSProvider);
         DoSetNDSValues();
     }
 
@@ -264,7 +256,7 @@ public class NUserControls_NPTemelSet_Budget_ActualPlanForecastBase : RCBusiness
         {
             switch (BComponentType)
             {
-                case BudgetComponentType.CTSFinance:
+                case BudgetComponentType.Finance:
                     Provider = new CTSFinanceInfoDAL();
                     break;
                 default: break;

@@ -1,4 +1,3 @@
-using Dorlevel.WEB.ClientInteraction.Entities;
 using Dorlevel.WEB.UI;
 
 /// <summary>
@@ -167,11 +166,11 @@ public class NPTemelSet_Inventory_Reports_InventoryProfitabilityReport : Dorleve
     //-----------------------------------------------------------------------------------------------
 
     protected void rccbCostingType_SelectedIndexChanged(object sender, System.EventArgs e) {
-        // Only Average, Realized and LAPPV allow branch inclusion. The check compares the selected
+        // Only MonthlyWeightedAvg, FIFOCost and LIFOCost allow branch inclusion. The check compares the selected
         // value with enum names, so the combo item values must match those names exactly.
-        if (rccbCostingType.SelectedValue == Dorlevel.DAL.Core.Common.CostingType.Average.ToString() ||
-            rccbCostingType.SelectedValue == Dorlevel.DAL.Core.Common.CostingType.Realized.ToString() ||
-            rccbCostingType.SelectedValue == Dorlevel.DAL.Core.Common.CostingType.LAPPV.ToString()) {
+        if (rccbCostingType.SelectedValue == Dorlevel.DAL.Core.Common.CostingType.MonthlyWeightedAvg.ToString() ||
+            rccbCostingType.SelectedValue == Dorlevel.DAL.Core.Common.CostingType.FIFOCost.ToString() ||
+            rccbCostingType.SelectedValue == Dorlevel.DAL.Core.Common.CostingType.LIFOCost.ToString()) {
             bool BranchIncludedCostingSystem = System.Convert.ToBoolean(((Dorlevel.WEB.UI.RCBusinessPage)Page).Parameters["Core.BranchIncludedCostingSystem"]);
             // Without branch-included costing the user may choose, and the box starts cleared each
             // time the costing type changes.

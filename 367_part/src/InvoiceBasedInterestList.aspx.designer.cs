@@ -9,7 +9,7 @@ using Dorlevel.WEB.UI.Editors;
 
 public partial class NPTemelSet_Customer_Reports_InvoiceBasedInterestList
 {
-    protected UserControl cfilter;
+    protected NUserControls_NPTemelSet_Customer_Reports_Common_CustomerFilter cfilter;
     protected LanguageBagExtender LangBag;
 
     protected RCLabel rclbTraDateInterval;
@@ -71,7 +71,7 @@ public partial class NPTemelSet_Customer_Reports_InvoiceBasedInterestList
     protected RCHtmlTableRow rctrFX;
 
     protected HtmlTable tblFilter1;
-    protected UserControl ProjFilterBlock;
+    protected NUserControls_NPTemelSet_Common_Reports_BaseRepProjCodeFilter ProjFilterBlock;
     protected UpdatePanel UpdPanFilter;
 
     protected override void FrameworkInitialize()
@@ -90,7 +90,7 @@ public partial class NPTemelSet_Customer_Reports_InvoiceBasedInterestList
 
     private void BuildCustomerFilterContent(Control container)
     {
-        cfilter = (UserControl)LoadControl("~/NUserControls/NPTemelSet/Customer/Reports/Common/CustomerFilter.ascx");
+        cfilter = (NUserControls_NPTemelSet_Customer_Reports_Common_CustomerFilter)LoadControl("~/NUserControls/NPTemelSet/Customer/Reports/Common/CustomerFilter.ascx");
         cfilter.ID = "cfilter";
         container.Controls.Add(cfilter);
     }
@@ -205,7 +205,7 @@ public partial class NPTemelSet_Customer_Reports_InvoiceBasedInterestList
 
         container.Controls.Add(new LiteralControl("<br />"));
 
-        ProjFilterBlock = (UserControl)LoadControl("~/NUserControls/NPTemelSet/Common/Reports/BaseRepProjCodeFilter.ascx");
+        ProjFilterBlock = (NUserControls_NPTemelSet_Common_Reports_BaseRepProjCodeFilter)LoadControl("~/NUserControls/NPTemelSet/Common/Reports/BaseRepProjCodeFilter.ascx");
         ProjFilterBlock.ID = "ProjFilterBlock";
         container.Controls.Add(ProjFilterBlock);
 

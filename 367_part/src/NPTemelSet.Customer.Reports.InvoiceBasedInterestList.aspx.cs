@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Configuration;
 
-using Dorlevel.Data.Models;
 
 using Dorlevel.POPS.Core.Customer.Reports;
 
@@ -19,7 +18,6 @@ using Dorlevel.WEB.UI.Editors;
 
 using Dorlevel.UIService.Core.Customer;
 using Dorlevel.UIService.Core.Customer.Reports;
-using Dorlevel.UIService.Core.Reports.Common;
 
 using Dorlevel.DAL.Core.Customer.Reports;
 
@@ -160,33 +158,33 @@ public partial class NPTemelSet_Customer_Reports_InvoiceBasedInterestList : Cust
 	{
 		base.DoAddManualLanguageResource();
 
-		LangBag.AddObjectPropRes(DGGroupingOptions, new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 2377), "GroupCaption");
-		LangBag.AddObjectPropRes(DGFilteringOptions, new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 2379), "GroupCaption");
-		LangBag.AddObjectPropRes(DGFXOptions, new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 2380), "GroupCaption");
+		LangBag.AddObjectPropRes(DGGroupingOptions, new Dorlevel.Core.LanguageResource(5, 2377), "GroupCaption");
+		LangBag.AddObjectPropRes(DGFilteringOptions, new Dorlevel.Core.LanguageResource(5, 2379), "GroupCaption");
+		LangBag.AddObjectPropRes(DGFXOptions, new Dorlevel.Core.LanguageResource(5, 2380), "GroupCaption");
 
-		LangBag.AddObjectPropRes(rcrblAgingListingType.Items[0], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 451), "Text");
-		LangBag.AddObjectPropRes(rcrblAgingListingType.Items[1], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 452), "Text");
+		LangBag.AddObjectPropRes(rcrblAgingListingType.Items[0], new Dorlevel.Core.LanguageResource(5, 451), "Text");
+		LangBag.AddObjectPropRes(rcrblAgingListingType.Items[1], new Dorlevel.Core.LanguageResource(5, 452), "Text");
 
 		// Reuses resources 451 and 452, the same captions as the aging listing type items.
-		LangBag.AddObjectPropRes(rcrblCorrespondingAccountsBaseDateType.Items[0], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 451), "Text");
-		LangBag.AddObjectPropRes(rcrblCorrespondingAccountsBaseDateType.Items[1], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 452), "Text");
+		LangBag.AddObjectPropRes(rcrblCorrespondingAccountsBaseDateType.Items[0], new Dorlevel.Core.LanguageResource(5, 451), "Text");
+		LangBag.AddObjectPropRes(rcrblCorrespondingAccountsBaseDateType.Items[1], new Dorlevel.Core.LanguageResource(5, 452), "Text");
 
-		LangBag.AddObjectPropRes(rcrblBasedOperation.Items[0], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 367), "Text");
-		LangBag.AddObjectPropRes(rcrblBasedOperation.Items[1], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 368), "Text");
+		LangBag.AddObjectPropRes(rcrblBasedOperation.Items[0], new Dorlevel.Core.LanguageResource(5, 367), "Text");
+		LangBag.AddObjectPropRes(rcrblBasedOperation.Items[1], new Dorlevel.Core.LanguageResource(5, 368), "Text");
 
-		LangBag.AddObjectPropRes(rcrblInvoiceSituation.Items[0], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 594), "Text");
-		LangBag.AddObjectPropRes(rcrblInvoiceSituation.Items[1], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 593), "Text");
-		LangBag.AddObjectPropRes(rcrblInvoiceSituation.Items[2], new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 595), "Text");
+		LangBag.AddObjectPropRes(rcrblInvoiceSituation.Items[0], new Dorlevel.Core.LanguageResource(5, 594), "Text");
+		LangBag.AddObjectPropRes(rcrblInvoiceSituation.Items[1], new Dorlevel.Core.LanguageResource(5, 593), "Text");
+		LangBag.AddObjectPropRes(rcrblInvoiceSituation.Items[2], new Dorlevel.Core.LanguageResource(5, 595), "Text");
 
 		LangGrp lang = LangBag.AddGroup("langs");
-		lang.AddCodeRes("Secenekler", new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 1788));
+		lang.AddCodeRes("Secenekler", new Dorlevel.Core.LanguageResource(5, 1788));
 	}
 
 	protected override void DoAfterLanguageBagReady()
 	{
 		base.DoAfterLanguageBagReady();
 
-		TabCaptions[2] = LanguageBagExtender.GetCaption(new Dorlevel.Core.LanguageResource((int)Msg.Language.Framework, 1788));
+		TabCaptions[2] = LanguageBagExtender.GetCaption(new Dorlevel.Core.LanguageResource(5, 1788));
 	}
 
     #endregion

@@ -96,7 +96,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
     #region Private Method Declarations
     private void NavigateTransaction(int transactionCode)
     {
-        base.ActiveDataSource.Navigate(DBNavigation.Key, transactionCode);
+        base.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { transactionCode });
     }
 
     private void NavigateNewTransaction()
@@ -232,7 +232,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
     {
         base.DoFormLoad(sender, e);
 
-        rcdcDate.Format = DateFormat.Date;
+        rcdcDate.Format = DateFormat.Short;
 
         ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.Inventory.STHAR_EKR;
         
@@ -242,9 +242,9 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
         ActiveDataSource.OnStateChange += new OnStateChange(ActiveDataSource_OnStateChange);
 
         // After insert or update the record is read back. After delete a new record is started.
-        ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.Read;
-        ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.Read;
-        ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.NewRecord;
+        ActiveDataSource.AfterUpdateOperation = Dorlevel.Database.AfterUpdateOpr.RefreshCurrent;
+        ActiveDataSource.AfterInsertOperation = Dorlevel.Database.AfterInsertOpr.RefreshCurrent;
+        ActiveDataSource.AfterDeleteOperation = Dorlevel.Database.AfterDeleteOpr.DoNothing;
 
         ScriptManager.GetCurrent(Page).SetFocus(rcdcDate);
     }
@@ -292,9 +292,9 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
         jsObject = String.Format(jsObject, 
             "{", "}", 
             Convert.ToBoolean(Parameters["Core.LocalWarehouse"]) ? "true" : "false",
-            rccbTypes.GetControlClientID(),
-            rcneQuantity.JsToGetDOMObject(),
-            rcteDepotCode.JsToGetDOMObject());
+            JavaScriptHelper.GetControlClientID(rccbTypes),
+            JavaScriptHelper.JsToGetDOMObject(rcneQuantity),
+            JavaScriptHelper.JsToGetDOMObject(rcteDepotCode));
 
         // The block is registered under one key per type, so repeated prerenders do not add it
         // twice.
@@ -311,7 +311,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
         base.DoActivationDataBind();
         // The filter is set even when no item code is assigned, but navigation only happens when
         // one is.
-        ActiveDataSource.Filters = new SQLCondition("STOK_KODU", SQLOperator.EqualTo, ItemCode);
+        ActiveDataSource.Filters = new SQLCondition("STOK_KODU", SQLOperator.Equal, ItemCode);
         if (ItemCode.Assigned())
         {
             if (!base.UIObject.IsItemLocked(ItemCode))
@@ -344,11 +344,11 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
         TransactionReadOnly = false;
         switch (currentState)
         {
-            case RCDataState.New:
+            case RCDataState.Insert:
                 // An empty or missing table passes null, which leaves the flag false.
                 ArrangeActiveTransactionFields(dataTable.Assigned() && dataTable.Rows.Count > 0 ? dataTable.Rows[0] : null);
                 break;
-            case RCDataState.Edit:
+            case RCDataState.Update:
                 break;
         }
         rcdcDate.Focus();

@@ -834,7 +834,7 @@ public class NUserControls_NPTemelSet_CRM_SaleActivityOperation
                 case CandOppRecordType.rtOpportunity:
                     ActMadeToType = ActivityMadeTo.Opportunity;
                     break;
-                case CandOppRecordType.rtCustomer:
+                case CandOppRecordType.rtAll:
                     ActMadeToType = ActivityMadeTo.Customer;
                     break;
             }

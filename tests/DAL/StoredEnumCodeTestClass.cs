@@ -22,6 +22,13 @@ namespace Test.Dorlevel.DAL
     }
 
     [Test]
+    public void TestCandOppRecordTypeCodes()
+    {
+      foreach (CandOppRecordType t in Enum.GetValues(typeof(CandOppRecordType)))
+        Assert.AreEqual(t, (CandOppRecordType)new DBCandOppRecordType((byte)t), t.ToString());
+    }
+
+    [Test]
     public void TestBudgetStatusAndRoleCodes()
     {
       foreach (BudgetStatus s in Enum.GetValues(typeof(BudgetStatus)))

@@ -80,6 +80,26 @@ namespace Dorlevel.UIService.Core.Budget
             InvokeBll(COMPONENTMASDM, "SaveScriptProviderInfo", BudgetId, ComponentId, TermId, PType, PDType, Expression);
         }
 
+        public IProviderInfo GetActualInfo(int ComponentId, int TermId, ProviderDataType PDType)
+        {
+            return InvokeBll(BUDGET_APFREGISTRATIONBLL, "GetProviderInfoDALByTermId", ComponentId, TermId, ProviderType.Actual, PDType) as IProviderInfo;
+        }
+
+        public void SaveActualQuantiyInfo(int ComponentId, int TermId, IProviderInfo ProviderInfo)
+        {
+            InvokeBll(COMPONENTMASDM, "SaveTermProviderInfo", ComponentId, TermId, ProviderType.Actual, ProviderDataType.Quantity, ProviderInfo);
+        }
+
+        public void SaveActualPriceAmountInfo(int ComponentId, int TermId, ProviderDataType PDType, IProviderInfo ProviderInfo)
+        {
+            InvokeBll(COMPONENTMASDM, "SaveTermProviderInfo", ComponentId, TermId, ProviderType.Actual, PDType, ProviderInfo);
+        }
+
+        public void SaveActualFXPriceAmountInfo(int ComponentId, int TermId, ProviderDataType PDType, IProviderInfo ProviderInfo)
+        {
+            InvokeBll(COMPONENTMASDM, "SaveTermProviderInfo", ComponentId, TermId, ProviderType.Actual, PDType, ProviderInfo);
+        }
+
         public MuPlanDAL GetMuPlanInfoByMaskedAccCode(string MaskedAccountCode)
         {
             return InvokeBll(MUPLAN, "GetMuPlanInfoByMaskedAccCode", MaskedAccountCode) as MuPlanDAL;

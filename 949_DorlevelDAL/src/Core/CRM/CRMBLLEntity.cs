@@ -156,9 +156,7 @@ namespace Dorlevel.DAL.Core.CRM
         [EnumMember]
         rtOpportunity,
         [EnumMember]
-        rtAll,
-        [EnumMember]
-        rtCustomer
+        rtAll
     }
 
     [DataContract]

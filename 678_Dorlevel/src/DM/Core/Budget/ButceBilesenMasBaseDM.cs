@@ -894,6 +894,32 @@ namespace Dorlevel.DM.Core.Budget
             Update(ComponentDAL);
         }
 
+        /// <summary>
+        /// Saves the provider info of one term under the type pair: the term's entry is replaced,
+        /// or appended when the component holds none for that term yet.
+        /// </summary>
+        public void SaveTermProviderInfo(int ComponentId, int TermId, ProviderType PType, ProviderDataType PDType, IProviderInfo ProviderInfo)
+        {
+            if (RCCoreLib.Assigned(ProviderInfo))
+                ProviderInfo.SetDataType(PDType);
+            ComponentProviderInfoDAL CPIDAL = GetCPIofComponent(ComponentId, PType, PDType);
+            if (RCCoreLib.NotAssigned(CPIDAL))
+                CPIDAL = new ComponentProviderInfoDAL() { Terms = new TermInfoList() };
+            TermInfoDAL TermDAL = CPIDAL.Terms.Find(Term => Term.TermNumber == TermId);
+            if (TermDAL == null)
+            {
+                TermDAL = new TermInfoDAL() { TermNumber = TermId };
+                CPIDAL.Terms.Add(TermDAL);
+            }
+            TermDAL.DataProvider = ProviderInfo;
+
+            gtDAL ComponentDAL = fillByPKValues(ComponentId);
+            string propName = ComponentColumnNameHelper.GetInfoPropName(PType, PDType);
+            typeof(gtDAL).GetProperty(propName).SetValue(ComponentDAL, CPISerializerHelper.GetSerializedComponentInfo(CPIDAL), null);
+            typeof(gtDAL).GetProperty(propName + "Version").SetValue(ComponentDAL, Dorlevel.Core.Serialization.SerializationFactory.DefaultFormatterVersion, null);
+            Update(ComponentDAL);
+        }
+
         public bool HasComponent(int BudgetId)
         {
             using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
