@@ -9,7 +9,7 @@ using System;
 [BWFProgram(26)]
 public partial class NPTemelSet_CPN_CompanyCheck_Reports_LegalCheckList : CPNReportWPage<LegalCompanyCheckListUI, IFDOfLegalCPNListPOPS, IFDOfLegalCPNList>
 {
-    protected ASP.nusercontrols_nptemelset_checkpromissorynotes_reports_common_cpnfilter_ascx ucFilter;
+    protected NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_LegalCPNList ucFilter;
 
     protected override int GetVisibleCustomTabsCount()
     {

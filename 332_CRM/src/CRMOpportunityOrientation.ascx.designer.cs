@@ -4,11 +4,15 @@ public partial class NUserControls_NPTemelSet_CRM_CRMOpportunityOrientation {
     
     protected global::Dorlevel.WEB.UI.LanguageBagExtender rcLangBagExtender;
     
+    protected global::System.Web.UI.UpdatePanel upMain;
+    
     protected global::System.Web.UI.WebControls.MultiView mvViews;
     
     protected global::System.Web.UI.WebControls.View normalView;
     
     protected global::Dorlevel.WEB.UI.Common.DGroup dgOpportunity;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblOpportunityOwner;
     
     protected global::Dorlevel.WEB.UI.Editors.RCComboBox cbOpportunityOwner;
     

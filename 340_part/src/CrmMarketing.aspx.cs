@@ -15,9 +15,9 @@ public partial class NPTemelSet_CRM_CrmMarketing : CRMBusinessPage
     protected Dorlevel.WEB.UI.Part.RCDPartASCX DPMarkActGrid;
     protected System.Web.UI.HtmlControls.HtmlTableRow CurrentMarketingActivityInfo;
     protected RCLabel RCMarkActCodeCaptLbl;
-    protected RCLabel RCMarkActCodeValLbl;
+    protected Dorlevel.WEB.UI.Common.RCDBLabel RCMarkActCodeValLbl;
     protected RCLabel RCMarkActNameCaptLbl;
-    protected RCLabel RCMarkActNameValLbl;
+    protected Dorlevel.WEB.UI.Common.RCDBLabel RCMarkActNameValLbl;
 
     private readonly LanguageResource PageCaption = new LanguageResource(42, 146);//Pazarlama
 

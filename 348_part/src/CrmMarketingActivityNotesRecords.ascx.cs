@@ -23,9 +23,9 @@ public partial class NUserControls_NPTemelSet_CRM_CrmMarketingActivityNotesRecor
     protected LanguageBagExtender lgbagext;
     protected System.Web.UI.WebControls.HiddenField hdnNoteCode;
     protected DGroup DGroupGeneralInfo;
-    protected RCDBLabel RCMarketingActivityCodeDBLbl;
+    protected RCTextEdit RCMarketingActivityCodeDBLbl;
     protected RCTextEdit RCMarketingActivityNoteCodeEdt;
-    protected RCTextEdit RCActivityOwnerUserCodeEdt;
+    protected RCNumericEdit RCActivityOwnerUserCodeEdt;
 
     /// <summary>
     /// Kept in a hidden field so the note code survives postbacks. An empty value means a new note

@@ -2,7 +2,7 @@
 
 public partial class NUserControls_NPTemelSet_CRM_SelectCustomer_CRMSelectCustomer {
     
-    protected global::NUserControls_NPTemelSet_CRM_CRMSelectCustomer Scm1;
+    protected global::NUserControls_NPTemelSet_CRM_SelectCustomer_CRMSelectCustomerWithMaster Scm1;
     
     protected global::System.Web.UI.WebControls.View viewMaster;
     

@@ -3,6 +3,8 @@
 public partial class NPTemelSet_CRM_Reports_CrmComplaintManagementCenter
 {
     protected global::Dorlevel.WEB.UI.LanguageBagExtender RcLangBagExt;
+    protected global::System.Web.UI.UpdatePanel upMain;
+    protected global::Dorlevel.WEB.UI.ActionsBand PageActions;
     protected global::Dorlevel.WEB.UI.Part.RCDPartManager DPartManager;
     protected global::Dorlevel.WEB.UI.Part.RCDPartASCX DPSummary;
     protected global::Dorlevel.WEB.UI.Part.RCDPartASCX DPGrid;

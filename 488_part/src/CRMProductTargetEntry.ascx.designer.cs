@@ -3,6 +3,7 @@
 public partial class NUserControls_NPTemelSet_CRM_CRMProductTargetEntry
 {
     protected global::Dorlevel.WEB.UI.LanguageBagExtender RcLangBagExt;
+    protected global::System.Web.UI.UpdatePanel upMain;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl h3PageCaption;
     protected global::System.Web.UI.WebControls.HiddenField activeUsrCode;
     protected global::System.Web.UI.WebControls.HiddenField allUsrCodes;

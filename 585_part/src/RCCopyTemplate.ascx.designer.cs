@@ -15,4 +15,8 @@ public partial class NUserControls_NPTemelSet_Common_RCCopyTemplate {
     protected global::Dorlevel.WEB.UI.Common.RCImgButton RCImgCancel;
     
     protected global::Dorlevel.WEB.UI.Common.RCImgButton RCImgOk;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblKod;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblAd;
 }

@@ -36,4 +36,48 @@ public partial class QuatazaOrderEmail {
     protected global::Dorlevel.WEB.UI.Common.RCDBNumberLabel rcdblblTotVAT;
     
     protected global::Dorlevel.WEB.UI.Common.RCDBNumberLabel rcdblblTotal;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblDocNumber;
+    
+    protected global::Dorlevel.WEB.UI.Common.RCDBLabel dblblDocNumber;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblDate;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel4;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblCustId;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblDelCust;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel1;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblConOrd;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel8;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel2;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel lblDesc8;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel9;
+    
+    protected global::Dorlevel.WEB.UI.Common.RCDBLabel dblblSipNot;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel rclblGrossTotal;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel3;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel5;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel6;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel11;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel7;
+    
+    protected global::Dorlevel.WEB.UI.RCLabel RCLabel12;
+    
+    protected global::System.Web.UI.WebControls.Panel pnlItem;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlForm formH;
 }

@@ -7,4 +7,13 @@ public partial class NUserControls_NPTemelSet_CRM_CRMComplaintDelegation
     protected global::System.Web.UI.WebControls.HiddenField hdnOrderNo;
     protected global::Dorlevel.WEB.UI.Common.DGroup DGMain;
     protected global::System.Web.UI.WebControls.Panel PnlMain;
+    protected global::Dorlevel.WEB.UI.RCLabel RCDelegateStatusLbl;
+    protected global::Dorlevel.WEB.UI.Editors.RCTextEdit RCDelegateStatusTxt;
+    protected global::Dorlevel.WEB.UI.Common.RCLookUpDesc RCDelegateStatusDescTxt;
+    protected global::Dorlevel.WEB.UI.RCLabel RCDateLbl;
+    protected global::Dorlevel.WEB.UI.Editors.RCDateChooser RCDateEdt;
+    protected global::Dorlevel.WEB.UI.Common.RCDBLabel RCDateDLbl;
+    protected global::Dorlevel.WEB.UI.RCLabel RCdescriptionLbl;
+    protected global::Dorlevel.WEB.UI.Editors.RCMultiLineEdit RCdescriptionEdt;
+    protected global::Dorlevel.WEB.UI.Common.RCDBLabel RCDescriptionDLbl;
 }
