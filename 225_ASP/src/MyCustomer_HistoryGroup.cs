@@ -10,11 +10,6 @@ public class MyCustomer_HistoryGroup : MyCustomerInfoGroupControl
 {
     protected HtmlTable tblHistoryGroup;
 
-    public override void DrawData()
-    {
-        base.DrawData();
-    }
-
     protected override void DoDataBind()
     {
         base.DoDataBind();

@@ -10,11 +10,6 @@ public class MyCustomer_SaleGroup : MyCustomerInfoGroupControl
 {
     protected HtmlTable tblSaleGroup;
 
-    public override void DrawData()
-    {
-        base.DrawData();
-    }
-
     protected override void DoDataBind()
     {
         base.DoDataBind();

@@ -880,7 +880,14 @@ namespace Dorlevel.DM.Core.Budget
                 Expression = Expression
             };
             ComponentProviderInfoDAL CPIDAL = PrepareCPIDAL(BudgetId, ComponentId, TermId, PType, ProviderInfo);
+            StoreCPIofComponent(ComponentId, PType, PDType, CPIDAL);
+        }
 
+        /// <summary>
+        /// Writes the component's provider info of the type pair back to its column.
+        /// </summary>
+        private void StoreCPIofComponent(int ComponentId, ProviderType PType, ProviderDataType PDType, ComponentProviderInfoDAL CPIDAL)
+        {
             gtDAL ComponentDAL = fillByPKValues(ComponentId);
             string propName = ComponentColumnNameHelper.GetInfoPropName(PType, PDType);
             // gtDAL must expose both the info property and a matching "Version" property; a
@@ -912,12 +919,7 @@ namespace Dorlevel.DM.Core.Budget
                 CPIDAL.Terms.Add(TermDAL);
             }
             TermDAL.DataProvider = ProviderInfo;
-
-            gtDAL ComponentDAL = fillByPKValues(ComponentId);
-            string propName = ComponentColumnNameHelper.GetInfoPropName(PType, PDType);
-            typeof(gtDAL).GetProperty(propName).SetValue(ComponentDAL, CPISerializerHelper.GetSerializedComponentInfo(CPIDAL), null);
-            typeof(gtDAL).GetProperty(propName + "Version").SetValue(ComponentDAL, Dorlevel.Core.Serialization.SerializationFactory.DefaultFormatterVersion, null);
-            Update(ComponentDAL);
+            StoreCPIofComponent(ComponentId, PType, PDType, CPIDAL);
         }
 
         public bool HasComponent(int BudgetId)
