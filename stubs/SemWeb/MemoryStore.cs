@@ -16,5 +16,13 @@ namespace SemWeb
         {
             source.ReadInto(fGraph);
         }
+
+        /// <summary>
+        /// The number of statements the store holds.
+        /// </summary>
+        public int StatementCount
+        {
+            get { return fGraph.Triples.Count; }
+        }
     }
 }

@@ -9,9 +9,11 @@ namespace Dorlevel.ROI
     public static class RCDataModel
     {
         /// <summary>
-        /// Must end with a backslash, because file names are appended directly.
+        /// Must end with a directory separator, because file names are appended directly. The program's
+        /// setting names the folder, relative to the program's folder; the fixed path stays the default.
         /// </summary>
-        private const string fOWLPath = @"H:\Source\RC20\NSemantic\";
+        private static readonly string fOWLPath = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+            System.Configuration.ConfigurationManager.AppSettings["OWLPath"] ?? @"H:\Source\RC20\NSemantic\"));
         private static MemoryStore fStore = new MemoryStore();
 
         public static void LoadOntologies()
