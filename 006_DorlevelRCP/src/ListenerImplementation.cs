@@ -114,7 +114,7 @@ namespace Dorlevel.RCP
 					return;
 				}
 
-				if (!fConstraint.UserList.Exists(p => p == fLogonDetail.UserId || p == fLogonDetail.UserGrpId))
+				if (!fConstraint.UserList.Exists(p => p == currentLogonDetail.UserId || p == currentLogonDetail.UserGrpId))
 				{
 					return;
 				}
