@@ -124,9 +124,9 @@ namespace Dorlevel.WEB.UI.NPTemelSet.Accounting.Reports
             if (!cond)
                 this.rclbIncludeBranchesOrEntities.Text = this.rcchbIncludeBranchesOrEntities.ToolTip = this.IncludeEntities;
 
-            // Whenever the adjusted-values option is visible it is rendered checked, on every
-            // request, including postbacks.
-            cond = !this.rcchbPrintAdjustedValues.Visible;
+            // When the adjusted-values option is visible it is rendered checked on the first
+            // request; on postbacks the user's choice is kept.
+            cond = !this.rcchbPrintAdjustedValues.Visible || this.IsPostBack;
             if (!cond)
                 this.rcchbPrintAdjustedValues.Checked = true;
         }
