@@ -632,8 +632,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMWeeklyActivities : UserCont
                                     KOD_33,KOD_34,KOD_35,KOD_36,KOD_37,KOD_38,KOD_39,KOD_40,KOD_41,KOD_42,KOD_43,
                                     KOD_44,KOD_45,KOD_46,KOD_47,KOD_48,KOD_49,KOD_50   
                             FROM [dbo].[F_CRMAKTLISTESI]
-                            WHERE AKTARIH>=DATEADD(DAY, 1-CASE WHEN CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8)>=8 THEN 1 ELSE CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8) END, CONVERT (date, GETDATE()))
-                                and AKTARIH<=DATEADD(DAY, 7-CASE WHEN CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8)>=8 THEN 1 ELSE CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8) END, CONVERT (date, GETDATE()))";
+                            WHERE AKTTARIH>=DATEADD(DAY, 1-CASE WHEN CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8)>=8 THEN 1 ELSE CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8) END, CONVERT (date, GETDATE()))
+                                and AKTTARIH<=DATEADD(DAY, 7-CASE WHEN CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8)>=8 THEN 1 ELSE CONVERT(NVARCHAR,DATEPART(weekday,getdate()), 8) END, CONVERT (date, GETDATE()))";
 
 
             string desc = "CRM_AKTIVITE_YONETIMI_(HAFTALIK_CALISMA_PROGRAMI)";
