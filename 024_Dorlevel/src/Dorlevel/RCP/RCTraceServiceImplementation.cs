@@ -64,7 +64,7 @@ namespace Dorlevel.RCP
         }
 
         /// <summary>
-        /// Returns a serialized object[3]: [0] the new trace id, [1] true if any AddListener call
+        /// Returns a serialized object[3]: [0] the new trace id, [1] true if any selected service
         /// failed, [2] a message naming the failed services. Constraint rows are saved before any
         /// listener is added, so ReStartTrace can rebuild the same filters later.
         /// </summary>
@@ -121,11 +121,10 @@ namespace Dorlevel.RCP
                                                     {
                                                         fServiceError = ex.Message;
 
-                                                        // Only AddListener failures are counted and named.
-                                                        // Errors from GetConfig or ClientFactory fall to the
-                                                        // outer catch and leave i and hata unchanged. With
-                                                        // two failures A and B the message is "A B services
-                                                        // currently not running".
+                                                        // AddListener failures are counted and named here;
+                                                        // errors from GetConfig or ClientFactory are counted
+                                                        // by the outer catch. With two failures A and B the
+                                                        // message is "A B services currently not running".
                                                         i++;
                                                         ErrText = ErrText + data.ServiceName + " ";
                                                         hata = true;
@@ -139,6 +138,9 @@ namespace Dorlevel.RCP
                                 {
                                     fServiceError = ex.Message;
                                     fErrorMessage = data.ServiceName + "currently not running";
+                                    i++;
+                                    ErrText = ErrText + data.ServiceName + " ";
+                                    hata = true;
                                 }
                             }
                         }
@@ -300,6 +302,9 @@ namespace Dorlevel.RCP
                             {
                                 fServiceError = ex.Message;
                                 fErrorMessage = data.ServiceName + "is not open";
+                                i++;
+                                ErrText = ErrText + data.ServiceName + " ";
+                                hata = true;
                             }
                         }
                     }
