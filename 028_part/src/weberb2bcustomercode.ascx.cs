@@ -103,7 +103,7 @@ public partial class QuatazaB2BCustomerCode : RCDataSourceUserControl<Dorlevel.U
         ActiveDataSource.Navigate(DBNavigation.Last);
         // Assumes the table has at least one row. An empty or DBNull field value falls back to the
         // code the child control already holds.
-        string value = ActiveDataSource.DataTable.Rows[0][fDataField].ToString();
+        string value = ActiveDataSource.DataTable.Rows[ActiveDataSource.DataTable.Rows.Count - 1][fDataField].ToString();
         if (String.IsNullOrEmpty(value))
         {
             value = CustCode.CustomerCode;
