@@ -493,7 +493,7 @@ namespace ASP {
             this.rcmcVoucher.SelectedValue = month.ToString();
             this.rcceVoucherCode.Value = code;
             // The picker range is limited to the selected month, for example 1 to 30 for month 4.
-            this.rcdcVoucherDate.MaxDate = new System.DateTime(docDate.Year, month, System.DateTime.DaysInMonth(System.DateTime.Today.Year, month));
+            this.rcdcVoucherDate.MaxDate = new System.DateTime(docDate.Year, month, System.DateTime.DaysInMonth(docDate.Year, month));
             this.rcdcVoucherDate.MinDate = new System.DateTime(docDate.Year, month, 1);
             // The day is clamped into the target month. With day 31 and month 4, the date becomes
             // the 30th.
@@ -570,7 +570,7 @@ namespace ASP {
             // The new row gets the selected month and a freshly proposed voucher number.
             row["AY_KODU"] = month;
             row["MAS_FISNO"] = this.GetNewVoucherCode();
-            this.rcdcVoucherDate.MaxDate = new System.DateTime(docDate.Year, month, System.DateTime.DaysInMonth(System.DateTime.Today.Year, month));
+            this.rcdcVoucherDate.MaxDate = new System.DateTime(docDate.Year, month, System.DateTime.DaysInMonth(docDate.Year, month));
             this.rcdcVoucherDate.MinDate = new System.DateTime(docDate.Year, month, 1);
             this.rcdcVoucherDate.Value = new System.DateTime(docDate.Year, month, System.Math.Min(docDate.Day, System.DateTime.DaysInMonth(docDate.Year, month)));
         }
