@@ -161,9 +161,9 @@ public partial class ItemReportResults : System.Web.UI.UserControl
         // selections are ignored.
         if (!cbAll.Checked)
         {
-            // This fixed condition is added first whenever cbAll is unchecked. Every user
-            // selection below is ANDed with it.
-            strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.URUNCESIDI = 'K079'"), "AND");
+            // This fixed condition is added first when cbAll is unchecked and no product type is
+            // selected. Every user selection below is ANDed with it.
+            if (cmbUrunCesidi.SelectedValue == "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.URUNCESIDI = 'K079'"), "AND");
             if (cmbUrunCesidi.SelectedValue != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.URUNCESIDI='" + EscapeSqlText(cmbUrunCesidi.SelectedValue) + "'"), "AND");
             if (cmbGramaj.SelectedValue != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.GRAMAJ=" + SqlNumber(cmbGramaj.SelectedValue)), "AND");
             if (cmbAmbalaj.SelectedValue != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.AMBALAJ='" + EscapeSqlText(cmbAmbalaj.SelectedValue) + "'"), "AND");
