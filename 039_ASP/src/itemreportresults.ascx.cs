@@ -353,10 +353,8 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
                  Response.ContentType = "application/pdf";
                  Response.AddHeader("content-disposition", "attachment;filename=LorlatoStokRaporu.pdf");
                  Response.Cache.SetCacheability(HttpCacheability.NoCache);
-                 Document document = CreatePDFDocument();
-                 // The writer sends the PDF straight to the response stream.
-                 iTextSharp.text.pdf.PdfWriter.GetInstance(document, Response.OutputStream);
-                 Response.Write(document);
+                 // CreatePDFDocument writes the whole PDF to the response stream and closes it.
+                 CreatePDFDocument();
                  break;
          }
          Response.End();
