@@ -40,9 +40,9 @@ namespace Dorlevel.POPS.Core.CRM
             {
                 LanguageResource = new LanguageResource(42, 1150)
             };
-            // This lookup reads the "ContentCode" column. CRMAnkIcerikBasePOPS binds the same
-            // lookup to "ICERIKKODU", and each set keeps its own column name.
-            NECOPCol.LookUps.Add(new POPForLookUp(LookUp.Core.CRM.CRM_SURVEY_CONTENT, "ContentCode"));
+            // This lookup reads the "ICERIKKODU" column. CRMAnkIcerikBasePOPS binds the same
+            // lookup to "ICERIKKODU" as well.
+            NECOPCol.LookUps.Add(new POPForLookUp(LookUp.Core.CRM.CRM_SURVEY_CONTENT, "ICERIKKODU"));
             // Content code and sequence number are the only required fields in this set.
             NECOPCol.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             this.Add("ContentCode", NECOPCol);
