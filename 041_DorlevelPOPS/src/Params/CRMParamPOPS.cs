@@ -60,8 +60,8 @@ namespace Dorlevel.POPS.Params
 
             //Fırsat Grup Bilgisi Paylaşılsınmı 
             NECOPOP item0751;
-            // The opportunity block pairs labels with keys differently from the lead block:
-            // UserLevelSecrecy takes 28, DefaultSecrecy 16 and RecordCorrectionType 26. Check the
+            // The opportunity block pairs labels with keys the same way as the lead block:
+            // UserLevelSecrecy takes 16, DefaultSecrecy 26 and RecordCorrectionType 28. Check the
             // key before changing a caption here.
             item0751 = new NECOPOPForDAL();
             item0751.LanguageResource = new LanguageResource(46, 13);
@@ -70,19 +70,19 @@ namespace Dorlevel.POPS.Params
             //Fırsat Kullanıcı Erişim Seviyesi  
             NECOPOP item0752;
             item0752 = new NECOPOPForDAL();
-            item0752.LanguageResource = new LanguageResource(46, 28);
+            item0752.LanguageResource = new LanguageResource(46, 16);
             Add("OpportunityUserLevelSecrecy", item0752);
 
             //Fırsat Varsayılan Gizlilik Bilgisi
             NECOPOP item0753;
             item0753 = new NECOPOPForDAL();
-            item0753.LanguageResource = new LanguageResource(46, 16);
+            item0753.LanguageResource = new LanguageResource(46, 26);
             Add("OpportunityDefaultSecrecy", item0753);
 
             //Fırsat Varsayılan Kayıt Düzeltme Tipi
             NECOPOP item0754;
             item0754 = new NECOPOPForDAL();
-            item0754.LanguageResource = new LanguageResource(46, 26);
+            item0754.LanguageResource = new LanguageResource(46, 28);
             Add("OpportunityDefaultRecordCorrectionType", item0754);
 
             //Aktivite / Zimmet Aktivite Grup Bilgisi Paylaşılsınmı 
