@@ -494,6 +494,7 @@ namespace Dorlevel.BLL.Core.Inventory
                         _command.CommandText += " AND SUBE_KODU = " + RCGlobals.Current.CurrentDB.DBSegmentValue.ToString();
                     }
                     _command.CommandText += " AND STHAR_GCKOD=" + "'G'" + " AND STHAR_BF <> 0 AND STHAR_NF <> 0";
+                    _command.CommandText += " AND STHAR_HTUR <> " + "'E'";
                     if (incOpeningTrans == false)
                     {
                         _command.CommandText += " AND STHAR_HTUR<>" + "'A'"; //Acilis stogu
@@ -562,7 +563,7 @@ namespace Dorlevel.BLL.Core.Inventory
                     }
                     _command.CommandText += " AND STHAR_HTUR <> " + "'E'" + ")"; //STHAR - Fisin Turu
                     //sadece depoda bulunan stoklarin fiyatlari guncelleniyor.
-                    _command.CommandText += " WHERE STOK_KODU = (SELECT STOK_KODU FROM STOKPH WHERE (DEPO_KODU = 0 ) AND (PROMOSYON_KODU = 0) ";
+                    _command.CommandText += " WHERE STOK_KODU IN (SELECT STOK_KODU FROM STOKPH WHERE (DEPO_KODU = 0 ) AND (PROMOSYON_KODU = 0) ";
                     if (!incSegment)
                     {
                         _command.CommandText += " AND SUBE_KODU = " + RCGlobals.Current.CurrentDB.DBSegmentValue.ToString();
@@ -644,7 +645,7 @@ namespace Dorlevel.BLL.Core.Inventory
                     else if (genPriceType == GeneratePriceType.LastPurcAndDate)
                     {
                         _command.CommandText += "=(SELECT SON_SATAL_FIAT FROM STSABITEK ";
-                        _command.CommandText += "WHERE STOK_KODU = (SELECT STOK_KODU FROM STOKPH ";
+                        _command.CommandText += "WHERE STOK_KODU IN (SELECT STOK_KODU FROM STOKPH ";
                         _command.CommandText += " WHERE (DEPO_KODU=0) AND (PROMOSYON_KODU=0)";
                         // As in the staging step, incSegment true drops the segment condition
                         // here.
