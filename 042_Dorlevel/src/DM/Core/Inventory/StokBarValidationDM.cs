@@ -44,6 +44,8 @@ namespace Dorlevel.DM.Core.Inventory
 					// The part after ';' must contain '='. The text after the first '=' is taken
 					// as the unit.
 					string[] birimArray = barkodArray[1].Split('=');
+					if (birimArray.Length < 2)
+						return false;
 					birim = birimArray[1];
 				}
 
