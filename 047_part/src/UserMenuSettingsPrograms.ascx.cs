@@ -174,10 +174,11 @@ public class NUserControls_NPCommon_UserMenuSettingsPrograms : RCCommonBUC
                         NodeLevel = NodeLevel + 1; break;
                     case 2: GroupName = CurrentNode.ChildNodes[i].Title;
                         NodeLevel = NodeLevel + 1; break;
+                    default: NodeLevel = NodeLevel + 1; break;
                 }
                 ProcessNode(CurrentNode.ChildNodes[i], ref NodeLevel);
+                NodeLevel = NodeLevel - 1;
             }
-            NodeLevel = NodeLevel - 1;
         }
         else
         {
