@@ -71,7 +71,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
     private void Grid_OnColumnSize(ColumnSizeEventArgs args) {
         // The first Params entry whose DataField matches is used. CaptionStyle.Width wins over
         // ValueStyle.Width; with neither set, the width is left unchanged.
-        DataParam param = Params.Where(p => p.DataField.Equals(args.DataFieldName)).FirstOrDefault();
+        DataParam param = RCCoreLib.Assigned(Params) ? Params.Where(p => p.DataField.Equals(args.DataFieldName)).FirstOrDefault() : null;
         if (RCCoreLib.Assigned(param)) {
             if (!param.CaptionStyle.Width.IsEmpty)
                 args.Width = param.CaptionStyle.Width;
