@@ -124,7 +124,7 @@ public class UserControls_footer : System.Web.UI.UserControl
         // the fixed order rcode, sosyaldesteklerinbaslikbilgileri_h_code, parent_code, this_code.
         e.ParamArray = (e.ParamArray == " ") ? NStringBuilder.ConvertTwoParameters("rcode", RCGlobals.RCGlobalDefines.NRunMode.ToString()) : e.ParamArray + ", rcode, " + RCGlobals.RCGlobalDefines.NRunMode.ToString();
         // Expects "defaultpostid" to be in the query string of the page.
-        e.ParamArray = (e.ParamArray == " ") ? NStringBuilder.ConvertTwoParameters("sosyaldesteklerinbaslikbilgileri_h_code", Page.Request.QueryString["defaultpostid"].ToString()) : e.ParamArray + ", sosyaldesteklerinbaslikbilgileri_h_code, " + Page.Request.QueryString["defaultpostid"].ToString();
+        e.ParamArray = (e.ParamArray == " ") ? NStringBuilder.ConvertTwoParameters("sosyaldesteklerinbaslikbilgileri_h_code", Page.Request.QueryString["defaultpostid"] ?? String.Empty) : e.ParamArray + ", sosyaldesteklerinbaslikbilgileri_h_code, " + (Page.Request.QueryString["defaultpostid"] ?? String.Empty);
         e.ParamArray = (e.ParamArray == " ") ? NStringBuilder.ConvertTwoParameters("parent_code", NUFunctions.GetParentIDString(Page)) : e.ParamArray + ", parent_code, " + NUFunctions.GetParentIDString(Page);
         e.ParamArray = (e.ParamArray == " ") ? NStringBuilder.ConvertTwoParameters("this_code", Page.ID) : e.ParamArray + ", this_code, " + Page.ID;
     }
