@@ -254,7 +254,8 @@ public class UserControls_footer : RCCommonBUC
 
         Hashtable xType = new Hashtable(1);
 
-        xType["progId"] = (Page as RCBusinessPage).ProgramId;
+        if (Page is RCBusinessPage)
+            xType["progId"] = (Page as RCBusinessPage).ProgramId;
         xType["pageType"] = Page.GetType().Name;
         xType["pageBaseTypes"] = RCWEBCoreLib.GetHierarchicBaseTypes(Page.GetType(), true);
         xType["masterPageType"] = Page.Master.GetType().Name;
