@@ -457,7 +457,7 @@ namespace Infragistics.Web.UI.GridControls
                         Hashtable keys = new Hashtable(recForSelection.DataKey.Length);
                         for (int k = 0; k < recForSelection.DataKey.Length; k++)
                         {
-                            keys[keyFields[k]] = recForSelection.DataKey[k];
+                            keys[keyFields[k].Trim()] = recForSelection.DataKey[k];
                         }
                         #endregion
 
