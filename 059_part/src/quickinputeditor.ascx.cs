@@ -202,9 +202,15 @@ public class NUserControls_NPCommon_QuickInputEditor : RCBusinessUserControl {
 	public event RCQuickInputEditorBaseControl.GettingResultDataHandler OnGettingResultData {
 		add {
 			this.fOnGettingResultData += value;
+			ucRCQuickInputEditorControl.OnGettingResultData += value;
+			ucRCDALQuickInputEditorControl.OnGettingResultData += value;
+			ucRCUIQuickInputEditorControl.OnGettingResultData += value;
 		}
 		remove {
 			this.fOnGettingResultData -= value;
+			ucRCQuickInputEditorControl.OnGettingResultData -= value;
+			ucRCDALQuickInputEditorControl.OnGettingResultData -= value;
+			ucRCUIQuickInputEditorControl.OnGettingResultData -= value;
 		}
 	}
 	/// <summary>
@@ -422,13 +428,13 @@ public class NUserControls_NPCommon_QuickInputEditor : RCBusinessUserControl {
 	/// AssemblyQualifiedName of UI Type of UI or Editor class
 	/// </summary>
 	public string UIQuickInputClassType {
-		// The name is kept in a hidden field, so it is posted back with the page and can be
-		// resolved again on every request.
+		// The name is kept in ViewState, so it survives postbacks and can be resolved again on
+		// every request.
 		get {
-			return hdnUIName.Value;
+			return RCWEBCoreLib.GetValue<string>(ViewState, "fUIQuickInputClassType", string.Empty);
 		}
 		set {
-			hdnUIName.Value = value;
+			ViewState["fUIQuickInputClassType"] = value;
 		}
 	}
 	protected override void CreateChildControls() {
