@@ -120,9 +120,10 @@ namespace Lorlato.BLL.Core.B2B
                 items.MoveFirst();
             }
 
-            // Drops the source row at index 0, leaving only the appended rows, each paired with
+            // Drops the source rows below rowCount, leaving only the appended rows, each paired with
             // the next key in splitKeyList.
-            dt.Rows[0].Delete();
+            for (int i = rowCount - 1; i >= 0; i--)
+                dt.Rows[i].Delete();
             dt.AcceptChanges();
 
             if (dataSplitted)
