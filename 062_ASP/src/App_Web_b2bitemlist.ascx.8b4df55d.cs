@@ -67,7 +67,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BItemList : Dorlevel.WEB.UserC
     {
         Dorlevel.WEB.WebForms.Core.B2B.Common.DataParam dataParam = null;
 
-        dataParam = DesignParameters.Params.Where(p => p.DataField.Equals(args.DataFieldName)).FirstOrDefault();
+        dataParam = DesignParameters.Params.Where(p => string.Equals(p.DataField, args.DataFieldName)).FirstOrDefault();
 
         if (Dorlevel.Core.RCCoreLib.Assigned(dataParam))
         {
@@ -128,7 +128,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BItemList : Dorlevel.WEB.UserC
     {
         Dorlevel.WEB.WebForms.Core.B2B.Common.DataParam dataParam = null;
 
-        dataParam = DesignParameters.Params.Where(p => p.DataField.Equals(ugc.BaseColumnName)).FirstOrDefault();
+        dataParam = DesignParameters.Params.Where(p => string.Equals(p.DataField, ugc.BaseColumnName)).FirstOrDefault();
 
         if (Dorlevel.Core.RCCoreLib.Assigned(dataParam))
         {
