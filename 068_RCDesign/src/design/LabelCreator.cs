@@ -29,7 +29,7 @@ namespace RCDesign.design
             lbl.Font.Italic = df.Font.Italic;
             lbl.Font.Underline = df.Font.Underline;
 
-            lbl.Attributes.Add("javascript: onclick", "DoPostBack('" + lbl.ClientID + "')");
+            lbl.Attributes.Add("onclick", "DoPostBack('" + lbl.ClientID + "')");
             return lbl;
         }
     }
