@@ -36,14 +36,9 @@ namespace Dorlevel.UIService.Core.Invoice
         {
             get
             {
-                // The selection column comes first, then the per-row operation flags, then
-                // printing.
-                yield return this.NECOPOPS["SelectRecord"];
-                yield return this.NECOPOPS["DoCustomerTrans"];
-                yield return this.NECOPOPS["DoChangeDocumentNumber"];
-                yield return this.NECOPOPS["DoChangeCustomerCode"];
-                yield return this.NECOPOPS["DoCopy"];
-                yield return this.NECOPOPS["DOPRINT"];
+                // The selection and per-row operation columns are yielded by each subclass, which
+                // then appends these; this level adds none.
+                yield break;
             }
         }
     }
