@@ -68,8 +68,10 @@ public class NUserControls_NPTemelSet_B2B_Reports_ChartControl : RCBusinessUserC
         titleApp.Visible = true;
         // Builds a bold copy of the current title font, keeping its family and size.
         titleApp.Font = new System.Drawing.Font(titleApp.Font, System.Drawing.FontStyle.Bold);
-        // The same vertical orientation is used for all four titles, including top and bottom.
-        titleApp.Orientation = TextOrientation.VerticalLeftFacing;
+        // Top and bottom titles are horizontal; left and right titles use the vertical orientation.
+        titleApp.Orientation = (titleApp == fChart.TitleTop || titleApp == fChart.TitleBottom)
+            ? TextOrientation.Horizontal
+            : TextOrientation.VerticalLeftFacing;
         titleApp.Text = title;
     }
 
