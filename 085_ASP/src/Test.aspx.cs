@@ -6,7 +6,7 @@ using System.Web;
 
 
 [BWFModule(42), BWFProgram(36)]
-public class NPTemelSet_CRM_Test : Dorlevel.WEB.WebForms.Core.CRM.Common.CRMBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+public partial class NPTemelSet_CRM_Test : Dorlevel.WEB.WebForms.Core.CRM.Common.CRMBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected Dorlevel.WEB.UI.Part.RCDPartASCX DPChangePass;
     protected RCDPartManager RCDPartManager1;
