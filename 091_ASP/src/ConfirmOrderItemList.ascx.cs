@@ -76,8 +76,11 @@ public partial class NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOr
         ActiveDataSource.CacheDuration = 30;
         // An always-false filter keeps the grid empty until SetData supplies keys.
         ActiveDataSource.Filters = new SQLFalseCondition();
+        ActiveDataSource.OnBeforeInvoke -= new OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
+        ActiveDataSource.OnCollectActiveMembers -= new OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
         ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
+        ActiveDataSource.OnSelectDataTable -= new Dorlevel.WEB.UI.OnDoSelectDataTable(this.ActiveDataSource_OnSelectDataTable);
         ActiveDataSource.OnSelectDataTable += new Dorlevel.WEB.UI.OnDoSelectDataTable(this.ActiveDataSource_OnSelectDataTable);
     }
 
