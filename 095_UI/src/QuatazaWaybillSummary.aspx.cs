@@ -60,9 +60,10 @@ public partial class QuatazaWaybillSummary : System.Web.UI.Page
                     Label7.Text = entity1.FirstOrDefault().PLAKA;
                     Label8.Text = entity1.FirstOrDefault().SHIP_PHONE;
                     Label9.Text = entity1.FirstOrDefault().ESTIMATED_DATE;
-                    Label10.Text = entity3.FirstOrDefault().DELIVERY_STATUS;
+                    var firstDetail = entity3.FirstOrDefault();
+                    Label10.Text = firstDetail != null ? firstDetail.DELIVERY_STATUS : string.Empty;
 
-                    lblMetin.Text = entity3.FirstOrDefault().KAYIT_ACIKLAMASI;
+                    lblMetin.Text = firstDetail != null ? firstDetail.KAYIT_ACIKLAMASI : string.Empty;
                     dlItems.DataSource = entity3;
                     dlItems.DataBind();
 
