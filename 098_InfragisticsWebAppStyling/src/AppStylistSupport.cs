@@ -654,10 +654,11 @@ namespace Infragistics.Web.AppStyling
 
 		public StyleSetSettings NewStyleSet()
 		{			
-			// Setting the field first means the SetIsDirty(true) inside NewStyleSet(string) sees
-			// no change and raises no DirtyChanged.
+			// The field is set after NewStyleSet(string), whose SetIsDirty(true) sees the change
+			// and raises DirtyChanged.
+			StyleSetSettings newStyleSet = this.NewStyleSet(this.GetNextStyleSetName());
 			this.isDirty = true;
-			return this.NewStyleSet(this.GetNextStyleSetName());
+			return newStyleSet;
 		}
 
 		public bool NewStyleLibrary() 
@@ -896,9 +897,9 @@ namespace Infragistics.Web.AppStyling
 
 			// Fire the event.
 			OnStyleLibrarySaved(fileName);
-			// Needs a selected style set, since its name is read to reselect the same set in the
+			// With a selected style set, its name is read to reselect the same set in the
 			// refreshed list.
-			this.StyleSetListDropDown.RefreshStyleSetList(this.applicationStyleLibrary.StyleSets[this.SelectedStyleSet.Name]);
+			this.StyleSetListDropDown.RefreshStyleSetList(this.SelectedStyleSet == null ? null : this.applicationStyleLibrary.StyleSets[this.SelectedStyleSet.Name]);
 			this.SetIsDirty(false);
 
 			if (filenameChanged)
@@ -1160,11 +1161,11 @@ namespace Infragistics.Web.AppStyling
 			}
 			set
 			{
-				// EnableControls runs before the drop-down takes the new value, so it reads the
-				// selection held until now. The property editor call after the assignment sees the
-				// new one.
-				this.EnableControls();					
+				// EnableControls runs after the drop-down takes the new value, so it reads the
+				// new selection. The property editor call after the assignment sees the
+				// new one too.
 				this.StyleSetListDropDown.SelectedStyleSet = value;
+				this.EnableControls();					
 				string newSelectedTab = this.DeterminePropertyEditorNewSelectedTab();
 				this.PropertyEditor.SetSelectedObject(this.SelectedStyleSet, this.RoleExplorer.SelectedObject, newSelectedTab);
 				
