@@ -222,7 +222,8 @@ namespace Infragistics.Web.AppStyling
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			this.Visible = !this.Hidden;
-			this.control.Visible = this.controlVisible;
+			if (this.control != null)
+				this.control.Visible = this.controlVisible;
 
 			base.OnHandleCreated (e);
 		}
