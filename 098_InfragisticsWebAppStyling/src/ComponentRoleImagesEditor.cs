@@ -119,9 +119,12 @@ namespace Infragistics.Web.AppStyling
 
                             this.ultraGroupBox1.Controls.Add(group);
 
-                            this.ultraFlowLayoutManager1.ContainerControl = panel;
+                            UltraFlowLayoutManager flowLayout = new UltraFlowLayoutManager(this.components);
+                            flowLayout.Alignment = this.ultraFlowLayoutManager1.Alignment;
+                            flowLayout.VerticalGap = this.ultraFlowLayoutManager1.VerticalGap;
+                            flowLayout.ContainerControl = panel;
                             panel.AutoScroll = true;
-                            this.ultraFlowLayoutManager1.HorizontalGap = 2;
+                            flowLayout.HorizontalGap = 2;
                             group.ExpansionIndicator = GroupBoxExpansionIndicator.Near;
                         }
 
