@@ -604,8 +604,17 @@ namespace Infragistics.Web.AppStyling
 		private bool VerifyDirectory(string path)
 		{
 			this.folderDestinations = new ArrayList();
-			string[] fileList = System.IO.Directory.GetFiles(path, "*.css");
-			string[] dirList = System.IO.Directory.GetDirectories(path);
+			string[] fileList;
+			string[] dirList;
+			try
+			{
+				fileList = System.IO.Directory.GetFiles(path, "*.css");
+				dirList = System.IO.Directory.GetDirectories(path);
+			}
+			catch (System.UnauthorizedAccessException)
+			{
+				return false;
+			}
 
 			VerifyIsStyleSetDirectory(path);
 			if (folderDestinations.Count == 0)
@@ -722,9 +731,9 @@ namespace Infragistics.Web.AppStyling
 			{
 				// The chosen folder becomes the starting point of the next browse and is exposed
 				// through FolderBrowserInitialDirectory.
-				this.folderBrowserInitialDirectory = dialog.FilePath;
-				this.folderPath.Text = FileUtility.GetShortPath(dialog.FilePath, 38);
-				this.folderPath.Tag = dialog.FilePath;
+				this.folderBrowserInitialDirectory = dialog.SelectedPath;
+				this.folderPath.Text = FileUtility.GetShortPath(dialog.SelectedPath, 38);
+				this.folderPath.Tag = dialog.SelectedPath;
 			}
 		}
 
