@@ -222,7 +222,8 @@ namespace Infragistics.Web.AppStyling
 				{
 					// A file that cannot be decoded is ignored and leaves the previous image in
 					// place.
-					enumDropDown.SelectedImage = Image.FromStream(stream);
+					using (Image img = Image.FromStream(stream))
+						enumDropDown.SelectedImage = new Bitmap(img);
 				}
 				catch (Exception)
 				{}
