@@ -215,6 +215,8 @@ namespace Infragistics.Web.AppStyling
 		{
 			this.ultraListView.Items.Clear();
 
+			this.defaultValue = defaultValue;
+
 			System.Type type = defaultValue.GetType();
 
 			// add image context
@@ -225,6 +227,10 @@ namespace Infragistics.Web.AppStyling
 			else if (defaultValue is BackHatchStyle)
 			{
 				enumImageContext = EnumImageContext.Hatch;
+			}
+			else if (enumImageContext == EnumImageContext.Gradient || enumImageContext == EnumImageContext.Hatch)
+			{
+				enumImageContext = EnumImageContext.Generic;
 			}
 
 			System.Array values = Enum.GetValues(type);
