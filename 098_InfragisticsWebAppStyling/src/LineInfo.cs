@@ -103,7 +103,7 @@ namespace Infragistics.Web.AppStyling
 		#region Load Current Line
 		
 		/// <summary>
-		/// Takes the first line whose end, counting its break, reaches the caret.
+		/// Takes the first line whose end, counting its break, passes the caret.
 		/// </summary>
 		private void LoadCurrentLine()
 		{
@@ -115,7 +115,7 @@ namespace Infragistics.Web.AppStyling
 				{
 					pos += this.rtb.Lines[i].Length + 1;
 					
-					if (pos >= this.currentIndex)
+					if (pos > this.currentIndex)
 					{
 						this.lineNumber = i;
 						break;
