@@ -719,6 +719,8 @@ namespace Infragistics.Web.AppStyling
 							this.library.StyleSets[styleSetName ],
 							false );
 					}
+					else if( action == ConflictAction.Skip )
+						continue;
 					else
 						return;
 				}
