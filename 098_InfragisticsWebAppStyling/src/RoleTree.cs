@@ -880,11 +880,13 @@ namespace Infragistics.Web.AppStyling{
 		/// <returns>And <see cref="UltraTreeNode"/> for the specified control name.</returns>
 		private UltraTreeNode FindComponentRoleNode(string name)
 		{
-			if (this.componentRolesNode == null)
+			// Component role nodes are the first-level nodes under uiRolesNode unless
+			// componentRolesNode has been set.
+			UltraTreeNode rootNode = this.componentRolesNode != null ? this.componentRolesNode : this.uiRolesNode;
+			if (rootNode == null)
 				return null;
 			
-			// Returns null when componentRolesNode has not been set.
-			return this.FindComponentRoleNode(name, this.componentRolesNode.Nodes);
+			return this.FindComponentRoleNode(name, rootNode.Nodes);
 		}
 
 		private UltraTreeNode FindComponentRoleNode(string name, TreeNodesCollection nodes)
@@ -1610,7 +1612,7 @@ namespace Infragistics.Web.AppStyling{
 		}
 
 		/// <summary>
-		/// Only the nodes in the given collection are visited. Children are not walked.
+		/// The nodes in the given collection and all their descendants are visited.
 		/// </summary>
 		private void UpdateReferences(TreeNodesCollection nodes)
 		{
@@ -1649,6 +1651,8 @@ namespace Infragistics.Web.AppStyling{
 				// no RoleSelected and does not rebuild the Used By list.
 				if (node.Selected)
 					this.selectedObject = node.Tag;
+
+				this.UpdateReferences(node.Nodes);
 			}
 		}
 
@@ -1664,10 +1668,13 @@ namespace Infragistics.Web.AppStyling{
 				RoleNode rn = parentNode.Tag as RoleNode;
 				if (rn != null)
 					roleNodes = rn.Nodes;
+				else if (roleNode.Parent != null)
+					roleNodes = this.AppStylistSupport.RoleNodes[roleNode.Parent.Name].Nodes;
 			}
 			// Rebinds the tag to the role of the same name in the current model. It looks among
-			// the parent node's RoleNode children, or among the top-level roles when the parent
-			// has no RoleNode tag. Without this, reference lookups in FindTreeNode stop matching
+			// the parent node's RoleNode children, among the children of the current top-level
+			// role of the same parent name when the parent node has no RoleNode tag, or among the
+			// top-level roles. Without this, reference lookups in FindTreeNode stop matching
 			// once the model objects are replaced.
 			node.Tag = roleNodes[roleNode.Name];
 		}
@@ -1781,10 +1788,10 @@ namespace Infragistics.Web.AppStyling{
 				// selected node.
 				node.Selected = true;
 
-				// Leaf nodes get the single-role menu ("RolePMT": ClearRole, RestoreRole). Nodes
-				// with children, other than the root, get "RootRolePMT" (ClearAll, RestoreAll).
-				// The root node gets no menu.
-				if (node.Nodes.Count == 0)
+				// Leaf nodes tagged with a RoleNode get the single-role menu ("RolePMT": ClearRole,
+				// RestoreRole). Every other node but the root, including a top-level role with no
+				// child roles, gets "RootRolePMT" (ClearAll, RestoreAll). The root node gets no menu.
+				if (node.Nodes.Count == 0 && node.Tag is RoleNode)
 				{
 					PopupMenuTool popupToolbar = (PopupMenuTool)ultraToolbarsManager1.Tools["RolePMT"];
 					popupToolbar.ShowPopup(tree.PointToScreen(new Point(e.X, e.Y)));
