@@ -131,7 +131,7 @@ namespace Infragistics.Web.AppStyling
 
 			// Set various properties for our tree view
 			//
-			this.treStyleSets.Override.AllowDelete = DefaultableBoolean.True;
+			this.treStyleSets.Override.AllowDelete = DefaultableBoolean.False;
 			// Several nodes can be selected, but the Enter key uses only the first.
 			this.treStyleSets.Override.SelectionType = SelectType.Extended;
 			this.treStyleSets.ScrollBounds = ScrollBounds.None;
@@ -385,7 +385,8 @@ namespace Infragistics.Web.AppStyling
 			// one to seel after the deletion occurs. Figure out how it'll go so that you'd have
 			// the same "index" selected after deletion as you did before if you can (i.e if we delete
 			// the third thing, select the third _after_ deletion not the fourth)
-			int index = this.treStyleSets.SelectedNodes[0].Index;
+			UltraTreeNode nodeToDelete = this.FindStyleSetNode(ssToDelete);
+			int index = (nodeToDelete != null ? nodeToDelete.Index : 0);
 			int nIndexOfNodeToSelectAfterDeletion = 0;
 			int nCountOfNodesBeforeDeletion = this.treStyleSets.Nodes.Count;
 			int nCountOfNodesAfterDeletion = nCountOfNodesBeforeDeletion - 1;
