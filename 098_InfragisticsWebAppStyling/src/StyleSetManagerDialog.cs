@@ -841,6 +841,13 @@ namespace Infragistics.Web.AppStyling
 		{
 			bool deleteFile = false;
 
+			if (null == this.SelectedStyleSet)
+			{
+				this.DialogResult = DialogResult.OK;
+				this.Hide();
+				return;
+			}
+
 			// For example, a library at C:\Lib and a set named Blue give C:\Lib\Blue. A role's CSS
 			// file is then C:\Lib\Blue\grid.css and its images are under C:\Lib\Blue\images.
 			string path = this.AppStylistSupport.ApplicationStyleLibrary.ActualLocationResolved + @"\" + this.SelectedStyleSet.Name;
@@ -880,12 +887,11 @@ namespace Infragistics.Web.AppStyling
 								{
 									return;
 								}
-								// No leaves the whole item loop, not just this role. This role and
-								// all later ones stay as they were, and the dialog still closes
-								// with OK.
+								// No keeps this role as it was and moves on to the remaining
+								// roles.
 								if (result == DialogResult.No)
 								{
-									break;
+									continue;
 								}
 								deleteFile = true;
 							}
