@@ -169,13 +169,15 @@ public class NUserControls_NPTemelSet_Accounting_Reports_JournalVoucherGeneralFi
 
     rcdcVoucherDateUpperBound.MinDate = rcdcDocumentDateLowerBound.MinDate =
       rcdcVoucherDateUpperBound.MinDate = rcdcVoucherDateLowerBound.MinDate = rcdcDocumentDateUpperBound.MinDate = minDate;
-    // This runs on every render, postbacks included, so both date ranges are reset to span the
-    // whole selected month.
-    rcdcVoucherDateLowerBound.Value = rcdcDocumentDateLowerBound.Value = minDate;
+    // On the first request, and when another month is picked, both date ranges are set to span
+    // the whole selected month; other postbacks keep the user's bounds.
+    bool monthChanged = !Equals(ViewState["MonthCode"], rcmcMonthCode.SelectedValue);
+    ViewState["MonthCode"] = rcmcMonthCode.SelectedValue;
+    if (monthChanged) rcdcVoucherDateLowerBound.Value = rcdcDocumentDateLowerBound.Value = minDate;
 
     rcdcVoucherDateLowerBound.MaxDate = rcdcDocumentDateUpperBound.MaxDate =
       rcdcVoucherDateLowerBound.MaxDate = rcdcDocumentDateLowerBound.MaxDate = rcdcVoucherDateUpperBound.MaxDate = maxDate;
-    rcdcDocumentDateUpperBound.Value = rcdcVoucherDateUpperBound.Value = maxDate;
+    if (monthChanged) rcdcDocumentDateUpperBound.Value = rcdcVoucherDateUpperBound.Value = maxDate;
 
     // This must follow the value setup above, because case 0 copies the document dates into the
     // voucher dates. On postbacks the radio list's own event sets the row visibility.
