@@ -138,8 +138,12 @@ namespace Dorlevel.BLL
         {
             // An empty buffer still calls the handler, with an empty array. Join waits for the
             // handler, including any retries.
-            gtData[] data = fBuffer.ToArray();
-            fBuffer.Clear();
+            gtData[] data;
+            lock (fBuffer)
+            {
+                data = fBuffer.ToArray();
+                fBuffer.Clear();
+            }
             Thread t = SaveBuffer(data);
             if (t != null)
                 t.Join();
