@@ -96,7 +96,7 @@ namespace Dorlevel.BLL.Common
                             return new RCMailAddress(p.Trim(), String.Empty);
                         }).ToList<RCMailAddress>());
 
-                        mail.CC.AddRange((ccs.Split(';')).Select<string, RCMailAddress>(p =>
+                        mail.CC.AddRange((ccs.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries)).Select<string, RCMailAddress>(p =>
                         {
                             return new RCMailAddress(p.Trim(), String.Empty);
                         }).ToList<RCMailAddress>());
