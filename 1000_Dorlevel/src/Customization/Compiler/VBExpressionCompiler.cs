@@ -192,6 +192,7 @@ namespace Dorlevel.Customization.Compiler
 			// tells DoCompileAssembly not to prefix it with return.
 			if (returnVariableName.Assigned())
 			{
+				sb.AppendLine();
 				sb.AppendLine("REM RETURN_VALUE_NOTES : " + EXPRESSION_CLASS_RETVAL);
 				sb.AppendLine("return " + returnVariableName);
 			}
