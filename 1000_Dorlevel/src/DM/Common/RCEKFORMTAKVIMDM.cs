@@ -58,7 +58,7 @@ namespace Dorlevel.DM.Common
             
             foreach (DictionaryEntry entry in forms)
             {
-                if (!(entry.Value as CustomForm).CustomFields.Assigned() || !((entry.Value as CustomForm).CustomFields.Count > 0) )
+                if (!(entry.Value is CustomForm) || !(entry.Value as CustomForm).CustomFields.Assigned() || !((entry.Value as CustomForm).CustomFields.Count > 0) )
                 {
                     continue;
                 }
