@@ -242,11 +242,13 @@ namespace Dorlevel.Database.DAL
 				int index = 0;
 				foreach (string s in values)
 				{
+				    while (command.Parameters.Contains(RCDBCoreLib.GetParam(fieldName + index)))
+				        index ++;
 				    // Example: alias "t", field "Code", values A and B give (t.Code =
 				    // GetParam("Code0")) OR (t.Code = GetParam("Code1")) OR.
 				    filterCode += $"({tableAlias}.{fieldName} = {RCDBCoreLib.GetParam(fieldName + index)}) OR ";
-					// If a parameter with the same name already exists, it is kept with its
-					// earlier value rather than added twice.
+					// Names already on the command are skipped above, so earlier parameters
+					// keep their values and each value gets its own parameter.
 					if (!command.Parameters.Contains(RCDBCoreLib.GetParam(fieldName + index)))
 			 			command.AddParameter(fieldName + index, DBTypeConvert.FromType(typeof(string)), s);
 		   			index ++;
