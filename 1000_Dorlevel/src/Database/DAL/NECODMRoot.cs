@@ -985,7 +985,7 @@ namespace Dorlevel.Database.DAL
 
 		void INECOPersistDML.UpdateByPKValues(NECOBaseDAL persistObject, params object[] pkValues)
 		{
-			UpdateByPKValues((T)persistObject, pkValues);
+			Update((T)persistObject);
 		}
 
 		void INECOPersistDML.DeleteOne(NECOBaseDAL persistObject)
