@@ -20,8 +20,8 @@ namespace Dorlevel.Renderer
         LanguageResource fRecStateDescResource, fRecStateCaptRes;
 
         /// <summary>
-        /// This static cache is shared by all instances and built the first time a changed row is
-        /// seen.
+        /// This static cache is shared by all instances and built the first time language resources
+        /// are requested.
         /// </summary>
         static System.Collections.Hashtable fRecStateDescResourceList;
 
@@ -56,18 +56,18 @@ namespace Dorlevel.Renderer
 
             // DAL state description request for only modified clmns
             NECODALRoot dal = Data as NECODALRoot;
-            // The state resources are chosen from the row that is current at this point. They are
-            // then reused for every changed row rendered later. Data must be a NECODALRoot.
-            if (dal.RowState != DataRowState.Unchanged)
+            // The resources of every changed state are requested here. Each changed row picks its
+            // own state resource when rendered. Data must be a NECODALRoot.
             {
                 if (RCCoreLib.NotAssigned(fRecStateDescResourceList))
                     fRecStateDescResourceList = GetRecStateResList();
 
-                fRecStateDescResource = fRecStateDescResourceList[dal.RowState] as LanguageResource;
                 fRecStateCaptRes = new LanguageResource(4026);
 
                 LanguageBag.Add(fRecStateCaptRes);
-                LanguageBag.Add(fRecStateDescResource);
+                foreach (System.Collections.DictionaryEntry de in fRecStateDescResourceList)
+                    if ((DataRowState)de.Key != DataRowState.Unchanged)
+                        LanguageBag.Add(de.Value as LanguageResource);
             }
 
             // Caption of PopControls
@@ -131,6 +131,7 @@ namespace Dorlevel.Renderer
                 if (dal.RowState != DataRowState.Unchanged)
                 {
                     tableRow = new TableRow(); ;
+                    fRecStateDescResource = fRecStateDescResourceList[dal.RowState] as LanguageResource;
                     TableHeaderCell strCaptionData = new TableHeaderCell() { Text = LanguageBag[fRecStateCaptRes] };
                     tableRow.Cells.Add(strCaptionData);
 
