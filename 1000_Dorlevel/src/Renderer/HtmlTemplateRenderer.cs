@@ -33,19 +33,19 @@ namespace Dorlevel.Renderer
                 if (RCCoreLib.Assigned(sHtmlTemplate))
                 {
                     stringIndex = sHtmlString.IndexOf(de.Key.ToString(), StringComparison.InvariantCultureIgnoreCase);
-                    // The search restarts at the start after each replacement, so a value must not
-                    // contain its own key. Keys are matched ignoring case.
+                    // The search resumes after each inserted value, so a value may contain its own
+                    // key. Keys are matched ignoring case.
                     while (stringIndex != -1)
                     {
                         sHtmlString = sHtmlString.Remove(stringIndex, de.Key.ToString().Length);
-                        sHtmlString = sHtmlString.Insert(stringIndex, de.Value.ToString());
-                        stringIndex = sHtmlString.IndexOf(de.Key.ToString(), StringComparison.InvariantCultureIgnoreCase);
+                        sHtmlString = sHtmlString.Insert(stringIndex, Convert.ToString(de.Value));
+                        stringIndex = sHtmlString.IndexOf(de.Key.ToString(), stringIndex + Convert.ToString(de.Value).Length, StringComparison.InvariantCultureIgnoreCase);
                     }
                 }
                 else
                 {
                     // Without a template, the values are joined, with <hr> between them.
-                    sHtmlString += de.Value.ToString();
+                    sHtmlString += Convert.ToString(de.Value);
 
                     if (iCounter != htContents.Count - 1 && RCCoreLib.Assigned(de.Value))
                         sHtmlString += "<hr>";
