@@ -14,10 +14,10 @@ namespace Dorlevel.Renderer
 		private NDS fNDS;
 
 		/// <summary>
-		/// This cache is static and built from the NDS of the first instance that creates a cell.
-		/// Later instances reuse that double creator whatever NDS they hold.
+		/// This cache is built from the NDS of this instance the first time it creates a cell.
+		/// Later cells from this instance reuse that double creator.
 		/// </summary>
-		private static Hashtable fTableCellCreatorList;
+		private Hashtable fTableCellCreatorList;
 
 		public RCHTMLElementFactory(NDS nds)
 		{
@@ -69,8 +69,6 @@ namespace Dorlevel.Renderer
 		private class TableCellDoubleCreator : TableCellCreator
 		{
 			private NDS fnds;
-			private TableCell cell;
-			private double val;
 			public TableCellDoubleCreator(NDS nds)
 			{
 				fnds = nds;
@@ -79,19 +77,20 @@ namespace Dorlevel.Renderer
 			{
 				// DBNull is shown as 0. Any other value must be a boxed double, otherwise the
 				// unboxing throws InvalidCastException.
+				double val;
 				if (value == System.DBNull.Value)
 					val = 0;
 				else
 					val = (double)value;
 
 
-				this.cell = new TableCell()
+				TableCell cell = new TableCell()
 				{
 					Text = PrintHelper.Print(val, fnds, ndsType),
 					HorizontalAlign = HorizontalAlign.Right,
 					VerticalAlign = VerticalAlign.Middle
 				};
-				return this.cell;
+				return cell;
 			}
 		}
 
