@@ -639,6 +639,9 @@ public partial class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits : RCW
                     {
                         foreach (DataRow rowLocal in localDataView.CreateNDataView().Rows)
                         {
+                            if (!object.Equals(rowLocal[INVScaleUnit._VIEW.ID], aRow[INVScaleUnit._VIEW.ID]))
+                                continue;
+
                             datarow = rowLocal.CreateNDataRow();
 
                             if (((RCTextEdit)item.FindControl("rcteScaleUnitID")).Value != System.DBNull.Value && ((RCTextEdit)item.FindControl("rcteScaleUnitID")).Value != null)
@@ -680,9 +683,9 @@ public partial class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits : RCW
                 }
             }
 
-            // SaveMethod returns false only when the insert query fails on a command with no
-            // transaction helpers. Every other path that completes, including the missing item
-            // code check, returns true.
+            // SaveMethod returns false when the insert query fails on a command with no
+            // transaction helpers, or when a framework exception is caught. Every other path that
+            // completes, including the missing item code check, returns true.
             return true;
 
             #endregion
@@ -693,9 +696,10 @@ public partial class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits : RCW
         {
             #region Do Something
 
-            // An RCBaseException or RCApplicationException during the save is absorbed and
-            // reported to the caller as success, with no message set.
-            return true;
+            // An RCBaseException or RCApplicationException during the save is shown in
+            // ErrorLabel and reported to the caller as a failure.
+            ErrorLabel.Text = string.Format(GetLocalResourceObject("Message_FormSaveFailed").ToString(), HttpUtility.HtmlDecode(LangResFormName));
+            return false;
 
             #endregion
         }
@@ -703,7 +707,8 @@ public partial class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits : RCW
         {
             #region Do Something
 
-            return true;
+            ErrorLabel.Text = string.Format(GetLocalResourceObject("Message_FormSaveFailed").ToString(), HttpUtility.HtmlDecode(LangResFormName));
+            return false;
 
             #endregion
         }
