@@ -123,6 +123,7 @@ public class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits
     private DataTable GetDataTable()
     {
         DataTable dt = new DataTable("ITEMSCALEUNIT");
+        dt.CaseSensitive = true;
         dt.Columns.Add("INCKEYNO", typeof(int));
         dt.Columns.Add("OLCUBIRIMI", typeof(string));
         dt.Columns.Add("PAY", typeof(double));
