@@ -17,7 +17,7 @@ namespace Dorlevel.ReportingService.DataExtension
 
         public IDbConnection Connection
         {
-            get { return Connection; }
+            get { return null; }
         }
 
         public void Rollback()
