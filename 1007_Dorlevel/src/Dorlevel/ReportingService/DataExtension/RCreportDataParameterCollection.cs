@@ -13,13 +13,25 @@ namespace Dorlevel.ReportingService.DataExtension
         {
             get
             {
-                return this[IndexOf(index)];
+                return this[IndexOfName(index)];
             }
             set
             {
-                this[IndexOf(index)] = value;
+                this[IndexOfName(index)] = value;
             }
 
+        }
+
+        private int IndexOfName(string aParameterName)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (((IDataParameter)base[i]).ParameterName == aParameterName)
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
 
         /// <summary>
