@@ -16,6 +16,7 @@ public partial class NPTemelSet_CRM_CrmSalesActBatch : Dorlevel.WEB.UI.RCPageBas
     }
     protected override void OnLoad(EventArgs e)
     {
+        base.OnLoad(e);
     }
     protected override void OnPreRender(EventArgs e)
     {
@@ -25,7 +26,10 @@ public partial class NPTemelSet_CRM_CrmSalesActBatch : Dorlevel.WEB.UI.RCPageBas
             if (clbCustomerIDs == null)
                 clbCustomerIDs = new RCCheckBoxListExt();
             if (CrmSalesActBatchBLL == null)
+            {
+                base.OnPreRender(e);
                 return;
+            }
             // Cleared before refilling so it holds only the boxes ticked in this postback, not
             // those from earlier postbacks.
             CrmSalesActBatchBLL.ItemCustomerID.Clear();
