@@ -37,6 +37,7 @@ namespace RCWebPart
             this.Controls.Clear();
 
             buttonExpandCollapse = new ImageButton();
+            collapsed = ViewState["collapsed"] != null && (bool)ViewState["collapsed"];
             if (collapsed)
             {
                 buttonExpandCollapse.ImageUrl = "~/NPCommon/PageDesigner/files/expand.jpg";
@@ -49,6 +50,7 @@ namespace RCWebPart
             buttonExpandCollapse.Click += new ImageClickEventHandler(buttonExpandCollapse_Click);
             div = new HtmlGenericControl("div");
             div.Attributes.Add("style", "background-color:red");
+            div.Visible = !collapsed;
             foreach (Control c in lstControls)
             {
                 div.Controls.Add(c);
@@ -62,7 +64,9 @@ namespace RCWebPart
         void buttonExpandCollapse_Click(object sender, ImageClickEventArgs e)
         {
             collapsed = !collapsed;
-            div.Visible = collapsed;
+            ViewState["collapsed"] = collapsed;
+            div.Visible = !collapsed;
+            buttonExpandCollapse.ImageUrl = collapsed ? "~/NPCommon/PageDesigner/files/expand.jpg" : "~/NPCommon/PageDesigner/files/collapse.jpg";
         }
         #endregion Funcs
 
