@@ -89,6 +89,11 @@ namespace RCWebPart
         {
             fImage = new Image();
             fImage.ImageUrl = URL;
+            fImage.ImageAlign = pImageAlign;
+            if (pWidth != 0)
+                fImage.Width = pWidth;
+            if (pHeight != 0)
+                fImage.Height = pHeight;
             this.Title = "Image Web Part";            
             this.Description = "Personazible Image Web Part";
             this.Controls.Add(fImage);
