@@ -96,12 +96,14 @@ namespace RCWebPart
                     return;
                 }
 
-                WebRequest req = WebRequest.Create(FeedUrl);
-                WebResponse resp = req.GetResponse();
-                System.IO.Stream stream = resp.GetResponseStream();
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
-                doc.Load(stream);
+                WebRequest req = WebRequest.Create(FeedUrl);
+                using (WebResponse resp = req.GetResponse())
+                using (System.IO.Stream stream = resp.GetResponseStream())
+                {
+                    doc.Load(stream);
+                }
                 XmlNodeList nodeList = doc.SelectNodes("rss/channel/item");
                 Items = new List<RssFeedItem>();
                 foreach (XmlNode node in nodeList)
@@ -174,12 +176,22 @@ namespace RCWebPart
             public string Render(RssFeedItemSummaryOrFull SummaryOrFull)
             {
                 string ret = string.Empty;
-                ret += string.Format(" &bull; <a href=\"{0}\" title=\"{1}\">{1}</a><br />", Link, Title);
+                ret += string.Format(" &bull; <a href=\"{0}\" title=\"{1}\">{1}</a><br />", System.Web.HttpUtility.HtmlEncode(SafeLink(Link)), System.Web.HttpUtility.HtmlEncode(Title));
                 if(SummaryOrFull == RssFeedItemSummaryOrFull.ShowAllFeedContent)
                 {
                     ret += string.Format("<p>{0}</p><hr />", Description);
                 }
                 return ret;
+            }
+
+            private static string SafeLink(string link)
+            {
+                Uri uri;
+                if (Uri.TryCreate(link, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+                {
+                    return link;
+                }
+                return "#";
             }
         }
         #endregion
