@@ -162,7 +162,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
     private string getNewCustomerCode()
     {
         double newCode = -1;
-        string qry = "SELECT MAX(CARI_KOD) MAXCODE FROM TUMCASABIT WHERE ISNUMERIC(CARI_KOD) = 1";
+        string qry = "SELECT MAX(CAST(CASE WHEN LTRIM(RTRIM(CARI_KOD)) <> '' AND LTRIM(RTRIM(CARI_KOD)) NOT LIKE '%[^0-9]%' THEN LTRIM(RTRIM(CARI_KOD)) END AS DECIMAL(38,0))) MAXCODE FROM TUMCASABIT";
         DataTable dTable;
 
         // MAX without GROUP BY always returns exactly one row, so Rows[0] exists even when the
