@@ -643,8 +643,8 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
                 AdditionalColumnsAndValues.Add("STHAR_SATISK", condDetail.Discount1);
                 AdditionalColumnsAndValues.Add("STHAR_SATISK2", condDetail.Discount2);
                 AdditionalColumnsAndValues.Add("STHAR_BF", condDetail.Cost);
-                AdditionalColumnsAndValues.Add("STHAR_DOVFIAT", condDetail.FXType);
-                AdditionalColumnsAndValues.Add("STHAR_DOVTIP", condDetail.FXCost);
+                AdditionalColumnsAndValues.Add("STHAR_DOVFIAT", condDetail.FXCost);
+                AdditionalColumnsAndValues.Add("STHAR_DOVTIP", condDetail.FXType);
             }
         }
     }
@@ -833,9 +833,9 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
         } // End Lock
 
         DataTable dt = dsTmp as DataTable;
-        // Only the row whose code equals selectedValue is listed, so the combo holds at most one
-        // entry.
-        DataRow[] drs = dt.Select("KOSUL_KOD= '" + quoteSql(selectedValue) + "' ");
+        // Only the rows whose code starts with condStartsWith are listed. The row equal to
+        // selectedValue is marked selected.
+        DataRow[] drs = dt.Select("KOSUL_KOD LIKE '" + quoteSql(condStartsWith) + "%' ");
 
         cmb.Items.Clear();
         foreach (DataRow r in drs)
