@@ -260,7 +260,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
             if (!((Infragistics.WebUI.UltraWebNavigator.Leaf)item).Checked)
                 return false;
             if (item.Nodes.Count > 0)
-                Result = AllChildsSelected(item);
+                Result = Result && AllChildsSelected(item);
             if (!Result)
                 return Result;
         }
