@@ -471,11 +471,9 @@ public partial class NPCommon_ReportModule_ReportEditor : RCBasePage
 
         if (iSelection == 0)
         {
-            sViewName = "Serbest Rapor";
-
             #region Edit elements session variables if not completed
 
-            if ((theReportObject == null) ||
+            if ((Session[ck_ReportEdit.theReportObject] == null) ||
                 (sViewName == ""))
             {
                 iPageOpenMode = (int)PageOpenMode.Default;
@@ -489,6 +487,8 @@ public partial class NPCommon_ReportModule_ReportEditor : RCBasePage
             }
 
             #endregion
+
+            sViewName = "Serbest Rapor";
 
             pnlContReport.Style["display"] = "block";
             pnlNewReport.Style["display"] = "block";
