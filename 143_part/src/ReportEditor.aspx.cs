@@ -495,16 +495,16 @@ public class NPCommon_ReportModule_ReportEditor :
 
             // f0 to f9 follow the order of resourceResult, which the client script reads by these
             // names.
-            sbOnLoad.Append("var f0 = '" + resourceResult[0] + "';");
-            sbOnLoad.Append("var f1 = '" + resourceResult[1] + "';");
-            sbOnLoad.Append("var f2 = '" + resourceResult[2] + "';");
-            sbOnLoad.Append("var f3 = '" + resourceResult[3] + "';");
-            sbOnLoad.Append("var f4 = '" + resourceResult[4] + "';");
-            sbOnLoad.Append("var f5 = '" + resourceResult[5] + "';");
-            sbOnLoad.Append("var f6 = '" + resourceResult[6] + "';");
-            sbOnLoad.Append("var f7 = '" + resourceResult[7] + "';");
-            sbOnLoad.Append("var f8 = '" + resourceResult[8] + "';");
-            sbOnLoad.Append("var f9 = '" + resourceResult[9] + "';");
+            sbOnLoad.Append("var f0 = " + ToJsString(resourceResult[0]) + ";");
+            sbOnLoad.Append("var f1 = " + ToJsString(resourceResult[1]) + ";");
+            sbOnLoad.Append("var f2 = " + ToJsString(resourceResult[2]) + ";");
+            sbOnLoad.Append("var f3 = " + ToJsString(resourceResult[3]) + ";");
+            sbOnLoad.Append("var f4 = " + ToJsString(resourceResult[4]) + ";");
+            sbOnLoad.Append("var f5 = " + ToJsString(resourceResult[5]) + ";");
+            sbOnLoad.Append("var f6 = " + ToJsString(resourceResult[6]) + ";");
+            sbOnLoad.Append("var f7 = " + ToJsString(resourceResult[7]) + ";");
+            sbOnLoad.Append("var f8 = " + ToJsString(resourceResult[8]) + ";");
+            sbOnLoad.Append("var f9 = " + ToJsString(resourceResult[9]) + ";");
             // These values must match the server-side offsets used when the markup is positioned,
             // or dragged positions will shift when they are sent back.
             sbOnLoad.Append("var OFFSET_FOR_HEADER_TOP = " + OFFSET_FOR_HEADER_TOP + ";");
