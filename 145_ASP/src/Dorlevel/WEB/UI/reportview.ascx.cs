@@ -238,6 +238,7 @@ namespace Dorlevel.WEB.UI
                     {
                         MemoryStream ms = new MemoryStream(tblReport.BinaryReportData, 0, tblReport.BinaryReportData.Length);
                         ms.Write(tblReport.BinaryReportData, 0, tblReport.BinaryReportData.Length);
+                        ms.Position = 0;
 
                         Bitmap bitmapJPG = new Bitmap(ms);
 
