@@ -40,6 +40,7 @@ namespace Dorlevel.BLL.Core.RQ
             SeriDal.CommitNewRecord();
 
             TekSerial ser = new TekSerial(fKalem, SeriDal.RecordPosition);
+            this.Add(ser);
 
             return ser;
         }
@@ -52,6 +53,11 @@ namespace Dorlevel.BLL.Core.RQ
         protected override void DoDeleteItem(int activeRowIndex)
         {
             SeriDal.DeleteByIndex(activeRowIndex);
+            this.Clear();
+            for (int i = 0; i < SeriDal.RecordCount; i++)
+            {
+                this.Add(new TekSerial(fKalem, i));
+            }
         }
 
 
