@@ -34,7 +34,10 @@ namespace Dorlevel.DM.Core.RQ
 
             for (int i = 0; i < uiTekliftraDT.Rows.Count; i++)
             {
-                string stockName = itemTable.Select("STOK_KODU='" + uiTekliftraDT.Rows[i]["STOK_KODU"].ToString().Replace("'", "''") + "'")[0]["STOK_ADI"].ToString();
+                DataRow[] stockRows = itemTable.Select("STOK_KODU='" + uiTekliftraDT.Rows[i]["STOK_KODU"].ToString().Replace("'", "''") + "'");
+                if (stockRows.Length == 0)
+                    continue;
+                string stockName = stockRows[0]["STOK_ADI"].ToString();
                 uiTekliftraDT.Rows[i]["STOK_ADI"] = stockName;
             }
 
