@@ -1170,6 +1170,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     public void Fill(Guid ROPGuid)
     {
         ClearDocumentID();
+        DocumentUniqueID = ROPGuid.ToString();
         InnerDataSource.ROPGuid = ROPGuid.ToString();
         InnerDataSource.Navigate(DBNavigation.Current);
         GridDataBind(GetItemsData(InnerDataSource));
