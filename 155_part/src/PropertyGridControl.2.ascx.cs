@@ -55,10 +55,12 @@ public partial class PropertyGridControl : System.Web.UI.UserControl
         {
             get
             {
-                // Read-only is decided per declaring type: one ReadOnly(true) on the type makes
-                // all of its properties read-only here.
+                // Read-only is decided per declaring type and per property: one ReadOnly(true) on
+                // the type makes all of its properties read-only here, and one on the property
+                // makes that property read-only.
                 ReadOnlyAttribute attribute = (ReadOnlyAttribute)TypeDescriptor.GetAttributes(this.PropertyInfo.DeclaringType)[typeof(ReadOnlyAttribute)];
-                return attribute != null && attribute.IsReadOnly;
+                ReadOnlyAttribute propertyAttribute = (ReadOnlyAttribute)this.Attributes[typeof(ReadOnlyAttribute)];
+                return (attribute != null && attribute.IsReadOnly) || (propertyAttribute != null && propertyAttribute.IsReadOnly);
             }
         }
 
@@ -104,7 +106,7 @@ public partial class PropertyGridControl : System.Web.UI.UserControl
             {
                 // True only when a DefaultValue attribute exists and the current value differs
                 // from it; with no attribute the value is never reset.
-                return !this.GetValue(component).Equals(attribute.Value);
+                return !object.Equals(this.GetValue(component), attribute.Value);
             }
             return false;
         }
@@ -136,7 +138,7 @@ public partial class PropertyGridControl : System.Web.UI.UserControl
             {
                 // Same rule as CanResetValue: only values that differ from a declared default are
                 // serialized.
-                return !this.GetValue(component).Equals(attribute.Value);
+                return !object.Equals(this.GetValue(component), attribute.Value);
             }
             return false;
         }
@@ -405,9 +407,9 @@ public partial class PropertyGridControl : System.Web.UI.UserControl
         if (G == null)
             return;
 
-        // Only the ID set in the plain box branch is searched for; the box built with an input
+        // The ID set in the plain box branch is searched for first; the box built with an input
         // uses "pnlLocation1".
-        Panel pnl3 = (Panel)G.FindMyControl(G, "pnlLocation");
+        Panel pnl3 = (Panel)G.FindMyControl(G, "pnlLocation") ?? (Panel)G.FindMyControl(G, "pnlLocation1");
         G.UpdatePanel3.ContentTemplateContainer.Controls.Remove(pnl3);
 
     }
