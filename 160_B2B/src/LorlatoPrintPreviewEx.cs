@@ -125,7 +125,7 @@ public partial class LorlatoPrintPreviewEx : RCDataSourceUserControl<OrderUI, Or
 
             i4.ReadOnly = true;
             i4.ShowSubTotal = true;
-            i4.ShowDeliveryDate = Convert.ToString(ActiveDataSource.DataTable.Rows[0]["ACIKLAMA"]) == "INTERNET-URETIM";
+            i4.ShowDeliveryDate = Convert.ToString(dtSelectedRow.Rows[0]["ACIKLAMA"]) == "INTERNET-URETIM";
             // UISIPATRA holds the order's line items as a nested table. It is only filled because
             // OnCollectActiveMembers asks for it.
             i4.LoadUIDataWithDataTable(dtSelectedRow.Rows[0]["UISIPATRA"] as DataTable);
