@@ -139,6 +139,7 @@ namespace Dorlevel.WEB.UI.CustomForms {
                     fWC.Width = ConvertUnit(fb.Width);
                 if (RCCoreLib.Assigned(fb.Height))
                     fWC.Height = ConvertUnit(fb.Height);
+                SetStyle(fWC, fStyle);
                 fWC.Visible = fb.Visible;
                 fWC.ToolTip = fb.ToolTip;
                 fWC.TabIndex = fb.TabIndex;
