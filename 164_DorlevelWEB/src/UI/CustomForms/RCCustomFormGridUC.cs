@@ -82,7 +82,10 @@ namespace Dorlevel.WEB.UI.CustomForms
             topTable.CellSpacing = 0;
             var topRow = new TableRow();
             var macroCell = new TableCell();
-            macroCell.Controls.Add(macroTBar);
+            if (macroTBar != null)
+            {
+                macroCell.Controls.Add(macroTBar);
+            }
             macroCell.Width = Unit.Percentage(90);
 
             var exportCell = new TableCell();
@@ -247,7 +250,10 @@ namespace Dorlevel.WEB.UI.CustomForms
             btnExport.Height = 24;
             btnExport.Style["margin"] = "0px";
             btnExport.Style["border"] = "0";
-            btnExport.Style["background"] = macroTBar.Style["background"];
+            if (macroTBar != null)
+            {
+                btnExport.Style["background"] = macroTBar.Style["background"];
+            }
             btnExport.ButtonType = RCImgButtonType.Excel24;
             btnExport.CustomImageURL = RCWEBCoreLib.GetImagePath("NButtons", "msExcel_24x24.gif");
             btnExport.Click += new ClickHandler(btnExport_Click);
