@@ -183,7 +183,13 @@ namespace Dorlevel.WEB.UI.Part
 
         private void ActivateByHistoryItem(DPartHistoryItem dp)
         {
-            ActivateDPart(dp.PartId, dp.PartData);
+            object[] partData = dp.PartData;
+            if (RCCoreLib.NotAssigned(partData))
+                ActivateDPart(dp.PartId);
+            else if (partData.Length == 1 && partData[0] is PropertyParam[])
+                ActivateDPart(dp.PartId, (PropertyParam[])partData[0]);
+            else
+                ActivateDPart(dp.PartId, partData);
         }
 
         DPartHistoryItem fLastHistoryItem;
@@ -329,7 +335,8 @@ namespace Dorlevel.WEB.UI.Part
 
             // Change auto description ...
             LanguageBagExtender lbe = LanguageBagExtender.PrepareNewBag(this);
-            lbe.AddControlPropRes(fMultiView.Views[fMultiView.Views.Count - 1],
+            if (fMultiView.Views.Count > 0)
+                lbe.AddControlPropRes(fMultiView.Views[fMultiView.Views.Count - 1],
                 new LanguageResource(3763), "Description");
         }
 
