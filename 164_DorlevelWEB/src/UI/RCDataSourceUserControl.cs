@@ -113,7 +113,7 @@ namespace Dorlevel.WEB.UI
 
 		public void ActivateNewRecordMode()
 		{
-			fRCDataSource.Navigate(DBNavigation.First);
+			fRCDataSource.Navigate(DBNavigation.New);
 		}
 
 		public void ActivateEditMode(Object[] pKeyValues)
