@@ -98,6 +98,7 @@ namespace Dorlevel.WEB.UI
 			base.DoCheckSecurity();
 			if (DisplayNavigator)
 			{
+				rcNavigator.SetPackSecurity(RCSecurity);
 				rcFooterNavigator.SetPackSecurity(RCSecurity);
 			}
 		}
