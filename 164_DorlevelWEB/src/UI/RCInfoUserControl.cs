@@ -303,10 +303,10 @@ namespace Dorlevel.WEB.UI {
 			// ClientID) and focuses it.
 			codeLbl.Attributes.Add("onclick", "javascript:this.style.display='none'; $get('igtxt" + codeEdt.ClientID + "').style.display=''; igedit_getById('" + codeEdt.ClientID + "').focus(); ");
             codeImg.ToolTip = GetCodeInfoToolTip(); 
-			codeEdt.ClientSideEvents.ValueChange += "x";
+			codeEdt.ClientSideEvents.ValueChange += "x" + codeEdt.ClientID;
 			// After a client-side value change, the function hides the editor again and shows the
 			// label.
-			RCWEBCoreLib.RegisterStartupScript(codeEdt, "x", "function x() { $get('igtxt" + codeEdt.ClientID + "').style.display='none'; $get('" + codeLbl.ClientID + "').style.display=''; } ");
+			RCWEBCoreLib.RegisterStartupScript(codeEdt, "x" + codeEdt.ClientID, "function x" + codeEdt.ClientID + "() { $get('igtxt" + codeEdt.ClientID + "').style.display='none'; $get('" + codeLbl.ClientID + "').style.display=''; } ");
 		}
 		#endregion
 		
