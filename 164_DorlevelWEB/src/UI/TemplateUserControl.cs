@@ -107,6 +107,7 @@ namespace Dorlevel.WEB.UI
                     p.Style.Add("border-bottom", "1px");
 
                     Control oldDiv = ozuc.FindControl("div");
+                    (oldDiv ?? ozuc).Controls.AddAt(0, p);
                 }
                 else
                 {
