@@ -67,6 +67,8 @@ namespace Dorlevel.WEB.UserControls.Common
             // leaves UIObject.GridColumns unchanged.
             fGrid.GridColumnsPOPs = new List<Core.UI.NECOPOP>(UIObject.GridColumns);
             fGrid.DefaultSQLFilter = UIObject.GridFilters;
+            if (fOnColumnVisible != null)
+                fGrid.OnColumnVisible += fOnColumnVisible;
 
             fUpdatePanel.ContentTemplateContainer.Controls.Add(fSimpleWPDSExport);
             fUpdatePanel.ContentTemplateContainer.Controls.Add(fGrid);
@@ -90,8 +92,8 @@ namespace Dorlevel.WEB.UserControls.Common
         [DorlevelCategory]
         public event NGrid.OnColumnVisibleEvent OnColumnVisible
         {
-            add { fOnColumnVisible += value; }
-            remove { fOnColumnVisible -= value; }
+            add { fOnColumnVisible += value; if (fGrid != null) fGrid.OnColumnVisible += value; }
+            remove { fOnColumnVisible -= value; if (fGrid != null) fGrid.OnColumnVisible -= value; }
         }
 
         #region Events
