@@ -411,7 +411,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
             set { fStyle = value; }
         }
 
-        [DefaultValue(false), Browsable(true)]
+        [DefaultValue(true), Browsable(true)]
         public bool ShowZeroValues
         {
             get { return fShowZeroValues; }
@@ -460,7 +460,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
             set { fShowGrossTotal = value; }
         }
 
-        [DefaultValue(true), Browsable(true)]
+        [DefaultValue(false), Browsable(true)]
         public bool ShowGrossTotalVat
         {
             get { return fShowGrossTotalVat; }
@@ -526,21 +526,21 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
             set { fShowDelCurAcc = value; }
         }
 
-        [DefaultValue(true), Browsable(true)]
+        [DefaultValue(false), Browsable(true)]
         public bool ShowCustCode
         {
             get { return fShowCustCode; }
             set { fShowCustCode = value; }
         }
 
-        [DefaultValue(true), Browsable(true)]
+        [DefaultValue(false), Browsable(true)]
         public bool ShowOrderDate
         {
             get { return fShowOrderDate; }
             set { fShowOrderDate = value; }
         }
 
-        [DefaultValue(true), Browsable(true)]
+        [DefaultValue(false), Browsable(true)]
         public bool ShowDeliveryDate
         {
             get { return fShowDeliveryDate; }
