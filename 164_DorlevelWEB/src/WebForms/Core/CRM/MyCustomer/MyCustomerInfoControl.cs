@@ -227,7 +227,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.MyCustomer
             try
             {
                 // Uses '.' as the decimal separator regardless of the user's culture.
-                ItemValue = NumberLib.GetXMLStringDoubleValue(ItemValue.ToString());
+                ItemValue = NumberLib.GetXMLStringDoubleValue(Convert.ToString(ItemValue, CultureInfo.InvariantCulture));
                 return ItemValue;
             }
             catch { }
