@@ -64,7 +64,9 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
 		/// <param name="SurveyAnswerTraDAL">Survey Question Answers DAL.</param>
 		public override void SetData(CrmAnkCevapTraDAL SurveyAnswerTraDAL)
 		{
-			rccblst.Items.FindByValue(SurveyAnswerTraDAL.SelectionCode).Selected = true;
+			ListItem item = rccblst.Items.FindByValue(SurveyAnswerTraDAL.SelectionCode);
+			if (item != null)
+				item.Selected = true;
 		}
 
 		/// <summary>
