@@ -251,10 +251,17 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
 
         protected DataRow InfoDataRow {
             get {
-                return RCWEBCoreLib.GetValue<DataRow>(ViewState, "IDR");
+                DataTable t = RCWEBCoreLib.GetValue<DataTable>(ViewState, "IDR");
+                return (t != null && t.Rows.Count > 0) ? t.Rows[0] : null;
             }
             set {
-                ViewState["IDR"] = value;
+                DataTable t = null;
+                if (value != null) {
+                    t = value.Table.Clone();
+                    if (string.IsNullOrEmpty(t.TableName)) t.TableName = "IDR";
+                    t.ImportRow(value);
+                }
+                ViewState["IDR"] = t;
             }
         }
 
