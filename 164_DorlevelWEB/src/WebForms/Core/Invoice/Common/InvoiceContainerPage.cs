@@ -99,7 +99,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
         public void Save()
         {
-            Save(true, true, true, string.Empty);
+            Save(true, true, true, Guid.Empty.ToString());
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
         public void Save(bool calcByCond, bool calcByItCard, bool calcByPriSys)
         {
-            Save(calcByCond, calcByItCard, calcByPriSys, string.Empty);
+            Save(calcByCond, calcByItCard, calcByPriSys, Guid.Empty.ToString());
         }
         /// <summary>
         /// Passes all three calc flags as false, unlike the parameterless Calculate, which passes
@@ -160,7 +160,7 @@ namespace Dorlevel.WEB.WebForms.Core.Invoice.Common
 
         public InvoiceEDAL Calculate()
         {
-            return this.Calculate(true, true, true, string.Empty);
+            return this.Calculate(true, true, true, Guid.Empty.ToString());
         }
         
         public InvoiceEDAL Calculate(bool calcByCond, bool calcByItCard, bool calcByPriSys, string ropGuid)
