@@ -140,7 +140,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
             {
                 savedEDAL = (TEKLIFMASEDAL)InvokeBll(RQ_BLL, "SaveRQ", new Guid(ActiveDocumentId), calcByCond, calcByItCard, calcByPriSys);
                 fSaveOk = RCCoreLib.Assigned(savedEDAL);
-                if (RCCoreLib.Assigned(fOnAfterPersistentSave))
+                if (RCCoreLib.Assigned(fOnAfterPersistentSave) && SaveOk)
                 {
                     fOnAfterPersistentSave(new PersistedDocEventArgs(savedEDAL.DocumentNumber));
                 }
@@ -265,17 +265,18 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
                 // only once.
                 lock (paramLockObj)
                 {
-                    lParams = HttpRuntime.Cache["RQ_PARAMS"];
+                    string lKey = "RQ_PARAMS_" + DocumentType.ToString() + "_" + BusinessKey;
+                    lParams = HttpRuntime.Cache[lKey];
                     if (RCCoreLib.NotAssigned(lParams))
                     {
                         lParams = InvokeBll(RQ_COMMON_BLL, "TypeToParameter", LogonDetail, DocumentType) as TEKLIFPRM;
                         RCCoreLib.Assert(RCCoreLib.NotAssigned(lParams), "Lojistik / Satış -> Talep / Teklif -> Talep / Teklif Parametreleri ekranından parametrelerinizi kaydetmeniz gerekmektedir.");
 
-                        // One process-wide entry sits under a fixed key. It is dropped after 24
+                        // One entry per document type and user. It is dropped after 24
                         // hours without reads, or earlier under memory pressure because of its Low
                         // priority.
                         HttpRuntime.Cache.Add(
-                            "RQ_PARAMS",
+                            lKey,
                             lParams,
                             null,
                             Cache.NoAbsoluteExpiration,
