@@ -43,7 +43,7 @@ namespace Dorlevel.Workflow.Activities
         }
 
      /// <summary>
-     /// The switch reads the root workflow's `DMMethod`, not this activity's own `DMMethod`
+     /// The switch reads this activity's own `DMMethod`
      /// property.
      /// </summary>
      protected override void DoExecute(ActivityExecutionContext executionContext)
@@ -56,7 +56,7 @@ namespace Dorlevel.Workflow.Activities
 
         DataManagerSequentialWF dmWF = rootActivity as DataManagerSequentialWF;
 
-        switch (dmWF.DMMethod)
+        switch (DMMethod)
         {
            case DMMethodType.Delete:
               dmWF.DeleteDAL();
