@@ -176,6 +176,7 @@ public class OrderEmail : Dorlevel.WEB.WebForms.Core.B2B.Common.B2BContainerPage
         base.OnPreRender(e);
         // This runs after binding has filled the label. It reparses the text and shows it in the
         // current culture's short date pattern.
-        dblblDate.Text = Convert.ToDateTime(dblblDate.Text).ToShortDateString();
+        if (!string.IsNullOrEmpty(dblblDate.Text))
+            dblblDate.Text = Convert.ToDateTime(dblblDate.Text).ToShortDateString();
     }
 }
