@@ -205,7 +205,7 @@ public class Customization_Quataza_B2B_QuatazaAnnouncement : RCBusinessPage {
     #region btnUpFold_Click
     protected void btnUpFoldClick(object sender, EventArgs e)
     {
-        if (upFolder.HasFile && valCus.IsValid)
+        if (upFolder.HasFile && valCus.IsValid && isAllowedFolderFile(upFolder.FileName))
         {
             string folderPath = Server.MapPath("~/Customization/Quataza/B2B/Files/Announcement");
             string fileName = getAnnouncementFileName(folderPath, false);
@@ -224,6 +224,17 @@ public class Customization_Quataza_B2B_QuatazaAnnouncement : RCBusinessPage {
 
             showAnnouncement();
         }
+    }
+
+    private static readonly string[] allowedFolderExtensions = {
+        ".HTM", ".HTML", ".CSS", ".JS", ".XML", ".PNG", ".JPG", ".JPEG", ".GIF", ".BMP", ".ICO", ".SVG",
+        ".THMX", ".EMZ", ".WMZ", ".EMF", ".WMF", ".TIF", ".TIFF", ".WAV", ".MID", ".MP3", ".MSO", ".WOFF", ".WOFF2", ".TTF", ".EOT"
+    };
+
+    private bool isAllowedFolderFile(string uploadFileName)
+    {
+        string extension = Path.GetExtension(uploadFileName).ToUpper();
+        return Array.IndexOf(allowedFolderExtensions, extension) >= 0;
     }
     #endregion
 
