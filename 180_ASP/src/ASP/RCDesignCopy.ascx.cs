@@ -50,7 +50,7 @@ namespace ASP
             this.RCLabel1 = new RCLabel();
             this.RCLabel1.ApplyStyleSheetSkin(this.Page);
             this.RCLabel1.ID = "RCLabel1";
-            this.RCLabel1.UIPOPKey = "MaxNumOfItems";
+            this.RCLabel1.UIPOPKey = "DesignType";
 
             this.RCComboBox1 = new RCComboBox();
             this.RCComboBox1.ApplyStyleSheetSkin(this.Page);
