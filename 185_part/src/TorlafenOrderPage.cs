@@ -506,7 +506,7 @@ public class TorlafenOrderPage : B2BContainerPage
             // CustCondCode must be read before CondRepCode, because its getter is what fills
             // CondRepCode from the same query.
             string tempCondCode = this.CustCondCode;
-            byte tempCondRepCode = System.Convert.ToByte(this.CondRepCode);
+            byte tempCondRepCode = string.IsNullOrEmpty(this.CondRepCode) ? (byte)0 : System.Convert.ToByte(this.CondRepCode);
             string conds = GetCondDetWhereSt(itemRow, tempCondRepCode);
             string itemCode = System.Convert.ToString(itemRow["STOK_KODU"]);
 
