@@ -322,13 +322,31 @@ namespace Dorlevel.WEB.WebForms.Core.Common.UI
             }
         }
 
+        // Set while the Visible getter runs, so the panel's walk up its parent chain stops here.
+        private bool _readingVisible;
+
         public override bool Visible
         {
             // The control reports itself visible when either its own flag or the extra-description
             // panel is visible, so a panel shown by DrawContent keeps it visible even after
             // Visible is set to false. The setter changes only the control's own flag and leaves
             // the panel as it is.
-            get { return base.Visible || DGEK.Visible; }
+            get
+            {
+                // When the panel asks for this control's state while its own flag is being read,
+                // this control is treated as not hiding it, so the panel's flag decides.
+                if (_readingVisible)
+                    return true;
+                _readingVisible = true;
+                try
+                {
+                    return base.Visible || DGEK.Visible;
+                }
+                finally
+                {
+                    _readingVisible = false;
+                }
+            }
             set { base.Visible = value; }
         }
 
