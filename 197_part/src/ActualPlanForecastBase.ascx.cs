@@ -221,6 +221,7 @@ public class NUserControls_NPTemelSet_Budget_ActualPlanForecastBase : RCBusiness
     {
         ButceDonemTraDAL Terms = InvokeBll(Catalogs.DM.Core.Budget.BUDGETTERMTRA, "GetBudgetTermsByBudgetId", BId) as ButceDonemTraDAL;
         ListItem NewItem = null;
+        RCTermCmb.Items.Clear();
 		Terms.MoveFirst();
         while (!Terms.EOF)
         {
@@ -240,6 +241,7 @@ public class NUserControls_NPTemelSet_Budget_ActualPlanForecastBase : RCBusiness
         // 0..4, adding the FX price and amount. Each item's value equals its index, which is cast
         // to ProviderDataType.
         int Index = Convert.ToInt32(BudgetInfo[0]) < 1 ? 2 : 4;
+        RCTypeRdg.Items.Clear();
         for (int i = 0; i <= Index; i++)
             RCTypeRdg.Items.Add(new ListItem(DataTypeStrs[i], i.ToString()));
         RCTypeRdg.Items[0].Selected = true;
