@@ -264,8 +264,9 @@ public class NUserControls_NPTemelSet_RQ_RQItemList : RCDataSourceUserControl<Do
 
     void gvItems_RowDeleting(object sender, GridViewDeleteEventArgs e)
     {
+        Control codeControl = gvItems.Rows[e.RowIndex].FindControl("txtItCode");
         DeleteRow(e.RowIndex,
-            (((RCTextEdit)gvItems.Rows[e.RowIndex].FindControl("txtItCode")).Text));
+            codeControl != null ? ((RCTextEdit)codeControl).Text : ((RCLabel)gvItems.Rows[e.RowIndex].FindControl("lblItCode")).Text);
         gvItems.EditIndex = -1;
         BindData();
     }
