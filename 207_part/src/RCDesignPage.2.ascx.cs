@@ -42,6 +42,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
     string info = "";
     int pos = 0;                // kaydetme anında overkayıt olmaması 
     int posInCounter = 0;       // postion (pos) sayacı için   
+    bool imageToResponse = true;
 
     #endregion
 
@@ -112,6 +113,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
         string containerId = ddlDocumentPart.SelectedItem.Value;
         Panel pnl = (Panel)Page.FindControl(containerId);
         RCBaseDesignControl ctrl = (RCBaseDesignControl)pnl.FindControl(tbSelectControl.Text);
+        posInCounter = CountDesignControls(pnl);
 
         if (ctrl != null && (intPosition > 0 && intPosition <= posInCounter + 1))
         {
@@ -192,11 +194,12 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
     protected void btnDeleteAll_Click(object sender, EventArgs e)
     {
 
-        int countControl = posInCounter;
+        int countControl = ddlSelection.Items.Count;
 
         for (int i = 0; i < countControl; i++)
         {
-            tbSelectControl.Text = ddlSelection.Items[0].Value.ToString();
+            tbSelectControl.Text = ddlSelection.Items[i].Value.ToString();
+            ddlSelection.SelectedIndex = i;
             btnDelete_Click(null, null);
         }
         RCMessageBox.Visible = false;
@@ -204,11 +207,6 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
     protected void btnSavePage_Click(object sender, EventArgs e)
     {
-        //Kontrolleri temizleme...
-        DesignPanelTop.Controls.Clear();
-        DesignPanel.Controls.Clear();
-        DesignPanelFooter.Controls.Clear();
-
         tablename = PanelDesignMain.m_dataTableTemp;
 
         Dorlevel.Core.Design.DAL.DorlevelDbHelper dbSave = new DorlevelDbHelper("db.example", "GENEL_DB", "<db-user>", "<db-password>");
@@ -245,11 +243,16 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
                 }
 
                 string para = tablename;
-                saveDataToDb(DesignPanelTop, dbSave);
                 (Session["deneme"]) = para;
+                saveDataToDb(DesignPanelTop, dbSave);
                 saveDataToDb(DesignPanel, dbSave);
                 saveDataToDb(DesignPanelFooter, dbSave);
             }
+
+            //Kontrolleri temizleme...
+            DesignPanelTop.Controls.Clear();
+            DesignPanel.Controls.Clear();
+            DesignPanelFooter.Controls.Clear();
 
             
             richtext.Items.Clear();
@@ -390,8 +393,8 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
                     SqlCommand cmdMeta = new SqlCommand(__script);
 
                     cmdMeta.Parameters.Add(new SqlParameter("@TBL_ID", (Session["deneme"]).ToString().Substring(Session["deneme"].ToString().LastIndexOf("_") + 1)));
-                    cmdMeta.Parameters.Add(new SqlParameter("@CNTRL_ID", txt));
-                    cmdMeta.Parameters.Add(new SqlParameter("@CONTROL_NAME", place));
+                    cmdMeta.Parameters.Add(new SqlParameter("@CNTRL_ID", place));
+                    cmdMeta.Parameters.Add(new SqlParameter("@CONTROL_NAME", name));
                     cmdMeta.Parameters.Add(new SqlParameter("@FONT_WEIGHT", lbl.Attributes["class"].Substring(lbl.Attributes["class"].Length - 4, 4)));
                     cmdMeta.Parameters.Add(new SqlParameter("@CNTRL_TYPE", controlType));
 
@@ -694,10 +697,11 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
                     
                     int y    = int.Parse(txt1.Split('=')[1].Remove(txt1.Split('=')[1].Length - 2));
                     int x    = int.Parse(txt2.Split('=')[1].Remove(txt2.Split('=')[1].Length - 2));
-                    int _w   = int.Parse(txt3.Split('=')[1]);
-                    int _h   = int.Parse(txt4.Split('=')[1]);
+                    int _w   = int.Parse(txt4.Split('=')[1]);
+                    int _h   = int.Parse(txt3.Split('=')[1]);
 
                     string __img = rimg.ImageID;                                               
+                    imageToResponse = false;
                     
                     SqlCommand cmd = new SqlCommand(__script);
 
@@ -822,16 +826,28 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
             image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(bytes));
             
-            HttpContext.Current.Response.Clear();
-            HttpContext.Current.Response.ContentType = "image/jpeg";
-            HttpContext.Current.Response.BinaryWrite(bytes);
-            HttpContext.Current.Response.Flush();
+            if (imageToResponse)
+            {
+                HttpContext.Current.Response.Clear();
+                HttpContext.Current.Response.ContentType = "image/jpeg";
+                HttpContext.Current.Response.BinaryWrite(bytes);
+                HttpContext.Current.Response.Flush();
+            }
 
             return image;
         }
 
         return null;
     
+    }
+
+    private static int CountDesignControls(Panel pnl)
+    {
+        int count = 0;
+        foreach (Control item in pnl.Controls)
+            if (item is RCBaseDesignControl || item is RCScriptControl)
+                count++;
+        return count;
     }
 
     private static string QuoteTableName(string name)
