@@ -114,7 +114,7 @@ using System.Xml.Linq;
             get
             {
                 if (ViewState["ActiveDocumentPart"] != null)
-                    return (Panel)ViewState["ActiveDocumentPart"];
+                    return (Panel)UpdatePanelBody.ContentTemplateContainer.FindControl((string)ViewState["ActiveDocumentPart"]);
 
                 if (isSimple)
                     return DesignPanel;
@@ -124,7 +124,7 @@ using System.Xml.Linq;
                 }
 
             }
-            set { ViewState["ActiveDocumentPart"] = value; }
+            set { ViewState["ActiveDocumentPart"] = value != null ? value.ID : null; }
         }
 
         private DesignPart ActiveDocumentField
@@ -214,9 +214,9 @@ using System.Xml.Linq;
             DesignPanelTop.Controls.Clear();
             DesignPanel.Controls.Clear();
             DesignPanelFooter.Controls.Clear();
-            DesignDocument.Body.Fields.Clear();
             if (DesignDocument == null)
                 DesignDocument = new SimpleDocument();
+            DesignDocument.Body.Fields.Clear();
 
             XmlSerializer xs = new XmlSerializer(typeof(SimpleDocument));
             string sr = data;
@@ -595,9 +595,9 @@ using System.Xml.Linq;
 
         protected void btnDelete_Click(object sender, EventArgs e)
         {
-            DesignField df = (DesignField)ViewState["selectedObject"];
+            DesignField df = (DesignField)ViewState["SelectedObject"];
             DesignPanel.Controls.Remove(DesignPanel.FindControl(df.ID));
-            DesignDocument.Body.Fields.RemoveAt(DesignDocument.Body.Fields.IndexOf(df));
+            DesignDocument.Body.Fields.RemoveAt(DesignDocument.Body.Fields.IndexOf(GetDF(df.ID)));
             UpdatePanelBody.Update();
         }
 
@@ -948,7 +948,7 @@ using System.Xml.Linq;
             {
                 DesignDocument.SelectedField = null;
                 ActiveDocumentPart.Controls.Remove(ActiveDocumentPart.FindControl(df.ID));
-                DesignDocument.Body.Fields.RemoveAt(DesignDocument.Body.Fields.IndexOf(df));
+                DesignDocument.Body.Fields.RemoveAt(DesignDocument.Body.Fields.IndexOf(GetDF(df.ID)));
                 SelectedObject = null;
                 string scriptText = "document.getElementById('" + btnTest.ClientID + "').click();";
 
