@@ -12,7 +12,7 @@ using Dorlevel.WEB.UI.Part;
 
 [BWFCommonModule]
 [BWFCommonProgram]
-public class DPartTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+public partial class DPartTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected RCDPartManager DPartManager1;
     protected Button Button1;
