@@ -112,6 +112,9 @@ public class NPTemelSet_RQ_Reports_RequisitionInquirySummary : Dorlevel.WEB.WebF
         // the filter.
         if (cmbUserSel.SelectedIndex == 0 || cmbUserSel.SelectedIndex == 3)
             txtGroupCode.Text = txtUserNo.Text = string.Empty;
+        // Any row hidden by the other indexes also has its text cleared.
+        if (!trUserNo.Visible) txtUserNo.Text = string.Empty;
+        if (!trGroupCode.Visible) txtGroupCode.Text = string.Empty;
     }
 
     void cmbDocType_SelectedIndexChanged(object sender, EventArgs e)
