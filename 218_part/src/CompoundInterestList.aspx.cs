@@ -21,7 +21,7 @@ using Dorlevel.POPS.Core.Common;
 
 [BWFModuleAttribute(5)]
 [BWFProgram(25)]
-public class NPTemelSet_Customer_Reports_CompoundInterestList : CustomerReportWPage<CompoundInterestListUI, IFDOfCompoundInterestListPOPS, IFDOfCompoundInterestList>
+public partial class NPTemelSet_Customer_Reports_CompoundInterestList : CustomerReportWPage<CompoundInterestListUI, IFDOfCompoundInterestListPOPS, IFDOfCompoundInterestList>
 {
     protected NUserControls_NPTemelSet_Customer_Reports_Common_CustomerFilter cfilter;
     protected LanguageBagExtender LangBag;
