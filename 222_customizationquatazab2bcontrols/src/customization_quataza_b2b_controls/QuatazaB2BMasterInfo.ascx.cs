@@ -226,7 +226,7 @@ namespace customization_quataza_b2b_controls
                 lblTesTar.Style["display"] = "";
                 divTesTar.Style["display"] = "";
                 lblValRezSip.Style["display"] = "";
-                this.txtTesTar.Text = System.Convert.ToDateTime(this.ActiveDataSource.DataTable.Rows[0]["SIPARIS_TEST"]).ToString("dd.MM.yyyy");
+                this.txtTesTar.Text = RCCoreLib.Assigned(System.Convert.ToString(this.ActiveDataSource.DataTable.Rows[0]["SIPARIS_TEST"])) ? System.Convert.ToDateTime(this.ActiveDataSource.DataTable.Rows[0]["SIPARIS_TEST"]).ToString("dd.MM.yyyy") : "";
             }
             else
             {
