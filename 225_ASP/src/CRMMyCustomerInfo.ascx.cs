@@ -241,7 +241,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMyCustomerInfo
 
 		// The menu helper script is loaded from the application's NScripts folder before the
 		// startup script that calls its functions.
-		string ScriptJsPath = HttpContext.Current.Request.ApplicationPath + "/NScripts/UserMenu.js";
+		string ScriptJsPath = VirtualPathUtility.ToAbsolute( "~/NScripts/UserMenu.js" );
 		ScriptManager.RegisterClientScriptInclude( this,this.GetType(),"UserMenuJS",ScriptJsPath );
 		ScriptManager.RegisterStartupScript( this,this.GetType(),"LeftUserMenuJS",UpdatedMenuContentScript,true );
 	}
