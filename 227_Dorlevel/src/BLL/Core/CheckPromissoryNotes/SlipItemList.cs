@@ -40,7 +40,8 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
         /// </summary>
         private T GetValue<T>(string columnName)
         {
-            return DALUtils.IsNull(fItemRow[columnName]) ? default(T) : (T)fItemRow[columnName];
+            object val = fItemRow.RowState == DataRowState.Deleted ? fItemRow[columnName, DataRowVersion.Original] : fItemRow[columnName];
+            return DALUtils.IsNull(val) ? default(T) : (T)val;
         }
         #endregion
 
