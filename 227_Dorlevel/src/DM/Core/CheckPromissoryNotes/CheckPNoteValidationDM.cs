@@ -40,7 +40,7 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
             bool DataAvailable;
             using (IRCDBCommand Command = (this.DBConnection.CreateCommand() as IRCDBCommand))
             {
-						Command.CommandText = string.Format("SELECT COUNT(*) FROM {0} B INNER JOIN {1} I ON B.BORDRONO=I.{2} WHERE B.MODULNO={3} AND B.BORDROTIP={4} AND I.SC_NO={5}", "BORDROMAS", this.DALMetaData.TableName, this.DMSlipItemTableName, RCDBCoreLib.GetParam("MODULENO"), RCDBCoreLib.GetParam("SLIPTYPE"), RCDBCoreLib.GetParam("ITEMNO")) ;
+						Command.CommandText = string.Format("SELECT COUNT(*) FROM {0} B INNER JOIN {1} I ON B.BORDRONO=I.{2} WHERE B.MODULNO={3} AND B.BORDROTIP={4} AND I.SC_NO={5}", "BORDROMAS", this.DALMetaData.TableName, this.DMSlipType == SlipType.Received ? "SC_ALB_NO" : "SC_VERB_NO", RCDBCoreLib.GetParam("MODULENO"), RCDBCoreLib.GetParam("SLIPTYPE"), RCDBCoreLib.GetParam("ITEMNO")) ;
                 Command.AddParameter("ITEMNO", DbType.String, codeValue);
                 Command.AddParameter("SLIPTYPE", DbType.String, new DBSlipType(this.DMSlipType).ObjectValue);
                 Command.AddParameter("MODULENO", DbType.Int16, new DBModuleType(this.DMModuleType).ObjectValue);
