@@ -297,7 +297,7 @@ namespace Dorlevel.WEB.UI.LookUp
                 fUWTab.Key = lookupInfo.LookUpUI;
                 fUWTab.Text = RCLookUpUI.LookupCaption(lookupInfo);
 
-                if (UWT.Tabs.Count > 1)
+                if (UWT.Tabs.Count > 0)
                 {
                     CreateRCLookUp(fUWTab.ContentPane.Controls, lookupInfo);
                 }
