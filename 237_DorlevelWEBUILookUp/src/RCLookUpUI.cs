@@ -192,8 +192,8 @@ namespace Dorlevel.WEB.UI.LookUp
             if (!Page.IsPostBack)
                 return false;
             string eventTarget = Page.Request.Params.Get("__EVENTTARGET");
-            // This is a substring match: any event target that contains the given ID counts.
-            return RCCoreLib.Assigned(eventTarget) && eventTarget.IndexOf(ToolbarClientID) > -1;
+            // Only an event target equal to the given ID counts.
+            return RCCoreLib.Assigned(eventTarget) && eventTarget == ToolbarClientID;
         }
 
         private string JSObjName()
