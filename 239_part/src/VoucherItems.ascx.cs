@@ -434,6 +434,9 @@ public class NUserControls_NPTemelSet_Accounting_VoucherItems : TSDataSourceUser
         {
             // Precedence is tax row, then copy of the last row, then closing balance. Only the
             // first flag that is set shapes the defaults.
+            if (ChildRecordPostValues == null)
+                IsPreparingTaxRow = false;
+
             if (IsPreparingTaxRow)
             {
                 dt.Rows[0]["TUTAR"] = Convert.ToDouble(this.TaxAmount);
