@@ -64,7 +64,7 @@ namespace Dorlevel.Core
             object obj;
             PropertyInfo mInfoProp = GetPropertyAndObject(sourceObj, propKey, out obj);
 
-            if (mInfoProp.PropertyType.IsClass)
+            if (mInfoProp.PropertyType.IsClass && !(mInfoProp.PropertyType.IsArray && value is Array && !mInfoProp.PropertyType.IsInstanceOfType(value)))
             {
                 mInfoProp.SetValue(obj, value, null);
             }
