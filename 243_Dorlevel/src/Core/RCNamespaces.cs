@@ -325,6 +325,13 @@ namespace Dorlevel.Core
             fCaption = textValue;
         }
 
+        [OnDeserialized]
+        private void OnDeserializedReattach(StreamingContext context)
+        {
+            if (RCCoreLib.Assigned(fLangRes))
+                DelegateEvent(fLangRes);
+        }
+
         protected override bool DoUseLanguageService()
         {
             return true;
