@@ -80,7 +80,7 @@ namespace Dorlevel.Core
     {
       // Activator returns an ObjectHandle for this overload. The instance is reached through
       // Unwrap.
-      return Activator.CreateInstance(assemblyName, objectTypeName);
+      return Activator.CreateInstance(assemblyName, objectTypeName).Unwrap();
     }
 
     public static IDisposable CreateDisposable(Type objectType)
