@@ -53,8 +53,8 @@ namespace Dorlevel.Core.UI
             string navigateColName)
         {
             return GetDoc(
-                GetNode("Text", captionColName),
-                GetNode("NavigateUrl", navigateColName));
+                GetDataNode("Text", captionColName),
+                GetDataNode("NavigateUrl", navigateColName));
         }
 
         public HyperlinkExpressionAttribute(int index,  string dbFieldName,
