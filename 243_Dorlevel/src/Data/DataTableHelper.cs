@@ -19,10 +19,10 @@ namespace Dorlevel.Data
                 new object[] { typeof(Int32).ToString(),
                                 typeof(Double).ToString(),
                                 typeof(Int16).ToString(),
-                                typeof(Int32).ToString(),
+                                typeof(Int64).ToString(),
                                 typeof(Byte).ToString(),
                                 typeof(Decimal).ToString(),
-                                typeof(Decimal).ToString() });
+                                typeof(Single).ToString() });
         }
 
        
