@@ -85,6 +85,7 @@ namespace Dorlevel.Database.DAL
         public void ReadXml(System.Xml.XmlReader reader)
         {
             fValues = RCSerialization.DeSerializeHashTable(this, reader.ReadString());
+            reader.Read();
         }
 
         public void WriteXml(System.Xml.XmlWriter writer)
