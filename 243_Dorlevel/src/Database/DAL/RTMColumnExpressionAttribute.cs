@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.Data;
 using Dorlevel.Core;
 
@@ -53,17 +54,17 @@ namespace Dorlevel.Database.DAL
             {
                 sb.Append("IIf([" + sourceFieldName + "]=");
                 sb.Append(oldValueFieldChar);
-                sb.Append(oldValues.GetValue(i));
+                sb.Append(Convert.ToString(oldValues.GetValue(i), CultureInfo.InvariantCulture));
                 sb.Append(oldValueFieldChar);
                 sb.Append(",");
                 sb.Append(newValueFieldChar);
-                sb.Append(newValues.GetValue(i));
+                sb.Append(Convert.ToString(newValues.GetValue(i), CultureInfo.InvariantCulture));
                 sb.Append(newValueFieldChar);
                 sb.Append(",");
             }
 
             sb.Append(newValueFieldChar);
-            sb.Append(defaultValue);
+            sb.Append(Convert.ToString(defaultValue, CultureInfo.InvariantCulture));
             sb.Append(newValueFieldChar);
 
             for (int i = 0; i < oldValues.Length; i++)
@@ -91,11 +92,11 @@ namespace Dorlevel.Database.DAL
             {
                 sb.Append("IIf([" + sourceFieldName + "]=");
                 sb.Append(oldValueFieldChar);
-                sb.Append(oldValues.GetValue(i));
+                sb.Append(Convert.ToString(oldValues.GetValue(i), CultureInfo.InvariantCulture));
                 sb.Append(oldValueFieldChar);
                 sb.Append(",");
                 sb.Append(newValueFieldChar);
-                sb.Append(newValues.GetValue(i));
+                sb.Append(Convert.ToString(newValues.GetValue(i), CultureInfo.InvariantCulture));
                 sb.Append(newValueFieldChar);
                 sb.Append(",");
             }
