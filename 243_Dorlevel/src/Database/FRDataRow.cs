@@ -22,7 +22,7 @@ namespace Dorlevel.Database
 
         public int FieldCount
         {
-            get { return fDR.ItemArray.Length; }
+            get { return RCCoreLib.NotAssigned(fDR) ? 0 : fDR.ItemArray.Length; }
         }
 
         public DBField Fields(string columnName)
