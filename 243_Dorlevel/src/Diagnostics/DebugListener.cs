@@ -54,7 +54,7 @@ namespace Dorlevel.Diagnostics
             var data = DoDeserializeMessage(message);
             // An entry passes only if every flag it carries is in the filter. A single flag
             // outside the filter drops the whole entry.
-            if ((data.TraceItem & filter) == data.TraceItem)
+            if (data != null && (data.TraceItem & filter) == data.TraceItem)
             {
                 string sTrace = data.TimeStamp.ToString() + "\t" + data.TraceItem.ToString()
                     + "\t" + data.Description; 
