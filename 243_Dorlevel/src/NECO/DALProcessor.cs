@@ -445,7 +445,7 @@ namespace Dorlevel.NECO
             // any other type keep their previous value.
             if (!DALUtils.IsNull(val))
             {
-                    pi.SetValue(o, Convert.ChangeType(val, pi.PropertyType), null);
+                    pi.SetValue(o, Convert.ChangeType(val, Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType), null);
             }
             else
             {
