@@ -223,6 +223,7 @@ namespace Dorlevel.Packages
                 this.fModuleId = Convert.ToInt32(se.Attributes["ModuleId"]);
                 this.fProgramId = Convert.ToInt32(se.Attributes["ProgramId"]);
                 this.fPackage = (PackageType)Convert.ToInt32(se.Attributes["Package"]);
+                this.fPackSecItems = (DorlevelPackSecurityItem)Convert.ToInt32(se.Attributes["SecurityItems"]);
 
             }
 
@@ -234,6 +235,7 @@ namespace Dorlevel.Packages
                 elm.AddAttribute("Package", ((byte)Package).ToString());
                 elm.AddAttribute("ModuleId", ModuleId.ToString());
                 elm.AddAttribute("ProgramId", ProgramId.ToString());
+                elm.AddAttribute("SecurityItems", ((byte)SecurityItems).ToString());
 
                 return elm;
             }
