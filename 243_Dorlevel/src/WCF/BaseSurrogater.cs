@@ -77,7 +77,10 @@ namespace Dorlevel.WCF
             if (obj is DALSurrogater)
             {
                 Hashtable mInfo = (obj as DALSurrogater).Info;
-                object mObj = TypeCaching.CreateInstance(mInfo["daltype"].ToString());
+                Type mType = TypeCaching.GetCachedType(mInfo["daltype"].ToString());
+                if (!typeof(NECODALRoot).IsAssignableFrom(mType))
+                    throw new SerializationException("Unexpected DAL type: " + mType.FullName);
+                object mObj = TypeCaching.CreateInstance(mType);
 
                 (mObj as NECODALRoot).CreateAndDeSerializeDAL(mInfo);
                 return mObj;
@@ -85,7 +88,10 @@ namespace Dorlevel.WCF
             else if (obj is InputDataSurrogater)
             {
                 Hashtable mInfo = (obj as InputDataSurrogater).Info;
-                object mObj = TypeCaching.CreateInstance(mInfo["inputdatatype"].ToString());
+                Type mType = TypeCaching.GetCachedType(mInfo["inputdatatype"].ToString());
+                if (!typeof(NECOSerializableData).IsAssignableFrom(mType))
+                    throw new SerializationException("Unexpected input data type: " + mType.FullName);
+                object mObj = TypeCaching.CreateInstance(mType);
 
                 (mObj as NECOSerializableData).Values = mInfo;
                 return mObj;
