@@ -245,7 +245,7 @@ namespace Dorlevel.Caching
                     }
                     catch
                     {
-                        //ignored
+                        throw;
                     }
                 }
             }
