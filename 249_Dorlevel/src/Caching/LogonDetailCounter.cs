@@ -55,7 +55,12 @@ namespace Dorlevel.Caching
         {
             // Runs on a timer thread. Dispose closes the DB session and takes this entry out of
             // the pool.
-            Dispose();
+            lock (this)
+            {
+                if (fCounter != 0)
+                    return;
+                Dispose();
+            }
         }
 
         public void Enter()
