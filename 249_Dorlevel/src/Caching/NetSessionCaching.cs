@@ -89,11 +89,14 @@ namespace Dorlevel.Caching
         /// </summary>
         public static void CloseALLSession()
         {
-            foreach (DictionaryEntry item in fCache)
+            lock (fCache)
             {
-                // Close closes the DB session but leaves the entry in fCache.
-                LoadLogonDetailCounter(Convert.ToInt32(item.Key))
-                    .Close();
+                foreach (DictionaryEntry item in fCache)
+                {
+                    // Close closes the DB session but leaves the entry in fCache.
+                    LoadLogonDetailCounter(Convert.ToInt32(item.Key))
+                        .Close();
+                }
             }
         }
     }
