@@ -219,6 +219,7 @@ namespace Dorlevel.WEB.UI.BWF
         {
             ReverseOperation = false;
             trReverseOp.Visible = ReverseOperation;
+            rcchbReverseOp.Checked = false;
 
             rcteCPNNo.Text = string.Empty;
             // Uses the server clock.
