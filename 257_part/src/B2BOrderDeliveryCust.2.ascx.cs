@@ -137,9 +137,9 @@ partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : GenelIsl
                     txtTown.Text = lblLIlce.Text;
                     txtCountry.Text = lblLUlke.Text;
                     txtPosta.Text = lblLZip.Text;
-                    txtFax.Text = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust")["custFax"].ToString();
-                    txtEmail.Text = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust")["custEmail"].ToString();
-                    txtWebAdr.Text = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust")["custWeb"].ToString();
+                    txtFax.Text = DeliveryCookieValue("custFax");
+                    txtEmail.Text = DeliveryCookieValue("custEmail");
+                    txtWebAdr.Text = DeliveryCookieValue("custWeb");
                     txtVDaire.Text = lblLTax.Text;
                     txtVNo.Text = lblLTaxNo.Text;
 
@@ -292,9 +292,9 @@ partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : GenelIsl
         txtTown.Text = string.Empty;
         txtCountry.Text = string.Empty;
         txtPosta.Text = string.Empty;
-        txtFax.Text = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust")["custFax"].ToString();
-        txtEmail.Text = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust")["custEmail"].ToString();
-        txtWebAdr.Text = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust")["custWeb"].ToString();
+        txtFax.Text = DeliveryCookieValue("custFax");
+        txtEmail.Text = DeliveryCookieValue("custEmail");
+        txtWebAdr.Text = DeliveryCookieValue("custWeb");
         txtVDaire.Text = string.Empty;
         txtVNo.Text = string.Empty;
 
@@ -307,5 +307,11 @@ partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : GenelIsl
         tblmaster.Disabled = false;
         tblmaster.Visible = true;
         pnlDelCust.Visible = true;
+    }
+
+    private string DeliveryCookieValue(string key)
+    {
+        HttpCookie cookie = System.Web.HttpContext.Current.Request.Cookies.Get("deliveryCust");
+        return (cookie == null || cookie[key] == null) ? string.Empty : cookie[key];
     }
 }
