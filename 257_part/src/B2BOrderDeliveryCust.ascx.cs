@@ -109,7 +109,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : R
         // MAX ignores non-numeric codes and returns one row even when none match, as NULL; the
         // count then starts at 0, so the first code is 1. For a highest numeric code of 1041, the
         // next is 1042.
-        string aSQL = "SELECT MAX(CARI_KOD) MAXCODE FROM TUMCASABIT WHERE ISNUMERIC(CARI_KOD) = 1";
+        string aSQL = "SELECT MAX(CAST(CASE WHEN LTRIM(RTRIM(CARI_KOD)) <> '' AND LTRIM(RTRIM(CARI_KOD)) NOT LIKE '%[^0-9]%' THEN LTRIM(RTRIM(CARI_KOD)) END AS DECIMAL(38,0))) MAXCODE FROM TUMCASABIT";
         DataTable temp = InvokeBll(Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", aSQL) as DataTable;
         if (RCCoreLib.NotAssigned(temp.Rows[0]["MAXCODE"].ToString()))
             aCode = 0;
