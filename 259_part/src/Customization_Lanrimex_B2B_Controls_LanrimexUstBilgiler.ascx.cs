@@ -49,7 +49,8 @@ public class Customization_Lanrimex_B2B_Controls_LanrimexUstBilgiler : RCDataSou
         base.ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
     
         
-        (this.Page as B2BContainerPage).OnCustomerCodeChanged += new OnCustomerCodeChangedEvent(Customization_Lanrimex_B2B_Controls_LanrimexUstBilgiler_OnCustomerCodeChanged);
+        if (this.Page is B2BContainerPage)
+            (this.Page as B2BContainerPage).OnCustomerCodeChanged += new OnCustomerCodeChangedEvent(Customization_Lanrimex_B2B_Controls_LanrimexUstBilgiler_OnCustomerCodeChanged);
         
 
         if (RCCoreLib.Assigned(InternalB2BValidation))
