@@ -20,7 +20,7 @@ namespace RCDesign.design
         }
 
         /// <summary>
-        /// Read-only: each field owns one FFont created with it, so callers change its members
+        /// Each field owns one FFont created with it; callers normally change its members
         /// instead of replacing it.
         /// </summary>
         [Category("Appearance")]
@@ -28,6 +28,7 @@ namespace RCDesign.design
         public FFont Font
         {
             get { return font; }
+            set { font = value; }
         }
 
         FFont font = new FFont();
