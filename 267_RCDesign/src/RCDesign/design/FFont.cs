@@ -33,7 +33,7 @@ namespace RCDesign.design
             set { bold = value; }
         }
 
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         public bool Italic 
         {
             get { return italic; }
@@ -46,7 +46,7 @@ namespace RCDesign.design
             set { strikeout = value; }  
         }
 
-        [DefaultValue(typeof(bool), "true")]
+        [DefaultValue(typeof(bool), "false")]
         public bool Underline 
         {
             get { return underline; }
