@@ -46,7 +46,7 @@ namespace RCDesign.design
             myLabel.Font.Name = df.Font.FontFamily;
             myLabel.Font.Size = new FontUnit(df.Font.FontSize, df.Font.FontUnit);
 
-            myLabel.Attributes.Add("javascript: onclick", "DoPostBack('" + myLabel.ClientID + "')");
+            myLabel.Attributes.Add("onclick", "DoPostBack('" + myLabel.ClientID + "')");
 
             return myLabel;
         }
