@@ -158,7 +158,7 @@ namespace Dorlevel.BLL.Core.Customer
                 case "CASABITEKEKR":
                     return this.Supplemental;
                 case "CARIMEKTUP":
-                    return this.CustomerInfo;
+                    return this.CustomerLetter;
             }
 
             // Any other member name resolves to this processor, which reads and writes the main
