@@ -240,7 +240,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMCandidateOpportunityOrienta
             }
 
             ActiveRequest.Activity.ACTIVITYCODE = txtActivityCode.Text;
-            ActiveRequest.Activity.ACTIVITYNAME = txtActivityName.Text;
+            if (!string.IsNullOrEmpty(txtActivityName.Text)) ActiveRequest.Activity.ACTIVITYNAME = txtActivityName.Text;
             // GetValueOrDefault gives DateTime.MinValue when the chooser is empty.
             ActiveRequest.Activity.INSERTDATE = dtcInsertDate.CoreDateTime.GetValueOrDefault();
             ActiveRequest.Activity.ACTIVITYDATE = dtcActivityDate.CoreDateTime.GetValueOrDefault();
@@ -407,7 +407,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMCandidateOpportunityOrienta
             }
 
             ActiveRequest.Activity.ACTIVITYCODE = txtActivityCode.Text;
-            ActiveRequest.Activity.ACTIVITYNAME = txtActivityName.Text;
+            if (!string.IsNullOrEmpty(txtActivityName.Text)) ActiveRequest.Activity.ACTIVITYNAME = txtActivityName.Text;
             ActiveRequest.Activity.INSERTDATE = dtcInsertDate.CoreDateTime.GetValueOrDefault();
             ActiveRequest.Activity.ACTIVITYDATE = dtcActivityDate.CoreDateTime.GetValueOrDefault();
 
