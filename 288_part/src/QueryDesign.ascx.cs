@@ -134,7 +134,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
 
         // Shows the design picked on the previous request. OnPreRender later replaces this text
         // with the default design name.
-        if (RCRadioButtonList1.Items.Count > 0)
+        if (RCRadioButtonList1.SelectedItem != null)
             rcteSelectedDesign.Text = RCRadioButtonList1.SelectedItem.Text;
     }
 
@@ -172,6 +172,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
 
         // The first column is used as both the text and the value of each item, so a design is
         // identified by its name alone.
+        RCRadioButtonList1.Items.Clear();
         foreach (DataRow row in dt.Rows)
         {
             ListItem newItem = new ListItem(row[0].ToString(), row[0].ToString());
@@ -185,6 +186,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
         // answer for that printer. The printers listed are the ones installed on the machine
         // running this code.
         PrinterSettings printerSettings = new PrinterSettings();
+        rccbPrinterCode.Items.Clear();
         foreach (String printerName in PrinterSettings.InstalledPrinters)
         {
             rccbPrinterCode.Items.Add(printerName);
@@ -208,7 +210,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
     private void RCIBOK_Click(object sender, Infragistics.WebUI.WebDataInput.ButtonEventArgs e)
     {
         // With no OK handler attached, the click changes nothing.
-        if (RCCoreLib.Assigned(fQueryDesignOKEvent))
+        if (RCCoreLib.Assigned(fQueryDesignOKEvent) && RCRadioButtonList1.SelectedItem != null)
         {
             rcteSelectedDesign.Text = RCRadioButtonList1.SelectedItem.Text;
             DesignName = RCRadioButtonList1.SelectedItem.Text;
@@ -218,6 +220,7 @@ public partial class NUserControls_NPTemelSet_Design_Print_QueryDesign :
             "GetDesignIDByDesignName", new object[] { DesignName });
             // This is the printer's position in the installed-printer order, not its name.
             PrinterEnumValue = Convert.ToInt16(rccbPrinterCode.SelectedIndex);
+            Preview = cbPrintPreview.Checked;
             DestInputEventArgs destInputArgs = new DestInputEventArgs(SelectedDesignID, DesignName, PrinterName,
                 PrinterEnumValue, Preview, DesignType);
 
