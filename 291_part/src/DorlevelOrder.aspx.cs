@@ -82,6 +82,9 @@ using System.IO;
                 case "VERSION":
                     whereStr = "STSABIT.GRUP_KODU = 'DESTEK' AND DEPO_KODU=0 ";
                     break;
+                default:
+                    whereStr = "DEPO_KODU=0 ";
+                    break;
             }
             // The category filter becomes an IN subquery on STOK_KODU. Only stock cards whose
             // extension row has KULL1S = 'EVET' and that sit in warehouse 0 are offered.
