@@ -225,11 +225,10 @@ namespace Dorlevel.DAL.Core.Invoice
         public InvoiceType Type { get { return new DBInvoiceType(TypeAsByte).EnumValue; } set { TypeAsByte = new DBInvoiceType(value).ObjectValue; } }
 
         /// <summary>
-        /// Read-only. It returns slot 3, the same storage as TypeAsByte, read as a string instead
-        /// of a byte.
+        /// Read-only. It returns the string value held in its own expression slot 71.
         /// </summary>
         [RTMColumnExpression(71, "TYPEASSTRING")]
-        public string TYPEASSTRING { get { return GetValue<string>(3); } }
+        public string TYPEASSTRING { get { return GetValue<string>(71); } }
         #endregion
 
     }
