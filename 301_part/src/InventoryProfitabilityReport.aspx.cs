@@ -37,11 +37,10 @@ public partial class NPTemelSet_Inventory_Reports_InventoryProfitabilityReport :
         {
             this.rcdcDateLowerBound.Text = AppFrame.LocalNow().ToShortDateString();
             this.rcdcDateUpperBound.Text = AppFrame.LocalNow().ToShortDateString();
-
-            // Visibility is computed here on first load and afterwards only when the branch
-            // checkbox changes.
-            UpdateVisibility();
         }
+
+        // Visibility is computed here on every request, so date range changes are picked up.
+        UpdateVisibility();
         #endregion
     }
     #endregion
@@ -58,11 +57,15 @@ public partial class NPTemelSet_Inventory_Reports_InventoryProfitabilityReport :
         // Raised only while this report is built and printed, then set back to 0 below, so other
         // reports keep the default.
         RCCodes.POPL.GetIncludeWarehouseAcctCode = 1;
-
-        DataView dv = new InventoryProfitabilityReport(new InventoryPOPReq(), AppFrame);
-        AppFrame.PrintReport(ReportPreviewType.HTML, dv, ShowReportType.NewWindow, true, " ");
-
-        RCCodes.POPL.GetIncludeWarehouseAcctCode = 0;
+        try
+        {
+            DataView dv = new InventoryProfitabilityReport(new InventoryPOPReq(), AppFrame);
+            AppFrame.PrintReport(ReportPreviewType.HTML, dv, ShowReportType.NewWindow, true, " ");
+        }
+        finally
+        {
+            RCCodes.POPL.GetIncludeWarehouseAcctCode = 0;
+        }
     }
     #endregion
 
