@@ -70,6 +70,7 @@ public class NPTemelSet_RQ_CustomerQuotationRegistration : Dorlevel.WEB.WebForms
         PagePartViewer.OnActivatingView += new OnActivatingViewHandler(PagePartViewer_OnActivatingView);
         PagePartViewer.OnChangingView += new OnChangingViewHandler(PagePartViewer_OnChangingView);
         PagePartViewer.OnFinishButtonClicked += new OnFinishButtonHandler(PagePartViewer_OnFinishButtonClicked);
+        ((RQMasterInfo)(PagePartViewer.PagePartViews.Views[0] as RCPagePartView).FindControl("masterInfo")).OnDefaultData += NPTemelSet_RQ_CustomerQuotationRegistration_OnDefaultData;
         if (Dorlevel.Core.RCCoreLib.Assigned(PostParameters))
         {
             Hashtable postParameters = PostParameters;
