@@ -153,6 +153,7 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
   }
 
   void btnpre_Click(object sender, ButtonEventArgs e) {
+    FillDataTable();
     DataTable ValueTable = PrepareValueTable();
     try {
       // On success, the keys of the created records switch the form into result mode. On failure
@@ -469,13 +470,13 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
           break;
         case TemplateValueDataType.Date:
           RCDateTimeEdit LocalDate = new RCDateTimeEdit() { ID = "txt" + TempKey.Name };
-          LocalDate.Value = RCCoreLib.Assigned(ColumnValue) ? Convert.ToDateTime(ColumnValue) : DateTime.Now;
+          LocalDate.Value = RCCoreLib.Assigned(ColumnValue) && !Convert.IsDBNull(ColumnValue) ? Convert.ToDateTime(ColumnValue) : DateTime.Now;
           LocalDate.Width = Unit.Pixel(90);
           ContainerCell.Controls.Add(LocalDate);
           break;
         default:
           RCNumericEdit LocalNumeric = new RCNumericEdit() { ID = "txt" + TempKey.Name };
-          LocalNumeric.Value = Convert.ToDouble(ColumnValue);
+          LocalNumeric.Value = Convert.IsDBNull(ColumnValue) ? 0 : Convert.ToDouble(ColumnValue);
           LocalNumeric.Width = Unit.Pixel(90);
           if (TempKey.DataType == TemplateValueDataType.Integer || TempKey.DataType == TemplateValueDataType.Byte)
             LocalNumeric.Decimal = 0;
@@ -650,13 +651,13 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
           break;
         case TemplateValueDataType.Date:
           LocalText = new RCDBLabel() { ID = "txt" + TempKey.Name };
-          LocalText.Text = Convert.ToDateTime(ColumnValue).ToShortDateString();
+          LocalText.Text = Convert.IsDBNull(ColumnValue) ? string.Empty : Convert.ToDateTime(ColumnValue).ToShortDateString();
           LocalText.Width = Unit.Pixel(95);
           ContainerCell.Controls.Add(LocalText);
           break;
         default:
           RCDBNumberLabel LocalNumeric = new RCDBNumberLabel() { ID = "txt" + TempKey.Name };
-          LocalNumeric.Text = Convert.ToDouble(ColumnValue).ToString();
+          LocalNumeric.Text = (Convert.IsDBNull(ColumnValue) ? 0 : Convert.ToDouble(ColumnValue)).ToString();
           // Integer and Logical values are shown without decimals.
           if (TempKey.DataType == TemplateValueDataType.Integer || TempKey.DataType == TemplateValueDataType.Byte) LocalNumeric.Decimal = 0;
           LocalNumeric.Width = Unit.Pixel(95);
