@@ -153,7 +153,7 @@ public partial class PurchaseRequisitionQuotation : RQFilterWPage<RQPurchaseRequ
           temp.Append(" AND FATIRS_NO LIKE '%" + txtReqNo.Text.Replace("'", "''") + "%' ");
 
       if (RCCoreLib.Assigned(dtReqDate.Text))
-          temp.Append(" AND TARIH = '" + DateTime.Parse(dtReqDate.Text, System.Globalization.DateTimeFormatInfo.InvariantInfo).ToShortDateString() + "' ");
+          temp.Append(" AND TARIH = '" + DateTime.Parse(dtReqDate.Text).ToString("yyyyMMdd", System.Globalization.DateTimeFormatInfo.InvariantInfo) + "' ");
 
 
       return temp.ToString();
