@@ -102,15 +102,15 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleEntry : RCBus
         {
             int Stat;
             if (Dorlevel.Core.RCCoreLib.Assigned(this.ViewState["RoleControl"]))
-                Stat = Convert.ToByte(this.ViewState["RoleControl"]);
+                Stat = Convert.ToInt16(this.ViewState["RoleControl"]);
             else
                 Stat = (byte)RoleControlStatus.None;
 
             return (RoleControlStatus)Stat;
         }
-        // This is kept in view state as a byte string. Convert.ToByte throws OverflowException for
-        // values above 255, so only combinations within that range can be stored.
-        set { this.ViewState["RoleControl"] = Convert.ToByte(value).ToString(); }
+        // This is kept in view state as a short string, which holds every combination of the
+        // twelve bits.
+        set { this.ViewState["RoleControl"] = Convert.ToInt16(value).ToString(); }
     }
 
     /// <summary>
@@ -321,19 +321,25 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleEntry : RCBus
         return FRolesTable;
     }
 
+    private RoleControlStatus RoleBits(BudgetUserRole ARole, int Shift)
+    {
+        int R = Convert.ToInt16(ARole);
+        return R > 0 ? (RoleControlStatus)(1 << (R - 1 + Shift)) : RoleControlStatus.None;
+    }
+
     private void SetRoleControlData(UserSelectionBudgetRoleDAL FUsersDAL)
     {
         // Precedence for the logged-on user's effective role: their own entry always wins, the
         // group entry applies only while no User* bit is set, and the all-users entry (-1) applies
-        // only while neither User* nor Group* bits are set. The role value is added to, not
-        // shifted. For example, a role value of 2 becomes 6 from the group entry and 10 from the
-        // all-users entry, and that sum is what gets tested against the masks.
-        if (FUsersDAL.UserId == Convert.ToInt16(LogonDetail.UserId)) { RoleControl = (RoleControlStatus)Convert.ToInt16(FUsersDAL.UserRole); }
+        // only while neither User* nor Group* bits are set. The role value is mapped to its flag
+        // bit and shifted into its group. For example, a role value of 2 becomes 2 from the own
+        // entry, 32 from the group entry and 512 from the all-users entry.
+        if (FUsersDAL.UserId == Convert.ToInt16(LogonDetail.UserId)) { RoleControl = RoleBits(FUsersDAL.UserRole, 0); }
         else
         {
             if (FUsersDAL.UserId == Convert.ToInt16(LogonDetail.UserGrpId))
             {
-                if (((RoleControl & UserRoles) <= 0)) RoleControl = (RoleControlStatus)(Convert.ToInt16(FUsersDAL.UserRole) + 4);
+                if (((RoleControl & UserRoles) <= 0)) RoleControl = RoleBits(FUsersDAL.UserRole, 4);
             }
             else
             {
@@ -341,7 +347,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleEntry : RCBus
                 {
                     if (((RoleControl & UserRoles) <= 0) &&
                         ((RoleControl & GroupRoles) <= 0)
-                        ) RoleControl = (RoleControlStatus)(Convert.ToInt16(FUsersDAL.UserRole) + 8);
+                        ) RoleControl = RoleBits(FUsersDAL.UserRole, 8);
                 }
             }
         }
