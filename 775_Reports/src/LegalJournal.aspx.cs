@@ -94,9 +94,9 @@ public partial class NPTemelSet_Accounting_Reports_LegalJournal : AccountingRepo
             // Only holding companies get the entities caption.
             rclbIncludeBranchesOrEntities.Text = rcchbIncludeBranchesOrEntities.ToolTip = this.IncludeEntities;
         }
-        if (rcchbPrintAdjustedValues.Visible)
+        if (rcchbPrintAdjustedValues.Visible && !IsPostBack)
         {
-            // This is forced on at every render while visible.
+            // This is checked on the first request while visible; on postbacks the user's choice is kept.
             rcchbPrintAdjustedValues.Checked = true;
         }
     }
