@@ -619,7 +619,6 @@ public partial class TorlafenItemSearchResultsGridView : RCBusinessUserControl, 
 
                 Document _document = CreatePDFDocument();
                 PdfWriter.GetInstance(_document, Response.OutputStream);                
-                Response.Write(_document);
                 break;
             case ExportType.CSV:
                 throw new NotImplementedException("CSV formati desteklenmedi");               
