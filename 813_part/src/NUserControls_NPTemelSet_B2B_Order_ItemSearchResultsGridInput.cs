@@ -541,8 +541,6 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
 
 				Document pdfDoc = CreatePDFDocument();
 				PdfWriter.GetInstance(pdfDoc, Response.OutputStream);
-
-				Response.Write(pdfDoc);
 				break;
 			case ExportType.CSV:
 				throw new NotImplementedException("CSV formati desteklenmedi");
