@@ -84,8 +84,11 @@ public class AlrizaQuo2OrderItemList : RCGridUserControl, Dorlevel.WEB.UI.Part.I
         // filters.
         ActiveDataSource.Filters = new Dorlevel.Database.SQLQuery.SQLFalseCondition();
         
+        ActiveDataSource.OnBeforeInvoke -= new Dorlevel.WEB.UI.OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnBeforeInvoke += new Dorlevel.WEB.UI.OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
+        ActiveDataSource.OnCollectActiveMembers -= new Dorlevel.WEB.UI.OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
         ActiveDataSource.OnCollectActiveMembers += new Dorlevel.WEB.UI.OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
+        ActiveDataSource.OnSelectDataTable -= new Dorlevel.WEB.UI.OnDoSelectDataTable(this.ActiveDataSource_OnSelectDataTable);
         ActiveDataSource.OnSelectDataTable += new Dorlevel.WEB.UI.OnDoSelectDataTable(this.ActiveDataSource_OnSelectDataTable);
     }
 
