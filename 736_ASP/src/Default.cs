@@ -1168,7 +1168,7 @@ namespace ASP {
             @__ctrl.WebTreeTarget = Infragistics.WebUI.UltraWebNavigator.WebTreeTarget.HierarchicalTree;
             @__ctrl.Indentation = 5;
             @__ctrl.CssClass = "bdgUltraWebTree";
-            @__ctrl.ImageDirectory = "~/NImages/NTree/ig_treeF.gif";
+            @__ctrl.ImageDirectory = "~/NImages/NTree/";
             this.@__BuildControl__control90(@__ctrl.HoverNodeStyle);
             this.@__BuildControl__control91(@__ctrl.LeafNodeStyle);
             this.@__BuildControl__control92(@__ctrl.NodeStyle);
