@@ -888,7 +888,7 @@ namespace ASP {
             __ctrl.WebTreeTarget = Infragistics.WebUI.UltraWebNavigator.WebTreeTarget.HierarchicalTree;
             __ctrl.Indentation = 5;
             __ctrl.CssClass = "bdgUltraWebTree";
-            __ctrl.ImageDirectory = "~/NImages/NTree/ig_treeF.gif";
+            __ctrl.ImageDirectory = "~/NImages/NTree/";
             this.__BuildControl__control69(__ctrl.HoverNodeStyle);
             this.__BuildControl__control70(__ctrl.LeafNodeStyle);
             this.__BuildControl__control71(__ctrl.NodeStyle);
