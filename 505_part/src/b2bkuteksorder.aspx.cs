@@ -162,7 +162,7 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
         int iNewCKod = -1;
         // The new code is the highest numeric CARI_KOD plus one. The aggregate always returns one
         // row, which holds NULL when no numeric code exists.
-        string cmdText = "SELECT MAX(CARI_KOD) MAXCODE FROM TUMCASABIT WHERE ISNUMERIC(CARI_KOD) = 1";
+        string cmdText = "SELECT MAX(CAST(CASE WHEN LTRIM(RTRIM(CARI_KOD)) <> '' AND LTRIM(RTRIM(CARI_KOD)) NOT LIKE '%[^0-9]%' THEN LTRIM(RTRIM(CARI_KOD)) END AS DECIMAL(38,0))) MAXCODE FROM TUMCASABIT";
         DataTable dTbl = InvokeBll(Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", cmdText) as DataTable;
 
         // With no numeric code the count starts at 0, so the first code is "1". A maximum of 120
