@@ -32,7 +32,9 @@ namespace Dorlevel.BLL.Core.Invoice
         protected override void DoDeleteItem(int activeRowIndex)
         {
             SeriDal.DeleteByIndex(activeRowIndex);
-            this.Remove(this[activeRowIndex]);
+            this.Clear();
+            for (int i = 0; i < SeriDal.RecordCount; i++)
+                this.Add(new KalemSerial(fKalem, i));
         }
 
         protected override object DoGetUpdateItem(int activeRowIndex)
