@@ -44,7 +44,10 @@ namespace Dorlevel.DM.Core.Invoice
             {
                 // Quotes inside the code are doubled so the DataTable.Select filter reads them as
                 // literal characters.
-                string pA = (itemDetailsDT.Select("STOK_KODU='" + uiSipatraDT.Rows[i]["STOK_KODU"].ToString().Replace("'", "''") + "'"))[0]["STOK_ADI"].ToString();
+                DataRow[] stockRows = itemDetailsDT.Select("STOK_KODU='" + uiSipatraDT.Rows[i]["STOK_KODU"].ToString().Replace("'", "''") + "'");
+                if (stockRows.Length == 0)
+                    continue;
+                string pA = stockRows[0]["STOK_ADI"].ToString();
                 uiSipatraDT.Rows[i]["STOK_ADI"] = pA;  
             }
             return uiSipatraDT;
