@@ -283,7 +283,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
             if (AllowSave) {
                 savedEDAL = InvokeBll(B2BBLLs.ORDER_BLL, "SaveOrder", new object[] { new Guid(ActiveDocumentId) }) as TBLFatuIrsBaseDAL;
                 fSaveOk = RCCoreLib.Assigned(savedEDAL);
-                if (RCCoreLib.Assigned(fOnAfterPersistentSave))
+                if (RCCoreLib.Assigned(fOnAfterPersistentSave) && SaveOk)
                     fOnAfterPersistentSave(new PersistedDocEventArgs(savedEDAL.DocumentNumber));
                 if (SaveOk) DoClearCart();
             }
@@ -307,7 +307,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common {
                     : InvokeBll(RQBLLs.RQ_BLL, "SaveRQ", new object[] {new Guid(ActiveDocumentId), true, true, true}))
                     as TEKLIFMASEDAL;
                 fSaveOk = RCCoreLib.Assigned(savedEDAL);
-                if (RCCoreLib.Assigned(fOnAfterPersistentSave))
+                if (RCCoreLib.Assigned(fOnAfterPersistentSave) && SaveOk)
                     fOnAfterPersistentSave(new PersistedDocEventArgs(savedEDAL.DocumentNumber));
                 if (SaveOk) DoClearCart();
             }
