@@ -53,7 +53,9 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Survey
         /// </summary>
         public override void SetData(CrmAnkCevapTraDAL SurveyAnswerTraDAL)
         {
-            rcrbl.Items.FindByValue(SurveyAnswerTraDAL.SelectionCode).Selected = true;
+            ListItem item = rcrbl.Items.FindByValue(SurveyAnswerTraDAL.SelectionCode);
+            if (item != null)
+                item.Selected = true;
         }
 
         /// <summary>
