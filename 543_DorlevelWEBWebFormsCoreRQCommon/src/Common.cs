@@ -58,7 +58,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         /// The field initializer sets the starting value. DefaultValue only tells the designer
         /// which value it can leave out of the markup.
         /// </summary>
-        [DefaultValue(false), Browsable(true)]
+        [DefaultValue(true), Browsable(true)]
         public bool ShowZeroValues
         {
             get { return fShowZeroValues; }
@@ -107,7 +107,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
             set { fShowGrossTotal = value; }
         }
 
-        [Browsable(true), DefaultValue(true)]
+        [Browsable(true), DefaultValue(false)]
         public bool ShowGrossTotalVat
         {
             get { return fShowGrossTotalVat; }
@@ -165,19 +165,19 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
             get { return fShowDelCurAcc; }
             set { fShowDelCurAcc = value; }
         }
-        [Browsable(true), DefaultValue(true)]
+        [Browsable(true), DefaultValue(false)]
         public bool ShowCustCode
         {
             get { return fShowCustCode; }
             set { fShowCustCode = value; }
         }
-        [Browsable(true), DefaultValue(true)]
+        [Browsable(true), DefaultValue(false)]
         public bool ShowOrderDate
         {
             get { return fShowOrderDate; }
             set { fShowOrderDate = value; }
         }
-        [Browsable(true), DefaultValue(true)]
+        [Browsable(true), DefaultValue(false)]
         public bool ShowDeliveryDate
         {
             get { return fShowDeliveryDate; }
