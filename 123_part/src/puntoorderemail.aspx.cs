@@ -134,6 +134,7 @@ public partial class VeltanexOrderEmail : B2BContainerPage
         base.OnPreRender(e);
         // This runs at PreRender so the label already holds the bound value. It is parsed and
         // reprinted with the current culture.
-        dblblDate.Text = Convert.ToDateTime(dblblDate.Text).ToShortDateString();
+        if (!string.IsNullOrEmpty(dblblDate.Text))
+            dblblDate.Text = Convert.ToDateTime(dblblDate.Text).ToShortDateString();
     }
 }
