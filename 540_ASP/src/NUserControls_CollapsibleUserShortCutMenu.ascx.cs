@@ -243,7 +243,7 @@ public class NUserControls_CollapsibleUserShortCutMenu : RCCommonBUC
         // "ctl00_Menu1_Data".
         startupScript = startupScript.Replace("@RCUserMenuData", this.ClientID + "_Data");
 
-        extJsLink = HttpContext.Current.Request.ApplicationPath + "/NScripts/UserMenu.js";
+        extJsLink = VirtualPathUtility.ToAbsolute("~/NScripts/UserMenu.js");
         // Registered through ScriptManager, so the include and the startup script are also emitted
         // on partial postbacks.
         ScriptManager.RegisterClientScriptInclude(this, base.GetType(), "UserMenuJS", extJsLink);
