@@ -1083,6 +1083,7 @@ namespace Dorlevel.Database.DAL
         {
             string hText = reader.ReadString();
             CreateAndDeSerializeDAL(Dorlevel.Core.Serialization.RCSerialization.DeSerializeHashTable(this, hText));
+            reader.Read();
         }
 
         public void WriteXml(System.Xml.XmlWriter writer)
