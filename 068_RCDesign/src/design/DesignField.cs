@@ -21,8 +21,8 @@ namespace RCDesign.design
         }
 
         /// <summary>
-        /// Created once per field and exposed without a setter, so grid edits change the flags on
-        /// this same instance.
+        /// Created once per field; grid edits change the flags on this same instance. The setter lets
+        /// XmlSerializer write and read it back with the design.
         /// </summary>
         private FFont font = new FFont();
 
@@ -34,6 +34,10 @@ namespace RCDesign.design
             get
             {
                 return this.font;
+            }
+            set
+            {
+                this.font = value;
             }
         }
 
