@@ -25,7 +25,7 @@ namespace RCDesign.design
             set { italic = value; }
         }
 
-        [DefaultValue(typeof(bool), "true")]
+        [DefaultValue(typeof(bool), "false")]
         public bool Underline
         {
             get { return underline; }
