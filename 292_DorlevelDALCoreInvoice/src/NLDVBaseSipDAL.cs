@@ -84,8 +84,8 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                // Reads the raw byte. Type and TYPEASSTRING below read the same slot 3, so all
-                // three always reflect the last value written.
+                // Reads the raw byte. Type below reads the same slot 3, so both always reflect
+                // the last value written.
                 return (byte)this.GetFieldByteValue(3);
             }
             set
@@ -113,8 +113,8 @@ namespace Dorlevel.DAL.Core.Invoice
             }
         }
         /// <summary>
-        /// Read-only string view of slot 3 obtained with GetValue&lt;string&gt;. There is no
-        /// setter, so change the value through Type or TypeAsByte.
+        /// Read-only. It returns the string value held in its own expression slot 71. There is no
+        /// setter, so change the type through Type or TypeAsByte.
         /// </summary>
         [RTMColumnExpressionAttribute(71, "TYPEASSTRING")]
         public string TYPEASSTRING
@@ -122,7 +122,7 @@ namespace Dorlevel.DAL.Core.Invoice
             get
             {
 
-                return this.GetValue<string>(3);
+                return this.GetValue<string>(71);
             }
         }
         #endregion TIPI
