@@ -225,10 +225,10 @@ public partial class PurchaseQuotationOrdering : RQFilterWPage<RQPurchaseQuotati
         }
         if (RCCoreLib.Assigned(dtQuoDate.Text))
         {
-            // The date text is read with the invariant format, but the literal is written with
-            // ToShortDateString, which uses the current culture. Text that does not parse throws
-            // FormatException.
-            filter.Append(" AND TARIH = '" + DateTime.Parse(dtQuoDate.Text, DateTimeFormatInfo.InvariantInfo).ToShortDateString() + "' ");
+            // The date text is read in the current culture, as the editor shows it, and the literal
+            // is written as yyyyMMdd, which SQL Server reads the same under any language setting.
+            // Text that does not parse throws FormatException.
+            filter.Append(" AND TARIH = '" + DateTime.Parse(dtQuoDate.Text).ToString("yyyyMMdd", DateTimeFormatInfo.InvariantInfo) + "' ");
         }
         if (RCCoreLib.Assigned(txtReqNo.Text))
         {
@@ -236,7 +236,7 @@ public partial class PurchaseQuotationOrdering : RQFilterWPage<RQPurchaseQuotati
         }
         if (RCCoreLib.Assigned(dtReqDate.Text))
         {
-            filter.Append(" AND TALEPTARIHI = '" + DateTime.Parse(dtReqDate.Text, DateTimeFormatInfo.InvariantInfo).ToShortDateString() + "' ");
+            filter.Append(" AND TALEPTARIHI = '" + DateTime.Parse(dtReqDate.Text).ToString("yyyyMMdd", DateTimeFormatInfo.InvariantInfo) + "' ");
         }
         if (RCCoreLib.Assigned(txtQuoCurrAccCode.Text))
         {
