@@ -267,6 +267,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_ProtestedBounc
     private void SetFieldsDefaultData() {
         ReverseOperation = false;
         trReverseOp.Visible = ReverseOperation;
+        rcchbReverseOp.Checked = false;
         rcteCPNNo.Text = String.Empty;
         rcneAmount.Value = ((double)(0));
         rcneCheckExpenses.Value = ((double)(0));
