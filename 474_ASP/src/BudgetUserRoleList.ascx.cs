@@ -56,19 +56,20 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 	public IRoleOperator RoleOperator;
 
 	/// <summary>
-	/// Kept as a byte in ViewState. A missing entry reads back as None.
+	/// Kept as a short in ViewState, which holds every combination of the twelve bits. A missing
+	/// entry reads back as None.
 	/// </summary>
 	private RoleControlStatus RoleControl
 	{
 		get
 		{
-			byte tmpControl = ViewState["RoleControl"].Assigned() ? Convert.ToByte(ViewState["RoleControl"]) : (byte)RoleControlStatus.None;
+			short tmpControl = ViewState["RoleControl"].Assigned() ? Convert.ToInt16(ViewState["RoleControl"]) : (short)RoleControlStatus.None;
 
 			return (RoleControlStatus)tmpControl;
 		}
 		set
 		{
-			ViewState["RoleControl"] = Convert.ToByte(value).ToString();
+			ViewState["RoleControl"] = Convert.ToInt16(value).ToString();
 		}
 	}
 
@@ -339,6 +340,12 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 		return dt;
 	}
 
+	private RoleControlStatus RoleBits(BudgetUserRole ARole, int Shift)
+	{
+		int R = Convert.ToInt16(ARole);
+		return R > 0 ? (RoleControlStatus)(1 << (R - 1 + Shift)) : RoleControlStatus.None;
+	}
+
 	/// <summary>
 	/// Builds the current user's effective role from the record under the cursor. The user's own
 	/// entry always applies. A group entry applies only while no user bit is set, and the -1 ("all
@@ -348,19 +355,19 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 	private void SetRoleControlData(UserSelectionBudgetRoleDAL FUsersDAL)
 	{
 		if (FUsersDAL.UserId == Convert.ToInt16(LogonDetail.UserId))
-			this.RoleControl = (RoleControlStatus)(Convert.ToInt16(FUsersDAL.UserRole));
+			this.RoleControl = RoleBits(FUsersDAL.UserRole, 0);
 		else if (FUsersDAL.UserId == Convert.ToInt16(LogonDetail.UserGrpId))
 		{
 			// A group entry counts only when no user-level bit has been recorded yet.
 			if (((int)RoleControl & (int)UserRoles) <= 0)
-				this.RoleControl = (RoleControlStatus)(Convert.ToInt16(FUsersDAL.UserRole) + 4);
+				this.RoleControl = RoleBits(FUsersDAL.UserRole, 4);
 		}
 		else if (FUsersDAL.UserId == -1)
 		{
 			// The all-users entry counts only when neither a user nor a group entry has been
 			// recorded.
 			if (((int)RoleControl & (int)UserRoles) <= 0 && ((int)RoleControl & (int)GroupRoles) <= 0)
-				this.RoleControl = (RoleControlStatus)(Convert.ToInt16(FUsersDAL.UserRole) + 8);
+				this.RoleControl = RoleBits(FUsersDAL.UserRole, 8);
 		}
 	}
 
