@@ -60,7 +60,9 @@ public partial class DorlevelOrderPage: B2BContainerPage
             case "VERSION":
                 sqlStr = "STSABIT.GRUP_KODU = 'DESTEK' AND DEPO_KODU=0 ";
                 break;
-   
+            default:
+                sqlStr = "DEPO_KODU=0 ";
+                break;
         }
 
         // The category clause is appended after a trailing AND, so each case must begin with a
