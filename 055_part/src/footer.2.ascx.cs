@@ -105,7 +105,7 @@ public class UserControls_footer : System.Web.UI.UserControl
         // The forms ticket is cleared before the redirect, so the login page is reached signed
         // out.
         FormsAuthentication.SignOut();
-        Page.Response.Redirect(Page.Request.ApplicationPath + "/NPCommon/Security/SecurityLogin.aspx");
+        Page.Response.Redirect(VirtualPathUtility.ToAbsolute("~/NPCommon/Security/SecurityLogin.aspx"));
         Page.Response.Redirect(FormsAuthentication.LoginUrl);
     }
 
