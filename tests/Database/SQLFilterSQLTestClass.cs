@@ -92,6 +92,21 @@ namespace Test.Dorlevel.Database
     }
 
     [Test]
+    public void TestMultipleOrSingleFilterTwiceBindsEachValue()
+    {
+      // A second filter on the same field of the same command gets its own parameter.
+      IRCDBCommand cmd = new RCDBCommand(new SqlCommand(), DataBaseType.MSSQL);
+      using (DorlevelRegistryDM dm = new DorlevelRegistryDM())
+      {
+        dm.ApplyMultipleOrSingleFilter(cmd, "R", "REGKEY", "A");
+        dm.ApplyMultipleOrSingleFilter(cmd, "R", "REGKEY", "B");
+      }
+      StringAssert.EndsWith(" AND ((R.REGKEY = @REGKEY0)) AND ((R.REGKEY = @REGKEY1))", cmd.CommandText);
+      Assert.AreEqual("A", ((IDataParameter)cmd.Parameters["@REGKEY0"]).Value);
+      Assert.AreEqual("B", ((IDataParameter)cmd.Parameters["@REGKEY1"]).Value);
+    }
+
+    [Test]
     public void TestBadFiltersRaise()
     {
       Assert.IsInstanceOf<RCException<SQLFieldFilter>>(Assert.Catch(() => Build(new SQLCondition("NOSUCHCOL", SQLOperator.Equal, 1), null, null)));

@@ -135,6 +135,26 @@ namespace Test.Dorlevel.Data
       return result;
     }
 
+    public class InputDataHolder
+    {
+      public Test1InputData Data;
+      public string After;
+    }
+
+    [Test]
+    public void XmlSerializeInputDataAsMember()
+    {
+      // The member written after the input data must come back too.
+      InputDataHolder holder = new InputDataHolder { Data = CreateInstance(), After = "next" };
+      System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(InputDataHolder));
+      MemoryStream ms = new MemoryStream();
+      xs.Serialize(ms, holder);
+      ms.Position = 0;
+      InputDataHolder copy = (InputDataHolder)xs.Deserialize(ms);
+      Assert.AreEqual(110, copy.Data.int1);
+      Assert.AreEqual("next", copy.After);
+    }
+
     [Test]
     public void SerializeInputData()
     {
