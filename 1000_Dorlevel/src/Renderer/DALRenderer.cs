@@ -58,17 +58,15 @@ namespace Dorlevel.Renderer
             NECODALRoot dal = Data as NECODALRoot;
             // The resources of every changed state are requested here. Each changed row picks its
             // own state resource when rendered. Data must be a NECODALRoot.
-            {
-                if (RCCoreLib.NotAssigned(fRecStateDescResourceList))
-                    fRecStateDescResourceList = GetRecStateResList();
+            if (RCCoreLib.NotAssigned(fRecStateDescResourceList))
+                fRecStateDescResourceList = GetRecStateResList();
 
-                fRecStateCaptRes = new LanguageResource(4026);
+            fRecStateCaptRes = new LanguageResource(4026);
 
-                LanguageBag.Add(fRecStateCaptRes);
-                foreach (System.Collections.DictionaryEntry de in fRecStateDescResourceList)
-                    if ((DataRowState)de.Key != DataRowState.Unchanged)
-                        LanguageBag.Add(de.Value as LanguageResource);
-            }
+            LanguageBag.Add(fRecStateCaptRes);
+            foreach (System.Collections.DictionaryEntry de in fRecStateDescResourceList)
+                if ((DataRowState)de.Key != DataRowState.Unchanged)
+                    LanguageBag.Add(de.Value as LanguageResource);
 
             // Caption of PopControls
 

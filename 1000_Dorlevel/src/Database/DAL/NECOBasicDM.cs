@@ -249,8 +249,7 @@ namespace Dorlevel.Database.DAL
 				    filterCode += $"({tableAlias}.{fieldName} = {RCDBCoreLib.GetParam(fieldName + index)}) OR ";
 					// Names already on the command are skipped above, so earlier parameters
 					// keep their values and each value gets its own parameter.
-					if (!command.Parameters.Contains(RCDBCoreLib.GetParam(fieldName + index)))
-			 			command.AddParameter(fieldName + index, DBTypeConvert.FromType(typeof(string)), s);
+					command.AddParameter(fieldName + index, DBTypeConvert.FromType(typeof(string)), s);
 		   			index ++;
 				}
 				// Cutting after the last ')' drops the trailing " OR ". The text starts with AND,

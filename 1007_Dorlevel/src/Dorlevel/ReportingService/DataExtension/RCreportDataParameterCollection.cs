@@ -13,25 +13,13 @@ namespace Dorlevel.ReportingService.DataExtension
         {
             get
             {
-                return this[IndexOfName(index)];
+                return this[IndexOf(GetByName(index))];
             }
             set
             {
-                this[IndexOfName(index)] = value;
+                this[IndexOf(GetByName(index))] = value;
             }
 
-        }
-
-        private int IndexOfName(string aParameterName)
-        {
-            for (int i = 0; i < Count; i++)
-            {
-                if (((IDataParameter)base[i]).ParameterName == aParameterName)
-                {
-                    return i;
-                }
-            }
-            return -1;
         }
 
         /// <summary>

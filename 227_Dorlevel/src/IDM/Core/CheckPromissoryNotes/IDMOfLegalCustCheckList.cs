@@ -20,7 +20,7 @@ namespace Dorlevel.IDM.Core.CheckPromissoryNotes
 		{
 			// Month is always 1 to 12, so the byte conversion cannot overflow.
 			inputData.PrintDateLowerBound = Dorlevel.Core.Date.DateCoreLib.BeginOfMonth(System.Convert.ToByte(System.DateTime.Today.Month));
-			inputData.PrintDateUpperBound = Dorlevel.Core.Date.DateCoreLib.BeginOfMonth(System.Convert.ToByte(System.DateTime.Today.Month)).AddMonths(1).AddDays(-1);
+			inputData.PrintDateUpperBound = Dorlevel.Core.Date.DateCoreLib.EndOfMonth(System.Convert.ToByte(System.DateTime.Today.Month));
 			// The default output is a list.
 			inputData.PrintingType = (Dorlevel.DAL.Core.CheckPromissoryNotes.PrintingType.TestPrint);
 			// The chart of accounts lookup is off only when PackageLib.IsPrgNetLite is true.
