@@ -172,6 +172,10 @@ public class NUserControls_NPTemelSet_CRM_Survey_CRMSurveyOptionList : RCBusines
 
     private void UpdateRow(string OldOpCode, string NewOpCode, string NewOpDesc, double NewOpWeight)
     {
+        if (!OldOpCode.Equals(NewOpCode, StringComparison.InvariantCultureIgnoreCase) &&
+            FindOption(ActiveContentCode, NewOpCode).IsValidDAL())
+            return;
+
         TBLCRMANKSECENEKDAL FoundOption = FindOption(ActiveContentCode, OldOpCode);
         if (FoundOption.IsValidDAL())
         {
