@@ -287,7 +287,7 @@ public class NUserControls_NPTemelSet_Accounting_AccountingCodeTree : RCUIBusine
 		// The prefix comes from the parent, e.g. selecting "120-01" passes "120-". Enabled only
 		// below level 1, so a parent exists.
 		if (RCCoreLib.Assigned(AccTree.SelectedNode) && RCCoreLib.Assigned(fNewAccountCodeHandler))
-			fNewAccountCodeHandler.Invoke(GetValue(AccTree.SelectedNode.Parent) + "-");
+			fNewAccountCodeHandler.Invoke(GetValue(AccTree.SelectedNode.Parent) + (GetAccType(AccTree.SelectedNode.Parent) == AccNodeType.SubCodes ? "-" : ""));
 	}
 
 	private void AccTree_NodeClicked(object sender, WebTreeNodeEventArgs e)
