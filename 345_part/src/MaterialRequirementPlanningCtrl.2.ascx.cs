@@ -63,7 +63,7 @@ public partial class NUserControls_NPTemelSet_MRP_MaterialRequirementPlanningCtr
             }
 
             //Genel yapi gereksinimlere gore default degerlerle yoklanmis;
-            int valueOfCombo = (int)GetParameterByCaption("MRP_CHOOSEN_DURATION").BCChoosen.NCHOOSEN;
+            int valueOfCombo = (int)GetParameterByCaption("MRP_CHOOSEN_DURATION_PARAM").BCChoosen.NCHOOSEN;
 
             // This runs after the PlannedOrderOption switch, so a stored duration of 0 to 3
             // overrides cmbDateType set there; other values keep the earlier choice.
