@@ -199,12 +199,14 @@ namespace Dorlevel.POPS.Core.Accounting.Reports
 			#endregion
             #region Print Quantity
 
-            // Carries the v3 render entry but does not set IsDynamicComponent here. Its label
+            // Shown only through the v3 package render, like the other dynamic inputs here. Its label
             // comes from the Print_Quantity_Values resource.
             this.Add("PrintQuantity", new NECOPOPForInput
             {
                 LanguageResource = new LanguageResource(LR.ResourceManager_Core_Accounting, LR.Core_Accounting_Print_Quantity_Values),
                 OrderIndex = 13,
+
+                IsDynamicComponent = true,
 
 
                 RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) }
