@@ -6,7 +6,7 @@ using Dorlevel.WEB.UI;
 
 [BWFCommonModule]
 [BWFCommonProgram]
-public class __test__RopCacheTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+public partial class __test__RopCacheTest : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected ASP.nusercontrols_npcommon_objectpersistency_ascx ObjectPersistency1;
 
