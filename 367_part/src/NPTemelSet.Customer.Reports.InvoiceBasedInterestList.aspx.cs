@@ -79,6 +79,7 @@ public partial class NPTemelSet_Customer_Reports_InvoiceBasedInterestList : Cust
 
 			rcchbGroupingOnFXType.Checked = false;
 			rcchbGroupingOnFXType.Enabled = false;
+			rcchbGroupingOnFXType_CheckedChanged(sender, e);
 
 			rcchbPageBreakOnCustGrouping.Checked = false;
 			rcchbPageBreakOnCustGrouping.Enabled = false;
