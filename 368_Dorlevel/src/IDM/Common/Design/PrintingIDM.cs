@@ -114,8 +114,8 @@ namespace Dorlevel.IDM.Core.Design.Invoice
 
         protected override void DoSetDefaultValues(InvoiceInputData inputData)
         {
-            // Fills in the network domain name of the current Windows user, not the user name.
-            inputData.PreparedBy = Environment.UserDomainName;
+            // Fills in the name of the user signed in to this session.
+            inputData.PreparedBy = Dorlevel.Database.LogonDetail.currentLogonDetail.UserName;
         }
         public override string DoGetDuplicatePrintControlKey(Hashtable keysAndValues)
         {
