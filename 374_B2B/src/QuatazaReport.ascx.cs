@@ -712,12 +712,12 @@ using System.Data.SqlClient;
                 case "Bayi Satış":
                     // Each ratio minus 1 gives the year-on-year change, e.g. 120 this year over
                     // 100 last year gives 0.2.
-                    sql = "SELECT *, (KUMULE_BU_YIL_AB / KUMULE_GECEN_YIL_AB)- 1 KUMULE_ORAN_AB, " +
-                          "(KUMULE_BU_YIL_C / KUMULE_GECEN_YIL_C)- 1 KUMULE_ORAN_C, " +
-                          "(KUMULE_BU_YIL_D / KUMULE_GECEN_YIL_D) - 1 KUMULE_ORAN_D, " +
-                          "(KUMULE_BU_YIL_E / KUMULE_GECEN_YIL_E) - 1 KUMULE_ORAN_E, " +
-                          "(KUMULE_BU_YIL_F / KUMULE_GECEN_YIL_F) - 1 KUMULE_ORAN_F, " +
-                          "(BU_YIL_TOPLAM / GECEN_YIL_TOPLAM) - 1 KUMULE_ORAN_TOPLAM FROM WBR_RAPOR_KARSILASTIRMA";
+                    sql = "SELECT *, (KUMULE_BU_YIL_AB / NULLIF(KUMULE_GECEN_YIL_AB, 0))- 1 KUMULE_ORAN_AB, " +
+                          "(KUMULE_BU_YIL_C / NULLIF(KUMULE_GECEN_YIL_C, 0))- 1 KUMULE_ORAN_C, " +
+                          "(KUMULE_BU_YIL_D / NULLIF(KUMULE_GECEN_YIL_D, 0)) - 1 KUMULE_ORAN_D, " +
+                          "(KUMULE_BU_YIL_E / NULLIF(KUMULE_GECEN_YIL_E, 0)) - 1 KUMULE_ORAN_E, " +
+                          "(KUMULE_BU_YIL_F / NULLIF(KUMULE_GECEN_YIL_F, 0)) - 1 KUMULE_ORAN_F, " +
+                          "(BU_YIL_TOPLAM / NULLIF(GECEN_YIL_TOPLAM, 0)) - 1 KUMULE_ORAN_TOPLAM FROM WBR_RAPOR_KARSILASTIRMA";
                     break;
                 case "Açık Siparişler":
                     sql = "SELECT * FROM WBR_ACIKSIPARISLER ACIK";
