@@ -136,6 +136,7 @@ public partial class NUserControls_NPTemelSet_Design_Popups_ColorPalette : RCBus
         base.DoFormLoad(sender, e);
         ChosenColor.Text = "Renk Seçiniz";
         ChosenColor.BackColor = Color.Transparent;
+        if (ddlColors.Items.Count == 0)
         foreach (Color color in TypeDescriptor.GetConverter(typeof(Color)).GetStandardValues())
         {
             ListItem item = new ListItem();
