@@ -112,7 +112,7 @@ public partial class NUserControls_NPTemelSet_Statement_StatementMaster
         {
             // Balanced means at least one side is non-zero and both sides are equal. Debit 150.25
             // with Credit 150.25 passes; 0 with 0 fails, so an empty statement cannot be posted.
-            return (Debit != 0.00 || Credit != 0.00) && Debit - Credit == 0.00;
+            return (Debit != 0.00 || Credit != 0.00) && Math.Round(Debit - Credit, NDSDecimal) == 0.00;
         }
     }
     
