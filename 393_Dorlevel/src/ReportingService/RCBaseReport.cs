@@ -906,6 +906,7 @@ namespace Dorlevel.ReportingService
                     TableHeaderRowList[f.RowNo].TableCells[f.ColNo].ColSpan = f.ColSpan;
                 }
                 testTextboxItem = (TextboxItem)TableHeaderRowList[f.RowNo].TableCells[f.ColNo].ReportItem;
+                testTextboxItem.Value = f.GetRdlCellText();
                 if (f.InternalCellStyle != null)
                 {
                     FillTextBoxStyle(testTextboxItem, f.InternalCellStyle);
