@@ -321,9 +321,9 @@ namespace Dorlevel.ReportingService
                 seriesGrouping = new SeriesGrouping();
                 seriesGrouping.DynamicSeries = new DynamicSeries();
                 seriesGrouping.DynamicSeries.Grouping = new Grouping();
-                // The name is computed the same way for every loop pass, giving "Grouping_S_cat_0"
-                // each time.
-                seriesGrouping.DynamicSeries.Grouping.Name = GenerateName("Grouping", "S_cat", this.felementUniqueNo);
+                // The name is numbered by position in the list, giving "Grouping_S_cat_0",
+                // "Grouping_S_cat_1" and so on.
+                seriesGrouping.DynamicSeries.Grouping.Name = GenerateName("Grouping", "S_cat", fChartItem.SeriesGroupings.Count);
 
                 if (RCCoreLib.Assigned(dynamicGrouping.Label))
                 {
@@ -356,8 +356,8 @@ namespace Dorlevel.ReportingService
                 categoryGrouping = new CategoryGrouping();
                 categoryGrouping.DynamicCategories = new DynamicCategories();
                 categoryGrouping.DynamicCategories.Grouping = new Grouping();
-                // Every pass produces "Grouping_D_cat_0".
-                categoryGrouping.DynamicCategories.Grouping.Name = GenerateName("Grouping", "D_cat", this.felementUniqueNo);
+                // Each pass produces "Grouping_D_cat_" followed by its position in the list.
+                categoryGrouping.DynamicCategories.Grouping.Name = GenerateName("Grouping", "D_cat", fChartItem.CategoryGroupings.Count);
 
                 if (RCCoreLib.Assigned(dynamicGrouping.Label))
                 {
