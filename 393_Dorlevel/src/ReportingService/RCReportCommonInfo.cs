@@ -11,15 +11,18 @@ namespace Dorlevel.ReportingService
     public class RCReportCommonInfo
     {
         /// <summary>
-        /// Both caches are static for the whole process. The first call that finds a culture fixes
-        /// the result for every later call, whatever type is passed.
+        /// Both caches are static for the whole process. Each keeps the culture found for the type
+        /// last passed; a call with another type looks that type up again.
         /// </summary>
         private static CultureInfo fCurrentCulture;
         private static CultureInfo fCurrentLanguage;
+        private static DorlevelCultureType fCurrentCultureType;
+        private static DorlevelLanguageType fCurrentLanguageType;
+        private static readonly object fCacheLock = new object();
         
 
         /// <summary>
-        /// Builds a new table on each call. It is only reached while the cache is empty.
+        /// Builds a new table on each call. It is only reached while the cache is empty or holds another type.
         /// </summary>
         private static Hashtable GetCultureIeftList()
         {
@@ -49,23 +52,31 @@ namespace Dorlevel.ReportingService
 
         public static CultureInfo GetCurrentCultureInfo(DorlevelCultureType cultureType)
         {
-            if (RCCoreLib.Assigned(fCurrentCulture))
+            lock (fCacheLock)
+            {
+            if (RCCoreLib.Assigned(fCurrentCulture) && fCurrentCultureType == cultureType)
 	        {
                    return fCurrentCulture;
             }
 
                 // A missing culture type returns null. Null is not kept, so the next call looks
                 // the type up again.
+                fCurrentCultureType = cultureType;
                 return fCurrentCulture = (CultureInfo)GetCultureIeftList()[cultureType];
+            }
         }
 
         public static CultureInfo GetCurrentLanguageInfo(DorlevelLanguageType languageType)
         {
-            if (RCCoreLib.Assigned(fCurrentLanguage))
+            lock (fCacheLock)
+            {
+            if (RCCoreLib.Assigned(fCurrentLanguage) && fCurrentLanguageType == languageType)
             {
                 return fCurrentLanguage;
             }
+            fCurrentLanguageType = languageType;
             return fCurrentLanguage = (CultureInfo)GetLanguageIeftList()[languageType];
+            }
         }
     }
 }

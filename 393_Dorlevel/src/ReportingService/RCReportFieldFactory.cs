@@ -37,8 +37,8 @@ namespace Dorlevel.ReportingService
             // InputData is expected to be a FilterInputData. Otherwise the as-cast gives null and
             // the member access throws.
             fDoNotPrintZeroValues = (fReportData.InputData as FilterInputData).Report.DoNotPrintZeroValues;
-            // Goes through the static cache in RCReportCommonInfo, so the first culture found in
-            // the process is also used for later factories.
+            // Goes through the static cache in RCReportCommonInfo, which holds the culture of the
+            // type last asked for.
             fcurrentCulture = RCReportCommonInfo.GetCurrentCultureInfo(reportData.LogonDetail.Session.Culture);
             fFieldCreatorWithPopList = GetReportFieldCreatorList();
         }
