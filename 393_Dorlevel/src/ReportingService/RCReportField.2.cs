@@ -105,7 +105,7 @@ namespace Dorlevel.ReportingService
         private string GetScaledFieldValue()
         {
             // Example: scaleValue 1000 turns a stored 1500000 into 1500 before formatting.
-            return "Fields!" + DataField + ".Value/" + fScaleValue;
+            return "Fields!" + DataField + ".Value/" + fScaleValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
         internal RCReportFloatPointField(bool DoNotPrintZerros, string dataFieldName, string dataTypeName, int columnIndex, bool isHidenColumn, NDSType ndsType, Dorlevel.Data.NDS nds, double scaleValue, string nonResourcedColCaption)
