@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using Microsoft.ReportingServices.Design.RdlModel;
 using Dorlevel.Core;
@@ -164,10 +165,10 @@ namespace Dorlevel.ReportingService
             {
                 // For example, group Detail with PaddingLeft 2 gives =Level("Detail") * 2 & "pt".
                 // The padding grows with the group level, so level 3 renders 6pt.
-                return "=Level(\"" + DetailGroupingName + "\") * " + PaddingLeft + " & " + "\"pt\"";
+                return "=Level(\"" + DetailGroupingName + "\") * " + PaddingLeft.ToString(CultureInfo.InvariantCulture) + " & " + "\"pt\"";
             }
             // Without the hierarchical style the padding is fixed, so 2 gives "2pt".
-            return PaddingLeft.ToString() + "pt";
+            return PaddingLeft.ToString(CultureInfo.InvariantCulture) + "pt";
         }
         #endregion
     }
