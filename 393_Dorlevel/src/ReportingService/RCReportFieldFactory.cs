@@ -130,14 +130,14 @@ namespace Dorlevel.ReportingService
 
         public RCReportDateTimeField CreateRCReportDateTimeField(string dataFieldName, string dataTypeName, int columnPriorityIndex, bool isHidenColumn, string fieldCaption)
         {
-            // Uses the cached culture's long date pattern, for example "dddd, MMMM d, yyyy" for
-            // en-US.
-            return new RCReportDateTimeField(dataFieldName, dataTypeName, columnPriorityIndex, isHidenColumn, fieldCaption, fcurrentCulture.DateTimeFormat.LongDatePattern);
+            // Uses the cached culture's full date and time pattern, for example
+            // "dddd, MMMM d, yyyy h:mm:ss tt" for en-US.
+            return new RCReportDateTimeField(dataFieldName, dataTypeName, columnPriorityIndex, isHidenColumn, fieldCaption, fcurrentCulture.DateTimeFormat.FullDateTimePattern);
         }
 
         public RCReportDateTimeField CreateRCReportDateTimeField(string dataFieldName, string dataTypeName, int columnPriorityIndex, bool isHidenColumn, CaptionResource languageRes)
         {
-            return new RCReportDateTimeField(dataFieldName, dataTypeName, columnPriorityIndex, isHidenColumn, languageRes, fcurrentCulture.DateTimeFormat.LongDatePattern);
+            return new RCReportDateTimeField(dataFieldName, dataTypeName, columnPriorityIndex, isHidenColumn, languageRes, fcurrentCulture.DateTimeFormat.FullDateTimePattern);
         }
 
         public RCReportDateTimeField CreateRCReportDateField(string dataFieldName, string dataTypeName, int columnPriorityIndex, bool isHidenColumn, string fieldCaption)
@@ -219,7 +219,7 @@ namespace Dorlevel.ReportingService
             public RCReportField CreateField(RCReportFieldFactory factory, string dataFieldName, int columnIndex, bool isHidenColumn, NECOPOP pop, CaptionResource columnCaption)
             {
                 // Only DateTimeFormat.Date selects the short date pattern; every other format uses
-                // the long date pattern.
+                // the full date and time pattern.
                 if (pop.DateFormat == Dorlevel.Database.DAL.DateTimeFormat.Date)
                 {
                     return factory.CreateRCReportDateField(dataFieldName, typeof(DateTime).ToString(), columnIndex, isHidenColumn, columnCaption);
