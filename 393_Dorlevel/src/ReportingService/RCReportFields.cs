@@ -23,7 +23,7 @@ namespace Dorlevel.ReportingService
         private static readonly string FLOAT_TYPENAME = typeof(double).ToString();
         private static readonly string DATETIME_TYPENAME = typeof(DateTime).ToString();
 
-        private static RCReportFieldFactory fRCFieldFactory;
+        private RCReportFieldFactory fRCFieldFactory;
         /// <summary>
         /// Maps IntTypes to full CLR type names. Every constructor rebuilds it with the same
         /// entries from GetIntTypesList.
