@@ -11,7 +11,7 @@ using System.Web.UI.WebControls;
 /// </summary>
 [BWFCommonModule]
 [BWFCommonProgram]
-public class ChangePassWordASPX : RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+public partial class ChangePassWordASPX : RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
     /// CAPTION and the container caption in DoAddManualLanguageResource both use resource 236, so
