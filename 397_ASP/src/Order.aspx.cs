@@ -124,7 +124,7 @@ public class Customization_Egitim_Order : B2BContainerPage
         Session["musterikodu"] = CustomerCode;
         // Only the first row is read, so the customer code must have a TBLCASABIT row.
         DataTable dtCar = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "Select KOSULKODU FROM TBLCASABIT WHERE CARI_KOD = '" + SqlText(CustomerCode) + "'") as DataTable;
-        dtCust = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "select RAPORKODU,FIATTARIHI from TBLKOSDETAY WHERE KOSUL_KOD = '" + SqlText(dtCar.Rows[0][0].ToString()) + "'") as DataTable;
+        dtCust = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "select RAPORKODU,FIATTARIHI,KOSUL_KOD from TBLKOSDETAY WHERE KOSUL_KOD = '" + SqlText(dtCar.Rows[0][0].ToString()) + "'") as DataTable;
     }
     protected override string DoProductDetailPagePath()
     {
@@ -147,9 +147,12 @@ public class Customization_Egitim_Order : B2BContainerPage
                 // compared as dd.mm.yyyy text (SQL Server style 104). Only the first returned
                 // price is used.
                 DataTable fy = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "select FIYAT1 from TBLSTOKFIAT WHERE STOKKODU = '" + SqlText(dr["STOK_KODU"]) + "' AND convert(nvarchar(10),BASTAR,104) = convert(nvarchar(10),'" + SqlText(drTemp[1]) + "',104)  ") as DataTable;
-                dr["KULL4S"] = double.Parse(fy.Rows[0][0].ToString());
-                Session["ssfiyat"] = fy.Rows[0][0].ToString();
-                fiy = double.Parse(fy.Rows[0][0].ToString());
+                if (fy.Rows.Count > 0)
+                {
+                    dr["KULL4S"] = double.Parse(fy.Rows[0][0].ToString());
+                    Session["ssfiyat"] = fy.Rows[0][0].ToString();
+                    fiy = double.Parse(fy.Rows[0][0].ToString());
+                }
                 DataTable dtDOV = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "select ISIM from DORLEVEL..KUR INNER JOIN TBLSTSABIT ON SIRA = '" + SqlText(dr["SAT_DOV_TIP"]) + "' AND STOK_KODU = '" + SqlText(dr["STOK_KODU"]) + "'  ") as DataTable;
                 DOV = dtDOV;
             }
@@ -177,7 +180,7 @@ public class Customization_Egitim_Order : B2BContainerPage
         {
             if (dr["KOD_4"].ToString() == drTemp[0].ToString() )
             {
-                DataTable dtIsk = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "Select ISKORAN2,ISKORAN3,ISKORAN4,ISKORAN5,ISKORAN6 FROM TBLKOSDETAY WHERE RAPORKODU   = '" + SqlText(drTemp[0]) + "'") as DataTable;
+                DataTable dtIsk = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "Select ISKORAN2,ISKORAN3,ISKORAN4,ISKORAN5,ISKORAN6 FROM TBLKOSDETAY WHERE RAPORKODU   = '" + SqlText(drTemp[0]) + "' AND KOSUL_KOD = '" + SqlText(drTemp[2]) + "'") as DataTable;
                 double dd = 0;
                 double sonuc = 0;
                 int sira = 0;
