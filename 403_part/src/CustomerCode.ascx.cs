@@ -158,6 +158,7 @@ public class NUserControls_NPTemelSet_B2B_Reports_CustomerCode : RCBusinessUserC
 
     protected override void OnPreRender(EventArgs e)
     {
+        base.OnPreRender(e);
         // Visibility is set again on every render from the user type, overriding the markup.
         if (IsCustomerCodeComponentEditable)
         {
