@@ -112,6 +112,10 @@ public partial class NUserControls_NPTemelSet_Design_Print_Explanation : RCBusin
     protected override void OnPreRender(EventArgs e)
     {
         base.OnPreRender(e);
+
+        // On the first display no ViewState is loaded, so the comment text boxes are built here.
+        if (ExplanationCount < 0)
+            FillTable();
     }
 
     #endregion
