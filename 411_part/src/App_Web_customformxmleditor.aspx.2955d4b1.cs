@@ -142,7 +142,7 @@ public class CustomFormXMLEditor : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Se
         content = "<CustomForm xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns=\"http://schemas.datacontract.org/2004/07/Dorlevel.Database.DAL.CustomForms\">\r\n";
 
         if (RCCoreLib.Assigned(tbCap.Text))
-            content += "<Caption>" + tbCap.Text + "</Caption>\r\n";
+            content += "<Caption>" + System.Security.SecurityElement.Escape(tbCap.Text) + "</Caption>\r\n";
         else
             content += "<Caption>Deneme</Caption>\r\n";
 
@@ -195,7 +195,8 @@ public class CustomFormXMLEditor : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Se
             //wants to add DataGroup
             caret = current_content.IndexOf("</DGroupFields>");
             child_field_content += GetNewDGroupFieldString();
-            current_content = current_content.Insert(caret, child_field_content);
+            if (caret >= 0)
+                current_content = current_content.Insert(caret, child_field_content);
         }
         else
         {
