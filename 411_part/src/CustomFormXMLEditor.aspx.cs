@@ -44,7 +44,7 @@ public partial class CustomFormXMLEditor : System.Web.UI.Page
         // The new entry is added before the existing content, so the newest entry is listed first.
         // The old content is kept only when the editor box has text; when it is empty, the Layout
         // holds just this entry.
-        if (tbXML.Text != "") xroot.Add(xdoc.Element("Layout").Descendants().ToArray());
+        if (tbXML.Text != "") xroot.Add(xdoc.Element("Layout").Elements().ToArray());
 
         // xdoc must already contain a Layout child element here. The rebuilt element takes the old
         // one's place inside xdoc.
@@ -116,7 +116,7 @@ public partial class CustomFormXMLEditor : System.Web.UI.Page
         xitem.Add(xcaption);
         xroot.Add(xitem);
 
-        if (tbXML.Text != "") xroot.Add(xdoc.Element("Layout").Descendants().ToArray());
+        if (tbXML.Text != "") xroot.Add(xdoc.Element("Layout").Elements().ToArray());
 
         xdoc.Element("Layout").ReplaceWith(xroot);
 
@@ -166,7 +166,7 @@ public partial class CustomFormXMLEditor : System.Web.UI.Page
         XElement xroot = new XElement("Layout");
 
         xroot.Add(xheader);
-        if (tbXML.Text != "") xroot.Add(xdoc.Element("Layout").Descendants().ToArray());
+        if (tbXML.Text != "") xroot.Add(xdoc.Element("Layout").Elements().ToArray());
 
         xdoc.Element("Layout").ReplaceWith(xroot);
 
