@@ -437,7 +437,7 @@ public partial class PropertyGridControl : RCBusinessUserControl
                     // With sub properties the text stays empty. btnSetValues_Click then treats ""
                     // as no value and writes nothing to the parent property.
                     if (propertyForeach.SubProperties.Count == 0)
-                        tb1.Text = selObjProp.GetValue(selobj, null).ToString();
+                        tb1.Text = Convert.ToString(selObjProp.GetValue(selobj, null));
 
                     tb1.Attributes.Add("onBlur", "javascript:" + btnSetValues.ClientID + ".click(); return false;");
 
@@ -530,7 +530,7 @@ public partial class PropertyGridControl : RCBusinessUserControl
                     PropertyInfo subSelObjProp = propertyValue.GetType().GetProperty(subpdforeach.SubName);
 
                     DropDownList ddl2 = new DropDownList();
-                    ddl2.ID = "ddl_" + subpdforeach.SubName;
+                    ddl2.ID = "ddl_" + propertyForeach.PropName + "_" + subpdforeach.SubName;
                     int selectedIndex2 = 0;
                     ddl2.SkinID = "PGPropertyValueDDL";
                     ddl2.CssClass = "PGPropertyValueDDL";
@@ -555,20 +555,20 @@ public partial class PropertyGridControl : RCBusinessUserControl
                     else
                     {
                         TextBox tb2 = new TextBox();
-                        tb2.ID = "tb_" + subpdforeach.SubName;
-                        tb2.Text = subSelObjProp.GetValue(propertyValue, null).ToString();
+                        tb2.ID = "tb_" + propertyForeach.PropName + "_" + subpdforeach.SubName;
+                        tb2.Text = Convert.ToString(subSelObjProp.GetValue(propertyValue, null));
                         tb2.CssClass = "PGPropertyValueTB";
                         tb2.SkinID="PGPropertyValueTB";
                         //If control path exist add control button to second cell
                         Button btn2 = new Button();
-                        btn2.ID = "btn_" + subpdforeach.SubName;
+                        btn2.ID = "btn_" + propertyForeach.PropName + "_" + subpdforeach.SubName;
                         btn2.Text = "...";
                         btn2.Width = 20;
                         btn2.Height = 15;
 
 
                         HiddenField hf2 = new HiddenField();
-                        hf2.ID = "hf_" + subpdforeach.SubName;
+                        hf2.ID = "hf_" + propertyForeach.PropName + "_" + subpdforeach.SubName;
 
                         if (subpdforeach.ControlPath != "")
                         {
@@ -618,7 +618,7 @@ public partial class PropertyGridControl : RCBusinessUserControl
     private void btns_Click(object sender, EventArgs e)
     {
         // Remove(0, 4) strips the "btn_" prefix to recover the name. With subProperty true, the
-        // first sub property with that name under any property wins.
+        // name is the parent property name and the sub property name joined by '_'.
         string controlPath = GetCustomControlPath(((Button)sender).ID.Remove(0, 4), true);
         if (controlPath == null) return;
         if (UCPath != null)
@@ -712,7 +712,7 @@ public partial class PropertyGridControl : RCBusinessUserControl
                 {
                     foreach (SubProperty sub in prop.SubProperties)
                     {
-                        if (sub.SubName == name && !string.IsNullOrEmpty(sub.ControlPath))
+                        if (prop.PropName + "_" + sub.SubName == name && !string.IsNullOrEmpty(sub.ControlPath))
                             return sub.ControlPath;
                     }
                 }
@@ -860,10 +860,10 @@ public partial class PropertyGridControl : RCBusinessUserControl
                                     {
                                         // The text is passed through GetENG before conversion, so
                                         // the converter receives the value GetTR translated for
-                                        // display. Only the setter call is inside the try.
-                                        value = pd.Converter.ConvertFromString(LanguageConverter.GetENG(tb.Text));
+                                        // display. The conversion and the setter call are inside the try.
                                         try
                                         {
+                                            value = pd.Converter.ConvertFromString(LanguageConverter.GetENG(tb.Text));
                                             if (!pd.IsReadOnly)
                                                 pi.SetValue(SelectedObject, value, null);
                                         }
@@ -932,6 +932,8 @@ public partial class PropertyGridControl : RCBusinessUserControl
                                                         {
                                                             value = subpd.Converter.ConvertFromString(LanguageConverter.GetENG(stb.Text));
                                                             subpropInfo.SetValue(subpropobj, value, null);
+                                                            if (subpropobj.GetType().IsValueType)
+                                                                pd.SetValue(selobj, subpropobj);
                                                         }
                                                         catch (Exception)
                                                         {
@@ -957,6 +959,8 @@ public partial class PropertyGridControl : RCBusinessUserControl
                                                         {
                                                             if (!subpd.IsReadOnly)
                                                                 subpropInfo.SetValue(subpropobj, value, null);
+                                                            if (subpropobj.GetType().IsValueType)
+                                                                pd.SetValue(selobj, subpropobj);
                                                         }
                                                         catch (Exception)
                                                         {
