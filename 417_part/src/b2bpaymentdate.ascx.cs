@@ -34,6 +34,8 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BPaymentDate : RCDataS
         string js = "function GetPaymentVal(pType) {\r\n        var val = null;\r\n        if(pType =='pday')\r\n            val = igedit_getById('" + this.rctxtTerm.ClientID + "').getValue();\r\n        else if(pType =='pdate')\r\n            val = igedit_getById('" + this.rctxtDueDate.ClientID + @"').getValue();
         else
             return;
+        if(pType =='pdate' && val != null && val.getFullYear)
+            val = val.getFullYear() + '-' + ('0' + (val.getMonth() + 1)).slice(-2) + '-' + ('0' + val.getDate()).slice(-2);
         val = pType.concat('#',val);
         CallBack(val, '');
         }
@@ -144,6 +146,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BPaymentDate : RCDataS
                 dt = DateTime.Today;
                 date = Convert.ToString(dt);
             }
+            date = Convert.ToString(dt);
             // Days truncates, so a date 2.5 days ahead gives 2; a date reset to today gives 0.
             term = Convert.ToString(dt.Subtract(DateTime.Today).Days);
         }
