@@ -269,6 +269,7 @@ namespace Dorlevel.WEB.UI.Params.Common
             }
             set
             {
+                value.Owner = Owner;
                 fCells[index] = value;
             }
         }
@@ -302,6 +303,7 @@ namespace Dorlevel.WEB.UI.Params.Common
         {
             this.Key = key;
             this.owner = columns;
+            fIndex = Enumerable.Count(columns);
         }
 
         private int fIndex;
