@@ -246,11 +246,12 @@ namespace Dorlevel.WEB.UI.Params.Common
         private void FocusCtrl(String POPKey)
         {
             // Searches the whole tab, so it must run after the content has been added. With
-            // several matches the last one gets focus; with none, nothing happens.
+            // several matches the last text editor gets focus; with none, nothing happens.
             var ctrls = FindCtrlsByPOPKey(this.Controls, POPKey);
 
-            if (ctrls.Count() > 0)
-                (ctrls[ctrls.Count() - 1] as RCTextEdit).Focus();
+            var editor = ctrls.OfType<RCTextEdit>().LastOrDefault();
+            if (editor != null)
+                editor.Focus();
         }
 
         /// <summary>
