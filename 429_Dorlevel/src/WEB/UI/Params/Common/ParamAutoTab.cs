@@ -8,6 +8,8 @@ using Dorlevel.WEB.UI.Common;
 
 namespace Dorlevel.WEB.UI.Params.Common
 {
+    using Control = System.Web.UI.Control;
+
     /// <summary>
     /// Draws the controls a ParamAutoUI class supplies, each group key in its own titled frame or
     /// plain panel.
