@@ -491,10 +491,10 @@ namespace Dorlevel.WEB.UI.Params.Common{
                 ParamTab tab = Internal_ShowTab(Container, TabCaption, TI);
                 NECOPOPS objPOPs = (NECOPOPS) TypeCaching.CreateInstance(TI.POPsType);
                 List<NECOPOP> ordPOPs = new List<NECOPOP>(objPOPs.ToIEnumerable());
-                // A parameter node's Tag is read as an index into the parameters in the order
-                // ToIEnumerable yields them. An index outside the list throws
+                // A parameter node's Tag holds its POPKey, which is looked up in the parameters in
+                // the order ToIEnumerable yields them. A key not in the list throws
                 // ArgumentOutOfRangeException.
-                int focPOPorder = Convert.ToInt32(Node.Tag);
+                int focPOPorder = ordPOPs.FindIndex(p => p.POPKey == Convert.ToString(Node.Tag));
                 tab.FocusCtrlPOPKey = ordPOPs[focPOPorder].POPKey;
                 result = true;
             }
@@ -638,7 +638,7 @@ namespace Dorlevel.WEB.UI.Params.Common{
         public void DoSearch(Nodes TreeNodes, string value, List<ModuleInfo> defaultFilterList){
             ParamSearch PS = new ParamSearch(this, fRCItems);
             List<ParamInfo> infos = PS.DoSearch(value, defaultFilterList);
-            var infoStructList = infos.Select(p => p.PackStruct.ID).Distinct().Join(infos, item => item, sr => sr.PackStruct.ID, (item, sr) => new InfoStruct(item, sr.PackStruct.Name));
+            var infoStructList = infos.Select(p => p.PackStruct.ID).Distinct().Select(item => new InfoStruct(item, infos.First(sr => Equals(sr.PackStruct.ID, item)).PackStruct.Name));
             TreeNodes.Clear();
             AddInfoListAsNodes(infoStructList, TreeNodes, true, null, "");
             IEnumerable<InfoStruct> moduleInfoStructs;
