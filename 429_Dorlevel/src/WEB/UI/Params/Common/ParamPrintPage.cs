@@ -24,7 +24,7 @@ namespace Dorlevel.WEB.UI.Params.Common
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            String htmlStr = this.Session["ParamPrint"].ToString();
+            String htmlStr = Convert.ToString(this.Session["ParamPrint"]);
 
             // The entry is removed after one read, so a later request finds no stored page.
             Session.Remove("ParamPrint");
