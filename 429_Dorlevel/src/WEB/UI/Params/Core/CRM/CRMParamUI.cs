@@ -218,7 +218,7 @@ namespace Dorlevel.WEB.UI.Params.Core.CRM
   {
    ParamUITable Table = new ParamUITable(page);
 
-   Table.Columns.AutoColumnCount = 2;
+   Table.Columns.AutoColumnCount = 3;
    Table.Rows.AutoRowCount = 6;
 
 
