@@ -183,6 +183,7 @@ namespace Dorlevel.WEB.UI.Params.Core.Inventory
             yield return this.NECOPOPS["ProducerCode"];
             yield return this.NECOPOPS["ReservedChar1"];
             yield return this.NECOPOPS["ReservedChar2"];
+            yield return this.NECOPOPS["ReservedChar3"];
             yield return this.NECOPOPS["ReservedChar4"];
             yield return this.NECOPOPS["ReservedChar5"];
             yield return this.NECOPOPS["ReservedChar6"];
