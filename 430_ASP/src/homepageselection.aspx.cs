@@ -91,7 +91,9 @@ public class HomePageSelection : RCBusinessPage, IReadOnlySessionState, IRequire
 
             WriteHomepageSelectionToDorlevelRegistry(pageTitle, pageUrl,moduleId, programId);
 
-
+            string storedUrl;
+            GetCurrentHomePageInfo(out storedUrl);
+            if (string.Equals(storedUrl, pageUrl))
              Response.Redirect(pageUrl);
     }
 
