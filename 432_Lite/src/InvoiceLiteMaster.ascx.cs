@@ -455,7 +455,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     string js = "alert('" + LangDocNumber + " " + docNumber + " " + LangChangedAs + "');";
 
     if (RCCoreLib.Assigned(redirect))
-      js += "window.location.href('" + redirect + "');";
+      js += "window.location.href = '" + redirect + "';";
 
     System.Web.UI.ScriptManager.RegisterStartupScript(this, typeof(Page), "ObligatoryChangeScript", js, true);
   }
@@ -624,7 +624,7 @@ public partial class InvoiceLiteMaster : RCDataUserControl<InvoiceUI, InvoicePOP
     ActiveDataSource.DMTypeName = DM.Core.Invoice.INVOICE_EDM;
     ActiveDataSource.DALProcessorTypeName = BLL.Core.Invoice.INVOICE_PROCESSOR;
     ActiveDataSource.ROPBusinessKey = InvoiceBusinessKey;
-    ActiveDataSource.ROPCacheDuration = TimeSpan.FromMinutes(60).Seconds;
+    ActiveDataSource.ROPCacheDuration = (int)TimeSpan.FromMinutes(60).TotalSeconds;
 
     ActiveDataSource.AfterUpdateOperation = AfterUpdateOpr.RefreshCurrent;
     ActiveDataSource.AfterInsertOperation = AfterInsertOpr.RefreshCurrent;
