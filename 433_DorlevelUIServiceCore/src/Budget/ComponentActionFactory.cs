@@ -171,7 +171,7 @@ namespace Dorlevel.UIService.Core.Budget
 
             Dictionary<string, UIActionData> ActionSet2_3 = new Dictionary<string, UIActionData>();
             ActionSet2_3.Add(DELETE_BUDGET_COMPONENT, D);
-            ActionSet2_3.Add(MAKE_COMPONENT_PREPARED, MCPI);
+            ActionSet2_3.Add(MAKE_COMPONENT_PREPARING, MCPI);
             ActionSet2_3.Add(MAKE_COMPONENT_LOCKED, CL);
             // One dictionary is registered for both component types, so the Income and Expense
             // entries are the same object.
@@ -181,7 +181,7 @@ namespace Dorlevel.UIService.Core.Budget
                 BudgetUserRole.Admin, IncomeExpenseType.Expense);
 
             Dictionary<string, UIActionData> ActionSet2_4 = new Dictionary<string, UIActionData>();
-            ActionSet2_4.Add(MAKE_COMPONENT_PREPARED, MCPI);
+            ActionSet2_4.Add(MAKE_COMPONENT_PREPARING, MCPI);
             ActionSet2_4.Add(MAKE_COMPONENT_LOCKED, CL);
             AddActionsToTableByCondition(ActionSet2_4, ComponentStatus.Prepared,
                 BudgetUserRole.Owner, IncomeExpenseType.Income);
