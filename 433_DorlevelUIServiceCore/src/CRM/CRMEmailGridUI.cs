@@ -35,7 +35,6 @@ namespace Dorlevel.UIService.Core.CRM
             // columns, and the yield order is the order of the columns.
             get
             {
-                yield return NECOPOPS["SelectEmail"];
                 yield return NECOPOPS["Adres"];
                 yield return NECOPOPS["Ambar"];
                 yield return NECOPOPS["AnaGrupKodu"];
