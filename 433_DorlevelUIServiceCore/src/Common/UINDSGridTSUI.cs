@@ -29,7 +29,7 @@ namespace Dorlevel.UIService.Core.Common
             get
             {
                 // These five columns lead the grid. base.GridColumns follows in its own order and
-                // yields SelectItem, BranchId, UserId, ModuleId and ProgramId again.
+                // its SelectItem, BranchId, UserId, ModuleId and ProgramId are skipped.
                 yield return NECOPOPS["SelectItem"];
                 yield return NECOPOPS["BranchId"];
                 yield return NECOPOPS["UserId"];
@@ -38,6 +38,11 @@ namespace Dorlevel.UIService.Core.Common
 
                 foreach (var colUI in base.GridColumns)
                 {
+                    if (Equals(colUI, NECOPOPS["SelectItem"]) || Equals(colUI, NECOPOPS["BranchId"]) || Equals(colUI, NECOPOPS["UserId"])
+                        || Equals(colUI, NECOPOPS["ModuleId"]) || Equals(colUI, NECOPOPS["ProgramId"]))
+                    {
+                        continue;
+                    }
                     yield return colUI;
                 }
             }
