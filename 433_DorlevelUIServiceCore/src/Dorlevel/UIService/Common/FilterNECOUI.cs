@@ -39,7 +39,7 @@ namespace Dorlevel.UIService.Common
         protected virtual IEnumerable<NECOPOP> DoGetFilterPOPS()
         {
             BaseNECOUI _FilterUIObject= DoGetFilterUIObject();
-            if (RCCoreLib.NotAssigned(_FilterUIObject)) yield return null;
+            if (RCCoreLib.NotAssigned(_FilterUIObject)) yield break;
 
             foreach (NECOPOP pop in  _FilterUIObject.BaseTypeNECOPops.ToIEnumerable())
                 yield return pop;
