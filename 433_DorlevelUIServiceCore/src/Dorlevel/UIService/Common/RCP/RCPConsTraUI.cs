@@ -23,9 +23,9 @@ namespace Dorlevel.UIService.Common.RCP
 
         public void InsertRecord(gtDAL recordDAL)
         {
-            // This call goes to RCPCONSUSERTRA_DM, not to RCPCONSTRA_DM, which
+            // This call goes to RCPCONSTRA_DM, which
             // BusinessObjectTypeName returns.
-            InvokeBll(Catalogs.DM.Core.RCP.RCPCONSUSERTRA_DM, "InsertRecord", recordDAL);
+            InvokeBll(Catalogs.DM.Common.RCPCONSTRA_DM, "InsertRecord", recordDAL);
         }
 
     }
