@@ -290,10 +290,13 @@ public partial class NPCommon_NVSInformation : System.Web.UI.Page
 
     private void UpdateData()
     {
-        // If the keys in pkValues find no record, or the result is empty, a new record is started
-        // instead, so the rename is then saved as a new row.
+        // If the keys in pkValues find no record, or the result is empty, the tree edit is
+        // cancelled and nothing is saved.
         if ((!dsNVSLogonDetails.Navigate(eDNT.GetByKeys, pkValues)) || (dsNVSLogonDetails.RecordCount == 0))
-            dsNVSLogonDetails.Navigate(eDNT.New);
+        {
+            TVCompanyHierachy.CancelNodeEdit();
+            return;
+        }
         else
             dsNVSLogonDetails.Navigate(eDNT.Edit);
 
