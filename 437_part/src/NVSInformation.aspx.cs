@@ -443,8 +443,11 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
 
         if (displayType && dsInsertUpdate.DataState == RCDataState.Update)
         {
-            fillEntity();
-            cbEntities.SelectedValue = fEntityValue;
+            if (ContainEntities())
+            {
+                fillEntity();
+                cbEntities.SelectedValue = fEntityValue;
+            }
 
             fillSegment();
             cbSegments.SelectedValue = fSegmentValue;
@@ -1302,7 +1305,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
 
     protected void cbDatabases_SelectedIndexChanged(object sender, EventArgs e)
     {
-        fillEntity();
+        if (ContainEntities()) fillEntity(); else fillSegment();
         upMain.Update();
     }
 
