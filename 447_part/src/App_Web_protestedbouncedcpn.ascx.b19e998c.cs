@@ -406,6 +406,11 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_ProtestedBounc
             Dorlevel.WEB.UI.WebModal.ShowWarning(up.ContentTemplateContainer, WarningCaption, CheckReverseOpStr);
             return;
         }
+        int statNo;
+        if (!int.TryParse(rcteStatNo.Text, out statNo)) {
+            Dorlevel.WEB.UI.WebModal.ShowWarning(up.ContentTemplateContainer, WarningCaption, rclbStatNoHeader.Text);
+            return;
+        }
         string infoStr = "";
         // Bank and supplier returns go to different service methods. Both receive the same input
         // object type.
