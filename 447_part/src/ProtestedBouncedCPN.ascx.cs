@@ -70,6 +70,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_Protes
             if ((v_MenuDialog.opID == 0) && (v_MenuDialog.menuOP == 119))
             {
                 ucBase.FillObject(v.CheckPromissoryNote);
+                FillString();
                 v.CheckPromissoryNote.OperationCode = "P";
                 rcs = protested.ProOrBounced(v.CheckPromissoryNote, v.CheckPromissoryNote.OperationCode);
             }
@@ -113,6 +114,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_Protes
                 else
                 {
                     ucBase.FillObject(v.CheckPromissoryNote);
+                    FillString();
                     rcs = notingProtestedBounced.setFromCPN(v.CheckPromissoryNote);
 
                     rcs = notingProtestedBounced.ProOrBounced(v.CheckPromissoryNote, v.CheckPromissoryNote.OperationCode);
@@ -142,7 +144,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_Protes
 
     protected void rcimgCancel_Click(object sender, ImageClickEventArgs e)
     {
-        ScriptManager.RegisterStartupScript(this, this.GetType(), "Return", "Closeno();", true);
+        ScriptManager.RegisterStartupScript(this.up, this.up.GetType(), "Return", "Closeno();", true);
     }
     #endregion
 
@@ -163,13 +165,13 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_Protes
     void InitData()
     {
         // Looks up the cheque number by menu type, operation code and opID.
-        rcteCPNNo.Text = EntityHelper.QueryBuilder<CheckPromissoryNote>("Key")
+        rcteCPNNo.Text = Convert.ToString(EntityHelper.QueryBuilder<CheckPromissoryNote>("Key")
                                   .Select("Key")
                                   .Where("MenuType", QueryOperator.Equal, v_MenuDialog.menuType)
                                   .Where("OperationCode", QueryOperator.Equal, v_MenuDialog.menuOP)
                                   .Where("KeyNo", QueryOperator.Equal, v_MenuDialog.opID)
                                   .Build()
-                                  .ExecuteScalar().ToString();
+                                  .ExecuteScalar());
         RefreshCPN();
     }
 
