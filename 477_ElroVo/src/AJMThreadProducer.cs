@@ -172,7 +172,14 @@ namespace ElroVo
         /// </summary>
         private void MainExecution()
         {                        
-              CacheDataFromDB();            
+            try
+            {
+                CacheDataFromDB();
+            }
+            catch (System.Exception ex)
+            {
+                AJMStaticMethods.AddTrace(ex.Message);
+            }
             CreateDelTimerIfNeeded();
             // WM is assigned only after the cache load, so calls that arrive earlier hand the
             // workflows a null WorkerManager.
