@@ -369,7 +369,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
             // with a minimum of 1 an entry of 0.5 is posted as 1.
             if (double.IsNaN(val) || val < QuantityMinValue) val = (double)QuantityMinValue;
             else
-                if (val > QuantityMaxValue) val = (double)QuantityMinValue; //max değer olaylarını etkilemiyelim
+                if (val > QuantityMaxValue) val = (double)QuantityMaxValue; //max değer olaylarını etkilemiyelim
 
             AdditionalColumnsAndValues.Add("STHAR_GCMIK", val);
             AdditionalColumnsAndValues.Add("STHAR_TARIH", DateTime.Now);
