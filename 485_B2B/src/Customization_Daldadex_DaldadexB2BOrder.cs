@@ -147,8 +147,8 @@ public class Customization_Daldadex_DaldadexB2BOrder : B2BContainerPage
                         packQty = 0;
                     else
                         packQty = Convert.ToDouble(row[0]);
+                    qType = Convert.ToString(row[1]);
                 }
-                qType = Convert.ToString(row[1]);
                 qInfos[itemCode] = packQty;
                 olcuBrHt[itemCode] = qType;
             }
@@ -359,7 +359,7 @@ public class Customization_Daldadex_DaldadexB2BOrder : B2BContainerPage
                     DataTable empTable = base.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL,
                         "GetSQLDataTable", "Select LISTE_FIATI FROM TBLCASABIT WHERE CARI_KOD = '" + this.CustomerCode.Replace("'", "''") +"'") as DataTable;
                     DataRow row = empTable.Select().FirstOrDefault();
-                    if (RCCoreLib.Assigned(row))
+                    if (RCCoreLib.Assigned(row) && row[0] != System.DBNull.Value)
                         custLPrice = Convert.ToByte(row[0]);
                     if (custLPrice <= 0 || custLPrice > 4)
                         custLPrice = 1;
