@@ -201,6 +201,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMProductTargetEntry : UserCo
                 // Only rows for this group with STHAR_GCMIK null are touched, and KUL is set to
                 // the fixed value "NPTemelSet".
                 string updateCommandText = "UPDATE CRMHEDEF SET KUL=:KUL WHERE CRMKULKOD =:CRMKULKOD AND STHAR_GCMIK IS NULL";
+                oracleCommand.CommandText = updateCommandText;
                 oracleCommand.Parameters.Add(new OracleParameter()
                 {
                     ParameterName = ":KUL",
@@ -234,9 +235,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMProductTargetEntry : UserCo
                 // which is the formatted month sum. If that text does not parse, TryParse leaves
                 // annual at 0, and HEDEF is stored as 0.
                 double.TryParse(((TextBox)dataListItem.FindControl("txtAnnual")).Text, out annual);
-                // The update's command object is reused here, so its parameter collection still
-                // holds the :KUL and :CRMKULKOD entries added above. The adds below come after
-                // them.
+                // The update's command object is reused here. Its parameter collection is cleared
+                // before the insert's parameters are added, and they are bound by name.
                 oracleCommand.CommandText = insertCommandText;
                 // Blanks are set to "0" again here, on the same controls the validation loop
                 // already filled. If a month text does not parse, TryParse gives 0 for that month.
@@ -289,6 +289,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMProductTargetEntry : UserCo
                 double december;
                 double.TryParse(((TextBox)dataListItem.FindControl("txtDec")).Text, out december);
                 OracleParameterCollection parameters = oracleCommand.Parameters;
+                parameters.Clear();
+                oracleCommand.BindByName = true;
                 parameters.Add(new OracleParameter()
                 {
                     ParameterName = ":CRMKULKOD",
