@@ -184,7 +184,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
                 qty = this.QuantityMinValue;
             else
                 if (qty > this.QuantityMaxValue)
-                    qty = this.QuantityMinValue;
+                    qty = this.QuantityMaxValue;
             AdditionalColumnsAndValues.Add("STHAR_GCMIK", qty);
             AdditionalColumnsAndValues.Add("STHAR_TARIH", DateTime.Now);
             // Only editable columns are posted, so fields shown read-only keep the values already
