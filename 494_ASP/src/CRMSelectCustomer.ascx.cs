@@ -302,6 +302,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
             rowFilters.Style.Add("display", "none");
 
         DataBindToGrid();
+        Grid.DataBind();
     }
 
     public void NewCustomer()
@@ -355,7 +356,6 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSelectCustomer : RCXGridUse
         _do.Childs.Add(new PFVData(new LanguageResource(42, 1797)));
         _do.Childs.Add(new PFVData(new LanguageResource(42, 1798)));
         child.Childs.Add(_do);
-        root.Childs.Add(child);
 
         child.Childs.Add(new PFVData(new LanguageResource(42, 1800)));
 
