@@ -188,7 +188,7 @@ public partial class Customization_SOLSANEX_B2B_b2bkuteksorder : System.Web.UI.P
         SIPItems.Clean();
         AddInfo.Clean();
         SIPUst.Clean();
-        TabloyaEkle(new ItemResult());
+        Preview.SetItemList(SIPItems.convertRowModelToItemModel());
     }
 
     protected void UstDon_Click(object sender, EventArgs e)
