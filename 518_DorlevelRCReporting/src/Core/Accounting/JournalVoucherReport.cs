@@ -64,6 +64,8 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 SatirNo--;
             if (!this.fIdJournalVoucher.PrintDescription)
                 SatirNo--;
+            if (this.fIdJournalVoucher.DateVoucherIntervalType != DateVoucherIntervalType.VoucherDate && this.fIdJournalVoucher.DateVoucherIntervalType != DateVoucherIntervalType.DocumentDate)
+                SatirNo--;
             FooterFields.AddFooterField(0, SatirNo++, RCRDLExpressionFactory.CreateCustomRDLExpression(12, 644));
             FooterFields.AddFooterField(0, SatirNo++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTD"], RCRDLFunctions.Sum));
             FooterFields.AddFooterField(0, SatirNo++, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ACC_AMOUNTC"], RCRDLFunctions.Sum));
@@ -321,6 +323,8 @@ namespace Dorlevel.RCReporting.Core.Accounting
             if (!this.fIdJournalVoucher.PrintAccountName)
                 SatirNo--;
             if (!this.fIdJournalVoucher.PrintDescription)
+                SatirNo--;
+            if (this.fIdJournalVoucher.DateVoucherIntervalType != DateVoucherIntervalType.VoucherDate && this.fIdJournalVoucher.DateVoucherIntervalType != DateVoucherIntervalType.DocumentDate)
                 SatirNo--;
 
             // Urunu özelleştiren müşterilerin lütfen dikkat etmesi gerekir.
