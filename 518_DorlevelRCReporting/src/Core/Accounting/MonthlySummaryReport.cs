@@ -238,9 +238,9 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     sbSql.Append(" GROUP BY HESAP_KODU,HS_ADI,BA,AY_KODU" + ")");
                     // Both halves share the select list in sbSql2. The first half matches entries
                     // posted to the account code itself with AGM 'M'. The second matches entries
-                    // on codes of the form code-suffix with any other AGM. UNION also drops rows
+                    // on codes of the form code-suffix with any other AGM. UNION ALL keeps rows
                     // that come out identical.
-                    sbSql.Append(" UNION ");
+                    sbSql.Append(" UNION ALL ");
                     sbSql.Append(sbSql2.ToString());
 
                     // DBConcat supplies the database's string concatenation, so the pattern
@@ -342,7 +342,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 // its last row get its final running totals and balances. Trailing
                                 // months with no entries then show the carried figures instead of
                                 // zero.
-                                for (int i = mon + 1; i < fidMonthlySumm.EndMonth + 1; i++)
+                                for (int i = Math.Max(mon + 1, fidMonthlySumm.BeginMonth); i < fidMonthlySumm.EndMonth + 1; i++)
                                 {
                                     drs = dtNew.Select("ACC_MONTH = " + i.ToString() + "AND ACC_CODE ='" + fiCompare + "'");
                                     drs[0]["ACC_CUMUL_AMOUNTD"] = firstDebit;
@@ -458,6 +458,21 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         {
 
                         }
+                    }
+                }
+                // The last account's months after its last row also get its final running totals
+                // and balances.
+                if (fidMonthlySumm.PrintAdjustedValues && fiCompare != "__NULL__")
+                {
+                    for (int i = Math.Max(mon + 1, fidMonthlySumm.BeginMonth); i < fidMonthlySumm.EndMonth + 1; i++)
+                    {
+                        drs = dtNew.Select("ACC_MONTH = " + i.ToString() + "AND ACC_CODE ='" + fiCompare + "'");
+                        drs[0]["ACC_CUMUL_AMOUNTD"] = firstDebit;
+                        drs[0]["ACC_CUMUL_AMOUNTC"] = firstCredit;
+                        drs[0]["ACC_CUMUL_QUANTITYD"] = firstDebitQ;
+                        drs[0]["ACC_CUMUL_QUANTITYC"] = firstCreditQ;
+                        drs[0]["ACC_AMOUNT_BALANCE"] = firstDebit - firstCredit;
+                        drs[0]["ACC_QUANTITY_BALANCE"] = firstDebitQ - firstCreditQ;
                     }
                 }
                 arrangeDataTableRTMColumns(dtNew);
