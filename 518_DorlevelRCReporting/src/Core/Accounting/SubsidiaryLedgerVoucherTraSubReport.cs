@@ -1040,7 +1040,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         sqlparams.Add(param.Name, param);
                     }
                 }
-                // The merge loop only compares FISNO with the previous row, so this order must
+                // The merge loop only compares FISNO and AY_KODU with the previous row, so this order must
                 // keep a voucher's lines next to each other. The running totals and balances also
                 // accumulate in this order. With no merging and neither known interval type, no
                 // ORDER BY is added and rows come in whatever order the server returns.
@@ -1130,7 +1130,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     }
                 }
                 // Voucher merge: one output row for each run of consecutive lines with the same
-                // FISNO. Each line adds to the current voucher's totals and rewrites the last row,
+                // FISNO and AY_KODU. Each line adds to the current voucher's totals and rewrites the last row,
                 // so once a voucher's final line is read that row holds the voucher's full
                 // figures.
                 if (fdata.SumOnVoucherCodeGrouping)
@@ -1138,11 +1138,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     // Marks that no voucher has been seen yet, so the first row takes the else
                     // branch below.
                     string oldFisNo = "__NULL__";
+                    string oldAyKodu = string.Empty;
                     foreach (DataRow dr in dt.Rows)
                     {
                         if (oldFisNo != "__NULL__")
                         {
-                            if (dr["FISNO"].ToString() != oldFisNo)
+                            if (dr["FISNO"].ToString() != oldFisNo || Convert.ToString(dr["AY_KODU"]) != oldAyKodu)
                             {
                                 // On a voucher change, the previous voucher's net is folded into
                                 // the running balances before its totals reset. A voucher's
@@ -1272,6 +1273,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 // Kept so the next line's FISNO can be compared; Convert.ToString
                                 // turns DBNull into an empty string.
                                 oldFisNo = Convert.ToString(dr["FISNO"]);
+                                oldAyKodu = Convert.ToString(dr["AY_KODU"]);
                             }
                         }
                         else
@@ -1360,6 +1362,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             dtc.Rows.Add(dtl);
                             oldFisNo = Convert.ToString(dr["FISNO"]);
+                            oldAyKodu = Convert.ToString(dr["AY_KODU"]);
                         }
 
                         // A BA of "1" adds to the D side; any other value, DBNull included, adds
