@@ -726,9 +726,9 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         // the NULLs of an unmatched LEFT JOIN, so such accounts sum to 0.
                         Sql.Append(" LEFT OUTER JOIN " + RCDBCoreLib.GetDBFromTable(fnDBName + " MUPLANDOUBLE") + " ON (MUPLANDOUBLE.HESAP_KODU LIKE MUPLAN.HESAP_KODU + '%' AND MUPLANDOUBLE.AGM = 'M' AND MUPLAN.AGM <> 'M')");
                         // The filters below repeat those of the account query so that dtDouble
-                        // returns the same accounts as dt. The loop at the end of this block pairs
-                        // the two tables row by row. A filter added to one query and not the other
-                        // would shift every later pairing.
+                        // returns the same accounts as dt. The loop at the end of this block looks
+                        // up each dt row in dtDouble by code. A filter added to one query and not
+                        // the other would leave rows without a match.
                         CreateWhereClausesforAccounting(ReportFilters, Sql, ref DBParams);
 
                         if (ReportFilters.AccountKind != AccountKind.None)
@@ -763,8 +763,8 @@ namespace Dorlevel.RCReporting.Core.Accounting
                         Sql.Append(" GROUP BY MUPLAN.HESAP_KODU");
                         dtDouble = Fill(Sql.ToString(), DBParams.Values.ToArray());
 
-                        // Prefix rows are added to dtDouble too, so that once both tables are
-                        // sorted they keep the same rows in the same places.
+                        // Prefix rows are added to dtDouble too, so that the subtotal rows of dt
+                        // find their figures.
                         if (ReportFilters.SumGroupAccounts)
                         {
                             Sql = new StringBuilder("");
@@ -844,15 +844,13 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                     RowSources.Add(SourceRows[0]["ACC_CODE"].ToString());
                                 }
                             }
-                            // dtDouble is sorted the same way as dt so that the row-by-row pairing
-                            // below holds.
+                            // dtDouble is sorted the same way as dt.
                             dtDouble.DefaultView.Sort = "ACC_CODE ASC";
                             dtDouble = dtDouble.DefaultView.ToTable();
                         }
 
-                        // Rows of dt and dtDouble are paired by position, not by code, so row i of
-                        // each table must be the same account. This relies on both queries
-                        // returning the same accounts in the same order. The same filters are
+                        // Each dt row is matched to the dtDouble row with the same ACC_CODE. A row
+                        // without exactly one match keeps its balance. The same filters are
                         // applied to both queries. The ACC_CODE sorts above run only when
                         // SumGroupAccounts is on.
                         for (int i = 0; i < dt.Rows.Count; i++)
@@ -863,12 +861,16 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             // balance computed in the account query.
                             if ((ReportFilters.SumGroupAccounts && dt.Rows[i]["ACC_AGM"].ToString() == "") || Convert.ToChar(dt.Rows[i]["ACC_AGM"]) != 'M')
                             {
-                                dt.Rows[i]["ACC_BALANCEAMOUNTD"] = Convert.ToDouble(dtDouble.Rows[i]["ACC_DOUBLEBALANCEAMOUNTD"]);
-                                dt.Rows[i]["ACC_BALANCEAMOUNTC"] = Convert.ToDouble(dtDouble.Rows[i]["ACC_DOUBLEBALANCEAMOUNTC"]);
-                                if (ReportFilters.PrintQuantity)
+                                DataRow[] drDouble = dtDouble.Select("ACC_CODE = '" + dt.Rows[i]["ACC_CODE"].ToString() + "'");
+                                if (drDouble.Length == 1)
                                 {
-                                    dt.Rows[i]["ACC_BALANCEQUANTITYD"] = Convert.ToDouble(dtDouble.Rows[i]["ACC_DOUBLEBALANCEQUANTITYD"]);
-                                    dt.Rows[i]["ACC_BALANCEQUANTITYC"] = Convert.ToDouble(dtDouble.Rows[i]["ACC_DOUBLEBALANCEQUANTITYC"]);
+                                    dt.Rows[i]["ACC_BALANCEAMOUNTD"] = Convert.ToDouble(drDouble[0]["ACC_DOUBLEBALANCEAMOUNTD"]);
+                                    dt.Rows[i]["ACC_BALANCEAMOUNTC"] = Convert.ToDouble(drDouble[0]["ACC_DOUBLEBALANCEAMOUNTC"]);
+                                    if (ReportFilters.PrintQuantity)
+                                    {
+                                        dt.Rows[i]["ACC_BALANCEQUANTITYD"] = Convert.ToDouble(drDouble[0]["ACC_DOUBLEBALANCEQUANTITYD"]);
+                                        dt.Rows[i]["ACC_BALANCEQUANTITYC"] = Convert.ToDouble(drDouble[0]["ACC_DOUBLEBALANCEQUANTITYC"]);
+                                    }
                                 }
                             }
                         }
@@ -940,10 +942,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                 if (METHOD_TOTALAMOUNTC > 0)
                                                 {
                                                     dt.Rows[i]["ACC_BALANCEAMOUNTD"] = METHOD_TOTALAMOUNTC;
+                                                    dt.Rows[i]["ACC_BALANCEAMOUNTC"] = 0;
                                                 }
                                                 else
                                                 {
                                                     dt.Rows[i]["ACC_BALANCEAMOUNTC"] = Math.Abs(METHOD_TOTALAMOUNTC);
+                                                    dt.Rows[i]["ACC_BALANCEAMOUNTD"] = 0;
                                                 }
                                             }
                                             // Quantities go through the same steps. The
@@ -971,10 +975,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                     if (METHOD_TOTALQUANTITYC > 0)
                                                     {
                                                         dt.Rows[i]["ACC_BALANCEQUANTITYD"] = METHOD_TOTALQUANTITYC;
+                                                        dt.Rows[i]["ACC_BALANCEQUANTITYC"] = 0;
                                                     }
                                                     else
                                                     {
                                                         dt.Rows[i]["ACC_BALANCEQUANTITYC"] = Math.Abs(METHOD_TOTALQUANTITYC);
+                                                        dt.Rows[i]["ACC_BALANCEQUANTITYD"] = 0;
                                                     }
                                                 }
                                             }
@@ -1499,7 +1505,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                                                                                     // subtotal rows, which sum AGM 'A' rows.
                                                                                                                     Sql.Append(" WHERE (MUPLAN.HESAP_KODU LIKE " + RCDBCoreLib.GetDBSubString("MUPLAN.HESAP_KODU", 1, 1) + RCDBCoreLib.DBConcat() + "'%' AND MUPLAN.AGM = 'M')");
                                                                                                                     Sql.Append(")");
-                                                                                                                    Sql.Append(" UNION ");
+                                                                                                                    Sql.Append(" UNION ALL ");
                                                                                                                     Sql.Append("(SELECT " + RCDBCoreLib.GetDBSubString("MUPLAN.HESAP_KODU", 1, 2) + " ACC_CODE, (CASE WHEN 1=1 THEN '' ELSE '' END) ACC_AGM,");
                                                                                                                     Sql.Append(" (CASE WHEN (MUPLAN.BOAY_TUT" + dtStartMonth + "-MUPLAN.ALAY_TUT" + dtStartMonth + " > 0) THEN MUPLAN.BOAY_TUT" + dtStartMonth + "-MUPLAN.ALAY_TUT" + dtStartMonth + " ELSE 0 END) ");
                                                                                                                     for (int i = dtStartMonth + 1; i <= dtMonthCode; i++)
@@ -1808,12 +1814,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                                                                                                         row["ACC_CUMUL_AMOUNTD"] = calt;
                                                                                                                                         row["ACC_CUMUL_AMOUNTC"] = calc;
 
-                                                                                                                                        // Subtotal rows, and all non-'M' rows when
-                                                                                                                                        // DoubleBalance is on, take their balance from
+                                                                                                                                        // With DoubleBalance on, subtotal rows and all
+                                                                                                                                        // non-'M' rows take their balance from
                                                                                                                                         // dtJOINMain. The empty-AGM test comes first and
                                                                                                                                         // DoubleBalance is checked before Convert.ToChar is
                                                                                                                                         // reached, since Convert.ToChar throws on ''.
-                                                                                                                                        if ((ReportFilters.SumGroupAccounts && dt.Rows[imod]["AGM"].ToString() == "") || (ReportFilters.DoubleBalance && Convert.ToChar(dt.Rows[imod]["AGM"]) != 'M'))
+                                                                                                                                        if (ReportFilters.DoubleBalance && ((ReportFilters.SumGroupAccounts && dt.Rows[imod]["AGM"].ToString() == "") || Convert.ToChar(dt.Rows[imod]["AGM"]) != 'M'))
                                                                                                                                         {
                                                                                                                                             // The lookup matches code and AGM together and needs
                                                                                                                                             // exactly one row. No match, or more than one,
@@ -1945,18 +1951,22 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                                                                                                                                                 if (METHOD_TOTALAMOUNTC > 0)
                                                                                                                                                                                 {
                                                                                                                                                                                     dtSubAccounts.Rows[i]["ACC_BALANCEAMOUNTD"] = METHOD_TOTALAMOUNTC;
+                                                                                                                                                                                    dtSubAccounts.Rows[i]["ACC_BALANCEAMOUNTC"] = 0;
                                                                                                                                                                                 }
                                                                                                                                                                                 else
                                                                                                                                                                                 {
                                                                                                                                                                                     dtSubAccounts.Rows[i]["ACC_BALANCEAMOUNTC"] = Math.Abs(METHOD_TOTALAMOUNTC);
+                                                                                                                                                                                    dtSubAccounts.Rows[i]["ACC_BALANCEAMOUNTD"] = 0;
                                                                                                                                                                                 }
                                                                                                                                                                             }
                                                                                                                                                                             if (ReportFilters.PrintQuantity)
                                                                                                                                                                             {
                                                                                                                                                                                 dtSubAccounts.Rows[i]["ACC_TOTALQUANTITYD"] = Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_TOTALQUANTITYD"]) - Convert.ToDouble(filteredrow["ACC_MONTHLYQUANTITYD"]);
                                                                                                                                                                                 dtSubAccounts.Rows[i]["ACC_TOTALQUANTITYC"] = Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_TOTALQUANTITYC"]) - Convert.ToDouble(filteredrow["ACC_MONTHLYQUANTITYC"]);
+                                                                                                                                                                                dtSubAccounts.Rows[i]["ACC_CUMUL_QUANTITYD"] = Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_CUMUL_QUANTITYD"]) - Convert.ToDouble(filteredrow["ACC_QUANTITYD"]);
+                                                                                                                                                                                dtSubAccounts.Rows[i]["ACC_CUMUL_QUANTITYC"] = Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_CUMUL_QUANTITYC"]) - Convert.ToDouble(filteredrow["ACC_QUANTITYC"]);
                                                                                                                                                                                 METHOD_TOTALQUANTITYD = Convert.ToDouble(filteredrow["ACC_QUANTITYD"]) - Convert.ToDouble(filteredrow["ACC_QUANTITYC"]);
-                                                                                                                                                                                METHOD_TOTALQUANTITYC = Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_TOTALQUANTITYD"]) - Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_TOTALQUANTITYC"]);
+                                                                                                                                                                                METHOD_TOTALQUANTITYC = Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_CUMUL_QUANTITYD"]) - Convert.ToDouble(dtSubAccounts.Rows[i]["ACC_CUMUL_QUANTITYC"]);
                                                                                                                                                                                 if (ReportFilters.DoubleBalance)
                                                                                                                                                                                 {
                                                                                                                                                                                     if (METHOD_TOTALQUANTITYD > 0)
@@ -1973,10 +1983,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                                                                                                                                                                     if (METHOD_TOTALQUANTITYC > 0)
                                                                                                                                                                                     {
                                                                                                                                                                                         dtSubAccounts.Rows[i]["ACC_BALANCEQUANTITYD"] = METHOD_TOTALQUANTITYC;
+                                                                                                                                                                                        dtSubAccounts.Rows[i]["ACC_BALANCEQUANTITYC"] = 0;
                                                                                                                                                                                     }
                                                                                                                                                                                     else
                                                                                                                                                                                     {
                                                                                                                                                                                         dtSubAccounts.Rows[i]["ACC_BALANCEQUANTITYC"] = Math.Abs(METHOD_TOTALQUANTITYC);
+                                                                                                                                                                                        dtSubAccounts.Rows[i]["ACC_BALANCEQUANTITYD"] = 0;
                                                                                                                                                                                     }
                                                                                                                                                                                 }
                                                                                                                                                                             }
