@@ -62,7 +62,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 }
                 // The running balance in PrepareTable depends on this order. TARIH alone does not
                 // fix the order within a day, so INC_KEY_NUMBER decides it.
-                SQL.Append(" ORDER BY TARIH, INC_KEY_NUMBER");
+                SQL.Append(" ORDER BY CAHAR.CARI_KOD, TARIH, INC_KEY_NUMBER");
                 dtCustTrans = Fill(SQL.ToString(), lstParams.ToArray());
                 return PrepareTable(fdCustTrans, dtCustTrans);
             }
@@ -78,6 +78,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                 double bakiye = 0;
                 double borcBakiyesi = 0;
                 double alacakBakiyesi = 0;
+                string oncekiCariKod = null;
                 DataColumn BORCBAKIYE = new DataColumn("BORCBAKIYE", typeof(double));
                 DataColumn ALACAKBAKIYE = new DataColumn("ALACAKBAKIYE", typeof(double));
                 dtCustTrans.Columns.Add(BORCBAKIYE);
@@ -85,6 +86,12 @@ namespace Dorlevel.RCReporting.Core.B2B
                 dtCustTrans.Columns.Remove("BAKIYE");
                 foreach (DataRow dr in dtCustTrans.Rows)
                 {
+                    string cariKod = Convert.ToString(dr["CARI_KOD"]);
+                    if (cariKod != oncekiCariKod)
+                    {
+                        bakiye = 0;
+                        oncekiCariKod = cariKod;
+                    }
                     if (Convert.ToDouble(dr["BORC"]) > 0)
                     {
                         bakiye = bakiye + Convert.ToDouble(dr["BORC"]);
