@@ -684,9 +684,9 @@ namespace Dorlevel.RCReporting.Core.Budget
 
                 queryBuilder.Append(" GROUP BY " +
                     " DEGER.HESAP_KODU" +
-                    ",MP.HS_ADI" +
-                    ",MGG.GRUP_ISIM" +
-                    ",MGA.GRUP_ISIM" +
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? ",MP.HS_ADI" : ",MP.HS_YD_ADI") +
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? ",MGG.GRUP_ISIM" : ",MGG.INGILIZCE_ISIM") +
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? ",MGA.GRUP_ISIM" : ",MGA.INGILIZCE_ISIM") +
                     " ORDER BY DEGER.HESAP_KODU");
                 // Parameters are added once; every union branch refers to the same BID and DID
                 // names.
@@ -792,7 +792,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 1) + "," +
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 2) + "," +
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 3) + "," +
-                    " MGG.GRUP_ISIM,MGA.GRUP_ISIM,MGH.GRUP_ISIM " +
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? " MGG.GRUP_ISIM,MGA.GRUP_ISIM,MGH.GRUP_ISIM " : " MGG.INGILIZCE_ISIM,MGA.INGILIZCE_ISIM,MGH.INGILIZCE_ISIM ") +
                     " ORDER BY " + RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 3));
                 parameters.Add(new BasicDBParameter() { Name = "BID", NativeType = typeof(int), Value = filter.BudgetId });
                 parameters.Add(new BasicDBParameter() { Name = "DID", NativeType = typeof(int), Value = filter.TermId });
@@ -888,7 +888,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 queryBuilder.Append(" GROUP BY " +
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 1) + "," +
                     RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 2) + "," +
-                    "MGG.GRUP_ISIM,MGA.GRUP_ISIM" +
+                    (LogonDetail.currentLogonDetail.Session.Culture == DorlevelCultureType.nctTurkey ? "MGG.GRUP_ISIM,MGA.GRUP_ISIM" : "MGG.INGILIZCE_ISIM,MGA.INGILIZCE_ISIM") +
                     " ORDER BY " + RCDBCoreLib.GetDBSubString("DEGER.HESAP_KODU", 1, 2));
                 parameters.Add(new BasicDBParameter() { Name = "BID", NativeType = typeof(int), Value = filter.BudgetId });
                 parameters.Add(new BasicDBParameter() { Name = "DID", NativeType = typeof(int), Value = filter.TermId });
