@@ -103,9 +103,9 @@ namespace Dorlevel.RCReporting.Core.CRM
 				switch (durationType)
 				{
 					case 1:
-						return Convert.ToSingle(duration / 1440);
+						return Convert.ToSingle(duration / 1440f);
 					case 2:
-						return Convert.ToSingle(duration / 24);
+						return Convert.ToSingle(duration / 24f);
 					case 3:
 						return Convert.ToSingle(duration);
 					default:
