@@ -237,8 +237,8 @@ namespace Dorlevel.RCReporting.Core.CRM
             List<LanguageResource> resList = new List<LanguageResource>();
 
             resList.Add(new LanguageResource(resType, resActual));
-            resList.Add(new LanguageResource(resType, resTarget));
             resList.Add(new LanguageResource(resType, resSuccess));
+            resList.Add(new LanguageResource(resType, resTarget));
            
             fColTypeNames = LanguageContext.GetResources(resList);
         }
@@ -422,9 +422,13 @@ namespace Dorlevel.RCReporting.Core.CRM
                 {
                     for (short k = dateBegin; k <= dateEnd; k++)
                     {
-                        if (Equals(dr["HEDEFYIL"], dateEnd))
+                        if (k == dateEnd)
                         {
                             edamo = idPerformance.MonthEnd;
+                        }
+                        else
+                        {
+                            edamo = 12;
                         }
                         // This is never null, because dt was built from the distinct KULKOD values
                         // of this same table.
@@ -478,7 +482,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     {
                         // Target is not zero then success ratio should be calculated
                         //Hedef değiştiği halde gerçekleşen atanmadığında hedef filtresine van edilmediği için hedef boş geliyor kontrolü eklendi
-                        if ((!Equals(row["VALIDHEDEF" + j.ToString()], DBNull.Value)) && (!Equals(row["VALIDHEDEF" + j.ToString()], 0)))
+                        if ((!Equals(row["VALIDHEDEF" + j.ToString()], DBNull.Value)) && (Convert.ToDouble(row["VALIDHEDEF" + j.ToString()]) != 0))
                         {
                             // Success is a percentage of the month's target share; e.g. 45000 sold
                             // against a share of 60000 gives 75.
@@ -654,7 +658,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     {
                         // Rows of TIPI 6 are negated so they lower the total. Only types 1 to 6
                         // are read at all.
-                        xATSN = "SUM(CASE FATUIRS.TIPI  WHEN 6 THEN -FATUIRS." + exch + " ELSE FATUIRS." + exch + safeTL + " END) AS " +
+                        xATSN = "SUM(CASE FATUIRS.TIPI  WHEN 6 THEN -FATUIRS." + exch + safeTL + " ELSE FATUIRS." + exch + safeTL + " END) AS " +
                              "GERCEKLESEN,";
 
                     }
@@ -730,7 +734,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     }
                     if (parent.isReturnedControl())
                     {
-                        xATSN = "SUM(CASE FATUIRS.TIPI  WHEN 6 THEN -FATUIRS." + exch + " ELSE FATUIRS." + exch + safeTL + " END) AS " +
+                        xATSN = "SUM(CASE FATUIRS.TIPI  WHEN 6 THEN -FATUIRS." + exch + safeTL + " ELSE FATUIRS." + exch + safeTL + " END) AS " +
                              "GERCEKLESEN,";
 
                     }
