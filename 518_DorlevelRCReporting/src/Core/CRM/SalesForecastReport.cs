@@ -233,13 +233,12 @@ namespace Dorlevel.RCReporting.Core.CRM
                     }
                     else
                     {
-                        sbSqlQuery.Append(grpp + "(SELECT SUM(CASE WHEN STHAR.STHAR_GCKOD='G' THEN -1*STHAR_GCMIK*" + RCDBCoreLib.GetParam("DOVIZSAHA") + " ELSE STHAR_GCMIK*" + RCDBCoreLib.GetParam("DOVIZSAHA") + " END) FURUNGRUPSATILAN ");
-                        parameters.Add(new BasicDBParameter { Name = "DOVIZSAHA", NativeType = typeof(string), Value = exchvalue });
+                        sbSqlQuery.Append(grpp + "(SELECT SUM(CASE WHEN STHAR.STHAR_GCKOD='G' THEN -1*STHAR_GCMIK*" + exchvalue + " ELSE STHAR_GCMIK*" + exchvalue + " END) FURUNGRUPSATILAN ");
                     }
 
                     // Only invoice types 1 to 6 inside the forecast period are counted. Movement
                     // lines are matched to invoices by document number, type and customer code.
-                    sbSqlQuery.Append("FROM FATUIRS FATIRS INNER JOIN (SELECT STHAR_GCKOD,STHAR_GCMIK,STHAR_ACIKLAMA,FISNO,STHAR_FTIRSIP FROM STHAR INNER JOIN STSABIT ON (STHAR.STOK_KODU = STSABIT.STOK_KODU) WHERE STSABIT." + grpp + " =CRMFORECAST.URUNGRUP) STHAR ON (STHAR.FISNO = FATIRS.FATIRS_NO AND STHAR_FTIRSIP = FATIRS.FTIRSIP AND STHAR_ACIKLAMA = FATIRS.CARI_KODU) WHERE (FATIRS.TIPI BETWEEN 1 AND  6) AND (TARIH>=CRMFORECAST.DONEMBAS AND TARIH<=CRMFORECAST.DONEMBIT)) FURUNGRUPSATILAN,");
+                    sbSqlQuery.Append("FROM FATUIRS FATIRS INNER JOIN (SELECT STHAR_GCKOD,STHAR_GCMIK," + exchvalue + ",STHAR_ACIKLAMA,FISNO,STHAR_FTIRSIP FROM STHAR INNER JOIN STSABIT ON (STHAR.STOK_KODU = STSABIT.STOK_KODU) WHERE STSABIT." + getItemGroup() + " =CRMFORECAST.URUNGRUP) STHAR ON (STHAR.FISNO = FATIRS.FATIRS_NO AND STHAR_FTIRSIP = FATIRS.FTIRSIP AND STHAR_ACIKLAMA = FATIRS.CARI_KODU) WHERE (FATIRS.TIPI BETWEEN 1 AND  6) AND (TARIH>=CRMFORECAST.DONEMBAS AND TARIH<=CRMFORECAST.DONEMBIT)) FURUNGRUPSATILAN,");
                 }
                 #endregion
                 #region 'sales total part.'
@@ -353,7 +352,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             private int getWeekOfYear(DateTime dtPeriod, DateTime dtFiscalBegin)
             {
                 DateTime dt = new DateTime(dtFiscalBegin.Year, 1, 1);
-                int dDiff = (int)dt.DayOfWeek - 1;
+                int dDiff = ((int)dt.DayOfWeek + 6) % 7;
                 int dDy = dtPeriod.DayOfYear;
                 int d2 = Convert.ToInt32((dDy - 1 + dDiff) / 7) + 1;
 
@@ -390,20 +389,20 @@ namespace Dorlevel.RCReporting.Core.CRM
             }
 
             /// <summary>
-            /// The checks run in order with inclusive ends, so a date exactly on a quarter boundary
-            /// gets the earlier quarter. Dates outside the fiscal year give an empty string.
+            /// The checks run in order, and a date exactly on a quarter boundary gets the quarter
+            /// that starts there. Dates outside the fiscal year give an empty string.
             /// </summary>
             private string getQuarter(DateTime dtPeriod, DateTime dtFiscalBegin)
             {
-                if ((DateTime.Compare(dtPeriod, dtFiscalBegin) >= 0 && DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(3)) <= 0))
+                if ((DateTime.Compare(dtPeriod, dtFiscalBegin) >= 0 && DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(3)) < 0))
                 {
                     return Q1;
                 }
-                if ((DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(3)) >= 0 && DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(6)) <= 0))
+                if ((DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(3)) >= 0 && DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(6)) < 0))
                 {
                     return Q2;
                 }
-                if ((DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(6)) >= 0 && DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(9)) <= 0))
+                if ((DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(6)) >= 0 && DateTime.Compare(dtPeriod, dtFiscalBegin.AddMonths(9)) < 0))
                 {
                     return Q3;
                 }
@@ -423,7 +422,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                     Dorlevel.Database.RCCommand.IRCDBCommand cmd2 = cmd as Dorlevel.Database.RCCommand.IRCDBCommand;
                     cmd2.CommandText = selectUrunBaz;
                     dtUrunBaz = this.Fill(cmd2);
-                    return code[Convert.ToByte(dtUrunBaz.Rows[1].ItemArray[0])];
+                    return code[Convert.ToByte(dtUrunBaz.Rows[0].ItemArray[0])];
                 }
             }
             /// <summary>
