@@ -64,9 +64,9 @@ namespace Dorlevel.RCReporting.Core.CRM
                           "\tAND STHAR.STHAR_FTIRSIP=FATUEK.FKOD) " +
                           "WHERE FATUEK."+ aditionalField + " IN (SELECT 'F-'+FIRSATKOD FROM CRMFIRSATSEC " +
                           "WHERE CRMKULKOD IN " + crmUserIDsConditionString +
-                          " AND (KAPANISTARIHI >= "+RCDBCoreLib.GetParam("DATELOWER") +
+                          " AND ((KAPANISTARIHI >= "+RCDBCoreLib.GetParam("DATELOWER") +
                           " AND KAPANISTARIHI <= "+RCDBCoreLib.GetParam("DATEUPPER")+
-                          ") OR (KAPANISTARIHI IS NULL)) " +
+                          ") OR (KAPANISTARIHI IS NULL))) " +
                           "AND FATUEK.CKOD IN (SELECT DISTINCT(CARI_KOD) FROM CRMFIRSATSEC WHERE " +
                           "CRMFIRSATSEC.CRMKULKOD IN " + crmUserIDsConditionString +
                           ") GROUP BY FATUEK.FATIRSNO,FATUEK."+aditionalField+",FATUEK.CKOD,FATUEK.SUBE_KODU,FATUEK.FKOD) AS FATUEK ";
@@ -118,7 +118,7 @@ namespace Dorlevel.RCReporting.Core.CRM
         sqlQuery.Append(necoFieldjoinSql);
         sqlQuery.Append("WHERE CRMFIRSATSEC.CRMKULKOD IN ");
         sqlQuery.Append(crmUserIDsConditionString);
-        sqlQuery.Append(" AND (KAPANISTARIHI>="+RCDBCoreLib.GetParam("DATELOWER")+" AND KAPANISTARIHI<="+RCDBCoreLib.GetParam("DATEUPPER")+") OR (KAPANISTARIHI IS NULL) ORDER BY CRMFIRSATSEC.CRMKULKOD");
+        sqlQuery.Append(" AND ((KAPANISTARIHI>="+RCDBCoreLib.GetParam("DATELOWER")+" AND KAPANISTARIHI<="+RCDBCoreLib.GetParam("DATEUPPER")+") OR (KAPANISTARIHI IS NULL)) ORDER BY CRMFIRSATSEC.CRMKULKOD");
         #endregion
 
         // Only the date part of each bound is passed, so any time of day on the chosen dates is
