@@ -151,6 +151,11 @@ namespace Dorlevel.RCReporting.Core.CRM
                         Value = inputData.SurveyCode
                     });
                 }
+                else
+                {
+                    sbAdd.Append("(" + sbCount.ToString() + ")");
+                    sbAdd.Append(" YUZDE,(" + sbCount.ToString() + ") TOPLAM " + " FROM CRMANKCEVAPTRA INNER JOIN CRMANKCEVAPMAS ON (CRMANKCEVAPTRA.ANKCEVMASINCKEYNO = CRMANKCEVAPMAS.INCKEYNO)");
+                }
 
                 if (RCCoreLib.Assigned(dataParameters["ICERIK_KODU"].Value))
                 {
