@@ -155,14 +155,13 @@ namespace Dorlevel.RCReporting.Core.Cash
                         drResult["CASH_TOTAL_INCOME"] = tmpIncome;
                         drResult["CASH_TOTAL_EXPENSE"] = tmpExpense;
                         // Remainder = last closing + income - expense. For example, 100 closed, 50
-                        // in and 30 out gives 120. A null last-closed amount reaches Double.Parse
-                        // as an empty string and makes it throw.
-                        drResult["CASH_TOTAL_REMAINDER"] = (Double.Parse(drResult["CASH_LASTCLOSED_AMOUNT"].ToString()) + tmpIncome) - tmpExpense;
+                        // in and 30 out gives 120. A null last-closed amount counts as zero.
+                        drResult["CASH_TOTAL_REMAINDER"] = ((drResult["CASH_LASTCLOSED_AMOUNT"] == DBNull.Value ? 0 : Double.Parse(drResult["CASH_LASTCLOSED_AMOUNT"].ToString())) + tmpIncome) - tmpExpense;
                         if (!Packages.PackageLib.IsPrgNetLite)
                         {
                             drResult["CASH_TOTAL_FXINCOME"] = tmpFXIncome;
                             drResult["CASH_TOTAL_FXEXPENSE"] = tmpFXExpense;
-                            drResult["CASH_TOTAL_FXREMAINDER"] = (Double.Parse(drResult["CASH_LASTCLOSED_FXAMOUNT"].ToString()) + tmpFXIncome) - tmpFXExpense;
+                            drResult["CASH_TOTAL_FXREMAINDER"] = ((drResult["CASH_LASTCLOSED_FXAMOUNT"] == DBNull.Value ? 0 : Double.Parse(drResult["CASH_LASTCLOSED_FXAMOUNT"].ToString())) + tmpFXIncome) - tmpFXExpense;
                         }
                         dtResult.Rows.Add(drResult);
 
@@ -242,12 +241,12 @@ namespace Dorlevel.RCReporting.Core.Cash
                 {
                     drResult["CASH_TOTAL_INCOME"] = tmpIncome;
                     drResult["CASH_TOTAL_EXPENSE"] = tmpExpense;
-                    drResult["CASH_TOTAL_REMAINDER"] = (Double.Parse(drResult["CASH_LASTCLOSED_AMOUNT"].ToString()) + tmpIncome) - tmpExpense;
+                    drResult["CASH_TOTAL_REMAINDER"] = ((drResult["CASH_LASTCLOSED_AMOUNT"] == DBNull.Value ? 0 : Double.Parse(drResult["CASH_LASTCLOSED_AMOUNT"].ToString())) + tmpIncome) - tmpExpense;
                     if (!Packages.PackageLib.IsPrgNetLite)
                     {
                         drResult["CASH_TOTAL_FXINCOME"] = tmpFXIncome;
                         drResult["CASH_TOTAL_FXEXPENSE"] = tmpFXExpense;
-                        drResult["CASH_TOTAL_FXREMAINDER"] = (Double.Parse(drResult["CASH_LASTCLOSED_FXAMOUNT"].ToString()) + tmpFXIncome) - tmpFXExpense;
+                        drResult["CASH_TOTAL_FXREMAINDER"] = ((drResult["CASH_LASTCLOSED_FXAMOUNT"] == DBNull.Value ? 0 : Double.Parse(drResult["CASH_LASTCLOSED_FXAMOUNT"].ToString())) + tmpFXIncome) - tmpFXExpense;
                     }
                     dtResult.Rows.Add(drResult);
                 }
