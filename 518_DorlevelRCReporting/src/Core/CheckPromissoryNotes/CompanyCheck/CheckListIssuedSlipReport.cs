@@ -266,7 +266,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             RFields.AddRCReportDateField("AVG_DUEDATE", currentIndex++, true, 10, 693);
 
-            // MONTH_CODE is the due month number alone (1–12). It feeds the monthly group, which
+            // MONTH_CODE is the due year times 100 plus the due month. It feeds the monthly group, which
             // exists only when ordering by due date.
             RFields.AddRCReportIntegerField("MONTH_CODE", currentIndex++, true, "");
 
@@ -588,7 +588,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     dr["DUE_DATE"] = drPreResult["VADETRH"];
                     // VADETRH must not be null: Convert.ToDateTime throws on DBNull. The same
                     // holds for the due-day calculation below.
-                    dr["MONTH_CODE"] = Convert.ToDateTime(drPreResult["VADETRH"]).Month;
+                    dr["MONTH_CODE"] = Convert.ToDateTime(drPreResult["VADETRH"]).Year * 100 + Convert.ToDateTime(drPreResult["VADETRH"]).Month;
                     dr["ISSUED_SLIP"] = drPreResult["SC_VERB_NO"];
                     // Rows with SC_YERI "T" or "E" whose SC_VERYCM isn't "E" take the name from
                     // the account plan join (M1); all others take it from the current-account join
