@@ -420,10 +420,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     dw = dr.NewRow();
                     dw["CHECK_NO"] = dq["SC_NO"];
                     dw["DUE_DATE"] = dq["VADETRH"];
-                    // MONTH_CODE holds only the month number, 1 to 12, with no year.
+                    // MONTH_CODE holds the year and month as yyyymm, so the same month of
+                    // different years forms separate groups.
                     // Convert.ToDateTime throws on a DBNull VADETRH, so every row needs a due date
                     // here and again in the weighted sum.
-                    dw["MONTH_CODE"] = Convert.ToDateTime(dq["VADETRH"]).Month;
+                    dw["MONTH_CODE"] = Convert.ToDateTime(dq["VADETRH"]).Year * 100 + Convert.ToDateTime(dq["VADETRH"]).Month;
                     dw["ISSUED_TOCODE"] = dq["SC_VERILENK"];
                     // When SC_YERI is T or E and SC_VERYCM is not E, the name comes from the
                     // MUPLAN join. In every other case it comes from the CASABIT join. Either way,
