@@ -464,9 +464,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
                     dr_new["CHECK_NO"] = dr["SC_NO"];
                     dr_new["DUE_DATE"] = dr["VADETRH"];
-                    // Only the month number 1–12 is kept and the year is dropped. The month group
+                    // The year and month are kept together as year * 100 + month. The month group
                     // in DoFillGroupingInformation groups on this value.
-                    dr_new["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                    dr_new["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
 
                     // For these SC_YERI values the payee name comes from the account plan (M1),
                     // unless SC_VERYCM is 'E', which uses the customer name (C2). Every branch
