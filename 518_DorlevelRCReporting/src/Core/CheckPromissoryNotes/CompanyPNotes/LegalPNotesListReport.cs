@@ -248,6 +248,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                     
                 }
 
+                PrepareResultDataTable(dt);
                 arrangeDataTableRTMColumns(dt);
                 return dt;
             }
