@@ -357,10 +357,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                     dr = dtResult.NewRow();
                     dr["PNOTES_NO"] = item["SC_NO"];
                     dr["DUE_DATE"] = item["VADETRH"];
-                    // Month number only (1–12), so notes due in the same month of different years
-                    // get the same MONTH_CODE. VADETRH must hold a date, since Convert.ToDateTime
+                    // Year and month (yyyymm), so notes due in the same month of different years
+                    // get different MONTH_CODEs. VADETRH must hold a date, since Convert.ToDateTime
                     // throws on DBNull.
-                    dr["MONTH_CODE"] = Convert.ToDateTime(item["VADETRH"]).Month;
+                    dr["MONTH_CODE"] = Convert.ToDateTime(item["VADETRH"]).Year * 100 + Convert.ToDateTime(item["VADETRH"]).Month;
                     dr["ISSUED_SLIP"] = item["SC_VERB_NO"];
 
                     // For locations T and E, SC_VERYCM decides the name source. Any value other
