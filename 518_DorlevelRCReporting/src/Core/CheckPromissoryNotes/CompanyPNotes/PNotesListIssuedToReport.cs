@@ -88,12 +88,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                 M_FooterDataList.AddFooterField(0, fColIndexFXAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
                 M_FooterDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
-            // Footer rows 1 and 2 show the group's average due day and date from the running
+            // Footer rows 1 and 2 show the group's average due day and date from the last running
             // per-recipient values in the data.
             M_FooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            M_FooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.First));
+            M_FooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
             M_FooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            M_FooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.First));
+            M_FooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return M_FooterDataList;
         }
 
@@ -381,9 +381,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
                         M_DR = M_NewDT.NewRow();
                         M_DR["PNOTES_NO"] = Row["SC_NO"];
                         M_DR["DUE_DATE"] = Row["VADETRH"];
-                        // Only the month number 1-12 is kept, so the same month of different years
-                        // gets the same MONTH_CODE in the month group.
-                        M_DR["MONTH_CODE"] = Convert.ToDateTime(Row["VADETRH"]).Month;
+                        // Year and month are both kept, so the same month of different years
+                        // gets a different MONTH_CODE in the month group.
+                        M_DR["MONTH_CODE"] = Convert.ToDateTime(Row["VADETRH"]).Year * 100 + Convert.ToDateTime(Row["VADETRH"]).Month;
 
                         M_DR["ISSUED_TOCODE"] = Row["SC_VERILENK"];
                         // When SC_YERI is "T" or "E" and SC_VERYCM is not "E", the name comes from
