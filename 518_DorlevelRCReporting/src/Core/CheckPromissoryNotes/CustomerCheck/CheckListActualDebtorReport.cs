@@ -428,9 +428,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                         // Shows "code/name" when the customer name was found, and the bare code
                         // otherwise.
                         ResultRow["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString()) ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
-                        // The code holds the month number only (1–12), without the year. Every row
+                        // The code holds the year and month as yyyyMM. Every row
                         // needs a due date, because a DBNull here fails the conversion.
-                        ResultRow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                        ResultRow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
                         // For location T or E, when SC_VERYCM is not E, the receiver code is an
                         // account-plan code. With bank integration it is a bank account instead.
                         // Otherwise it is a customer. The name for that kind is shown, and the
