@@ -97,8 +97,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             RFields.AddRCReportIntegerField("AVG_DUEDAY", colIndex++, true, 9, 692);
             RFields.AddRCReportDateField("AVG_DUEDATE", colIndex++, true, 9, 693);
 
-            // Holds only the month number, 1 to 12, of the due date. The year is not part of it,
-            // so January of two different years shares the value 1.
+            // Holds the year and month of the due date as year * 100 + month, so January of two
+            // different years gets two different values.
             RFields.AddRCReportIntegerField("MONTH_CODE", colIndex++, true, String.Empty);
         }
 
@@ -391,7 +391,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     destRow["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString()) ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
                     // VADETRH must not be null. Convert.ToDateTime throws on DBNull, both here and
                     // in the average below.
-                    destRow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                    destRow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
 
                     // The name source depends on SC_YERI and SC_VERYCM. First comes the account
                     // plan name, then the bank account name if bank integration is on, then the
