@@ -216,9 +216,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     dr["DUE_DATE"] = rw["VADETRH"];
                     dr["ACTUAL_DEBTOR"] = rw["SC_ABORCLU"];
                     dr["RECEIVED_FROM"] = rw["CVERENISIM"].ToString().Assigned() ? (rw["SC_VERENK"].ToString() + "/" + rw["CVERENISIM"].ToString()) : rw["SC_VERENK"];
-                    // Only the month (1–12) is kept, so checks from the same month of different
-                    // years fall into one group.
-                    dr["MONTH_CODE"] = Convert.ToDateTime(rw["VADETRH"]).Month;
+                    // Year and month are combined (yyyyMM), so checks from the same month of
+                    // different years fall into separate groups.
+                    dr["MONTH_CODE"] = Convert.ToDateTime(rw["VADETRH"]).Year * 100 + Convert.ToDateTime(rw["VADETRH"]).Month;
                     // Issued-to name depends on where the check went. With SC_YERI 'T' or 'E' and
                     // SC_VERYCM not 'E', it takes the account plan name. Failing that, with bank
                     // integration, it takes the bank account name. Otherwise it takes the customer
