@@ -125,10 +125,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 footerFields.AddFooterField(0, fColIndexFXDiff, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
             footerFields.AddFooterField(1, 0, base.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(base.RCReportFieldList["AVG_DUEDAY"]), 2);
-            // Avg here averages the per-row running AVG_DUEDAY values as they appear in the table.
-            footerFields.AddFooterField(1, 1, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+            // Each row carries the running average up to itself, so Last gives the whole
+            // portfolio's value.
+            footerFields.AddFooterField(1, 1, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
             footerFields.AddFooterField(2, 0, base.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(base.RCReportFieldList["AVG_DUEDATE"]), 2);
-            footerFields.AddFooterField(2, 1, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+            footerFields.AddFooterField(2, 1, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             footerFields.AddFooterField(3, 0, base.RCRDLExpressionFactory.CreateCustomRDLExpression(10, 603), 2);
             footerFields.AddFooterField(3, 1, base.RCRDLExpressionFactory.CreateFunctionedRDLExpression(base.RCReportFieldList["CHECK_NO"], RCRDLFunctions.Count));
         }
@@ -348,10 +349,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                          // Shows "code/name" when the sender has a name, otherwise only the code.
                          drow["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString()) ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
 
-                         // Only the month number (1 to 12) is kept, so the month grouping puts the
-                         // same month of different years in one group. Convert.ToDateTime throws
+                         // Year and month are kept as yyyyMM, so the month grouping keeps the
+                         // same month of different years apart. Convert.ToDateTime throws
                          // on DBNull, so every row needs a due date.
-                         drow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                         drow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
                          if ((dr["SC_YERI"].ToString() == "T" || dr["SC_YERI"].ToString() == "E") && dr["SC_VERYCM"].ToString() != "E")
                          {
                              drow["ISSUED_TO"] = RCCoreLib.Assigned(dr["MVERILENISIM"].ToString()) ? dr["MVERILENISIM"] : dr["SC_VERILENK"];
