@@ -105,12 +105,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 FooterFields.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
             FooterFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            // Each row carries the running average up to itself, so the footer takes the Max over
-            // the slip's rows instead of summing them.
-            FooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Max));
+            // Each row carries the running average up to itself, so the footer takes the Last over
+            // the slip's rows, which covers the whole slip.
+            FooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
 
             FooterFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            FooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Max));
+            FooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return FooterFields;
         }
 
@@ -449,9 +449,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     newRow["ACTUAL_DEBTOR"] = row["SC_ABORCLU"];
                     // Gives "code/name" when a name was joined, otherwise the bare SC_VERENK code.
                     newRow["RECEIVED_FROM"] = (row["CVERENISIM"].ToString().Assigned() ? row["SC_VERENK"].ToString() + "/" + row["CVERENISIM"].ToString() : row["SC_VERENK"]);
-                    // Only the month number (1-12) is stored, so the same month in different years
-                    // gets the same code.
-                    newRow["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Month;
+                    // The year and month are stored together (yyyymm), so the same month in
+                    // different years gets different codes.
+                    newRow["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Year * 100 + Convert.ToDateTime(row["VADETRH"]).Month;
                     newRow["ISSUED_SLIP"] = row["SC_VERB_NO"];
                     newRow["PNC_PLACE"] = row["SC_YERI"];
                     if (row["SC_YERI"].ToString() == "T" || row["SC_YERI"].ToString() == "E")
