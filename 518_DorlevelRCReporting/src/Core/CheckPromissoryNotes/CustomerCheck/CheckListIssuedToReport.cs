@@ -242,10 +242,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                // Shows "code/name" when the customer name is present, otherwise the bare code.
                issuedToDataRow["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString())
                   ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
-               // Holds the month number only (1–12), so the year is not part of the month group
+               // Holds year and month (yyyymm), so the year is part of the month group
                // key. VADETRH must not be null, because Convert.ToDateTime throws on DBNull, and
                // the average calculation below needs it too.
-               issuedToDataRow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+               issuedToDataRow["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
 
                // Kurum Kodu
                issuedToDataRow["ISSUED_TOCODE"] = dr["SC_VERILENK"];
@@ -408,12 +408,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
          }
 
          footerlist.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);   // Ortalama Vade Günü
-         // Avg over the group's rows averages the running values. Rows holding 10 and 25 show
-         // 17.5.
-         footerlist.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));   // Ortalama Vade Günü
+         // Last takes the group's last running value. Rows holding 10 and 25 show 25, the
+         // recipient's weighted average.
+         footerlist.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));   // Ortalama Vade Günü
 
          footerlist.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);   // Ortalama Vade Tarihi
-         footerlist.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));   // Ortalama Vade Tarihi
+         footerlist.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));   // Ortalama Vade Tarihi
 
          return footerlist;
       }
