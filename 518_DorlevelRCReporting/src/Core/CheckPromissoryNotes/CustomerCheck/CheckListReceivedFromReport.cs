@@ -111,13 +111,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     FooterDataList.AddFooterField(0, fColIndexFXDiff, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
                 }
 
-            // AVG_DUEDAY and AVG_DUEDATE hold running values per row. The footer shows the average
-            // of those row values.
+            // AVG_DUEDAY and AVG_DUEDATE hold running values per row. The footer shows the last
+            // of those row values, which covers the whole party.
             FooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            FooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+            FooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
 
             FooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            FooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+            FooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return FooterDataList;
         }
 
@@ -375,9 +375,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // Shows "code/name" when the party has a name, else the bare code. The report
                     // groups on this value.
                     dr["RECEIVED_FROM"] = RCCoreLib.Assigned(dataEntry["CVERENISIM"].ToString()) ? dataEntry["SC_VERENK"].ToString() + "/" + dataEntry["CVERENISIM"].ToString() : dataEntry["SC_VERENK"];
-                    // Holds the month number only (1–12), so the same month in different years
-                    // shares a code.
-                    dr["MONTH_CODE"] = Convert.ToDateTime(dataEntry["VADETRH"]).Month;
+                    // Holds year * 100 + month, so the same month in different years gets its
+                    // own code.
+                    dr["MONTH_CODE"] = Convert.ToDateTime(dataEntry["VADETRH"]).Year * 100 + Convert.ToDateTime(dataEntry["VADETRH"]).Month;
                     dr["RECEIVED_FROMCODE"] = dataEntry["SC_VERENK"];
 
                     // When SC_YERI is "T" or "E", the recipient's name comes from one of three
