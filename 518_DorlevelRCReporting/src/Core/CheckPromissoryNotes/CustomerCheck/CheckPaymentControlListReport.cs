@@ -101,7 +101,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 dt.Columns.Add("PROJECT_DESC", typeof(string));
                 dt.Columns.Add("AVG_DUEDAY", typeof(int));
                 dt.Columns.Add("AVG_DUEDATE", typeof(DateTime));
-                // MONTH_CODE holds only the month number, 1 to 12, with no year.
+                // MONTH_CODE holds the year and month as year * 100 + month, for example 202403.
                 dt.Columns.Add("MONTH_CODE", typeof(int));
             }
 
@@ -250,7 +250,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     rDataRow["RECEIVED_FROM"] = (Dorlevel.Core.RCCoreLib.Assigned(dataRow["CVERENISIM"].ToString())) ? dataRow["SC_VERENK"].ToString() + "/" + dataRow["CVERENISIM"].ToString() : dataRow["SC_VERENK"];
                     // Convert.ToDateTime throws on a DBNull due date. Every row therefore needs
                     // VADETRH, and the weighted-day sum below relies on it too.
-                    rDataRow["MONTH_CODE"] = Convert.ToDateTime(dataRow["VADETRH"]).Month;
+                    rDataRow["MONTH_CODE"] = Convert.ToDateTime(dataRow["VADETRH"]).Year * 100 + Convert.ToDateTime(dataRow["VADETRH"]).Month;
 
                     // The name source for ISSUED_TO depends on SC_YERI and SC_VERYCM. It is the M1
                     // account name, the B2 bank name or the C2 customer name, and it falls back to
