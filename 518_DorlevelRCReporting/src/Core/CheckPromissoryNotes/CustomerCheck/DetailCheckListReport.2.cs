@@ -488,9 +488,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                         LDr["ACTUAL_DEBTOR"] = dr["SC_ABORCLU"];
                         // Shows "code/name", or the code alone when the joined name is empty.
                         LDr["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString()) ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
-                        // Holds the month number only (1 to 12), so the same month in different
-                        // years gets the same code.
-                        LDr["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                        // Holds the year times 100 plus the month number, so the same month in
+                        // different years gets a different code.
+                        LDr["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
 
                         // For places 'T' or 'E' without the SC_VERYCM flag, the recipient is the
                         // chart-of-accounts name. Under bank integration those places use the bank
