@@ -321,6 +321,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 {
                 }
 
+                PrepareResultDataTable(SourceTable);
                 arrangeDataTableRTMColumns(SourceTable);
 
                 return SourceTable;
