@@ -268,6 +268,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 				{
 				}
 
+				PrepareResultDataTable(result);
+
 				arrangeDataTableRTMColumns(result);//RTM Expression for StateAsName column
 
 				return result;
