@@ -131,9 +131,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             }
              
             TableFooterDataList.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            TableFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+            TableFooterDataList.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
             TableFooterDataList.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            TableFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+            TableFooterDataList.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
 
             return TableFooterDataList;
         }
@@ -477,9 +477,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // Shows "code/name" when the joined customer name is present, otherwise the
                     // code alone.
                     RT["RECEIVED_FROM"] = RCCoreLib.Assigned(TT["CVERENISIM"].ToString()) ? TT["SC_VERENK"].ToString() + "/" + TT["CVERENISIM"].ToString() : TT["SC_VERENK"];
-                    // Only the month number is kept, so the same month in different years gets the
-                    // same code. A null due date makes Convert.ToDateTime throw here.
-                    RT["MONTH_CODE"] = Convert.ToDateTime(TT["VADETRH"]).Month;
+                    // The code is year * 100 + month, so the same month in different years gets a
+                    // different code. A null due date makes Convert.ToDateTime throw here.
+                    RT["MONTH_CODE"] = Convert.ToDateTime(TT["VADETRH"]).Year * 100 + Convert.ToDateTime(TT["VADETRH"]).Month;
 
                     // For places T or E, the recipient comes from the account plan name, or from
                     // the bank account name when SC_VERYCM is E and bank integration is on. In
