@@ -417,9 +417,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // only the code is shown.
                     row["RECEIVED_FROM"] = RCCoreLib.Assigned(rdt_row["CVERENISIM"].ToString()) ? rdt_row["SC_VERENK"].ToString() + "/" + rdt_row["CVERENISIM"].ToString() : rdt_row["SC_VERENK"];
 
-                    // This holds only the month number (1 to 12), without the year. It is the
-                    // value the maturity-date grouping groups on.
-                    row["MONTH_CODE"] = Convert.ToDateTime(rdt_row["VADETRH"]).Month;
+                    // This holds the year and month as YYYYMM. It is the value the
+                    // maturity-date grouping groups on.
+                    row["MONTH_CODE"] = Convert.ToDateTime(rdt_row["VADETRH"]).Year * 100 + Convert.ToDateTime(rdt_row["VADETRH"]).Month;
 
                     // Notes at location T or E that are not flagged 'E' in SC_VERYCM show the
                     // MUPLAN account name. Otherwise they show the bank or customer name, falling
