@@ -398,9 +398,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes {
 
                     // Shown as "code/name" when the name is present, otherwise as the bare code.
                     fOSenetORow["RECEIVED_FROM"] = RCCoreLib.Assigned(fIt["CVERENISIM"].ToString()) ? fIt["SC_VERENK"].ToString() + "/" + fIt["CVERENISIM"].ToString() : fIt["SC_VERENK"];
-                    // Holds only the month number (1 to 12), so notes due in the same month of
-                    // different years get the same code and share a month group.
-                    fOSenetORow["MONTH_CODE"] = Convert.ToDateTime(fIt["VADETRH"]).Month;
+                    // Holds the year and month as yyyymm, so notes due in the same month of
+                    // different years get different codes and separate month groups.
+                    fOSenetORow["MONTH_CODE"] = Convert.ToDateTime(fIt["VADETRH"]).Year * 100 + Convert.ToDateTime(fIt["VADETRH"]).Month;
 
                     if((fIt["SC_YERI"].ToString() == "T" || fIt["SC_YERI"].ToString() == "E") && fIt["SC_VERYCM"].ToString() != "E") {
                         fOSenetORow["ISSUED_TO"] = RCCoreLib.Assigned(fIt["MVERILENISIM"].ToString()) ? fIt["MVERILENISIM"] : fIt["SC_VERILENK"];
