@@ -106,12 +106,12 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 FooterDataList.AddFooterField(0, fColIndexFXAmount, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_AMOUNT"], RCRDLFunctions.Sum));
                 FooterDataList.AddFooterField(0, fColIndexFXDiff, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["FX_DIFF"], RCRDLFunctions.Sum));
             }
-            // Rows 1 and 2 hold the average due day and date. The average of AVG_DUEDAY is taken
-            // over the slip's rows.
+            // Rows 1 and 2 hold the average due day and date. The last running AVG_DUEDAY of the
+            // slip's rows covers the whole slip.
             FooterDataList.AddFooterField(1, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDAY"]), 2);
-            FooterDataList.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+            FooterDataList.AddFooterField(1, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
             FooterDataList.AddFooterField(2, 0, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["AVG_DUEDATE"]), 2);
-            FooterDataList.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+            FooterDataList.AddFooterField(2, 1, this.RCRDLExpressionFactory.CreateFunctionedRDLExpression(this.RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return FooterDataList;
         }
 
@@ -502,9 +502,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // Shows "code/name" when the customer name is found, otherwise only the code.
                     currentRow["RECEIVED_FROM"] = RCCoreLib.Assigned(row["CVERENISIM"].ToString()) ? row["SC_VERENK"].ToString() + "/" + row["CVERENISIM"].ToString() : row["SC_VERENK"];
 
-                    // Holds only the month number (1 to 12), so due dates in the same month of
-                    // different years get the same code.
-                    currentRow["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Month;
+                    // Holds the year and month (year * 100 + month), so due dates in the same month
+                    // of different years get different codes.
+                    currentRow["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Year * 100 + Convert.ToDateTime(row["VADETRH"]).Month;
                     currentRow["ISSUED_SLIP"] = row["SC_VERB_NO"];
                     currentRow["PNC_PLACE"] = row["SC_YERI"];
                     // For places T and E, the recipient name comes from the accounts plan unless
