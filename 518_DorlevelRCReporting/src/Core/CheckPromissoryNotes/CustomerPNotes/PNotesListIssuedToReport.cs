@@ -165,11 +165,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             }
 
             FDT.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            // Max over the group's rows of the running average that GetDataSet stored on each row.
-            FDT.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Max));
+            // Last over the group's rows of the running average that GetDataSet stored on each row.
+            FDT.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
 
             FDT.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            FDT.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Max));
+            FDT.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
 
             return FDT;
         }
@@ -280,13 +280,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             base.DoFillGroupingInformation(GInfo);
             int gridx = 0;
 
-            // The outer group is keyed on the recipient's display name, while the running averages
-            // in GetDataSet reset on the recipient code.
+            // The outer group is keyed on the recipient code, the same key on which the running
+            // averages in GetDataSet reset.
             RCTableGroup TG1 = GInfo.AddNewTableGroup(gridx, 2, 3);
             TG1.EnableToggling = true;
             TG1.GroupHeaderDataList = CreateGeneralCodeHeaderDataList();
             TG1.GroupFooterDataList = CreateGeneralCodeFooterDataList();
-            TG1.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TO"]);
+            TG1.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TOCODE"]);
 
             gridx++;
             // The month subgroup exists only when ordering by month. Its footer reuses
