@@ -344,9 +344,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     resultRow["RECEIVED_FROM"] = (sourceRow["CVERENISIM"].ToString().Assigned()) ? 
                         (sourceRow["SC_VERENK"].ToString() + "/" + sourceRow["CVERENISIM"].ToString()) : (sourceRow["SC_VERENK"]);
                     // VADETRH must be non-null on every row because Convert.ToDateTime throws on
-                    // DBNull. MONTH_CODE keeps only the month, 1 to 12, so the year is not part of
-                    // the month group key.
-                    resultRow["MONTH_CODE"] = Convert.ToDateTime(sourceRow["VADETRH"]).Month;
+                    // DBNull. MONTH_CODE holds year * 100 + month, so the year is part of the
+                    // month group key.
+                    resultRow["MONTH_CODE"] = Convert.ToDateTime(sourceRow["VADETRH"]).Year * 100
+                        + Convert.ToDateTime(sourceRow["VADETRH"]).Month;
                     // ISSUED_TO takes the account-plan name when SC_YERI is T or E and SC_VERYCM
                     // is not E. For T or E with bank integration it takes the bank account name,
                     // and otherwise the customer name. Each case falls back to SC_VERILENK.
