@@ -295,8 +295,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
         }
 
         /// <summary>
-        /// Builds the flat report table. One row per promissory note received, with running
-        /// per-party averages.
+        /// Builds the flat report table. One row per promissory note received, with the party's
+        /// averages.
         /// </summary>
         private class PNotesListReceivedFromReportDM : PNotesCommonDM
         {
@@ -527,8 +527,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // Shown as "code/name", or just the code when the customer has no name. The
                     // top-level group uses this text, not RECEIVED_FROMCODE.
                     dr["RECEIVED_FROM"] = RCCoreLib.Assigned(row["CVERENISIM"].ToString()) ? row["SC_VERENK"].ToString() + "/" + row["CVERENISIM"].ToString() : row["SC_VERENK"];
-                    // Holds only the month number (1–12), without the year.
-                    dr["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Month;
+                    // Holds year and month as yyyymm, so the same month of different years stays apart.
+                    dr["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Year * 100 + Convert.ToDateTime(row["VADETRH"]).Month;
                     dr["RECEIVED_FROMCODE"] = row["SC_VERENK"];
 
                     // T or E placement with SC_VERYCM not 'E' takes the name from the MUPLAN join.
@@ -571,7 +571,8 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // 300·30) / 400 = 25 on the second row. Overdue notes add negative days.
                     // VADETRH must not be null here, since Convert.ToDateTime throws on DBNull.
                     _totalDueDay = _totalDueDay + (Convert.ToDouble(dr["AMOUNT"]) * (Convert.ToDateTime(row["VADETRH"]).Subtract(DateTime.Today).Days));
-                    // Each row holds the running average for its party so far, not the final one.
+                    // Each row first holds the running average for its party so far; after the
+                    // loop every row of the party is given the party's final average.
                     // A zero or negative running total gives 0 instead of dividing.
                     dr["AVG_DUEDAY"] = _totalAmount > 0 ? _totalDueDay / _totalAmount : 0;
                     // AVG_DUEDATE is today shifted by the running average, so with 25 days it is
@@ -587,6 +588,28 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                         dr["FX_DIFF"] = row["KURFARKI"];
                     }
                     dt.Rows.Add(dr);
+                }
+
+                // The last row of each party holds its amount-weighted average; copy it to the
+                // party's other rows so the footer average gives that value.
+                string _lastCode = null;
+                object _avgDay = null;
+                object _avgDate = null;
+                for (int k = dt.Rows.Count - 1; k >= 0; k--)
+                {
+                    DataRow r = dt.Rows[k];
+                    string _code = r["RECEIVED_FROMCODE"].ToString().ToUpper();
+                    if (_code != _lastCode)
+                    {
+                        _lastCode = _code;
+                        _avgDay = r["AVG_DUEDAY"];
+                        _avgDate = r["AVG_DUEDATE"];
+                    }
+                    else
+                    {
+                        r["AVG_DUEDAY"] = _avgDay;
+                        r["AVG_DUEDATE"] = _avgDate;
+                    }
                 }
                 
                 
