@@ -618,7 +618,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                      drNew["DUE_DATE"] = dr["VADETRH"];
                      drNew["ACTUAL_DEBTOR"] = dr["SC_ABORCLU"];
                      drNew["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString()) ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
-                     drNew["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                     drNew["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
                     drNew["RECEIVED_SLIP"] = dr["SC_ALB_NO"];
 
                     // Location T or E with SC_VERYCM not E takes the account plan name. Otherwise
@@ -664,9 +664,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // for dates already past.
                     avgDueDay += Convert.ToDouble(drNew["AMOUNT"]) * Convert.ToDateTime(dr["VADETRH"]).Subtract(DateTime.Today).Days;
 
-                    // Each row stores the average of all rows of its slip up to and including
-                    // itself, not the final slip figure. A slip whose running amount is zero or
-                    // negative gets 0 here, which also avoids dividing by zero.
+                    // Each row first stores the average of all rows of its slip up to and including
+                    // itself; the pass after this loop copies the slip's final figure to all its rows.
+                    // A slip whose running amount is zero or negative gets 0 here, which also
+                    // avoids dividing by zero.
                     drNew["AVG_DUEDAY"] = svalue > 0 ? avgDueDay / svalue : 0;
                     // Converts the average day to an int and adds it to today's date. The date
                     // moves whenever the report runs on another day.
@@ -682,6 +683,28 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     }              
                    
                     dtNew.Rows.Add(drNew);
+                }
+
+                // Rows of a slip are contiguous and the last one holds the slip's final average,
+                // so it is copied back to the slip's earlier rows.
+                string lastSlip = null;
+                object lastAvgDay = null;
+                object lastAvgDate = null;
+                for (int i = dtNew.Rows.Count - 1; i >= 0; i--)
+                {
+                    DataRow row = dtNew.Rows[i];
+                    string slip = row["RECEIVED_SLIP"].ToString().ToUpper();
+                    if (slip != lastSlip)
+                    {
+                        lastSlip = slip;
+                        lastAvgDay = row["AVG_DUEDAY"];
+                        lastAvgDate = row["AVG_DUEDATE"];
+                    }
+                    else
+                    {
+                        row["AVG_DUEDAY"] = lastAvgDay;
+                        row["AVG_DUEDATE"] = lastAvgDate;
+                    }
                 }
 
                 // Adds the translated state column as a DataColumn expression over STATE after all
