@@ -349,9 +349,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     lNewRow["ACTUAL_DEBTOR"] = lRow["SC_ABORCLU"];
                     // With a name, this shows "code/name"; without one, just the code.
                     lNewRow["RECEIVED_FROM"] = RCCoreLib.Assigned(lRow["CVERENISIM"].ToString()) ? lRow["SC_VERENK"].ToString() + "/" + lRow["CVERENISIM"].ToString() : lRow["SC_VERENK"];
-                    // Only the month number, 1 to 12, is kept here. The year is not part of the
-                    // month grouping key.
-                    lNewRow["MONTH_CODE"] = Convert.ToDateTime(lRow["VADETRH"]).Month;
+                    // The year and month number together form the month grouping key, so the
+                    // same month of different years stays apart.
+                    lNewRow["MONTH_CODE"] = Convert.ToDateTime(lRow["VADETRH"]).Year * 100 + Convert.ToDateTime(lRow["VADETRH"]).Month;
 
                     string lPlace = lRow["SC_YERI"].ToString();
                     // Notes placed at T or E count as issued out. For those, SC_VERYCM other than
