@@ -503,9 +503,9 @@ namespace Dorlevel.RCReporting.Core.Customer
                         {
                             vSort += ", PROJE.PROJE_KODU, CAHAR.VADE_TARIHI";
                         }
-                        else if (!idBond.ReportWithSummary)
+                        else
                         {
-                            vSort += ", CAHAR.VADE_TARIHI";
+                            vSort += idBond.ReportWithSummary ? ", CAHAR.CARI_KOD, CAHAR.VADE_TARIHI" : ", CAHAR.VADE_TARIHI";
                         }
                     }
                     else
@@ -514,9 +514,9 @@ namespace Dorlevel.RCReporting.Core.Customer
                         {
                             vSort += ", PROJE.PROJE_KODU, CAHAR.TARIH";
                         }
-                        else if (!idBond.ReportWithSummary)
+                        else
                         {
-                            vSort += ", CAHAR.TARIH";
+                            vSort += idBond.ReportWithSummary ? ", CAHAR.CARI_KOD, CAHAR.TARIH" : ", CAHAR.TARIH";
                         }
                     }
 
@@ -610,7 +610,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 // is no earlier balance to weight.
                                 if (!IsFirstRecord)
                                 {
-                                    if (rowx["CUST_DUEDATE"] != null)
+                                    if (rowx["CUST_DUEDATE"] != DBNull.Value)
                                     {
                                         vTotalTerm += pendingBoundAmount * DateTime.Parse(rowx["CUST_DUEDATE"].ToString()).Subtract(CurrentDate).Days;
                                     }
@@ -619,7 +619,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                         vTotalTerm += pendingBoundAmount * DateTime.Parse(rowx["CUST_RECORDDATE"].ToString()).Subtract(CurrentDate).Days;
                                     }
 
-                                    if (rowx["CUST_DUEDATE"] != null)
+                                    if (rowx["CUST_DUEDATE"] != DBNull.Value)
                                     {
                                         CurrentDate = DateTime.Parse(rowx["CUST_DUEDATE"].ToString());
                                     }
@@ -634,7 +634,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 {
                                     IsFirstRecord = false;
 
-                                    if (rowx["CUST_DUEDATE"] != null)
+                                    if (rowx["CUST_DUEDATE"] != DBNull.Value)
                                     {
                                         CurrentDate = DateTime.Parse(rowx["CUST_DUEDATE"].ToString());
                                     }
@@ -652,7 +652,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 // day count and this addition are negative.
                                 if (i == j)
                                 {
-                                    if (rowx["CUST_DUEDATE"] != null)
+                                    if (rowx["CUST_DUEDATE"] != DBNull.Value)
                                     {
                                         vTotalTerm += pendingBoundAmount * idBond.TraBaseDate.Subtract(DateTime.Parse(rowx["CUST_DUEDATE"].ToString())).Days;
                                     }
@@ -725,7 +725,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 vDebit = double.Parse(projectRows[0]["CUST_DEBIT"].ToString());
                                 vCredit = double.Parse(projectRows[0]["CUST_CREDIT"].ToString());
                                 vBalanceAmount += vDebit - vCredit;
-                                vTotalTerm += vBalanceAmount * idBond.TraBaseDate.Subtract(DateTime.Parse(projectRows[0]["CUST_DUEDATE"].ToString())).Days;
+                                vTotalTerm += vBalanceAmount * idBond.TraBaseDate.Subtract(DateTime.Parse((projectRows[0]["CUST_DUEDATE"] != DBNull.Value ? projectRows[0]["CUST_DUEDATE"] : projectRows[0]["CUST_RECORDDATE"]).ToString())).Days;
                                 projectRows[0]["CUST_BALANCE"] = vBalanceAmount;
                                 projectRows[0]["CUST_TOTALBALANCE"] = vBalanceAmount;
                                 
@@ -759,7 +759,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                     // ends the period during which the current balance stands.
                                     if (k + 1 != projectRows.Length)
                                     {
-                                        if (projectRows[k + 1]["CUST_DUEDATE"] != null)
+                                        if (projectRows[k + 1]["CUST_DUEDATE"] != DBNull.Value)
                                         {
                                             AfterDate = DateTime.Parse(projectRows[k + 1]["CUST_DUEDATE"].ToString());
                                         }
@@ -775,7 +775,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                     // for this test to work.
                                     if (k + 1 == projectRows.Length || (idBond.GroupingOnProjectCode && projectRows[k]["CUST_PROJECT_CODE"].ToString() != projectRows[k + 1]["CUST_PROJECT_CODE"].ToString()))
                                     {
-                                        vTotalTerm = vBalanceAmount * idBond.TraBaseDate.Subtract(AfterDate).Days;
+                                        vTotalTerm = vBalanceAmount * idBond.TraBaseDate.Subtract(DateTime.Parse((projectRows[k]["CUST_DUEDATE"] != DBNull.Value ? projectRows[k]["CUST_DUEDATE"] : projectRows[k]["CUST_RECORDDATE"]).ToString())).Days;
                                         vTermAmount += vTotalTerm;
 
                                         projectRows[k]["CUST_BALANCE"] = vBalanceAmount;
@@ -814,13 +814,14 @@ namespace Dorlevel.RCReporting.Core.Customer
                                         projectRows[k]["CUST_INTEREST"] = vTotalTerm * idBond.MonthlyInterestRate / 3041.666666666667;
 
                                         vTermAmount = 0;
+                                        vBalanceAmount = 0;
                                     }
                                     else
                                     {
 
                                         // An inner row weights its running balance from its own
                                         // date up to the next row's date.
-                                        if (projectRows[k]["CUST_DUEDATE"] != null)
+                                        if (projectRows[k]["CUST_DUEDATE"] != DBNull.Value)
                                         {
                                             vTotalTerm = (vBalanceAmount * AfterDate.Subtract(DateTime.Parse(projectRows[k]["CUST_DUEDATE"].ToString())).Days);
                                         }
@@ -861,7 +862,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                             vCredit = double.Parse(projectRows[k + 1]["CUST_CREDIT"].ToString());
                                             vBalanceAmount += vDebit - vCredit;
 
-                                            if (projectRows[k + 1]["CUST_DUEDATE"] != null)
+                                            if (projectRows[k + 1]["CUST_DUEDATE"] != DBNull.Value)
                                             {
                                                 vTotalTerm = (vBalanceAmount * idBond.TraBaseDate.Subtract(DateTime.Parse(projectRows[k + 1]["CUST_DUEDATE"].ToString())).Days);
                                             }
