@@ -346,7 +346,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           if (fIdCustTra.GroupingOnProjectCode)
             dbCMD.CommandText += " PROJE.PROJE_ACIKLAMA CUST_PROJECT_DESC,";
 
-          dbCMD.CommandText += " CAHAR.RAPOR_KODU2 CUST_REPORTCODE2, BORDROMASMCEKVER.SC_YERI CHECK_PLACE, BORDROMASMSENVER.SC_YERI PNOTE_PLACE";
+          dbCMD.CommandText += " CAHAR.RAPOR_KODU2 CUST_REPORTCODE2, CAHAR.PLASIYER_KODU CUST_SALESMANCODE, BORDROMASMCEKVER.SC_YERI CHECK_PLACE, BORDROMASMSENVER.SC_YERI PNOTE_PLACE";
 
           if (fIdCustTra.ListInventoryThatOnlyHaveTransaction)
           {
