@@ -1382,7 +1382,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                         // returned exactly one grand-total row.
                         foreach (DataRow dr in dtCustaHesTraSum.Rows)
                         {
-                            if (Double.Parse(dtCustaHesTraSumA.Rows[0]["CUST_TOTALD"].ToString()) != 0)
+                            if (dtCustaHesTraSumA.Rows[0]["CUST_TOTALD"] != DBNull.Value && Double.Parse(dtCustaHesTraSumA.Rows[0]["CUST_TOTALD"].ToString()) != 0)
                             {
                                 dr["CUST_PERCENTAGED"] = (Double.Parse(dr["CUST_TOTALD"].ToString()) / Double.Parse(dtCustaHesTraSumA.Rows[0]["CUST_TOTALD"].ToString()) * 100);
                             }
@@ -1391,7 +1391,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 dr["CUST_PERCENTAGED"] = 0;
                             }
 
-                            if (Double.Parse(dtCustaHesTraSumA.Rows[0]["CUST_TOTALC"].ToString()) != 0)
+                            if (dtCustaHesTraSumA.Rows[0]["CUST_TOTALC"] != DBNull.Value && Double.Parse(dtCustaHesTraSumA.Rows[0]["CUST_TOTALC"].ToString()) != 0)
                             {
                                 dr["CUST_PERCENTAGEC"] = (Double.Parse(dr["CUST_TOTALC"].ToString()) / Double.Parse(dtCustaHesTraSumA.Rows[0]["CUST_TOTALC"].ToString()) * 100);
                             }
