@@ -765,7 +765,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                             {
                                 aging = agingList.Items[i].PAgingL.Items[j];
 
-                                if (!((CommCustWithProjOptID)idDCAging).IncludeBranchTrans || aging.Reg != (int)LogonDetail.currentLogonDetail.PackageSegmentValue || ((CommCustWithProjOptID)idDCAging).IncludeBranchTrans)
+                                if (((CommCustWithProjOptID)idDCAging).IncludeBranchTrans || aging.Reg == (int)LogonDetail.currentLogonDetail.PackageSegmentValue)
                                 {
                                     fDovToplam[(byte)aging.FXType] = GetDovToplam((byte)aging.FXType) + aging.Amount;
                                 }
@@ -818,7 +818,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                             // is given, rows without a description are excluded.
                             if (RCCoreLib.NotAssigned(idDCAging.CaharDesc) || (RCCoreLib.Assigned(aging.Desc) && aging.Desc.ToUpper().Contains(idDCAging.CaharDesc.ToUpper())))
                             {
-                                if (!((CommCustWithProjOptID)idDCAging).IncludeBranchTrans || aging.Reg != (int)LogonDetail.currentLogonDetail.PackageSegmentValue || ((CommCustWithProjOptID)idDCAging).IncludeBranchTrans)
+                                if (((CommCustWithProjOptID)idDCAging).IncludeBranchTrans || aging.Reg == (int)LogonDetail.currentLogonDetail.PackageSegmentValue)
                                 {
                                     // fDovToplam is read only under FX grouping with
                                     // CheckCurrBalance, the only case where it is built;
