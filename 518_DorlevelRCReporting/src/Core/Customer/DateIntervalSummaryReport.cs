@@ -182,7 +182,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 debitCreditSQL = createWhereSQL(debitCreditSQL, "tarih <= " + RCDBCoreLib.GetParam("LIMITDATE"));
                 debitCreditParams.Add(new BasicDBParameter() { Name = "LIMITDATE", NativeType = typeof(DateTime), Value = id.LimitDate });
 
-                if (id.IncludeBranchTrans)
+                if (!id.IncludeBranchTrans)
                 {
                     debitCreditSQL = createWhereSQL(debitCreditSQL, "SUBE_KODU = " + RCDBCoreLib.GetParam("BRANCHCODE"));
                     debitCreditParams.Add(new BasicDBParameter() { Name = "BRANCHCODE", NativeType = typeof(int), Value = (int)Dorlevel.Database.LogonDetail.currentLogonDetail.PackageSegmentValue });
