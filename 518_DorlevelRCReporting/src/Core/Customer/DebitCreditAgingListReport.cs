@@ -382,7 +382,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                                             double intervalResult = CAging.Amount;
 
                                             // Walks from the earliest boundary upward. The first
-                                            // boundary later than the due date takes the amount
+                                            // boundary later than the due date (or the latest
+                                            // boundary when equal to it) takes the amount
                                             // and the loop stops, so an item lands in at most one
                                             // interval. Index j maps to column IntrvalCount - j -
                                             // 1, so the earliest boundary fills Interval_0.
@@ -391,7 +392,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                             // due 10 Jan to Interval_2.
                                             for (int j = idDCAging.IntrvalCount - 1; j >= 0; j--)
                                             {
-                                                if (idDCAging.DateIntervals[j] > DateTime.Parse(CAging.VDate))
+                                                if ((idDCAging.DateIntervals[j] > DateTime.Parse(CAging.VDate)) || ((j == 0) && (idDCAging.DateIntervals[j] == DateTime.Parse(CAging.VDate))))
                                                 {
                                                     // Only automatic conversion changes the bucket
                                                     // amount. Otherwise it is the raw item amount, not
@@ -790,7 +791,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             builder.AppendLine("      result = Cdbl(Math.Round(IntervalAdat/IntervalValue, 2))");
             builder.AppendLine("      Return result");
             builder.AppendLine("  ElseIf (IntervalValue > 0.000001) Then");
-            builder.AppendLine("      result = Math.Round(IntervalAdat/IntervalValue) / CDate(Today().AddDays(Math.Round(IntervalAdat/IntervalValue))).ToShortDateString()");
+            builder.AppendLine("      result = Math.Round(IntervalAdat/IntervalValue)");
             builder.AppendLine("      Return result");
             builder.AppendLine("      Else : Return 0");
             builder.AppendLine("  End If");
@@ -806,7 +807,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             builder.AppendLine("      result = Cdbl(IntervalAdat/UndueValue)");
             builder.AppendLine("      Return result");
             builder.AppendLine("      Else ");
-            builder.AppendLine("          result = Math.Round(IntervalAdat/UndueValue) / CDate(Today().AddDays(Math.Round(IntervalAdat/UndueValue))).ToShortDateString()");
+            builder.AppendLine("          result = Math.Round(IntervalAdat/UndueValue)");
             builder.AppendLine("          Return result");
             builder.AppendLine("  End If");
             builder.AppendLine("End Function");
@@ -1233,15 +1234,15 @@ namespace Dorlevel.RCReporting.Core.Customer
                             + DebitCreditAgingListDM.GetTarAraAdatFieldName(i) + ".Value), Sum(Fields!" 
                             + DebitCreditAgingListDM.GetIntervalFieldName(i) + ".Value))";
                         FooterFieldData footerData = FooterFieldDataFactory.CreateFooterField(rowIndex, 
-                            fIntervalColInd + i - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(exp));
+                            fIntervalColInd + i, RCRDLExpressionFactory.CreateCustomRDLExpression(exp));
                         footerData.TextAlign = TextAlign.Right.ToString();
                         footerFDatas.Add(footerData);
                     }
 
                     exp = "=Code.CalculateDateIntervalUndue(Sum(Fields!" 
                         + DebitCreditAgingListDM.GetTarAraAdatFieldName(id.IntrvalCount) + ".Value), Sum(Fields!UndueCaption" + ".Value))";
-                    FooterFieldData footerData1 = FooterFieldDataFactory.CreateFooterField(rowIndex++, 
-                        fIntervalColInd + id.IntrvalCount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(exp));
+                    FooterFieldData footerData1 = FooterFieldDataFactory.CreateFooterField(rowIndex, 
+                        fIntervalColInd + id.IntrvalCount, RCRDLExpressionFactory.CreateCustomRDLExpression(exp));
                     footerData1.TextAlign = TextAlign.Right.ToString();
                     footerFDatas.Add(footerData1);
                 }
