@@ -552,9 +552,9 @@ namespace Dorlevel.RCReporting.Core.Customer
                 if (tableHar.Rows.Count > 0)
                 {
                     if (tableHar.Rows[0][0] != DBNull.Value)
-                        credittotal = (decimal)tableHar.Rows[0][0];
+                        debitTotal = (decimal)tableHar.Rows[0][0];
                     if (tableHar.Rows[0][1] != DBNull.Value)
-                        debitTotal = (decimal)tableHar.Rows[0][1];
+                        credittotal = (decimal)tableHar.Rows[0][1];
                 }
 
 
