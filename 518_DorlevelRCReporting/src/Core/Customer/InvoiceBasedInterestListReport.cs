@@ -2349,7 +2349,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             amount == 0)
           {
             rowPaidAmount = rowAmount;
-            if (isTrasactionDateCompliant)
+            if (isTrasactionDateCompliant && isBranchCompliant)
             {
               if (fd.InvoiceSituation != InvoiceSituationType.Unpaid)
               {
