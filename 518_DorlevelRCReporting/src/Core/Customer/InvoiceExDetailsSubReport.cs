@@ -311,7 +311,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                                         // CUST_INVAMOUNT is only a placeholder here. The row loop
                                         // overwrites it with a tax-inclusive amount.
                                         dbCommand.CommandText += " ABS(STHAR.STHAR_NF) CUST_INVAMOUNT, STHAR.STHAR_KDV CUST_INVKDV, STHAR.STHAR_DOVFIAT CUST_INVFXPRICE,";
-                                        dbCommand.CommandText += " STHAR.STHAR_DOVFIAT CUST_INVFXAMOUNT, STHAR.PLASIYER_KODU CUST_SALESMANCODE, FATUIRS.ACIKLAMA CUST_INVOICEDESC, FATUIRS.TARIH CUST_INVOICEDATE, STOKKOLI.KOLISTOK_KODU CUST_GIFTINVCODE";
+                                        dbCommand.CommandText += " (STHAR.STHAR_DOVFIAT * STHAR.STHAR_GCMIK) CUST_INVFXAMOUNT, STHAR.PLASIYER_KODU CUST_SALESMANCODE, FATUIRS.ACIKLAMA CUST_INVOICEDESC, FATUIRS.TARIH CUST_INVOICEDATE, STOKKOLI.KOLISTOK_KODU CUST_GIFTINVCODE";
                                         dbCommand.CommandText += " FROM " + RCDBCoreLib.GetDBFromTable("STHAR");
                                         dbCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("STSABIT") + " ON (STSABIT.STOK_KODU = STHAR.STOK_KODU)";
                                         dbCommand.CommandText += " LEFT OUTER JOIN " + RCDBCoreLib.GetDBFromTable("STOKKOLI") + " ON (STOKKOLI.KOLISTOK_KODU = STHAR.STOK_KODU)";
