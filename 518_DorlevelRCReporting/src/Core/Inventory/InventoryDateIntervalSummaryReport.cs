@@ -331,12 +331,16 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         // fragment "STHAR_TARIH < lower-date parameter" with an inclusive BETWEEN
                         // lower and upper. Both branches must keep that fragment spelled exactly
                         // as it is built above, or nothing is replaced and dtRemainQ repeats the
-                        // opening rows. If only TraLowerDate is assigned, the second query is the
-                        // same as the first. If TraLowerDate is unassigned, neither query has a
+                        // opening rows. If only TraLowerDate is assigned, the branch below turns
+                        // the fragment into "on or after the lower date". If TraLowerDate is unassigned, neither query has a
                         // date condition.
                         StCheckDB.CommandText = StCheckDB.CommandText.Replace("STHAR_TARIH < " + RCDBCoreLib.GetParam("TRALOWERDATE"), " STHAR_TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE"));
                         if (!StCheckDB.Parameters.Contains(RCDBCoreLib.GetParam("TRAUPPERDATE")))
                             StCheckDB.AddParameter("TRAUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), dateIntervalSum.TraUpperDate);
+                    }
+                    else if (RCCoreLib.Assigned(dateIntervalSum.TraLowerDate))
+                    {
+                        StCheckDB.CommandText = StCheckDB.CommandText.Replace("STHAR_TARIH < " + RCDBCoreLib.GetParam("TRALOWERDATE"), " STHAR_TARIH >= " + RCDBCoreLib.GetParam("TRALOWERDATE"));
                     }
                     dtRemainQ = Fill(StCheckDB as IDbCommand);
                 }                 
