@@ -239,9 +239,9 @@ namespace Dorlevel.RCReporting.Core.Inventory
 
 
 
-                                // This sits inside the lot loop, so the row follows each lot row
-                                // of the item.
-                                if (_inventoryInfo.InventoryOthers.Value.MiktarsizMalToplam != 0)
+                                // This sits inside the lot loop, so the row is added only after
+                                // the item's last lot row.
+                                if (i == _inventoryInfo.InventoryInfoList.Items.Count - 1 && _inventoryInfo.InventoryOthers.Value.MiktarsizMalToplam != 0)
                                 {
                                     dr = dt.NewRow();
                                     dr["INV_CODE"] = _inventoryInfo.InventoryCode;
