@@ -471,23 +471,23 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					}
 
 					myCommand.CommandText += " STHAR_HTUR INV_TRATYPE, STHAR_GCKOD INV_RI, STHAR_NF INV_PRICE,";
-					myCommand.CommandText += " STHAR.FIRMA_DOVTUT INV_FXPRICE, STHAR_IAF INV_COSTPRICE, STHAR.FIRMA_DOVMAL INV_FXCOSTPRICE,";
+					myCommand.CommandText += " STHAR.FIRMA_DOVTUT INV_FXPRICE, STHAR_IAF INV_COSTPRICE, STHAR.FIRMA_DOVMAL INV_FXCOSTPRICE, STHAR_ACIKLAMA INV_DESCRIPTION,";
 
 					switch (iFDInvTra.MeasurementUnit) {
 						case MeasurementUnit.Unit1:
 							myCommand.CommandText += " STOKANA.OLCU_BR1 INV_UNIT,";
 							break;
 						case MeasurementUnit.Unit2:
-							myCommand.CommandText += " STOKANA.OLCU_BR2 INV_UNIT,";
+							myCommand.CommandText += " STOKANA.OLCU_BR2 INV_UNIT, " + RCDBCoreLib.RCDBIsNull("STOKANA.PAY_1", "1") + " INV_DIV, " + RCDBCoreLib.RCDBIsNull("STOKANA.PAYDA_1", "1") + " INV_DEN,";
 							break;
 						case MeasurementUnit.Unit3:
-							myCommand.CommandText += " STOKANA.OLCU_BR3 INV_UNIT,";
+							myCommand.CommandText += " STOKANA.OLCU_BR3 INV_UNIT, " + RCDBCoreLib.RCDBIsNull("STOKANA.PAY2", "1") + " INV_DIV, " + RCDBCoreLib.RCDBIsNull("STOKANA.PAYDA2", "1") + " INV_DEN,";
 							break;
 						case MeasurementUnit.SelectedUnit1:
-							myCommand.CommandText += " STOKANA.BS1 INV_UNIT,";
+							myCommand.CommandText += " STOKANA.BS1 INV_UNIT, " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAY", "1") + " INV_DIV, " + RCDBCoreLib.RCDBIsNull("STOKANA.BS1PAYDA", "1") + " INV_DEN,";
 							break;
 						case MeasurementUnit.SelectedUnit2:
-							myCommand.CommandText += " STOKANA.BS2 INV_UNIT,";
+							myCommand.CommandText += " STOKANA.BS2 INV_UNIT, " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAY", "1") + " INV_DIV, " + RCDBCoreLib.RCDBIsNull("STOKANA.BS2PAYDA", "1") + " INV_DEN,";
 							break;
 					}
 
@@ -609,10 +609,14 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					// quantity times price. A positive value is added to the received amount and a
 					// negative one to the issued amount as its absolute value. Example: an 'E' row
 					// with price -40 adds 40 to InvIATotal.
+					if (iFDInvTra.MeasurementUnit != MeasurementUnit.Unit1) {
+						InvDivDen = double.Parse(dtTransactionListDescend.Rows[j]["INV_DIV"].ToString());
+						InvDivDenVariation = double.Parse(dtTransactionListDescend.Rows[j]["INV_DEN"].ToString());
+					}
 					if (dtTransactionListDescend.Rows[j]["INV_RI"].ToString() == "G") {
 						// The second query selects quantities without unit conversion, so they are
-						// scaled here by the PAY/PAYDA pair read from the first row of the main
-						// result. Example: a raw 24 with INV_DIV 1 and INV_DEN 12 becomes 2.
+						// scaled here by the PAY/PAYDA pair of the row's own item.
+						// Example: a raw 24 with INV_DIV 1 and INV_DEN 12 becomes 2.
 						InvRQTotal += double.Parse(dtTransactionListDescend.Rows[j]["INV_RQ"].ToString()) * InvDivDen / InvDivDenVariation;
 						if (dtTransactionListDescend.Rows[j]["INV_TRATYPE"].ToString() != "E") {
 							InvRATotal += double.Parse(dtTransactionListDescend.Rows[j]["INV_RQ"].ToString()) * double.Parse(dtTransactionListDescend.Rows[j]["INV_PRICE"].ToString());
@@ -845,7 +849,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 									dtTransactionList.Rows[j]["INV_PRICE"] = double.Parse(dtTransactionList.Rows[j]["INV_FXCOSTPRICE"].ToString());
 								}
 							}
-							else if (iFDInvTra.ValuesAsCompanyFXType) {
+							else if (iFDInvTra.ValuesAsCompanyFXType && dtTransactionList.Rows[j]["INV_RQ"].ToString() != "") {
 								if ((dtTransactionList.Rows[j]["INV_RI"].ToString() == "C"
 									&& dtTransactionList.Rows[j]["INV_TRATYPE"].ToString() == "E"
 									&& dtTransactionList.Rows[j]["INV_DESCRIPTION"].ToString().IndexOf("DEGERLEME") > 0)) {
@@ -861,7 +865,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 							}
 						}
 					}
-					else if (iFDInvTra.ValuesAsCompanyFXType) {
+					else if (iFDInvTra.ValuesAsCompanyFXType && dtTransactionList.Rows[j]["INV_RQ"].ToString() != "") {
 						dtTransactionList.Rows[j]["INV_RA"] = double.Parse(dtTransactionList.Rows[j]["INV_RQ"].ToString()) * double.Parse(dtTransactionList.Rows[j]["INV_FXPRICE"].ToString());
 						dtTransactionList.Rows[j]["INV_IA"] = double.Parse(dtTransactionList.Rows[j]["INV_IQ"].ToString()) * double.Parse(dtTransactionList.Rows[j]["INV_FXPRICE"].ToString());
 						dtTransactionList.Rows[j]["INV_PRICE"] = double.Parse(dtTransactionList.Rows[j]["INV_FXPRICE"].ToString());
