@@ -52,7 +52,7 @@ namespace RCReporting.Common.Accounting
                 if (isLedgerAccountIncludedToFilter)
                 {
                     sb.Append(" AND (MUPLAN.HESAP_KODU >= " + RCDBCoreLib.GetParam("ACCOUNTCODELOWER") + ")");
-                    sb.Append(" AND (MUPLAN.HESAP_KODU >= (SELECT MIN(MUPLAN.HESAP_KODU) FROM MUPLAN WHERE MUPLAN.HESAP_KODU LIKE " + RCDBCoreLib.GetParam("ACCOUNTCODELOWER") + "))");
+                    sb.Append(" AND (MUPLAN.HESAP_KODU >= (SELECT MIN(MUPLAN.HESAP_KODU) FROM MUPLAN WHERE MUPLAN.HESAP_KODU >= " + RCDBCoreLib.GetParam("ACCOUNTCODELOWER") + "))");
 
                     param = new BasicDBParameter { Name = "ACCOUNTCODELOWER", NativeType = typeof(string), Value = id.AccountCodeLowerBound };
                     if (!parameters.Keys.Contains(param.Name))
