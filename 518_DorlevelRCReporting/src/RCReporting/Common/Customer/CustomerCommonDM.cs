@@ -29,8 +29,8 @@ namespace RCReporting.Common.Customer
       /// </summary>
       private static Hashtable fFxNames = new Hashtable();
       /// <summary>
-      /// Keyed by the currency type followed by the short date text, so one entry covers a whole
-      /// day.
+      /// Keyed by the currency type, the conversion kind and the short date text, so one entry
+      /// covers a whole day.
       /// </summary>
       private static Hashtable fFxBuff = new Hashtable();
 
@@ -460,10 +460,10 @@ namespace RCReporting.Common.Customer
       public static double GetFX(Dorlevel.ReportingService.RCBaseReport report, byte fxType, DateTime fxDate, sbyte Conversion)
       {
          // The time of day is dropped, so rates for 10:00 and 16:00 on the same day share one key.
-         // The key follows the current culture's short date format, e.g. type 3 gives "3" followed
-         // by that date text. Conversion is not part of the key, so the first cached value for a
-         // day is returned whatever Conversion is passed.
-         string str = fxType.ToString() + fxDate.ToShortDateString();
+         // The key follows the current culture's short date format, e.g. type 3 with conversion 1
+         // gives "3|1|" followed by that date text. Conversion is part of the key, so each
+         // conversion kind keeps its own cached value for a day.
+         string str = fxType.ToString() + "|" + Conversion.ToString() + "|" + fxDate.ToShortDateString();
 
          if (RCCoreLib.Assigned(fFxBuff[str]))
          {
