@@ -389,12 +389,12 @@ namespace RCReporting.Common.Inventory
         /// <returns></returns>
         public static double GetFX(RCBaseReport report, byte fxType, DateTime fxDate, sbyte Conversion)
         {
-            // The key is the type followed by the date's short-date text; for example, type 3
-            // gives "3" plus that text. Time of day is dropped, so all times on one date share an
-            // entry, and the text depends on the current culture.
-            string Buff = fxType.ToString() + fxDate.ToShortDateString();
-            // Conversion is not part of the key. After the first call for a type and date, later
-            // calls get that cached rate whatever Conversion they pass.
+            // The key is the type followed by the date's short-date text and the conversion; for
+            // example, type 3 gives "3" plus that text. Time of day is dropped, so all times on one
+            // date share an entry, and the text depends on the current culture.
+            string Buff = fxType.ToString() + fxDate.ToShortDateString() + "|" + Conversion.ToString();
+            // Conversion is part of the key, so each conversion mode for a type and date has its
+            // own cached rate.
             if (fFxBuff[Buff].Assigned())
                 return (double)fFxBuff[Buff];
             else
