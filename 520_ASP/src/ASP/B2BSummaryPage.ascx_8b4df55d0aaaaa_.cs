@@ -545,7 +545,7 @@ namespace ASP {
             this.rclblGenInvDisc3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "rclblGenInvDisc3";
-            @__ctrl.UIPOPKey = "GeneralDiscount2";
+            @__ctrl.UIPOPKey = "GeneralDiscount3";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Genel İskonto 3"));
             return @__ctrl;
@@ -573,7 +573,7 @@ namespace ASP {
             this.dblblGenInvDisc3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "dblblGenInvDisc3";
-            ((Dorlevel.WEB.UI.Common.RCDBLabel)(@__ctrl)).UIPOPKey = "GeneralDiscount2";
+            ((Dorlevel.WEB.UI.Common.RCDBLabel)(@__ctrl)).UIPOPKey = "GeneralDiscount3";
             ((Dorlevel.WEB.UI.Common.RCDBLabel)(@__ctrl)).DataField = "GEN_ISK3T";
             return @__ctrl;
         }
