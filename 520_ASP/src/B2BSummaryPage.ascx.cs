@@ -223,10 +223,10 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BSummaryPage : RCDataSourceUse
         }
         if (trGrossTotalVat.Visible == true)
         {
-            if (RCCoreLib.Assigned(dblblGrossTotal.NumberText) && RCCoreLib.Assigned(dblblVATTotal.Text))
+            if (RCCoreLib.Assigned(dblblGrossTotal.NumberText) && RCCoreLib.Assigned(dblblVATTotal.NumberText))
                 dblblGrossTotalVat.NumberText = 
                     Convert.ToString(Convert.ToDouble(dblblGrossTotal.NumberText) + 
-                        Convert.ToDouble(dblblVATTotal.Text));
+                        Convert.ToDouble(dblblVATTotal.NumberText));
         }
 
         // Replaces the bound date text with the current culture's short date form.
