@@ -191,7 +191,7 @@ public partial class Budget_BudgetRegistration : RCDPage
                         "INSERT INTO T_BUDGET_REGISTRAR(BUDGET_ROL_BUDGET_CODE, BUDGET_ROL_USER_CODE, BUDGET_ROL_LEVEL) VALUES(:BUDGET_CODE, :USER_CODE, :USER_LEVEL)", new QParameter("BUDGET_CODE", budgetCode), new QParameter("USER_CODE", rootUser), new QParameter("USER_LEVEL", budgetRegistryStep));
         }
 
-        Utils.Execute("DELETE FROM T_BUDGET_REGISTRAR WHERE BUDGET_ROL_BUDGET_CODE = :BUDGET_CODE AND BUDGET_ROL_USER_CODE NOT IN(SELECT limit_code FROM TABLE(:USER_STRING)) AND BUDGET_ROL_LEVEL = :LEVEL", new QParameter("BUDGET_CODE", budgetCode), new QCollectionParameter("USER_STRING", OracleDataType.Int32, approvalUserIds), new QParameter("LEVEL", budgetRegistryStep));
+        Utils.Execute("DELETE FROM T_BUDGET_REGISTRAR WHERE BUDGET_ROL_BUDGET_CODE = :BUDGET_CODE AND BUDGET_ROL_USER_CODE NOT IN(SELECT limit_code FROM TABLE(:USER_STRING)) AND BUDGET_ROL_LEVEL = :LEVEL", new QParameter("BUDGET_CODE", budgetCode), new QCollectionParameter("USER_STRING", OracleDataType.Int32, approvalUserIds.Concat(new[] { rootUser.ToString() }).ToArray()), new QParameter("LEVEL", budgetRegistryStep));
 
         UpdateBudgetRegistrationTable(approver, reviewer, shortReviewer, shortApprover, budgetCode);
     }
