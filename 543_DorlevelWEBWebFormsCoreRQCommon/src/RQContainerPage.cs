@@ -337,7 +337,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
 
                 fSaveOk = RCCoreLib.Assigned(savedEDAL);
                 
-                if (RCCoreLib.Assigned(fOnAfterPersistentSave))
+                if (fSaveOk && RCCoreLib.Assigned(fOnAfterPersistentSave))
                     fOnAfterPersistentSave(new PersistedDocEventArgs(savedEDAL.DocumentNumber));
 
                 // The cart is cleared only after a successful save, so a failed save keeps the
