@@ -276,7 +276,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
             dtItems.Rows.Clear();
             DataRow newRow = dtItems.NewRow();
             dtItems.Rows.Add(newRow);
-            GetActiveItemControl().SetItems(dtTCS);
+            GetActiveItemControl().SetItems(dtItems);
         }
     }
 
@@ -293,7 +293,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
             dtitem.Rows.Clear();
             DataRow newRow = dtitem.NewRow();
             dtitem.Rows.Add(newRow);
-            GetActiveItemControl().SetItems(dtItems);
+            GetActiveItemControl().SetItems(dtitem);
         }
     }
 
