@@ -68,8 +68,8 @@ namespace Dorlevel.Installation.Report
 
         /// <summary>
         /// Copies each transfer listed in the setup section. Entries without a TransferType are
-        /// skipped without any message. A file entry is copied only when both paths resolve to
-        /// existing files. A directory entry is copied when its source exists.
+        /// skipped without any message. A file entry is copied when its source resolves to an
+        /// existing file. A directory entry is copied when its source exists.
         /// </summary>
         public void DeployReportService()
         {
@@ -224,7 +224,7 @@ namespace Dorlevel.Installation.Report
                 return targetPath;
             }
 
-            return string.Empty;
+            return targetPath;
         }
 
         /// <summary>
