@@ -242,11 +242,11 @@ namespace Dorlevel.DAL.Core.CheckPromissoryNotes
         {
             get
             {
-                return GetValue<bool>("Print");
+                return GetValue<bool>("ExpenseSeparate");
             }
             set
             {
-                SetValue<bool>("Print", value);
+                SetValue<bool>("ExpenseSeparate", value);
             }
         }
 
