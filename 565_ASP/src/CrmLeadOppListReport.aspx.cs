@@ -272,7 +272,7 @@ public partial class NPTemelSet_CRM_Reports_CrmLeadOppListReport : PageBase
             // '{0}' is filled by String.Format with the number of selected stage codes.
             // {SALESLEVELCONDITION} is replaced only after formatting, so braces in the condition
             // text are never read as format items.
-            sgkDS1.SelectCommand = sgkDS1.SelectCommand.Replace("{SALESLEVEL}", " AND (  EXISTS (  SELECT  NULL  FROM     SGK..CRM_LOPPOT F1  WHERE   F1.RECAUID   = CRU.UNITREF  AND USRCODE = F1.USERREF  AND F1.REFCOD = '{0}' AND {SALESLEVELCONDITION}    )  )");
+            sgkDS1.SelectCommand = sgkDS1.SelectCommand.Replace("{SALESLEVEL}", " AND (  EXISTS (  SELECT  NULL  FROM     SGK..CRM_LOPPOT F1  WHERE   F1.RECAUID   = CRU.UNITREF  AND USRCODE = F1.USERREF  AND F1.REFCOD = '{0}' AND {{SALESLEVELCONDITION}}    )  )");
 
             sgkDS1.SelectCommand = Dorlevel.Utils.Constants.encloseInBR(sgkDS1.SelectCommand);
 
