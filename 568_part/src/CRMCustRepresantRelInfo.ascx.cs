@@ -324,9 +324,9 @@ public partial class NUserControls_NPTemelSet_CRM_CRMCustRepresantRelInfo : Base
 
 
             // The add procedure runs only while KeyId is still 0. Its general flag comes from
-            // whether txtGeneral holds text, not from hdnGeneral.
+            // whether hdnGeneral is "1".
             if (this.KeyId == 0)
-                CRMCustomerRepTemsilciAtamasi_TRCL.SP_CRM_CUSTREP_ASSIGN_ADD(TECode.Text, txtGrupCode.Text, txtCKod1.Text, txtCKod2.Text, txtCKod3.Text, txtCKod4.Text, txtCKod5.Text, txtFreeCode.Text, (txtGeneral.Text != "" ? 1 : 0), TECustRep.Text, base.CheckUserControl(), this.Page.ToString(), base.CompNr, base.UserId);
+                CRMCustomerRepTemsilciAtamasi_TRCL.SP_CRM_CUSTREP_ASSIGN_ADD(TECode.Text, txtGrupCode.Text, txtCKod1.Text, txtCKod2.Text, txtCKod3.Text, txtCKod4.Text, txtCKod5.Text, txtFreeCode.Text, (hdnGeneral.Value == "1" ? 1 : 0), TECustRep.Text, base.CheckUserControl(), this.Page.ToString(), base.CompNr, base.UserId);
 
             RecordStatus rs = RecordStatus.Success;
 
