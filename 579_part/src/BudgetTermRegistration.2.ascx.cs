@@ -33,10 +33,9 @@ public partial class Budget_BudgetTermRegistration : NPopsAgent
         // Asks the page to call this control's postback data handlers on every postback, whether
         // or not a posted field carries its ID.
         this.Page.RegisterRequiresPostBack(this);
-        // Uses the same type and key as the registration in Page_Load. ClientScriptManager keeps
-        // the first script registered under a key, so whichever of the two runs first is the one
-        // sent to the browser.
-        Page.ClientScript.RegisterStartupScript(Page.GetType(), "InitializationScript", "var ctls=new Array();", true);
+        // Uses its own key, apart from the registration in Page_Load. ClientScriptManager keeps
+        // only the first script registered under a key, so both scripts reach the browser.
+        Page.ClientScript.RegisterStartupScript(Page.GetType(), "ArrayDeclarationScript", "var ctls=new Array();", true);
     }
 
     protected void Page_Load(object sender, EventArgs e)
@@ -124,7 +123,7 @@ public partial class Budget_BudgetTermRegistration : NPopsAgent
             {
                 // For types 3 to 5 the row count must equal the entered period count. An empty
                 // count text makes Convert.ToInt32 throw, and the catch below reports it.
-                if (((DlTerms.Items.Count == Convert.ToInt32(RCTermCountTxt.Text)) || (RCTermTypeCmb.SelectedValue == "1")) || (RCTermTypeCmb.SelectedValue == "2"))
+                if (((RCTermTypeCmb.SelectedValue == "1") || (RCTermTypeCmb.SelectedValue == "2")) || (DlTerms.Items.Count == Convert.ToInt32(RCTermCountTxt.Text)))
                 {
                     btnContinue_Click(sender, e);
                 }
@@ -224,8 +223,8 @@ public partial class Budget_BudgetTermRegistration : NPopsAgent
                 // client handler attached.
                 if (DlTerms.ViewState["LockRecord"] == null)
                 {
-                   RCStartDateChsr.DateChooser.ClientEvents.ValueChanged = "BudgetTermDate(1)";
-                   RCStartDateChsr.DateChooser.ClientEvents.ValueChanged = "BudgetTermDate(1)";
+                   ((RCDateChooser)e.Item.FindControl("RCStartDateChsr")).DateChooser.ClientEvents.ValueChanged = "BudgetTermDate(1)";
+                   ((RCDateChooser)e.Item.FindControl("RCEndDateChsr")).DateChooser.ClientEvents.ValueChanged = "BudgetTermDate(2)";
                 }                
             }
         }
