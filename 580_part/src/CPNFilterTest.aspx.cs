@@ -37,7 +37,7 @@ public partial class __test__CPNFilterTest : RCBusinessPage
 
         var x = tbl.Rows[0].Cells;
 
-        HtmlTextWriter htmlWrite = new HtmlTextWriter(stringWriter);
+        HtmlTextWriter htmlWrite = new HtmlTextWriter(new System.IO.StringWriter());
 
         // The table is rendered into the writer before td1 and td2 are hidden, so the captured
         // markup still holds all four cells and only the page output drops them.
