@@ -247,6 +247,9 @@ public partial class Customization_Lanrimex_B2B_LanrimexShoppingCart : RCDataSou
     {
         B2BWebHelper.PrepareDS(base.ActiveDataSource, Page as IB2BContainer);
 
+        base.ActiveDataSource.OnBeforeInvoke -= new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
+        base.ActiveDataSource.OnCollectActiveMembers -= new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
+        ((BaseRCDataSource)base.ActiveDataSource).OnGetPostDataTable -= new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         base.ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         base.ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
         ((BaseRCDataSource)base.ActiveDataSource).OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
@@ -352,7 +355,7 @@ public partial class Customization_Lanrimex_B2B_LanrimexShoppingCart : RCDataSou
             return;
         }
 
-        if (e.Item.ItemType == ListItemType.Item)
+        if (e.Item.ItemType == ListItemType.Item || e.Item.ItemType == ListItemType.AlternatingItem)
         {
             RCComboBox rc = (RCComboBox)e.Item.FindControl("RCcbCevrim");
             // Convert.ToString turns a DBNull unit into an empty string instead of throwing.
