@@ -86,14 +86,13 @@ public partial class CustomFormCreator : RCBusinessPage, IReadOnlySessionState
                 cfPre.Controls.Add(new RCCustomFormCC(CForm));
                 btnSaveDal.Visible = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // A failed upload drops the earlier form so an old preview cannot be saved.
                 CForm = null;
                 cfPre.Controls.Clear();
                 btnSaveDal.Visible = false;
-                ShowMessage("Form eklemede hata oluştu. Lütfen dosyayı kontrol edip tekrar deneyiniz." + "<br />"
-                            + ex.Message + "<br />" + ex.InnerException + "<br />" + ex.StackTrace + "<br />");
+                ShowMessage("Form eklemede hata oluştu. Lütfen dosyayı kontrol edip tekrar deneyiniz.");
             }
         }
     }
