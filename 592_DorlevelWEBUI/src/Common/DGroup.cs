@@ -124,19 +124,19 @@ namespace Dorlevel.WEB.UI.Common
             {
                 TableCell cell4 = new TableCell();
                 cell4.HorizontalAlign = HorizontalAlign.Left;
-                this.fImage = new System.Web.UI.WebControls.Image();
-                this.fImage.ImageUrl = "~/NImages/bdgig_treeMinus.gif";
-                this.fImage.BorderWidth = Unit.Pixel(0);
+                System.Web.UI.WebControls.Image minusImage = new System.Web.UI.WebControls.Image();
+                minusImage.ImageUrl = "~/NImages/bdgig_treeMinus.gif";
+                minusImage.BorderWidth = Unit.Pixel(0);
                 cell4.Width = Unit.Pixel(9);
-                cell4.Controls.Add(this.fImage);
+                cell4.Controls.Add(minusImage);
                 cell4.Style["display"] = "";
                 row.Cells.Add(cell4);
                 TableCell cell5 = new TableCell();
-                this.fImage = new System.Web.UI.WebControls.Image();
-                this.fImage.ImageUrl = "~/NImages/bdgig_treePlus.gif";
-                this.fImage.BorderWidth = Unit.Pixel(0);
+                System.Web.UI.WebControls.Image plusImage = new System.Web.UI.WebControls.Image();
+                plusImage.ImageUrl = "~/NImages/bdgig_treePlus.gif";
+                plusImage.BorderWidth = Unit.Pixel(0);
                 cell5.Width = Unit.Pixel(9);
-                cell5.Controls.Add(this.fImage);
+                cell5.Controls.Add(plusImage);
                 cell5.Style["display"] = "none";
                 row.Cells.Add(cell5);
             }
