@@ -57,10 +57,9 @@ namespace Dorlevel.WEB.UI.Common
 
             if (fESCCancel)
                 DelPanel.Attributes.Add("onkeydown", "" +
-                    "javascript:function(evn) {" +
+                    "var evn = event; " +
                     "if (evn == null) evn = window.event; " +
-                    "if (getKeyCode(evn)==27) $find('" + fDelBehaviourID + "').hide();" +
-                    "}");
+                    "if (getKeyCode(evn)==27) $find('" + fDelBehaviourID + "').hide();");
 
             // The panel is added under this naming container, so the extender's PopupControlID can
             // find it by its short ID.
