@@ -194,7 +194,7 @@ namespace Dorlevel.WEB.UI.Common
         /// </summary>
         private void SetBranchId()
         {
-            InternalBranchId = Convert.ToInt32(BranchCombo.SelectedValue);
+            InternalBranchId = BranchCombo.SelectedIndex > -1 ? Convert.ToInt32(BranchCombo.SelectedValue) : 0;
         }
 
         /// <summary>
