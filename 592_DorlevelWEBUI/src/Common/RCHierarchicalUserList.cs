@@ -95,7 +95,7 @@ namespace Dorlevel.WEB.UI.Common
             this.fTree.CheckedNodes.Clear();
             this.UnCheckAll();
 
-            if (RCCoreLib.NotAssigned(Value))
+            if (RCCoreLib.NotAssigned(Value) || this.fTree.Nodes.Count == 0)
             {
                 return;
             }
@@ -389,6 +389,10 @@ namespace Dorlevel.WEB.UI.Common
 
         private void CollapseTree()
         {
+            if (this.fTree.Nodes.Count == 0)
+            {
+                return;
+            }
             this.fTree.Nodes[0].Expand(true);
             this.fTree.Nodes[0].Expanded = true;
             Node n = this.fTree.Nodes[0].Nodes[0];
