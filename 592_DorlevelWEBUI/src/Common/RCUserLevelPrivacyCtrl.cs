@@ -37,7 +37,8 @@ namespace Dorlevel.WEB.UI.Common
 
         /// <summary>
         /// Private, ExtenderClientState and ChosenRight are plain fields, not ViewState. They hold
-        /// values only for the current request and must be set again on each postback.
+        /// values only for the current request; on postback Private and ChosenRight are read from
+        /// the posted child values.
         /// </summary>
         private bool fPrivate;
         
@@ -183,12 +184,20 @@ namespace Dorlevel.WEB.UI.Common
         #region OnLoadPhase
 
         /// <summary>
-        /// The fields are pushed into the children here, so the values set in this method replace
-        /// those restored from the post.
+        /// On postback the posted child values are first read into the fields; the fields are then
+        /// pushed into the children.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+
+            if (Page != null && Page.IsPostBack)
+            {
+                if (RCCoreLib.Assigned(fCheckBox))
+                    fPrivate = fCheckBox.Checked;
+                if (RCCoreLib.Assigned(fCombo))
+                    fRight = fCombo.SelectedValue;
+            }
 
             if (RCCoreLib.Assigned(fCheckBox))
                 fCheckBox.Checked = fPrivate;
@@ -244,7 +253,9 @@ namespace Dorlevel.WEB.UI.Common
             fCombo = new RCComboBox();
 
             fCollapsiblePnl = new Panel();
+            fCollapsiblePnl.ID = "_collapsiblePnl";
             fCollapsiblePnlExt = new CollapsiblePanelExtender();
+            fCollapsiblePnlExt.TargetControlID = fCollapsiblePnl.ID;
             // The same checkbox both collapses and expands the panel, so each click toggles it.
             fCollapsiblePnlExt.CollapseControlID = fCheckBox.ID;
             fCollapsiblePnlExt.ExpandControlID = fCheckBox.ID;
