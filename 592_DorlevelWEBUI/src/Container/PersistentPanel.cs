@@ -35,7 +35,7 @@ namespace Dorlevel.WEB.UI.Container
             }
         }
 
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         [DorlevelCategory]
         [Description("Post rcdatasource on exit")]
         [Browsable(true)]
