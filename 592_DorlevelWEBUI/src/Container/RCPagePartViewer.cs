@@ -188,7 +188,7 @@ namespace Dorlevel.WEB.UI.Container
             public void SetVisible(bool visible)
             {
                 fCell.Visible = visible;
-                fCell.Parent.Visible = visible;
+                if (visible) fCell.Parent.Visible = true;
             }
         }
 
@@ -924,9 +924,9 @@ namespace Dorlevel.WEB.UI.Container
                 }
             }
 
-            // Uses one fixed key per type, so only the first registration with that key is emitted
-            // in a request.
-            ScriptManager.RegisterStartupScript(this, GetType(), "jsPagePartViewer", sb.ToString(), true);
+            // The key includes this control's ClientID, so each viewer on the page emits its own
+            // script.
+            ScriptManager.RegisterStartupScript(this, GetType(), "jsPagePartViewer" + ClientID, sb.ToString(), true);
         }
 
         private void DoDrawComponent()
@@ -1160,6 +1160,8 @@ namespace Dorlevel.WEB.UI.Container
         {
             Dorlevel.Data.RCKeyStroke keyStroke = null;
 
+            if (jsHandlerList.Count < 2) return;
+
             keyStroke = (GetCurrUserKeyStrokes(this) as ShortcutKeySettings).GenericOpKeys.KeyForTabSwitchNext;
             // Expects the last two entries of jsHandlerList to be the Next and Prior switcher
             // handlers, which the tab table drawing methods append last. Those entries exist only
@@ -1215,7 +1217,8 @@ namespace Dorlevel.WEB.UI.Container
             }
 
             // None becomes Tabbed, so this method never returns None.
-            return InnerDisplayMode != PagePartViewerDisplayMode.None ? InnerDisplayMode : PagePartViewerDisplayMode.Tabbed;
+            return InnerDisplayMode != PagePartViewerDisplayMode.None ? InnerDisplayMode :
+                (DisplayMode != PagePartViewerDisplayMode.None ? DisplayMode : PagePartViewerDisplayMode.Tabbed);
         }
 
         private LogonDetail InnerLogonDetail
@@ -1376,6 +1379,8 @@ namespace Dorlevel.WEB.UI.Container
             if (DisplayMode != mode)
             {
                 DisplayMode = mode;
+                Controls.Clear();
+                langResCollectionList.Clear();
                 DoDrawComponent();
             }
         }
