@@ -110,7 +110,7 @@ namespace Dorlevel.WEB.UI
         /// <returns></returns>
         public static bool CheckEditor(Type dataType)
         {
-            return GetWebControlType(null, dataType).Assigned();
+            return fList[dataType].Assigned();
         }
 
         /// <summary>
