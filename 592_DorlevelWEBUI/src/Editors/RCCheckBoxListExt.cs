@@ -43,6 +43,7 @@ namespace Dorlevel.WEB.UI.Editors
         private const string BTN_UNCHECK_ALL_KEY = "btnUnCheckAll";
 
         private bool fGroupInfoShare;
+        private string fValidationGroup, fDataField, fDataSourceID;
         #endregion
 
         #region properties
@@ -58,11 +59,13 @@ namespace Dorlevel.WEB.UI.Editors
         {
             get
             {
-                return fCheckBoxList.ValidationGroup;
+                return RCCoreLib.Assigned(fCheckBoxList) ? fCheckBoxList.ValidationGroup : fValidationGroup;
             }
             set
             {
-                fCheckBoxList.ValidationGroup = value;
+                fValidationGroup = value;
+                if (RCCoreLib.Assigned(fCheckBoxList))
+                    fCheckBoxList.ValidationGroup = value;
             }
         }
 
@@ -146,11 +149,13 @@ namespace Dorlevel.WEB.UI.Editors
         {
             get
             {
-                return fCheckBoxList.DataField;
+                return RCCoreLib.Assigned(fCheckBoxList) ? fCheckBoxList.DataField : fDataField;
             }
             set
             {
-                fCheckBoxList.DataField = value;
+                fDataField = value;
+                if (RCCoreLib.Assigned(fCheckBoxList))
+                    fCheckBoxList.DataField = value;
             }
         }
 
@@ -163,11 +168,13 @@ namespace Dorlevel.WEB.UI.Editors
         {
             get
             {
-                return fCheckBoxList.DataSourceID;
+                return RCCoreLib.Assigned(fCheckBoxList) ? fCheckBoxList.DataSourceID : fDataSourceID;
             }
             set
             {
-                fCheckBoxList.DataSourceID = value;
+                fDataSourceID = value;
+                if (RCCoreLib.Assigned(fCheckBoxList))
+                    fCheckBoxList.DataSourceID = value;
             }
         }
         #endregion
@@ -330,6 +337,12 @@ namespace Dorlevel.WEB.UI.Editors
             fCheckBoxList.RepeatDirection = fRepeatDirection;
             fCheckBoxList.Style.Add(HtmlTextWriterStyle.OverflowY, "scroll");
             fCheckBoxList.UIPOPKey = UIPOPKey;
+            if (fValidationGroup != null)
+                fCheckBoxList.ValidationGroup = fValidationGroup;
+            if (fDataField != null)
+                fCheckBoxList.DataField = fDataField;
+            if (fDataSourceID != null)
+                fCheckBoxList.DataSourceID = fDataSourceID;
 
             cell1.Controls.Add(fCheckBoxList);
             
