@@ -18,12 +18,12 @@ namespace Dorlevel.WEB.UI.Editors
     {
         #region JS object name
         /// <summary>
-        /// Name of the client-side JavaScript object. It is built from ID, not ClientID: an ID of
-        /// "cbxMonth" gives "cbxMonthObj".
+        /// Name of the client-side JavaScript object. It is built from ClientID, not ID: a ClientID of
+        /// "ctl00_cbxMonth" gives "ctl00_cbxMonthObj".
         /// </summary>
         private string JSObjName()
         {
-            return this.ID + "Obj";
+            return this.ClientID + "Obj";
         }
         #endregion
 
@@ -83,7 +83,7 @@ namespace Dorlevel.WEB.UI.Editors
             RCWCCommon.RegisterClientScriptControlResource(this, "Editors.RCCombo.js");
 
             // Creates the client object under the same name written to the RCJsObj attribute. With
-            // ClientID "ctl00_cbxMonth" this emits: cbxMonthObj = new RCCombo('ctl00_cbxMonth');.
+            // ClientID "ctl00_cbxMonth" this emits: ctl00_cbxMonthObj = new RCCombo('ctl00_cbxMonth');.
             // The RCCombo.js resource is registered on the line before, and the startup key adds
             // "CBXJS" to the object name.
             string script = JSObjName() + " = new RCCombo('" + this.ClientID + "');";
