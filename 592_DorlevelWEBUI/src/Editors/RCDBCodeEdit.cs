@@ -200,9 +200,12 @@ namespace Dorlevel.WEB.UI.Editors
         protected override void OnInit(System.EventArgs e)
         {
             base.OnInit(e);
-            // Declared attributes are applied before Init, so this replaces any MaxLength given in
-            // markup.
-            this.MaxLength = 50;
+            // Declared attributes are applied before Init, so the default is used only when markup
+            // gave no MaxLength.
+            if (this.ViewState["CML"] == null)
+            {
+                this.MaxLength = 50;
+            }
         }
         protected override void OnLoad(System.EventArgs e)
         {
