@@ -112,7 +112,7 @@ namespace Dorlevel.WEB.UI.Editors
                                     arr0[1] == '01';
                                 txt = txt + arr0[1] + '.';
                             }
-                            if (arr0.length == 4)
+                            if (arr0.length == 3)
                                 txt = txt + arr0[2];     
                         }
                         else
