@@ -145,7 +145,9 @@ namespace Dorlevel.WEB.UI.Editors
 
                 // The script finds the input by "igtxt" plus ClientID through $get, which needs
                 // the ASP.NET AJAX client library on the page.
-                blurJS = "javascript:dtBlur('igtxt" + ClientID + "');";
+                blurJS = fDateTimeFormatType == DateTimeFormatType.OnlyDate
+                    ? "javascript:dtBlur('igtxt" + ClientID + "');"
+                    : string.Empty;
                 dateCompleteJS = string.Empty;
                 if (RCCoreLib.Assigned(fDateCompleted))
                 {
