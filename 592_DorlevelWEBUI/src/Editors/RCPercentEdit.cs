@@ -25,6 +25,12 @@ namespace Dorlevel.WEB.UI.Editors
     public class RCPercentEdit : WebPercentEdit, IRCSpinButtons, IDataAware, IValueManagement, INECOPOPUIImplementation, IRCLookupEditor, IPlatformLookUpEditor, IRCWebControl, IContentDataManagement, ICollectContentData, IAsyncNavigate
     {
         private LookUpFilterEventType fOnLookUpFilter;
+
+        public RCPercentEdit()
+        {
+            this.SetDefaults();
+        }
+
         private void SetDefaults()
         {
             SpinBtnDisplay = ButtonDisplay.Never;
@@ -85,10 +91,8 @@ namespace Dorlevel.WEB.UI.Editors
         protected override void CreateChildControls()
         {
             base.CreateChildControls();
-            // SetDefaults assigns its values unconditionally. OnLoad forces this method to run
-            // after markup and view state are applied, so markup values for these properties are
-            // overwritten.
-            this.SetDefaults();
+            // SetDefaults runs in the constructor, before markup and view state are applied, so
+            // markup values for these properties take effect.
         }
 
         #region public properties shadowed
