@@ -290,8 +290,8 @@ namespace Dorlevel.WEB.UI.Editors
         }
 
         /// <summary>
-        /// One-shot flag set by add, copy and remove, and cleared by InitializeControlData once
-        /// QuickData has been used.
+        /// Flag set by add, copy and remove, and cleared when QuickDataSource is set, so the edited
+        /// QuickData stays in use until new data arrives.
         /// </summary>
         private bool IsControlUpdated
         {
@@ -425,6 +425,7 @@ namespace Dorlevel.WEB.UI.Editors
                 ApplyPOPAgain = true;
                 this.ChildControlsCreated = false;
                 ErrorImageStatusContainer.Clear();
+                IsControlUpdated = false;
                 ViewState["fQuickDataSource"] = value;
             }
         }
@@ -567,7 +568,7 @@ namespace Dorlevel.WEB.UI.Editors
             if (RCCoreLib.Assigned(gvQuickInputEditor))
             {
                 SetValueOfInputControl(gvQuickInputEditor.Rows[rowIndex].FindControl("RCItemValue" + columnName), value);
-                if (this.FilteredColumns.Contains(columnName))
+                if (this.FilteredColumns != null && this.FilteredColumns.Contains(columnName))
                 {
                     this.QuickDataSource.Rows[rowIndex][columnName] = value;
                 }
@@ -1144,8 +1145,8 @@ namespace Dorlevel.WEB.UI.Editors
 
         /// <summary>
         /// Builds columns and rows from QuickDataSource. After an add, copy or remove,
-        /// IsControlUpdated is set and the edited QuickData is used once instead, then the flag is
-        /// cleared. QuickData always ends up as the table in use, ready for the next request.
+        /// IsControlUpdated is set and the edited QuickData is used instead until QuickDataSource is
+        /// set again. QuickData always ends up as the table in use, ready for the next request.
         /// </summary>
         private void InitializeControlData()
         {
@@ -1153,7 +1154,6 @@ namespace Dorlevel.WEB.UI.Editors
             if (IsControlUpdated && RCCoreLib.Assigned(QuickData))
             {
                 QuickInputEditorData.DataSource = QuickData;
-                IsControlUpdated = false;
             }
             QuickData = QuickInputEditorData.DataSource;
         }
@@ -2527,7 +2527,8 @@ namespace Dorlevel.WEB.UI.Editors
                 else if (sender is RCCheckBox)
                 {
                     row = (GridViewRow)((RCCheckBox)sender).NamingContainer;
-                    ((RCCheckBox)sender).Checked = Convert.ToBoolean(DataBinder.Eval(row.DataItem, fColName));
+                    object iValue = DataBinder.Eval(row.DataItem, fColName);
+                    ((RCCheckBox)sender).Checked = !Convert.IsDBNull(iValue) && Convert.ToBoolean(iValue);
                 }
                 else if (sender is RCComboBox)
                 {
