@@ -847,7 +847,8 @@ namespace Dorlevel.WEB.UI.Editors
 
         private void InitializeControlData()
         {
-            QuickInputEditorDataSettings = GetQuickInputEditorBaseData(FieldNameTypePairs);
+            if (RCCoreLib.NotAssigned(QuickInputEditorDataSettings))
+                QuickInputEditorDataSettings = GetQuickInputEditorBaseData(FieldNameTypePairs);
             InitializeLanguageResources();
         }
 
