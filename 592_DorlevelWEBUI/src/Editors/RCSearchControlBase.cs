@@ -925,7 +925,7 @@ namespace Dorlevel.WEB.UI.Editors
                 dropDownList.SelectedIndex = dropDownList.Items.IndexOf(dropDownList.Items.FindByValue("equals"));
                 dropDownList.Attributes.Add("style", "display: none");
             }
-            else if (dataType == typeof(string) || dataType == typeof(String))
+            else if ((dataType == typeof(string) || dataType == typeof(String)) && dropDownList.Items.FindByValue(operatorType) == null)
             {
                 dropDownList.SelectedIndex = dropDownList.Items.IndexOf(dropDownList.Items.FindByText(GetLanguageText(LRTEXT_OP_LIKE)));               
             }
@@ -1094,6 +1094,7 @@ namespace Dorlevel.WEB.UI.Editors
             Type dataType = column.DataType;
             const string STR_AND = " AND ";
             string sqlCondition = string.Empty;
+            string allConditions = string.Empty;
             foreach (Condition conditionInfo in column.Conditions)
             {
                 string operatorType = conditionInfo.Operator.OperatorName;
@@ -1106,7 +1107,11 @@ namespace Dorlevel.WEB.UI.Editors
 
                 SQLOperator sqlOperator = ((SQLOperator)Enum.Parse(typeof(SQLOperator), conditionInfo.Operator.OperatorName, true));
                 OperatorGroups opGroupType = GetOperatorType(conditionInfo.Operands[0].ValueType);
-                if (opGroupType == OperatorGroups.Textual || opGroupType == OperatorGroups.YesNo || operandValue is string)
+                if (operandValue is DateTime)
+                {
+                    operandValue = "'" + ((DateTime)operandValue).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                }
+                else if (opGroupType == OperatorGroups.Textual || opGroupType == OperatorGroups.YesNo || operandValue is string)
                 {
                     operandValue = "'" + operandValue.ToString().Replace("'", "''") + "'";
                 }
@@ -1152,7 +1157,11 @@ namespace Dorlevel.WEB.UI.Editors
                     case SQLOperator.Between:
                         {
                             object operandValue2 = GetColumnValueAsObject(conditionInfo.Operands[1].Value.ToString(), conditionInfo.Operands[1].ValueType);
-                            if (opGroupType == OperatorGroups.Textual || opGroupType == OperatorGroups.YesNo || operandValue2 is string)
+                            if (operandValue2 is DateTime)
+                            {
+                                operandValue2 = "'" + ((DateTime)operandValue2).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                            }
+                            else if (opGroupType == OperatorGroups.Textual || opGroupType == OperatorGroups.YesNo || operandValue2 is string)
                             {
                                 operandValue2 = "'" + operandValue2.ToString().Replace("'", "''") + "'";
                             }
@@ -1160,12 +1169,12 @@ namespace Dorlevel.WEB.UI.Editors
                         }
                         break;
                 }
-                sqlCondition += STR_AND;
+                allConditions += sqlCondition + STR_AND;
             }
 
-            if (RCCoreLib.Assigned(sqlCondition))
+            if (allConditions.Length > 0)
             {
-                sqlCondition = sqlCondition.Remove(sqlCondition.Length - STR_AND.Length);
+                sqlCondition = allConditions.Remove(allConditions.Length - STR_AND.Length);
             }
             return sqlCondition;
         }
