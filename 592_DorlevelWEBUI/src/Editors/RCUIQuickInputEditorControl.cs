@@ -31,7 +31,10 @@ namespace Dorlevel.WEB.UI.Editors
                 if (RCCoreLib.NotAssigned(RCWEBCoreLib.GetValue<Type>(ViewState, "fUIQuickInputClassType", null)) ||
                     RCCoreLib.Assigned(RCWEBCoreLib.GetValue<Type>(ViewState, "fUIQuickInputClassType", null)) &&
                     ! RCWEBCoreLib.GetValue<Type>(ViewState, "fUIQuickInputClassType", null).Equals(value))
+                {
                     ChildControlsCreated = false;
+                    fUIObject = null;
+                }
                 ViewState["fUIQuickInputClassType"] = value;
             }
         }
