@@ -649,7 +649,7 @@ namespace Dorlevel.WEB.UI.Editors
         /// This is built once per control instance. A change to FilteredFields after the first read
         /// is not seen within the same request.
         /// </summary>
-        private Dictionary<string, Type> FieldNameTypePairs
+        protected Dictionary<string, Type> FieldNameTypePairs
         {
             get
             {

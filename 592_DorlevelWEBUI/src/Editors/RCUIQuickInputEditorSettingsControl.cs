@@ -34,6 +34,9 @@ namespace Dorlevel.WEB.UI.Editors
         {
           // inner data is changed, try to build new child controls
           ChildControlsCreated = false;
+          fUIObject = null;
+          FieldNameTypePairs = null;
+          QuickInputEditorDataSettings = null;
         };
         ViewState["fUIQuickInputClassType"] = value;
       }
