@@ -317,8 +317,9 @@ namespace Dorlevel.WEB.UI.Extender
 
             for (int i = 0; i < gvalues.Count; i++)
             {
-                // Values are HTML-encoded before going into both the option value and its text.
-                returnHtml += string.Format("<option value=\"{0}\">{0}</option>", HttpUtility.HtmlEncode(gvalues[i].ToString()));
+                // Values are HTML-encoded, then escaped for the single-quoted script string, before
+                // going into both the option value and its text.
+                returnHtml += string.Format("<option value=\"{0}\">{0}</option>", EscapeForScriptString(HttpUtility.HtmlEncode(gvalues[i].ToString())));
             }
 
             returnHtml += "</select>";
@@ -335,6 +336,12 @@ namespace Dorlevel.WEB.UI.Extender
 
             args.ReturnArgs = retVal;
 
+        }
+
+        private static string EscapeForScriptString(string value)
+        {
+            return value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n")
+                .Replace("\u2028", "\\u2028").Replace("\u2029", "\\u2029");
         }
 
         /// <summary>
@@ -411,17 +418,26 @@ namespace Dorlevel.WEB.UI.Extender
         {
             base.OnPreRender(e);
 
-            string scriptBlock = "if($get(@source)) {$addHandler($get(@source), 'keyup', function() { DoOpenDBDistinctList(event, this, $get(@target), $get(@loading), @ctrlKey, @shiftKey, @altKey, @pressedKey);  } );" +
+            Dorlevel.DAL.Common.DBDistinctListKeyShortcuts shortcuts = DBDistinctListKeyShortcuts;
+
+            string scriptBlock = "if($get(@source)) {@keyupHandler" +
                 "$addHandler($get(@source), 'blur', function() { DoCloseDBDistinctList(event, this, $get(@target), $get(@loading));  } );}";
+
+            // The keyboard shortcut handler is registered only when the user's shortcut settings
+            // could be loaded.
+            scriptBlock = scriptBlock.Replace("@keyupHandler", shortcuts != null ? "$addHandler($get(@source), 'keyup', function() { DoOpenDBDistinctList(event, this, $get(@target), $get(@loading), @ctrlKey, @shiftKey, @altKey, @pressedKey);  } );" : "");
 
             scriptBlock = scriptBlock.Replace("@source", "'" + GetTargetControlClientID(fTargetControl) + "'");
             scriptBlock = scriptBlock.Replace("@target", "'" + fPopUpPanel.ClientID + "'");
             scriptBlock = scriptBlock.Replace("@loading", "'" + fLoadingPanel.ClientID + "'");
             // Shortcut key modifiers and key code come from the user's settings.
-            scriptBlock = scriptBlock.Replace("@ctrlKey", DBDistinctListKeyShortcuts.KeyForGetValues.CtrlPressed ? "true" : "false");
-            scriptBlock = scriptBlock.Replace("@shiftKey", DBDistinctListKeyShortcuts.KeyForGetValues.ShiftPressed ? "true" : "false");
-            scriptBlock = scriptBlock.Replace("@altKey", DBDistinctListKeyShortcuts.KeyForGetValues.AltPressed ? "true" : "false");
-            scriptBlock = scriptBlock.Replace("@pressedKey", DBDistinctListKeyShortcuts.KeyForGetValues.PressedKeyCode.ToString());
+            if (shortcuts != null)
+            {
+                scriptBlock = scriptBlock.Replace("@ctrlKey", shortcuts.KeyForGetValues.CtrlPressed ? "true" : "false");
+                scriptBlock = scriptBlock.Replace("@shiftKey", shortcuts.KeyForGetValues.ShiftPressed ? "true" : "false");
+                scriptBlock = scriptBlock.Replace("@altKey", shortcuts.KeyForGetValues.AltPressed ? "true" : "false");
+                scriptBlock = scriptBlock.Replace("@pressedKey", shortcuts.KeyForGetValues.PressedKeyCode.ToString());
+            }
 
             // One key per instance, so several extenders on a page each register their own
             // handlers.
