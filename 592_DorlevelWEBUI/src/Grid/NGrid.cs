@@ -117,7 +117,7 @@ namespace Dorlevel.WEB.UI.Grid
                     if (IsDataBindingRequiered(dataBinding))
                     {
                         CreateColumns();
-                        fGrid.DataSource = this.DataSource;
+                        fGrid.DataSource = dataSource;
                         fGrid.DataBind();
                     }
                     break;
@@ -890,6 +890,7 @@ namespace Dorlevel.WEB.UI.Grid
             switch (DisplayStyle)
             {
                 case GridDisplayStyle.Table:
+                case GridDisplayStyle.Letter:
 
                     TableRow tr2 = new TableRow();
                     fGridTable.Rows.Add(tr2);
@@ -903,6 +904,10 @@ namespace Dorlevel.WEB.UI.Grid
 
                     fGrid = new NGridView();
                     fGrid.OwnerNGrid = this;
+                    if (fAfterDataBound.Assigned())
+                    {
+                        fGrid.OnAfterDataBound += fAfterDataBound;
+                    }
                     fGrid.ID = "grid";
                     fGrid.AutoGenerateColumns = false;
 
@@ -1068,8 +1073,8 @@ namespace Dorlevel.WEB.UI.Grid
                 }
             }
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine("var grid = document.getElementById('" + fGrid.ClientID + "');");
-            sb.AppendLine("var panel = document.getElementById('" + fPanel.ClientID + "');");
+            sb.AppendLine("var grid = document.getElementById('" + (fGrid.Assigned() ? fGrid.ClientID : string.Empty) + "');");
+            sb.AppendLine("var panel = document.getElementById('" + (fPanel.Assigned() ? fPanel.ClientID : string.Empty) + "');");
             sb.AppendLine("if (grid != null){");
             // Grids shorter than 300px size the panel to fit. For example, a 200px grid gives a
             // 225px panel, and anything from 300px up gives a fixed 350px panel that scrolls.
@@ -1264,15 +1269,17 @@ namespace Dorlevel.WEB.UI.Grid
         [DorlevelCategory]
         public event OnColumnAddEvent OnAfterAddColumns;
 
+        private OnAfterDataBoundEvent fAfterDataBound;
+
         /// <summary>
-        /// Handlers attach only while the inner grid exists, and they are held by that grid
-        /// instance, not by NGrid.
+        /// Handlers are held by NGrid and attached to each inner grid instance it creates.
         /// </summary>
         [DorlevelCategory]
         public event OnAfterDataBoundEvent OnAfterDataBound
         {
             add
             {
+                fAfterDataBound += value;
                 if (fGrid.Assigned())
                 {
                     fGrid.OnAfterDataBound += value;
@@ -1280,6 +1287,7 @@ namespace Dorlevel.WEB.UI.Grid
             }
             remove
             {
+                fAfterDataBound -= value;
                 if (fGrid.Assigned())
                 {
                     fGrid.OnAfterDataBound -= value;
