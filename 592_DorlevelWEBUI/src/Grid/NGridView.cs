@@ -902,7 +902,7 @@ namespace Dorlevel.WEB.UI.Grid
                     {
                         foreach (object key in val.Keys)
                         {
-                            if (newValues[key].Assigned())
+                            if (newValues.ContainsKey(key))
                             {
                                 newValues[key] = val[key];
                             }
@@ -1282,6 +1282,10 @@ namespace Dorlevel.WEB.UI.Grid
         private void ArrangeGridViewRowCount(bool add)
         {
             ViewState["_!ItemCount"] = Convert.ToInt32(ViewState["_!ItemCount"].ToString()) + (add ? NewCreatedRowCount : (-1 * NewCreatedRowCount));
+            if (!add)
+            {
+                NewCreatedRowCount = 0;
+            }
         }
 
         /// <summary>
