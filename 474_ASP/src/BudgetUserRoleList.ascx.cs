@@ -638,11 +638,15 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 					return;
 				}
 
-				RoleOperator.ModifyUserRoles(Id, new UserRoleData[] { new UserRoleData()
+				UserRoleData[] modifiedRoles = new UserRoleData[] { new UserRoleData()
 														{
 															UserId = Convert.ToInt16(e.CommandArgument), 
 															UserRole = fModifiedRole } 
-				});
+				};
+				if (RCBranchCombo.IsVisible)
+					RoleOperator.ModifyUserRolesBranchId(Id, modifiedRoles, RCBranchCombo.SelectedBranchId);
+				else
+					RoleOperator.ModifyUserRoles(Id, modifiedRoles);
 				PrepareRightsTable(!RCBranchCombo.IsVisible || RCBranchCombo.SelectedBranchId == Convert.ToInt32(LogonDetail.PackageSegmentValue));
 				break;
 
@@ -663,7 +667,10 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 					return;
 				}
 
-				RoleOperator.ClearUserRoles(Id, new short[] { Convert.ToInt16(e.CommandArgument) });
+				if (RCBranchCombo.IsVisible)
+					RoleOperator.ClearUserRolesByBranchId(Id, new short[] { Convert.ToInt16(e.CommandArgument) }, RCBranchCombo.SelectedBranchId);
+				else
+					RoleOperator.ClearUserRoles(Id, new short[] { Convert.ToInt16(e.CommandArgument) });
 				PrepareRightsTable(!RCBranchCombo.IsVisible || RCBranchCombo.SelectedBranchId == Convert.ToInt32(LogonDetail.PackageSegmentValue));
 				break;
 		}
@@ -706,7 +713,10 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetUserRoleList : Dorlev
 				for (short i = 4; i > LastIndex; i--)
 					Dr.Items.Add(new ListItem(BudgetRoles[i - 1], i.ToString()));
 				
-				Dr.SelectedValue = (e.Item.DataItem as DataRow)["ROL_ID"].ToString();
+				string rowRoleId = (e.Item.DataItem as DataRow)["ROL_ID"].ToString();
+				if (Dr.Items.FindByValue(rowRoleId) == null)
+					Dr.Items.Add(new ListItem(BudgetRoles[Convert.ToInt16(rowRoleId) - 1], rowRoleId));
+				Dr.SelectedValue = rowRoleId;
 
 				ImageButton RCBtnSave = e.Item.FindControl("RCBtnModify") as ImageButton;
 
