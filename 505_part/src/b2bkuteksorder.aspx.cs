@@ -342,13 +342,19 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
             string strTo = strUcDeger + strKusatDeger + strBinaDeger + strKantarDeger;
             
             MVMain.SetActiveView(VInfo);
-            // The order is already saved and the info view is set before mailing. A send failure
-            // comes back up through SendBlindHTML2, so it does not undo the save.
-            string strBody = mailOlustur(savedEDAL.DocumentNumber);
-            // An empty body means ERD_WEB returned no rows for the document, and then no mail is
-            // sent.
-            if (!strBody.Equals(""))
-                SendBlindHTML2("siparis@mailhost.example", strTo.ToString(), "Sipariş Bildirim Mesajı", strBody, "mail.mailhost.example", null, 25, "DORLEVEL");
+            // The order is already saved and the info view is set before mailing. A mail failure
+            // is caught here, so it neither undoes the save nor hides the confirmation.
+            try
+            {
+                string strBody = mailOlustur(savedEDAL.DocumentNumber);
+                // An empty body means ERD_WEB returned no rows for the document, and then no mail is
+                // sent.
+                if (!strBody.Equals(""))
+                    SendBlindHTML2("siparis@mailhost.example", strTo.ToString(), "Sipariş Bildirim Mesajı", strBody, "mail.mailhost.example", null, 25, "DORLEVEL");
+            }
+            catch (Exception)
+            {
+            }
         }
     }
 
