@@ -107,12 +107,12 @@ public class AlrizaQuo2OrderItemList : RCGridUserControl, Dorlevel.WEB.UI.Part.I
     
     /// <summary>
     /// When the source returns the quote header table, the line items come from the nested table in
-    /// the first row's UITEKLIFTRA column, so that header table must have at least one row.
+    /// the first row's UITEKLIFTRA column; an empty header table is returned as is.
     /// </summary>
     private DataTable ActiveDataSource_OnSelectDataTable(DataTable datatable)
     {
         DataTable resultDT;
-        if (RCCoreLib.Assigned(datatable) && (datatable.TableName == "TBLTEKLIFMAS"))
+        if (RCCoreLib.Assigned(datatable) && (datatable.TableName == "TBLTEKLIFMAS") && (datatable.Rows.Count > 0))
         {
             resultDT = ((System.Data.DataTable)(datatable.Rows[0]["UITEKLIFTRA"]));
         }
