@@ -101,9 +101,9 @@ public partial class NUserControls_NPTemelSet_Invoice_Operations_Order_ConfirmOr
     {
         DataTable source;
 
-        // The master TBLSIPAMAS table carries the items in the UISIPATRA column of its first row,
-        // so at least one row is required; any other table is used as the item list itself.
-        if (RCCoreLib.Assigned(datatable) && datatable.TableName == "TBLSIPAMAS")
+        // The master TBLSIPAMAS table carries the items in the UISIPATRA column of its first row;
+        // an empty master table, or any other table, is used as the item list itself.
+        if (RCCoreLib.Assigned(datatable) && datatable.TableName == "TBLSIPAMAS" && datatable.Rows.Count > 0)
             source= (DataTable)datatable.Rows[0]["UISIPATRA"];
         else
             source = datatable;
