@@ -381,7 +381,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Common
         /// </summary>
         public OptionalSearchParam(string caption, string dataField,
             string sqlQuery, string textField, string valueField)
-            : base(caption, false, dataField)
+            : base(dataField, false, caption)
         {
             fSQLQuery = sqlQuery;
             fTextField = textField;
