@@ -501,9 +501,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     dNewRow["RECEIVED_FROM"] = RCCoreLib.Assigned(row["CVERENISIM"].ToString()) ?
                         row["SC_VERENK"].ToString() + "/" + row["CVERENISIM"].ToString() : row["SC_VERENK"];
 
-                    // Only the month number (1-12) is kept, so notes due in the same month of
-                    // different years share a MONTH_CODE group. Every row needs a due date here.
-                    dNewRow["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Month;
+                    // Year and month (yyyymm), so notes due in the same month of different
+                    // years get different MONTH_CODE groups. Every row needs a due date here.
+                    dNewRow["MONTH_CODE"] = Convert.ToDateTime(row["VADETRH"]).Year * 100 + Convert.ToDateTime(row["VADETRH"]).Month;
 
                     // ISSUED_TO takes the account-plan name when SC_YERI is T or E and SC_VERYCM
                     // is not E. Otherwise, with bank integration and SC_YERI T or E, it takes the
