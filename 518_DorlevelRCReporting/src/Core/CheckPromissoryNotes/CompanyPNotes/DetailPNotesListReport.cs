@@ -455,7 +455,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
 
 					row1["DUE_DATE"] = dr["VADETRH"];
 					// VADETRH must be present: Convert.ToDateTime throws on DBNull.
-					row1["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+					row1["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
 
 					// With SC_YERI 'T' or 'E' and SC_VERYCM not 'E', the recipient name comes from
 					// the M1 join, otherwise from C2. If the name is empty, the raw SC_VERILENK
