@@ -448,11 +448,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // Shows "code/name" when the customer name is present, otherwise the code
                     // alone.
                     dr1["RECEIVED_FROM"] = RCCoreLib.Assigned(dr["CVERENISIM"].ToString()) ? dr["SC_VERENK"].ToString() + "/" + dr["CVERENISIM"].ToString() : dr["SC_VERENK"];
-                    // Month number only (1–12), with no year. It is the grouping key for the month
+                    // Year and month (yyyymm). It is the grouping key for the month
                     // subgroup, which exists only with OrderByDueDate, where rows arrive sorted by
                     // due date within the slip. A null due date throws here and in the
                     // weighted-day step.
-                    dr1["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Month;
+                    dr1["MONTH_CODE"] = Convert.ToDateTime(dr["VADETRH"]).Year * 100 + Convert.ToDateTime(dr["VADETRH"]).Month;
                     dr1["RECEIVED_SLIP"] = dr["SC_ALB_NO"];
 
                     // The issued-to name is taken from the account plan, the bank account or the
