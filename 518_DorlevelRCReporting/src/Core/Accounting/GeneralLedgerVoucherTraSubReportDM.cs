@@ -177,7 +177,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 }
 
                 // Running balances follow this order. Summing per voucher also depends on it: a
-                // new voucher row starts whenever FISNO differs from the previous line, and this
+                // new voucher row starts whenever FISNO or AY_KODU differs from the previous line, and this
                 // order keeps lines of one voucher on one date adjacent.
                 sb.Append(" ORDER BY MUHFIS.TARIH, MUHFIS.FISNO, MUHFIS.BA, MUHFIS.HES_KOD, MUHFIS.SIRA");
 
@@ -208,6 +208,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     balanceQuantOpeningBalance = Convert.ToDouble(dataParameters["ACC_QUANTITY_BALANCE"].Value);
                 }
                 string lastFisNo;
+                string lastAyKodu = string.Empty;
 
 
                 // One output row per voucher. lastFisNo holds a marker value until the first line
@@ -219,7 +220,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                     {
                         if (lastFisNo != "__NULL__")
                         {
-                            if (dataTableSrcRow["FISNO"].ToString() != lastFisNo)
+                            if (dataTableSrcRow["FISNO"].ToString() != lastFisNo || Convert.ToString(dataTableSrcRow["AY_KODU"]) != lastAyKodu)
                             {
                                 // Before a new voucher starts, the previous voucher's net amount
                                 // is folded into the carried balance. An opening balance of 500
@@ -265,6 +266,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 }
                                 dataTableInit.Rows.Add(drNew);
                                 lastFisNo = Convert.ToString(dataTableSrcRow["FISNO"]);
+                                lastAyKodu = Convert.ToString(dataTableSrcRow["AY_KODU"]);
                             }
                         }
                         else
@@ -293,6 +295,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                             }
                             dataTableInit.Rows.Add(drNew);
                             lastFisNo = Convert.ToString(dataTableSrcRow["FISNO"]);
+                            lastAyKodu = Convert.ToString(dataTableSrcRow["AY_KODU"]);
                         }
 
                         // BA of "1" counts as debit, and any other value, including null, counts
