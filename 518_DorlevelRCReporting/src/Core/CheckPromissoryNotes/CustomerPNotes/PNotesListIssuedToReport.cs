@@ -511,7 +511,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     orderby += ", MSEN.SC_VERILENK";
 
                     // Within a recipient, month ordering sorts by due date first, so MONTH_CODE
-                    // values arrive contiguous for the month subgroup within a single year.
+                    // values arrive contiguous for the month subgroup.
                     if (((CPNFilterInputData)FD).Order == OrderType.CPNNumber)
                         orderby += ", MSEN.SC_NO, MSEN.VADETRH";
                     else if (((CPNFilterInputData)FD).Order == OrderType.DueDate)
@@ -569,7 +569,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // alone.
                     RCR["RECEIVED_FROM"] = RCCoreLib.Assigned(r["CVERENISIM"].ToString()) ? r["SC_VERENK"].ToString() + "/" + r["CVERENISIM"].ToString() : r["SC_VERENK"];
 
-                    RCR["MONTH_CODE"] = Convert.ToDateTime(r["VADETRH"]).Month;
+                    RCR["MONTH_CODE"] = Convert.ToDateTime(r["VADETRH"]).Year * 100 + Convert.ToDateTime(r["VADETRH"]).Month;
 
                     RCR["ISSUED_TOCODE"] = r["SC_VERILENK"];
                     // For notes whose SC_YERI is T or E, the recipient name comes from the ledger
