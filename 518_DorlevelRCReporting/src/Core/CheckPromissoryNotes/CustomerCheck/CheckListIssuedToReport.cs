@@ -489,7 +489,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
          generalCodeGroupInfo.EnableToggling = true;
          generalCodeGroupInfo.GroupHeaderDataList = CreateGeneralCodeHeaderDataList();
          generalCodeGroupInfo.GroupFooterDataList = CreateGeneralCodeFooterDataList();
-         generalCodeGroupInfo.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TO"]);
+         generalCodeGroupInfo.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TOCODE"]);
          index++;
 
          // Ay kodu
