@@ -127,10 +127,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             }
 
             footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Min));
+            footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
 
             footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
-            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Min));
+            footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
 
             footerFields.AddFooterField(3, 0, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 603), 2);
             footerFields.AddFooterField(3, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["CHECK_NO"], RCRDLFunctions.Count));
