@@ -131,17 +131,17 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             footerFields.AddFooterField(
                 1, 0,
                 RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
-            // This averages the per-row AVG_DUEDAY values across the rows.
+            // This takes the last per-row running AVG_DUEDAY, which covers all the rows.
             footerFields.AddFooterField(
                 1, 1,
-                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
 
             footerFields.AddFooterField(
                 2, 0,
                 RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
             footerFields.AddFooterField(
                 2, 1,
-                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+                RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
         }
 
         protected override void DoFillGroupingInformation(RCReportGroupingInformation GInfo)
