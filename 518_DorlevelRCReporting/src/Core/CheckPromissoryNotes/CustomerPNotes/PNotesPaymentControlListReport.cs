@@ -63,9 +63,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             lFooterFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
             lFooterFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             lFooterFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"]), 2);
-            lFooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+            lFooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
             lFooterFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"]), 2);
-            lFooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+            lFooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return lFooterFields;
         }
         #endregion
@@ -136,9 +136,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
                 footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
                 footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"]), 2);
-                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Avg));
+                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
                 footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"]), 2);
-                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Avg));
+                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             }
         }
 
