@@ -646,14 +646,13 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 // DateIntervals must be in descending order with index 0 the
                                 // newest. With boundaries D, D-30 and D-60, a due date of D-45
                                 // fails D-60, passes D-30 and lands in bucket 1; D-70 lands in
-                                // bucket 2. A due date equal to DateIntervals[0] lands in no
-                                // bucket and is not added to UndueTotal, but it still counts in
-                                // TotalAmount.
+                                // bucket 2. A due date equal to DateIntervals[0] lands in the
+                                // newest bucket, index 0.
                                 for (int intervalCntr = idDCAging.IntrvalCount - 1; intervalCntr >= 0; intervalCntr--)
                                 {
                                     // VDate is parsed with the current culture, and a string it
                                     // cannot read throws FormatException.
-                                    if (idDCAging.DateIntervals[intervalCntr] > DateTime.Parse(pagingDal.VDate))
+                                    if ((idDCAging.DateIntervals[intervalCntr] > DateTime.Parse(pagingDal.VDate)) || ((intervalCntr == 0) && (idDCAging.DateIntervals[intervalCntr] == DateTime.Parse(pagingDal.VDate))))
                                     {
                                         sfx.SummaryArray[intervalCntr] = sfx.SummaryArray[intervalCntr] + pagingDal.Amount;
                                         break;
