@@ -609,7 +609,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                             }
 
                             // Þube filtresi verilmiþ ve merkezde seçilmiþ
-                            if (idDCAging.IncludeBranchTrans && pagingDal.Reg != Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue) && !idDCAging.IncludeBranchTrans)
+                            if (pagingDal.Reg != Convert.ToInt16(LogonDetail.currentLogonDetail.PackageSegmentValue) && !idDCAging.IncludeBranchTrans)
                                 continue;
                             // This check drops only amounts strictly between 0 and 0.01, and only
                             // when they carry no risk; zero and negative amounts always pass it.
