@@ -203,9 +203,10 @@ namespace Dorlevel.RCReporting.Core.Customer
                   for (int k = idDCAging.IntrvalCount - 1; k >= 0; k--)
                   {
                     // Scanning from the last index down, the amount goes only into the first
-                    // bucket whose boundary is later than the item date. If no boundary is later,
-                    // it lands in no bucket and is still part of Total.
-                    if (idDCAging.DateIntervals[k] > pagingDate)
+                    // bucket whose boundary is later than the item date (or the latest boundary
+                    // when equal to it). If no boundary is later, it lands in no bucket and is
+                    // still part of Total.
+                    if ((idDCAging.DateIntervals[k] > pagingDate) || ((k == 0) && (idDCAging.DateIntervals[k] == pagingDate)))
                     {
                       interval[k] += PAgingDal.Amount;
                       break;
