@@ -132,7 +132,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                                         DR["INV_AVGDAY"] = 0;
                                     dt.Rows.Add(DR);
                                 }
-                                if (c.InventoryOthers.Value.MiktarsizMalToplam != 0)
+                                if (i == c.InventoryInfoList.Items.Count - 1 && c.InventoryOthers.Value.MiktarsizMalToplam != 0)
                                 {
                                     DR = dt.NewRow();
                                     DR["INV_CODE"] = c.InventoryCode;
