@@ -30,10 +30,14 @@ namespace Dorlevel.WEB.UI.Editors
         private string fEditorClientID;
         private LookUpFilterEventType fOnLookUpFilter;
 
+        public RCNumericEdit()
+        {
+            SetDefaults();
+        }
+
         /// <summary>
-        /// Runs from CreateChildControls, so these values replace any that were set on these
-        /// properties before child controls are built. The masked properties below hide them from
-        /// the designer.
+        /// Runs from the constructor, so markup or later code can replace these values. The masked
+        /// properties below hide them from the designer.
         /// </summary>
         private void SetDefaults()
         {
@@ -49,6 +53,10 @@ namespace Dorlevel.WEB.UI.Editors
             EnableAppStyling = DefaultableBoolean.False;
             StyleSetName = "";
             StyleSetPath = "";
+        }
+
+        private void SetSeparators()
+        {
             // ShowGroupSep is read from ViewState. When it is false, GroupSep keeps its field
             // initializer, and OnPreRender sends that value to the client object.
             if (ShowGroupSep)
@@ -270,7 +278,7 @@ namespace Dorlevel.WEB.UI.Editors
         protected override void CreateChildControls()
         {
             base.CreateChildControls();
-            SetDefaults();
+            SetSeparators();
         }
 
         protected override void OnValueChange()
