@@ -17,15 +17,18 @@ namespace Dorlevel.WEB.UI.Editors
     {
         #region Defaults
 
+        public RCCurrencyEdit()
+        {
+            SetDefaults();
+        }
+
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
             RCWEBCoreLib.RegisterNavigateEvents(this);
         }
         /// <summary>
-        /// This runs from CreateChildControls, which OnLoad forces through EnsureChildControls.
-        /// These values therefore replace whatever markup or earlier code assigned to the same
-        /// properties.
+        /// This runs from the constructor, so markup or later code can replace these values.
         /// </summary>
         private void SetDefaults()
         {
@@ -87,9 +90,8 @@ namespace Dorlevel.WEB.UI.Editors
         protected override void CreateChildControls()
         {
             base.CreateChildControls();
-            // This runs after the base builds its children, so the base setup cannot overwrite
-            // these defaults.
-            SetDefaults();
+            // SetDefaults runs in the constructor, before markup and view state are applied, so
+            // markup values for these properties take effect.
         }
 
         #endregion
