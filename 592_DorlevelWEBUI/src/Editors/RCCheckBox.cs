@@ -125,7 +125,7 @@ namespace Dorlevel.WEB.UI.Editors
 
             // The handler is added only when HideEnter is false. It returns false for key code 13.
             if (!fHideEnter)
-                Attributes.Add("onkeypress", "javascript:function(evn){if (evn == null) evn = window.event; if (getKeyCode(evn)==13) return false;}");
+                Attributes.Add("onkeypress", "var evn = event; if (evn == null) evn = window.event; if (getKeyCode(evn)==13) return false;");
         }
 
         /// <summary>
