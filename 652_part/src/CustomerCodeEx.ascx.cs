@@ -344,6 +344,7 @@ public class NUserControls_NPTemelSet_B2B_Reports_CustomerCodeEx : RCBusinessUse
 
     protected override void OnPreRender(EventArgs e)
     {
+        base.OnPreRender(e);
         // The editor and the plain label are mutually exclusive. The choice is remade on every
         // render from the current user.
         if (IsCustomerCodeComponentEditable)
