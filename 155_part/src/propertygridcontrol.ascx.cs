@@ -398,9 +398,9 @@ public class PropertyGridControl : System.Web.UI.UserControl
                     prpty.Values.Add("Ay/Gün/Yıl");
                     dropdownlist.Items.Add("Gün/Ay/Yıl");
                     dropdownlist.Items.Add("Ay/Gün/Yıl");
-                    if (pinfo.GetValue(selobj, null).ToString() == "Gün/Ay/Yıl")
+                    if (Convert.ToString(pinfo.GetValue(selobj, null)) == "Gün/Ay/Yıl")
                         i = 0;
-                    else if (pinfo.GetValue(selobj, null).ToString() == "Ay/Gün/Yıl")
+                    else if (Convert.ToString(pinfo.GetValue(selobj, null)) == "Ay/Gün/Yıl")
                         i = 1;
                 }
                 else
@@ -440,7 +440,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
                     // An expandable property's own box stays empty. btnSetValues_Click skips empty
                     // boxes, so the parent value changes only through its sub rows.
                     if (prpty.SubProperties.Count == 0)
-                        valuebox.Text = pinfo.GetValue(selobj, null).ToString();
+                        valuebox.Text = Convert.ToString(pinfo.GetValue(selobj, null));
                     valuebox.Attributes.Add("onBlur", "javascript:" + btnSetValues.ClientID + ".click(); return false;");
                     valuebox.Width = 40;
                     Button butt = new Button();
@@ -506,7 +506,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
 
 
                     DropDownList subddl = new DropDownList();
-                    subddl.ID = "ddl_" + s.SubName;
+                    subddl.ID = "ddl_" + prpty.PropName + "_" + s.SubName;
                     int subIndex = 0;
                     foreach (string val in s.Values)
                     {
@@ -531,16 +531,16 @@ public class PropertyGridControl : System.Web.UI.UserControl
                     else
                     {
                         TextBox subbox = new TextBox();
-                        subbox.ID = "tb_" + s.SubName;
-                        subbox.Text = subPinfo.GetValue(eachObj, null).ToString();
+                        subbox.ID = "tb_" + prpty.PropName + "_" + s.SubName;
+                        subbox.Text = Convert.ToString(subPinfo.GetValue(eachObj, null));
 
                         Button butt = new Button();
-                        butt.ID = "btn_" + s.SubName;
+                        butt.ID = "btn_" + prpty.PropName + "_" + s.SubName;
                         butt.Text = "...";
                         butt.Width = 20;
                         butt.Height = 15;
                         HiddenField hfield = new HiddenField();
-                        hfield.ID = "hf_" + s.SubName;
+                        hfield.ID = "hf_" + prpty.PropName + "_" + s.SubName;
                         if (s.ControlPath != "")
                         {
                             hfield.Value = s.ControlPath;
@@ -578,9 +578,9 @@ public class PropertyGridControl : System.Web.UI.UserControl
     }
 
     /// <summary>
-    /// Returns the picker path of the first property of that name across all categories, or of the
-    /// first sub-property when sub is true. It returns null when none has a non-empty path, and the
-    /// button handlers then open nothing.
+    /// Returns the picker path of the first property of that name across all categories, or, when
+    /// sub is true, of the sub-property whose parent name, "_" and own name make up that name. It
+    /// returns null when none has a non-empty path, and the button handlers then open nothing.
     /// </summary>
     private string FindControlPath(string name, bool sub)
     {
@@ -591,7 +591,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
                     return prpty.ControlPath;
                 if (sub)
                     foreach (SubProperty s in prpty.SubProperties)
-                        if (s.SubName == name && !string.IsNullOrEmpty(s.ControlPath))
+                        if (prpty.PropName + "_" + s.SubName == name && !string.IsNullOrEmpty(s.ControlPath))
                             return s.ControlPath;
             }
         return null;
@@ -599,9 +599,9 @@ public class PropertyGridControl : System.Web.UI.UserControl
 
     void btns_Click(object sender, EventArgs e)
     {
-        // The button ID is "btn_" plus the sub-property name, so removing the prefix gives the
-        // name: "btn_Width" yields "Width". Nothing opens when no picker path is registered for
-        // that name.
+        // The button ID is "btn_" plus the parent property name, "_" and the sub-property name, so
+        // removing the prefix gives "Size_Width" for "btn_Size_Width". Nothing opens when no picker
+        // path is registered for that name.
         string controlPath = FindControlPath(((Button)(sender)).ID.Substring("btn_".Length), true);
         if (controlPath == null)
             return;
@@ -610,8 +610,8 @@ public class PropertyGridControl : System.Web.UI.UserControl
         if (UCPath != null)
             Panel2.Controls.Remove(Panel2.FindControl("uc1"));
         string spther = ((Button)(sender)).ID.Replace("btn", "hf");
-        // The matching text box has ID "tb_" plus the same name, so "btn_Width" becomes
-        // "tb_Width". The picker later writes its value into that box.
+        // The matching text box has ID "tb_" plus the same name, so "btn_Size_Width" becomes
+        // "tb_Size_Width". The picker later writes its value into that box.
         string dstn = ((Button)(sender)).ID.Replace("btn", "tb");
         UserControl uc = new UserControl();
         UCPath = controlPath;
