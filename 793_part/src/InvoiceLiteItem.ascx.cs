@@ -333,7 +333,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
         ActiveDataSource.DMTypeName = Dorlevel.Catalog.Catalogs.DM.Core.Invoice.INVOICE_EDM;
         ActiveDataSource.DALProcessorTypeName = Dorlevel.Catalog.Catalogs.BLL.Core.Invoice.INVOICE_PROCESSOR;
         ActiveDataSource.ROPBusinessKey = InvoiceBusinessKey;
-        ActiveDataSource.ROPCacheDuration = TimeSpan.FromMinutes(60).Seconds;
+        ActiveDataSource.ROPCacheDuration = (int)TimeSpan.FromMinutes(60).TotalSeconds;
         ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
         ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
