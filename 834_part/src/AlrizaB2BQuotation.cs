@@ -307,7 +307,7 @@ public partial class AlrizaB2BQuotation : B2BContainerPage
                         "GetSQLDataTable", "Select LISTE_FIATI FROM TBLCASABIT WHERE CARI_KOD = '" + SqlText(CustomerCode) + "'")
                         as DataTable;
                     DataRow drSelect = dt.Select().FirstOrDefault();
-                    if (RCCoreLib.Assigned(drSelect))
+                    if (RCCoreLib.Assigned(drSelect) && drSelect[0] != DBNull.Value)
                         listPrice = Convert.ToByte(drSelect[0]);
                     // Only list numbers 1 to 4 are kept. A stored 0 or 7 falls back to list 1.
                     if (listPrice == 0
