@@ -268,7 +268,7 @@ public class TorlafenOrderPage : B2BContainerPage
             {
                 if (RCCoreLib.Assigned(drCond[0]))
                     CustCondCode = System.Convert.ToString(drCond[0]);
-                if (RCCoreLib.Assigned(drCond[1]))
+                if (RCCoreLib.Assigned(drCond[1]) && drCond[1] != System.DBNull.Value)
                 {
                     localRetValue = System.Convert.ToByte(drCond[1]);
                     // The list number must be 1 to 4. Any other value, such as 0 or 7, becomes 1.
@@ -292,7 +292,7 @@ public class TorlafenOrderPage : B2BContainerPage
                     {
                         DataTable condData = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", "Select LISTE_FIATI FROM TBLCASABIT WHERE CARI_KOD = '" + SqlQuote(CustomerCode) + "'") as DataTable;
                         DataRow drCond = condData.Select().FirstOrDefault();
-                        if (RCCoreLib.Assigned(drCond))
+                        if (RCCoreLib.Assigned(drCond) && drCond[0] != System.DBNull.Value)
                             localRetValue = System.Convert.ToByte(drCond[0]);
                         // This applies the same 1 to 4 rule, which also covers a customer with no
                         // row.
