@@ -220,9 +220,9 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
             
             if (trGrossTotalVat.Visible)
             {
-                if (RCCoreLib.Assigned(dblblGrossTotal.NumberText) && RCCoreLib.Assigned(dblblVATTotal.Text))
+                if (RCCoreLib.Assigned(dblblGrossTotal.NumberText) && RCCoreLib.Assigned(dblblVATTotal.NumberText))
                     dblblGrossTotalVat.NumberText = (Convert.ToDouble(dblblGrossTotal.NumberText) 
-                                                    + Convert.ToDouble(dblblVATTotal.Text)).ToString();
+                                                    + Convert.ToDouble(dblblVATTotal.NumberText)).ToString();
             }
         }
 
