@@ -125,6 +125,9 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     private void prepareDS()
     {
         B2BWebHelper.PrepareDS(this.ActiveDataSource, this.Page as IB2BContainer);
+        this.ActiveDataSource.OnBeforeInvoke -= new OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
+        this.ActiveDataSource.OnCollectActiveMembers -= new OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
+        this.ActiveDataSource.OnGetPostDataTable -= new OnGetPostDataTable(this.ActiveDataSource_OnGetPostDataTable);
         this.ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
         this.ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
         this.ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(this.ActiveDataSource_OnGetPostDataTable);
