@@ -161,6 +161,9 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 	private void prepareDS()
 	{
 		B2BWebHelper.PrepareDS(ActiveDataSource, Page as IB2BContainer);
+		ActiveDataSource.OnBeforeInvoke -= ActiveDataSource_OnBeforeInvoke;
+		ActiveDataSource.OnCollectActiveMembers -= ActiveDataSource_OnCollectActiveMembers;
+		ActiveDataSource.OnGetPostDataTable -= ActiveDataSource_OnGetPostDataTable;
 		ActiveDataSource.OnBeforeInvoke += ActiveDataSource_OnBeforeInvoke;
 		ActiveDataSource.OnCollectActiveMembers += ActiveDataSource_OnCollectActiveMembers;
 		ActiveDataSource.OnGetPostDataTable += ActiveDataSource_OnGetPostDataTable;
