@@ -305,6 +305,9 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
     private void prepareDS()
     {
         B2BWebHelper.PrepareDS(ActiveDataSource, Page as IB2BContainer);
+        ActiveDataSource.OnBeforeInvoke -= new Dorlevel.WEB.UI.OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
+        ActiveDataSource.OnCollectActiveMembers -= new Dorlevel.WEB.UI.OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
+        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable -= new Dorlevel.WEB.UI.OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         ActiveDataSource.OnBeforeInvoke += new Dorlevel.WEB.UI.OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnCollectActiveMembers += new Dorlevel.WEB.UI.OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
         ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable += new Dorlevel.WEB.UI.OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
