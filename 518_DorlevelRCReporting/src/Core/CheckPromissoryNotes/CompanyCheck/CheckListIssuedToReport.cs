@@ -183,13 +183,13 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             int i = 0;
             RCTableGroup tmpGrpObj;
 
-            // The first group is by party name. A nested month group is added only for
+            // The first group is by party code. A nested month group is added only for
             // maturity-date order, which matches the query sorting by VADETRH within each party.
             tmpGrpObj = GInfo.AddNewTableGroup(i, 2, 3);
             tmpGrpObj.EnableToggling = true;
             tmpGrpObj.GroupHeaderDataList = CreateGeneralCodeHeaderDataList();
             tmpGrpObj.GroupFooterDataList = CreateGeneralCodeFooterDataList();
-            tmpGrpObj.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TO"]);
+            tmpGrpObj.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TOCODE"]);
             i++;
             if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
             {
