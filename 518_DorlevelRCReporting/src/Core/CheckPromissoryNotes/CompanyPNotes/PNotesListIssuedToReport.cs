@@ -157,7 +157,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             M_GenerealCodeGroup.EnableToggling = true;
             M_GenerealCodeGroup.GroupHeaderDataList = CreateGeneralCodeHeaderDataList();
             M_GenerealCodeGroup.GroupFooterDataList = CreateGeneralCodeFooterDataList();
-            M_GenerealCodeGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TO"]);
+            M_GenerealCodeGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TOCODE"]);
             M_GroupOrder++;
 
             // The month subgroup exists only for month order. It nests inside the recipient group
