@@ -1216,8 +1216,8 @@ namespace Dorlevel.WEB.UI.Grid
 
         /// <summary>
         /// Produces "index=ColumnName" items for action POPs only. A hidden action POP is indexed
-        /// as GridColumnsPOPs.Count - 1 plus its hidden position: 5 grid columns and hidden
-        /// position 2 give 6. A POP in neither list gives -1.
+        /// as GridColumnsPOPs.Count plus its hidden position: 5 grid columns and hidden
+        /// position 2 give 7. A POP in neither list gives -1.
         /// </summary>
         private List<string> GetExcludePOPList()
         {
@@ -1229,7 +1229,7 @@ namespace Dorlevel.WEB.UI.Grid
                 {
                     int colIndex = -1;
                     if (HiddenColumnPOPs.IndexOf(pop) > -1)
-                        colIndex = fGridColumnsPOPs.Count - 1 + HiddenColumnPOPs.IndexOf(pop);
+                        colIndex = fGridColumnsPOPs.Count + HiddenColumnPOPs.IndexOf(pop);
                     else
                         colIndex = fGridColumnsPOPs.IndexOf(pop);
                     string ti = colIndex.ToString() + '=' + pop.ColumnName;
