@@ -18,8 +18,9 @@ namespace Dorlevel.WEB.UI.Grid
             Cache.Remove(key);
             Response.ClearContent();
             Response.Clear();
-            Response.ContentType = Request.QueryString["ContentType"];
-            Response.AddHeader("Content-Disposition", "attachment; filename=" + Request.QueryString["FileName"]);
+            Response.ContentType = "application/octet-stream";
+            string fileName = (Request.QueryString["FileName"] ?? "").Replace("\"", "").Replace("\\", "").Replace("\r", "").Replace("\n", "");
+            Response.AddHeader("Content-Disposition", "attachment; filename=\"" + fileName + "\"");
             Response.BinaryWrite( ms.ToArray() );
             Response.End();
         }
