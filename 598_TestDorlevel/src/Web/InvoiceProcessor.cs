@@ -36,7 +36,7 @@ namespace Test.Dorlevel.Web
                 get { return Data.UseType; }
                 set
                 {
-                    UseType = value;
+                    Data.UseType = value;
                 }
             }
 
