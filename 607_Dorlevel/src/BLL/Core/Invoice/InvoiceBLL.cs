@@ -32,7 +32,7 @@ namespace Dorlevel.BLL.Core.Invoice
                 {
                     invoiceBLL.COMObj.Delete(frBridgeGlobal, BLL.Core.Invoice.Common.InvoiceCommonBLL.TypeToString(type), docNumber, custCode);
                 }
-                catch (Exception) { }
+                catch (Exception) { throw; }
             }
         }
 
@@ -51,7 +51,7 @@ namespace Dorlevel.BLL.Core.Invoice
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
 
