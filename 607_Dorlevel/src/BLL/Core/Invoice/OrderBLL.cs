@@ -37,7 +37,7 @@ namespace Dorlevel.BLL.Core.Invoice
 
         /// <summary>
         /// The record is started new before the COM call fills it. Any exception from the
-        /// conversion is discarded, and the record is returned however far it was filled.
+        /// conversion is passed on to the caller, and no record is returned.
         /// </summary>
         public TBLFatuIrsBaseDAL OrderToWaybill(
             TBLStHarBaseDAL itemsDAL,
@@ -62,6 +62,7 @@ namespace Dorlevel.BLL.Core.Invoice
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
