@@ -171,9 +171,16 @@ namespace Dorlevel.DM.Core.Invoice
                 // all numbers share the same width.
                 sbQuery.Append(" AND FTIRSIP = '" + InvoiceCommonBLL.TypeToString(type) + "' ORDER BY FATIRS_NO DESC");
                 DataTable dt = Fill(sbQuery.ToString());
-                if (dt.Rows.Count > 0)
+                // With no serial, numbers that carry a serial prefix are skipped.
+                foreach (DataRow row in dt.Rows)
                 {
-                    result = Convert.ToString(dt.Rows[0]["FATIRS_NO"]);
+                    string number = Convert.ToString(row["FATIRS_NO"]);
+                    long numericValue;
+                    if (RCCoreLib.Assigned(docSerial) || long.TryParse(number, out numericValue))
+                    {
+                        result = number;
+                        break;
+                    }
             }
             return result;
         }
