@@ -94,7 +94,7 @@ namespace Dorlevel.DM.Core.Invoice
 
                     cmd.AddParameter("FXType", DbType.Byte, FXType);
                     cmd.AddParameter("XDate", DbType.DateTime, FXDate);
-                    cmd.AddParameter("Conv", DbType.Byte, Conversion);
+                    cmd.AddParameter("Conv", DbType.Int16, Conversion);
                     cmd.AddParameter("Opt", DbType.Byte, Opt);
 
                     cmd.CommandText = sql.ToString();
@@ -116,6 +116,7 @@ namespace Dorlevel.DM.Core.Invoice
 
                 StringBuilder sql = new StringBuilder();
 
+                cmd.CommandText = sqlstr;
                 cmd.ExecuteNonQuery();
             }
         }
