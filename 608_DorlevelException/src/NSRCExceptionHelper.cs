@@ -117,7 +117,7 @@ namespace Dorlevel.Exceptions
             helper.SimpleErrorMessage = "Veritabanından kaynaklanan hata. " + Environment.NewLine + excMessage;
             // The error code gets the category as a suffix, so category "X" gives "rcdb.X".
             // Without a category the code stays null.
-            if (data["RCDBException_RCCATEGORY"].Assigned())
+            if (data != null && data["RCDBException_RCCATEGORY"].Assigned())
                 helper.GlobalErrorId = "rcdb." + data["RCDBException_RCCATEGORY"].ToString();
             helper.Data = data;
             handled = true;
