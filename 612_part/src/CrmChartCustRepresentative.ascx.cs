@@ -132,9 +132,10 @@ public class NUserControls_NPTemelSet_CRM_CrmChartCustRepresentative : RCUIBusin
     public NUserControls_NPTemelSet_CRM_CrmChartCustRepresentative(ChartType type)
     {
         if (Equals(type, ChartType.PieChart3D))
-            Controls.Add(new Dorlevel.WEB.UI.Charts.RC3DPieChart());
+            fChart = new Dorlevel.WEB.UI.Charts.RC3DPieChart();
         else
-            Controls.Add(new Infragistics.WebUI.UltraWebChart.UltraChart());           
+            fChart = new Infragistics.WebUI.UltraWebChart.UltraChart();
+        Controls.Add(fChart);
     }
 
     /// <summary>
@@ -159,9 +160,10 @@ public class NUserControls_NPTemelSet_CRM_CrmChartCustRepresentative : RCUIBusin
         // Removes every child control, not only a previous chart.
         this.Controls.Clear();
         if (Equals(Convert.ToByte(methodParam[0]), (byte)0))
-            this.Controls.Add(new Dorlevel.WEB.UI.Charts.RCColumnChart());
+            fChart = new Dorlevel.WEB.UI.Charts.RCColumnChart();
         else
-            this.Controls.Add(new Dorlevel.WEB.UI.Charts.RC3DPieChart());
+            fChart = new Dorlevel.WEB.UI.Charts.RC3DPieChart();
+        this.Controls.Add(fChart);
     }
 
     public void createChart(DataTable dtSource, byte type)
