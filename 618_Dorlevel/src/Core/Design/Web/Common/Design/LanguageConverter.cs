@@ -32,6 +32,7 @@ namespace Dorlevel.Core.Design.Web.Common.Design
         {
             // The Count check makes the table fill only once per process. Without it, the second
             // call would hit Hashtable.Add on an existing key, which throws ArgumentException.
+            lock (LangResIDTable)
             if (LangResIDTable.Count == 0)
             {
                 LangResIDTable.Add("Appearance"   /*"Görünüm"             */, new LangResID(4406));
@@ -69,6 +70,7 @@ namespace Dorlevel.Core.Design.Web.Common.Design
         {
             // Each table is checked on its own, so one table already being filled never stops the
             // other from filling.
+            lock (ENGtoTR)
             if (ENGtoTR.Count == 0)
             {
                 #region ENG to TR
@@ -79,6 +81,7 @@ namespace Dorlevel.Core.Design.Web.Common.Design
                 ENGtoTR.Add("False", "Hayır");
                 #endregion
             }
+            lock (TRtoENG)
             if (TRtoENG.Count == 0)
             {
                 #region TR to ENG
