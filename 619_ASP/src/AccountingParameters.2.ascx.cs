@@ -70,7 +70,7 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
             // LangID picks a single character of the text, so it must be less than the text length
             // or the indexer throws. With LangID 0 the first two properties hold the same
             // character.
-            mExchangeRateControl = MAIN_WEBPAGE.GetPopEnum("PopEnumText001_47").Text[LangID];
+            mExchangeRateControl = MAIN_WEBPAGE.GetPopEnum("PopEnumText001_47").Text[LangID < 0 ? 0 : LangID];
             mExchangeRateControlFirst = MAIN_WEBPAGE.GetPopEnum("PopEnumText001_47").Text[0];
             // Each character of the text becomes one list item when SetControlsFromPOPValue binds
             // it.
@@ -296,7 +296,7 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
         rccbRefNumFormat.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefNoFormat").Value.ToString();
         rccbAutoDetails.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.AutomaticDetails").Value.ToString();
         rccbDetailLine.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.HACities").Value.ToString();
-        rccbRefUpdateOrder.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefUpdateOrder").Value.ToString();
+        rccbRefUpdateOrder.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefUpdateOrder").Value.ToString() == "S" ? "P" : MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefUpdateOrder").Value.ToString();
 
         rccbRncilOrAcntLevel.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RncilOrAcntLevel").Value.ToString();
         rctxtHVATAccnt.Text = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.DefaulthVATAccnt").Value.ToString().Trim();
@@ -572,8 +572,8 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
                        
                         // Choice 0 sets IsActConfirm, choice 2 sets CrdLim, and any other choice
                         // clears both, so this screen never stores both flags as "E".
-                        if ((int)Convert.ToInt16(rccbCheckAccounting.SelectedValue) == 0) { MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.IsActConfirm", "E"); MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.CrdLim", "H"); }
-                        else if ((int)Convert.ToInt16(rccbCheckAccounting.SelectedValue) == 2) { MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.IsActConfirm", "H"); MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.CrdLim", "E"); }
+                        if (rccbCheckAccounting.SelectedValue == "O") { MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.IsActConfirm", "E"); MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.CrdLim", "H"); }
+                        else if (rccbCheckAccounting.SelectedValue == "C") { MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.IsActConfirm", "H"); MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.CrdLim", "E"); }
                         else { MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.IsActConfirm", "H"); MAIN_WEBPAGE.WebPopUpSetting.SetPop("MuhaPrm.CrdLim", "H"); }
 
                         #region Genel Parametreler
