@@ -368,11 +368,14 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
     }
 
     /// <summary>
-    /// This handler does not store MUHASEBE; it sets rgroupIslemAmac and opens the configuration
+    /// This handler stores MUHASEBE; when checked it sets rgroupIslemAmac and opens the configuration
     /// window.
     /// </summary>
     protected void rcbMuhasebe_OnTextChange(object sender, EventArgs e)
     {
+        _fDataStore.SetPar("MUHASEBE", rcbMuhasebe.Checked ? 1 : 0);
+        if (!rcbMuhasebe.Checked)
+            return;
         int availibleValue = GetAvailibleValue(4);
         SetAvailibleSelectedValue(rgroupIslemAmac, availibleValue);
         // Assumes rgroupIslemAmac has at least one child control; an empty collection throws
@@ -392,6 +395,7 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
 
     protected void rcbHesap_OnTextChange(object sender, EventArgs e)
     {
+        _fDataStore.SetPar("HESAP", rcbHesap.Checked ? 1 : 0);
     }
 
     protected void rcbButceKontOl_OnLoad(object sender, EventArgs e)
