@@ -22,6 +22,8 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
 		chkVUseAccountRoundingDif.Attributes.Add("onclick", "useRoundDif(this)");
 		if (!this.chkVUseAccountRoundingDif.Checked)
 			tblVBasedRounding.Style["DISPLAY"] = "none";
+		else
+			tblVBasedRounding.Style.Remove("DISPLAY");
 	}
 
 	protected override void OnPreRender(EventArgs e)
