@@ -422,10 +422,10 @@ public class NUserControls_NPTemelSet_Accounting_AccountingParameters : RCUIBusi
                 }
                 break;
             case "E":
-                // With "E", the batch methods "E" and "H" are rejected. Package major version 2
+                // With "E", the batch method must be "E" or "H". Package major version 2
                 // adds a further condition on the batch method. The unboxing cast throws if the
                 // parameter is not a boxed int.
-                isValid = !rcrblBatchMtd.SelectedValue.isInList("E", "H") &&
+                isValid = rcrblBatchMtd.SelectedValue.isInList("E", "H") &&
                          ((int)Parameters["Common.PackageMajorVersion"] == 2 ? rcrblBatchMtd.SelectedValue == "E" : true);
                 if (!isValid)
                 {
@@ -477,8 +477,8 @@ public class NUserControls_NPTemelSet_Accounting_AccountingParameters : RCUIBusi
     }
 
     /// <summary>
-    /// Unlocks or resets the inflation detail inputs according to the FX option. It overwrites
-    /// CountYearDay with 0 or 360 in every case. It also resets rate type, rate FX type and minimum
+    /// Unlocks or resets the inflation detail inputs according to the FX option. It sets
+    /// CountYearDay to 360 when locked, and to 0 when unlocked on a postback. It also resets rate type, rate FX type and minimum
     /// day when those are locked.
     /// </summary>
     private void ArrangeStatusForDetAccs()
@@ -493,7 +493,8 @@ public class NUserControls_NPTemelSet_Accounting_AccountingParameters : RCUIBusi
             rcneMinDay.ReadOnly = false;
             rcneCountYearDay.ReadOnly = false;
 
-            rcneCountYearDay.SetValue(0);
+            if (IsPostBack)
+                rcneCountYearDay.SetValue(0);
         }
         else
         {
