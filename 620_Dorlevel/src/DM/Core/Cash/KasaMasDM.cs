@@ -22,9 +22,9 @@ namespace Dorlevel.DM.Core.Cash
         {
             base.DoAfterNewRecord(persistObject);
             persistObject.CashLastClosedAmount = 0;
-            // With the closing date set to today, entries dated today fall on or before
-            // KSSONDEV_D. They are left out of the desk's balance.
-            persistObject.CashLastClosedDate = DateTime.Now.Date;
+            // With the closing date set to the day before, entries dated today fall after
+            // KSSONDEV_D. They are counted in the desk's balance.
+            persistObject.CashLastClosedDate = DateTime.Now.Date.AddDays(-1);
             persistObject.PrintReceiptForCash = new DBPrintType(PrintType.DoNotPrint).ObjectValue;
             persistObject.CashBookPrintType = new DBPrint(Print.SinglePage).ObjectValue;
             persistObject.WithFX = new DBYesNo(YesNo.No).ObjectValue;
