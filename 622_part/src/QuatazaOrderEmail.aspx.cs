@@ -67,6 +67,7 @@ public partial class QuatazaOrderEmail : RCPage
         
         dlItems.DataSource = mainDS;
         dlItems.DataBind();
+        TotalWeigth = 0;
        
         for (int i = 0; i < dlItems.Items.Count; i++)
         {
@@ -110,11 +111,11 @@ public partial class QuatazaOrderEmail : RCPage
             NDSDecimal = 0;
             if ((decimal)LabelValue == 999)
             {
-                rcdblblSthMik.NumberText = string.Format(BasePage.CultureInfo, "{0:C}", RCMessageManager.GetMessage("contractdelivery", "ContractDelivery"));
+                rcdblblSthMik.NumberText = RCMessageManager.GetMessage("contractdelivery", "ContractDelivery");
             }
             NDSDecimal = 2;
             string beds = rcdblblSthMik.NumberText;
-             TotalWeigth += Convert.ToDecimal(rcdblblSthMik.NumberText);
+             TotalWeigth += LabelValue;
 
 
             RCDBNumberLabel rcdblblSthFis1 = (RCDBNumberLabel)e.Item.FindControl("lblZd63");
@@ -152,7 +153,7 @@ public partial class QuatazaOrderEmail : RCPage
                 }
                 else
                 {
-                    Ay = (rcdblblSthOdeTar.Text).Substring(2);
+                    Ay = a.Substring(2);
                 }
 
 
@@ -182,12 +183,13 @@ public partial class QuatazaOrderEmail : RCPage
                     StrSatisk3 = (decimal)rcdblblSthFis1.DecimalValue > 0 ? (((decimal)rcdblblSthFis1.DecimalValue) - ((decimal)rcdblblSthSatisk.DecimalValue)) : 0;
                     StrFisk3 = (StrSatisk3 / (decimal)rcdblblSthMik.DecimalValue);
                     StrSatisk3 = StrFisk3 * (decimal)rcdblblSthMik.DecimalValue;
+                    SthSatisk1 = (decimal)rcdblblSthFis1.DecimalValue > 0 ? (((decimal)rcdblblSthFis1.DecimalValue) - ((decimal)rcdblblSthSatisk.DecimalValue)) : 0;
                 }
                 else
                 {
 
-                    AgirlikFarkTutar = (0.1m * Convert.ToDecimal(rcdblblSthMik.NumberText));
-                    ToplamMikTutar = (((Convert.ToDecimal(vadeFarki) / 7) * AgirlikFarkTutar) + Convert.ToDecimal(rcdblblSthMik.NumberText));
+                    AgirlikFarkTutar = (0.1m * LabelValue);
+                    ToplamMikTutar = (((Convert.ToDecimal(vadeFarki) / 7) * AgirlikFarkTutar) + LabelValue);
 
 
                     SthSatisk1 = (decimal)rcdblblSthFis1.DecimalValue > 0 ? (decimal)((double)rcdblblSthFis1.DecimalValue - (double)rcdblblSthSatisk.DecimalValue) : 0;
@@ -197,7 +199,7 @@ public partial class QuatazaOrderEmail : RCPage
                     decimal st = Dorlevel.WEB.UI.RCRound.Round((double)StrFisk1, 2);
                     decimal st2 = st * (decimal)rcdblblSthMik.DecimalValue;
                     StrSatisk1 = st2;
-                    SthAgirlik = Convert.ToDecimal(rcdblblSthMik.NumberText);
+                    SthAgirlik = LabelValue;
 
                     decimal DocRegno;
                     if (CompanyConfiguration.CountryModuleInfo.Code == KnownCountryModules.TurkeyWithTCKN.Code)
@@ -296,8 +298,8 @@ public partial class QuatazaOrderEmail : RCPage
 
                 double YCicsk = (0.10 / 30) * vadeFarki;
                 double toplamiskyenivadesiz = (1 - ((bftIsk - (bftIsk * YCicsk)) / 100)) * 100;
-                StrSatisk3 *= decimal.Parse(rcdblblSthMik.NumberText);
-                StrFisk3 *= decimal.Parse(rcdblblSthMik.NumberText);
+                StrSatisk3 *= LabelValue;
+                StrFisk3 *= LabelValue;
 
                 double tamtesLis = 2.5 / 100;
                 double tamtesIs = 7 / 100;
@@ -434,21 +436,21 @@ public partial class QuatazaOrderEmail : RCPage
                 double Anlık__ = Convert.ToDouble(StrFisk1);
                 double Anlık___ = (toplamiskyenivadesiz);
                 double toplNDeger = (1 - ((bftIsk - (bftIsk * YCicsk)) / 100)) * 100;
-                double Anlık1 = ((vadeFarki / 365) * ((Convert.ToDouble(Convert.ToString(100 - Convert.ToDecimal(toplNDeger), CultureInfo.InvariantCulture)))) / 100);
+                double Anlık1 = (((double)vadeFarki / 365) * ((Convert.ToDouble(Convert.ToString(100 - Convert.ToDecimal(toplNDeger), CultureInfo.InvariantCulture)))) / 100);
                 double Anlık2 = Convert.ToDouble(StrSatisk1);
                 double Anlık3 = Convert.ToDouble(StrFisk1);
                 double Anlık4 = Convert.ToDouble(vadeFarki);
                 /*Anlık 1 */
                 decimal FormulA1 = (decimal)((1 - ((bftIsk - (bftIsk * YCicsk)) / 100)) * 100);
-                SthSatisk1 = (decimal)Anlık_ - (((decimal)Anlık_ - ((vadeFarki / 365) * (100 - FormulA1))) / 100);
-                StrFisk1 = Convert.ToDecimal(Anlık__ - ((Anlık__ - ((vadeFarki / 365) * (100 - (double)FormulA1))) / 100));
+                SthSatisk1 = (decimal)Anlık_ - (((decimal)Anlık_ - (((decimal)vadeFarki / 365) * (100 - FormulA1))) / 100);
+                StrFisk1 = Convert.ToDecimal(Anlık__ - ((Anlık__ - (((double)vadeFarki / 365) * (100 - (double)FormulA1))) / 100));
 
                 decimal Formul = (100 - ((hesap6 + apple + (hesap2)) * 100) / (hesap1 + hesap2));
 
 
                 decimal stokLisBrutK = ((StrSatisk1) * (decimal)14.99) / 100;
                 decimal stokLisSatisk = (StrSatisk1);
-                decimal brutFark = Convert.ToDecimal((double)stokLisBrutK - ((vadeFarki / 365) * (100 - (double)FormulA1)));
+                decimal brutFark = Convert.ToDecimal((double)stokLisBrutK - (((double)vadeFarki / 365) * (100 - (double)FormulA1)));
 
 
                 decimal anlik1 = Convert.ToDecimal(Anlık1);
