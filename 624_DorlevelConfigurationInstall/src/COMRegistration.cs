@@ -87,7 +87,7 @@ namespace Dorlevel.Configuration.Install
             string errorMsg = string.Empty;
 
             ProcessStartInfo si = new ProcessStartInfo(this.GetTREGSVRExecutablePath(),
-                                       string.Format(TREGSVR_REGISTER, tlbFilePath));
+                                       string.Format(TREGSVR_REGISTER, '"' + tlbFilePath + '"'));
             using (Process p = Process.Start(si))
             {
                 p.WaitForExit();
@@ -104,7 +104,7 @@ namespace Dorlevel.Configuration.Install
             string errorMsg = string.Empty;
 
             ProcessStartInfo si = new ProcessStartInfo(this.GetTREGSVRExecutablePath(),
-                                       string.Format(TREGSVR_UNREGISTER, tlbFilePath));
+                                       string.Format(TREGSVR_UNREGISTER, '"' + tlbFilePath + '"'));
             using (Process p = Process.Start(si))
             {
                 p.WaitForExit();
