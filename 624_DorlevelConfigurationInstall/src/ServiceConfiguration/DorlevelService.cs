@@ -365,6 +365,9 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
 
             using (RegistryKey security = DorlevelRegistryExtended.OpenSubKey(Registry.LocalMachine, MSDTC_SECURITY_KEY, false, RegWow64Options.KEY_WOW64_64KEY))
             {
+                if (RCCoreLib.NotAssigned(security))
+                    return result;
+
                 object value = security.GetValue("NetworkDtcAccess");
                 result.NetworkDTCAccess = (value != null && (int)value == 1);
 
@@ -583,6 +586,7 @@ namespace Dorlevel.Configuration.Install.ServiceConfiguration
                         object[] mParams = new object[] { 0, appPoolName, true };
                         de.Invoke("AppCreate3", mParams);
                         de.Properties["AppIsolated"][0] = "2";
+                        de.CommitChanges();
                     }
                 }
                 else
