@@ -229,6 +229,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSurveyDef : Dorlevel.WEB.UI
         CrmAnkSabitDAL.Status = (Dorlevel.DAL.Core.CRM.CRMANKSABITStatus)CBStatus.SelectedIndex;
         CrmAnkSabitDAL.Explanation = mlSExp.Text;
         CrmAnkSabitDAL.SurveyHtmlTitle = mlHtmlTitle.Text;
+        CrmAnkSabitDAL.ProjectCode = txtPrjCode.Text.Equals(string.Empty) ? null : txtPrjCode.Text;
     }
     /// <summary>
     /// Anket sabiti bilgilerini veri akterine alır
