@@ -425,6 +425,13 @@ public class NUserControls_NPEvvovel_BudgetPlanRegistration :
         return "var pdTypeArr = new Array(" + string.Join(",", types.ToArray()) + ");";
     }
 
+    private static string JsText(string text)
+    {
+        // Makes a caption safe inside a single-quoted client script literal.
+        return text.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"")
+            .Replace("\r", "\\r").Replace("\n", "\\n").Replace("</", "<\\/");
+    }
+
     private void DeclareGlobals()
     {
         // The key guard keeps the globals from being emitted twice when the part binds more than
@@ -461,24 +468,24 @@ public class NUserControls_NPEvvovel_BudgetPlanRegistration :
         if (BudgetTotal != string.Empty && !Page.ClientScript.IsClientScriptBlockRegistered("LngStr"))
         {
             string script =
-                "var bdgtTotal = '" + BudgetTotal + "';" +
-                "var NavWarning = '" + NavigateWarning + "';" +
-                "var DtoTermEWarn = '" + DtoTermsEWarning + "';" +
-                "var RowRatWarn = '" + RowRatWarn + "';" +
-                "var SubRatWarn = '" + SubRatWarn + "';" +
-                "var LedRatWarn = '" + LedRatWarn + "';" +
-                "var NoChildWarn = '" + NoChildWarn + "';" +
-                "var CompRatio = '" + CompRatio + "';" +
-                "var TermRatio = '" + TermRatio + "';" +
-                "var RatioStr = '" + Ratio + "';" +
-                "var distoTerms = '" + DisttoTerms + "';" +
-                "var TRatWarn = '" + TRatWarn + "';" +
-                "var accValsRefreshed ='" + AccValsRefreshed + "';" +
-                "var allValsRefreshed ='" + AllValsRefreshed + "';" +
-                "var termRatiosRefreshed ='" + TermRatiosRefreshed + "';" +
-                "var accRatiosRefreshed ='" + AccRatiosRefreshed + "';" +
-                "var confrimRefresh ='" + ConfirmGetExValues + "';" +
-                "var confrimRefreshAll ='" + ConfirmRefresh + "';";
+                "var bdgtTotal = '" + JsText(BudgetTotal) + "';" +
+                "var NavWarning = '" + JsText(NavigateWarning) + "';" +
+                "var DtoTermEWarn = '" + JsText(DtoTermsEWarning) + "';" +
+                "var RowRatWarn = '" + JsText(RowRatWarn) + "';" +
+                "var SubRatWarn = '" + JsText(SubRatWarn) + "';" +
+                "var LedRatWarn = '" + JsText(LedRatWarn) + "';" +
+                "var NoChildWarn = '" + JsText(NoChildWarn) + "';" +
+                "var CompRatio = '" + JsText(CompRatio) + "';" +
+                "var TermRatio = '" + JsText(TermRatio) + "';" +
+                "var RatioStr = '" + JsText(Ratio) + "';" +
+                "var distoTerms = '" + JsText(DisttoTerms) + "';" +
+                "var TRatWarn = '" + JsText(TRatWarn) + "';" +
+                "var accValsRefreshed ='" + JsText(AccValsRefreshed) + "';" +
+                "var allValsRefreshed ='" + JsText(AllValsRefreshed) + "';" +
+                "var termRatiosRefreshed ='" + JsText(TermRatiosRefreshed) + "';" +
+                "var accRatiosRefreshed ='" + JsText(AccRatiosRefreshed) + "';" +
+                "var confrimRefresh ='" + JsText(ConfirmGetExValues) + "';" +
+                "var confrimRefreshAll ='" + JsText(ConfirmRefresh) + "';";
             ScriptManager.RegisterClientScriptBlock(this, GetType(), "LngStr", script, true);
         }
     }
