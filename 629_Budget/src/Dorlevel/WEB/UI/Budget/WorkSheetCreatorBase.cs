@@ -336,7 +336,7 @@ namespace Dorlevel.WEB.UI.Budget
                             {
                                 TermInfoDAL ATInfo = this.GetProviderTermInfoDAL(((APFRegistrationInfo.ComponentInfoTable[InfoPropNames[GetColumnsKey(ProviderType, 
                                     ProviderDataType.QuantityPD)].ToString()] as Hashtable)[FComponent.ComponentId] as ComponentProviderInfoDAL), TermId);
-                                if (ATInfo.Assigned() && ATInfo.DataProvider is ManualProviderInfoDAL)
+                                if (ATInfo.Assigned() && ATInfo.DataProvider is ManualProviderInfoDAL && TInfo.DataProvider is ManualProviderInfoDAL)
                                 {
                                     double Amount = (ATInfo.DataProvider as ManualProviderInfoDAL).TermValue;
                                     if ((PDType == ProviderDataType.PricePD ||
@@ -532,8 +532,7 @@ namespace Dorlevel.WEB.UI.Budget
                         FormerVal = (SheetTable.Rows[childind].Cells[3 + j].Controls[0] as RCNumericEdit).GetValue().ToString() != String.Empty ?
                             Convert.ToDouble((SheetTable.Rows[childind].Cells[3 + j].Controls[0] as RCNumericEdit).GetValue()) : 0;
                     else
-                        FormerVal = (SheetTable.Rows[childind].Cells[3 + j].Controls[0] as RCNumericEdit).GetValue().ToString() != String.Empty ?
-                            Convert.ToDouble((SheetTable.Rows[childind].Cells[3 + j].Controls[0] as RCNumericEdit).GetValue()) : 0;
+                        FormerVal = 0;
                     txt.SetValue(SumVal + FormerVal);
                 }
             }
