@@ -701,6 +701,9 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 		}
 		if (dtRes.Rows.Count == 0)
 		{
+			if (dtRes.Columns.Count == 0)
+				foreach (string colName in new string[] { "TUTAR", "PARA_BIRIMI", "TURU", "OLCU_MIKTARI", "VADE_TARIHI" })
+					dtRes.Columns.Add(colName, typeof(object));
 			DataRow newRow = dtRes.NewRow();
 			newRow["TUTAR"] = 0;
 			newRow["PARA_BIRIMI"] = "TRY";
@@ -1125,7 +1128,7 @@ public partial class Customization_Quataza_B2B_Controls_QuatazaB2BShoppingCart :
 					!Dorlevel.Core.RCCoreLib.Assigned(tmpColor.SerialNo) &&
 					!Dorlevel.Core.RCCoreLib.Assigned(tmpColor.Description))
 					colContFilled = false;
-				if (tmpColor.ConstantDue.Equals("E") && !Dorlevel.Core.RCCoreLib.Assigned(tmpColor.DueDate))
+				if (tmpColor.ConstantDue.Equals("E") && !Dorlevel.Core.RCCoreLib.Assigned(vadeDate))
 					dueDateFilled = false;
 			}
 		}
