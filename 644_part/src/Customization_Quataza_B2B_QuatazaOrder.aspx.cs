@@ -150,7 +150,7 @@ public partial class QuatazaB2BOrderPage : Dorlevel.WEB.WebForms.Core.B2B.Common
         // all. The fixed width makes the text order match the numeric order, so DESC puts the
         // highest number in row 0. SqlQuote doubles single quotes so the code stays inside the
         // literal.
-        string sql = "SELECT FATIRS_NO FROM SIPAMAS WHERE FATIRS_NO LIKE '" + SqlQuote(CustomerCode) + "%' ORDER BY FATIRS_NO DESC";
+        string sql = "SELECT FATIRS_NO FROM SIPAMAS WHERE FATIRS_NO LIKE '" + SqlQuote(CustomerCode) + "%' AND CARI_KODU = '" + SqlQuote(CustomerCode) + "' ORDER BY FATIRS_NO DESC";
         System.Data.DataTable dt = this.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", sql) as System.Data.DataTable;
 
         if(dt.Rows.Count > 0 && RCCoreLib.Assigned(Convert.ToString(dt.Rows[0]["FATIRS_NO"])))
