@@ -225,9 +225,9 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
 
     protected void DetailList_OnItemDataBound(object sender, System.Web.UI.WebControls.DataListItemEventArgs e)
     {
-        // Only rows bound as Item reach this block; rows bound as AlternatingItem keep their bound
-        // values.
-        if (e.Item.ItemType == ListItemType.Item)
+        // Only rows bound as Item or AlternatingItem reach this block; other row types keep their
+        // bound values.
+        if (e.Item.ItemType == ListItemType.Item || e.Item.ItemType == ListItemType.AlternatingItem)
         {
             // This row is shown as the carried-over row. Its bound amounts are replaced by the
             // last table row's amount minus all non-"Z" rows, which assumes the last row holds the
