@@ -89,8 +89,8 @@ namespace Dorlevel.WebInstall
             if (value.GetType().Equals(typeof(string)))
             {
                 // A typed value must match a "code - name" entry exactly; anything else becomes
-                // the first branch.
-                if (!FSubeler.Contains(value)) {                   
+                // the first branch, or is kept as typed when no branches are loaded.
+                if (FSubeler != null && FSubeler.Count > 0 && !FSubeler.Contains(value)) {                   
                     Result = FSubeler[0];
                 } else {
                     Result = value;
