@@ -104,6 +104,7 @@ namespace Dorlevel.Installation.Application
                         try
                         {
                             new DorlevelServiceController(element.Name, element.DisplayName);
+                            installer.Uninstall(element.Name);
                         }
                         catch (Exception ex)
                         {
