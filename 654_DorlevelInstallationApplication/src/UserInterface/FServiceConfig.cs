@@ -223,6 +223,7 @@ namespace Dorlevel.Installation.Application.UserInterface
                     sqlreport.UserName = ucAppConfig.SQLReportingServiceUserName;
                     sqlreport.Password = ucAppConfig.SQLReportingServicePassword;
                 }
+                serviceConfigs.Add(sqlreport);
 
                 // This replaces any earlier list, so passing through this step again overwrites
                 // the service settings rather than adding to them.
