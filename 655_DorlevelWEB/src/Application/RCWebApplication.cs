@@ -51,7 +51,7 @@ namespace Dorlevel.WEB.Application
             // request tries again.
             if (!fStarted)
             {
-                lock (this)
+                lock (typeof(RCWebApplication))
                 {
                     if (!fStarted)
                     {
@@ -389,10 +389,13 @@ namespace Dorlevel.WEB.Application
             System.Text.StringBuilder sb = new StringBuilder();
             sb.Append("<html><body><center><h1>Simple error page</h1></center>");
             string allErrMsg = RCCoreLib.AllErrorMessage(err);
-            string errMsg = RCCoreLib.Assigned(allErrMsg) ? allErrMsg.Replace(System.Environment.NewLine, "<br>") : "";
+            string errMsg = RCCoreLib.Assigned(allErrMsg) ? HttpUtility.HtmlEncode(allErrMsg).Replace(System.Environment.NewLine, "<br>") : "";
             sb.Append("<hr><b>Error</b><hr>" + errMsg);
-            sb.Append("<br><hr><b>Exception type</b><hr>" + err.GetType().FullName);
-            sb.Append("<br><br><hr><b>Stack trace</b><hr><code><pre>" + err.StackTrace);
+            if (Request.IsLocal)
+            {
+                sb.Append("<br><hr><b>Exception type</b><hr>" + HttpUtility.HtmlEncode(err.GetType().FullName));
+                sb.Append("<br><br><hr><b>Stack trace</b><hr><code><pre>" + HttpUtility.HtmlEncode(err.StackTrace));
+            }
             Response.Clear();
             Response.Write(sb.ToString());
             Response.Flush();
