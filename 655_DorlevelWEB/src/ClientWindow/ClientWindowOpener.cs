@@ -167,13 +167,13 @@ namespace Dorlevel.WEB.ClientWindow
             // A temporary form posts the data and is removed right after submit.
             sb.AppendLine("var c = document.createElement('form');");
             sb.AppendLine(string.Format("c.id='frm{0}';", windowId));
-            sb.AppendLine("theForm.parentNode.insertBefore(c);");
+            sb.AppendLine("theForm.parentNode.insertBefore(c, theForm);");
             sb.AppendLine("var i = document.createElement('input');");
             sb.AppendLine("i.name='" + ClientWindowOpener.INPUT_DATA_NAME + "';");
             sb.AppendLine("i.type='hidden';");
             // Encoded so quotes or backslashes in the data cannot end the script literal.
             sb.AppendLine(string.Format("i.value='{0}';", EncodeJsString(result)));
-            sb.AppendLine("c.insertBefore(i);");
+            sb.AppendLine("c.insertBefore(i, null);");
             sb.AppendLine("c.method='post';");
             sb.AppendLine(string.Format("c.target='{0}';", windowId));
             sb.AppendLine(string.Format("c.action='{0}';", ResolveClientUrl(PageURL)));
