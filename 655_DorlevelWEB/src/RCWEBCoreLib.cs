@@ -268,7 +268,7 @@ namespace Dorlevel.WEB
             // The match is case-sensitive against the lowercase form. A path spelled
             // "/App_Themes/Default/" comes back unchanged.
             string basePath = "/App_Themes/Default/".ToLower();
-            string newThemePath = CurrentThemePath.ToLower();
+            string newThemePath = CurrentThemePath.ToLower() + "/";
             return themeIncludedPath.Replace(basePath, newThemePath);
         }
 
