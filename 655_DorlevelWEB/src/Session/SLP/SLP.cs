@@ -13,7 +13,7 @@ namespace Dorlevel.WEB.Session.SLP
 {
     /// <summary>
     /// Per-session pool of LogonDetail objects keyed by int. The list lives in session state, while
-    /// the key counter and the event are static.
+    /// the event is static.
     /// </summary>
     [RCDesc("Redcode web session logon pool")]
     public static class SLP
@@ -106,8 +106,8 @@ namespace Dorlevel.WEB.Session.SLP
         }
 
         /// <summary>
-        /// Static, so the next key is shared across all sessions; Clear in any session resets it to
-        /// 0.
+        /// Static and not used for key assignment; keys follow the highest key in the session list.
+        /// Clear resets it to 0.
         /// </summary>
         static private int FLocalKeyCounter = 0;
         public static int Count
@@ -136,10 +136,10 @@ namespace Dorlevel.WEB.Session.SLP
             // and same user id. A duplicate is skipped without advancing the counter.
             if (LogonDetailExists(logondetail))
                 return;
-            FList[FLocalKeyCounter] = logondetail;
-            FLocalKeyCounter = FLocalKeyCounter + 1;
+            int key = FList.Count == 0 ? 0 : FList.Keys[FList.Count - 1] + 1;
+            FList[key] = logondetail;
             // Fires only when this add took key 0.
-            if (FLocalKeyCounter == 1 && fFirstLogonDetail.Assigned())
+            if (key == 0 && fFirstLogonDetail.Assigned())
                 fFirstLogonDetail(logondetail);                
         }
 
