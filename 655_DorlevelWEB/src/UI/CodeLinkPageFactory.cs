@@ -151,7 +151,7 @@ namespace Dorlevel.WEB.UI
 
             foreach (DictionaryEntry entry in findKeys)
             {
-                sbLink.Append(HttpUtility.HtmlEncode(entry.Key.ToString()) + "=" + HttpUtility.HtmlEncode(entry.Value.ToString()));
+                sbLink.Append(HttpUtility.UrlEncode(entry.Key.ToString()) + "=" + HttpUtility.UrlEncode(entry.Value.ToString()));
                 sbLink.Append("&");
             }
 
