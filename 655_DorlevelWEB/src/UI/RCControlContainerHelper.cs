@@ -59,7 +59,7 @@ namespace Dorlevel.WEB.UI
                 RCCoreLib.RaiseErrByCondition(!RCCoreLib.ValidArray(codelang), obj, typeof(RCException<IBusinessControlContainer>),
                     string.Format("Business container class must have a {0} attribute", attributeType.Name));
 
-            return codelang[0];
+            return RCCoreLib.ValidArray(codelang) ? codelang[0] : null;
         }
 
         /// <summary>
