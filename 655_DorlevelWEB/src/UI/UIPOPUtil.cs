@@ -228,7 +228,7 @@ namespace Dorlevel.WEB.UI
                 item = GetNECOPOP(uiObject, row);
                 // An NDS type takes its precision from the container's NDS table. Otherwise a
                 // Decimal of -1 means none is set and the control is left alone.
-                if (item.NDSType != NDSType.None)
+                if (RCCoreLib.Assigned(item) && item.NDSType != NDSType.None)
                 {
                     try
                     {
@@ -364,7 +364,8 @@ namespace Dorlevel.WEB.UI
 
             foreach (WebControlPOPData row in rows)
             {
-                codeID = GetNECOPOP(uiObject, row).CodeID;
+                NECOPOP item = GetNECOPOP(uiObject, row);
+                codeID = RCCoreLib.Assigned(item) ? item.CodeID : null;
                 if (RCCoreLib.Assigned(codeID))
                 {
                     SetControlPropValue(row.WebControl, "CodeId", codeID);
@@ -662,6 +663,10 @@ namespace Dorlevel.WEB.UI
 
         public static void ApplyRCNFD(IBusinessControlContainer bcc, BaseNECOUI uiObject)
         {
+            // Without a VCL bridge no lookup key exists for the container.
+            if (RCCoreLib.NotAssigned(bcc.VCLBridge))
+                return;
+
             List<string> controlTypes = new List<string>();
             List<string> uiObjectTypes = new List<string>();
 
