@@ -132,7 +132,7 @@ namespace Dorlevel.WEB.UI.WebControls
       // Only data cells are coloured. Nothing is coloured until SortExpression is set.
       if (gridViewRow.RowType == DataControlRowType.DataRow) // Data Row 
       {
-        for (int cellcount = 0; cellcount < gridViewRow.Cells.Count; cellcount++) // Loop 
+        for (int cellcount = 0; cellcount < gridViewRow.Cells.Count && cellcount < this.Columns.Count; cellcount++) // Loop 
         {
           if (!string.IsNullOrEmpty(this.SortExpression) && this.Columns[cellcount].SortExpression == this.SortExpression) // Highlight cell 
           {
@@ -495,7 +495,7 @@ namespace Dorlevel.WEB.UI.WebControls
     }
     public List<string> ColValues(int index)
     {
-      if (index < 0 || index > this.Columns.Count - 1) return null;
+      if (index < 0 || index > Math.Max(this.Columns.Count, this.Rows.Count > 0 ? this.Rows[0].Cells.Count : 0) - 1) return null;
       List<string> ret = new List<string>();
       foreach (GridViewRow gr in this.Rows)
         ret.Add(gr.Cells[index].Text);
