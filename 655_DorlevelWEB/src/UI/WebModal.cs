@@ -110,14 +110,14 @@ namespace Dorlevel.WEB.UI
                 fModalPopUpExtender.OkControlID = okControl.ID;
                 fModalPopUpExtender.OnOkScript = okScript;
                 buttonArea.Controls.Add(okControl);
-                (okControl as Button).Attributes["style"] = "cursor:pointer";
+                if (okControl is IAttributeAccessor) ((IAttributeAccessor)okControl).SetAttribute("style", "cursor:pointer");
             }
             if (RCCoreLib.Assigned(cancelControl))
             {
                 fModalPopUpExtender.CancelControlID = cancelControl.ID;
                 fModalPopUpExtender.OnCancelScript = cancelScript;
                 buttonArea.Controls.Add(cancelControl);
-                (cancelControl as Button).Attributes["style"] = "cursor:pointer";
+                if (cancelControl is IAttributeAccessor) ((IAttributeAccessor)cancelControl).SetAttribute("style", "cursor:pointer");
             }
 
             // Set the ID before BehaviorID, which is built from it. For example, an ID of "12345"
@@ -260,7 +260,7 @@ namespace Dorlevel.WEB.UI
             tc2.Controls.Add(tTableLabel);
             tTableLabel.Attributes["style"] = "margin: 0px; 0px; 0px; 0px;";
             tTableLabel.Text = description;
-            tc2.RowSpan = tTableLabel.Text.Length;
+            tc2.RowSpan = 1;
             tTableLabel.Style.Add(HtmlTextWriterStyle.FontWeight,"normal");
 
             
