@@ -352,7 +352,7 @@ public partial class BCRegistration : RCUIBusinessPage<ButceBilesenMasUI, UIButc
             if (PartManager.ActiveDPartID == DPBudgetMasInfo.DPartID)
             {
                 BudgetUserRole userRole = (BudgetUserRole)DPBudgetMasInfo.GetData("UserRole");
-                if ((userRole != BudgetUserRole.Author || userRole != BudgetUserRole.Approver) &&
+                if ((userRole != BudgetUserRole.Author && userRole != BudgetUserRole.Approver) &&
                     PartManager.CheckDisplayCondition("DPCompReg"))
                     actionList.Add(new UILocalAction(new UIActionData("RegisterComponent")
                         {
