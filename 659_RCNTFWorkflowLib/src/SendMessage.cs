@@ -182,6 +182,8 @@ namespace RCNTFWorkflowLib
                     }                    
                 }
 
+                NewMessageIDs = SendList.ToArray();
+
                 if (Message.IsEMAIL())
                 {
                     // Addresses are looked up for every recipient ID, including any whose write
@@ -204,7 +206,9 @@ namespace RCNTFWorkflowLib
 		                // the short range.
 		                LogonIDs[0] = Convert.ToInt16(logonDetail.UserId);                        
                         recipients = NTFPageDM.GetRecipientsAddress(LogonIDs);                        
-                        LocalMessage.From = new RCMailAddress(recipients.GetKey(0), recipients.Get(0));                                                                       
+                        // A sender with no address on record leaves From unset.
+                        if (recipients.Count > 0)
+                            LocalMessage.From = new RCMailAddress(recipients.GetKey(0), recipients.Get(0));
 		                // The message body goes out as HTML.
 		                LocalMessage.IsHTML = true;
 
