@@ -430,7 +430,8 @@ namespace ASP {
             this.lbUserDefinedString3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbUserDefinedString3";
-            @__ctrl.Text = "Kullanıcı Tanımlı Saha]";
+            @__ctrl.Text = "[Kullanıcı Tanımlı Saha]";
+            @__ctrl.UIPOPKey = "Supplemental.UserDefinedString3";
             return @__ctrl;
         }
         
@@ -461,7 +462,7 @@ namespace ASP {
             this.RCTextEdit20 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "RCTextEdit20";
-            @__ctrl.UIPOPKey = "Supplemental.UserDefinedString1";
+            @__ctrl.UIPOPKey = "Supplemental.UserDefinedString3";
             @__ctrl.DataField = "CASABITEKEKR.KULL3S";
             return @__ctrl;
         }
