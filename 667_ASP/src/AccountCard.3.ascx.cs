@@ -402,7 +402,7 @@ public partial class NUserControls_NPTemelSet_Customer_AccountCard : System.Web.
         {
             hResult += ',' + "Trim(p.SAHIS_FIRMA_KODU) AS SAHIS_FIRMA_KODU,trim(p.FISNO) AS FISNO,to_char(p.FISTARIH,'yyyy-mm-dd') as FISTARIH, sum(p.borc) as borc,";
             hResult += "1 as P_BAKIYE,sum(p.alacak) as alacak,sum(p.borc)-sum(p.alacak) as B_BAKIYE,";
-            hResult += "case when sum(p.borc)-sum(p.alacak)>0 then sum(p.borc)-sum(p.alacak) else sum(p.borc)-sum(p.alacak) end as A_BAKIYE,max(NORMALIZED_CREATED_DATE) as TARIH,";
+            hResult += "case when sum(p.borc)-sum(p.alacak)>0 then sum(p.borc)-sum(p.alacak) else 0 end as A_BAKIYE,max(NORMALIZED_CREATED_DATE) as TARIH,";
             hResult += "CREDITDAY as WEBSIPARISYUZDESI,COLLATERAL_AMOUNT as BAYI_BEKLEYIS,";
             hResult += "Ortalama_Ek_vade_gunu,";
             hResult += "Ortalama_Dinamik_vade_gunu,";
