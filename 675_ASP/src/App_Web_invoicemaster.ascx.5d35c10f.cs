@@ -566,6 +566,7 @@ using System; using System.Collections; using System.Web; using System.Web.Secur
             Dorlevel.DAL.Core.Invoice.FATUPRMBASEDAL invoiceParams = Dorlevel.WEB.WebForms.Core.Invoice.Common.InvoiceWebHelper.GetInvoiceParams(this);
             this.ActiveDataSource.OnBeforeInvoke += new Dorlevel.WEB.UI.OnBeforeInvoke(this.ActiveDataSource_OnBeforeInvoke);
             this.ActiveDataSource.OnCollectActiveMembers += new Dorlevel.WEB.UI.OnCollectActiveMembers(this.ActiveDataSource_OnCollectActiveMembers);
+            this.ActiveDataSource.OnGetPostDataTable += new Dorlevel.WEB.UI.OnGetPostDataTable(this.ActiveDataSource_OnGetPostDataTable);
             rctxtDocNumber.OnLookUpFilter += new Dorlevel.WEB.UI.Common.LookUpFilterEventType(this.rctxtDocNumber_OnLookUpFilter);
             // The data source and the document number lookup both get InvoiceTypeFilter, so
             // navigation and lookup only see invoices of the page's document type.
