@@ -120,7 +120,7 @@ namespace Dorlevel.BLL
             fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSCHECK_ISSUED_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckIssuedValidationDM;
             fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSPNOTE_ISSUED_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustPNoteIssuedValidationDM;
             fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPCHECK_ISSUED_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompCheckIssuedValidationDM;
-            fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.CUSCHECK_ISSUED_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompPNoteIssuedValidationDM; 
+            fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPPNOTE_ISSUED_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CompPNoteIssuedValidationDM; 
             fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.BANK_BOUNCED_CHECK_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.BankBouncedCheckValidationDM;
             fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.SUPPLIER_BOUNCED_CHECK_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.SupplierBouncedCheckValidationDM;
             fList[Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.BANK_PROTESTED_PNOTE_CODE] = Dorlevel.Catalog.Catalogs.DM.Core.CheckPromissoryNotes.BankProtestedPNoteValidationDM;
