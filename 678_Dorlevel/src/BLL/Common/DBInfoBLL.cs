@@ -129,14 +129,14 @@ namespace Dorlevel.BLL.Common
             // The footer total is found by the field's column index, so it has to be removed
             // before the renumbering loop gives another expression that index.
             RMFunctionedExpression funcExpr = report.getFuncExprByIndex(field.OrderIndex);
-            if (funcExpr.Assigned())
+            if (!field.DoNotShowInTable && funcExpr.Assigned())
                 report.FooterExpressions.Remove(funcExpr);
 
             // Moves every later column down one slot so that OrderIndex and the footer's
             // IndexInTable stay aligned after the gap closes. With columns 0..3, removing column 1
             // turns 2,3 into 1,2. The loop runs before the field is removed, because it reads
             // field.OrderIndex and the count while the field is still in the list.
-            for (int i = field.OrderIndex + 1; i < report.RMReportFields.Count; i++)
+            for (int i = field.OrderIndex + 1; !field.DoNotShowInTable && i < report.RMReportFields.Count; i++)
             {
                 RMReportField iterField = report.getFieldByOrderIndex(i);
                 if (iterField.Assigned())
@@ -233,10 +233,10 @@ namespace Dorlevel.BLL.Common
                 // Makes room at the insert position: visible fields and footer totals at or after
                 // it move up one. Inserting at 2 turns columns 2,3 into 3,4.
                 foreach (RMReportField rmField in report.RMReportFields)
-                    if (!rmField.DoNotShowInTable && rmField.OrderIndex >= System.Convert.ToInt32(strData[5]))
+                    if (strData[5] != "-1" && !rmField.DoNotShowInTable && rmField.OrderIndex >= System.Convert.ToInt32(strData[5]))
                         rmField.OrderIndex = rmField.OrderIndex + 1;
                 foreach (RMFooterExpression rmFooterExpression in report.FooterExpressions)
-                    if (rmFooterExpression is RMFunctionedExpression && ((rmFooterExpression as RMFunctionedExpression).IndexInTable >= System.Convert.ToInt32(strData[5])))
+                    if (strData[5] != "-1" && rmFooterExpression is RMFunctionedExpression && ((rmFooterExpression as RMFunctionedExpression).IndexInTable >= System.Convert.ToInt32(strData[5])))
                         (rmFooterExpression as RMFunctionedExpression).IndexInTable = (rmFooterExpression as RMFunctionedExpression).IndexInTable + 1;
 
                 bool doNotShowInTable = false;
