@@ -185,13 +185,21 @@ namespace Dorlevel.BLL.Common
         #endregion 
 
         #region [Encrypt and Decrypt]
+        private static byte[] PasswordToKey(string passWord)
+        {
+            byte[] key = new byte[8];
+            byte[] pwBytes = Encoding.UTF8.GetBytes(passWord);
+            Array.Copy(pwBytes, key, Math.Min(pwBytes.Length, key.Length));
+            return key;
+        }
+
         internal static byte[] Encrypt(byte[] clearData, string passWord)
         {
             byte[] IVKey = null;
 
             byte[] EncryptInitVector = new byte[8] { 0x12, 0x34, 0x56, 0x78, 0x90, 0xab, 0xcd, 0xef };
 
-            IVKey = Encoding.UTF8.GetBytes(passWord.Substring(0, 8));
+            IVKey = PasswordToKey(passWord);
             DESCryptoServiceProvider alg = new DESCryptoServiceProvider();
 
             using (MemoryStream ms = new MemoryStream())
@@ -213,7 +221,7 @@ namespace Dorlevel.BLL.Common
 
             byte[] EncryptInitVector = new byte[8] { 0x12, 0x34, 0x56, 0x78, 0x90, 0xab, 0xcd, 0xef };
 
-            IVKey = Encoding.UTF8.GetBytes(passWord.Substring(0, 8));
+            IVKey = PasswordToKey(passWord);
             DESCryptoServiceProvider alg = new DESCryptoServiceProvider();
 
             using (MemoryStream ms = new MemoryStream())
