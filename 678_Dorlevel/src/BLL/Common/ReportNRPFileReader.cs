@@ -619,8 +619,8 @@ namespace Dorlevel.BLL.Common
         private void Seek(BinaryReader binaryReader, int length, string content)
         {
             // For example, a 30-byte slot holding "AB" skips 28 more bytes. When the content is
-            // not shorter than the slot, the full length is skipped.
-            if (RCCoreLib.Assigned(content) && length > content.Length)
+            // longer than the slot, the full length is skipped.
+            if (RCCoreLib.Assigned(content) && length >= content.Length)
             {
                 length = length - content.Length;
             }
