@@ -179,7 +179,7 @@ namespace Dorlevel.BLL.Core.Budget
         /// <param name="FInfoDAL"></param>
         private void AddCashAcctoBalanceTable(ComponentBalanceSheetInfoDAL FInfoDAL, double TermValue)
         {
-            if (FInfoDAL.CashAccCode != string.Empty)
+            if (!string.IsNullOrEmpty(FInfoDAL.CashAccCode))
             {
                 // This condition must stay identical to the one in AddtoCashFlowTable, so that the
                 // cash account balance and the cash flow carry the same sign.
@@ -974,12 +974,14 @@ namespace Dorlevel.BLL.Core.Budget
             }
 
             // Each term is computed from scratch. The balance, cash flow and tax tables are
-            // emptied first, so nothing carries over from the previous term.
+            // emptied first and the revolving tax is seeded again, so nothing carries over from
+            // the previous term.
             FInternalTermDAL.WhileNotEOF(delegate(NECODALRoot dal)
             {
                 FBalanceSheetTable.Clear();
                 FCashFlowTable.Clear();
                 ClearTaxTable();
+                PrepareBudgetParams();
                 FButgetComponents = null;
                 FCurrentTermId = FInternalTermDAL.IncKeyNo;
                 FCurrentTermNumber = FindTermNumber(FCurrentTermId);
