@@ -25,10 +25,11 @@ namespace Dorlevel.BLL.Core.Budget
       }
 
       /// <summary>
-      /// Unlike the default constructor, this one leaves Components null, which Clear tolerates.
+      /// Like the default constructor, this one creates an empty Components list.
       /// </summary>
       public BudgetReportInfoBLL (ButceMasDAL BudgetInfo)
       {
+         Components = new ComponentList();
          BudgetMasInfo = BudgetInfo;
       }
 
