@@ -558,7 +558,8 @@ namespace Dorlevel.BLL.Core.Budget
         {
             IEnumerable<DataRow> Rows = InternalGetRequestedRows();;
             foreach (DataRow row in Rows)
-                AddComponenttoCache(row, 0);
+                if (!ResultCache.ContainsKey(Convert.ToInt32(row["BILESEN_ID"])))
+                    AddComponenttoCache(row, 0);
         }
         /// <summary>
         /// Get revisions information.
