@@ -156,16 +156,8 @@ namespace Dorlevel.BLL.Core.Budget
 
         public override double Calculate()
         {
-            // Any failure in evaluation or conversion yields 1, not 0.
-            try
-            {
-                return Convert.ToDouble(FCompiler[FExpKey]);
-            }
-            catch (Exception)
-            {
-            }
-
-            return 1;
+            // Any failure in evaluation or conversion is passed to the caller, so nothing is cached.
+            return Convert.ToDouble(FCompiler[FExpKey]);
         }
     }
 
