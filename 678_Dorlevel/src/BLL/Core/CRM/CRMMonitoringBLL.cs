@@ -125,7 +125,7 @@ namespace Dorlevel.BLL.Core.CRM
 
                 case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Week:
                     {
-                        return fiscalyearstart.AddDays(7 * EndPeriodIndex - ((System.Convert.ToInt32(fiscalyearstart.DayOfWeek))));
+                        return fiscalyearstart.AddDays(7 * EndPeriodIndex - ((System.Convert.ToInt32(fiscalyearstart.DayOfWeek))) - 1);
                     }
 
                 case Dorlevel.DAL.Core.CRM.MonitoringPeriodType.Month:
