@@ -563,13 +563,13 @@ namespace Dorlevel.BLL.Core.CRM
 
             // The range starts on 1 January of the fiscal-start year and ends on the last day of
             // the month three months after the fiscal start month. A start month of 4 ends on the
-            // last day of month 6. Start months 10 to 12 make the month value exceed 12, and the
-            // DateTime constructor throws.
+            // last day of month 6. For start months 10 to 12, AddMonths carries the month into
+            // the following year.
             return InternalGetSummaryInfo(new DateTime(lPrmCrm.FiscalYearStart.Year, 1, 1),
                                             new DateTime(
                                                     lPrmCrm.FiscalYearStart.Year,
-                                                    lPrmCrm.FiscalYearStart.Month + 3,
-                                                    1).AddDays(-1),
+                                                    lPrmCrm.FiscalYearStart.Month,
+                                                    1).AddMonths(3).AddDays(-1),
                                             new string[] {lCrmUserCode}, lPrmCrm);
         }
 
