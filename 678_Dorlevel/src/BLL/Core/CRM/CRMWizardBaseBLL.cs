@@ -95,7 +95,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             // A null column list means nothing is added and the source table stays as the filter
             // returned it.
-            if (inputData.MatchedColumns.NotAssigned()) return;
+            if (sourceTable.NotAssigned() || inputData.MatchedColumns.NotAssigned()) return;
 
             // Only checked columns with a non-empty expression become computed columns, evaluated
             // per row against the other columns of the same table.
@@ -113,7 +113,7 @@ namespace Dorlevel.BLL.Core.CRM
 
         private void DoAddValueColumns(DataTable sourceTable, IDOfCRMWizard inputData)
         {
-            if (inputData.MatchedColumns.NotAssigned()) return;
+            if (sourceTable.NotAssigned() || inputData.MatchedColumns.NotAssigned()) return;
 
             var columnsHavingValue = inputData.MatchedColumns.Where(column => column.SourceType == SourceType.Mapping &&
                                                                    column.SelectedValue.Assigned() && column.Checked);
@@ -123,7 +123,7 @@ namespace Dorlevel.BLL.Core.CRM
                 // The value is wrapped in single quotes, making it a string literal, so every row
                 // gets the same constant. For example, '5' in a System.Int32 column gives 5 on
                 // each row.
-                DataColumn dataColumn = new DataColumn(column.SourceColumnName, Type.GetType(column.DataType), "'" + column.SelectedValue + "'");
+                DataColumn dataColumn = new DataColumn(column.SourceColumnName, Type.GetType(column.DataType), "'" + Convert.ToString(column.SelectedValue).Replace("'", "''") + "'");
                 sourceTable.Columns.Add(dataColumn);
             }
         }
