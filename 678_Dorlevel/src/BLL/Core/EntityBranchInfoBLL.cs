@@ -165,9 +165,8 @@ namespace Dorlevel.BLL.Core
                 using (Dorlevel.Forerunner.FrBridgeGlobal frBridge = new Dorlevel.Forerunner.FrBridgeGlobal(false))
                 {
                     result.IsHeadQuarter = (frBridge.RCBasisClass as IGV).IsHeadQuarter;
-                    // The branch list uses the session's entity code; EntInf supplies only the
-                    // IsHolding flag.
-                    result.BranchTable = FillBranches(EntInf.IsHolding, result.IsHeadQuarter, (frBridge.RCBasisClass as IGV).EntityCode);
+                    // The branch list uses the entity id and IsHolding flag from EntInf.
+                    result.BranchTable = FillBranches(EntInf.IsHolding, result.IsHeadQuarter, EntInf.CurrentEntityId);
                     // Convert.ToInt32 throws if the segment value is not numeric.
                     result.CurrentBranchId = Convert.ToInt32(LogonDetail.currentLogonDetail.PackageSegmentValue);
                 }
