@@ -206,11 +206,17 @@ namespace Dorlevel.BLL.Core.Invoice
             SeriDal.StartNewRecord();
             SeriDal.CommitNewRecord();
             SipSerial result = new SipSerial(fKalem, SeriDal.RecordPosition);
+            this.Add(result);
             return result;
         }
         protected override void DoDeleteItem(int activeRowIndex)
         {
             SeriDal.DeleteByIndex(activeRowIndex);
+            // Entries hold row positions, so the entries from the deleted position on are rebuilt.
+            while (this.Count > activeRowIndex)
+                this.Remove(this[this.Count - 1]);
+            for (int i = activeRowIndex; i < SeriDal.RecordCount; i++)
+                this.Add(new SipSerial(fKalem, i));
         }
         protected override object DoGetUpdateItem(int activeRowIndex)
         {
