@@ -270,6 +270,12 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                 isCompanyFolderEmpty = isCompanyFolderEmpty & CheckAndDeleteItemFolderOfCompany(ActiveItemFolder.FolderId);
             }
 
+            ActiveItemFolder = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_CONTACTS);
+            if (RCCoreLib.Assigned(ActiveItemFolder))
+            {
+                isCompanyFolderEmpty = isCompanyFolderEmpty & CheckAndDeleteItemFolderOfCompany(ActiveItemFolder.FolderId);
+            }
+
             return isCompanyFolderEmpty;
         }
 
