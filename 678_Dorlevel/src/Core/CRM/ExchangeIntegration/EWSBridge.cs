@@ -490,7 +490,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
         {
             BaseFolderType folder = null;
 
-            string[] paths = path.Split('/');
+            string[] paths = path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
 
             if (RCCoreLib.Assigned(paths))
             {
@@ -644,7 +644,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 
             BaseFolderType parentFolder = null;
             BaseFolderType currentFolder = null;
-            string[] paths = fRootFolderPath.Split('/');
+            string[] paths = fRootFolderPath.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
             if (RCCoreLib.Assigned(paths))
             {
                 foreach (string str in paths)
