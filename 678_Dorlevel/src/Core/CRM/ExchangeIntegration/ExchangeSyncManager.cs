@@ -218,6 +218,8 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                     SyncLogListener.Write(String.Format(LogSurveySyncStarted, DateTime.Now.ToString(LogDateFormat)));
                     if ((fSyncItems & CRMItemTypes.Survey) == CRMItemTypes.Survey)
                     {
+                        SynchronizedCRMItemIDs.Clear();
+
                         itemFac = new EWSSurveyItemFactory();
                         eDM = new EWSSurveyDataManager(EWSBridge);
                         ActiveItemFolder = EWSBridge.FindItemFolder(ActiveCompanyFolder.FolderId, FOLDERNAME_OF_SURVEYS);
