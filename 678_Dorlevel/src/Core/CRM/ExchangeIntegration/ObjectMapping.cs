@@ -108,9 +108,9 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                         {
                             foreach (Dorlevel.EWS.PhysicalAddressDictionaryEntryType physicalAddress in source.PhysicalAddresses)
                             {
-                                // Only the first Home entry is read. Its City, State and
+                                // Only the first Business entry is read. Its City, State and
                                 // PostalCode go to Province, District and ZipCode.
-                                if (physicalAddress.Key == Dorlevel.EWS.PhysicalAddressKeyType.Home)
+                                if (physicalAddress.Key == Dorlevel.EWS.PhysicalAddressKeyType.Business)
                                 {
                                     target.Province = physicalAddress.City;
                                     target.ZipCode = physicalAddress.PostalCode;
