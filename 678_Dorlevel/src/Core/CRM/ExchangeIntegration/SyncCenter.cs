@@ -172,7 +172,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
 				if ( !IsSettingOK(setting) )				
 					return liActivities;				
 				
-                var ewsService = new EWSBridge( setting.USERNAME, fPassword, setting.DOMAIN, setting.URL, setting.ROOTPATH);
+                var ewsService = new EWSBridge( setting.USERNAME, SyncEncryption.Decrypte(password), setting.DOMAIN, setting.URL, setting.ROOTPATH);
 				var liItems = ewsService.GetPrivateOutlookCalendarItems( startDate, endDate);
 
 				if ( RCCoreLib.Assigned(liItems) )
