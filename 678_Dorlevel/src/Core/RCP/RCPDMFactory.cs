@@ -17,19 +17,19 @@ namespace Dorlevel.Core.RCP
             fBusinessObjectTypeName = businessObjectTypeName;
             // The cast throws InvalidCastException if the named type does not derive from
             // UIRCPMasWithUserDM.
-            return (UIRCPMasWithUserDM)TypeCaching.CreateInstance(fBusinessObjectTypeName);
+            return (UIRCPMasWithUserDM)TypeCaching.CreateInstance(businessObjectTypeName);
         }
 
         public static RCPConsTraDM createInstanceOfConsTraDM(string businessObjectTypeName)
         {
             fBusinessObjectTypeName = businessObjectTypeName;
-            return (RCPConsTraDM)TypeCaching.CreateInstance(fBusinessObjectTypeName);
+            return (RCPConsTraDM)TypeCaching.CreateInstance(businessObjectTypeName);
         }
 
         public static RCPConsUserTraWithUserDM createInstanceOfConsUserTraDM(string businessObjectTypeName)
         {
             fBusinessObjectTypeName = businessObjectTypeName;
-            return (RCPConsUserTraWithUserDM)TypeCaching.CreateInstance(fBusinessObjectTypeName);
+            return (RCPConsUserTraWithUserDM)TypeCaching.CreateInstance(businessObjectTypeName);
         }
 
         /// <summary>
