@@ -30,7 +30,7 @@ namespace Dorlevel.DM.Common.UserManagement
         {
             using (SelectQueryBuilder selQuery = base.GetNewSelectQueryBuilder(true))
             {
-                selQuery.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.NotEqual, -1));
+                selQuery.AddFilter(new SQLCondition("KULLANICI_NO", SQLOperator.Less, -1));
 
                 return base.FillBySelectQueryBuilder(selQuery);
             }
