@@ -49,7 +49,7 @@ namespace Dorlevel.DM.Core.Accounting
 
                     // The enterprise-package branch widens this condition to any method other than
                     // E.
-                    RCCoreLib.Assert(RCCoreLib.isInList(dalObject.BatchMethodApplication,
+                    RCCoreLib.Assert(!RCCoreLib.isInList(dalObject.BatchMethodApplication,
                                                         'E', 'H') || (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtHigh &&
                                                         dalObject.BatchMethodApplication != 'E'),
                                      "Toplulaştırılmış yöntem seçiminiz geçersiz!..");
