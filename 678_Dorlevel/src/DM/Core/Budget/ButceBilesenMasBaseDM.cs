@@ -452,7 +452,7 @@ namespace Dorlevel.DM.Core.Budget
                                   "( F_TUTAR_FIYAT_BILGI IS NOT NULL ) " +
                                   ")";
                 cmd.AddParameter("BID", DbType.Int32, BudgetId);
-                result = cmd.ExecuteScalarByDBField().AsByte == 0;
+                result = cmd.ExecuteScalarByDBField().AsInt32 == 0;
             }
             return result;
         }
@@ -482,7 +482,7 @@ namespace Dorlevel.DM.Core.Budget
             using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
             {
                 // Items with DURUMU 3 keep their status; all others become 1.
-                cmd.CommandText = "UPDATE TBLBUTCEBILESENMAS SET DURUMU=1 WHERE BUTCE_ID=@BID AND DURUMU <> 3";
+                cmd.CommandText = "UPDATE TBLBUTCEBILESENMAS SET DURUMU=1 WHERE BUTCE_ID=" + RCDBCoreLib.GetParam("BID") + " AND DURUMU <> 3";
                 cmd.AddParameter("BID", DbType.Int32, BudgetId);
 
                 cmd.ExecuteNonQuery();
@@ -494,7 +494,7 @@ namespace Dorlevel.DM.Core.Budget
             using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
             {
                 // Items with DURUMU 3 keep their status; all others become 2.
-                cmd.CommandText = "UPDATE TBLBUTCEBILESENMAS SET DURUMU=2 WHERE BUTCE_ID=@BID AND DURUMU <> 3";
+                cmd.CommandText = "UPDATE TBLBUTCEBILESENMAS SET DURUMU=2 WHERE BUTCE_ID=" + RCDBCoreLib.GetParam("BID") + " AND DURUMU <> 3";
                 cmd.AddParameter("BID", DbType.Int32, BudgetId);
 
                 cmd.ExecuteNonQuery();
