@@ -23,13 +23,20 @@ namespace Dorlevel.DM.Core.CRM
     public class CRMAdayUrunDM<gtDAL> : WFDM<gtDAL> where gtDAL : AdayFirsatUrunBaseDAL
     {
         /// <summary>
-        /// The delete uses the Code, Item_Code and Order the DAL exposes after the fill. It removes
-        /// only the row matching all three.
+        /// The delete matches on the lead code alone. It removes every product line of the lead.
         /// </summary>
         public void DeleteByLeadCode(string LeadCode)
         {
-            gtDAL dal = SelectByCode(LeadCode);
-            DeleteItem(dal);
+            using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                cmd.Parameters.Clear();
+                cmd.CommandText = "DELETE FROM TBLCRMADAYURUN " +
+                                    "WHERE ADAYKOD = " + RCDBCoreLib.GetParam("ADAYKOD");
+
+                cmd.AddParameter("ADAYKOD", DbType.String, LeadCode);
+
+                cmd.ExecuteNonQuery();
+            }
         }
 
         public gtDAL GetCandidateInventoryByCode(string candCode)
