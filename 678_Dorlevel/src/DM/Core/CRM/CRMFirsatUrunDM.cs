@@ -33,10 +33,15 @@ namespace Dorlevel.DM.Core.CRM
         /// <param name="OpportunityCode"></param>
         public void DeleteByOpportunityCode(string OpportunityCode)
         {
-            // Only the row matching the DAL's current Code, Item_Code and Order is deleted, not
-            // every line read for the opportunity.
-            var dal = SelectByCode(OpportunityCode);
-            DeleteItem(dal);
+            // Every product line of the opportunity is deleted.
+            using (IRCDBCommand commandIrc = this.DBConnection.CreateCommand() as IRCDBCommand)
+            {
+                commandIrc.Parameters.Clear();
+                commandIrc.CommandText = string.Format("DELETE FROM TBLCRMFIRSATURUN WHERE FIRSATKOD = {0}",
+                    RCDBCoreLib.GetParam("FIRSATKOD"));
+                commandIrc.AddParameter("FIRSATKOD", DbType.String, OpportunityCode);
+                commandIrc.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
