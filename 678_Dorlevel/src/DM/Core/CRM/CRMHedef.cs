@@ -64,8 +64,8 @@ namespace Dorlevel.DM.Core.CRM
                     for (int Month = MonthCounter; Month <= EndingMonth; Month++)
 
                         ReturnValue += FindTarget(UserCode, Year, GroupCode) * crmParamDM.GetTargetMonthRate(CRMParamDAL, Month);
-                    // After the first year, months start at 1 and end at EndDate.Month.
-                    EndingMonth = EndDate.Month;
+                    // After the first year, months start at 1 and end at 12, or at EndDate.Month in the last year.
+                    EndingMonth = Year + 1 < EndDate.Year ? 12 : EndDate.Month;
                     MonthCounter = 1;
                 }
             return ReturnValue;
