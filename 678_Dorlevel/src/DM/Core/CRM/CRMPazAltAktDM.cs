@@ -34,7 +34,7 @@ namespace Dorlevel.DM.Core.CRM
         /// <param name="MarkActCode"></param>
         private String GetMaxNoteCodeForMarkAct(String MarkActCode)
         {
-            // The LIKE pattern matches every note code that starts with the activity code. MAX
+            // The LIKE pattern matches note codes made of the activity code and four more characters. MAX
             // compares strings, so the highest number wins only while all suffixes have the same
             // length.
             StringBuilder sb = new StringBuilder("SELECT MAX(ALTAKTKOD) MAXALTKOD FROM CRMPAZALTAKT WHERE ALTAKTKOD LIKE " + RCDBCoreLib.GetParam("PAZAKTKOD"));
@@ -45,7 +45,7 @@ namespace Dorlevel.DM.Core.CRM
             lstPrm.Add(new BasicDBParameter()
             {
                 Name = "PAZAKTKOD",
-                Value = MarkActCode + "%",
+                Value = MarkActCode + "____",
                 NativeType = typeof(System.String)
             });
 
