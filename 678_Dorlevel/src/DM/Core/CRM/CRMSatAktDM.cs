@@ -55,7 +55,7 @@ namespace Dorlevel.DM.Core.CRM
             {
                 var com = cmd as IRCDBCommand;
                 com.CommandText = q;
-                com.AddParameter("SATAKTKOD", DbType.AnsiString, langResValues[0].Replace("%s", docNumber)); //belgeKod
+                com.AddParameter("SATAKTKOD", DbType.AnsiString, docNumber); //belgeKod
                 com.AddParameter("SATAKTISIM", DbType.AnsiString, langResValues[0].Replace("%s", docNumber)); //Belge Aktivitesi
                 com.AddParameter("CARI_KOD", DbType.AnsiString, custCode);
                 // 'F' is stored with oppCode as the target code. UICRMSatAktBaseDM shows 'F' with
