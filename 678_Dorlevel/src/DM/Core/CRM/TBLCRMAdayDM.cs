@@ -31,7 +31,7 @@ namespace Dorlevel.DM.Core.CRM
             // clause must end so that " ADAYKOD" can follow it. A null lead code is treated as
             // empty, and quotes in the code are doubled.
             if (qualificationClause.Length > 7 || !ControlOpportunityFilter)
-                return !FillBySql("SELECT * FROM TBLCRMADAY " + qualificationClause + " ADAYKOD = '" + (LeadCode ?? string.Empty).Replace("'", "''") + "'" + " AND SATASAMAKOD <> 0").IsEmpty;
+                return !FillBySql("SELECT * FROM TBLCRMADAY " + (qualificationClause.Length > 7 ? qualificationClause : "WHERE") + " ADAYKOD = '" + (LeadCode ?? string.Empty).Replace("'", "''") + "'" + " AND SATASAMAKOD <> 0").IsEmpty;
 
             // Returns false when the clause is too short and the filter check was requested.
             return false;
