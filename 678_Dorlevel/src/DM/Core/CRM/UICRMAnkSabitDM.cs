@@ -43,7 +43,7 @@ namespace Dorlevel.DM.Core.CRM
                     uiSurvey.CurrentRow.ItemArray = fSurveyDAL.GetItemArray();
                     uiSurvey.CommitNewRecord();
                     //Save Data
-                    tblSurveyDM.Insert((CRMANKSABITDAL)fSurveyDAL);
+                    tblSurveyDM.Insert((CRMANKSABITDAL)uiSurvey);
                 }
         }
 
