@@ -92,9 +92,9 @@ namespace Dorlevel.DM.Core.CRM
         }
         protected override string DoSetColumnRTMExpression(DataColumn dc)
         {
-            // TIP 0, 1 and 2 map to indices 0, 1 and 2. Any other value shows index 2.
+            // TIP 0 and 1 map to indices 1 and 2. Any other value shows index 2.
             if (dc.ColumnName.Equals("RECORDTYPEASSTRING", System.StringComparison.InvariantCultureIgnoreCase))
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("TIP", new int[] { 0, 1, 2 }, new string[] { langResValues[0], langResValues[1], langResValues[2] }, langResValues[2]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("TIP", new int[] { 0, 1 }, new string[] { langResValues[1], langResValues[2] }, langResValues[2]);
             else if (dc.ColumnName.Equals("STATUSASSTRING", System.StringComparison.InvariantCultureIgnoreCase))
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("DURUM", new char[] { 'S', 'L', 'Q', 'O' }, new string[] { langResUIStatusExp[0], langResUIStatusExp[1], langResUIStatusExp[2], langResValues[3] }, langResValues[3]);
             else if (dc.ColumnName.Equals("SALESLEVELCODEDESC", System.StringComparison.InvariantCultureIgnoreCase))
