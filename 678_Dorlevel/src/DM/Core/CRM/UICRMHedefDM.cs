@@ -326,8 +326,8 @@ namespace Dorlevel.DM.Core.CRM
                 crmUsrCode = item.Key.ToString();
                 totalTarget = Convert.ToDouble(item.Value);
 
-                // Each entry updates the existing rows for the fiscal year, or inserts a row when
-                // there are none.
+                // Each entry replaces the rows without a product group for the fiscal year, or
+                // inserts a row when there are none.
                 if (TargetExists(crmUsrCode))
                     UpdateTargetNotProductBased(crmUsrCode, totalTarget, CRMTargetParamReader.YearOf_FiscalYearStart);
                 else
@@ -370,18 +370,18 @@ namespace Dorlevel.DM.Core.CRM
         }
         protected void UpdateTargetNotProductBased(string crmUsrCode, Double totalTarget, Int32 year)
         {
-            // There is no URUNGRUP condition, so every row for the user and year gets the new
-            // HEDEF.
-            string queryUpdateTarget = "UPDATE CRMHEDEF SET HEDEF = " + GetParam("Target") + " WHERE CRMKULKOD = " + GetParam("CrmUsrCode") + " AND YIL = " + GetParam("Year");
+            // Rows without a product group for the user and year are replaced by a single row
+            // holding the new HEDEF. Product group rows are left as they are.
+            string queryUpdateTarget = "DELETE FROM CRMHEDEF WHERE CRMKULKOD = " + GetParam("CrmUsrCode") + " AND YIL = " + GetParam("Year") + " AND URUNGRUP IS NULL";
             using (var cmd = DBConnection.CreateCommand())
             {
                 IRCDBCommand ircCmd = cmd as IRCDBCommand;
                 ircCmd.CommandText = queryUpdateTarget;
                 ircCmd.AddParameter("CrmUsrCode", DbType.AnsiString, crmUsrCode);
-                ircCmd.AddParameter("Target", DbType.Double, totalTarget);                
                 ircCmd.AddParameter("Year", DbType.Int32, year);            
                 fillByCommand(ircCmd);
             }
+            InsertTargetNotProductBased(crmUsrCode, totalTarget, year);
         }
     }
 }
