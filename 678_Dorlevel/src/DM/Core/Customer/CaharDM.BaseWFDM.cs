@@ -110,7 +110,9 @@ namespace Dorlevel.DM.Core.Customer
                 cmd.AddParameter("ONAYTIPI", DbType.String, "A");
                 cmd.AddParameter("ONAYNUM", DbType.Int32, 0);
 
-                cmd.ExecuteStoredProcedureReader();
+                using (IRCDBReader reader = cmd.ExecuteStoredProcedureReader() as IRCDBReader)
+                {
+                }
             }
         }
         public byte GetFirmFXType(string customerCode)
@@ -122,8 +124,10 @@ namespace Dorlevel.DM.Core.Customer
                 cmd.CommandText = "SELECT DISTINCT(FIRMA_DOVIZ_TIPI) FROM CAHAR WHERE CARI_KOD={0} AND FIRMA_DOVIZ_TUTARI<>0";
                 cmd.CommandText = String.Format(cmd.CommandText, RCDBCoreLib.GetParam("CUSTOMERCODE"));
                 cmd.AddParameter("CUSTOMERCODE", DbType.String, customerCode);
-                IRCDBReader reader = cmd.ExecuteReader() as IRCDBReader;
-                return reader.Read() ? reader.GetDBField(0).AsByte : (byte)99;
+                using (IRCDBReader reader = cmd.ExecuteReader() as IRCDBReader)
+                {
+                    return reader.Read() ? reader.GetDBField(0).AsByte : (byte)99;
+                }
             }
         }
 
