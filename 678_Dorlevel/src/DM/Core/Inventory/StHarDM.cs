@@ -45,7 +45,7 @@ namespace Dorlevel.DM.Core.Inventory
                 if ((dalObject.IOType == 'A' && dalObject.FXType == _globals.FirmFXType) ||
                     ((_globals.FXAccountingSupport == 'E' ||
                       _globals.FXAccountingSupport == 'B') &&
-                      dalObject.IOType == _globals.FirmFXType))
+                      dalObject.FXType == _globals.FirmFXType))
                 {
                     dalObject.CompanyFXTotal = dalObject.FXPrice;
                     dalObject.CompanyFXGift = dalObject.STHAR_IAF;
@@ -54,9 +54,9 @@ namespace Dorlevel.DM.Core.Inventory
 
                 if (RCGlobals.Current.CurrentPack.PMajorType == PackageMajorVersionType.pmvtHigh)
                 {
-                    Assert(dalObject.IOType != 'E' && dalObject.Quantity > 0, "Quantity must be greater than 0.");
-                    Assert(!_globals.LocalWarehouse || dalObject.WHCode != 0, "While Local Wharehouse is open, Depot Code can not be 0.");
-                    Assert(!_globals.ProjectSupport || dalObject.ProjectCode != string.Empty, "While Project Support is open, Project Code can not be empty.");
+                    Assert(dalObject.IOType != 'E' && dalObject.Quantity <= 0, "Quantity must be greater than 0.");
+                    Assert(_globals.LocalWarehouse && dalObject.WHCode == 0, "While Local Wharehouse is open, Depot Code can not be 0.");
+                    Assert(_globals.ProjectSupport && dalObject.ProjectCode == string.Empty, "While Project Support is open, Project Code can not be empty.");
                 }
             }
 
