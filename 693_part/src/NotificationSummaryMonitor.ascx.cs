@@ -391,7 +391,7 @@ public partial class NUserControls_NPCommon_NTF_NotificationSummaryMonitor
 	private void SetMessageListTimer(NtfPreferenceRegistry prefRegistry) {
 		// An interval of 0 stands for manual refresh and turns the timer off.
 		if (prefRegistry.TimeInterval == 0) TimerOfMessages.Enabled = false;
-		else if (!TimerOfMessages.Enabled) {
+		else {
 			// Preferences hold minutes and Timer.Interval takes milliseconds: 5 minutes gives 5 *
 			// 60 * 1000 = 300000. The product is an int, so values above 35791 minutes exceed
 			// Int32 range.
