@@ -137,10 +137,11 @@ namespace Infragistics.Web.UI.Design
             // fill in the nodes from the available assemblies.
             while (compatibleTypes.Count > 0)
             {
+                int countBeforePass = compatibleTypes.Count;
                 // The index advances only when a type could not be placed yet; a removal shifts
                 // the next type into slot i. Each pass places every type whose parent node already
-                // exists, and the outer loop repeats passes until the list is empty, so child
-                // types may appear in any order.
+                // exists, and the outer loop repeats passes until the list is empty or a pass
+                // places nothing, so child types may appear in any order.
                 for (int i = 0; i < compatibleTypes.Count; )
                 {
                     System.Type type = compatibleTypes[i];
@@ -172,6 +173,11 @@ namespace Infragistics.Web.UI.Design
                             i++;
                         }
                     }
+                }
+
+                if (compatibleTypes.Count == countBeforePass)
+                {
+                    break;
                 }
             }
 
