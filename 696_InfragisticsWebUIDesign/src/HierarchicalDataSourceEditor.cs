@@ -111,9 +111,9 @@ namespace Infragistics.Web.UI.Design
         #region Private Methods
 
         /// <summary>
-        /// Builds the subtree depth-first. Descent stops only where a child has the same ID as its
-        /// direct parent; that child is shown with a " [self reference]" suffix and left without
-        /// children.
+        /// Builds the subtree depth-first. Where a child has the same ID as its direct parent, that
+        /// child is shown with a " [self reference]" suffix and left without children. Descent also
+        /// stops where a child has the same ID as any further ancestor.
         /// </summary>
         private void AddChildNodes(TreeNode parentNode)
         {
@@ -128,9 +128,19 @@ namespace Infragistics.Web.UI.Design
                 // IF we encounter our-self (tree's root view) we don't descend.
                 if (childNode.Name == parentNode.Name)
                     childNode.Text += " [self reference]";
-                else
+                else if (!HasAncestorNamed(parentNode, childNode.Name))
                     AddChildNodes(childNode);
             }
+        }
+
+        private static bool HasAncestorNamed(TreeNode node, string name)
+        {
+            for (TreeNode ancestor = node.Parent; ancestor != null; ancestor = ancestor.Parent)
+            {
+                if (ancestor.Name == name)
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
