@@ -103,10 +103,10 @@ namespace Infragistics.Web.UI.Design
 
                     // The control type must match the markup chosen above: CheckBox only for
                     // System.Boolean, TextBox for every other type.
-                    Type controlType = Type.GetType("System.Web.UI.WebControls.TextBox");
+                    Type controlType = typeof(System.Web.UI.WebControls.TextBox);
                     if (cdf.Type.FullName == "System.Boolean")
                     {
-                        controlType = Type.GetType("System.Web.UI.WebControls.CheckBox");
+                        controlType = typeof(System.Web.UI.WebControls.CheckBox);
                     }
                     clientBinding.GetValueJavaScript = RowEditingClientBindingCollection.JavaScriptGetter(controlType);
                     clientBinding.SetValueJavaScript = RowEditingClientBindingCollection.JavaScriptSetter(controlType);
