@@ -42,7 +42,7 @@ namespace Infragistics.Web.UI.Design
                 {
                     System.Web.UI.Control control = (System.Web.UI.Control)component;
 
-                    if (control.GetType() is ISupportEmbeddableEditors)
+                    if (control is ISupportEmbeddableEditors)
                     {
                         items.Add(control.ID);
                     }
