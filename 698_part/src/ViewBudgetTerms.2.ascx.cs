@@ -125,7 +125,7 @@ public partial class NUserControls_NPTemelSet_Budget_ViewBudgetTerms : System.We
         {
             Dictionary<string, string> _parameterDic = RCConvert.QueryStringToParameterValueDictionary();
             string _queryStr = "UPDATE BDZE_DONEM_HARITA SET " +
-                "ACIKLAMA = '" + SqlText(RCTermDescriptionTxt.Text) + "', " +
+                "ACIKLAMA = '" + SqlText(Request.QueryString["DONEM_KODU"].ToString()) + "', " +
                 "GECICI_MI = '" + SqlText(RCTermDescriptionTxt.Text) + "' " +
                 "WHERE DONEM_ISMI = '" + SqlText(RCTermNameTxt.Text) + "'";
             Connect_DB.Execute_Query(_queryStr);
