@@ -118,6 +118,7 @@ public class NUserControls_NPTemelSet_Budget_ViewBudgetTerms : RCUIBusinessUserC
             {
                 // The localized error text and the exception message go on separate lines.
                 ActiveDPartManager.ActivateDPart("ErrorMsg", new object[] { WebMessageType.Error, string.Empty, PostErrorMessage + Environment.NewLine + ex.Message });
+                return;
             }
 
             WriteMessage(WebMessageType.Info, PostInfoMessage);
