@@ -206,9 +206,10 @@ public class NUserControls_NPTemelSet_CRM_CRMMarketingActivitySummary : Dorlevel
     {
         base.OnPreRender(e);
 
-        // Charts are built here, after data binding, and read CrmMarkActSumInfo. They rely on it
-        // having been loaded earlier in this same request.
-        this.PrepareCharts();
+        // Charts are built here, after data binding, and read CrmMarkActSumInfo. They are built only
+        // when it was loaded earlier in this same request.
+        if (this.CrmMarkActSumInfo != null)
+            this.PrepareCharts();
     }
 
     protected override IEnumerable<Dorlevel.Core.UI.Actions.UIAction> DoBindLocalActions()
@@ -267,7 +268,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMarketingActivitySummary : Dorlevel
         this.RCDBNLabelOpenOpportunityCount.NumberText = CrmMarkActSumInfo.OpenOpportunityCount.ToString();
         this.RCDBNLabelLostOpportunityCount.NumberText = CrmMarkActSumInfo.LostOpportunityCount.ToString();
         this.RCDBNLabelSoldOpportunityCount.NumberText = CrmMarkActSumInfo.SoldOpportunityCount.ToString();
-        this.RCDBNLabelTotalOpportunityCount.NumberText = CrmMarkActSumInfo.TotalLeadCount.ToString();
+        this.RCDBNLabelTotalOpportunityCount.NumberText = CrmMarkActSumInfo.TotalOpportunityCount.ToString();
 
         this.RCDBNLabelOpenOpportunityAmount.NumberText = CrmMarkActSumInfo.OpenOpportunityAmount.ToString();
         this.RCDBNLabelLostOpportunityAmount.NumberText = CrmMarkActSumInfo.LostOpportunityAmount.ToString();
