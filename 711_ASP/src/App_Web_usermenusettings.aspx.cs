@@ -1,6 +1,6 @@
 [Dorlevel.WEB.UI.BWFCommonProgram]
 [Dorlevel.WEB.UI.BWFCommonModule]
-public class NPCommon_UserMenuSettings : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
+public partial class NPCommon_UserMenuSettings : Dorlevel.WEB.UI.RCBusinessPage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState
 {
     protected Dorlevel.WEB.UI.LanguageBagExtender fLBE;
     protected ASP.nusercontrols_npcommon_genericsitemapviewer_ascx UserMenuSettingsProgramsCtrl;
