@@ -312,9 +312,9 @@ public class InvoiceLiteTotal : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>,
             newRate = Convert.ToDouble(e.Value);
         }
 
-        // The base includes VAT here. Gross 1000, VAT 180 and line discount 100 give a base of
-        // 1080, and a 5% rate gives 54.
-        double genDisc1BaseAmnt = this.dblblGrossTotal.ValueDouble + this.dblblVATTotal.ValueDouble - this.dblblLineDisc.ValueDouble;
+        // The base leaves VAT out. Gross 1000 and line discount 100 give a base of
+        // 900, and a 5% rate gives 45.
+        double genDisc1BaseAmnt = this.dblblGrossTotal.ValueDouble - this.dblblLineDisc.ValueDouble;
 
         this.rctxtGenInvDisc1.ValueDouble = genDisc1BaseAmnt * newRate / 100;
     }
@@ -327,9 +327,9 @@ public class InvoiceLiteTotal : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>,
             newDisc = Convert.ToDouble(e.Value);
         }
 
-        double genDisc1BaseAmnt = this.dblblGrossTotal.ValueDouble + this.dblblVATTotal.ValueDouble - this.dblblLineDisc.ValueDouble;
+        double genDisc1BaseAmnt = this.dblblGrossTotal.ValueDouble - this.dblblLineDisc.ValueDouble;
 
-        // With the same base of 1080, a discount of 54 gives 5%. A zero base yields rate 0 instead
+        // With the same base of 900, a discount of 45 gives 5%. A zero base yields rate 0 instead
         // of dividing by zero.
         this.rctxtGenInvDisc1Rate.ValueDouble = genDisc1BaseAmnt != 0 ? 100 * newDisc / genDisc1BaseAmnt : 0;
     }
@@ -390,7 +390,7 @@ public class InvoiceLiteTotal : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>,
         {
             this.rctxtGenInvDisc1Rate.ValueDouble = dal.DiscountRate;
             this.rctxtTerm.ValueDouble = dal.DueDay;
-            // This base leaves VAT out, unlike the two value-change handlers above.
+            // This base leaves VAT out, as the two value-change handlers above do.
             var genDisc1BaseAmnt = (this.dblblGrossTotal.ValueDouble - this.dblblLineDisc.ValueDouble);
             this.rctxtGenInvDisc1.ValueDouble = genDisc1BaseAmnt * this.rctxtGenInvDisc1Rate.ValueDouble / 100;
             var invoiceDate = DateTime.Today.Date;
