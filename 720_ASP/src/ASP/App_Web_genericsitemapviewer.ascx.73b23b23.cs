@@ -424,7 +424,7 @@ namespace ASP {
                         _tmp.Add(new Dorlevel.DAL.Common.UserMenuItemDAL()
                         {
                             Key = _item.Name,
-                            TargetURL = Dorlevel.Core.RCCoreLib.Assigned(_item.NavigateURL) ? _item.NavigateURL : "about:blank",
+                            TargetURL = Dorlevel.Core.RCCoreLib.Assigned(_item.NavigateURL) ? _item.NavigateURL : "about:blank#" + _tmp.Count,
                             Text = _item.Description,
                             ToolTip = _item.ToolTip,
                         });
@@ -500,8 +500,8 @@ namespace ASP {
 
         public void SaveMenuItems()
         {
-            // Reloading here supplies the stored Links, so a save replaces only Menus. This relies
-            // on LoadUserMenuItems returning an object.
+            // Reloading here supplies the stored Links, so a save replaces only Menus. When
+            // LoadUserMenuItems returns null, Links is saved as null.
             this.UserMenuItems = this.LoadUserMenuItems();
             // Only page-link controls currently inside tblSiteMapInfo are read, so the sitemap
             // must have been drawn before saving.
@@ -509,7 +509,7 @@ namespace ASP {
 
             Dorlevel.DAL.Common.UserMenuItemsDAL _value = new Dorlevel.DAL.Common.UserMenuItemsDAL()
                 {
-                    Links = this.UserMenuItems.Links, //just set back the original values
+                    Links = Dorlevel.Core.RCCoreLib.Assigned(this.UserMenuItems) ? this.UserMenuItems.Links : null, //just set back the original values
                     Menus = _selectedItems.ToArray()
                 };
 
