@@ -35,6 +35,7 @@ public class CustomFormCreator : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Sess
 	protected override void DoFormLoad(object sender, System.EventArgs e)
 	{
 		base.DoFormLoad (sender, e);
+#if CUSTOMFORM_SAMPLE
         Dorlevel.Database.DAL.CustomForms.CustomForm customForm = CreateCustomFormZiyaret();
 
         System.Xml.XmlTextWriter writer = new System.Xml.XmlTextWriter("c:\\ziyaret3.xml", System.Text.Encoding.UTF8);
@@ -55,6 +56,7 @@ public class CustomFormCreator : Dorlevel.WEB.UI.RCBusinessPage, System.Web.Sess
         }
 
 		InvokeBll(Dorlevel.Catalog.Catalogs.DM.Common.CUSTOMFORM_DM,"SaveCustomForm",new object[]{"Örnek Ziyaret","Örnek Bir Ziyaret Formudur",customForm});									
+#endif
 	}
 
     Dorlevel.Database.DAL.CustomForms.CustomForm CreateCustomFormEgitim()
