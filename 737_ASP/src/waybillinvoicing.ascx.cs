@@ -177,7 +177,7 @@ public class WaybillInvoicing : Dorlevel.WEB.UI.RCUIBusinessUserControl<Dorlevel
             ActiveDPartManager.ActivateDPart("ErrorMsg",
             WebMessageType.Warn,
             NotComplete,
-            ex.Message + ex.InnerException + ex.StackTrace);
+            ex.Message);
         }
 
 
