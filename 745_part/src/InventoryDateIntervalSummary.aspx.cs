@@ -62,7 +62,7 @@ public partial class NPTemelSet_Inventory_Reports_InventoryDateIntervalSummary :
         // The resource loop in DoAddManualLanguageResource relies on this offset.
         rccbExcBeginTypeCode.Items.RemoveAt(rccbExcBeginTypeCode.Items.Count - 1);
 
-        rccbExcEndTypeCode.Items.Insert(0, noneItem);
+        rccbExcEndTypeCode.Items.Insert(0, new System.Web.UI.WebControls.ListItem() { Text = noneItem.Text, Value = noneItem.Value });
         rccbExcEndTypeCode.Items.RemoveAt(rccbExcEndTypeCode.Items.Count - 1);
     }
 
