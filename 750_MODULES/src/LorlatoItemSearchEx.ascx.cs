@@ -153,14 +153,18 @@ public partial class LorlatoItemSearchEx : System.Web.UI.UserControl
         }
         // The filter is cleared before ToTable so the copy keeps every row, not only the matched
         // ones. dtAra then points to that copy, not to the enriched original.
+        DataRow[] seciliRows = dtAra.Select(dtAra.DefaultView.RowFilter);
         dtAra.DefaultView.RowFilter = "";
 
         dtAra = dtAra.DefaultView.ToTable();
 
-        // The boxes take their values from the first row of the full copy.
-        txtEn.Text = dtAra.Rows[0]["EN"].RDGToString();
-        txtBoy.Text = dtAra.Rows[0]["BOY"].RDGToString();
-        txtGenislik.Text = dtAra.Rows[0]["GENISLIK"].RDGToString();
+        // The boxes take their values from the first enriched row of the selected model.
+        if (seciliRows.Length > 0)
+        {
+            txtEn.Text = seciliRows[0]["EN"].RDGToString();
+            txtBoy.Text = seciliRows[0]["BOY"].RDGToString();
+            txtGenislik.Text = seciliRows[0]["GENISLIK"].RDGToString();
+        }
 
     }
 
