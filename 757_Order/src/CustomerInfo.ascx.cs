@@ -99,8 +99,11 @@ public partial class NUserControls_NPTemelSet_Customer_CustomerInfo : RCDataSour
         if (fatuPrm.CUSTOMER_RISK_WARNING == YesNo.Yes && ShowRisk == true)
         {
             // The figure shown is the negation of GetCustomerRisk. It is looked up by the
-            // CustomerCode property only, not by the container fallback used in LoadUIData.
-            Double risk = UIObject.GetCustomerRisk(fCustCode) * (-1);
+            // CustomerCode property, with the same container fallback used in LoadUIData.
+            string riskCode = fCustCode;
+            if (RCCoreLib.NotAssigned(riskCode))
+                riskCode = B2BWebHelper.GetB2BContainer(this).CustomerCode;
+            Double risk = UIObject.GetCustomerRisk(riskCode) * (-1);
 
             // The risk pair only gets a row of its own when the last field row is full, and that
             // row has no leading empty cells. Otherwise it joins the last field row. With
