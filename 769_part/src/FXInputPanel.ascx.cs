@@ -201,9 +201,9 @@ public partial class NUserControls_Common_FXInputPanel : RCUIBusinessUserControl
         switch (CurrentCallbackType)
         {
             case CallbackType.GetFXRate:
-                // "N" formats with group separators and two decimals in the server's current
-                // culture, e.g. 1234.5 becomes "1,234.50" under an English culture.
-                return "{ success:" + (ApplyResult ? "true" : "false") + ",rate: '" + CurrentFXRate.ToString("N") + "' }";
+                // The rate keeps full precision; "N" on the total formats with group separators and
+                // two decimals in the server's current culture, e.g. 1234.5 becomes "1,234.50".
+                return "{ success:" + (ApplyResult ? "true" : "false") + ",rate: '" + CurrentFXRate.ToString("R") + "' }";
             case CallbackType.GetFXTotal:
                 return "{ success:" + (ApplyResult ? "true" : "false") + ",total: '" + CurrentFXTotal.ToString("N") + "' }";
         }
