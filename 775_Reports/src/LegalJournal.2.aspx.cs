@@ -84,8 +84,8 @@ public partial class NPTemelSet_Accounting_Reports_LegalJournal : PageBase
         {
             // The default range runs from the first day of the start filter year to the last day
             // of the end filter year.
-            rcdcAccountDateLowerBound.SingleDate = DateTime.Parse("1/1/" + Common.PerPeriodFilterYearFrom);
-            rcdcAccountDateUpperBound.SingleDate = DateTime.Parse("12/31/" + Common.PerPeriodFilterYearTo);
+            rcdcAccountDateLowerBound.SingleDate = DateTime.Parse("1/1/" + Common.PerPeriodFilterYearFrom, System.Globalization.CultureInfo.InvariantCulture);
+            rcdcAccountDateUpperBound.SingleDate = DateTime.Parse("12/31/" + Common.PerPeriodFilterYearTo, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
     #endregion
