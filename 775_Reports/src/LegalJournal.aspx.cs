@@ -185,9 +185,9 @@ public partial class NPTemelSet_Accounting_Reports_LegalJournal : AccountingRepo
 
     protected override bool DoCheckExecute(IFDOfLegalJournal filterInputData)
     {
-        // Execution is blocked only when the legal records check fails, the panel is already shown
-        // and the box is unchecked. Every other case hides the panel and lets the report run.
-        if (!this.UIObject.CheckLegalRecords(filterInputData.PrintAdjustedValues) && !rcchbConfirm.Checked && pnlConfirm.Visible)
+        // Execution is blocked when the legal records check fails and the box is unchecked or the
+        // panel is not yet shown. Every other case hides the panel and lets the report run.
+        if (!this.UIObject.CheckLegalRecords(filterInputData.PrintAdjustedValues) && (!rcchbConfirm.Checked || !pnlConfirm.Visible))
         {
             rcchbConfirm.Checked = false;
             pnlConfirm.Visible = true;
