@@ -53,7 +53,9 @@ public class NUserControls_NPTemelSet_RQ_RQInformationDisplay : RCBusinessUserCo
     {
         // The header checkbox is rebuilt on every DataBind, so its click handler has to be added
         // again after each bind.
-        CheckBox cbSelectAll = (CheckBox)gv.FindControl("cbSelectAll");
+        if (gv.HeaderRow == null)
+            return;
+        CheckBox cbSelectAll = (CheckBox)gv.HeaderRow.FindControl("cbSelectAll");
         // The client ID is passed so the script can copy this box's checked state onto the row
         // boxes.
         cbSelectAll.Attributes.Add("onclick", "javascript:CheckAllItems('" + cbSelectAll.ClientID + "')");
