@@ -54,6 +54,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CPNInfo_CPNHistoryTim
     protected override void DoDataBind()
     {
         base.DoDataBind();
+        DrawTimeTable();
     }
     #region IConsume Members
 
