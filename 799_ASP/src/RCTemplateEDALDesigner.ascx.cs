@@ -356,6 +356,8 @@ public class NUserControls_NPCommon_RCTemplateEDALDesigner : Dorlevel.WEB.UI.RCB
 
     private TemplateMemberInfo GetTemplateMemberInfo(string MemberName)
     {
+        if (Dorlevel.Core.RCCoreLib.NotAssigned(fTemplateDefinitionDAL))
+            return null;
         if (fTemplateDefinitionDAL.TemplateMainMemberInfo.MemberName == MemberName)
             return fTemplateDefinitionDAL.TemplateMainMemberInfo;
 
