@@ -35,7 +35,7 @@ public partial class TorlafenItemSearchResultsGridView : NUserControls_NPTemelSe
         // Adds URUN_KODU to a copy and assigns it back, leaving the list returned by Params
         // unchanged.
         List<DataParam> updatedParams = new List<DataParam>(ucGridSR.Params.ToArray());
-        updatedParams.Add(new DataParam("URUN_KODU", sProductNo, ""));
+        updatedParams.Add(new DataParam("URUN_KODU", "", sProductNo));
         ucGridSR.Params = updatedParams;
 
         ucGridSR.PreviousPage = Request.Url.PathAndQuery;
