@@ -114,7 +114,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInp
         var dt1 = isrGrid.DataSource as DataTable;
         if (dtPriceColumns.Count > 0)
         {
-            if (dt1 != null)
+            if (dt1 != null || Page.IsPostBack)
             {
                 foreach (var kodu in dtPriceColumns)
                 {
@@ -149,6 +149,12 @@ public partial class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInp
         var qResult = from r in res
                       select r.DataTable as DataTable;
 
+        _dtPriceColumns.Clear();
+        for (int i = isrGrid.Columns.Count - 1; i >= 0; i--)
+        {
+            if (isrGrid.Columns[i] is TemplateField tf && tf.ItemTemplate is ItemTemplate)
+                isrGrid.Columns.RemoveAt(i);
+        }
         foreach (var priceList in qResult)
         {
             _dtPriceColumns.Add(priceList);
