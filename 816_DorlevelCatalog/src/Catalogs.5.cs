@@ -22,7 +22,7 @@ namespace Dorlevel.Catalog
                     /// <summary>
                     /// Card Definition DM
                     /// </summary>
-                    public static string RCPMAS_DM { get { return GetString("$NDM.Core.RCPMasDM$RCB"); } }
+                    public static string RCPMAS_DM { get { return GetString("$NDM.Core.RCP.RCPMasDM$RCB"); } }
 
                     /// <summary>
                     /// The WithUser key is a separate entry from RCPMas. The UI-prefixed WithUser
