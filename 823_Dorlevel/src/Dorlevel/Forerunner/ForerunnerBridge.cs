@@ -613,7 +613,7 @@ namespace Dorlevel.Forerunner
                     String FilterStr = "GRUPKOD = " + RCDBCoreLib.DBStrVal("SMSACIK");
                     DataRow[] drs = fFSDP.Tables["OZELPRM"].Select(FilterStr);
                     if (RCCoreLib.ValidArray(drs))
-                        Cache["smssystem"] = new FRDataRow(drs[0]).FieldByName("PRMVALUE").AsCharBool;
+                        Cache["smssystem"] = new FRDataRow(drs[0]).FieldByName("DEGER").AsCharBool;
                     else Cache["smssystem"] = false;
                 }
                 return Convert.ToBoolean(Cache["smssystem"]);
