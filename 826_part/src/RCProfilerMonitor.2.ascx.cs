@@ -106,8 +106,8 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
         #region Session Values
         // update end time session
         string pauseTime = DateTime.Now.ToString();
-        // START_DATE is kept, so both dates are non-empty after a pause: Start, Stop, Resume and
-        // Refresh are enabled and Pause is disabled.
+        // START_DATE is kept, so both dates are non-empty after a pause: Start, Stop, Pause, Resume
+        // and Refresh are all enabled.
         Session["END_DATE"] = pauseTime;
 
         // update array not to lost order column when session values are nulling
@@ -216,7 +216,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
         {
             if(isControlEnable)
             {
-                Session[controlID + (1 + counter)] = values[counter];
+                Session[controlID + counter] = values[counter];
             }
             else if ((values[counter])[(values[counter]).Length - 1].ToString() != ">")
             {
@@ -288,8 +288,8 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
     }
 
     /// <summary>
-    /// Exactly 15 entries, FILTER_X0 to FILTER_X14, must already be in session for each list, or
-    /// ToString on a missing one throws.
+    /// Up to 15 entries, FILTER_X0 to FILTER_X14, are read from session for each list; missing
+    /// ones are skipped.
     /// </summary>
     private void UpdateFilterSettingsScreen()
     {
@@ -334,19 +334,20 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
         SetFormControlVisible(lblUsers, false);
 
         comboRefreshFreq.SelectedValue = "2";
-        comboPageSize.SelectedValue = "10";
+        comboPageSize.SelectedValue = listValues[0];
         #endregion
     }
 
     /// <summary>
-    /// Start, Resume and Refresh follow a non-empty END_DATE. Stop and Pause follow a non-empty
+    /// Start, Resume and Refresh follow a non-empty END_DATE, and Start is also enabled while
+    /// START_DATE is empty. Stop and Pause follow a non-empty
     /// START_DATE, but Pause reads its condition inverted in SetButtonStatus.
     /// </summary>
     private void AuthButtons()
     {
-        SetButtonStatus(StartBtn, (Session["END_DATE"].ToString()) != string.Empty && (Session["END_DATE"].ToString() != null), "START");
+        SetButtonStatus(StartBtn, ((Session["END_DATE"].ToString()) != string.Empty && (Session["END_DATE"].ToString() != null)) || Session["START_DATE"].ToString() == string.Empty, "START");
         SetButtonStatus(StopBtn, (Session["START_DATE"].ToString()) != string.Empty && (Session["START_DATE"].ToString() != null), "STOP");
-        SetButtonStatus(PauseBtn, (Session["START_DATE"].ToString()) != string.Empty && (Session["START_DATE"].ToString() != null), "PAUSE");
+        SetButtonStatus(PauseBtn, (Session["START_DATE"].ToString()) == string.Empty, "PAUSE");
         SetButtonStatus(ResumeBtn, (Session["END_DATE"].ToString()) != string.Empty && Session["END_DATE"].ToString() != null, "RESUME");
         SetButtonStatus(RefreshScreenBtn, (Session["END_DATE"].ToString()) != string.Empty && Session["END_DATE"].ToString() != null, "REFRESH");
     }
@@ -373,7 +374,8 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
 
     #region Control Methods
     /// <summary>
-    /// Items are appended to whatever the list already holds. Empty slots are skipped, but a null
+    /// Items are appended to whatever the list already holds, unless an item with the same text is
+    /// already present. Empty slots are skipped, but a null
     /// slot below the count throws.
     /// </summary>
     private void FillListBoxSessions(System.Web.UI.WebControls.CheckBoxList list, string sessionVarName)
@@ -382,7 +384,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
         int itemCount = int.Parse(Session[sessionVarName + "_ITEM_COUNT"].ToString());
         for (int counter = 0; counter < itemCount; counter++)
         {
-            if ((Session[sessionVarName + counter]).ToString() != string.Empty)
+            if ((Session[sessionVarName + counter]).ToString() != string.Empty && list.Items.FindByText(Session[sessionVarName + counter].ToString()) == null)
             {
                 list.Items.Add(Session[sessionVarName + counter].ToString());
             }
@@ -424,7 +426,10 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCCommon
     {
         for (int counter = 0; counter < sessionCounter; counter++)
         {
-            list.Items.Add(Session[sessionVarName + counter].ToString());
+            if (Session[sessionVarName + counter] != null)
+            {
+                list.Items.Add(Session[sessionVarName + counter].ToString());
+            }
         }
     }
 
