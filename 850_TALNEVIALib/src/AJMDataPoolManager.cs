@@ -74,7 +74,7 @@ namespace TALNEVIALib
             {
                 allexecjobs.RemoveAt(result);
                 allexecjobs.RemoveAll(IsEmpty);
-                retlist = String.Join('|'.ToString(), allexecjobs.ToArray());
+                retlist = allexecjobs.Count > 0 ? String.Join('|'.ToString(), allexecjobs.ToArray()) + '|' : String.Empty;
             }
             return retlist;
         }
@@ -238,9 +238,6 @@ namespace TALNEVIALib
             Error = "";
             //Populate critical values
             var daterange_start = ScheduleInfo.RecurInfo.StartDateTime;
-            // .Value throws InvalidOperationException when ExpireDateTime has no value. That
-            // happens before the try, so it is not turned into Error.
-            var daterange_end = ScheduleInfo.RecurInfo.ExtendedSettings.ExpireDateTime.Value;
 
             string contractdata;
             contractdata = AJMStaticMethods.SerializeContract(logonDetail, typeof(LogonDetail));
@@ -261,6 +258,9 @@ namespace TALNEVIALib
                 int jobid = 0;
                 try
                 {
+                    // .Value throws InvalidOperationException when ExpireDateTime has no value. That
+                    // happens inside the try, so it is turned into Error.
+                    var daterange_end = ScheduleInfo.RecurInfo.ExtendedSettings.ExpireDateTime.Value;
                     DateTime dt2 = DateTime.Now;
                     AJMStaticMethods.AddTrace("Posting data");
                     jobid = RCAJMPOOLDM.AddData(logonDetail, BLLName, ScheduleInfo.ScheduleType, daterange_start, daterange_end, contractdata, addnlinfo, recurdata);
@@ -415,8 +415,9 @@ namespace TALNEVIALib
         {
             Hashtable dicUpdateValues = new Hashtable();
             object JOBSEXECUTED = null, JOBSFAILED = null, COMPLETED = null;
-            lock (DMLocker)
+            lock (PoolLocker)
             {
+                if (!RowExists(fDataPoolMain, JobIDCriteria(jobID))) return;
                 JOBSEXECUTED = ReadMasterRowCell(jobID, "JOBSEXECUTED");
                 JOBSFAILED = ReadMasterRowCell(jobID, "JOBSFAILED");
                 COMPLETED = ReadMasterRowCell(jobID, "COMPLETED");
@@ -545,6 +546,7 @@ namespace TALNEVIALib
 
         public void ClearCompletedJobs()
         {
+            lock (DMLocker)
             lock (PoolLocker)
             {
                 string filter = "(" + "COMPLETED" + "= 1" + ")";
