@@ -44,7 +44,7 @@ namespace TALNEVIALib
           
                 // Example: RepeatTask 15, RepeatDuration 60, base 09:00 adds 09:15, 09:30, 09:45,
                 // 10:00. The int values of both settings are used as minutes.
-                while (timeCounter < timeEnd && timeCounter < fRecurInfo.ExtendedSettings.ExpireDateTime)
+                while (timeCounter < timeEnd && timeCounter.AddMinutes(recurDiffInt) < fRecurInfo.ExtendedSettings.ExpireDateTime)
                 {
                     timeCounter = timeCounter.AddMinutes(recurDiffInt);
                     newCalculatedDates.Add(timeCounter);
