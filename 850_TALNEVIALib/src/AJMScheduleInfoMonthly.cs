@@ -37,12 +37,12 @@ namespace TALNEVIALib
                 // The month number 1 to 12 is compared as an AJMRecurMonthly.Months value.
                 if (fRecurMonthly.SelectedMonths.IndexOf((AJMRecurMonthly.Months) t.Month) > -1)
                 {
-                    // DayGroup is (Day / 7) + 1 using integer division, so day 10 gives 10 / 7 + 1
+                    // DayGroup is ((Day - 1) / 7) + 1 using integer division, so day 10 gives 9 / 7 + 1
                     // = 2.
                     CalculationDate s = new CalculationDate
                                             {
                                                 SelectedDatetime = t,
-                                                DayGroup = (AJMRecurMonthly.DayGroups) ((t.Day/7) + 1)
+                                                DayGroup = (AJMRecurMonthly.DayGroups) (((t.Day - 1)/7) + 1)
                                             };
                     result.Add(s);
                 }
