@@ -382,7 +382,15 @@ namespace TALNEVIALib
              TimeSpan sleepTime = execDT.Subtract(currentDT);
 
              AJMStaticMethods.AddTrace(jobID, jobSubID, string.Format("Sleeping thread for {0} secs..", sleepTime.TotalSeconds));
-             Thread.Sleep(sleepTime);
+             while (sleepTime.TotalMilliseconds > int.MaxValue)
+             {
+                 Thread.Sleep(int.MaxValue);
+                 sleepTime = execDT.Subtract(DateTime.Now);
+             }
+             if (sleepTime > TimeSpan.Zero)
+             {
+                 Thread.Sleep(sleepTime);
+             }
         }
 
         private void AcquireLicenseIfRequired(int jobID, int jobSubID)
@@ -426,9 +434,11 @@ namespace TALNEVIALib
             // slots.
             SleepThreadIfNeeded(jobID, jobSubID, execDT);
 
+            bool licenseAcquired = false;
             try
             {
                 AcquireLicenseIfRequired(jobID, jobSubID);
+                licenseAcquired = true;
 
                 #region Build Data
                 AJMRecurBase rb = BuildRecurrance(cellValues);
@@ -494,6 +504,7 @@ namespace TALNEVIALib
                 else
                 {
                     AJMStaticMethods.AddTrace(jobID, jobSubID, "thread is shut down by request");
+                    Thread.ResetAbort();
                 }
             }
 
@@ -502,7 +513,8 @@ namespace TALNEVIALib
                 Stoptimer.Stop();
             }
 
-            ReleaseLicense(jobID, jobSubID);
+            if (licenseAcquired)
+                ReleaseLicense(jobID, jobSubID);
         }
 
         private void StopSubJobs(int jobID, int[] jobsubIDs)
