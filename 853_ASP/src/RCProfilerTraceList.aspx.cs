@@ -112,9 +112,9 @@ public class NUserControls_NPCommon_RCP_RCProfilerTraceList : RCXGridUserControl
         DateTime StartTime = UIObject.GetStartTime(FichNo);
         object StopTime = UIObject.GetStopTime(FichNo);
 
-        // 1753-01-01 is the smallest SQL Server datetime value. When the stop time prints as that
-        // date in the current culture's format, a placeholder text is shown instead.
-        if (StopTime.ToString().Equals("1/1/1753 12:00:00 AM"))
+        // 1753-01-01 is the smallest SQL Server datetime value. When the stop time equals that
+        // date, whatever the current culture, a placeholder text is shown instead.
+        if ((StopTime is DateTime && (DateTime)StopTime == new DateTime(1753, 1, 1)) || StopTime.ToString().Equals("1/1/1753 12:00:00 AM"))
             StopTime = "0/0/0000 00:00:00";
 
 
