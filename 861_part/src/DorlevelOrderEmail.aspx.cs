@@ -95,7 +95,8 @@ public partial class DorlevelOrderEmail : B2BContainerPage, System.Web.SessionSt
         // code like A'1 is sent as 'A''1'. The result reads "code - name", e.g. "C01 - Name".
         DataTable tescari = InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", new object[] { "SELECT CARI_KOD + ' - ' + CARI_ISIM TESCARI FROM CASABIT WHERE CARI_KOD='" + dblblDelCust.Text.Replace("'", "''") + "'" }) as DataTable;
         // Only the first returned row is used, and it replaces the bare code shown in the label.
-        dblblDelCust.Text = tescari.Rows[0]["TESCARI"].ToString();
+        if (tescari.Rows.Count > 0)
+            dblblDelCust.Text = tescari.Rows[0]["TESCARI"].ToString();
     }
 
     protected override void DoActivationDataBind()
