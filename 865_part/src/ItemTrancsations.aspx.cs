@@ -91,7 +91,7 @@ public partial class NPTemelSet_Inventory_ItemTrancsations : Dorlevel.WEB.WebFor
     {
         // Returns an empty string when no part control is active, so IsItemInfoVisible then hides
         // the panel.
-        return RCCoreLib.Assigned(PartManager.ActiveDPartControl) ? PartManager.ActiveDPartControl.GetData(InventoryKeys.ItemCode).ToString() : String.Empty;
+        return RCCoreLib.Assigned(PartManager.ActiveDPartControl) ? Convert.ToString(PartManager.ActiveDPartControl.GetData(InventoryKeys.ItemCode)) : String.Empty;
     }
 
     private void SetItemInfoData(params Object[] partData)
