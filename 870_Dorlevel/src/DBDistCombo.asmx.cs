@@ -27,7 +27,7 @@ public class DBDistCombo : System.Web.Services.WebService
         if (RCCoreLib.Assigned(combos))
             foreach (Object value in combos.Values)
             {
-                sBuilder.Append(String.Format("<option value='{0}'>{0}</option>", value.ToString()));
+                sBuilder.Append(String.Format("<option value='{0}'>{0}</option>", HttpUtility.HtmlEncode(value.ToString())));
             }
         sBuilder.AppendLine("</select>");
         
