@@ -35,6 +35,8 @@ public partial class CrmCustomerContactRegistration : DorlevelBaseUserControl
 
     protected override void OnPreRender(EventArgs e)
     {
+        base.OnPreRender(e);
+
         if (!IsExist())
         {
             // Runs on every request, postbacks included, so the phone and address groups stay
@@ -64,6 +66,8 @@ public partial class CrmCustomerContactRegistration : DorlevelBaseUserControl
             dsCrmCustomerContactInfoRow = DorlevelApplicationUtility.NewRecord("CRMCUSTOMERCONTACTINFO");
 
             SetCrmCustomerContactInfoPageFromRow(dsCrmCustomerContactInfoRow);
+
+            retVal = true;
         }
         catch (Exception excp)
         {
