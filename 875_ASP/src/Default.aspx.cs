@@ -239,10 +239,10 @@ public class NMasterPages_Default : RCUIBusinessPage<ComponentAPFRegistrationUI,
 
     public void BudgetReport()
     {
-        // The report id always comes from the filter part's "BudgetId" value, whichever step is
+        // The report id always comes from the budget shown in the header, whichever step is
         // active. It is URL-encoded before being put in the query string.
         Response.Redirect("~/NPTemelset/Budget/Reports/BudgetReport.aspx?BudgetId=" +
-               HttpUtility.UrlEncode(APFRegistrationFilter.GetData("BudgetId").ToString()));
+               HttpUtility.UrlEncode(Convert.ToString(RCBudgetInfo.BudgetId)));
     }
 
     #endregion ACTIONS
