@@ -60,9 +60,9 @@ public partial class DeliveryCustomerCombo : RCDataSourceUserControl<OrderUI, Or
             this.cmbDelCust.Items.Clear();
             // The customer's own row is removed in both branches. When allowed, it is added first
             // so it heads the list before the name-ordered sub-accounts.
-            DataRow dr = cariListesi.Select("CARI_KOD='" + safeCustomer_Kod + "'").FirstOrDefault();
-            if (!AllowCustomerDefault) dr.Delete();
-            else
+            DataRow dr = cariListesi == null ? null : cariListesi.Select("CARI_KOD='" + safeCustomer_Kod + "'").FirstOrDefault();
+            if (dr != null && !AllowCustomerDefault) dr.Delete();
+            else if (dr != null)
             {
                 this.cmbDelCust.Items.Add(new ListItem()
                 {
@@ -75,7 +75,7 @@ public partial class DeliveryCustomerCombo : RCDataSourceUserControl<OrderUI, Or
 
             // AcceptChanges drops the deleted row, so the loop below sees only the linked
             // accounts.
-            cariListesi.AcceptChanges();
+            if (cariListesi != null) cariListesi.AcceptChanges();
 
             if (Dorlevel.Core.RCCoreLib.Assigned(cariListesi) && cariListesi.Rows.Count > 0)
             {
