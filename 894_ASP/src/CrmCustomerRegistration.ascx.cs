@@ -250,15 +250,12 @@ using Dorlevel.WCF.WFDMService;
                 else {allowPB = true;}
                 if(document.getElementById('" + this.cbEnableContRec.ClientID + @"').checked )
                 {
-                    if ( Page_ClientValidate('ContactEmail') )
-                    {
-                        allowPB = true;   
-                    } 
-                    else allowPB = false;  
+                    if ( !Page_ClientValidate('ContactEmail') )
+                        allowPB = false;  
                 }
-                else {allowPB = true;}
             }
             else allowPB = false;   
+            return allowPB;
         }</script>";
 
             if (!Page.ClientScript.IsClientScriptBlockRegistered("ValidateRegJS"))
@@ -929,9 +926,9 @@ using Dorlevel.WCF.WFDMService;
                 // The first ValidateRegistration argument decides whether the
                 // candidate/opportunity validation group is also checked.
                 if (EnableCandOppRegistration)
-                    btnSave.Attributes.Add("onclick", @"javascript:var allowPB=true;ValidateRegistration(true,allowPB);if(!allowPB) return false; else return true; ");
+                    btnSave.Attributes.Add("onclick", @"javascript:var allowPB=true;allowPB=ValidateRegistration(true,allowPB);if(!allowPB) return false; else return true; ");
                 else
-                    btnSave.Attributes.Add("onclick", @"javascript:var allowPB=true;ValidateRegistration(false,allowPB);if(!allowPB) return false; else return true; ");
+                    btnSave.Attributes.Add("onclick", @"javascript:var allowPB=true;allowPB=ValidateRegistration(false,allowPB);if(!allowPB) return false; else return true; ");
             }
             else
                 RCCoreLib.RaiseErr(null, RCConstants.DEFAULT_EXCEPTION_TYPE, Dorlevel.Resource.Common.TextResource.CantBeNull("Part Data"));
