@@ -204,8 +204,8 @@ public partial class CrmCustomerRegistration : RCWebBaseUserControl
     {
         try
         {
-            // If this throws, SaveRecord is skipped and the exception is swallowed with no
-            // message. SaveRecord catches and reports its own errors, so none of them reach the
+            // If this throws, SaveRecord is skipped and the error message is shown to the
+            // user. SaveRecord catches and reports its own errors, so none of them reach the
             // handlers below.
             CheckMustSavePopUps();
 
@@ -213,13 +213,27 @@ public partial class CrmCustomerRegistration : RCWebBaseUserControl
         }
         catch (ObjectSaveException err)
         {
+            ShowSaveError(err);
         }
         catch (PermissionException err)
         {
+            ShowSaveError(err);
         }
         catch (Exception err)
         {
+            ShowSaveError(err);
         }
+    }
+
+    private void ShowSaveError(Exception err)
+    {
+        MessageObject mo = new MessageObject();
+
+        mo.MessageType = MessageTypeEnum.UnhandledError;
+        mo.MessageWindowType = MessageWindowTypeEnum.Forced;
+        mo.MessageContent = err.Message;
+
+        RCPageShow(mo);
     }
 
     private void RefreshLook()
