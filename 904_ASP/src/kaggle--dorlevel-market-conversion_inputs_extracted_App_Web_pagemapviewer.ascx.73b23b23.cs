@@ -35,6 +35,7 @@ public class PageMapViewer : RCBusinessUserControl, IDataProcess
     private readonly LanguageResource ACTION_Warning = new LanguageResource(3766);
 
     private Table fMainTable = null;
+    private bool fSingleItemDrawn = false;
 
     protected DefaultProfile Profile
     {
@@ -152,9 +153,9 @@ public class PageMapViewer : RCBusinessUserControl, IDataProcess
             {
                 var item = AddNewItem(fActiveDPartID);
                 item.DrawDPart();
-                // The choice is used for one draw only. Clearing it sends the next request back to
-                // the full map.
-                fActiveDPartID = string.Empty;
+                // The choice is used for one draw only. It is cleared in PreRender, which sends the
+                // next request back to the full map.
+                fSingleItemDrawn = true;
             }
         }
     }
@@ -224,7 +225,7 @@ public class PageMapViewer : RCBusinessUserControl, IDataProcess
         foreach (TableRow rw in fMainTable.Rows)
         {
             rw.Visible = (rw.ID == fActiveDPartID);
-            rw.Cells[0].Visible = false;
+            if (rw.Cells.Count > 1) rw.Cells[0].Visible = false;
         }
     }
 
@@ -268,7 +269,10 @@ public class PageMapViewer : RCBusinessUserControl, IDataProcess
             SetItemCount();
         }
         else
+        {
             SetItemVisibilities();
+            if (fSingleItemDrawn) fActiveDPartID = string.Empty;
+        }
     }
 
     #region IDataProcess Members
@@ -282,6 +286,8 @@ public class PageMapViewer : RCBusinessUserControl, IDataProcess
         // Expects at least one argument. Its text becomes the active section id and switches the
         // map to single-section mode.
         fActiveDPartID = partData[0].ToString();
+        // A choice made after this request's single draw is kept for the next request.
+        fSingleItemDrawn = false;
     }
 
     #endregion;
