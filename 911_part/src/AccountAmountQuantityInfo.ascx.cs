@@ -358,6 +358,7 @@ using System.Web.UI.WebControls;
 			switch (e.Item.ItemType)
 			{
 				case ListItemType.Item:
+				case ListItemType.AlternatingItem:
 					for (int i = 1; i <= 12; i++)
 					{
 						totalDebitAmount    += Convert.ToDouble(((DataRowView)e.Item.DataItem).Row["BOAY_TUT" + i]);
