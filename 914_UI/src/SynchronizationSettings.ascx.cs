@@ -307,7 +307,6 @@ public partial class ExchangeIntegration_SynchronizationSettings : Dorlevel.WEB.
 
     private void InitComboItems(Dorlevel.WEB.UI.Editors.RCComboBox combo, string item)
     {
-        if (!IsPostBack)
         {
             if (combo.Items.Count >= 2 && !String.IsNullOrEmpty(item))
             {
