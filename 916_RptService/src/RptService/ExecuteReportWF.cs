@@ -294,6 +294,11 @@ namespace RptService
         {
         }
 
+        private void DoSaveReportInitData(object sender, System.EventArgs e)
+        {
+            RCTrace.TraceReport(fReportId, saveReportInitData.Description);
+        }
+
         /// <summary>
         /// Any Exception caught by faultHandlerActivity1 is rethrown with the report id.
         /// </summary>
@@ -417,7 +422,7 @@ namespace RptService
             // 
             this.saveReportInitData.Description = "Save Binary Report Output to Database";
             this.saveReportInitData.Name = "saveReportInitData";
-            this.saveReportInitData.OnExecute += new EventHandler(this.DoSaveReportOutput);
+            this.saveReportInitData.OnExecute += new EventHandler(this.DoSaveReportInitData);
             // 
             // activateRCGlobal1
             // 
