@@ -76,10 +76,11 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemCard : RCBaseUserCon
         vDT.IsPageDataRequested = false;
         vUFU.IsPageDataRequested = false;
         vSYS.IsPageDataRequested = false;
+        vCI.IsPageDataRequested = false;
 
         if (rcpPartGeneralInformation.SelectedView == vCI)
         {
-            vEI.IsPageDataRequested = true;
+            vCI.IsPageDataRequested = true;
         }
         else if (rcpPartGeneralInformation.SelectedView == vSALES)
         {
