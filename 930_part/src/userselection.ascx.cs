@@ -251,7 +251,8 @@ public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, 
 
         if (SelectSingleItem)
         {
-            foundSelectedIds.Add(RCRBTNListUsers.SelectedValue);
+            if (RCRBTNListUsers.SelectedValue != "")
+                foundSelectedIds.Add(RCRBTNListUsers.SelectedValue);
         }
         else
         {
@@ -278,7 +279,8 @@ public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, 
 
         if (SelectSingleItem)
         {
-            foundSelectedIds.Add(RCRBListGroups.SelectedValue); 
+            if (RCRBListGroups.SelectedValue != "")
+                foundSelectedIds.Add(RCRBListGroups.SelectedValue); 
         }
         else
         {
@@ -539,13 +541,16 @@ public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, 
 
     public void SetSelectedUser(int userId)
     {
-        // Uses the same sign rule as the lists. It sets the radio lists, which are the ones loaded
-        // in the single-pick modes.
+        // Uses the same sign rule as the lists. It sets the lists that are loaded in the current
+        // mode.
         if (userId < -1)
         {
             // The group and user branches also open the matching pane, so GetSelectedValues reads
             // that pane.
-            RCRBListGroups.SelectedValue = userId.ToString();
+            if (SelectSingleItem || SelectSingleUser)
+                RCRBListGroups.SelectedValue = userId.ToString();
+            else
+                RCCBListGroups.SelectedValue = userId.ToString();
             Selection = SelectionType.stGroups;
         }
         else
@@ -556,7 +561,10 @@ public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, 
             }
             else
             {
-                RCRBTNListUsers.SelectedValue = userId.ToString();
+                if (SelectSingleItem || SelectSingleUser)
+                    RCRBTNListUsers.SelectedValue = userId.ToString();
+                else
+                    RCCBListUsers.SelectedValue = userId.ToString();
                 Selection = SelectionType.stUsers;
             }
     }
@@ -629,9 +637,9 @@ public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, 
     {
         get
         {
-            // The id is resolved with FindControl from this control; there is no data source when
-            // no id is set.
-            return RCCoreLib.Assigned(fDatasourceID) ? (RCDataSource)FindControl(fDatasourceID) : null;
+            // The id is resolved with FindControl from this control's naming container; there is no
+            // data source when no id is set.
+            return RCCoreLib.Assigned(fDatasourceID) ? (RCDataSource)NamingContainer.FindControl(fDatasourceID) : null;
         }
     }
 
