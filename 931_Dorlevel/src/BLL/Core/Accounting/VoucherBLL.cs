@@ -118,7 +118,7 @@ namespace Dorlevel.BLL.Core.Accounting
             if (dt.Assigned())
             {
                 dt.DefaultView.Sort = "SIRA";
-                DataRow[] rows = dt.Select();
+                DataRow[] rows = dt.Select("", "SIRA");
                 if (rows.Assigned())
                 {
                     for (int i = 0; i < rows.Length; i++)
@@ -134,7 +134,7 @@ namespace Dorlevel.BLL.Core.Accounting
         private Int16 GetMaxOrderNo(DataTable dt)
         {
             dt.DefaultView.Sort = "SIRA";
-            DataRow[] rows = dt.Select();
+            DataRow[] rows = dt.Select("", "SIRA");
             if(rows.Assigned() && rows.Count() > 0)
             {
                 return (Int16)rows[rows.Count() - 1]["SIRA"];
@@ -267,7 +267,7 @@ namespace Dorlevel.BLL.Core.Accounting
             if(dt.Assigned() && dt.Rows.Count > 0)
             {
                 dt.DefaultView.Sort = "SIRA DESC";
-                var row0 = dt.Select().ElementAtOrDefault(0);
+                var row0 = dt.Select("", "SIRA DESC").ElementAtOrDefault(0);
                 // Clone copies the schema only and the row is added by value, so edits to the
                 // returned table never touch the cached voucher. Null comes back when the voucher
                 // has no lines.
