@@ -137,8 +137,7 @@ namespace Dorlevel.DM.Core.Accounting
                     }
                     else
                     {
-                        MuhaResDAL myMuhaResDAL = null;
-                        myMuhaResDAL.StartNewRecord();
+                        MuhaResDAL myMuhaResDAL = PrepareNewDAL();
                         myMuhaResDAL.CommitNewRecord();
                         this.Insert(myMuhaResDAL);
                         result = false;
