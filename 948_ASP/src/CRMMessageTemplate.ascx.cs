@@ -236,18 +236,17 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
             }
 
             UIObject.SaveTemplate(templateDAL);
-        }
-        catch
-        {
-        }
-        finally
-        {
-            // The form is cleared whether or not the save succeeded. With the code empty, the next
+
+            // The form is cleared once the save succeeded. With the code empty, the next
             // postback locks editing again through PrepareDisplaySettings.
             RCTextEditTemplateCode.Text = "";
             RCTextEditTemplateName.Text = "";
             RCWebHTMLEditorMessageContent.Text = "";
             UpdatePanelTemplatePanel.Update();
+        }
+        catch
+        {
+            throw;
         }
     }
 
@@ -415,13 +414,12 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
     }
 
 
-    /// <summary>
-    /// The action must be present in the toolbar. Otherwise IndexOf returns -1 and RemoveAt throws.
-    /// </summary>
     private void RemoveToolbarItem(ActionType type)
     {
         var itemToRemove = RCWebHTMLEditorMessageContent.Toolbar.FindByKeyOrType(type, type.ToString());
-        RCWebHTMLEditorMessageContent.Toolbar.Items.RemoveAt(RCWebHTMLEditorMessageContent.Toolbar.Items.IndexOf(itemToRemove));
+        int index = RCWebHTMLEditorMessageContent.Toolbar.Items.IndexOf(itemToRemove);
+        if (index >= 0)
+            RCWebHTMLEditorMessageContent.Toolbar.Items.RemoveAt(index);
     }
 
     private Infragistics.WebUI.WebHtmlEditor.BaseChildControl FindToolbar(ActionType type, WebHtmlEditor editor)
@@ -433,7 +431,9 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
     private void RemoveRigthClickMenuItem(ActionType type)
     {
         var itemToRemove = RCWebHTMLEditorMessageContent.RightClickMenu.FindByKeyOrType(type, type.ToString());
-        RCWebHTMLEditorMessageContent.RightClickMenu.Items.RemoveAt(RCWebHTMLEditorMessageContent.RightClickMenu.Items.IndexOf(itemToRemove));
+        int index = RCWebHTMLEditorMessageContent.RightClickMenu.Items.IndexOf(itemToRemove);
+        if (index >= 0)
+            RCWebHTMLEditorMessageContent.RightClickMenu.Items.RemoveAt(index);
     }
 
     private void UpdateTemplateUI(string templateCode)
