@@ -178,11 +178,11 @@ namespace Dorlevel.DAL.Common.Attachment
     [NECODALClass(PackageType.TEMELSET, 0, "TBLEVRAKDAL", "TBLEVRAKDAL", 1)]
     public abstract class TblBaseEvrakDAL : TblBaseEvrakHeaderDAL
     {
-        [NECODALProperty(9, "BILGI")]
+        [NECODALProperty(12, "BILGI")]
         public byte[] DocumentContent
         {
-            get { return GetFieldImageValue(9); }
-            set { SetFieldValue(9, value); }
+            get { return GetFieldImageValue(12); }
+            set { SetFieldValue(12, value); }
         }
     }
     #endregion
