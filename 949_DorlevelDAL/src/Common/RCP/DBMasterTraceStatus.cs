@@ -45,7 +45,7 @@ namespace Dorlevel.DAL.Common.RCP
         //DBMasterTraceStatus'dan enum deðerine dönüþüm
         public static explicit operator bool(DBMasterTraceStatus value)
         {
-            return value.EnumValue.Equals(MasterTraceStatus.NotCompleted);
+            return value.EnumValue.Equals(MasterTraceStatus.Completed);
         }
         #endregion
 
