@@ -145,10 +145,12 @@ namespace Dorlevel.DAL.Common
         /// <summary>
         /// No
         /// </summary>
+        [EnumMember]
         No, 
         /// <summary>
         /// Yes
         /// </summary>
+        [EnumMember]
         Yes 
     }
 
@@ -168,16 +170,19 @@ namespace Dorlevel.DAL.Common
         /// <summary>
         /// Open
         /// </summary>
+        [EnumMember]
         Open,
 
         /// <summary>
         /// Close
         /// </summary>
+        [EnumMember]
         Close,
 
         /// <summary>
         /// Represents no valid value. Neither open nor close.
         /// </summary>
+        [EnumMember]
         None
     }
 
