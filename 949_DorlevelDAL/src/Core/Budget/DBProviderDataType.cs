@@ -59,7 +59,6 @@ namespace Dorlevel.DAL.Core.Budget
             yield return QUANTITY;
             yield return PRICE;
             yield return AMOUNT;
-            yield return PRICE;
             yield return FXPRICE;
             yield return FXAMOUNT;
             yield return FIRMFXPRICE;
