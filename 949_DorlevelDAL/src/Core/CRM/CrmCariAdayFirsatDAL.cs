@@ -168,14 +168,10 @@ namespace Dorlevel.DAL.Core.CRM
         }
 
         [RTMColumnExpression(30, "RECORDTYPEASSTRING")]
-        public string RECORDTYPEASSTRING { get { return GetValue<string>(1); } }
+        public string RECORDTYPEASSTRING { get { return GetValue<string>(30); } }
 
-        /// <summary>
-        /// Reads slot 21, the index of the Status enum column, so it depends on that expression
-        /// being filled.
-        /// </summary>
         [RTMColumnExpression(31, "STATUSASSTRING")]
-        public string STATUSASSTRING { get { return GetValue<string>(21); } }
+        public string STATUSASSTRING { get { return GetValue<string>(31); } }
 
         /// <summary>
         /// Joins code and text with a dash. For example, code 3 with "Teklif" gives "3-Teklif". A
