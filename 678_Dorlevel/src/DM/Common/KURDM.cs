@@ -90,7 +90,7 @@ namespace Dorlevel.DM.Common
             {
                 cmd.AddParameter("FXType", DbType.Byte, FXType);
                 cmd.AddParameter("XDate", DbType.DateTime, FXDate);
-                cmd.AddParameter("Conv", DbType.Byte, Conversion);
+                cmd.AddParameter("Conv", DbType.Int16, Conversion);
                 cmd.AddParameter("Opt", DbType.Byte, Opt);
 
                 cmd.CommandText = new KURBULSQLStatement().ToString();
