@@ -220,9 +220,16 @@ namespace Dorlevel.DM.Core.RQ
             sb.Append("SELECT FATIRS_NO FROM TEKLIFMAS WHERE FATIRS_NO LIKE '" + (docSerial ?? string.Empty).Replace("'", "''") + "%' AND FTIRSIP = '" + RQCommonBLL.TypeToString(type) + "' ORDER BY FATIRS_NO DESC");
             DataTable dt = Fill(sb.ToString());
 
-            if (dt.Rows.Count > 0)
+            // With no serial, numbers that carry a serial prefix are skipped.
+            foreach (DataRow row in dt.Rows)
             {
-                strSeriFormat = Convert.ToString(dt.Rows[0]["FATIRS_NO"]);
+                string number = Convert.ToString(row["FATIRS_NO"]);
+                long numericValue;
+                if (RCCoreLib.Assigned(docSerial) || long.TryParse(number, out numericValue))
+                {
+                    strSeriFormat = number;
+                    break;
+                }
             }
 
             return strSeriFormat;
