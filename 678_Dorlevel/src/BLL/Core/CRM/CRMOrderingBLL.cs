@@ -162,9 +162,16 @@ namespace Dorlevel.BLL.Core.CRM
                     command.AddParameter("SERIAL", System.Data.DbType.AnsiString, docSerial + "%");
                     command.AddParameter("TYPE", System.Data.DbType.AnsiString, TypeToString(type));
                     Dorlevel.Database.RCReader.RCDBReader reader = command.ExecuteReader() as Dorlevel.Database.RCReader.RCDBReader;
-                    if (reader.Read())
+                    // With no serial, numbers that carry a serial prefix are skipped.
+                    while (reader.Read())
                     {
-                        result = reader.GetDBField(0).AsString;
+                        string number = reader.GetDBField(0).AsString;
+                        long numericValue;
+                        if (RCCoreLib.Assigned(docSerial) || long.TryParse(number, out numericValue))
+                        {
+                            result = number;
+                            break;
+                        }
                     }
                 }
             }
