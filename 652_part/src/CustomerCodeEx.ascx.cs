@@ -113,9 +113,8 @@ public class NUserControls_NPTemelSet_B2B_Reports_CustomerCodeEx : RCBusinessUse
     {
         get
         {
-            // Only internal users read the editor. Everyone else gets the session code, even an
-            // unrestricted external user whose editor is visible.
-            if (IsInternalUser())
+            // Users with an editable box read the editor. Everyone else gets the session code.
+            if (IsCustomerCodeComponentEditable)
                 return txtCustomerCode.Text;
 
             return GetCustomerCode(LogonDetail);
