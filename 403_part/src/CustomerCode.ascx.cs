@@ -60,9 +60,8 @@ public class NUserControls_NPTemelSet_B2B_Reports_CustomerCode : RCBusinessUserC
     {
         get
         {
-            // External users always get their own session code here, even when the editable box is
-            // shown, so text typed into the box never changes what this returns for them.
-            if(!IsInternalUser())
+            // Users with an editable box read the editor. Everyone else gets the session code.
+            if(!IsCustomerCodeComponentEditable)
                 return GetCustomerCode(LogonDetail);
             else
                 return txtCustomerCode.Text;
