@@ -304,11 +304,11 @@ public partial class NUserControls_NPTemelSet_Budget_RCBudgetImportExcel : RCUIB
             ScriptManager.RegisterClientScriptBlock(this, GetType(), "Globals",
                 "var GroupSep ='" + System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator + "';" +
                 "var DecimalSep ='" + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "';" +
-                "var noDataError = '" + NoData + "';" +
-                "var emptyCodeError = '" + EmptyAccCode + "';" +
-                "var noTableData = '" + NoTableData + "';" +
-                "var emptyNameError = '" + EmptyAccName + "';" +
-                "var sameAccCode = '" + SameAccCode + "';" +
+                "var noDataError = '" + HttpUtility.JavaScriptStringEncode(NoData) + "';" +
+                "var emptyCodeError = '" + HttpUtility.JavaScriptStringEncode(EmptyAccCode) + "';" +
+                "var noTableData = '" + HttpUtility.JavaScriptStringEncode(NoTableData) + "';" +
+                "var emptyNameError = '" + HttpUtility.JavaScriptStringEncode(EmptyAccName) + "';" +
+                "var sameAccCode = '" + HttpUtility.JavaScriptStringEncode(SameAccCode) + "';" +
                 "var NDSArr = new Array(" + "\"" + NDS[NDSType.Amount].ToString() + "\"" + "," + "\"" + NDS[NDSType.Quantity].ToString() 
                 + "\"" + "," + "\"" + NDS[NDSType.Price].ToString() + "\"" + "," + "\"" + NDS[NDSType.Percent].ToString() 
                 + "\"" + "," + "\"" + NDS[NDSType.Rate].ToString() + "\"" + "," + "\"" + NDS[NDSType.Number].ToString() + "\"" + ");", true);
