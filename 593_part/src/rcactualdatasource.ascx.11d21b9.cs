@@ -311,7 +311,7 @@ public class NUserControls_NPTemelSet_Budget_RCActualDataSource : Dorlevel.WEB.U
         RcHelper.ClientFunction = "doDeleteProvider";
         // The question text is emitted once per page as a global script variable.
         if(!Page.ClientScript.IsClientScriptBlockRegistered("PrLangs"))
-            ScriptManager.RegisterClientScriptBlock(this, this.GetType(), "PrLangs", "var deleteQuestion = '" + this.DeleteQuestion + "';", true);
+            ScriptManager.RegisterClientScriptBlock(this, this.GetType(), "PrLangs", "var deleteQuestion = '" + System.Web.HttpUtility.JavaScriptStringEncode(this.DeleteQuestion) + "';", true);
     }
 
     /// <summary>
