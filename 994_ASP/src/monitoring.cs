@@ -640,7 +640,7 @@ namespace ASP {
 
             foreach (DictionaryEntry param in formOpenKeys)
             {
-                navigateURL.Append(System.Web.HttpUtility.HtmlEncode(param.Key.ToString()) + "=" + System.Web.HttpUtility.HtmlEncode(param.Value.ToString()));
+                navigateURL.Append(System.Web.HttpUtility.UrlEncode(param.Key.ToString()) + "=" + System.Web.HttpUtility.UrlEncode(param.Value.ToString()));
                 navigateURL.Append("&");
             }
             return navigateURL.ToString().Trim('&');
