@@ -562,7 +562,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbUserDefinedDouble3";
             @__ctrl.UIPOPKey = "Supplemental.UserDefinedNumber3";
-            @__ctrl.Text = "Kullanıcı Tanımlı Saha]";
+            @__ctrl.Text = "[Kullanıcı Tanımlı Saha]";
             return @__ctrl;
         }
         
