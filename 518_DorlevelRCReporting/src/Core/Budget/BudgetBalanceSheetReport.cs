@@ -474,7 +474,7 @@ namespace Dorlevel.RCReporting.Core.Budget
 
                 list.Add(new BasicDBParameter() { Name = "BID", NativeType = typeof(int), Value = BudgetId });
 
-                DataTable dt = Fill("SELECT DONEM_ID FROM TBLBUTCEDONEMTRA WHERE BUTCE_ID=@BID ORDER BY DONEM_ID ASC", list.ToArray());
+                DataTable dt = Fill("SELECT DONEM_ID FROM TBLBUTCEDONEMTRA WHERE BUTCE_ID=" + RCDBCoreLib.GetParam("BID") + " ORDER BY DONEM_ID ASC", list.ToArray());
 
                 Hashtable table = new Hashtable();
 
