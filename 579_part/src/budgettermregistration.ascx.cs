@@ -382,6 +382,7 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
         catch (Exception ex)
         {
             ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Warn, string.Empty, PostErrorMessage + Environment.NewLine + ex.Message);
+            return;
         }
         WriteMessage(WebMessageType.Info, PostInfoMessage);
     }
