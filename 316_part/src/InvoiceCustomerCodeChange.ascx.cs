@@ -88,7 +88,7 @@ public partial class InvoiceCustomerCodeChange : RCUIBusinessUserControl<Invoice
         {
             // NotComplete is filled in DoAfterLanguageBagReady and kept in ViewState. It is empty
             // until that has run.
-            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error, NotComplete, ex.Message + ex.InnerException + ex.StackTrace);
+            ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error, NotComplete, ex.Message);
         }
     }
     #endregion
