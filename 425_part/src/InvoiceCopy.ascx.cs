@@ -123,7 +123,7 @@ public partial class InvoiceCopy : RCUIBusinessUserControl<Dorlevel.UIService.Co
             }
             catch (Exception exc)
             {
-                ActiveDPartManager.ActivateDPart("ErrorMsg", new object[] { WebMessageType.Error, NotComplete, exc.Message + exc.InnerException + exc.StackTrace });
+                ActiveDPartManager.ActivateDPart("ErrorMsg", new object[] { WebMessageType.Error, NotComplete, exc.Message });
             }
         }
 
