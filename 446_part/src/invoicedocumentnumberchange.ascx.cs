@@ -56,7 +56,7 @@ public partial class InvoiceDocumentNumberChange : RCUIBusinessUserControl<Invoi
         catch (Exception ex)
         {
             ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error,
-                NotComplete, ex.Message + ex.InnerException + ex.StackTrace);
+                NotComplete, ex.Message);
         }
     }
 
