@@ -694,7 +694,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
                     // NotComplete caption.
                     InvoiceGuid = string.Empty;
                     ActiveDataSource.ROPGuid = InvoiceGuid;
-                    ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error, NotComplete, ex.Message + ex.InnerException + ex.StackTrace);
+                    ActiveDPartManager.ActivateDPart("ErrorMsg", WebMessageType.Error, NotComplete, ex.Message);
                 }
             }
             index++;
