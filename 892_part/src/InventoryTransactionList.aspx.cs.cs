@@ -95,7 +95,7 @@ public partial class NPTemelSet_Inventory_Reports_InventoryTransactionList : Inv
         ListItem none = new ListItem() { Text = "", Value = "None" };
         rccbExcBeginTypeCode.Items.Insert(0, none);
         rccbExcBeginTypeCode.Items.RemoveAt(rccbExcBeginTypeCode.Items.Count - 1);
-        rccbExcEndTypeCode.Items.Insert(0, none);
+        rccbExcEndTypeCode.Items.Insert(0, new ListItem() { Text = none.Text, Value = none.Value });
         rccbExcEndTypeCode.Items.RemoveAt(rccbExcEndTypeCode.Items.Count - 1);
     }
 
