@@ -54,7 +54,7 @@ public partial class NPTemelSet_Inventory_Reports_InventoryTransactionMonthlySum
         // The blank entry pushes every type down one place, so dropping the last item keeps the
         // count equal to the source; the last type is not offered for exclusion.
         rccbExcBeginTypeCode.Items.RemoveAt(rccbExcBeginTypeCode.Items.Count - 1);
-        rccbExcEndTypeCode.Items.Insert(0, sampleItem);
+        rccbExcEndTypeCode.Items.Insert(0, new ListItem() { Text = sampleItem.Text, Value = sampleItem.Value });
         rccbExcEndTypeCode.Items.RemoveAt(rccbExcEndTypeCode.Items.Count - 1);
     }
 
