@@ -47,7 +47,7 @@ public partial class NPTemelSet_Stok_Reports_InventoryTransactionList : Inventor
         // type; the begin and end lists keep none.
         ListItem li = new ListItem() { Text = "", Value = "None" };
         cbExcBeginTypeCode.Items.Insert(0, li);
-        cbExcEndTypeCode.Items.Insert(0, li);
+        cbExcEndTypeCode.Items.Insert(0, new ListItem() { Text = li.Text, Value = li.Value });
     }
 
     protected override int GetVisibleCustomTabsCount()
