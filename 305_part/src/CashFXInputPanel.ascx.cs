@@ -239,10 +239,9 @@ public partial class CashFXInputPanel : RCUIBusinessUserControl<KurUI, KurPOPS>,
         {
             case CallbackType.GetFXRate:
                 // The rate goes to both editors because only one of the two rows is visible. The
-                // "N" format follows the server culture, e.g. 1234.5 becomes "1,234.50" under
-                // en-US.
-                ServerCallBack.ReturnArgs = string.Format("SetEditorValue(fxconstants.rateid, '{0}');", CurrentFXRate.ToString("N"));
-                ServerCallBack.ReturnArgs += string.Format("SetEditorValue(fxconstants.rateidpb, '{0}');", CurrentFXRate.ToString("N"));
+                // "R" format keeps the rate's full precision, in the server culture.
+                ServerCallBack.ReturnArgs = string.Format("SetEditorValue(fxconstants.rateid, '{0}');", CurrentFXRate.ToString("R"));
+                ServerCallBack.ReturnArgs += string.Format("SetEditorValue(fxconstants.rateidpb, '{0}');", CurrentFXRate.ToString("R"));
                 break;
             case CallbackType.GetFXTotal:
                 ServerCallBack.ReturnArgs = string.Format("SetEditorValue(fxconstants.resultid, '{0}');", CurrentFXTotal.ToString("N"));
