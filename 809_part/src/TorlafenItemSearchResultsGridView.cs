@@ -430,7 +430,7 @@ public partial class TorlafenItemSearchResultsGridView : RCBusinessUserControl, 
         isrGrid.DataBind();
         // This is the total row count across all pages, not just the rows on the current page. It
         // stays -1 until the first bind.
-        SearchResultsCount = _tDataTable.Rows.Count;
+        SearchResultsCount = RCCoreLib.Assigned(_tDataTable) ? _tDataTable.Rows.Count : 0;
 
         if (RCCoreLib.Assigned(OnAfterDataBound))
             OnAfterDataBound(isrGrid.Rows);
@@ -618,7 +618,6 @@ public partial class TorlafenItemSearchResultsGridView : RCBusinessUserControl, 
                 Response.Cache.SetCacheability(HttpCacheability.NoCache);
 
                 Document _document = CreatePDFDocument();
-                PdfWriter.GetInstance(_document, Response.OutputStream);                
                 break;
             case ExportType.CSV:
                 throw new NotImplementedException("CSV formati desteklenmedi");               
