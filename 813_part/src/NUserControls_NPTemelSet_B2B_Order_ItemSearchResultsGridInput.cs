@@ -540,7 +540,6 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
 				Response.Cache.SetCacheability(HttpCacheability.NoCache);
 
 				Document pdfDoc = CreatePDFDocument();
-				PdfWriter.GetInstance(pdfDoc, Response.OutputStream);
 				break;
 			case ExportType.CSV:
 				throw new NotImplementedException("CSV formati desteklenmedi");
@@ -582,7 +581,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGridInput : RCB
 		// data columns count
 		int dataColumnCount = 0;
 		// count visible columns
-		for (int i = 0; i < Grid.Columns.Count; i++)
+		for (int i = 3; i < Grid.Columns.Count; i++)
 		{
 			if (Grid.Columns[i].Visible)
 				dataColumnCount++;
