@@ -671,9 +671,9 @@ public partial class TorlafenItemSearchResultsGridView : RCBusinessUserControl, 
         BaseFont _bf = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1254, false);
         Font _default = new Font(_bf, 12, Font.NORMAL);        
         
-        // The table width is the number of visible grid columns.
+        // The table width is the number of visible grid columns from index 3 on, the ones cells are added for.
         int tableColumnCount = 0;
-        for (int i = 0; i < Grid.Columns.Count; i++)
+        for (int i = 3; i < Grid.Columns.Count; i++)
         {
             if (Grid.Columns[i].Visible)
                 tableColumnCount++;
