@@ -35,8 +35,7 @@ namespace Dorlevel.DAL.Core.Design
         {
             get
             {
-                // Reads row value 2 as a string.
-                return GetValue<string>(2);
+                return GetValue<string>(29);
             }
         }
 
