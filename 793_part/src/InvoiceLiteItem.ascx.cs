@@ -751,7 +751,7 @@ public class InvoiceLiteItem : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>, 
     private DataTable GetSortedDataTable(DataTable source)
     {
         source.DefaultView.Sort = "SIRA";
-        DataRow[] drArray = source.Select();
+        DataRow[] drArray = source.Select("", "SIRA");
         // Clone copies only the schema. Rows are added from their values, so the result is not
         // tied to the source rows.
         DataTable targetDT = source.Clone();
