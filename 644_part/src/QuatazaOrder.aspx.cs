@@ -129,7 +129,7 @@ public partial class QuatazaB2BOrderPage : BasePage {
         }
         catch (Exception ex) {
             B2BLogHandler.WriteAndHandleError("customization_quataza_b2b_weberorder_aspx, setOrderEmpty", ex);
-            base.ShowMessageBoxAjx(base.CmbError + "<br />" + ex.Message + "<br />" + ex.StackTrace.ToString());
+            base.ShowMessageBoxAjx(base.CmbError + "<br />" + ex.Message);
         }
         #endregion
     }
