@@ -425,13 +425,6 @@ public class NUserControls_NPEvvovel_BudgetPlanRegistration :
         return "var pdTypeArr = new Array(" + string.Join(",", types.ToArray()) + ");";
     }
 
-    private static string JsText(string text)
-    {
-        // Makes a caption safe inside a single-quoted client script literal.
-        return text.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"")
-            .Replace("\r", "\\r").Replace("\n", "\\n").Replace("</", "<\\/");
-    }
-
     private void DeclareGlobals()
     {
         // The key guard keeps the globals from being emitted twice when the part binds more than
@@ -468,24 +461,24 @@ public class NUserControls_NPEvvovel_BudgetPlanRegistration :
         if (BudgetTotal != string.Empty && !Page.ClientScript.IsClientScriptBlockRegistered("LngStr"))
         {
             string script =
-                "var bdgtTotal = '" + JsText(BudgetTotal) + "';" +
-                "var NavWarning = '" + JsText(NavigateWarning) + "';" +
-                "var DtoTermEWarn = '" + JsText(DtoTermsEWarning) + "';" +
-                "var RowRatWarn = '" + JsText(RowRatWarn) + "';" +
-                "var SubRatWarn = '" + JsText(SubRatWarn) + "';" +
-                "var LedRatWarn = '" + JsText(LedRatWarn) + "';" +
-                "var NoChildWarn = '" + JsText(NoChildWarn) + "';" +
-                "var CompRatio = '" + JsText(CompRatio) + "';" +
-                "var TermRatio = '" + JsText(TermRatio) + "';" +
-                "var RatioStr = '" + JsText(Ratio) + "';" +
-                "var distoTerms = '" + JsText(DisttoTerms) + "';" +
-                "var TRatWarn = '" + JsText(TRatWarn) + "';" +
-                "var accValsRefreshed ='" + JsText(AccValsRefreshed) + "';" +
-                "var allValsRefreshed ='" + JsText(AllValsRefreshed) + "';" +
-                "var termRatiosRefreshed ='" + JsText(TermRatiosRefreshed) + "';" +
-                "var accRatiosRefreshed ='" + JsText(AccRatiosRefreshed) + "';" +
-                "var confrimRefresh ='" + JsText(ConfirmGetExValues) + "';" +
-                "var confrimRefreshAll ='" + JsText(ConfirmRefresh) + "';";
+                "var bdgtTotal = '" + System.Web.HttpUtility.JavaScriptStringEncode(BudgetTotal) + "';" +
+                "var NavWarning = '" + System.Web.HttpUtility.JavaScriptStringEncode(NavigateWarning) + "';" +
+                "var DtoTermEWarn = '" + System.Web.HttpUtility.JavaScriptStringEncode(DtoTermsEWarning) + "';" +
+                "var RowRatWarn = '" + System.Web.HttpUtility.JavaScriptStringEncode(RowRatWarn) + "';" +
+                "var SubRatWarn = '" + System.Web.HttpUtility.JavaScriptStringEncode(SubRatWarn) + "';" +
+                "var LedRatWarn = '" + System.Web.HttpUtility.JavaScriptStringEncode(LedRatWarn) + "';" +
+                "var NoChildWarn = '" + System.Web.HttpUtility.JavaScriptStringEncode(NoChildWarn) + "';" +
+                "var CompRatio = '" + System.Web.HttpUtility.JavaScriptStringEncode(CompRatio) + "';" +
+                "var TermRatio = '" + System.Web.HttpUtility.JavaScriptStringEncode(TermRatio) + "';" +
+                "var RatioStr = '" + System.Web.HttpUtility.JavaScriptStringEncode(Ratio) + "';" +
+                "var distoTerms = '" + System.Web.HttpUtility.JavaScriptStringEncode(DisttoTerms) + "';" +
+                "var TRatWarn = '" + System.Web.HttpUtility.JavaScriptStringEncode(TRatWarn) + "';" +
+                "var accValsRefreshed ='" + System.Web.HttpUtility.JavaScriptStringEncode(AccValsRefreshed) + "';" +
+                "var allValsRefreshed ='" + System.Web.HttpUtility.JavaScriptStringEncode(AllValsRefreshed) + "';" +
+                "var termRatiosRefreshed ='" + System.Web.HttpUtility.JavaScriptStringEncode(TermRatiosRefreshed) + "';" +
+                "var accRatiosRefreshed ='" + System.Web.HttpUtility.JavaScriptStringEncode(AccRatiosRefreshed) + "';" +
+                "var confrimRefresh ='" + System.Web.HttpUtility.JavaScriptStringEncode(ConfirmGetExValues) + "';" +
+                "var confrimRefreshAll ='" + System.Web.HttpUtility.JavaScriptStringEncode(ConfirmRefresh) + "';";
             ScriptManager.RegisterClientScriptBlock(this, GetType(), "LngStr", script, true);
         }
     }
