@@ -105,11 +105,6 @@ namespace Dorlevel.WEB.Session.SLP
             }
         }
 
-        /// <summary>
-        /// Static and not used for key assignment; keys follow the highest key in the session list.
-        /// Clear resets it to 0.
-        /// </summary>
-        static private int FLocalKeyCounter = 0;
         public static int Count
         {
             get
@@ -125,7 +120,6 @@ namespace Dorlevel.WEB.Session.SLP
         public static void Clear()
         {
             FList.Clear();
-            FLocalKeyCounter = 0;
             SessionLDID = -1;
         }
 
