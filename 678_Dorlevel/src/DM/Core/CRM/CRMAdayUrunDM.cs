@@ -60,28 +60,6 @@ namespace Dorlevel.DM.Core.CRM
             return dal;
         }
 
-        /// <summary>
-        /// The same stock code can appear on several lines of one lead. SIRA is what tells them
-        /// apart.
-        /// </summary>
-        private void DeleteItem(gtDAL dal)
-        {
-            using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)
-            {
-                cmd.Parameters.Clear();
-                cmd.CommandText = "DELETE FROM TBLCRMADAYURUN " +
-                                    "WHERE ADAYKOD = " + RCDBCoreLib.GetParam("ADAYKOD") + " " +
-                                    "AND STOK_KODU = " + RCDBCoreLib.GetParam("STOK_KODU") + " " +
-                                    "AND SIRA = " + RCDBCoreLib.GetParam("SIRA");
-
-                cmd.AddParameter("ADAYKOD", DbType.String, dal.Code);
-                cmd.AddParameter("STOK_KODU", DbType.String, dal.Item_Code);
-                cmd.AddParameter("SIRA", DbType.Int32, dal.Order);
-
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         private void InsertItem(gtDAL dal)
         {
             using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)

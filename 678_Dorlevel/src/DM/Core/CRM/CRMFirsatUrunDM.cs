@@ -69,26 +69,6 @@ namespace Dorlevel.DM.Core.CRM
             return dal;
         }
 
-        private void DeleteItem(gtDAL dal)
-        {
-            using (IRCDBCommand commandIrc = this.DBConnection.CreateCommand() as IRCDBCommand)
-            {
-                commandIrc.Parameters.Clear();
-                // Placeholder names from RCDBCoreLib.GetParam must match the names given to
-                // AddParameter below.
-                commandIrc.CommandText = string.Format("DELETE FROM TBLCRMFIRSATURUN WHERE FIRSATKOD = {0} AND STOK_KODU = {1} AND SIRA = {2}",
-                    RCDBCoreLib.GetParam("FIRSATKOD"),
-                    RCDBCoreLib.GetParam("STOK_KODU"),
-                    RCDBCoreLib.GetParam("SIRA"));
-
-                commandIrc.AddParameter("FIRSATKOD", DbType.String, dal.Code);
-                commandIrc.AddParameter("STOK_KODU", DbType.String, dal.Item_Code);
-                commandIrc.AddParameter("SIRA", DbType.Int32, dal.Order);
-
-                commandIrc.ExecuteNonQuery();
-            }
-        }
-
         private void InsertItem(gtDAL dal)
         {
             using (IRCDBCommand commandIrc = this.DBConnection.CreateCommand() as IRCDBCommand)
