@@ -145,8 +145,8 @@ namespace Dorlevel.DAL.Core.CRM
    		[NECODALPropertyAttribute(14, "OUTLOOKITEMID")]
 		public string OutlookItemID
 		{
-			get { return GetFieldStringValue(16);} 
-			set { SetFieldValue(16, value); }
+			get { return GetFieldStringValue(14);} 
+			set { SetFieldValue(14, value); }
 		}
 
    		[NECODALPropertyAttribute(18, "L_YEDEK1")]
