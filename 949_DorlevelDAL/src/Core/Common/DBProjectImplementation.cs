@@ -35,7 +35,7 @@ namespace Dorlevel.DAL.Core.Common
 
         public static implicit operator DBProjectImplementation(YesNo value)
         {
-            return (DBProjectImplementation)Convert.ToChar(value);
+            return new DBProjectImplementation(value);
         }
 
         public static explicit operator YesNo(DBProjectImplementation value)
