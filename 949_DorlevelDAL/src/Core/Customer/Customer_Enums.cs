@@ -26,9 +26,8 @@ namespace Dorlevel.DAL.Core.Customer
 
         public static implicit operator DBAccountingType(AccountingType value)
         {
-            // Casts the enum's number through Byte to a char. A member must hold 89 to map to 'Y'
-            // and 75 to map to 'K'. Values above 255 lose their high bits.
-            return (Char) (Byte) value;
+            // The base class pairs the enum's values with the codes in GetEnumValues.
+            return new DBAccountingType(value);
         }
 
         public static explicit operator AccountingType(DBAccountingType value)
