@@ -1125,7 +1125,12 @@ namespace Dorlevel.DAL.Core.Invoice
             }
             set
             {
-                ProgressiveAsByte = value;
+                if (value == 3)
+                    this.ProgressiveAsChar = 'E';
+                else if (value == 0)
+                    this.ProgressiveAsChar = 'H';
+                else
+                    this.ProgressiveAsChar = Convert.ToChar(value);
             }
         }
 
