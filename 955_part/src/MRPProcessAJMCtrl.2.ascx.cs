@@ -50,8 +50,10 @@ public partial class NUserControls_NPTemelSet_MRP_MRPProcessAJMCtrl : System.Web
                 RPGSet.StartDate = (DateTime?)ViewState["RPGSTartDateValue"];
                 RPGSet.EndDate = (DateTime?)ViewState["RPGEndDateValue"];
                 RPGSet.DepotCode = (string)ViewState["RPGDepotCodeValue"];
-                RPGSet.SelectedDepot = (int)ViewState["RPGSelectedDepotValue"];
-                RPGSet.DepotMode = (RPGFilterDepotMode)ViewState["RPGFilterDepotModeValue"];
+                if (ViewState["RPGSelectedDepotValue"] != null)
+                    RPGSet.SelectedDepot = (int)ViewState["RPGSelectedDepotValue"];
+                if (ViewState["RPGFilterDepotModeValue"] != null)
+                    RPGSet.DepotMode = (RPGFilterDepotMode)ViewState["RPGFilterDepotModeValue"];
                 RPGSet.AlternateProdLineCodeValue = (AlternateProdLineCodeDataSource)ViewState["RPGAtrProdLineCOdeValue"];
             }
         }
