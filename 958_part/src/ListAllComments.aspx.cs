@@ -81,6 +81,18 @@ public partial class NPCommon_ListAllComments : Dorlevel.WEB.UI.RCUIBusinessPage
         return ((TBLReportingBaseDAL)activeReport).UserID == userId && ((TBLReportingTSDAL)activeReport).BranchId == branchId;
     }
 
+    private bool canDeleteComment(int commentId) {
+        DataBindToList();
+        foreach (DataListItem item in dtReportComments.Items) {
+            HiddenField hiddenCommentId = item.FindControl(COMMENT_ID_HIDDEN) as HiddenField;
+            ImageButton btnDelete = item.FindControl(DELETE_BUTTON) as ImageButton;
+            if (RCCoreLib.Assigned(hiddenCommentId) && RCCoreLib.Assigned(btnDelete) && hiddenCommentId.Value == commentId.ToString()) {
+                return btnDelete.Visible;
+            }
+        }
+        return false;
+    }
+
     private void DeleteComment(int commentId) {
         UIObject.DeleteComment(commentId);
         DataBindToList();
@@ -160,6 +172,9 @@ public partial class NPCommon_ListAllComments : Dorlevel.WEB.UI.RCUIBusinessPage
     }
 
     void System.Web.UI.IPostBackEventHandler.RaisePostBackEvent(string eventArgument) {
-        DeleteComment(Convert.ToInt32(eventArgument));
+        int commentId = Convert.ToInt32(eventArgument);
+        if (canDeleteComment(commentId)) {
+            DeleteComment(commentId);
+        }
     }
 }
