@@ -115,12 +115,12 @@ public class NUserControls_NPTemelSet_CRM_CRMSalesMeter : RCUIBusinessUserContro
         rg1.Scales[0].Ranges[0].EndValue = 100;
         rg1.Scales[0].Ranges[0].StartValue = 0;
         rg1.Scales[0].Ranges[0].EndValue = 100;
-        rg1.Scales[0].Ranges[0].StartValue = 0;
-        rg1.Scales[0].Ranges[0].EndValue = 10;
-        rg1.Scales[0].Ranges[0].StartValue = 75;
-        rg1.Scales[0].Ranges[0].EndValue = 85;
-        rg1.Scales[0].Ranges[0].StartValue = 85;
-        rg1.Scales[0].Ranges[0].EndValue = 100;
+        rg1.Scales[0].Ranges[1].StartValue = 0;
+        rg1.Scales[0].Ranges[1].EndValue = 10;
+        rg1.Scales[0].Ranges[2].StartValue = 75;
+        rg1.Scales[0].Ranges[2].EndValue = 85;
+        rg1.Scales[0].Ranges[3].StartValue = 85;
+        rg1.Scales[0].Ranges[3].EndValue = 100;
         // The needle is capped at 100 because the axis ends at 100. The digital display still
         // shows the uncapped value, so 1250 against 1000 shows "125.00" while the needle stays at
         // 100.
