@@ -79,8 +79,10 @@ public partial class NUserControls_NPCommon_InfoDisplay : Dorlevel.WEB.UI.RCBusi
     {
         base.OnPreRender(e);
 
-        CaptionCssClass = "CaptionCss";
-        ValueCssClass = "ValueCss";
+        if (!RCCoreLib.Assigned(CaptionCssClass))
+            CaptionCssClass = "CaptionCss";
+        if (!RCCoreLib.Assigned(ValueCssClass))
+            ValueCssClass = "ValueCss";
 
         HtmlTableCell CaptionCell = new HtmlTableCell();
         HtmlTableCell ValueCell = new HtmlTableCell();
