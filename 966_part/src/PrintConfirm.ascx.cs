@@ -67,8 +67,8 @@ public partial class NUserControls_NPTemelSet_Design_Print_PrintConfirm : RCBusi
         List<LanguageResource> lrInitFill = new List<LanguageResource>();
         lrInitFill.Add(lrPrintConfirmMessage1);
         translatedWords = LanguageContext.GetResources(base.LogonDetail, lrInitFill);
-        string resUpdateErrorFields = "[Bu belge için basım işlemi daha önce yapılmış. " + System.Environment.NewLine + "Tekrar basım yapmak istiyor musunuz?]" + System.Environment.NewLine + replaceReadText;
-        this.rcLblTitle.Text = "[Tekrarlı basım kontrolü]";
+        string resUpdateErrorFields = string.IsNullOrEmpty(PrintConfirmMessage) ? "[Bu belge için basım işlemi daha önce yapılmış. " + System.Environment.NewLine + "Tekrar basım yapmak istiyor musunuz?]" + System.Environment.NewLine + replaceReadText : PrintConfirmMessage;
+        this.rcLblTitle.Text = string.IsNullOrEmpty(PrintConfirmTitle) ? "[Tekrarlı basım kontrolü]" : PrintConfirmTitle;
         this.rcLblBody.Text = resUpdateErrorFields;
 
 
