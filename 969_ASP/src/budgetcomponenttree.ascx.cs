@@ -191,13 +191,16 @@ using Dorlevel.Database.DAL;
         private void doDrawRemainingNodes(ButceBilesenContextDAL FDal)
         {
                 bool DrawAgain = false;
+                bool Placed = false;
                 Node ParentNode = null;
-                // Repeats full passes while any pass left a row pending. Within a pass, a row
-                // drawn earlier can already serve as parent for a later row, so each pass places
-                // at least one more level.
+                // Repeats full passes while the last pass left a row pending and placed a row.
+                // Within a pass, a row drawn earlier can already serve as parent for a later row,
+                // so each pass places at least one more level; a row whose parent is in no pass
+                // (a parent that is gone, or a loop) stays out of the tree.
                 do
                 {
                     DrawAgain = false;
+                    Placed = false;
                     // Each pass starts again from the first row; rows already marked 1 are
                     // skipped.
                     FDal.MoveFirst();
@@ -210,6 +213,7 @@ using Dorlevel.Database.DAL;
                                                   FDal.CurrentRow["ISDRAWED"] = (RCCoreLib.Assigned(ParentNode) ? 1 : -1);
                                                   if (RCCoreLib.Assigned(ParentNode))
                                                   {
+                                                      Placed = true;
                                                       ParentNode.Nodes.Add(NodeFactory.GetNode(FDal.ComponentId, FDal.ComponentType, FDal.UserRole, FDal.ComponentName, FDal.ComponentCode));
                                                       if (FDal.ComponentType != Convert.ToByte(ComponentType.Subsidiary))
                                                       {
@@ -229,7 +233,7 @@ using Dorlevel.Database.DAL;
                                               }
                                           }
                     );
-                } while (DrawAgain);
+                } while (DrawAgain && Placed);
         }
 
         private void InternalDrawTree()
@@ -397,9 +401,9 @@ using Dorlevel.Database.DAL;
             else
                 UIObject.UpdateParentId(Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' })[0]), Convert.ToInt32(((Leaf)e.Node).Tag.ToString().Split(new char[] { ';' })[0]));
             // The redraw clears every node, so SelectedNode belongs to the old tree;
-            // CallNodeSelected reselects through its component id.
+            // the node is looked up again in the new tree through its component id.
             DrawTree(BudgetId, BudgetName,  BudgetUserRole,false);
-            CallNodeSelected(SelectedNode);
+            CallNodeSelected(FindComponentNode(Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' })[0])));
         }
 
         private void InserttoParentNodes(int ComponentId, string ComponentName, string ComponentCode, ComponentType CType)
