@@ -164,7 +164,8 @@ public partial class NPCommon_ReportSharing : System.Web.UI.Page
 
     protected void ImgBtn_CompleteSharing_Click(object sender, ClickEventArgs e)
     {
-        GVPermissionList.Rows[0].Visible = false;
+        if (GVPermissionList.Rows.Count > 0)
+            GVPermissionList.Rows[0].Visible = false;
 
         bool hasErrors;
         DataSet DSReportPermission = _NECOService.getObjectSharing((int)PageEnumType.PAGE_WEBREPORTS, lblPermission.Text, 0, 1, 0, WOConstant.TOPDELIMITER, out hasErrors, "", "", "", "", -1, -1, -1);
@@ -396,7 +397,7 @@ public partial class NPCommon_ReportSharing : System.Web.UI.Page
                         (Common.Permissioncontrol(SUserName,
                                                   AdminConstant.ADMINACCESS,
                                                   CommonConstant.ALLACCESS
-                                                 ) == false))
+                                                 ) == true))
                         continue;
                 }
             }
