@@ -52,7 +52,8 @@ public partial class NUserControls_NPTemelSet_Accounting_PCodeCompany : RCDataSo
     {
         base.DoActivationDataBind();
 
-        // Items are added to the list without clearing it first.
+        // The list is cleared before the items are added again.
+        cblCompany.Items.Clear();
         FillCompanyList();
         lblProC.Text = ProjectCode;
     }
@@ -106,10 +107,10 @@ public partial class NUserControls_NPTemelSet_Accounting_PCodeCompany : RCDataSo
         // Index of the row added just above.
         var i = CompStrGrid.Grid.Rows.Count - 1;
         CompStrGrid.Grid.Rows[i].Cells[pcol].Value = ProjectCode;
-        // Cuts the last five characters off the text built in FillCompanyList, so this depends on
-        // that text format; the year itself comes from Value. Text shorter than five characters
+        // Cuts the year and the two spaces before it off the text built in FillCompanyList, so this
+        // depends on that text format; the year itself comes from Value. Text shorter than that
         // throws.
-        CompStrGrid.Grid.Rows[i].Cells[dcol].Value = item.Text.Remove(item.Text.Length - 5);
+        CompStrGrid.Grid.Rows[i].Cells[dcol].Value = item.Text.Remove(item.Text.Length - item.Value.Length - 2);
         CompStrGrid.Grid.Rows[i].Cells[ycol].Value = item.Value;
     }
 
