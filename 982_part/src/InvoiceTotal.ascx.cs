@@ -179,15 +179,18 @@ using Dorlevel.WEB.WebForms.Core.Invoice.Common;
         }
 
         /// <summary>
-        /// The base binding runs first, then the term and due date are overwritten. Every
-        /// activation starts with a zero term and today's date.
+        /// The base binding runs first, then the term and due date are defaulted. Activation
+        /// starts with a zero term and today's date only when no payment day is stored.
         /// </summary>
         protected override void DoActivationDataBind()
         {
             base.DoActivationDataBind();
 
-            rctxtTerm.ValueDouble = 0;
-            rctxtDueDate.SetValue(DateTime.Today);
+            if (this.ActiveDataSource.DataTable.Rows.Count == 0 || RCCoreLib.NotAssigned(Convert.ToString(this.ActiveDataSource.DataTable.Rows[0]["ODEMEGUNU"])))
+            {
+                rctxtTerm.ValueDouble = 0;
+                rctxtDueDate.SetValue(DateTime.Today);
+            }
             
         }
 
