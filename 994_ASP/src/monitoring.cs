@@ -281,6 +281,14 @@ namespace ASP {
             }
         }
 
+        // A signed-in customer sees only its own orders (prepareSQLByParams), so a posted customer
+        // code of another customer is not acted on.
+        private bool IsOtherCustomer(string cariKod)
+        {
+            string loggedOnCustomer = B2BWebHelper.GetLoggedOnCustomerCode(this.LogonDetail);
+            return RCCoreLib.Assigned(loggedOnCustomer) && cariKod.Trim() != loggedOnCustomer.Trim();
+        }
+
         //img ------------------------------------   Click
         protected void imgConfirm_Click(object sender, ImageClickEventArgs e)
         {
@@ -289,6 +297,7 @@ namespace ASP {
             string cariKod = (ib.Parent.FindControl("hdnCariKod") as HiddenField).Value;
             string fisNo = (ib.Parent.FindControl("lblSipNo") as RCDBLabel).Text;
             string tipi = (ib.Parent.FindControl("hdnTipi") as HiddenField).Value;
+            if (IsOtherCustomer(cariKod)) return;
             bool isConfirm = tipi == "3";
 
             ConfirmOrder(isConfirm, ftirsip, fisNo, cariKod);
@@ -331,6 +340,7 @@ namespace ASP {
             string ftirsip = (ib.Parent.Parent.FindControl("hdnFtirsip") as HiddenField).Value;
             int sira = Convert.ToInt16((ib.Parent.Parent.FindControl("hdnSira") as HiddenField).Value);
             string cariKod = (ib.Parent.Parent.FindControl("hdnCariKod") as HiddenField).Value;
+            if (IsOtherCustomer(cariKod)) return;
             string fisNo = (ib.Parent.Parent.FindControl("lblSipNo") as RCDBLabel).Text;
             string satirAcik1 = (ib.Parent.Parent.FindControl("txtSatirAcik1") as TextBox).Text;
             (ib.Parent.Parent.FindControl("lblSatirAcik1") as Label).Text = satirAcik1;
