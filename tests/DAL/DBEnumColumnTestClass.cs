@@ -2,6 +2,8 @@ using System;
 using NUnit.Framework;
 using Dorlevel.DAL.Common;
 using Dorlevel.DAL.Core.Common;
+using Dorlevel.DAL.Core.CRM;
+using Dorlevel.DAL.Core.Customer;
 using Dorlevel.DAL.Core.Statement;
 using Dorlevel.Packages;
 
@@ -55,6 +57,19 @@ namespace Test.Dorlevel.DAL
         Assert.AreEqual((int)dal.PackType, Convert.ToInt32(dal["PACKTYPE"]), p.ToString());
         Assert.IsTrue(dal.PackType == p || dal.PackType == PackageType.NONE, p.ToString());
       }
+    }
+
+    [Test]
+    public void TestImplicitConversionFromEnum()
+    {
+      // The implicit conversion from the enum gives the member's code, as the constructor does:
+      // manual settlement is 'K', a project implementation of yes is 'E', an opportunity to sync 'F'.
+      DBAccountingType accounting = AccountingType.ManualAccountSettlement;
+      Assert.AreEqual('K', accounting.ObjectValue);
+      DBProjectImplementation implementation = YesNo.Yes;
+      Assert.AreEqual('E', implementation.ObjectValue);
+      DBSyncItemType syncItem = SyncItemType.Opportunity;
+      Assert.AreEqual('F', syncItem.ObjectValue);
     }
   }
 }

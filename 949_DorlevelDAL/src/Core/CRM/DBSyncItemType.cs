@@ -53,12 +53,11 @@ namespace Dorlevel.DAL.Core.CRM
 		}
 
 		/// <summary>
-		/// Convert.ToChar takes the enum's number as a character code, so each SyncItemType member
-		/// must be numbered with the code of its letter.
+		/// The base class pairs the enum's values with the letters in GetEnumValues.
 		/// </summary>
 		public static implicit operator DBSyncItemType(SyncItemType value)
 		{
-			return (DBSyncItemType)Convert.ToChar(value);
+			return new DBSyncItemType(value);
 		}
 
 		public static explicit operator SyncItemType(DBSyncItemType value)
