@@ -42,7 +42,6 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
     string info = "";
     int pos = 0;                // kaydetme anında overkayıt olmaması 
     int posInCounter = 0;       // postion (pos) sayacı için   
-    bool imageToResponse = true;
 
     #endregion
 
@@ -86,18 +85,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
         Panel selectedPanel = Page.FindControl(containerId) as Panel;
         selectedPanel.BackColor = Color.Gainsboro;
 
-        int countControls = 0;
-        foreach (Control item in selectedPanel.Controls)
-        {
-            if (item is RCBaseDesignControl)
-            {
-                countControls++;
-            }
-            else if (item is RCScriptControl)
-            {
-                countControls++;
-            }
-        }
+        int countControls = CountDesignControls(selectedPanel);
 
         // posInCounter pozisyon sayacı için    
 
@@ -701,7 +689,6 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
                     int _h   = int.Parse(txt3.Split('=')[1]);
 
                     string __img = rimg.ImageID;                                               
-                    imageToResponse = false;
                     
                     SqlCommand cmd = new SqlCommand(__script);
 
@@ -719,7 +706,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
                     SqlCommand cmd_1 = new SqlCommand("UPDATE " + source_db_catalog + ".DBO.RD_DESIGN SET DESIGN_IMAGE = @imgb WHERE DESIGN_ID = @img", con);
                     
-                    cmd_1.Parameters.Add(new SqlParameter("@imgb" , StreamToByteArray(img_download(__img))));
+                    cmd_1.Parameters.Add(new SqlParameter("@imgb" , StreamToByteArray(img_download(__img, false))));
                     cmd_1.Parameters.Add(new SqlParameter("@img" , __img));
 
                     cmd_1.ExecuteNonQuery();
@@ -812,7 +799,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
     }
 
-    public System.Drawing.Image img_download(string item)
+    public System.Drawing.Image img_download(string item, bool writeToResponse = true)
     {
         DorlevelDbHelper dbResult = new DorlevelDbHelper("db.example", "GENEL_DB", "<db-user>", "<db-password>");
         SqlDataReader dr = dbResult.GetDataReader("SELECT DESIGN_IMAGE FROM RD_DESIGN WHERE DESIGN_ID = '" + (item ?? "").Replace("'", "''") + "'");
@@ -826,7 +813,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
             image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(bytes));
             
-            if (imageToResponse)
+            if (writeToResponse)
             {
                 HttpContext.Current.Response.Clear();
                 HttpContext.Current.Response.ContentType = "image/jpeg";

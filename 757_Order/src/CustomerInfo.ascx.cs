@@ -98,12 +98,9 @@ public partial class NUserControls_NPTemelSet_Customer_CustomerInfo : RCDataSour
         // Both the invoicing module's risk warning setting and this control's ShowRisk must be on.
         if (fatuPrm.CUSTOMER_RISK_WARNING == YesNo.Yes && ShowRisk == true)
         {
-            // The figure shown is the negation of GetCustomerRisk. It is looked up by the
-            // CustomerCode property, with the same container fallback used in LoadUIData.
-            string riskCode = fCustCode;
-            if (RCCoreLib.NotAssigned(riskCode))
-                riskCode = B2BWebHelper.GetB2BContainer(this).CustomerCode;
-            Double risk = UIObject.GetCustomerRisk(riskCode) * (-1);
+            // The figure shown is the negation of GetCustomerRisk. It is looked up by the same
+            // code as LoadUIData uses, from ResolveCustomerCode.
+            Double risk = UIObject.GetCustomerRisk(ResolveCustomerCode()) * (-1);
 
             // The risk pair only gets a row of its own when the last field row is full, and that
             // row has no leading empty cells. Otherwise it joins the last field row. With
@@ -343,15 +340,21 @@ public partial class NUserControls_NPTemelSet_Customer_CustomerInfo : RCDataSour
         }
     }
 
-    #region ICustomerInfo members
-
-    public void LoadUIData()
+    private string ResolveCustomerCode()
     {
         // The CustomerCode property wins. When it is unassigned, the code comes from the
         // surrounding B2B container.
         string code = CustomerCode;
         if (RCCoreLib.NotAssigned(code))
             code = B2BWebHelper.GetB2BContainer(this).CustomerCode;
+        return code;
+    }
+
+    #region ICustomerInfo members
+
+    public void LoadUIData()
+    {
+        string code = ResolveCustomerCode();
 
         // With no code from either source, no record is navigated to and the labels stay unbound.
         if (RCCoreLib.Assigned(code))

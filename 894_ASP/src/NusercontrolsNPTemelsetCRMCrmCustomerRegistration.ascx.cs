@@ -206,18 +206,10 @@ public partial class CrmCustomerRegistration : RCWebBaseUserControl
         {
             // If this throws, SaveRecord is skipped and the error message is shown to the
             // user. SaveRecord catches and reports its own errors, so none of them reach the
-            // handlers below.
+            // handler below.
             CheckMustSavePopUps();
 
             SaveRecord();
-        }
-        catch (ObjectSaveException err)
-        {
-            ShowSaveError(err);
-        }
-        catch (PermissionException err)
-        {
-            ShowSaveError(err);
         }
         catch (Exception err)
         {
@@ -278,13 +270,7 @@ public partial class CrmCustomerRegistration : RCWebBaseUserControl
         }
         catch (Exception exp)
         {
-            MessageObject mo = new MessageObject();
-
-            mo.MessageType = MessageTypeEnum.UnhandledError;
-            mo.MessageWindowType = MessageWindowTypeEnum.Forced;
-            mo.MessageContent = exp.Message;
-
-            RCPageShow(mo);
+            ShowSaveError(exp);
         }
     }
 

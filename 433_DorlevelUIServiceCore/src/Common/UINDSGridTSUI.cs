@@ -30,16 +30,22 @@ namespace Dorlevel.UIService.Core.Common
             {
                 // These five columns lead the grid. base.GridColumns follows in its own order and
                 // its SelectItem, BranchId, UserId, ModuleId and ProgramId are skipped.
-                yield return NECOPOPS["SelectItem"];
-                yield return NECOPOPS["BranchId"];
-                yield return NECOPOPS["UserId"];
-                yield return NECOPOPS["ModuleId"];
-                yield return NECOPOPS["ProgramId"];
+                NECOPOP[] leading =
+                {
+                    NECOPOPS["SelectItem"],
+                    NECOPOPS["BranchId"],
+                    NECOPOPS["UserId"],
+                    NECOPOPS["ModuleId"],
+                    NECOPOPS["ProgramId"]
+                };
+                foreach (var pop in leading)
+                {
+                    yield return pop;
+                }
 
                 foreach (var colUI in base.GridColumns)
                 {
-                    if (Equals(colUI, NECOPOPS["SelectItem"]) || Equals(colUI, NECOPOPS["BranchId"]) || Equals(colUI, NECOPOPS["UserId"])
-                        || Equals(colUI, NECOPOPS["ModuleId"]) || Equals(colUI, NECOPOPS["ProgramId"]))
+                    if (System.Array.IndexOf(leading, colUI) >= 0)
                     {
                         continue;
                     }

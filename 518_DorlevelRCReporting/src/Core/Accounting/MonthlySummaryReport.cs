@@ -342,18 +342,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                 // its last row get its final running totals and balances. Trailing
                                 // months with no entries then show the carried figures instead of
                                 // zero.
-                                for (int i = Math.Max(mon + 1, fidMonthlySumm.BeginMonth); i < fidMonthlySumm.EndMonth + 1; i++)
-                                {
-                                    drs = dtNew.Select("ACC_MONTH = " + i.ToString() + "AND ACC_CODE ='" + fiCompare + "'");
-                                    drs[0]["ACC_CUMUL_AMOUNTD"] = firstDebit;
-                                    drs[0]["ACC_CUMUL_AMOUNTC"] = firstCredit;
-
-                                    drs[0]["ACC_CUMUL_QUANTITYD"] = firstDebitQ;
-                                    drs[0]["ACC_CUMUL_QUANTITYC"] = firstCreditQ;
-
-                                    drs[0]["ACC_AMOUNT_BALANCE"] = firstBalance;
-                                    drs[0]["ACC_QUANTITY_BALANCE"] = firstBalanceQ;
-                                }
+                                CarryForwardFinalTotals(dtNew, fidMonthlySumm, mon, fiCompare, firstDebit, firstCredit, firstDebitQ, firstCreditQ, firstBalance, firstBalanceQ);
 
                                 // Running totals restart for each account.
                                 firstCredit = 0;
@@ -464,20 +453,33 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // and balances.
                 if (fidMonthlySumm.PrintAdjustedValues && fiCompare != "__NULL__")
                 {
-                    for (int i = Math.Max(mon + 1, fidMonthlySumm.BeginMonth); i < fidMonthlySumm.EndMonth + 1; i++)
-                    {
-                        drs = dtNew.Select("ACC_MONTH = " + i.ToString() + "AND ACC_CODE ='" + fiCompare + "'");
-                        drs[0]["ACC_CUMUL_AMOUNTD"] = firstDebit;
-                        drs[0]["ACC_CUMUL_AMOUNTC"] = firstCredit;
-                        drs[0]["ACC_CUMUL_QUANTITYD"] = firstDebitQ;
-                        drs[0]["ACC_CUMUL_QUANTITYC"] = firstCreditQ;
-                        drs[0]["ACC_AMOUNT_BALANCE"] = firstDebit - firstCredit;
-                        drs[0]["ACC_QUANTITY_BALANCE"] = firstDebitQ - firstCreditQ;
-                    }
+                    CarryForwardFinalTotals(dtNew, fidMonthlySumm, mon, fiCompare, firstDebit, firstCredit, firstDebitQ, firstCreditQ, firstDebit - firstCredit, firstDebitQ - firstCreditQ);
                 }
                 arrangeDataTableRTMColumns(dtNew);
                 return dtNew;
 
+            }
+
+            /// <summary>
+            /// Writes an account's final running totals and the given balances into its rows for
+            /// the months after mon, from no earlier than BeginMonth up to EndMonth. Each such month
+            /// must already have a row for the account, or drs[0] throws.
+            /// </summary>
+            private void CarryForwardFinalTotals(DataTable dtNew, IFDOfMonthlySummary fidMonthlySumm, int mon, string fiCompare, double firstDebit, double firstCredit, double firstDebitQ, double firstCreditQ, double amountBalance, double quantityBalance)
+            {
+                DataRow[] drs;
+                for (int i = Math.Max(mon + 1, fidMonthlySumm.BeginMonth); i < fidMonthlySumm.EndMonth + 1; i++)
+                {
+                    drs = dtNew.Select("ACC_MONTH = " + i.ToString() + "AND ACC_CODE ='" + fiCompare + "'");
+                    drs[0]["ACC_CUMUL_AMOUNTD"] = firstDebit;
+                    drs[0]["ACC_CUMUL_AMOUNTC"] = firstCredit;
+
+                    drs[0]["ACC_CUMUL_QUANTITYD"] = firstDebitQ;
+                    drs[0]["ACC_CUMUL_QUANTITYC"] = firstCreditQ;
+
+                    drs[0]["ACC_AMOUNT_BALANCE"] = amountBalance;
+                    drs[0]["ACC_QUANTITY_BALANCE"] = quantityBalance;
+                }
             }
 
 

@@ -114,6 +114,37 @@ namespace Dorlevel.BLL.Common
             report.DataSet.ViewName = view;
         }
 
+        /// <summary>
+        /// Closes the column a field leaves before it is removed from the list. Fields flagged
+        /// DoNotShowInTable hold no column and are left out of the footer removal and the column
+        /// renumbering.
+        /// </summary>
+        private static void CloseColumnGap(RMReport report, RMReportField field)
+        {
+            if (field.DoNotShowInTable)
+                return;
+
+            // The footer total is found by the field's column index, so it has to be removed
+            // before the renumbering loop gives another expression that index.
+            RMFunctionedExpression funcExpr = report.getFuncExprByIndex(field.OrderIndex);
+            if (funcExpr.Assigned())
+                report.FooterExpressions.Remove(funcExpr);
+
+            // Moves every later column down one slot so that OrderIndex and the footer's
+            // IndexInTable stay aligned after the gap closes. With columns 0..3, removing column 1
+            // turns 2,3 into 1,2. The loop runs before the field is removed, because it reads
+            // field.OrderIndex and the count while the field is still in the list.
+            for (int i = field.OrderIndex + 1; i < report.RMReportFields.Count; i++)
+            {
+                RMReportField iterField = report.getFieldByOrderIndex(i);
+                if (iterField.Assigned())
+                    iterField.OrderIndex = iterField.OrderIndex - 1;
+                RMFunctionedExpression iterFuncExpr = report.getFuncExprByIndex(i);
+                if (iterFuncExpr.Assigned())
+                    iterFuncExpr.IndexInTable = iterFuncExpr.IndexInTable - 1;
+            }
+        }
+
         public static void RemoveReportField(string businessKey, string data)
         {
             RMReport report;
@@ -126,25 +157,7 @@ namespace Dorlevel.BLL.Common
 
             RMReportField field = report.getFieldByFieldName(strData[1]);
 
-            // The footer total is found by the field's column index, so it has to be removed
-            // before the renumbering loop gives another expression that index.
-            RMFunctionedExpression funcExpr = report.getFuncExprByIndex(field.OrderIndex);
-            if (!field.DoNotShowInTable && funcExpr.Assigned())
-                report.FooterExpressions.Remove(funcExpr);
-
-            // Moves every later column down one slot so that OrderIndex and the footer's
-            // IndexInTable stay aligned after the gap closes. With columns 0..3, removing column 1
-            // turns 2,3 into 1,2. The loop runs before the field is removed, because it reads
-            // field.OrderIndex and the count while the field is still in the list.
-            for (int i = field.OrderIndex + 1; !field.DoNotShowInTable && i < report.RMReportFields.Count; i++)
-            {
-                RMReportField iterField = report.getFieldByOrderIndex(i);
-                if (iterField.Assigned())
-                    iterField.OrderIndex = iterField.OrderIndex - 1;
-                RMFunctionedExpression iterFuncExpr = report.getFuncExprByIndex(i);
-                if (iterFuncExpr.Assigned())
-                    iterFuncExpr.IndexInTable = iterFuncExpr.IndexInTable - 1;
-            }
+            CloseColumnGap(report, field);
 
             // The break is required because Remove changes the list that foreach is walking. Only
             // the first grouping entry with a matching Value is removed.
@@ -178,24 +191,7 @@ namespace Dorlevel.BLL.Common
                 strGroups.Append(";");
             }
 
-            // Fields flagged DoNotShowInTable are left out of the footer removal and the column
-            // renumbering.
-            if (!field.DoNotShowInTable)
-            {
-                RMFunctionedExpression funcExpr = report.getFuncExprByIndex(field.OrderIndex);
-                if (funcExpr.Assigned())
-                    report.FooterExpressions.Remove(funcExpr);
-
-                for (int i = field.OrderIndex + 1; i < report.RMReportFields.Count; i++)
-                {
-                    RMReportField iterField = report.getFieldByOrderIndex(i);
-                    if (iterField.Assigned())
-                        iterField.OrderIndex = iterField.OrderIndex - 1;
-                    RMFunctionedExpression iterFuncExpr = report.getFuncExprByIndex(i);
-                    if (iterFuncExpr.Assigned())
-                        iterFuncExpr.IndexInTable = iterFuncExpr.IndexInTable - 1;
-                }
-            }
+            CloseColumnGap(report, field);
             // The index is read before removal so the caller still gets the removed field's column
             // position.
             int retVal = field.OrderIndex;

@@ -31,6 +31,17 @@ namespace Dorlevel.BLL.Core.RQ
         }
 
         /// <summary>
+        /// Creates one TekSerial for each record, with indexes 0 to RecordCount-1.
+        /// </summary>
+        private void LoadSerials()
+        {
+            for (int i = 0; i < SeriDal.RecordCount; i++)
+            {
+                this.Add(new TekSerial(fKalem, i));
+            }
+        }
+
+        /// <summary>
         /// The position after commit is used as the new serial's index, so the wrapper points at
         /// the just-committed row.
         /// </summary>
@@ -54,10 +65,7 @@ namespace Dorlevel.BLL.Core.RQ
         {
             SeriDal.DeleteByIndex(activeRowIndex);
             this.Clear();
-            for (int i = 0; i < SeriDal.RecordCount; i++)
-            {
-                this.Add(new TekSerial(fKalem, i));
-            }
+            LoadSerials();
         }
 
 
@@ -112,12 +120,8 @@ namespace Dorlevel.BLL.Core.RQ
         /// </summary>
         public TekSerials(TekKalem kalem)
         {
-            // Creates one TekSerial for each record, with indexes 0 to RecordCount-1.
             fKalem = kalem;
-            for (int i = 0; i < SeriDal.RecordCount; i++)
-            {
-                this.Add(new TekSerial(fKalem, i));
-            }
+            LoadSerials();
         }
 
 

@@ -25,11 +25,11 @@ namespace Dorlevel.BLL.Core.Budget
       }
 
       /// <summary>
-      /// Like the default constructor, this one creates an empty Components list.
+      /// Runs the default constructor first, so Components starts as an empty list here too.
       /// </summary>
       public BudgetReportInfoBLL (ButceMasDAL BudgetInfo)
+         : this()
       {
-         Components = new ComponentList();
          BudgetMasInfo = BudgetInfo;
       }
 

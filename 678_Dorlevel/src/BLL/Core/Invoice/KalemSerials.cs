@@ -29,12 +29,18 @@ namespace Dorlevel.BLL.Core.Invoice
             return serial;
         }
 
+        /// <summary>One wrapper for each serial record, with indexes 0 to RecordCount-1.</summary>
+        private void LoadSerials()
+        {
+            for (int i = 0; i < SeriDal.RecordCount; i++)
+                this.Add(new KalemSerial(fKalem, i));
+        }
+
         protected override void DoDeleteItem(int activeRowIndex)
         {
             SeriDal.DeleteByIndex(activeRowIndex);
             this.Clear();
-            for (int i = 0; i < SeriDal.RecordCount; i++)
-                this.Add(new KalemSerial(fKalem, i));
+            LoadSerials();
         }
 
         protected override object DoGetUpdateItem(int activeRowIndex)
@@ -70,8 +76,7 @@ namespace Dorlevel.BLL.Core.Invoice
         public KalemSerials(Kalem kalem)
         {
             fKalem = kalem;
-            for (int i = 0; i < SeriDal.RecordCount; i++)
-                this.Add(new KalemSerial(fKalem, i));
+            LoadSerials();
         }
     }
 }
