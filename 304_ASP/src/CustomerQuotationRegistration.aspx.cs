@@ -70,11 +70,11 @@ public class NPTemelSet_RQ_CustomerQuotationRegistration : Dorlevel.WEB.WebForms
         PagePartViewer.OnActivatingView += new OnActivatingViewHandler(PagePartViewer_OnActivatingView);
         PagePartViewer.OnChangingView += new OnChangingViewHandler(PagePartViewer_OnChangingView);
         PagePartViewer.OnFinishButtonClicked += new OnFinishButtonHandler(PagePartViewer_OnFinishButtonClicked);
-        ((RQMasterInfo)(PagePartViewer.PagePartViews.Views[0] as RCPagePartView).FindControl("masterInfo")).OnDefaultData += NPTemelSet_RQ_CustomerQuotationRegistration_OnDefaultData;
+        RQMasterInfo master = (RQMasterInfo)(PagePartViewer.PagePartViews.Views[0] as RCPagePartView).FindControl("masterInfo");
+        master.OnDefaultData += NPTemelSet_RQ_CustomerQuotationRegistration_OnDefaultData;
         if (Dorlevel.Core.RCCoreLib.Assigned(PostParameters))
         {
             Hashtable postParameters = PostParameters;
-            RQMasterInfo master = (RQMasterInfo)(PagePartViewer.PagePartViews.Views[0] as RCPagePartView).FindControl("masterInfo");
             // PostParameters must hold a DocNo entry. Its value overrides the document number set
             // in markup.
             master.DocumentNumber = postParameters["DocNo"].ToString();

@@ -296,7 +296,8 @@ public partial class NUserControls_NPTemelSet_Accounting_AccountingParameters : 
         rccbRefNumFormat.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefNoFormat").Value.ToString();
         rccbAutoDetails.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.AutomaticDetails").Value.ToString();
         rccbDetailLine.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.HACities").Value.ToString();
-        rccbRefUpdateOrder.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefUpdateOrder").Value.ToString() == "S" ? "P" : MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefUpdateOrder").Value.ToString();
+        string refUpdateOrder = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RefUpdateOrder").Value.ToString();
+        rccbRefUpdateOrder.SelectedValue = refUpdateOrder == "S" ? "P" : refUpdateOrder;
 
         rccbRncilOrAcntLevel.SelectedValue = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.RncilOrAcntLevel").Value.ToString();
         rctxtHVATAccnt.Text = MAIN_WEBPAGE.GetPopEnum("MuhaPrm.DefaulthVATAccnt").Value.ToString().Trim();

@@ -180,10 +180,10 @@ public partial class QuatazaOrderEmail : RCPage
                 if (vadeFarki <= 0)
                 {
 
-                    StrSatisk3 = (decimal)rcdblblSthFis1.DecimalValue > 0 ? (((decimal)rcdblblSthFis1.DecimalValue) - ((decimal)rcdblblSthSatisk.DecimalValue)) : 0;
+                    SthSatisk1 = (decimal)rcdblblSthFis1.DecimalValue > 0 ? (((decimal)rcdblblSthFis1.DecimalValue) - ((decimal)rcdblblSthSatisk.DecimalValue)) : 0;
+                    StrSatisk3 = SthSatisk1;
                     StrFisk3 = (StrSatisk3 / (decimal)rcdblblSthMik.DecimalValue);
                     StrSatisk3 = StrFisk3 * (decimal)rcdblblSthMik.DecimalValue;
-                    SthSatisk1 = (decimal)rcdblblSthFis1.DecimalValue > 0 ? (((decimal)rcdblblSthFis1.DecimalValue) - ((decimal)rcdblblSthSatisk.DecimalValue)) : 0;
                 }
                 else
                 {

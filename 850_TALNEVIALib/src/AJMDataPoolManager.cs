@@ -414,22 +414,14 @@ namespace TALNEVIALib
         public void FlushJobExecutionToDB(int jobID)
         {
             Hashtable dicUpdateValues = new Hashtable();
-            object JOBSEXECUTED = null, JOBSFAILED = null, COMPLETED = null;
-            lock (PoolLocker)
-            {
-                if (!RowExists(fDataPoolMain, JobIDCriteria(jobID))) return;
-                JOBSEXECUTED = ReadMasterRowCell(jobID, "JOBSEXECUTED");
-                JOBSFAILED = ReadMasterRowCell(jobID, "JOBSFAILED");
-                COMPLETED = ReadMasterRowCell(jobID, "COMPLETED");
-            }
             lock (PoolLocker)
             {
                 if (!RowExists(fDataPoolMain, JobIDCriteria(jobID))) return;
 
                 // Only these three status columns are passed to UpdateData.
-                dicUpdateValues.Add("JOBSEXECUTED", JOBSEXECUTED);
-                dicUpdateValues.Add("JOBSFAILED", JOBSFAILED);
-                dicUpdateValues.Add("COMPLETED", COMPLETED);
+                dicUpdateValues.Add("JOBSEXECUTED", ReadMasterRowCell(jobID, "JOBSEXECUTED"));
+                dicUpdateValues.Add("JOBSFAILED", ReadMasterRowCell(jobID, "JOBSFAILED"));
+                dicUpdateValues.Add("COMPLETED", ReadMasterRowCell(jobID, "COMPLETED"));
             }
             lock (DMLocker)
             {

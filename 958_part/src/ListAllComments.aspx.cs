@@ -81,13 +81,11 @@ public partial class NPCommon_ListAllComments : Dorlevel.WEB.UI.RCUIBusinessPage
         return ((TBLReportingBaseDAL)activeReport).UserID == userId && ((TBLReportingTSDAL)activeReport).BranchId == branchId;
     }
 
+    // Same rule as dtReportComments_ItemDataBound uses for the delete button's visibility.
     private bool canDeleteComment(int commentId) {
-        DataBindToList();
-        foreach (DataListItem item in dtReportComments.Items) {
-            HiddenField hiddenCommentId = item.FindControl(COMMENT_ID_HIDDEN) as HiddenField;
-            ImageButton btnDelete = item.FindControl(DELETE_BUTTON) as ImageButton;
-            if (RCCoreLib.Assigned(hiddenCommentId) && RCCoreLib.Assigned(btnDelete) && hiddenCommentId.Value == commentId.ToString()) {
-                return btnDelete.Visible;
+        foreach (DataRow row in GetReportCommentsByReportId(ReportId).GetInternalDataTable().Rows) {
+            if (Convert.ToInt32(row["COMMENT_ID"]) == commentId) {
+                return isOwner(Convert.ToInt32(row["USER_ID"]), Convert.ToInt32(row["SUBE_KODU"]));
             }
         }
         return false;
@@ -175,6 +173,9 @@ public partial class NPCommon_ListAllComments : Dorlevel.WEB.UI.RCUIBusinessPage
         int commentId = Convert.ToInt32(eventArgument);
         if (canDeleteComment(commentId)) {
             DeleteComment(commentId);
+        } else {
+            // Nothing is deleted, but the list is still rebound from the database.
+            DataBindToList();
         }
     }
 }

@@ -396,14 +396,15 @@ using Dorlevel.Database.DAL;
             // The dragged node is found by its text, so with duplicate names the first match
             // depth-first wins. With no match, it falls back to the root.
             Node SelectedNode = FindComponentNode(e.SourceData);
+            int componentId = Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' })[0]);
             if (e.Node == RCCompTree.Nodes[0])
-                UIObject.UpdateParentId(Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[]{';'})[0]), -1);
+                UIObject.UpdateParentId(componentId, -1);
             else
-                UIObject.UpdateParentId(Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' })[0]), Convert.ToInt32(((Leaf)e.Node).Tag.ToString().Split(new char[] { ';' })[0]));
+                UIObject.UpdateParentId(componentId, Convert.ToInt32(((Leaf)e.Node).Tag.ToString().Split(new char[] { ';' })[0]));
             // The redraw clears every node, so SelectedNode belongs to the old tree;
             // the node is looked up again in the new tree through its component id.
             DrawTree(BudgetId, BudgetName,  BudgetUserRole,false);
-            CallNodeSelected(FindComponentNode(Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' })[0])));
+            CallNodeSelected(FindComponentNode(componentId));
         }
 
         private void InserttoParentNodes(int ComponentId, string ComponentName, string ComponentCode, ComponentType CType)

@@ -32,14 +32,16 @@ namespace Dorlevel.Renderer
             {
                 if (RCCoreLib.Assigned(sHtmlTemplate))
                 {
-                    stringIndex = sHtmlString.IndexOf(de.Key.ToString(), StringComparison.InvariantCultureIgnoreCase);
+                    string sKey = de.Key.ToString();
+                    string sValue = Convert.ToString(de.Value);
+                    stringIndex = sHtmlString.IndexOf(sKey, StringComparison.InvariantCultureIgnoreCase);
                     // The search resumes after each inserted value, so a value may contain its own
                     // key. Keys are matched ignoring case.
                     while (stringIndex != -1)
                     {
-                        sHtmlString = sHtmlString.Remove(stringIndex, de.Key.ToString().Length);
-                        sHtmlString = sHtmlString.Insert(stringIndex, Convert.ToString(de.Value));
-                        stringIndex = sHtmlString.IndexOf(de.Key.ToString(), stringIndex + Convert.ToString(de.Value).Length, StringComparison.InvariantCultureIgnoreCase);
+                        sHtmlString = sHtmlString.Remove(stringIndex, sKey.Length);
+                        sHtmlString = sHtmlString.Insert(stringIndex, sValue);
+                        stringIndex = sHtmlString.IndexOf(sKey, stringIndex + sValue.Length, StringComparison.InvariantCultureIgnoreCase);
                     }
                 }
                 else

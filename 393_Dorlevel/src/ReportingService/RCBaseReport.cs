@@ -911,10 +911,6 @@ namespace Dorlevel.ReportingService
                 {
                     FillTextBoxStyle(testTextboxItem, f.InternalCellStyle);
                 }
-                else
-                {
-                    testTextboxItem.Value = f.GetRdlCellText();
-                }
             }
         }
 

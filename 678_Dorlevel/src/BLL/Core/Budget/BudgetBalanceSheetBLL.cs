@@ -911,7 +911,13 @@ namespace Dorlevel.BLL.Core.Budget
                 FParamDAL = ldm.GetBudgetParams();
             }
 
-            // Uses FTermsTable[1], so PrepareTermsTable must run before this. The revolving tax is
+            SeedRevolvingTax();
+        }
+
+        private void SeedRevolvingTax()
+        {
+            // Uses FParamDAL and FTermsTable[1], so PrepareBudgetParams must have loaded the
+            // parameters and PrepareTermsTable must run before this. The revolving tax is
             // stored negated on the first term under component id -1.
             if ((FParamDAL.RevolvingTaxCode != string.Empty) && (FParamDAL.RevolvingTaxValue > 0))
             {
@@ -981,7 +987,7 @@ namespace Dorlevel.BLL.Core.Budget
                 FBalanceSheetTable.Clear();
                 FCashFlowTable.Clear();
                 ClearTaxTable();
-                PrepareBudgetParams();
+                SeedRevolvingTax();
                 FButgetComponents = null;
                 FCurrentTermId = FInternalTermDAL.IncKeyNo;
                 FCurrentTermNumber = FindTermNumber(FCurrentTermId);

@@ -213,8 +213,8 @@ namespace Dorlevel.BLL.Core.Invoice
         {
             SeriDal.DeleteByIndex(activeRowIndex);
             // Entries hold row positions, so the entries from the deleted position on are rebuilt.
-            while (this.Count > activeRowIndex)
-                this.Remove(this[this.Count - 1]);
+            if (this.Count > activeRowIndex)
+                this.RemoveRange(activeRowIndex, this.Count - activeRowIndex);
             for (int i = activeRowIndex; i < SeriDal.RecordCount; i++)
                 this.Add(new SipSerial(fKalem, i));
         }
