@@ -164,7 +164,7 @@ public partial class ItemReportResults : System.Web.UI.UserControl
             // This fixed condition is added first when cbAll is unchecked and no product type is
             // selected. Every user selection below is ANDed with it.
             if (cmbUrunCesidi.SelectedValue == "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.URUNCESIDI = 'K079'"), "AND");
-            if (cmbUrunCesidi.SelectedValue != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.URUNCESIDI='" + EscapeSqlText(cmbUrunCesidi.SelectedValue) + "'"), "AND");
+            else strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.URUNCESIDI='" + EscapeSqlText(cmbUrunCesidi.SelectedValue) + "'"), "AND");
             if (cmbGramaj.SelectedValue != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.GRAMAJ=" + SqlNumber(cmbGramaj.SelectedValue)), "AND");
             if (cmbAmbalaj.SelectedValue != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.AMBALAJ='" + EscapeSqlText(cmbAmbalaj.SelectedValue) + "'"), "AND");
             if (txtGenislik.Text != "") strItem = SqlCommands.AppendToStringWithSeperator(strItem, string.Format("V.GENISLIK = " + SqlNumber(txtGenislik.Text)), "AND");

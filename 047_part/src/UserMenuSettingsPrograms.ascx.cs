@@ -171,11 +171,11 @@ public class NUserControls_NPCommon_UserMenuSettingsPrograms : RCCommonBUC
                 switch (NodeLevel)
                 {
                     case 1: ModuleName = CurrentNode.ChildNodes[i].Title;
-                        NodeLevel = NodeLevel + 1; break;
+                        break;
                     case 2: GroupName = CurrentNode.ChildNodes[i].Title;
-                        NodeLevel = NodeLevel + 1; break;
-                    default: NodeLevel = NodeLevel + 1; break;
+                        break;
                 }
+                NodeLevel = NodeLevel + 1;
                 ProcessNode(CurrentNode.ChildNodes[i], ref NodeLevel);
                 NodeLevel = NodeLevel - 1;
             }

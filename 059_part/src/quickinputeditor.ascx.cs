@@ -57,7 +57,6 @@ public class NUserControls_NPCommon_QuickInputEditor : RCBusinessUserControl {
 	}
 #region Private Variables
 	private RCQuickInputEditorBaseControl.ApplyingUIObjectHandler fOnApplyingUIObject = null;
-	private RCQuickInputEditorBaseControl.GettingResultDataHandler fOnGettingResultData = null;
     private bool ApplyPOPAgain = false;
     private Dorlevel.Core.UI.BaseNECOUI fUIObject = null;
     #endregion
@@ -201,13 +200,11 @@ public class NUserControls_NPCommon_QuickInputEditor : RCBusinessUserControl {
 	/// </summary>
 	public event RCQuickInputEditorBaseControl.GettingResultDataHandler OnGettingResultData {
 		add {
-			this.fOnGettingResultData += value;
 			ucRCQuickInputEditorControl.OnGettingResultData += value;
 			ucRCDALQuickInputEditorControl.OnGettingResultData += value;
 			ucRCUIQuickInputEditorControl.OnGettingResultData += value;
 		}
 		remove {
-			this.fOnGettingResultData -= value;
 			ucRCQuickInputEditorControl.OnGettingResultData -= value;
 			ucRCDALQuickInputEditorControl.OnGettingResultData -= value;
 			ucRCUIQuickInputEditorControl.OnGettingResultData -= value;

@@ -139,12 +139,10 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BPaymentDate : RCDataS
         }
         else if (args[0] == "pdate")
         {
-            date = args[1];
             DateTime dt = Dorlevel.Core.RCCoreLib.Assigned(args[1]) ? Convert.ToDateTime(args[1]) : DateTime.Today;
             if (dt < DateTime.Today)
             {
                 dt = DateTime.Today;
-                date = Convert.ToString(dt);
             }
             date = Convert.ToString(dt);
             // Days truncates, so a date 2.5 days ahead gives 2; a date reset to today gives 0.

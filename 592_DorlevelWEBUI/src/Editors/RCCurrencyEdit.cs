@@ -79,19 +79,12 @@ namespace Dorlevel.WEB.UI.Editors
         {
             base.OnLoad(e);
             this.EnsureChildControls();
-            // It runs after EnsureChildControls, so the defaults are already applied before the
-            // shared data source setup.
+            // The defaults are applied in the constructor, so they stand before the shared data
+            // source setup.
             RCWCCommon.CommonInitDBOnLoad(this);
             // The common script is not registered here; that happens later, when the page raises
             // OnAfterLibraryFormLoad.
             RCWEBCoreLib.AsRCPage(((Control)this).Page).OnAfterLibraryFormLoad += new EventHandler(this.RCCurrencyEdit_OnAfterLibraryFormLoad);
-        }
-
-        protected override void CreateChildControls()
-        {
-            base.CreateChildControls();
-            // SetDefaults runs in the constructor, before markup and view state are applied, so
-            // markup values for these properties take effect.
         }
 
         #endregion

@@ -88,13 +88,6 @@ namespace Dorlevel.WEB.UI.Editors
             RCWCCommon.CommonInitDBOnLoad(this);
         }
 
-        protected override void CreateChildControls()
-        {
-            base.CreateChildControls();
-            // SetDefaults runs in the constructor, before markup and view state are applied, so
-            // markup values for these properties take effect.
-        }
-
         #region public properties shadowed
 
 

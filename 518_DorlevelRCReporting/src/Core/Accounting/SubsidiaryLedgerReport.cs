@@ -581,11 +581,10 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 FirmFXAmountD_ = 0;
                 FirmFXAmountC_ = 0;
                 tmpRows_ = new DataRow[1];
-                // This is reset to true for each row. When neither check is enabled it stays true
-                // and every listed account is reported.
-                toReport_ = true;
                 foreach (DataRow dr in accounts.Rows)
                 {
+                    // This is reset to true for each row. When neither check is enabled it stays
+                    // true and every listed account is reported.
                     toReport_ = true;
                     if (!report.PrintAccountsWithNoTransaction)
                     {

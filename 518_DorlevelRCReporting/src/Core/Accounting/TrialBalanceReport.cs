@@ -844,15 +844,12 @@ namespace Dorlevel.RCReporting.Core.Accounting
                                     RowSources.Add(SourceRows[0]["ACC_CODE"].ToString());
                                 }
                             }
-                            // dtDouble is sorted the same way as dt.
-                            dtDouble.DefaultView.Sort = "ACC_CODE ASC";
-                            dtDouble = dtDouble.DefaultView.ToTable();
                         }
 
                         // Each dt row is matched to the dtDouble row with the same ACC_CODE. A row
                         // without exactly one match keeps its balance. The same filters are
-                        // applied to both queries. The ACC_CODE sorts above run only when
-                        // SumGroupAccounts is on.
+                        // applied to both queries. The match is by code, so the order of the rows
+                        // in either table does not matter here.
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             // The empty-AGM test has to come first. Convert.ToChar throws

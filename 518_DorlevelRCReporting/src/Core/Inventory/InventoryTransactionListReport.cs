@@ -450,14 +450,6 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					}
 
 					dtTransactionList = Fill(myCommand);
-
-					// INV_DIV and INV_DEN exist only for Unit2 to Unit5, so they are read only
-					// then. With Unit1 both stay 1 and the opening quantities are left unchanged.
-					// An empty main result also leaves both at 1.
-					if (iFDInvTra.MeasurementUnit != MeasurementUnit.Unit1 && dtTransactionList.Rows.Count > 0) {
-						InvDivDen = double.Parse(dtTransactionList.Rows[0]["INV_DIV"].ToString());
-						InvDivDenVariation = double.Parse(dtTransactionList.Rows[0]["INV_DEN"].ToString());
-					}
 				}
 
 				// The opening-balance query selects everything dated before TraLowerDate with the

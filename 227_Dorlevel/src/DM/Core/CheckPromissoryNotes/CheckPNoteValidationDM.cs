@@ -23,14 +23,6 @@ namespace Dorlevel.DM.Core.CheckPromissoryNotes
 
         protected abstract ModuleType DMModuleType { get; }
 
-        protected string DMSlipItemTableName
-        {
-            get
-            {
-                return this.DALMetaData.TableName;
-            }
-        }
-
         /// <summary>
         /// Returns true when at least one item with SC_NO equal to codeValue joins to a BORDROMAS
         /// row of this module and slip type.
