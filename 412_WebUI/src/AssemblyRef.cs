@@ -12,14 +12,14 @@ internal class AssemblyRef
     /// Version and PublicKeyToken must match the built design assemblies, or the designer types
     /// cannot be loaded by these names.
     /// </summary>
-    public const string Design = "Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-    public const string DesignDLL = "Midenix.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-    public const string Designer = "Infragistics.WebUI.WebDataInput.Design.WebTextEditDesigner, Midenix.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-	public const string ImageButtonDesigner = "Infragistics.WebUI.WebDataInput.Design.WebImageButtonDesigner, Midenix.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+    public const string Design = "Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+    public const string DesignDLL = "Infragistics35.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+    public const string Designer = "Infragistics.WebUI.WebDataInput.Design.WebTextEditDesigner, Infragistics35.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+	public const string ImageButtonDesigner = "Infragistics.WebUI.WebDataInput.Design.WebImageButtonDesigner, Infragistics35.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
-    public const string StyleEditor     = "Infragistics.WebUI.Design.StyleEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-	public const string MaskEditor = "Infragistics.WebUI.WebDataInput.MaskUITypeEditor, Midenix.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-	public const string DateFormatEditor = "Infragistics.WebUI.WebDataInput.DateFormatUITypeEditor, Midenix.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+    public const string StyleEditor     = "Infragistics.WebUI.Design.StyleEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+	public const string MaskEditor = "Infragistics.WebUI.WebDataInput.MaskUITypeEditor, Infragistics35.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+	public const string DateFormatEditor = "Infragistics.WebUI.WebDataInput.DateFormatUITypeEditor, Infragistics35.WebUI.WebDataInput.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
     /// <summary>
     /// Base name of the embedded string resources; it must match the resource's manifest name.

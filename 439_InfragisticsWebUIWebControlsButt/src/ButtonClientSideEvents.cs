@@ -81,7 +81,7 @@ namespace Infragistics.WebUI.WebControls.Buttons
         /// a designer asks for it. All twelve handler properties share this editor.
         /// </summary>
         private const string ClientSideEventEditor =
-                                "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+                                "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
         #endregion Constants
         #region Members
         /// <summary>

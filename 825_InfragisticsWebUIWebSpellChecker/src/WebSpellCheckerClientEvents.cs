@@ -29,7 +29,7 @@ namespace Infragistics.WebUI.WebSpellChecker
 		/// <summary>
 		///	The event that is fired to retrieve the text from the control specified. 
 		/// </summary>
-		[ Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ),
+		[ Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ),
 			NotifyParentProperty( true ), DefaultValue( "" ), LocalizedDescription("LD_WebSpellCheckerClientEvents_P_GetText") ]
 		[ClientSideEventArguments("oWebSpellChecker, oEvent, uncheckedText")]
 		public string GetText
@@ -45,7 +45,7 @@ namespace Infragistics.WebUI.WebSpellChecker
 		/// </summary>
 
 		[ LocalizedDescription("LD_WebSpellCheckerClientEvents_P_SetText"), NotifyParentProperty( true ), DefaultValue( "" ), 
-			Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ) ]
+			Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ) ]
 		[ClientSideEventArguments("oWebSpellChecker, oEvent, checkedText ")]
 		public string SetText
 		{
@@ -58,7 +58,7 @@ namespace Infragistics.WebUI.WebSpellChecker
 		/// </summary>
 
 		[ ClientSideEventArguments("oWebSpellChecker, oEvent, uncheckedText, checkedText"), LocalizedDescription("LD_WebSpellCheckerClientEvents_P_SpellCheckComplete"),
-			Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ), 
+			Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ), 
 			NotifyParentProperty( true ), DefaultValue( "" ) ]
 		public string SpellCheckComplete
 		{
@@ -71,7 +71,7 @@ namespace Infragistics.WebUI.WebSpellChecker
 		/// </summary>
 
 		[ ClientSideEventArguments("oWebSpellChecker, oEvent, uncheckedWord, checkedWord"),
-			Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ), LocalizedDescription("LD_WebSpellCheckerClientEvents_P_WordCorrected"),
+			Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ), LocalizedDescription("LD_WebSpellCheckerClientEvents_P_WordCorrected"),
 			NotifyParentProperty( true ), DefaultValue( "" ) ]
 		public string WordCorrected
 		{
@@ -83,7 +83,7 @@ namespace Infragistics.WebUI.WebSpellChecker
 		///	Client event fired before spell checking begins.
 		/// </summary>
 		
-		[ Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ), 
+		[ Editor( "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof( UITypeEditor ) ), 
 			NotifyParentProperty( true ), ClientSideEventArguments("oWebSpellChecker, oEvent, uncheckedText"),
 			LocalizedDescription("LD_WebSpellCheckerClientEvents_P_BeforeSpellCheckBegins"), DefaultValue( "" ) ]
 		public string BeforeSpellCheckBegins

@@ -1206,7 +1206,7 @@ namespace Infragistics.Web.UI.GridControls
         /// <summary>
         /// The collection of nested behaviors 
         /// </summary>
-        [TypeConverter(@"Infragistics.Web.UI.Design.ExpandableCollectionConverter,Midenix.Web.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb")]
+        [TypeConverter(@"Infragistics.Web.UI.Design.ExpandableCollectionConverter,Infragistics35.Web.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb")]
         [Editor(typeof(UITypeEditor), typeof(UITypeEditor))]
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [NotifyParentProperty(true)]

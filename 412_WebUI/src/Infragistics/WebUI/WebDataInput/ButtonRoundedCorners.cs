@@ -193,7 +193,7 @@ namespace Infragistics.WebUI.WebDataInput
         [LocalizedDescription("LD_RoundedCorners_ImageUrl")]
         [DefaultValue( "" )]
         [NotifyParentProperty( true )]
-        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
+        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
         public string ImageUrl
         {
             // An unset URL reads as an empty string, which matches DefaultValue("") so the
@@ -207,7 +207,7 @@ namespace Infragistics.WebUI.WebDataInput
         [LocalizedDescription("LD_RoundedCorners_HoverImageUrl")]
         [DefaultValue( "" )]
         [NotifyParentProperty( true )]
-        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
+        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
         public string HoverImageUrl
         {
             get { return this.GetProp(HoverImageUrlID); }
@@ -219,7 +219,7 @@ namespace Infragistics.WebUI.WebDataInput
         [LocalizedDescription("LD_RoundedCorners_FocusImageUrl")]
         [DefaultValue( "" )]
         [NotifyParentProperty( true )]
-        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
+        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
         public string FocusImageUrl
         {
             get { return this.GetProp(FocusImageUrlID); }
@@ -231,7 +231,7 @@ namespace Infragistics.WebUI.WebDataInput
         [LocalizedDescription("LD_RoundedCorners_PressedImageUrl")]
         [DefaultValue( "" )]
         [NotifyParentProperty( true )]
-        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
+        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
         public string PressedImageUrl
         {
             get { return this.GetProp(PressedImageUrlID); }
@@ -243,7 +243,7 @@ namespace Infragistics.WebUI.WebDataInput
         [LocalizedDescription("LD_RoundedCorners_DisabledImageUrl")]
         [DefaultValue( "" )]
         [NotifyParentProperty( true )]
-        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
+        [Editor("Infragistics.WebUI.Design.FilePathUIEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor) )]
         public string DisabledImageUrl
         {
             get { return this.GetProp(DisabledImageUrlID); }

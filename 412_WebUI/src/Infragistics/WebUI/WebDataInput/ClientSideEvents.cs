@@ -99,7 +99,7 @@ namespace Infragistics.WebUI.WebDataInput
 		/// Assembly-qualified type name used by the Editor attributes below; the designer resolves
 		/// the editor type from this string, so it has to match that assembly's full identity.
 		/// </summary>
-		private const string ClientSideEventEditor = "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+		private const string ClientSideEventEditor = "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
 		#endregion //Constants
 

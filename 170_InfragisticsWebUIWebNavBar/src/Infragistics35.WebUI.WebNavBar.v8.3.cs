@@ -23,7 +23,7 @@ namespace Infragistics.WebUI.WebNavBar
         /// repeats this type name literally. Changing the assembly identity means editing each of
         /// those literals as well as this one.
         /// </summary>
-        private const string ClientSideEventEditor = "Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+        private const string ClientSideEventEditor = "Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
         /// <summary>
         /// When non-null, decides where all handler values are stored; see ViewState.
         /// </summary>
@@ -45,7 +45,7 @@ namespace Infragistics.WebUI.WebNavBar
         {
             this.parent = parent;
         }
-        [DefaultValue(""), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_Click"), NotifyParentProperty(true)]
+        [DefaultValue(""), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_Click"), NotifyParentProperty(true)]
         public string Click
         {
             get
@@ -70,7 +70,7 @@ namespace Infragistics.WebUI.WebNavBar
         /// <summary>
         /// The argument list declared here has no button, unlike most handlers in this class.
         /// </summary>
-        [DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_Initialize"), ClientSideEventArgumentsAttribute("oNavBar, oEvent")]
+        [DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_Initialize"), ClientSideEventArgumentsAttribute("oNavBar, oEvent")]
         public string Initialize
         {
             get
@@ -90,7 +90,7 @@ namespace Infragistics.WebUI.WebNavBar
         /// <summary>
         /// The declared arguments name an item rather than a button.
         /// </summary>
-        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_MouseOver"), DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oItem, oEvent")]
+        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_MouseOver"), DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oItem, oEvent")]
         public string MouseOver
         {
             get
@@ -107,7 +107,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["MouseOver"] = value;
             }
         }
-        [Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_MouseOut"), NotifyParentProperty(true), DefaultValue("")]
+        [Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_MouseOut"), NotifyParentProperty(true), DefaultValue("")]
         public string MouseOut
         {
             get
@@ -124,7 +124,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["MouseOut"] = value;
             }
         }
-        [NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveToStart"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), DefaultValue("")]
+        [NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveToStart"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), DefaultValue("")]
         public string BeforeMoveToStart
         {
             get
@@ -141,7 +141,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeMoveToStart"] = value;
             }
         }
-        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveToStart"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), DefaultValue(""), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveToStart"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), DefaultValue(""), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
         public string AfterMoveToStart
         {
             get
@@ -158,7 +158,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterMoveToStart"] = value;
             }
         }
-        [Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveBackward"), DefaultValue("")]
+        [Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveBackward"), DefaultValue("")]
         public string BeforeMoveBackward
         {
             get
@@ -175,7 +175,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeMoveBackward"] = value;
             }
         }
-        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveBackward"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), DefaultValue("")]
+        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveBackward"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), DefaultValue("")]
         public string AfterMoveBackward
         {
             get
@@ -192,7 +192,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterMoveBackward"] = value;
             }
         }
-        [Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), DefaultValue(""), NotifyParentProperty(true), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMovePrev"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent")]
+        [Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), DefaultValue(""), NotifyParentProperty(true), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMovePrev"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent")]
         public string BeforeMovePrev
         {
             get
@@ -209,7 +209,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeMovePrev"] = value;
             }
         }
-        [NotifyParentProperty(true), DefaultValue(""), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMovePrev")]
+        [NotifyParentProperty(true), DefaultValue(""), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMovePrev")]
         public string AfterMovePrev
         {
             get
@@ -226,7 +226,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterMovePrev"] = value;
             }
         }
-        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveNext"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), DefaultValue("")]
+        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveNext"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), DefaultValue("")]
         public string BeforeMoveNext
         {
             get
@@ -243,7 +243,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeMoveNext"] = value;
             }
         }
-        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveNext"), DefaultValue("")]
+        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveNext"), DefaultValue("")]
         public string AfterMoveNext
         {
             get
@@ -260,7 +260,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterMoveNext"] = value;
             }
         }
-        [DefaultValue(""), NotifyParentProperty(true), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveForward")]
+        [DefaultValue(""), NotifyParentProperty(true), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveForward")]
         public string BeforeMoveForward
         {
             get
@@ -277,7 +277,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeMoveForward"] = value;
             }
         }
-        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), DefaultValue(""), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveForward")]
+        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), DefaultValue(""), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveForward")]
         public string AfterMoveForward
         {
             get
@@ -294,7 +294,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterMoveForward"] = value;
             }
         }
-        [DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveToEnd"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent")]
+        [DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeMoveToEnd"), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent")]
         public string BeforeMoveToEnd
         {
             get
@@ -311,7 +311,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeMoveToEnd"] = value;
             }
         }
-        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveToEnd"), DefaultValue(""), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), NotifyParentProperty(true)]
+        [LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterMoveToEnd"), DefaultValue(""), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), NotifyParentProperty(true)]
         public string AfterMoveToEnd
         {
             get
@@ -328,7 +328,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterMoveToEnd"] = value;
             }
         }
-        [DefaultValue(""), NotifyParentProperty(true), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeInsertRow"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [DefaultValue(""), NotifyParentProperty(true), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeInsertRow"), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
         public string BeforeInsertRow
         {
             get
@@ -345,7 +345,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeInsertRow"] = value;
             }
         }
-        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), DefaultValue(""), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterInsertRow")]
+        [ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), DefaultValue(""), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterInsertRow")]
         public string AfterInsertRow
         {
             get
@@ -362,7 +362,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["AfterInsertRow"] = value;
             }
         }
-        [DefaultValue(""), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeDeleteRow")]
+        [DefaultValue(""), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_BeforeDeleteRow")]
         public string BeforeDeleteRow
         {
             get
@@ -379,7 +379,7 @@ namespace Infragistics.WebUI.WebNavBar
                 this.ViewState["BeforeDeleteRow"] = value;
             }
         }
-        [DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterDeleteRow")]
+        [DefaultValue(""), NotifyParentProperty(true), Editor("Infragistics.WebUI.Design.ClientSideEventEditor, Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)), ClientSideEventArgumentsAttribute("oNavBar, oButton, oEvent"), LocalizedDescriptionAttribute("LD_ClientSideEvents_P_AfterDeleteRow")]
         public string AfterDeleteRow
         {
             get
@@ -524,21 +524,21 @@ namespace Infragistics.WebUI.WebNavBar
             /// version change has to be made in each one.
             /// </summary>
             private const string AssemblyVersionString = "Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-            public const string Design = "Midenix.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+            public const string Design = "Infragistics35.WebUI.Design.v8.3, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
-            public const string DesignerAssembly = "Midenix.WebUI.WebNavBar.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+            public const string DesignerAssembly = "Infragistics35.WebUI.WebNavBar.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
             /// <summary>
             /// The type name before the comma must match the designer class inside the assembly
             /// named after it.
             /// </summary>
-            public const string Designer = "Infragistics.WebUI.WebNavBar.Design.WebNavBarDesigner, Midenix.WebUI.WebNavBar.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-            public const string AssemblyFileName = "Midenix.WebUI.WebNavBar.v8.3";
+            public const string Designer = "Infragistics.WebUI.WebNavBar.Design.WebNavBarDesigner, Infragistics35.WebUI.WebNavBar.v8.3.Design, Version=8.3.20083.2138, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+            public const string AssemblyFileName = "Infragistics35.WebUI.WebNavBar.v8.3";
             /// <summary>
             /// The pieces are all constants, so the concatenation is folded at compile time and the
             /// result can still be used in attribute arguments.
             /// </summary>
             public const string StyleEditor = "Infragistics.WebUI.Design.StyleEditor, " + 
-				"Midenix.WebUI.Design.v8.3" + ", " + "Version=8.3.20083.2138" + ", " + "Culture=neutral" + ", " + "PublicKeyToken=7dd5c3163f2cd0cb";
+				"Infragistics35.WebUI.Design.v8.3" + ", " + "Version=8.3.20083.2138" + ", " + "Culture=neutral" + ", " + "PublicKeyToken=7dd5c3163f2cd0cb";
 
             public const string BaseResourceName = "Infragistics.WebUI.WebNavBar.Strings";
 
