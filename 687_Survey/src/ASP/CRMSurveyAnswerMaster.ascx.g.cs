@@ -2,7 +2,7 @@ namespace ASP {
     
     
     /// <summary>
-    /// Compiled class of ~/NUserControls/NPTemelSet/CRM/Survey/CRMSurveyAnswerMaster.ascx, built from its markup (687_Survey/src/TIGERWEB.dalnoRa/NUserControls/NPTemelSet/CRM/Survey/CRMSurveyAnswerMaster.ascx).
+    /// Compiled class of ~/NUserControls/NPTemelSet/CRM/Survey/CRMSurveyAnswerMaster.ascx, built from its markup (687_Survey/src/NUserControls/NPTemelSet/CRM/Survey/CRMSurveyAnswerMaster.ascx).
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class nusercontrols_nptemelset_crm_survey_crmsurveyanswermaster_ascx : global::NUserControls_CRMSurveyAnswerMaster {
