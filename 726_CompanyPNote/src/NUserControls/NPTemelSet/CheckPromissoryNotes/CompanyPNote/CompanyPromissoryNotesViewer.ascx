@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="CompanyPromissoryNotesViewer.ascx.qd-0.cs" Inherits="NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyPromissoryNotesViewer" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="CompanyPromissoryNotesViewer.ascx.cs" Inherits="NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyPromissoryNotesViewer" %>
 <%@ Register TagPrefix="rc" Namespace="Dorlevel.WEB.UI" Assembly="RCWebControls" %>
 <%@ Register TagPrefix="uc" TagName="CompanyCPNViewer" Src="~/NUserControls/NPTemelSet/CheckPromissoryNotes/Common/CompanyCPNViewer.ascx" %>
 <asp:UpdatePanel ID="UpdMain" runat="server">
