@@ -3,7 +3,7 @@ using static Dorlevel.Configuration.RCAppConfig;
 using Dorlevel.Windows.Service;
 using Dorlevel.Implementation;
 
-namespace ConsoleApplication1
+namespace RptService
 {
     class Program
     {

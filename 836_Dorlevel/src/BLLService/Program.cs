@@ -1,6 +1,6 @@
 using System.ServiceProcess;
 
-namespace ConsoleApplication1
+namespace BLLService
 {
     class Program
     {
