@@ -95,14 +95,14 @@ namespace Dorlevel.Workflow.Activities
         private void checkService_OnExecute(object sender, EventArgs e)
         {
             IRCWorkFlowInterface currentActivity = RCWFCoreLib.GetRCWFActivity(this);
-            LogonDetailEventArgs foo = new LogonDetailEventArgs();
-            RaiseEvent(OnGetLogonDetailEvent, this, foo);
+            LogonDetailEventArgs logonArgs = new LogonDetailEventArgs();
+            RaiseEvent(OnGetLogonDetailEvent, this, logonArgs);
 
             // An exception while making the session global is swallowed and `fServiceReady` keeps
             // its previous value.
             try
             {
-                if (RCCoreLib.Assigned(foo.LogonDetail)) RCGlobals.MakeSessionGlobalByWCF(foo.LogonDetail);
+                if (RCCoreLib.Assigned(logonArgs.LogonDetail)) RCGlobals.MakeSessionGlobalByWCF(logonArgs.LogonDetail);
                 else RCGlobals.MakeSessionGlobalByWCF(currentActivity.ThreadLogonDetail);
                 fServiceReady = true;
             }
