@@ -4,7 +4,7 @@ namespace ASP {
     /// <summary>
     /// Compiled class of ~/NUserControls/NPTemelSet/CheckPromissoryNotes/Reports/Common/CPNFilter.ascx: the language
     /// bag, the filter update panel (number range, due dates, state, order, report code, bank info, remainder amount,
-    /// branches rows) and the project group, laid out as the other version of the control (CPNFilter.2.ascx.cs)
+    /// branches rows) and the project group, laid out as the other version of the control (CPNFilter.OtherVersion.ascx.cs)
     /// builds them.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
