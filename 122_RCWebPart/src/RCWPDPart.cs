@@ -1,63 +1,100 @@
-using System;
-using System.Linq;
 using System.Web;
+using System.Web.Security;
 using System.Web.UI;
-using System.Web.UI.WebControls.WebParts;
-using Infragistics.WebUI.WebDataInput;
-using System.Data;
-using Infragistics.WebUI.UltraWebGrid;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Dorlevel.WEB.UI;
-
+using System.Web.UI.WebControls.WebParts;
+using Dorlevel.WEB.UI.Part;
+using Dorlevel.WEB.UI.Editors;
 
 namespace RCWebPart
 {
+    /// <summary>
+    /// Summary description for RCWPDPart
+    /// </summary>
     public class RCWPDPart : RCAjaxWebPart
     {
-        private UltraWebGrid fRCGrid;
-        private DataTable result;
+        #region Fields
 
-        public void RunQuery()
+        RCDPartASCX _RCDPartASCX;
+
+        string _strCaption;
+
+        string _strDescription;
+
+        string _fileName;
+
+        #endregion Fields
+
+        #region Properties
+
+        [WebDisplayName("Caption")]
+        [Personalizable]
+        [WebBrowsable]
+        public string Caption
         {
-            Dorlevel.WEB.UI.TemplateUserControl MyAdapter = this.FindTemplateUserControl();
-            this.result = (DataTable)MyAdapter.InvokeBll(
-                            Dorlevel.Catalog.Catalogs.DM.Core.PageDesigner.QUERYHANDLER_DM,
-                            "GetDataTable",
-                            new object[] { "SELECT DPARTID,DPARTCODE,DPARTDEF from LDPART"});
+            get
+            {
+                return _strCaption;
+            }
+            set
+            {
+                _strCaption = value;
+                if (_RCDPartASCX != null)
+                    _RCDPartASCX.Caption = Caption;
+            }
+        }
+        [WebDisplayName("Description")]
+        [Personalizable]
+        [WebBrowsable]
+
+        public override string Description
+        {
+            get
+            {
+                return _strDescription;
+            }
+            set
+            {
+                _strDescription = value;
+                if (_RCDPartASCX != null)
+                    _RCDPartASCX.Description = Description;
+            }
         }
 
+        [Personalizable]
+        [WebBrowsable]
+        [WebDisplayName("FileName")]
+        public string FileName
+        {
+            get { return _fileName; }
+            set
+            {
+                _fileName = value;
+                if (_RCDPartASCX != null)
+                {
+                    _RCDPartASCX.FileName = FileName;
+                    _RCDPartASCX.DataBind();
+                }
+            }
+        }
+        #endregion Properties
+
+        #region Funcs
+        
         protected override void CreateChildControls()
         {
-            this.RunQuery();
-
-            this.fRCGrid = new UltraWebGrid();
-            this.fRCGrid.InitializeDataSource += new InitializeDataSourceEventHandler(fRCGrid_InitializeDataSource);
-            
-            this.fRCGrid.DataBind();
-
-            this.fRCGrid.Width = new Unit(300, UnitType.Pixel);
-            this.fRCGrid.Height = new Unit(300, UnitType.Pixel);
-
-            Title = "DPart Web Part";
-            Description = "DPart Web Part";
-            Controls.Add(this.fRCGrid);
-            ChildControlsCreated = true;
-
+            _RCDPartASCX = new RCDPartASCX();
+            _RCDPartASCX.Caption = _strCaption;
+            _RCDPartASCX.Description = _strDescription;
+            _RCDPartASCX.FileName = _fileName;
+            this.Title = "RCDPart Web Part";
+            this.Description = "Personazible RCDPart Web Part";
+            this.Controls.Add(_RCDPartASCX);
+            this.ChildControlsCreated = true;
             base.CreateChildControls();
         }
 
-        void fRCGrid_InitializeDataSource(object sender, UltraGridEventArgs e)
-        {
-            try
-            {
-                this.fRCGrid.DataSource = this.result;
-
-            }
-            catch (Exception exception)
-            {
-            }
-        }
-
-
+        #endregion Funcs
     }
 }
