@@ -1,274 +1,138 @@
 using System;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using Dorlevel.Core.RQ.POPS;
 using Dorlevel.WEB.UI;
-using Dorlevel.Core.RQ.UIService.TemelSet;
-using Dorlevel.Core.UIService.Shared;
-using Dorlevel.Core.UIService;
-using Dorlevel.Core.POPs.Shared;
-using Dorlevel.WEB.UI.Panel;
 using Dorlevel.WEB.UI.Editors;
-using Dorlevel.Core.POPs;
-using Dorlevel.Common.POPs.Common;
-using Dorlevel.WEB.UI.Common.DynamicReport;
-using Dorlevel.WEB.UI.Common;
-using Dorlevel.WEB.UI.Common.PageAccess;
-using Dorlevel.WEB.UI.Common.RightMenu;
-using Dorlevel.WEB.UI.Common.NotificationSystem;
-using Dorlevel.UI.Common;
-using Dorlevel.Core.Shared.POPs;
+using Dorlevel.UIService.Core.RQ;
 
-public class NPTemelSet_RQ_Reports_RequisitionInquirySummary : System.Web.UI.Page
+[BWFProgramAttribute(14)]
+[BWFModuleAttribute(40)]
+public class NPTemelSet_RQ_Reports_RequisitionInquirySummary : Dorlevel.WEB.WebForms.Core.RQ.Common.RQReportWPage<RequisitionInquirySummaryUI, Dorlevel.POPS.Core.RQ.RequisitionInquirySummaryPOPS, Dorlevel.DAL.Core.RQ.IFDOfRequisitionInquirySummary>
 {
-    protected RCLabel lblDocType;
-    protected RCComboBox cmbDocType;
-    protected RCLabel lblType;
-    protected RCComboBox cmbType;
-    protected RCLabel lblDocNo;
-    protected RCTextEdit txtDocNoLB;
-    protected RCTextEdit txtDocNoUB;
-    protected RCLabel lblDate;
-    protected RCDateTimeEdit txtDateLB;
-    protected RCDateTimeEdit txtDateUB;
-    protected RCLabel lblCurrAccCode;
-    protected RCTextEdit txtCurrAccCodeLB;
-    protected RCTextEdit txtCurrAccCodeUB;
-    protected RCLabel lblUserSel;
-    protected RCComboBox cmbUserSel;
-    protected HtmlTableRow trUserNo;
-    protected RCLabel lblUserNo;
-    protected RCTextEdit txtUserNo;
-    protected HtmlTableRow trGroupCode;
-    protected RCLabel lblGroupCode;
-    protected RCTextEdit txtGroupCode;
-    protected HtmlTableRow trProj;
-    protected RCLabel lblProjCode;
-    protected RCTextEdit txtProjCodeLB;
-    protected RCTextEdit txtProjCodeUB;
-    protected RCLabel lblPriFx;
-    protected RCCheckBox cbPriFx;
-    protected RCLabel lblIteDet;
-    protected RCCheckBox cbIteDet;
-    protected RCLabel lblGetDatHavRem;
-    protected RCCheckBox cbGetDatHavRem;
+    #region Tasarım Kodları
+   protected Dorlevel.WEB.UI.RCLabel lblDocType;
+   protected Dorlevel.WEB.UI.Editors.RCComboBox cmbDocType;
+   protected Dorlevel.WEB.UI.RCLabel lblType;
+   protected Dorlevel.WEB.UI.Editors.RCComboBox cmbType;
+   protected Dorlevel.WEB.UI.RCLabel lblDocNo;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtDocNoLB;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtDocNoUB;
+   protected Dorlevel.WEB.UI.RCLabel lblDate;
+   protected Dorlevel.WEB.UI.Editors.RCDateTimeEdit txtDateLB;
+   protected Dorlevel.WEB.UI.Editors.RCDateTimeEdit txtDateUB;
+   protected Dorlevel.WEB.UI.RCLabel lblCurrAccCode;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtCurrAccCodeLB;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtCurrAccCodeUB;
+   protected Dorlevel.WEB.UI.RCLabel lblUserSel;
+   protected Dorlevel.WEB.UI.Editors.RCComboBox cmbUserSel;
+   protected Dorlevel.WEB.UI.RCLabel lblUserNo;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtUserNo;
+   protected System.Web.UI.HtmlControls.HtmlTableRow trUserNo;
+   protected Dorlevel.WEB.UI.RCLabel lblGroupCode;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtGroupCode;
+   protected System.Web.UI.HtmlControls.HtmlTableRow trGroupCode;
+   protected Dorlevel.WEB.UI.RCLabel lblProjCode;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtProjCodeLB;
+   protected Dorlevel.WEB.UI.Editors.RCTextEdit txtProjCodeUB;
+   protected System.Web.UI.HtmlControls.HtmlTableRow trProj;
+   protected Dorlevel.WEB.UI.RCLabel lblPriFx;
+   protected Dorlevel.WEB.UI.Editors.RCCheckBox cbPriFx;
+   protected Dorlevel.WEB.UI.RCLabel lblIteDet;
+   protected Dorlevel.WEB.UI.Editors.RCCheckBox cbIteDet;
+   protected Dorlevel.WEB.UI.RCLabel lblGetDatHavRem;
+   protected Dorlevel.WEB.UI.Editors.RCCheckBox cbGetDatHavRem;
+	#endregion Tasarım Kodları
 
-    public NPTemelSet_RQ_Reports_RequisitionInquirySummary()
+    protected override void DoAddManualLanguageResource()
     {
-        // ScriptTimeout is in seconds, so 30,000,000 s is about 347 days. This keeps a long report
-        // request from being cut off.
-        Server.ScriptTimeout = 30000000;
+        base.DoAddManualLanguageResource();
+        // Items are addressed by position, so each combo must already hold at least that many
+        // items. The resource on each index must match that item's meaning.
+        LanguageBagExtender langExtender = LanguageBagExtender.PrepareNewBag(this);
+        //Manual resource adding for infragistics combobox controls is necessary. Since they are not designtime controls, do not have langId properties
+        langExtender.AddObjectPropRes(cmbDocType.Items[0], new Dorlevel.Core.LanguageResource(40,7), "Text");
+        langExtender.AddObjectPropRes(cmbDocType.Items[1], new Dorlevel.Core.LanguageResource(40,9), "Text");
+        langExtender.AddObjectPropRes(cmbType.Items[0], new Dorlevel.Core.LanguageResource(40, 376), "Text");
+        langExtender.AddObjectPropRes(cmbType.Items[1], new Dorlevel.Core.LanguageResource(40, 377), "Text");
+        langExtender.AddObjectPropRes(cmbType.Items[2], new Dorlevel.Core.LanguageResource(40, 171), "Text");
+        langExtender.AddObjectPropRes(cmbType.Items[3], new Dorlevel.Core.LanguageResource(40, 378), "Text");
+        langExtender.AddObjectPropRes(cmbUserSel.Items[0], new Dorlevel.Core.LanguageResource(40, 379), "Text");
+        langExtender.AddObjectPropRes(cmbUserSel.Items[1], new Dorlevel.Core.LanguageResource(40, 380), "Text");
+        langExtender.AddObjectPropRes(cmbUserSel.Items[2], new Dorlevel.Core.LanguageResource(40, 381), "Text");
+        langExtender.AddObjectPropRes(cmbUserSel.Items[3], new Dorlevel.Core.LanguageResource(40, 378), "Text");
+        LangGrp languageGroup = langExtender.AddGroup("tsfilter");
+        languageGroup.AddCodeRes("custom1", new Dorlevel.Core.LanguageResource(40, 296));
+        languageGroup.AddCodeRes("custom2", new Dorlevel.Core.LanguageResource(40, 371));
+    }
+	
+    protected override int GetVisibleCustomTabsCount()
+    {
+        return 2;
     }
 
-    protected override void FrameworkInitialize()
+    protected override void DoFormCreate(object sender, EventArgs e)
     {
-        base.FrameworkInitialize();
-        BuildControlTree();
-        // This runs after the control tree is built. It marks the request collections for
-        // validation, so a potentially dangerous value throws when it is first read.
-        Request.ValidateInput();
+        base.DoFormCreate(sender, e);
+        // Unboxing throws if "Core.Project" is missing or not a bool, so the parameter must be
+        // present before the form is created.
+        trProj.Visible = (bool)Parameters["Core.Project"];
     }
 
-    private void BuildControlTree()
+    protected override void DoFormLoad(object sender, EventArgs e)
     {
-        // MasterPageFile can only be set in or before PreInit. FrameworkInitialize runs earlier
-        // than that, so setting it here is allowed.
-        MasterPageFile = "~/NMasterPages/Filtering.master";
-        Title = "Untitled Page";
-        EnableEventValidation = false;
-        InitializeCulture();
-        // These names must match ContentPlaceHolder IDs in Filtering.master, or loading the master
-        // page fails.
-        AddContentTemplate("cphCustom1", new CompiledTemplateBuilder(new BuildTemplateMethod(BuildFilterContent)));
-        AddContentTemplate("cphCustom2", new CompiledTemplateBuilder(new BuildTemplateMethod(BuildOptionContent)));
+        base.DoFormLoad(sender, e);
+
+        //Attach lookup filter events to the program controls.
+        this.txtDocNoLB.OnLookUpFilter += new Dorlevel.WEB.UI.Common.LookUpFilterEventType(txtDocNoLB_OnLookUpFilter);
+        this.txtDocNoUB.OnLookUpFilter += new Dorlevel.WEB.UI.Common.LookUpFilterEventType(txtDocNoUB_OnLookUpFilter);
+        this.cmbDocType.SelectedIndexChanged += new EventHandler(cmbDocType_SelectedIndexChanged);
+        this.cmbUserSel.SelectedIndexChanged += new EventHandler(cmbUserSel_SelectedIndexChanged);
+        this.txtGroupCode.OnLookUpFilter += new Dorlevel.WEB.UI.Common.LookUpFilterEventType(txtGroupCode_OnLookUpFilter);
+        this.cbIteDet.CheckedChanged += new EventHandler(cbIteDet_CheckedChanged);
     }
 
-    private void BuildFilterContent(Control container)
+    private void cbIteDet_CheckedChanged(object sender, EventArgs e)
     {
-        lblDocType = CreateLabel("lblDocType", "DocumentType");
-        // The third argument is the preselected value, not an item. This combo holds only "C" and
-        // "G", with "C" selected.
-        cmbDocType = CreateComboBox("cmbDocType", "DocumentType", "C", "C", "G");
-        lblType = CreateLabel("lblType", "Type");
-        // The items are Closed, Open, Unapproved and All, with Open preselected.
-        cmbType = CreateComboBox("cmbType", "Type", "Open", "Closed", "Open", "Unapproved", "All");
-        lblDocNo = CreateLabel("lblDocNo", "DocumentNoLowerBound");
-        txtDocNoLB = CreateTextEdit("txtDocNoLB", "DocumentNoLowerBound");
-        txtDocNoUB = CreateTextEdit("txtDocNoUB", "DocumentNoUpperBound");
-        lblDate = CreateLabel("lblDate", "DateLowerBound");
-        txtDateLB = CreateDateTimeEdit("txtDateLB", "DateLowerBound");
-        txtDateUB = CreateDateTimeEdit("txtDateUB", "DateUpperBound");
-        lblCurrAccCode = CreateLabel("lblCurrAccCode", "CurrentAccountCodeLowerBound");
-        txtCurrAccCodeLB = CreateTextEdit("txtCurrAccCodeLB", "CurrentAccountCodeLowerBound");
-        txtCurrAccCodeUB = CreateTextEdit("txtCurrAccCodeUB", "CurrentAccountCodeUpperBound");
-        lblUserSel = CreateLabel("lblUserSel", "UserSelection");
-        cmbUserSel = CreateComboBox("cmbUserSel", "UserSelection", "All", "AllUsers", "Group", "User", "All");
-
-        lblUserNo = CreateLabel("lblUserNo", "UserNo");
-        txtUserNo = CreateTextEdit("txtUserNo", "UserNo");
-        // Starts hidden. A row with Visible false renders no markup at all.
-        trUserNo = CreateRow("trUserNo", false, lblUserNo, true, txtUserNo);
-
-        lblGroupCode = CreateLabel("lblGroupCode", "UserGroupCode");
-        txtGroupCode = CreateTextEdit("txtGroupCode", "UserGroupCode");
-        trGroupCode = CreateRow("trGroupCode", false, lblGroupCode, true, txtGroupCode);
-
-        lblProjCode = CreateLabel("lblProjCode", "ProjectCodeLowerBound");
-        txtProjCodeLB = CreateTextEdit("txtProjCodeLB", "ProjectCodeLowerBound");
-        txtProjCodeUB = CreateTextEdit("txtProjCodeUB", "ProjectCodeUpperBound");
-        // The only conditional row that starts visible.
-        trProj = CreateRow("trProj", true, lblProjCode, false, txtProjCodeLB, txtProjCodeUB);
-
-        // The literal markup and server rows render in collection order. The three HtmlTableRow
-        // controls must sit after the AddRow rows and before the closing literal to stay inside
-        // the table.
-        container.Controls.Add(new LiteralControl("\r\n    <table>\r\n"));
-        AddRow(container, lblDocType, true, cmbDocType);
-        AddRow(container, lblType, true, cmbType);
-        AddRow(container, lblDocNo, false, txtDocNoLB, txtDocNoUB);
-        AddRow(container, lblDate, false, txtDateLB, txtDateUB);
-        AddRow(container, lblCurrAccCode, false, txtCurrAccCodeLB, txtCurrAccCodeUB);
-        AddRow(container, lblUserSel, true, cmbUserSel);
-        container.Controls.Add(trUserNo);
-        container.Controls.Add(trGroupCode);
-        container.Controls.Add(trProj);
-        container.Controls.Add(new LiteralControl("\r\n    </table>\r\n"));
+        // The remaining-data option applies only with item detail on. Unchecking item detail
+        // clears it first, then disables it, so it can't stay checked while greyed out.
+        if (!cbIteDet.Checked) cbGetDatHavRem.Checked = false;
+        cbGetDatHavRem.Enabled = cbIteDet.Checked;
     }
 
-    private void BuildOptionContent(Control container)
+    private void txtGroupCode_OnLookUpFilter(Dorlevel.WEB.UI.Common.LookUpFilterEventArgs args)
     {
-        lblPriFx = CreateLabel("lblPriFx", "PrintFxData");
-        cbPriFx = CreateCheckBox("cbPriFx", "PrintFxData");
-        lblIteDet = CreateLabel("lblIteDet", "PrintItemDetailed");
-        cbIteDet = CreateCheckBox("cbIteDet", "PrintItemDetailed");
-        // Posts back as soon as it is toggled.
-        cbIteDet.AutoPostBack = true;
-        lblGetDatHavRem = CreateLabel("lblGetDatHavRem", "GetDataHavingRemainder");
-        cbGetDatHavRem = CreateCheckBox("cbGetDatHavRem", "GetDataHavingRemainder");
-        // Starts disabled.
-        cbGetDatHavRem.Enabled = false;
-
-        container.Controls.Add(new LiteralControl("\r\n    <table>\r\n"));
-        AddRow(container, lblPriFx, false, cbPriFx);
-        AddRow(container, lblIteDet, false, cbIteDet);
-        AddRow(container, lblGetDatHavRem, false, cbGetDatHavRem);
-        container.Controls.Add(new LiteralControl("\r\n    </table>\r\n"));
     }
 
-    /// <summary>
-    /// Writes one row as raw markup. With spanEditor each editor cell gets colspan 2. That makes a
-    /// label plus one combo fill the same three columns as a label plus a lower and an upper bound.
-    /// </summary>
-    private static void AddRow(Control container, Control label, bool spanEditor, params Control[] editors)
+    void cmbUserSel_SelectedIndexChanged(object sender, EventArgs e)
     {
-        container.Controls.Add(new LiteralControl("        <tr>\r\n            <td align=\"left\">\r\n                "));
-        container.Controls.Add(label);
-        foreach (Control editor in editors)
-        {
-            container.Controls.Add(new LiteralControl(spanEditor
-                ? "\r\n            </td>\r\n            <td align=\"left\" colspan=\"2\">\r\n                "
-                : "\r\n            </td>\r\n            <td align=\"left\">\r\n                "));
-            container.Controls.Add(editor);
-        }
-        container.Controls.Add(new LiteralControl("\r\n            </td>\r\n        </tr>\r\n"));
+        // Index 2 shows only the user number row and index 1 shows only the group code row. These
+        // numbers follow the cmbUserSel item order set up in DoAddManualLanguageResource, so
+        // reordering the items means changing these checks too.
+        trUserNo.Visible = cmbUserSel.SelectedIndex == 2;
+        trGroupCode.Visible = cmbUserSel.SelectedIndex == 1;
+        // Indexes 0 and 3 hide both rows, so both texts are cleared to keep hidden values out of
+        // the filter.
+        if (cmbUserSel.SelectedIndex == 0 || cmbUserSel.SelectedIndex == 3)
+            txtGroupCode.Text = txtUserNo.Text = string.Empty;
+        // Any row hidden by the other indexes also has its text cleared.
+        if (!trUserNo.Visible) txtUserNo.Text = string.Empty;
+        if (!trGroupCode.Visible) txtGroupCode.Text = string.Empty;
     }
 
-    /// <summary>
-    /// Same layout as AddRow, built as a server control so its Visible flag can be changed.
-    /// </summary>
-    private HtmlTableRow CreateRow(string id, bool visible, Control label, bool spanEditor, params Control[] editors)
+    void cmbDocType_SelectedIndexChanged(object sender, EventArgs e)
     {
-        HtmlTableRow row = new HtmlTableRow();
-        row.TemplateControl = this;
-        row.ID = id;
-        row.Visible = visible;
-        row.Cells.Add(CreateCell(label, false));
-        foreach (Control editor in editors)
-        {
-            row.Cells.Add(CreateCell(editor, spanEditor));
-        }
-        return row;
+        // Numbers already picked were looked up under the previous document type's filter, so both
+        // bounds are reset.
+        txtDocNoLB.Text = txtDocNoUB.Text = string.Empty;
     }
 
-    private static HtmlTableCell CreateCell(Control content, bool span)
+    private void txtDocNoUB_OnLookUpFilter(Dorlevel.WEB.UI.Common.LookUpFilterEventArgs args)
     {
-        HtmlTableCell cell = new HtmlTableCell("td");
-        cell.Align = "left";
-        if (span)
-        {
-            cell.ColSpan = 2;
-        }
-        cell.Controls.Add(new LiteralControl("\r\n                "));
-        cell.Controls.Add(content);
-        cell.Controls.Add(new LiteralControl("\r\n            "));
-        return cell;
+        // Both bounds use the same filter built from the combo's displayed text, so the lookup
+        // lists only numbers of the selected document type.
+        args.Filter = GetCustomRQTypeFilter(cmbDocType.Text);
     }
 
-    private RCLabel CreateLabel(string id, string popKey)
+    private void txtDocNoLB_OnLookUpFilter(Dorlevel.WEB.UI.Common.LookUpFilterEventArgs args)
     {
-        RCLabel label = new RCLabel();
-        label.TemplateControl = this;
-        // The skin is applied first, so the properties set after it take precedence over skin
-        // values.
-        label.ApplyStyleSheetSkin(this);
-        label.ID = id;
-        label.UIPOPKey = popKey;
-        return label;
-    }
-
-    private RCTextEdit CreateTextEdit(string id, string popKey)
-    {
-        RCTextEdit edit = new RCTextEdit();
-        edit.TemplateControl = this;
-        edit.ApplyStyleSheetSkin(this);
-        edit.ID = id;
-        edit.UIPOPKey = popKey;
-        return edit;
-    }
-
-    private RCDateTimeEdit CreateDateTimeEdit(string id, string popKey)
-    {
-        RCDateTimeEdit edit = new RCDateTimeEdit();
-        edit.TemplateControl = this;
-        edit.ApplyStyleSheetSkin(this);
-        edit.ID = id;
-        edit.UIPOPKey = popKey;
-        return edit;
-    }
-
-    private RCCheckBox CreateCheckBox(string id, string popKey)
-    {
-        RCCheckBox checkBox = new RCCheckBox();
-        checkBox.TemplateControl = this;
-        checkBox.ApplyStyleSheetSkin(this);
-        checkBox.ID = id;
-        checkBox.UIPOPKey = popKey;
-        // Text is suppressed because the caption comes from the separate label in the neighbouring
-        // cell.
-        checkBox.ShowText = false;
-        return checkBox;
-    }
-
-    private RCComboBox CreateComboBox(string id, string popKey, string selectedValue, params string[] values)
-    {
-        RCComboBox comboBox = new RCComboBox();
-        comboBox.TemplateControl = this;
-        comboBox.ApplyStyleSheetSkin(this);
-        comboBox.ID = id;
-        comboBox.UIPOPKey = popKey;
-        foreach (string value in values)
-        {
-            System.Web.UI.WebControls.ListItem item = new System.Web.UI.WebControls.ListItem();
-            item.Value = value;
-            // If selectedValue matches no item, none is marked. A repeated value would mark every
-            // copy.
-            if (value == selectedValue)
-            {
-                item.Selected = true;
-            }
-            comboBox.Items.Add(item);
-        }
-        return comboBox;
+        args.Filter = GetCustomRQTypeFilter(cmbDocType.Text);
     }
 }
