@@ -4,7 +4,7 @@ namespace ASP {
     // ------------------ MASTER PAGE -----------------
     // Type ASP.nmasterpages_login_master
     /// <summary>
-    /// The compiled class of ~/NMasterPages/Login.master. The code-behind (Login.2.master.cs) declares
+    /// The compiled class of ~/NMasterPages/Login.master. The code-behind (Login.Layout.master.cs) declares
     /// the content placeholders and builds the whole control tree in its own FrameworkInitialize, so
     /// this class only gives the master page its path.
     /// </summary>
