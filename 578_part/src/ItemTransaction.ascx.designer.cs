@@ -1,6 +1,6 @@
 //------------------------------------------------------------------------------
 // Designer half of NUserControls_NPTemelSet_Inventory_ItemTransaction: the controls of
-// ItemTransaction.ascx that the code-behind (ItemTransaction.ascx.0.cs) uses.
+// ItemTransaction.ascx that the code-behind (ItemTransaction.CodeBehind.ascx.cs) uses.
 //------------------------------------------------------------------------------
 
 public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction {
