@@ -284,10 +284,10 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
     private void AddRow(DataTable dt, int index)
     {
         dt.Rows.Add(
-            Convert.ToDateTime(((RCDateChooser)(DlTerms.Items[(index) - 1].FindControl("RCStartDateChsr") as RCDateChooser)).Value),
-            Convert.ToDateTime(((RCDateChooser)(DlTerms.Items[(index) - 1].FindControl("RCEndDateChsr") as RCDateChooser)).Value),
-            ((RCTextEdit)(DlTerms.Items[(index) - 1].FindControl("RCTermNameTxt") as RCTextEdit)).Text,
-            ((RCTextEdit)(DlTerms.Items[(index) - 1].FindControl("RCTermDescriptionTxt") as RCTextEdit)).Text
+            Convert.ToDateTime((DlTerms.Items[(index) - 1].FindControl("RCStartDateChsr") as RCDateChooser).Value),
+            Convert.ToDateTime((DlTerms.Items[(index) - 1].FindControl("RCEndDateChsr") as RCDateChooser).Value),
+            (DlTerms.Items[(index) - 1].FindControl("RCTermNameTxt") as RCTextEdit).Text,
+            (DlTerms.Items[(index) - 1].FindControl("RCTermDescriptionTxt") as RCTextEdit).Text
             );
     }
 
@@ -433,10 +433,10 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
         foreach (DataListItem DlItem in DlTerms.Items)
         {
             dt.Rows.Add(
-                Convert.ToDateTime(((RCDateChooser)(DlItem.FindControl("RCStartDateChsr") as RCDateChooser)).Value),
-                Convert.ToDateTime(((RCDateChooser)(DlItem.FindControl("RCEndDateChsr") as RCDateChooser)).Value),
-                ((RCTextEdit)(DlItem.FindControl("RCTermNameTxt") as RCTextEdit)).Text,
-                ((RCTextEdit)(DlItem.FindControl("RCTermDescriptionTxt") as RCTextEdit)).Text
+                Convert.ToDateTime((DlItem.FindControl("RCStartDateChsr") as RCDateChooser).Value),
+                Convert.ToDateTime((DlItem.FindControl("RCEndDateChsr") as RCDateChooser).Value),
+                (DlItem.FindControl("RCTermNameTxt") as RCTextEdit).Text,
+                (DlItem.FindControl("RCTermDescriptionTxt") as RCTextEdit).Text
                 );
         }
         return dt;
@@ -571,10 +571,10 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
         // Only the value "5" makes the dates editable. In any other mode the choosers are hidden
         // and the read-only labels show instead.
         bool visi = (RCTermTypeCmb.SelectedValue == "5");
-        ((RCDateChooser)(Item.FindControl("RCStartDateChsr") as RCDateChooser)).Visible = visi;
-        ((RCDateChooser)(Item.FindControl("RCEndDateChsr") as RCDateChooser)).Visible = visi;
-        ((RCDBLabel)(Item.FindControl("RCEndDateDLbl") as RCDBLabel)).Visible = !visi;
-        ((RCDBLabel)(Item.FindControl("RCStartDateDlbl") as RCDBLabel)).Visible = !visi;
+        (Item.FindControl("RCStartDateChsr") as RCDateChooser).Visible = visi;
+        (Item.FindControl("RCEndDateChsr") as RCDateChooser).Visible = visi;
+        (Item.FindControl("RCEndDateDLbl") as RCDBLabel).Visible = !visi;
+        (Item.FindControl("RCStartDateDlbl") as RCDBLabel).Visible = !visi;
         // Controls 14 to 18 are picked by their position in the item template, so adding, removing
         // or reordering template markup shifts which controls these lines show or hide.
         for (int i = 14; i < 19; i++)
@@ -586,16 +586,16 @@ public partial class Budget_BudgetTermRegistration : RCUIBusinessUserControl<But
         switch (e.Item.ItemType)
         {
             case ListItemType.Header:
-                ((RCLabel)(e.Item.FindControl("RCStartDateLbl") as RCLabel)).Text = Captions[0];
-                ((RCLabel)(e.Item.FindControl("RCEndDateLbl") as RCLabel)).Text = Captions[1];
-                ((RCLabel)(e.Item.FindControl("RCTermNameLbl") as RCLabel)).Text = Captions[2];
-                ((RCLabel)(e.Item.FindControl("RCTermDescriptionLbl") as RCLabel)).Text = Captions[3];
+                (e.Item.FindControl("RCStartDateLbl") as RCLabel).Text = Captions[0];
+                (e.Item.FindControl("RCEndDateLbl") as RCLabel).Text = Captions[1];
+                (e.Item.FindControl("RCTermNameLbl") as RCLabel).Text = Captions[2];
+                (e.Item.FindControl("RCTermDescriptionLbl") as RCLabel).Text = Captions[3];
                 // Same positional rule for the header: controls 10 to 14 are matched by index, so
                 // the header markup order must stay in step with these bounds.
                 for (int i = 10; i < 15; i++)
                     e.Item.Controls[i].Visible = (RCTermTypeCmb.SelectedValue == "5");
-                ((RCLabel)(e.Item.FindControl("RCAddBtn") as RCLabel)).Text = Captions[4];
-                ((RCLabel)(e.Item.FindControl("RCExtBtn") as RCLabel)).Text = Captions[5];
+                (e.Item.FindControl("RCAddBtn") as RCLabel).Text = Captions[4];
+                (e.Item.FindControl("RCExtBtn") as RCLabel).Text = Captions[5];
                 break;
             case ListItemType.Item:
             case ListItemType.AlternatingItem:

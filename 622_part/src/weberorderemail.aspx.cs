@@ -77,9 +77,9 @@ public partial class QuatazaOrderEmail : B2BContainerPage
 
             // The values are parsed with the current culture. An empty hidden field makes Convert
             // throw.
-            string zd67 = ((HiddenField)e.Item.FindControl("hdnEksIsk") as HiddenField).Value;
-            string zd63 = ((HiddenField)e.Item.FindControl("hdnOdeGun") as HiddenField).Value;
-            string henusdate = ((HiddenField)e.Item.FindControl("hdnOdeTar") as HiddenField).Value;
+            string zd67 = ((HiddenField)e.Item.FindControl("hdnEksIsk")).Value;
+            string zd63 = ((HiddenField)e.Item.FindControl("hdnOdeGun")).Value;
+            string henusdate = ((HiddenField)e.Item.FindControl("hdnOdeTar")).Value;
             double zd64 = 0;
             double zd66 = 0;
             int extDue = 0;
@@ -87,7 +87,7 @@ public partial class QuatazaOrderEmail : B2BContainerPage
             string parNo = string.Empty;
             string ureTar = string.Empty;
 
-            string ekAlan = ((HiddenField)e.Item.FindControl("hdnEkAlan") as HiddenField).Value;
+            string ekAlan = ((HiddenField)e.Item.FindControl("hdnEkAlan")).Value;
             if (Dorlevel.Core.RCCoreLib.Assigned(ekAlan))
             {
                 // Without ekAlan, zd64, zd66 and extDue stay 0, so the labels below show zd67 and
@@ -103,7 +103,7 @@ public partial class QuatazaOrderEmail : B2BContainerPage
 
             ((RCDBLabel)e.Item.FindControl("lblZd6A")).Text = translate(zd6A);
 
-            string ekAlan1 = ((HiddenField)e.Item.FindControl("hdnEkAlan1") as HiddenField).Value;
+            string ekAlan1 = ((HiddenField)e.Item.FindControl("hdnEkAlan1")).Value;
             string renkDev = string.Empty;
             string acik = string.Empty;
             string sabVad = string.Empty;
@@ -123,16 +123,16 @@ public partial class QuatazaOrderEmail : B2BContainerPage
             if (sabVad.Equals("E"))
                 ((RCDBLabel)e.Item.FindControl("lblOdeTar")).Text = Convert.ToDateTime(henusdate).ToString("dd.MM.yyyy");
 
-            string bf = ((HiddenField)e.Item.FindControl("hdnBf") as HiddenField).Value;
+            string bf = ((HiddenField)e.Item.FindControl("hdnBf")).Value;
             ((RCDBLabel)e.Item.FindControl("lblBf")).Text = Convert.ToDouble(bf).ToString("f2");
 
-            string nf = ((HiddenField)e.Item.FindControl("hdnNf") as HiddenField).Value;
+            string nf = ((HiddenField)e.Item.FindControl("hdnNf")).Value;
             ((RCDBLabel)e.Item.FindControl("lblNf")).Text = Convert.ToDouble(nf).ToString("f2");
 
             double mik = 0;
             // The quantity comes from the label text already bound for this row. The line total is
             // net price times quantity, e.g. 12.5 * 4 = "50.00".
-            mik = Convert.ToDouble(((RCDBNumberLabel)e.Item.FindControl("lblMik") as RCDBNumberLabel).Text);
+            mik = Convert.ToDouble(((RCDBNumberLabel)e.Item.FindControl("lblMik")).Text);
             ((RCDBLabel)e.Item.FindControl("lblNt")).Text = Convert.ToDouble(Convert.ToDouble(nf) * mik).ToString("f2");
         }
     }

@@ -818,7 +818,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
     private void DoSetFocus(string clientID)
     {
         if (!IsPostBack)
-            ((RCPage)(Page as RCPage)).SetFocus(clientID);
+            (Page as RCPage).SetFocus(clientID);
         else
             (Page as RCPage).ScriptManager.SetFocus(clientID);
     }

@@ -175,7 +175,7 @@ namespace Dorlevel.Web.UI
             foreach (DataListItem dlItem in DlInstallMents.Items)
             {
                 if (dlItem.ItemType != ListItemType.Header)
-                    TotalRate += Convert.ToByte(((RCComboBox)(dlItem.FindControl("RCInstallMentRateCmb") as RCComboBox)).SelectedValue);
+                    TotalRate += Convert.ToByte((dlItem.FindControl("RCInstallMentRateCmb") as RCComboBox).SelectedValue);
             }
         }
 
@@ -288,7 +288,7 @@ namespace Dorlevel.Web.UI
                     }
                     DlInstallMents.DataSource = dtExt.Select();
                     DlInstallMents.DataBind();
-                    ((RCComboBox)(DlInstallMents.Items[Convert.ToInt32(e.CommandArgument) - 2].FindControl("RCInstallMentTypeCmb") as RCComboBox)).Focus();
+                    (DlInstallMents.Items[Convert.ToInt32(e.CommandArgument) - 2].FindControl("RCInstallMentTypeCmb") as RCComboBox).Focus();
                     break;
                 case "AddRow":
                     DataTable dtAdd = GetDataTable();
@@ -304,7 +304,7 @@ namespace Dorlevel.Web.UI
                     DlInstallMents.DataSource = dtAdd.Select();
                     DlInstallMents.DataBind();
 
-                    ((RCComboBox)(DlInstallMents.Items[Convert.ToInt32(e.CommandArgument)].FindControl("RCInstallMentTypeCmb") as RCComboBox)).Focus();
+                    (DlInstallMents.Items[Convert.ToInt32(e.CommandArgument)].FindControl("RCInstallMentTypeCmb") as RCComboBox).Focus();
                     break;
                 default:
                     break;
@@ -381,13 +381,13 @@ namespace Dorlevel.Web.UI
                     {
                         daTra.StartNewRecord();
                         daTra.PlanCode = PlanCode;
-                        daTra.InstallmentType = (InstallmentType)Convert.ToByte(((RCComboBox)(dli.FindControl("RCInstallMentTypeCmb") as RCComboBox)).SelectedValue);
+                        daTra.InstallmentType = (InstallmentType)Convert.ToByte((dli.FindControl("RCInstallMentTypeCmb") as RCComboBox).SelectedValue);
                         // Cash rows leave InstallmentLength unset, whatever their count field
                         // holds.
                         if (daTra.InstallmentType != InstallmentType.Cash)
-                            daTra.InstallmentLength = Convert.ToInt32(((RCNumericEdit)(dli.FindControl("RCInstallMentCountTxt") as RCNumericEdit)).Value);
+                            daTra.InstallmentLength = Convert.ToInt32((dli.FindControl("RCInstallMentCountTxt") as RCNumericEdit).Value);
 
-                        daTra.PaymentRate = Convert.ToDouble(((RCNumericEdit)(dli.FindControl("rcPaymentRate") as RCNumericEdit)).Value);
+                        daTra.PaymentRate = Convert.ToDouble((dli.FindControl("rcPaymentRate") as RCNumericEdit).Value);
                         daTra.CommitNewRecord();
                     }
                 }
