@@ -92,8 +92,7 @@ namespace Dorlevel.Core.UI
 
         private object GetObject(string propertyName, bool mayNestedProperty)
         {
-            object localObj = GetInternalObject(propertyName, mayNestedProperty);
-            return localObj;
+            return GetInternalObject(propertyName, mayNestedProperty);
         }
 
         private void RaisePOPError(string message)

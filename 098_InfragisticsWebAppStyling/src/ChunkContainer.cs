@@ -173,8 +173,7 @@ namespace Infragistics.Web.AppStyling
 				}
 			}
 
-			Size s = new Size(totalWidth, maxHeight);
-			return s;
+			return new Size(totalWidth, maxHeight);
 		}
  
 		#endregion GetPreferredSize

@@ -62,14 +62,12 @@ namespace Dorlevel.WEB.UI.LookUp
 
         private string ReadWinXML(string WinRegID)
         {
-            string winXML = "";
-            return winXML;
+            return "";
         }
 
         private string ReadUIXML(string UI)
         {
-            string uiXML = "";
-            return uiXML;
+            return "";
         }
 
         private void ParseUIXML(RCLookupTabInfo luInfo)

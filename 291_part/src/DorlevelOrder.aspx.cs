@@ -166,8 +166,7 @@ using System.IO;
         private DataTable GetYekiliSaticilar()
         {
             string strQuery = "SELECT * FROM NETSISALTBAYI WHERE ANABAYIKOD = '" + Convert.ToString(this.CustomerCode).Replace("'", "''") + "' ORDER BY CARI_ISIM";
-            DataTable dt = (InvokeBll(ORDER_BLL, "GetSQLDataTable", strQuery) as DataTable);
-            return dt;
+            return (InvokeBll(ORDER_BLL, "GetSQLDataTable", strQuery) as DataTable);
         }
 
         /// <summary>

@@ -51,8 +51,7 @@ public class NUserControls_NPTemelSet_Budget_BudgetMasterRoleList : RCUIBusiness
         get
         {
             // The role is stored as its Int16 value; when nothing is stored, the role reads as 0.
-            BudgetUserRole userRole = RCCoreLib.Assigned(ViewState["RoleId"]) ? (BudgetUserRole)Convert.ToInt16(ViewState["RoleId"]) : 0;
-            return userRole;
+            return RCCoreLib.Assigned(ViewState["RoleId"]) ? (BudgetUserRole)Convert.ToInt16(ViewState["RoleId"]) : 0;
         }
         set
         {

@@ -59,8 +59,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignImport : RCBusiness
     private string GetDorlevelRoot()
     {
         RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"Software\Dorlevel\5.0", false);
-        string s = rk.GetValue("KokDizin").ToString();
-        return s;
+        return rk.GetValue("KokDizin").ToString();
     }
 
     /// <summary>

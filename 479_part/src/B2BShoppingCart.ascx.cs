@@ -105,8 +105,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
     {
         get
         {
-            byte val = RCWEBCoreLib.GetValue<byte>(ViewState, "QuantityDecimal", 2);
-            return val;
+            return RCWEBCoreLib.GetValue<byte>(ViewState, "QuantityDecimal", 2);
         }
         set
         {

@@ -810,8 +810,7 @@ public class B2BEditItemDetail : RCDataSourceUserControl<OrderUI, Dorlevel.POPS.
     {
         get
         {
-            byte res = RCWEBCoreLib.GetValue<byte>(this.ViewState, "QuantityDecimal", 2);
-            return res;
+            return RCWEBCoreLib.GetValue<byte>(this.ViewState, "QuantityDecimal", 2);
         }
         set { ViewState["QuantityDecimal"] = value; }
     }

@@ -23,8 +23,7 @@ public partial class Customization_B2B_DorlevelB2BMainMenu : RCBusinessPage
         try
         {
             // Session'dan müşteri kodunu oku
-            string customerCode = LogonDetail.Session.GetCustomParam(CustomerCodeParamKey);
-            return customerCode;
+            return LogonDetail.Session.GetCustomParam(CustomerCodeParamKey);
         }
         catch (Exception)
         {

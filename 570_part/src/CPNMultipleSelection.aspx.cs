@@ -46,8 +46,7 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
     {
         get
         {
-            var _res = RCWEBCoreLib.GetValue<String>(this.ViewState, "ValueControlId");
-            return _res;
+            return RCWEBCoreLib.GetValue<String>(this.ViewState, "ValueControlId");
         }
         set { this.ViewState["ValueControlId"] = value; }
     }
@@ -56,8 +55,7 @@ public partial class NPTemelSet_CPN_CPNMultipleSelection : RCBusinessPage
     {
         get
         {
-            var _res = RCWEBCoreLib.GetValue<ModuleType>(this.ViewState, "FilterModuleType", ModuleType.CustomerCheck);
-            return _res;
+            return RCWEBCoreLib.GetValue<ModuleType>(this.ViewState, "FilterModuleType", ModuleType.CustomerCheck);
         }
         set { this.ViewState["FilterModuleType"] = value; }
     }

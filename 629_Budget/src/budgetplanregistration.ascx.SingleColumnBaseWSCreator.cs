@@ -257,8 +257,7 @@ public abstract class SingleColumnBaseWSCreator : WorkSheetCreatorBase {
     protected override int GetFooterCellColSpan() { return 1; }
     protected override int GetCrdntRowIndex() { 
         // Sits one row above the base class's row.
-        int res = base.GetCrdntRowIndex() - 1; 
-        return res; 
+        return base.GetCrdntRowIndex() - 1; 
     }
     protected override string GetNumberCssClassName() { return "numtext"; }
 

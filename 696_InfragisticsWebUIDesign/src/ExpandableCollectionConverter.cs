@@ -61,8 +61,7 @@ namespace Infragistics.Web.UI.Design
                 } 
                 list[i++] = new ExpandablePropertyDescriptor(item, propName, descriptionAttribute, context.Instance.GetType(), item.GetType());
             }
-            PropertyDescriptorCollection propertyDescriptorCollection = new PropertyDescriptorCollection(list);
-            return propertyDescriptorCollection;
+            return new PropertyDescriptorCollection(list);
         }
         public override bool GetPropertiesSupported(ITypeDescriptorContext context)
         {

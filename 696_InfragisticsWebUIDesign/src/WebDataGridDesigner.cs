@@ -256,8 +256,7 @@ namespace Infragistics.Web.UI.Design {
 
             try
             {
-                ITemplate template = ControlParser.ParseTemplate(host, text);
-                return template;
+                return ControlParser.ParseTemplate(host, text);
             }
             catch
             {

@@ -196,8 +196,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashDayClosingInfoList : RCBu
     #endregion Props
     private CashInfoRefreshEventArgs CreateCashInfoRefreshEventArgs()
     {
-        CashInfoRefreshEventArgs fEventArgs = new CashInfoRefreshEventArgs(CashCode, CashDate);
-        return fEventArgs;
+        return new CashInfoRefreshEventArgs(CashCode, CashDate);
     }        
 
 

@@ -53,8 +53,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignExport : RCDataUser
     private bool ValidateInputs()
     {
         // Only empty text is rejected; spaces alone pass.
-        bool valid = RCNEDesignNumber.Text != "" && RCTEFileName.Text != "";
-        return valid;
+        return RCNEDesignNumber.Text != "" && RCTEFileName.Text != "";
     }
 
     private void ShowInfo(string path)

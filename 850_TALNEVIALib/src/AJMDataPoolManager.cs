@@ -343,8 +343,7 @@ namespace TALNEVIALib
                         }
                     }
                 }
-                DataRow[] retDRs = massagerList.ToArray();
-                return retDRs;
+                return massagerList.ToArray();
             }
         }
 

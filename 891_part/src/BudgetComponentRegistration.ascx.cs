@@ -1154,8 +1154,7 @@ public partial class NUserControls_NPTemelSet_Budget_BudgetComponentRegistration
     public override bool GetIsReadOnly()
     {
         byte budgetState = Convert.ToByte(((string[])ActiveDPartManager.FindDPart("DPBudgetMasInfo").GetData("BudgetInfo"))[3]);
-        bool retVal = (budgetState == (byte)BudgetStatus.Locked);
-        return retVal;
+        return (budgetState == (byte)BudgetStatus.Locked);
     }
 
     /// <summary>

@@ -424,8 +424,7 @@ public class NUserControls_NPTemelSet_CRM_CRMMessageTemplate : RCUIBusinessUserC
 
     private Infragistics.WebUI.WebHtmlEditor.BaseChildControl FindToolbar(ActionType type, WebHtmlEditor editor)
     {
-        var itemToRemain = editor.Toolbar.FindByKeyOrType(type, type.ToString());
-        return itemToRemain;
+        return editor.Toolbar.FindByKeyOrType(type, type.ToString());
     }
 
     private void RemoveRigthClickMenuItem(ActionType type)

@@ -135,8 +135,7 @@ namespace Dorlevel.Database
     /// </summary>    
     public static DataTable NewWCFCompatibleDataTable(String tableName)
     {
-      DataTable resultDataTable = new DataTable(tableName);
-      return resultDataTable;
+      return new DataTable(tableName);
     }
 
 

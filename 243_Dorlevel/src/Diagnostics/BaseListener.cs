@@ -10,8 +10,7 @@ namespace Dorlevel.Diagnostics
         protected TraceData DoDeserializeMessage(string message)
         {
             // Returns null when the message does not deserialize to a TraceData.
-            var result = RCSerialization.DeSerializeObject(null, message) as TraceData;
-            return result;
+            return RCSerialization.DeSerializeObject(null, message) as TraceData;
         }   
     }
 }

@@ -81,8 +81,7 @@ namespace Dorlevel.UIService.Core.CRM
         public string CheckOrderedQuotations(LogonDetail ld, string custCode, string candOppCode, CRMQuotationType qtype)
         {
             // The result is returned as text without parsing.
-            string result = Convert.ToString(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.RQ.TEKLIFMAS_DM, "CheckOrderedCRMQuotations", ld, custCode, candOppCode, qtype));
-            return result;
+            return Convert.ToString(InvokeBll(Dorlevel.Catalog.Catalogs.DM.Core.RQ.TEKLIFMAS_DM, "CheckOrderedCRMQuotations", ld, custCode, candOppCode, qtype));
         }
 
         public string GetCandidateDescription(string LeadCode)

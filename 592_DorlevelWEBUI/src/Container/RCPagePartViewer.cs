@@ -1270,8 +1270,7 @@ namespace Dorlevel.WEB.UI.Container
         {
             get
             {
-                PagePartViewerDisplayMode result = RCWEBCoreLib.GetValue<PagePartViewerDisplayMode>(ViewState, "DisplayMode");
-                return result;
+                return RCWEBCoreLib.GetValue<PagePartViewerDisplayMode>(ViewState, "DisplayMode");
             }
             set { ViewState["DisplayMode"] = value; }
         }

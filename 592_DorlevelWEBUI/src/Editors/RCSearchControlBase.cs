@@ -987,8 +987,7 @@ namespace Dorlevel.WEB.UI.Editors
 
         private Control CreateWebControl(Type webControlType, string value)
         {
-            Control webControl = (Control)Activator.CreateInstance(webControlType);
-            return webControl;
+            return (Control)Activator.CreateInstance(webControlType);
         }
 
         private OperatorGroups GetOperatorType(System.Type dataType)
@@ -1506,8 +1505,7 @@ namespace Dorlevel.WEB.UI.Editors
         {
             string opKeyControlId = WebControlIDGenerator.GetWebControlID(idPattern, column, item, itemindex);
             string opKeyControlName = WebControlIDGenerator.GetWebcontrolName(this, opKeyControlId);
-            string opKeyPostbackValue = this.Page.Request.Params[opKeyControlName];
-            return opKeyPostbackValue;
+            return this.Page.Request.Params[opKeyControlName];
         }
 
         private string GetValueOfInputControl(Control ctrl)
@@ -1703,8 +1701,7 @@ namespace Dorlevel.WEB.UI.Editors
             //Secili kolon bilgilerinin nesneye kaydedilmesi GetSearchEditorExportData ile sağlanmaktadır.                        
             SearchEditor searchEditorData = GetSearchEditorExportData(SearchEditorBaseXmlSource);            
             OnSearchEditorDataExporting(searchEditorData);
-            string saveString = RCSerialization.SerializeObject(searchEditorData);
-            return saveString;
+            return RCSerialization.SerializeObject(searchEditorData);
         }
 
         public void LoadData(string serializedObjectData)

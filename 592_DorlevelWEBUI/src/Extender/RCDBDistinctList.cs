@@ -204,8 +204,7 @@ namespace Dorlevel.WEB.UI.Extender
         /// </summary>
         private Hashtable DoGetSuggestionList(Dorlevel.Database.LogonDetail logonDetail, string dmType, string dbColumnName)
         {
-            Hashtable returnValue = ChannelFactoryCache.WebFormWCFManager.Channel.GetDistinctValues(logonDetail, dmType, dbColumnName);
-            return returnValue;
+            return ChannelFactoryCache.WebFormWCFManager.Channel.GetDistinctValues(logonDetail, dmType, dbColumnName);
 
         }
 

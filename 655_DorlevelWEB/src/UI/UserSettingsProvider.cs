@@ -25,8 +25,7 @@ namespace Dorlevel.WEB.UI
 
         public static RCUserSettings LoadDefaultUserSettings(UserSettingType usrSetType)
         {
-            RCUserSettings rcUsrSet = ChannelFactoryCache.WebFormWCFManager.Channel.LoadDefaultUserSettings(usrSetType);
-            return rcUsrSet;
+            return ChannelFactoryCache.WebFormWCFManager.Channel.LoadDefaultUserSettings(usrSetType);
         }
 
 		#endregion

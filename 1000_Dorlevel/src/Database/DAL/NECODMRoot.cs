@@ -286,8 +286,7 @@ namespace Dorlevel.Database.DAL
 
 		private string GetDMNameFromDALName(Type dalType)
 		{
-			string Ret = NECODALRoot.GetDMTypeFromDALType(dalType).ToString();
-			return Ret;
+			return NECODALRoot.GetDMTypeFromDALType(dalType).ToString();
 		}
 
 		private void DoDBDMLOperation(T dal, DMMethodType dmMethodType)

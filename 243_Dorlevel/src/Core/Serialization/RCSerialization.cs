@@ -235,8 +235,7 @@ namespace Dorlevel.Core.Serialization
                     throw;
                 }
 
-                SerializationResult retVal = new SerializationResult(SerializationFactory.DefaultFormatterVersion, memoryStream.ToArray());
-                return retVal;
+                return new SerializationResult(SerializationFactory.DefaultFormatterVersion, memoryStream.ToArray());
             }
         }
     }

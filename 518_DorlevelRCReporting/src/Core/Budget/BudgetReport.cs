@@ -452,8 +452,7 @@ namespace Dorlevel.RCReporting.Core.Budget
 
         private string GetColName(FilterType filter, DataProvider data)
         {
-            string s = (string)fHtAlias[GetFilterKey(filter, data)];
-            return s;
+            return (string)fHtAlias[GetFilterKey(filter, data)];
         }
         /// <summary>
         /// The order of these resources fixes the indices prepareAllLang reads (0 to 12). Inserting

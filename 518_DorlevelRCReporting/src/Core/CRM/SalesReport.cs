@@ -200,8 +200,7 @@ namespace Dorlevel.RCReporting.Core.CRM
       {
         using (CRMSalesDM crmsalesdm = new CRMSalesDM())
         {
-          DataTable crmsalesds = crmsalesdm.GetDataSet(this.GetReportData, this.RCReportFieldList);
-          return crmsalesds;
+          return crmsalesdm.GetDataSet(this.GetReportData, this.RCReportFieldList);
         }
       }
     }

@@ -320,8 +320,7 @@ namespace Dorlevel.RCReporting.Core.Cash
             {
                 // The data module reads its filters from the report's input data, not from
                 // dataParams.
-                DataTable result = cashFinalStateListDM.GetDataSet(GetReportData);
-                return result;
+                return cashFinalStateListDM.GetDataSet(GetReportData);
             }
         }
 

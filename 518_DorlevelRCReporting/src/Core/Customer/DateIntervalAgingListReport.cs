@@ -710,8 +710,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 overdue = overdue / myKur;
 
-                bool result = (overdue >= id.BalanceAmount);
-                return result;
+                return (overdue >= id.BalanceAmount);
             }
             #endregion CheckFXControlOK
 

@@ -372,8 +372,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             private CaSabitDAL GetCustomerDal(string CustCode)
             {
-                CaSabitDAL customerDal = (CaSabitDAL)parentReport.InvokeBll(CUSTOMER_CARISABIT, "GetCustomer", CustCode);
-                return customerDal;
+                return (CaSabitDAL)parentReport.InvokeBll(CUSTOMER_CARISABIT, "GetCustomer", CustCode);
             }
 
             private string GetProjectDesc(string projectCode)

@@ -27,15 +27,13 @@ namespace Dorlevel.WebInstall
 		
         public override bool GetStandardValuesSupported(ITypeDescriptorContext context)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         public override TypeConverter.StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
         {
             this.SirketleriYukle((context.Instance as TEDorlevelKurulumParametreleri).NxKernel);
-            TypeConverter.StandardValuesCollection result = new TypeConverter.StandardValuesCollection(this.FSirketler);
-            return result;
+            return new TypeConverter.StandardValuesCollection(this.FSirketler);
         }
 
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)

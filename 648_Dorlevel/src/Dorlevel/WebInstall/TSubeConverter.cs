@@ -67,8 +67,7 @@ namespace Dorlevel.WebInstall
                 FSeciliSirket = Kurulum.SirketIsmi;
                 SubeleriYukle(Kurulum.NxKernel, Kurulum.SirketIsmi);
             }
-            StandardValuesCollection Result = new StandardValuesCollection(FSubeler);
-            return Result;
+            return new StandardValuesCollection(FSubeler);
         }
 
 		public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)

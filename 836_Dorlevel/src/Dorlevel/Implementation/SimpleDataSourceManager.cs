@@ -151,14 +151,12 @@ namespace Dorlevel.Implementation
 
         public static DataTable GetDataSet(Hashtable allParams, DBNavigation dnt) 
         {
-            DataTable data = DMInvoke(allParams, "GetDataSet", dnt);
-            return data;
+            return DMInvoke(allParams, "GetDataSet", dnt);
         }
 
         public static DataTable GetNextDataSet(Hashtable allParams, string pkCurrentRecValues) 
         {
-            DataTable data = DMInvoke(allParams, "GetNextDataSet", pkCurrentRecValues);
-            return data;
+            return DMInvoke(allParams, "GetNextDataSet", pkCurrentRecValues);
         }
 
         public static DataTable GetPriorDataSet(Hashtable allParams, string pkCurrentRecValues) 

@@ -31,8 +31,7 @@ namespace Dorlevel.BLL.Core.RQ
         {
             object obj = ROPCache.GetObject(ropGuidKey);
             RCCoreLib.RaiseErrByCondition( RCCoreLib.NotAssigned(obj), typeof(RCException<RQBLL>), TextResource.CouldNotFound( "RQBLL.GetRQProcessor.ropGuidKey" ) );
-            RQProcessor processor = obj as RQProcessor;
-            return processor;
+            return obj as RQProcessor;
         }
 
         public static void ClearRQ(Guid ropGuidKey)
@@ -163,8 +162,7 @@ namespace Dorlevel.BLL.Core.RQ
             {
                 using (FrBridgeGlobal global = new FrBridgeGlobal(true, LogonDetail.currentLogonDetail))
                 {
-                    string message = comOBJ.COMObj.STeklifToSSiparis(global, docNumber, custCode);
-                    return message;
+                    return comOBJ.COMObj.STeklifToSSiparis(global, docNumber, custCode);
                 }
             }
         }

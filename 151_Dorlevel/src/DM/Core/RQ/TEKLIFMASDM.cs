@@ -239,8 +239,7 @@ namespace Dorlevel.DM.Core.RQ
         {
             char[] chars = st.ToCharArray();
             Array.Reverse(chars);
-            string tmp = new string(chars);
-            return tmp;
+            return new string(chars);
         }
     }
 }

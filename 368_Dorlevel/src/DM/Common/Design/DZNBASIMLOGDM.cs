@@ -31,8 +31,7 @@ namespace Dorlevel.DM.Common.Design
         {
             using (DZNBASIMLOGDM dzndm = new DZNBASIMLOGDM())
             {
-                DataTable dt = dzndm.Fill("SELECT TOP 1 KAYITNO, KAYITYAPANKUL, KAYITTARIHI FROM DZNBASIMLOG WHERE ANAHTAR = '" + (designKey ?? String.Empty).Replace("'", "''") + "' AND (HATA='' OR HATA IS NULL) " + "ORDER BY KAYITTARIHI DESC");
-                return dt;
+                return dzndm.Fill("SELECT TOP 1 KAYITNO, KAYITYAPANKUL, KAYITTARIHI FROM DZNBASIMLOG WHERE ANAHTAR = '" + (designKey ?? String.Empty).Replace("'", "''") + "' AND (HATA='' OR HATA IS NULL) " + "ORDER BY KAYITTARIHI DESC");
             }
         }
     }

@@ -16,8 +16,7 @@ namespace Dorlevel.DM.Core.Design
             {                
                 // The integer is concatenated directly, so no quoting is needed. The result is an
                 // empty table for an unknown type.
-                DataTable dizaynSabitDT = dizaynsabitdm.Fill("SELECT DZNADI FROM TBLDIZAYNSABIT WHERE DIZAYNTIPI = " + documentType);
-                return dizaynSabitDT;
+                return dizaynsabitdm.Fill("SELECT DZNADI FROM TBLDIZAYNSABIT WHERE DIZAYNTIPI = " + documentType);
             }
         }
 

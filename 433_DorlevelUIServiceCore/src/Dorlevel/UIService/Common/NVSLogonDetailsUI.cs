@@ -211,8 +211,7 @@ namespace Dorlevel.UIService.Common
         /// </summary>
         public string[] GetDatabasesForPersonelPacket()
         {
-            string[] strArray1 = new string[] { "PERSONELTESTDB" };
-            return strArray1;
+            return new string[] { "PERSONELTESTDB" };
         }
 
         /// <summary>
@@ -243,8 +242,7 @@ namespace Dorlevel.UIService.Common
 
         public string[] GetDatabasesForPacket()
         {
-            string[] strArray1 = new string[] { "DEMIRBASTESTDB" };
-            return strArray1;
+            return new string[] { "DEMIRBASTESTDB" };
         }
 
         public NameValueCollection GetSegmentsForPacket(string CompName)
@@ -260,8 +258,7 @@ namespace Dorlevel.UIService.Common
 
         public string[] GetDatabasesForNDIPacket()
         {
-            string[] strArray1 = new string[] { "NDITESTDB" };
-            return strArray1;
+            return new string[] { "NDITESTDB" };
         }
 
         public NameValueCollection GetSegmentsForNDIPacket(string CompName)

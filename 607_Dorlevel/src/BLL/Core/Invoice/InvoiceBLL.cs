@@ -306,8 +306,7 @@ namespace Dorlevel.BLL.Core.Invoice
         public static InvoiceEDAL GetInvoiceEDALFromGuid(System.Guid ropGuidKey)
         {
             IDALProcessor db = GetInvProcessor(ropGuidKey);
-            InvoiceEDAL entity = db.GetData() as InvoiceEDAL;
-            return entity;
+            return db.GetData() as InvoiceEDAL;
         }
         private static InvoiceProcessor GetInvProcessor(System.Guid ropGuidKey)
         {

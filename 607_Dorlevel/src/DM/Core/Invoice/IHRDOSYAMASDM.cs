@@ -21,8 +21,7 @@ namespace Dorlevel.DM.Core.Invoice
         {
             StringBuilder sql = new StringBuilder(string.Empty);
             sql.AppendLine("SELECT  * FROM  IHRDOSYAMAS");
-            DataTable dt = this.Fill(sql.ToString());
-            return dt;
+            return this.Fill(sql.ToString());
         }
 
         /// <summary>

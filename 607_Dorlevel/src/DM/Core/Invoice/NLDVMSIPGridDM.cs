@@ -17,8 +17,7 @@ namespace Dorlevel.DM.Core.Invoice
         {
             StringBuilder ret = new StringBuilder(string.Empty);
             ret.AppendLine("SELECT  * FROM  NLDVMSIP");
-            DataTable dt = base.Fill(ret.ToString());
-            return dt;
+            return base.Fill(ret.ToString());
         } 
         #endregion
     }

@@ -286,8 +286,7 @@ namespace Dorlevel.BLL.Core.B2B
                 using (IDbCommand command = DBConnection.CreateCommand())
                 {
                     command.CommandText = sql;
-                    int intResult = command.ExecuteNonQuery();
-                    return intResult;
+                    return command.ExecuteNonQuery();
                 }
             }
         }
@@ -515,8 +514,7 @@ namespace Dorlevel.BLL.Core.B2B
         public static OrderEDAL GetOrderEDALFromGuid(Guid ropGuidKey)
         {
             IDALProcessor dalP = GetInvProcessor(ropGuidKey);
-            OrderEDAL edal = dalP.GetData() as OrderEDAL;
-            return edal;
+            return dalP.GetData() as OrderEDAL;
         }
 
         public static DataSet GetTopNOrderDetails(string[] masterFields, string[] detailFields, string masterViewName, string detailViewName, 

@@ -1043,8 +1043,7 @@ namespace Dorlevel.BLL.Core.CRM
                               where item.ManagerCode== managerCode
                               select item;
 
-            List<CRMUserManagerInfo> retList = getSubUsers.ToList();
-            return retList;
+            return getSubUsers.ToList();
         }
 
         /// <summary>
@@ -1077,8 +1076,7 @@ namespace Dorlevel.BLL.Core.CRM
                               where topManagerCodeList.Contains(item.ManagerCode)
                               select item;
 
-            List<CRMUserManagerInfo> retList = getSubUsers.ToList();
-            return retList;
+            return getSubUsers.ToList();
         }
         #endregion
     }

@@ -140,8 +140,7 @@ namespace Dorlevel.BLL.Core.CRM
         }
 
         protected override CrmAnkCevapMasEDAL GetNewEDAL() {
-            var result = new CrmAnkCevapMasEDAL();
-            return result;
+            return new CrmAnkCevapMasEDAL();
         }
 
         protected override Object GetMemberObject(String memberName, Object[] parentKey, Hashtable membersInfo) {

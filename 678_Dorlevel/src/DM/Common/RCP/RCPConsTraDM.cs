@@ -60,8 +60,7 @@ namespace Dorlevel.DM.Common.RCP
                 qb.AddFilter(new SQLCondition("MASID", SQLOperator.Equal, MasID));
                 qb.AddFilter(new SQLCondition("CONSID", SQLOperator.Equal, ConsID));
 
-                TblRCPConsTraDAL retVal = FillBySelectQueryBuilder(qb);
-                return retVal;
+                return FillBySelectQueryBuilder(qb);
             }
         }
         public TblRCPConsTraDAL GetConstraintsByMasId(Guid MasID)
@@ -70,8 +69,7 @@ namespace Dorlevel.DM.Common.RCP
             {
                 qb.AddFilter(new SQLCondition("MASID", SQLOperator.Equal, MasID));
                 
-                TblRCPConsTraDAL retVal = FillBySelectQueryBuilder(qb);
-                return retVal;
+                return FillBySelectQueryBuilder(qb);
             }
         }
 

@@ -22,8 +22,7 @@ namespace Dorlevel.DM.Core.Budget
 				cmd.CommandType = System.Data.CommandType.StoredProcedure;
 				cmd.CommandText = "NSP_BUTCEBILESENBILGIGETIR";
 				cmd.AddParameter("@BID", System.Data.DbType.Int32, BudgetId);
-				Dorlevel.DAL.Core.Budget.BudgetComponentInfoDAL InfoDAL = this.fillByCommand(cmd);
-				return InfoDAL;
+				return this.fillByCommand(cmd);
 			}
 		}
 	}

@@ -72,8 +72,7 @@ namespace Dorlevel.DM.Core.CRM
                                                          SQLOperator.NotEqual,
                                                          orientA));
 
-                    var crmft = FillBySelectQueryBuilder(selqbuild);
-                    return crmft;
+                    return FillBySelectQueryBuilder(selqbuild);
                 }
             }
             else

@@ -17,8 +17,7 @@ namespace Dorlevel.DM.Core.CRM
             {
                 SQLCondition sqlcr = new SQLCondition("NETKULID", SQLOperator.Equal, netUserID);
                 sb.AddFilter(sqlcr); 
-                gtDAL dal = this.FillBySelectQueryBuilder(sb);
-                return dal;
+                return this.FillBySelectQueryBuilder(sb);
             }
         }
 

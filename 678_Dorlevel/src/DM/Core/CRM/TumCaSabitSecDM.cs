@@ -32,8 +32,7 @@ namespace Dorlevel.DM.Core.CRM
             if (!string.IsNullOrEmpty(rowStatus + typeCond))
                 sql += "WHERE " + rowStatus + typeCond;
 
-            DataTable dt = Fill(sql.ToString());
-            return dt;
+            return Fill(sql.ToString());
         }
 
         public string GetVisibleCustomerCodes(byte type, byte status)

@@ -119,8 +119,7 @@ namespace Dorlevel.DM.Core.CRM
             // The && short-circuits, so AGIRLIKTOP, which is NULL when there are no options, is
             // only converted once at least 2 options exist. For example, 3 options weighted 30, 30
             // and 40 give true, and 2 options weighted 50 and 40 sum to 90 and give false.
-            bool _result = ((Convert.ToInt32(_Row["SECENEKSAY"]) >= 2) && (Convert.ToInt32(_Row["AGIRLIKTOP"]) == 0 || Convert.ToInt32(_Row["AGIRLIKTOP"]) == 100));
-            return _result;
+            return ((Convert.ToInt32(_Row["SECENEKSAY"]) >= 2) && (Convert.ToInt32(_Row["AGIRLIKTOP"]) == 0 || Convert.ToInt32(_Row["AGIRLIKTOP"]) == 100));
         }
 
         /// <summary>

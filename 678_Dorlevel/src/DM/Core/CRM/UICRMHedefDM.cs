@@ -349,8 +349,7 @@ namespace Dorlevel.DM.Core.CRM
                 sqb.AddFilter(andGrp);
                 UICRMHedefDAL dal = FillBySelectQueryBuilder(sqb);
 
-                Boolean retVal = !dal.IsEmpty;
-                return retVal;
+                return !dal.IsEmpty;
             }
         }
 

@@ -144,8 +144,7 @@ namespace Dorlevel.DM.Core.Customer
             GetCustomerByConstraintStatement statement = new GetCustomerByConstraintStatement(cCode, cName);
             // Arguments are evaluated left to right, so the SQL text is produced before ParamList
             // is read. Keep ToString() as the first argument.
-            DataTable dt = Fill(statement.ToString(),statement.ParamList.ToArray());
-            return dt;
+            return Fill(statement.ToString(),statement.ParamList.ToArray());
         }
 
         /// <summary>
