@@ -927,8 +927,7 @@ using System.Xml.Linq;
             }
             else if (dataKey.Equals("data", StringComparison.InvariantCultureIgnoreCase))
             {
-                ArrayList x = new ArrayList();
-                return x;
+                return new ArrayList();
             }
             else
                 return null;

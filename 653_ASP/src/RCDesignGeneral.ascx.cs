@@ -193,8 +193,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignGeneral :
         }
         else if (dataKey.Equals("data", StringComparison.InvariantCultureIgnoreCase))
         {
-            ArrayList data = new ArrayList();
-            return data;
+            return new ArrayList();
         }
         return null;
     }

@@ -48,8 +48,7 @@ public class NPTemelSet_B2B_Order_OrderPage : Dorlevel.WEB.UI.RCBusinessPage, Sy
     protected override System.Collections.Generic.IEnumerable<Dorlevel.Core.UI.Actions.UIAction> DoBindLocalActions()
     {
         // Copies the base actions into a new list, so the base sequence is enumerated once.
-        System.Collections.Generic.List<Dorlevel.Core.UI.Actions.UIAction> actions = new System.Collections.Generic.List<Dorlevel.Core.UI.Actions.UIAction>(base.DoBindLocalActions());
-        return actions;
+        return new System.Collections.Generic.List<Dorlevel.Core.UI.Actions.UIAction>(base.DoBindLocalActions());
     }
     
     public void ShowInitQueryOfCheckpNoteGraphic()

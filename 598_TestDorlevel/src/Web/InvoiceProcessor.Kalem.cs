@@ -65,8 +65,7 @@ namespace Test.Dorlevel.Web
 
             protected override object DoGetInsertItem()
             {
-                Kalem k = AddKalem();
-                return k;
+                return AddKalem();
             }
 
             protected override object DoGetNewItem()

@@ -76,8 +76,7 @@ namespace Dorlevel.BLL.Core.RQ
 
         protected override object DoGetInsertItem()
         {
-            TekSerial ser = AddSerial();
-            return ser;
+            return AddSerial();
         }
 
 

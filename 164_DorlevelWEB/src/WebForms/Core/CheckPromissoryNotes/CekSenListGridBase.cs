@@ -56,8 +56,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
             lstFilter.Add(GetCustomerFilter());
             // All conditions are ANDed together. With a status set, the result is SC_SONDUR =
             // status AND the customer filter. Without one, only the customer filter remains.
-            SQLAndGroup sqlFilter = new SQLAndGroup(lstFilter.ToArray());
-            return sqlFilter;
+            return new SQLAndGroup(lstFilter.ToArray());
         }
 
         private void SetGridProperties()

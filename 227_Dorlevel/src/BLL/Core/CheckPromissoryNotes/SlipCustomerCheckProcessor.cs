@@ -134,8 +134,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
         // cast returns null.
         protected override NECODALRoot DoPrepareData(NECODALRoot dalObject)
         {
-            BordroMasMCekEDAL bordroMasMcekEDAL = base.DoPrepareData(dalObject) as BordroMasMCekEDAL; 
-            return bordroMasMcekEDAL;
+            return base.DoPrepareData(dalObject) as BordroMasMCekEDAL; 
         }
     }
 }

@@ -31,8 +31,7 @@ namespace Dorlevel.BLL.Core.CRM
 
         protected override object DoGetInsertItem()
         {
-            CRMSurveyDefContent item = AddCRMSurveyDefContent();
-            return item;
+            return AddCRMSurveyDefContent();
         }
 
         protected override object DoGetNewItem()

@@ -206,8 +206,7 @@ namespace Dorlevel.BLL.Core.CRM
 
         protected override object DoGetInsertItem()
         {
-            ContentOption item = AddOption();
-            return item;
+            return AddOption();
         }
 
         #endregion

@@ -224,8 +224,7 @@ namespace Dorlevel.BLL.Core.Invoice
         }
         protected override object DoGetInsertItem()
         {
-            SipSerial eklenen = AddSerial();
-            return eklenen;
+            return AddSerial();
         }
         protected override object DoGetNewItem()
         {
