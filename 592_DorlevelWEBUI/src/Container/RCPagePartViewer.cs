@@ -1128,7 +1128,7 @@ namespace Dorlevel.WEB.UI.Container
                 // key is matched by the character code of the first character of PressedKeyName.
                 if (keyStroke.PressedKeyCode >= 0x70 && keyStroke.PressedKeyCode <= 0x7b)
                 {
-                    statements.Add(String.Format("event.keyCode == {0}", (int)keyStroke.PressedKeyCode));    
+                    statements.Add(String.Format("event.keyCode == {0}", keyStroke.PressedKeyCode));    
                 }
                 else
                 {

@@ -608,8 +608,8 @@ namespace Dorlevel.RCReporting.Core.Budget
         private string GeneratePercentFieldCaption(FilterType FType, bool flag)
         {
             return flag ?
-                GenerateFieldCaption((string)fDictAll[FType] + ' ' + (string)fDictAll[DataProvider.Ratio] + "(%)") :
-                GenerateFieldCaption((string)fDictAll[FType] + ' ' + (string)fDictAll[DataProvider.Ratio].ToString());
+                GenerateFieldCaption(fDictAll[FType] + ' ' + fDictAll[DataProvider.Ratio] + "(%)") :
+                GenerateFieldCaption(fDictAll[FType] + ' ' + fDictAll[DataProvider.Ratio].ToString());
         }
         #endregion  Helper Methods
         protected override DataTable DoGetDataTable(RCDataParameterCollection dataParams)
@@ -934,7 +934,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 // The grand-total row. The string "-1" is converted to the int column type.
                 row["MASKey"] = "-1";
                 // The caption comes from resource index 11 via fDictAll.
-                row["COMPNAME"] = (string)fDictAll[DataProvider.Amount];
+                row["COMPNAME"] = fDictAll[DataProvider.Amount];
                 row["PARENTID"] = -1;
                 Hashtable pclsTotalDP = new Hashtable();
                 #region First For
