@@ -91,7 +91,7 @@ namespace Dorlevel.DM.Core.RCP
             dal.RecordId = recordId;
             dal.Description = description;
             dal.UserId = userId;
-            dal.StatusAsByte = 1; // Started
+            dal.StatusAsByte = (byte)MasterTraceStatus.NotCompleted; // Started
             dal.StatusEnum = MasterTraceStatus.NotCompleted; // Started
             dal.CommitNewRecord();
             this.Insert(dal);
@@ -108,7 +108,7 @@ namespace Dorlevel.DM.Core.RCP
             if (dalMas.Found)
             {
                 dalMas.StopTime = stopTime;
-                dalMas.StatusAsByte = 0; // Stoped
+                dalMas.StatusAsByte = (byte)MasterTraceStatus.Completed; // Stoped
                 dalMas.StatusEnum = MasterTraceStatus.Completed; // Stoped
                 this.Update(dalMas);
             }
@@ -127,7 +127,7 @@ namespace Dorlevel.DM.Core.RCP
                 // SqlDateTime.MinValue is the smallest value a SQL Server datetime column accepts.
                 // DateTime.MinValue is out of that range.
                 dalMas.StopTime = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
-                dalMas.StatusAsByte = 1; // Started
+                dalMas.StatusAsByte = (byte)MasterTraceStatus.NotCompleted; // Started
                 dalMas.StatusEnum = MasterTraceStatus.NotCompleted; // Started
                 this.Update(dalMas);
             }
