@@ -439,7 +439,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
         }
         else if(FromDpart.Equals("dpartProfilerTraceList"))
         {
-            if(StatusAsByte == 0)
+            if(StatusAsByte == (byte)MasterTraceStatus.Completed)
             {
                 GridTimer.Enabled = false;
                 StopBtn.Enabled = false;
@@ -495,7 +495,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
     protected void btnApply_OnClick(object sender, EventArgs e)
     {
         ActiveDataSource.PageSize = int.Parse(comboPageSize.SelectedValue);
-        if (StatusAsByte == 1)
+        if (StatusAsByte == (byte)MasterTraceStatus.NotCompleted)
         {
             // The combo holds seconds and the timer takes milliseconds, so 5 becomes 5000 and 120
             // becomes 120000. The interval only changes while StatusAsByte is 1; any other status
