@@ -168,7 +168,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 					// The type range is added only when it differs from the full range of 0 to
 					// LastCheckTransaction. Each bound goes through DBCustomerTransactionType to
 					// get the char value stored in HAREKET_TURU.
-					if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
+					if (iFDOfDebitCreditBalanceList.BeginTraType != CustomerTransactionType.TransferFromOldYear || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
 					{
 						IDbCommand obj2 = iRCDBCommand;
 						obj2.CommandText = obj2.CommandText + " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -304,7 +304,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 								iRCDBCommand2.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), iFDOfDebitCreditBalanceList.DueUpperDate);
 							}
 						}
-						if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
+						if (iFDOfDebitCreditBalanceList.BeginTraType != CustomerTransactionType.TransferFromOldYear || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
 						{
 							IDbCommand obj4 = iRCDBCommand2;
 							obj4.CommandText = obj4.CommandText + " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
@@ -418,7 +418,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 								iRCDBCommand3.AddParameter("DUEUPPERDATE", DBTypeConvert.FromType(typeof(DateTime)), iFDOfDebitCreditBalanceList.DueUpperDate);
 							}
 						}
-						if (iFDOfDebitCreditBalanceList.BeginTraType != 0 || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
+						if (iFDOfDebitCreditBalanceList.BeginTraType != CustomerTransactionType.TransferFromOldYear || iFDOfDebitCreditBalanceList.EndTraType != CustomerTransactionType.Miscellaneous)
 						{
 							IDbCommand obj6 = iRCDBCommand3;
 							obj6.CommandText = obj6.CommandText + " AND (CAHAR.HAREKET_TURU BETWEEN " + RCDBCoreLib.GetParam("LOWERTRATYPE") + " AND " + RCDBCoreLib.GetParam("UPPERTRATYPE") + ")";
