@@ -44,10 +44,8 @@ namespace Dorlevel.IDM.Core.Customer
 		/// </summary>
 		protected override void DoSetDefaultValues(IFDOfDebitCreditBalanceList inputData)
         {
-            inputData.BeginTraType = 0;
-            // The upper bound is a raw cast, so it has to be kept in step with the
-            // CustomerTransactionType values.
-            inputData.EndTraType =   (CustomerTransactionType)11;
+            inputData.BeginTraType = CustomerTransactionType.TransferFromOldYear;
+            inputData.EndTraType =   CustomerTransactionType.Miscellaneous;
             inputData.TraLowerDate = new DateTime(DateTime.Today.Year, 1, 1);
             inputData.TraUpperDate = new DateTime(DateTime.Today.Year, 12, 31);
 			inputData.Printer.PrintCompanyName = true;
