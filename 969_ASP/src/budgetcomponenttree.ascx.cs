@@ -79,7 +79,7 @@ using Dorlevel.Database.DAL;
             else
             {
                 CInfo.ParentId = (((Leaf)SelectedNode).Level == 0) ? -1 : 0;
-                CInfo.ParentType = (ComponentType)0;
+                CInfo.ParentType = ComponentType.None;
             }
             string[] NodeData = ((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' });
             CInfo.BudgetId = BudgetId;
@@ -174,7 +174,7 @@ using Dorlevel.Database.DAL;
             else
             {
                 CInfo.ParentId = (((Leaf)SelectedNode).Level == 0) ? -1 : 0;
-                CInfo.ParentType = (ComponentType)0;
+                CInfo.ParentType = ComponentType.None;
             }
             string[] NodeData = ((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' });
             CInfo.BudgetId = BudgetId;
