@@ -123,7 +123,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
             // Both flag sets start at zero so each row can be OR-ed in; two service rows give the
             // bitwise OR of their two values, and no rows leave 0, which later yields an empty
             // list.
-            ServiceType tempService = (ServiceType)0;
+            ServiceType tempService = ServiceType.None;
             TraceItem tempItem = (TraceItem)0;
             List<string> tempMachines = new List<string>();
             List<string> tempUsers = new List<string>();
@@ -133,15 +133,15 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
             // name the enum lacks.
             while (resultTraceConsDAL.MoveNext())
             {
-                if(resultTraceConsDAL.ConsId == 0)
+                if(resultTraceConsDAL.ConsId == (byte)TraceConstraintType.Service)
                 {
                     tempService |= (ServiceType)Enum.Parse(typeof(ServiceType), resultTraceConsDAL.ConsValue, true);
                 }
-                else if(resultTraceConsDAL.ConsId == 1)
+                else if(resultTraceConsDAL.ConsId == (byte)TraceConstraintType.TraceItem)
                 {
                     tempItem |= (TraceItem)Enum.Parse(typeof(TraceItem), resultTraceConsDAL.ConsValue, true);
                 }
-                else if (resultTraceConsDAL.ConsId == 2)
+                else if (resultTraceConsDAL.ConsId == (byte)TraceConstraintType.Machine)
                 {
                     tempMachines.Add(resultTraceConsDAL.ConsValue);
                 }
