@@ -82,7 +82,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerAddNewTrace : RCUIBusi
     {
         // Reset first, because the loop only ORs flags in and would otherwise keep flags from an
         // earlier click.
-        selectedServices = 0;
+        selectedServices = ServiceType.None;
         ArrayList arrayList = new ArrayList();
         foreach (Node mainNode in RCServicesTree.Nodes)
         {
@@ -340,7 +340,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerAddNewTrace : RCUIBusi
 
     protected void btnClearConstraints_Click(object sender, EventArgs e)
     {
-        selectedServices = 0;
+        selectedServices = ServiceType.None;
         CheckBoxListItems.ClearSelection();
         selectedItems = 0;
         GetSelectedMachines().Clear();
