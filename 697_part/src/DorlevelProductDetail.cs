@@ -16,7 +16,7 @@ public class DorlevelProductDetail : Dorlevel.WEB.UI.RCBusinessPage, System.Web.
         }
     }
     protected override Dorlevel.Packages.PackageType GetPackageType() {
-        return (Dorlevel.Packages.PackageType)1;
+        return Dorlevel.Packages.PackageType.TEMELSET;
     }
     protected override void DoFormLoad(object sender, System.EventArgs e) {
         base.DoFormLoad(sender, e);

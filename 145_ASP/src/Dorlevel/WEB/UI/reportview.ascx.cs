@@ -150,7 +150,7 @@ namespace Dorlevel.WEB.UI
         protected override ReportingCommonUI CreateUIObject()
         {
             string packCatName = PackageCatalogSelector.SelectCatalog(Package,
-                                        new PackCatalog((PackageType)1, typeof(ReportingTSUI).AssemblyQualifiedName));
+                                        new PackCatalog(PackageType.TEMELSET, typeof(ReportingTSUI).AssemblyQualifiedName));
             return RCControlContainerHelper.CreateUIObjectHelper(this, packCatName) as ReportingCommonUI;
         }
 
