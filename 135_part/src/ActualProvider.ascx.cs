@@ -65,7 +65,7 @@ public class NUserControls_NPTemelSet_Budget_ActualProvider : RCUIBusinessUserCo
         get 
         { 
             if(RCCoreLib.NotAssigned(ViewState["BCT"]))
-                return (BudgetComponentType)0;
+                return BudgetComponentType.None;
             else
                 return (BudgetComponentType)Convert.ToByte(ViewState["BCT"]); 
         }
