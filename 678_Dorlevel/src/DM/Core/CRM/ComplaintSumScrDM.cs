@@ -34,10 +34,10 @@ namespace Dorlevel.DM.Core.CRM
             // WHERE clause, so every status is summed.
             switch (CompState)
             {
-                case 0:
+                case (byte)ComplaintStatus.Open:
                     Query.Append(" WHERE DURUMU = 'A' ");
                     break;
-                case 1:
+                case (byte)ComplaintStatus.Closed:
                     Query.Append(" WHERE DURUMU = 'K' ");
                     break;
                 default:

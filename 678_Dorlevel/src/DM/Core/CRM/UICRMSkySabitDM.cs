@@ -58,10 +58,10 @@ namespace Dorlevel.DM.Core.CRM
             // rows.
             switch (CompState)
             {
-                case 0:
+                case (byte)ComplaintStatus.Open:
                     SQLString += " WHERE DURUMU = 'A'";
                     break;
-                case 1:
+                case (byte)ComplaintStatus.Closed:
                     SQLString += " WHERE DURUMU = 'K'";
                     break;
                 default:
