@@ -48,13 +48,13 @@ public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryInfoGrid : 
     {
         switch (Convert.ToInt16(state))
         {
-            case 0: //Açık
+            case (short)Dorlevel.DAL.Core.CRM.ComplaintStatus.Open: //Açık
                 FilterSource("A");
                 break;
-            case 1: //Kapalı
+            case (short)Dorlevel.DAL.Core.CRM.ComplaintStatus.Closed: //Kapalı
                 FilterSource("K");
                 break;
-            case 2: //Tümü
+            case (short)Dorlevel.DAL.Core.CRM.ComplaintStatus.All: //Tümü
                 // State 2 clears the filter entirely, while any state other than 0, 1 or 2 keeps
                 // the previous filter but still rebinds.
                 this.ActiveDataSource.Filters = null;
