@@ -36,7 +36,7 @@ namespace Dorlevel.DM.Core.CRM
 
                 // Status 0, 1 and 2 take the three texts in order. Any other value shows the third
                 // text.
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("Status", new int[] { 0, 1, 2 }, resx, resx[2]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("Status", new int[] { (int)ComplaintStatus.Open, (int)ComplaintStatus.Closed, (int)ComplaintStatus.All }, resx, resx[2]);
             }
             return base.DoSetColumnRTMExpression(dc);
         }

@@ -36,7 +36,7 @@ namespace Dorlevel.DM.Core.CRM
             {
                 // The texts are fetched again on each call for this column.
                 string[] resStr = LanguageContext.GetResources(LogonDetail.currentLogonDetail, PrepareResources());
-                return RTMColumnExpressionAttribute.GetKeyValueExpression("Status", new int[] { 0, 1, 2 }, resStr, resStr[2]);
+                return RTMColumnExpressionAttribute.GetKeyValueExpression("Status", new int[] { (int)ComplaintStatus.Open, (int)ComplaintStatus.Closed, (int)ComplaintStatus.All }, resStr, resStr[2]);
             }
             return base.DoSetColumnRTMExpression(dc);
         }
