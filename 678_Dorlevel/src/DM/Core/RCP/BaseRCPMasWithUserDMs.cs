@@ -57,7 +57,7 @@ namespace Dorlevel.DM.Core.RCP
                 // The keys pair with the captions by position: STATUS 0 shows values[0] and STATUS
                 // 1 shows values[1]. Any other STATUS value also falls back to values[0].
                 string[] ifValues = { values[0], values[1] };
-                byte[] keys = { 0, 1 };
+                byte[] keys = { (byte)MasterTraceStatus.Completed, (byte)MasterTraceStatus.NotCompleted };
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("STATUS", keys, ifValues, values[0]);
             }
             else
