@@ -55,7 +55,7 @@ namespace Dorlevel.Core.UI
             if (invokeParams.DontUseClientDBSession)
             {
                 // Added only when true; a missing key means false.
-                paramHT.Add("_DONTUSECLIENTDBSESSION", (bool)true);
+                paramHT.Add("_DONTUSECLIENTDBSESSION", true);
             }
 
             // Empty NPS data is treated the same as none and is left out.

@@ -60,7 +60,7 @@ public class NPTemelSet_ZB2BOrder : B2BContainerPage, System.Web.SessionState.IR
     /// </summary>
     public void DoCalculation()
     {
-        ((NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart)(this.ucShoppingCart)).SaveUIData();
+        this.ucShoppingCart.SaveUIData();
         this.Calculate();
         this.mv.SetActiveView(this.viewSummary);
         this.upMain.Update();
@@ -68,15 +68,15 @@ public class NPTemelSet_ZB2BOrder : B2BContainerPage, System.Web.SessionState.IR
 
     protected void btnUrunSec_Click(object sender, EventArgs e)
     {
-        this.CustomerCode = ((B2B_Order_B2BMasterInfo)(this.ucConstInfo)).CustomerCode;
-        ((B2B_Order_B2BMasterInfo)(this.ucConstInfo)).SaveUIData();
-        ((NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions)(this.ucAddDesc)).SaveUIData();
+        this.CustomerCode = this.ucConstInfo.CustomerCode;
+        this.ucConstInfo.SaveUIData();
+        this.ucAddDesc.SaveUIData();
         this.mv.SetActiveView(this.viewItems);
     }
 
     protected void btnBackMaster_Click(object sender, EventArgs e)
     {
-        ((NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart)(this.ucShoppingCart)).SaveUIData();
+        this.ucShoppingCart.SaveUIData();
         this.mv.SetActiveView(this.viewMaster);
     }
 
@@ -95,7 +95,7 @@ public class NPTemelSet_ZB2BOrder : B2BContainerPage, System.Web.SessionState.IR
         this.Save();
         if (this.SaveOk)
         {
-            ((NUserControls_NPTemelSet_B2B_Order_B2BAfterSave)(this.ucAfterSave)).Message = string.Format("<center>Siparişiniz kabul edilmiştir.<br/><br>Saklanan sipariş numarası : {0}</center><br/>", savedEDAL.DocumentNumber);
+            this.ucAfterSave.Message = string.Format("<center>Siparişiniz kabul edilmiştir.<br/><br>Saklanan sipariş numarası : {0}</center><br/>", savedEDAL.DocumentNumber);
             this.mv.SetActiveView(this.viewAfterSave);
         }
     }

@@ -365,7 +365,7 @@ public partial class NUserControls_NPTemelSet_Customer_AccountTransaction : RCDa
     protected override void DoActivationDataBind()
     {
         base.DoActivationDataBind();
-        IsQuantityParamOpen = (((IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).GetModuleParameter
+        IsQuantityParamOpen = (ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter
            (LogonDetail, Catalogs.DM.Core.Customer.CUSTOMER_PARAM) as CARIPARAMDAL).Quantity == YesNo.Yes;
         ActiveDataSource.Filters = new SQLCondition("CARI_KOD", SQLOperator.Equal, ActiveAccountCode);
         CaSabitDAL accountDAL;

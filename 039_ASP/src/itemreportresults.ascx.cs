@@ -234,12 +234,12 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
     private void prepareReportParams(out string orderNoLB, out string orderNoUB, out string commonCustCode, out DateTime dateLB, out DateTime dateUB, out char htur,
                 out string urunCesKod, out string gramajKod, out string ambalajKod, out double en, out double boy, out double genislik)
     {
-        orderNoLB = ((RCTextEdit)rctxtOrderNoLB).Text;
-        orderNoUB = ((RCTextEdit)rctxtOrderNoUB).Text;
+        orderNoLB = rctxtOrderNoLB.Text;
+        orderNoUB = rctxtOrderNoUB.Text;
         commonCustCode = LorlatoB2BWebHelper.GetCommonCustomerCode(LogonDetail);
         // Convert.ToDateTime turns a null Value into DateTime.MinValue.
-        dateLB = Convert.ToDateTime(((RCDateChooser)rcdateLB).Value);
-        dateUB = Convert.ToDateTime(((RCDateChooser)rcdateUB).Value);
+        dateLB = Convert.ToDateTime(rcdateLB.Value);
+        dateUB = Convert.ToDateTime(rcdateUB.Value);
         // Only the first character of the selected order kind is sent. '\0' means no kind was
         // chosen.
         if (RCCoreLib.Assigned((rccomboOrderKind.SelectedValue)))
@@ -262,9 +262,9 @@ public partial class ItemReportResults : RCUIBusinessUserControl<B2BOrderUI, B2B
             urunCesKod = cmbUrunCesidi.SelectedValue;
             gramajKod = cmbGramaj.SelectedValue;
             ambalajKod = cmbAmbalaj.SelectedValue;
-            en = Double.IsNaN(Convert.ToDouble(((RCNumericEdit)txtEn).Value)) ? -1 : Convert.ToDouble(((RCNumericEdit)txtEn).Value);
-            boy = Double.IsNaN(Convert.ToDouble(((RCNumericEdit)txtBoy).Value)) ? -1 : Convert.ToDouble(((RCNumericEdit)txtBoy).Value);
-            genislik = Double.IsNaN(Convert.ToDouble(((RCNumericEdit)txtGenislik).Value)) ? -1 : Convert.ToDouble(((RCNumericEdit)txtGenislik).Value);
+            en = Double.IsNaN(Convert.ToDouble(txtEn.Value)) ? -1 : Convert.ToDouble(txtEn.Value);
+            boy = Double.IsNaN(Convert.ToDouble(txtBoy.Value)) ? -1 : Convert.ToDouble(txtBoy.Value);
+            genislik = Double.IsNaN(Convert.ToDouble(txtGenislik.Value)) ? -1 : Convert.ToDouble(txtGenislik.Value);
         }
     }
 

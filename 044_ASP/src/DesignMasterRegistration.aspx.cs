@@ -84,7 +84,7 @@ public class DesignMasterRegistration : RCUIBusinessPage<DizaynGridUI, UIDizaynP
                 }
                 else
                 {
-                    NUserControls_NPTemelSet_Design_RCDesignRegistration rcdl = ((RCDPartControl)designRegister).ControlContainer as NUserControls_NPTemelSet_Design_RCDesignRegistration;
+                    NUserControls_NPTemelSet_Design_RCDesignRegistration rcdl = designRegister.ControlContainer as NUserControls_NPTemelSet_Design_RCDesignRegistration;
                     string designName = dpm1.GetActiveDPartData("DesignName").ToString();
                     ViewState["DesignName"] = designName;
                 }
@@ -197,7 +197,7 @@ public class DesignMasterRegistration : RCUIBusinessPage<DizaynGridUI, UIDizaynP
         {
             // The save runs before the part data is read, so anything the save writes into that
             // data is forwarded. If the as-cast fails it yields null, and SaveMyData then throws.
-            NUserControls_NPTemelSet_Design_RCDesignRegistration rcdr = ((RCDPartControl)designRegister).ControlContainer as NUserControls_NPTemelSet_Design_RCDesignRegistration;
+            NUserControls_NPTemelSet_Design_RCDesignRegistration rcdr = designRegister.ControlContainer as NUserControls_NPTemelSet_Design_RCDesignRegistration;
             rcdr.SaveMyData();
 
             object designType = dpm1.GetActiveDPartData("designType");
@@ -228,14 +228,14 @@ public class DesignMasterRegistration : RCUIBusinessPage<DizaynGridUI, UIDizaynP
            object GUID = dpm1.GetActiveDPartData("GUID");
            object IncKeyNo = dpm1.GetActiveDPartData("IncKeyNo");
 
-           NUserControls_NPTemelSet_Design_RCDesignGeneral rcdg = ((RCDPartControl)designGeneral).ControlContainer as NUserControls_NPTemelSet_Design_RCDesignGeneral;
+           NUserControls_NPTemelSet_Design_RCDesignGeneral rcdg = designGeneral.ControlContainer as NUserControls_NPTemelSet_Design_RCDesignGeneral;
            rcdg.SaveMyData();
 
            dpm1.ActivateDPart("designPage", IsSimple, GUID, IncKeyNo );
         }
         else if (dpm1.ActiveDPartID == "designPage")
         {
-            NUserControls_NPTemelSet_Design_RCDesignPage rcp = ((RCDPartControl)designPage).ControlContainer as NUserControls_NPTemelSet_Design_RCDesignPage;
+            NUserControls_NPTemelSet_Design_RCDesignPage rcp = designPage.ControlContainer as NUserControls_NPTemelSet_Design_RCDesignPage;
             rcp.SaveMyData();
             dpm1.ActivateDPart("designList");
         }

@@ -91,7 +91,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmComplaintSummaryInfoGrid : 
         // Event handlers are not kept across postbacks, so the state list subscription is attached
         // again on every load.
         base.DoFormLoad(sender, e);
-        ((NUserControls_NPTemelSet_CRM_CrmComplaintStateList)CrmComplaintStateList1).IndexChanged += new IndexChangedHandler(DoSourceFiltering);
+        CrmComplaintStateList1.IndexChanged += new IndexChangedHandler(DoSourceFiltering);
         prepareGrid();
     }
 

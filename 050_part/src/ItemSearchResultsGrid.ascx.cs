@@ -149,7 +149,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
         Grid.AllowFiltering = false;
         Grid.AllowPaging = true;
         Grid.OnColumnSize += new OnColumnSizeEvent(Grid_OnColumnSize);
-        ((BaseRCDataSource)ActiveDataSource).PageSize = GridPageSize;
+        ActiveDataSource.PageSize = GridPageSize;
         PrepareGridColumns();
 
         Grid.ManualBinding = true;
@@ -235,7 +235,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
 
     protected override void OnInit(EventArgs e) {
         base.OnInit(e);
-        ((BaseRCDataSource)ActiveDataSource).OnModifyDataTable += new OnModifyDataTableEvent(ActiveDataSource_OnModifyDataTable);
+        ActiveDataSource.OnModifyDataTable += new OnModifyDataTableEvent(ActiveDataSource_OnModifyDataTable);
     }
 
     /// <summary>
@@ -321,8 +321,8 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
     /// Interface'de oluşturulan metot. SearchControl ile ilgili işlemler yapılmakta.
     /// </summary>
     public void DoSearchControl(SQLFilter sqlFilter, SQLColumnSort[] sqlsort) {
-        ((BaseRCDataSource)ActiveDataSource).Filters = sqlFilter;
-        ((BaseRCDataSource)ActiveDataSource).Orders = sqlsort;
+        ActiveDataSource.Filters = sqlFilter;
+        ActiveDataSource.Orders = sqlsort;
         Grid.DataBind();
         // This is set after binding and persists for later requests, where it enables
         // DoActivationDataBind and prepareItemDataSource. On this request DoFormLoad has already
@@ -338,7 +338,7 @@ public class NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsGrid : RCGridUs
         // accumulate.
         Grid.GridColumnsPOPs = null;
         Grid.GridColumnsPOPs = new List<NECOPOP>();
-        B2BSTOKANAPOPS pops = (B2BSTOKANAPOPS)UIObject.NECOPOPS;
+        B2BSTOKANAPOPS pops = UIObject.NECOPOPS;
         if (RCCoreLib.Assigned(Params)) {
             // The AddItem column always comes first, followed by the Params columns in declared
             // order.

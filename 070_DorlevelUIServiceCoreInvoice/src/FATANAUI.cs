@@ -26,7 +26,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				return new LanguageResource((short)1, 685);
+				return new LanguageResource(1, 685);
 			}
 		}
 	}

@@ -11,7 +11,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				return new LanguageResource((short)1, 76);
+				return new LanguageResource(1, 76);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				return new LanguageResource((short)1, 1747);
+				return new LanguageResource(1, 1747);
 			}
 		}
 

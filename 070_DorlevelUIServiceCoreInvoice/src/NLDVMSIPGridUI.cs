@@ -24,7 +24,7 @@ namespace Dorlevel.UIService.Core.Invoice
 			get
 			{
 				// Shares caption resource 1747 with NLDVAFATGridUI.
-				return new LanguageResource((short)1, 1747);
+				return new LanguageResource(1, 1747);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				return new LanguageResource((short)1, 1748);
+				return new LanguageResource(1, 1748);
 			}
 		}
 

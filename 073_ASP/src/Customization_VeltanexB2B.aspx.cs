@@ -169,8 +169,8 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
     #region Form Control Events
     protected void btnActivateSum_Click(object sender, EventArgs e)
     {
-        CustomerCode = ((B2B_Order_B2BMasterInfo)ucConstInfo).CustomerCode;
-        ((B2B_Order_B2BMasterInfo)ucConstInfo).SaveUIData();
+        CustomerCode = ucConstInfo.CustomerCode;
+        ucConstInfo.SaveUIData();
         ucAddDesc.SaveUIData();
         ucDelCombo.SaveUIData();
         DoCalculation();
@@ -181,10 +181,10 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
     {
         // The customer chosen on the customer view becomes the order's customer before the item
         // list opens.
-        CustomerCode = ((B2B_Order_B2BMasterInfo)ucConstCustInfo).CustomerCode;
-        ((B2B_Order_B2BMasterInfo)ucConstCustInfo).SaveUIData();
-        ((NUserControls_NPTemelSet_Customer_CustomerInfo)ucCustInfo).CustomerCode = CustomerCode;
-        ((NUserControls_NPTemelSet_Customer_CustomerInfo)ucCustInfo).LoadUIData();
+        CustomerCode = ucConstCustInfo.CustomerCode;
+        ucConstCustInfo.SaveUIData();
+        ucCustInfo.CustomerCode = CustomerCode;
+        ucCustInfo.LoadUIData();
         mvMain.SetActiveView(viewItems);
         if (!SearchFired) doDefaultSearch();
     }
@@ -317,7 +317,7 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
             // cells must be rendered the same way, either as a label control or as plain text.
             ControlsLength = row.Cells[KULL2SIdx].Controls.Count;
             // Ildi geldi imagesi icin
-            KULL2S = ControlsLength > 0 ? ((row.Cells[KULL2SIdx].Controls[0] as RCDBLabel) as Label).Text : row.Cells[KULL2SIdx].Text;
+            KULL2S = ControlsLength > 0 ? (row.Cells[KULL2SIdx].Controls[0] as RCDBLabel).Text : row.Cells[KULL2SIdx].Text;
 
             if (RCCoreLib.Assigned(KULL2S))
             {
@@ -332,12 +332,12 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
             }
             // KULL1N sayfa sayisi
             KULL1NSIdx = ucGridViewSR.Params.FindIndex(p => p.DataField.Equals("KULL1N")) + 3;
-            KULL2S = ControlsLength > 0 ? ((row.Cells[KULL1NSIdx].Controls[0] as RCDBLabel) as Label).Text : row.Cells[KULL1NSIdx].Text;
+            KULL2S = ControlsLength > 0 ? (row.Cells[KULL1NSIdx].Controls[0] as RCDBLabel).Text : row.Cells[KULL1NSIdx].Text;
 
             if (RCCoreLib.Assigned(KULL2S))
             {
                 if (ControlsLength > 0)
-                    ((row.Cells[KULL1NSIdx].Controls[0] as RCDBLabel) as Label).Text = KULL2S + " Sf.";
+                    (row.Cells[KULL1NSIdx].Controls[0] as RCDBLabel).Text = KULL2S + " Sf.";
                 else
                     row.Cells[KULL1NSIdx].Text = KULL2S + " Sf.";
 
@@ -420,7 +420,7 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
         {
             if (RCCoreLib.NotAssigned(CustomerCode))
             {
-                CustomerCode = ((B2B_Order_B2BMasterInfo)ucConstInfo).CustomerCode;
+                CustomerCode = ucConstInfo.CustomerCode;
                 prepareOrderDS();
                 orderDS.Navigate(DBNavigation.New);
             }

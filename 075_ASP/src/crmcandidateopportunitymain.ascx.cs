@@ -647,7 +647,7 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
         FActiveDataSource.AfterInitNavigation = DBNavigation.Last;
 
         RCCodeTxt.OnLookUpFilter += new LookUpFilterEventType(OnLookUpFilter);
-        numLBLSalesScaledWorth.Decimal = (int)NDS[NDSType.Amount];
+        numLBLSalesScaledWorth.Decimal = NDS[NDSType.Amount];
         numLBLSalesScaledWorth.NDSZeroType = NDS.ZeroType;
     }
 

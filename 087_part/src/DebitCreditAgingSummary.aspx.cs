@@ -57,7 +57,7 @@ public class NPTemelSet_Customer_Reports_DebitCreditAgingSummary :
   protected override void DoDrawDynamicControl(DrawDynamicControlArgs args)
   {
     base.DoDrawDynamicControl(args);
-    if (((NECOPOP)args.POPObject).POPKey == "WritePaymentDaysToUserDefinedFields")
+    if (args.POPObject.POPKey == "WritePaymentDaysToUserDefinedFields")
     {
     } 
   }

@@ -331,9 +331,9 @@ public partial class B2B_Order_B2BMasterInfo : RCDataSourceUserControl<OrderUI, 
             DelCustCode = Convert.ToString(ActiveDataSource.DataTable.Rows[0]["CARI_KOD2"]);
         // Only the first character of KOD1 and KOD2 is kept, because the special codes are single
         // characters.
-        if (((DataTable)ActiveDataSource.DataTable).Rows[0]["KOD1"].ToString().Length > 0)
+        if (ActiveDataSource.DataTable.Rows[0]["KOD1"].ToString().Length > 0)
             SpecCode1 = ActiveDataSource.DataTable.Rows[0]["KOD1"].ToString().ToCharArray()[0];
-        if (((DataTable)ActiveDataSource.DataTable).Rows[0]["KOD2"].ToString().Length > 0)
+        if (ActiveDataSource.DataTable.Rows[0]["KOD2"].ToString().Length > 0)
             SpecCode2 = ActiveDataSource.DataTable.Rows[0]["KOD2"].ToString().ToCharArray()[0];
 
         // Hands the delivery account to the container page so other controls on the page can read
@@ -353,7 +353,7 @@ public partial class B2B_Order_B2BMasterInfo : RCDataSourceUserControl<OrderUI, 
         CollectPOPInformation();
         // Row visibility and POP information are set before the data table is bound, so the data
         // is shown under the current layout.
-        RCControlContainerHelper.ApplyAllPOPFunctions(this, false, (BaseNECOUI)UIObject);
+        RCControlContainerHelper.ApplyAllPOPFunctions(this, false, UIObject);
         ActiveDataSource.SetDataTableToUI(dt);
     }
 

@@ -202,7 +202,7 @@ public class NUserControls_NPTemelSet_Accounting_Reports_JournalVoucherGeneralFi
     // Visibility is only narrowed here; a POP already hidden never becomes visible.
     if (args.Visible)
     {
-      switch (((NECOPOP)args.POPObject).POPKey)
+      switch (args.POPObject.POPKey)
       {
         case "UserNumberLowerBound":
           // Convert.ToBoolean returns false for a missing (null) parameter, so the field stays

@@ -182,22 +182,22 @@ public class NPTemelSet_CPN_CustomerCheck_Checks : TSBusinessPage, System.Web.Se
     {
         // The cast selects the ActivateDPart overload that takes a DBNavigation, and
         // default(DBNavigation) is passed.
-        PartManager.ActivateDPart((RCDPartControl)dpNewChecksReceived, default(DBNavigation));
+        PartManager.ActivateDPart(dpNewChecksReceived, default(DBNavigation));
     }
 
     public void NewChecksIssued()
     {
-        PartManager.ActivateDPart((RCDPartControl)dpNewChecksIssued, default(DBNavigation));
+        PartManager.ActivateDPart(dpNewChecksIssued, default(DBNavigation));
     }
 
     public void NewChecksIssuedForCollection()
     {
-        PartManager.ActivateDPart((RCDPartControl)dpNewChecksIssuedForCollection, default(DBNavigation));
+        PartManager.ActivateDPart(dpNewChecksIssuedForCollection, default(DBNavigation));
     }
 
     public void NewChecksIssuedForGuarantee()
     {
-        PartManager.ActivateDPart((RCDPartControl)dpNewChecksIssuedForGuarantee, default(DBNavigation));
+        PartManager.ActivateDPart(dpNewChecksIssuedForGuarantee, default(DBNavigation));
     }
 
     #endregion

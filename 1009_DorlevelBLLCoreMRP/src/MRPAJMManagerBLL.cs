@@ -39,22 +39,22 @@ namespace Dorlevel.BLL.Core.MRP
                 {
                     case AJMScheduleType.astOnce:
                         {
-                            ajmStatus = ajmF.Channel.DelegateJOBOnce(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurOnce, out AJMId);
+                            ajmStatus = ajmF.Channel.DelegateJOBOnce(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, inputData, inputData.AJMRecurData as AJMRecurOnce, out AJMId);
                         }
                         break;
                     case AJMScheduleType.astDaily:
                         {
-                            ajmStatus = ajmF.Channel.DelegateJOBDaily(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurDaily, out AJMId);
+                            ajmStatus = ajmF.Channel.DelegateJOBDaily(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, inputData, inputData.AJMRecurData as AJMRecurDaily, out AJMId);
                         }
                         break;
                     case AJMScheduleType.astWeekly:
                         {
-                            ajmStatus = ajmF.Channel.DelegateJOBWeekly(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurWeekly, out AJMId);
+                            ajmStatus = ajmF.Channel.DelegateJOBWeekly(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, inputData, inputData.AJMRecurData as AJMRecurWeekly, out AJMId);
                         }
                         break;
                     case AJMScheduleType.astMonthly:
                         {
-                            ajmStatus = ajmF.Channel.DelegateJOBMonthly(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, (Database.DAL.NECOInputData)inputData, inputData.AJMRecurData as AJMRecurMonthly, out AJMId);
+                            ajmStatus = ajmF.Channel.DelegateJOBMonthly(LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.MRP.MRP_PROCESSAJM_BLL, inputData, inputData.AJMRecurData as AJMRecurMonthly, out AJMId);
                         }
                         break;
                     default:

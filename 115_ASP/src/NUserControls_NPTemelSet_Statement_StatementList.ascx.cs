@@ -77,9 +77,9 @@ public class NUserControls_NPTemelSet_Statement_StatementList : RCXGridUserContr
         base.DoAddManualLanguageResource(sender, e);
 
         //Toolbar
-        langBagEx.AddObjectPropRes((object)tbStatements.Items.FromKeyButton(BTN_ALL_STATEMENTS), lrAllStatements, "Text");
-        langBagEx.AddObjectPropRes((object)tbStatements.Items.FromKeyButton(BTN_COMPLETED_STATEMENTS), lrCompletedStatements, "Text");
-        langBagEx.AddObjectPropRes((object)tbStatements.Items.FromKeyButton(BTN_UNCOMPLETED_STATEMENTS), lrUnCompletedStatements, "Text");
+        langBagEx.AddObjectPropRes(tbStatements.Items.FromKeyButton(BTN_ALL_STATEMENTS), lrAllStatements, "Text");
+        langBagEx.AddObjectPropRes(tbStatements.Items.FromKeyButton(BTN_COMPLETED_STATEMENTS), lrCompletedStatements, "Text");
+        langBagEx.AddObjectPropRes(tbStatements.Items.FromKeyButton(BTN_UNCOMPLETED_STATEMENTS), lrUnCompletedStatements, "Text");
     }
 
     protected override ControlCollection GetGridParentControl()

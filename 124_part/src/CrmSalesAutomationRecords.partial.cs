@@ -211,7 +211,7 @@ public partial class CrmSalesAutomationRecords : CRMBusinessPage, IReadOnlySessi
             // between page-map views keeps the earlier customer. PartData is expected to be an
             // object[].
             if (!(lastItem.PartId == "PageMapViewer") && dPartID == "PageMapViewer")
-                activationDataBackup = RCCoreLib.Assigned((object[])lastItem.PartData) ? ((object[])lastItem.PartData)[0] : null;
+                activationDataBackup = RCCoreLib.Assigned(lastItem.PartData) ? lastItem.PartData[0] : null;
         }
 
         // A listed part opened with an empty history, for example through Consume, would leave

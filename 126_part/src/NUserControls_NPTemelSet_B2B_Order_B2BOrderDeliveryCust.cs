@@ -95,7 +95,7 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BOrderDeliveryCust : D
     private List<DataParam> fFieldList = new List<DataParam>();
 
     [NotifyParentProperty(true)]
-    [PersistenceMode(PersistenceMode.InnerProperty), DefaultValueAttribute((string)null), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), DorlevelCategory()]
+    [PersistenceMode(PersistenceMode.InnerProperty), DefaultValueAttribute(null), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), DorlevelCategory()]
     public List<DataParam> Params
     {
         get { return fFieldList; }

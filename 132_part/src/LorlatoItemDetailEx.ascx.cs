@@ -966,7 +966,7 @@ public class Customization_Lorlato_B2B_LorlatoItemDetailEx : RCDataSourceUserCon
             this.ViewState["RisksizVG"] = val;
         }
         else
-            val = RCWEBCoreLib.GetValue<short>(base.ViewState, "RisksizVG", (short)0);
+            val = RCWEBCoreLib.GetValue<short>(base.ViewState, "RisksizVG", 0);
 
         if (val > 0)
         {

@@ -56,7 +56,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
         //Kök node olduğu işaretleniyor.
         if (Id == 0)
         {
-            FParentNodeStr = "( " + ((Infragistics.WebUI.UltraWebNavigator.Leaf)RCCompTree.Nodes[0]).Text + " )";
+            FParentNodeStr = "( " + RCCompTree.Nodes[0].Text + " )";
             return RCCompTree.Nodes[0];
         }
         else
@@ -67,9 +67,9 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
             foreach (Infragistics.WebUI.UltraWebNavigator.Node node in ParentNode.Nodes)
             {
                 // Split keeps this working for both "id" and "id;1;0" tags.
-                if (Convert.ToInt32(((Infragistics.WebUI.UltraWebNavigator.Leaf)node).Tag.ToString().Split(';')[0]) == Id)
+                if (Convert.ToInt32(node.Tag.ToString().Split(';')[0]) == Id)
                 {
-                    FParentNodeStr = "( " + ((Infragistics.WebUI.UltraWebNavigator.Leaf)node.Parent).Text + " )";
+                    FParentNodeStr = "( " + node.Parent.Text + " )";
                     return node;
                 }
                 returnNode = FindNodeById(node, Id);
@@ -85,7 +85,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
     private Infragistics.WebUI.UltraWebNavigator.Node FindNodeByText(Infragistics.WebUI.UltraWebNavigator.Node ParentNode, string NodeText)
     {
         //Kök node olduğu işaretleniyor.
-        if (NodeText == ((Infragistics.WebUI.UltraWebNavigator.Leaf)RCCompTree.Nodes[0]).Text)
+        if (NodeText == RCCompTree.Nodes[0].Text)
         {
             return RCCompTree.Nodes[0];
         }
@@ -95,7 +95,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
 
             foreach (Infragistics.WebUI.UltraWebNavigator.Node node in ParentNode.Nodes)
             {
-                if (((Infragistics.WebUI.UltraWebNavigator.Leaf)node).Text == NodeText)
+                if (node.Text == NodeText)
                     return node;
                 returnNode = FindNodeByText(node, NodeText);
 
@@ -155,7 +155,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
                 if (RCCoreLib.Assigned(ParentNode))
                 {
                     ParentNode.Nodes.Add(new Infragistics.WebUI.UltraWebNavigator.Node(FDal.ComponentName, FDal.ComponentId.ToString(), "", "", ""));
-                    ((Infragistics.WebUI.UltraWebNavigator.Leaf)ParentNode.Nodes[ParentNode.Nodes.Count - 1]).Checked = true;
+                    ParentNode.Nodes[ParentNode.Nodes.Count - 1].Checked = true;
                     NodeDrawn = true;
                 }
                 else
@@ -182,7 +182,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
         // The root's tag is "id;1;0", while component nodes carry their component id, so id
         // lookups read only the part before the first ';'.
         RCCompTree.Nodes.Add(this.BudgetName, BudgetId + ";" + "1" + ";" + "0");
-        ((Infragistics.WebUI.UltraWebNavigator.Leaf)RCCompTree.Nodes[0]).Checked = true;
+        RCCompTree.Nodes[0].Checked = true;
         bool DrawAgain = false;
         Infragistics.WebUI.UltraWebNavigator.Node ParentNode = null;
 
@@ -197,7 +197,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
             if (RCCoreLib.Assigned(ParentNode))
             {
                 ParentNode.Nodes.Add(new Infragistics.WebUI.UltraWebNavigator.Node(FDal.ComponentName, FDal.ComponentId.ToString(), "", "", ""));
-                ((Infragistics.WebUI.UltraWebNavigator.Leaf)ParentNode.Nodes[ParentNode.Nodes.Count - 1]).Checked = true;
+                ParentNode.Nodes[ParentNode.Nodes.Count - 1].Checked = true;
             }
 
             else
@@ -254,10 +254,10 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
     /// </summary>
     bool AllChildsSelected(Infragistics.WebUI.UltraWebNavigator.Node ParentNode)
     {
-        bool Result = ((Infragistics.WebUI.UltraWebNavigator.Leaf)ParentNode).Checked;
+        bool Result = ParentNode.Checked;
         foreach (Infragistics.WebUI.UltraWebNavigator.Node item in ParentNode.Nodes)
         {
-            if (!((Infragistics.WebUI.UltraWebNavigator.Leaf)item).Checked)
+            if (!item.Checked)
                 return false;
             if (item.Nodes.Count > 0)
                 Result = Result && AllChildsSelected(item);
@@ -277,7 +277,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
         foreach (Infragistics.WebUI.UltraWebNavigator.Node node in ParentNode.Nodes)
         {
             if (AllChildsSelected(node))
-                result.Add(((Infragistics.WebUI.UltraWebNavigator.Leaf)node).Tag.ToString());
+                result.Add(node.Tag.ToString());
             else
                 PrepareCheckedComponents(node);
         }
@@ -288,7 +288,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
         foreach (Infragistics.WebUI.UltraWebNavigator.Node node in ParentNode.Nodes)
         {
             if (AllChildsSelected(node))
-                intresult.Add(Convert.ToInt32(((Infragistics.WebUI.UltraWebNavigator.Leaf)node).Tag.ToString()));
+                intresult.Add(Convert.ToInt32(node.Tag.ToString()));
             else
                 PrepareintCheckedComponents(node);
         }
@@ -301,7 +301,7 @@ public class NUserControls_BudgetReportTree : RCUIBusinessUserControl<BudgetComp
     {
         List<int> result = new List<int>();
         foreach (Infragistics.WebUI.UltraWebNavigator.Node node in RCCompTree.Nodes[0].Nodes)
-            result.Add(Convert.ToInt32(((Infragistics.WebUI.UltraWebNavigator.Leaf)node).Tag.ToString()));
+            result.Add(Convert.ToInt32(node.Tag.ToString()));
         return result.ToArray();
     }
 

@@ -58,7 +58,7 @@ public partial class NUserControls_NPTemelSet_Budget_RCBudgetAJMCtrl : Dorlevel.
         RcLangBagExt.AddControlPropRes(DGAJMRegistration, new LanguageResource(45, 683), "GroupCaption");
         RcLangBagExt.AddControlPropRes(DGAJMRegistration, new LanguageResource(45, 684), "Description");
         RcLangBagExt.AddControlPropRes(RCSaveBtn, new LanguageResource(23), "Text");
-        LangGrp lg = (LangGrp)RcLangBagExt.AddGroup("AJM");
+        LangGrp lg = RcLangBagExt.AddGroup("AJM");
         lg.AddCodeRes("SuccesMsg", SUCCES_MSG);
         lg.AddCodeRes("FailsMsg", FAIL_MSG);
     }

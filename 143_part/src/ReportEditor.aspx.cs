@@ -841,7 +841,7 @@ public class NPCommon_ReportModule_ReportEditor :
                 }
                 else if (item is RMParameterizedTextItem)
                 {
-                    RMParameterizedTextItem rmf = (RMParameterizedTextItem)item as RMParameterizedTextItem;
+                    RMParameterizedTextItem rmf = (RMParameterizedTextItem)item;
                     if (rmf != null)
                     {
                         HtmlGenericControl div = new HtmlGenericControl("div");

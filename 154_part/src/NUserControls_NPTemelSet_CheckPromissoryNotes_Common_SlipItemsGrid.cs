@@ -209,61 +209,61 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         get
         {
-            yield return UIObject.BaseTypeNECOPops["Items.CheckPromissoryNoteNumber"] as NECOPOP;
+            yield return UIObject.BaseTypeNECOPops["Items.CheckPromissoryNoteNumber"];
 
             // ReceivedDate is listed only for CustomerIssued slips. DoBeforeLibraryFormLoad clears
             // its render list for customer modules before the base load runs.
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ReceivedDate"]) && SlipType == SlipType.Issued)
-                yield return UIObject.BaseTypeNECOPops["Items.ReceivedDate"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ReceivedDate"]) && SlipType == SlipType.Issued)
+                yield return UIObject.BaseTypeNECOPops["Items.ReceivedDate"];
 
-            yield return UIObject.BaseTypeNECOPops["Items.DueDate"] as NECOPOP;
-            yield return UIObject.BaseTypeNECOPops["Items.PaymentDate"] as NECOPOP;
-            yield return UIObject.BaseTypeNECOPops["Items.Amount"] as NECOPOP;
+            yield return UIObject.BaseTypeNECOPops["Items.DueDate"];
+            yield return UIObject.BaseTypeNECOPops["Items.PaymentDate"];
+            yield return UIObject.BaseTypeNECOPops["Items.Amount"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ActualEndorser"]))
-                yield return UIObject.BaseTypeNECOPops["Items.ActualEndorser"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ActualEndorser"]))
+                yield return UIObject.BaseTypeNECOPops["Items.ActualEndorser"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ActualDeb"]))
-                yield return UIObject.BaseTypeNECOPops["Items.ActualDeb"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ActualDeb"]))
+                yield return UIObject.BaseTypeNECOPops["Items.ActualDeb"];
 
-            yield return UIObject.BaseTypeNECOPops["Items.ReportCode"] as NECOPOP;
+            yield return UIObject.BaseTypeNECOPops["Items.ReportCode"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.CustomerReportCode"]))
-                yield return UIObject.BaseTypeNECOPops["Items.CustomerReportCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.CustomerReportCode"]))
+                yield return UIObject.BaseTypeNECOPops["Items.CustomerReportCode"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.BankAccountNo"]))
-                yield return UIObject.BaseTypeNECOPops["Items.BankAccountNo"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.BankAccountNo"]))
+                yield return UIObject.BaseTypeNECOPops["Items.BankAccountNo"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.IBANNo"]))
-                yield return UIObject.BaseTypeNECOPops["Items.IBANNo"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.IBANNo"]))
+                yield return UIObject.BaseTypeNECOPops["Items.IBANNo"];
 
-            yield return UIObject.BaseTypeNECOPops["Items.ArrangedAt"] as NECOPOP;
+            yield return UIObject.BaseTypeNECOPops["Items.ArrangedAt"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.BranchOfCheck"]))
-                yield return UIObject.BaseTypeNECOPops["Items.BranchOfCheck"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.BranchOfCheck"]))
+                yield return UIObject.BaseTypeNECOPops["Items.BranchOfCheck"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.CityOfCheck"]))
-                yield return UIObject.BaseTypeNECOPops["Items.CityOfCheck"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.CityOfCheck"]))
+                yield return UIObject.BaseTypeNECOPops["Items.CityOfCheck"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"]))
-                yield return UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"]))
+                yield return UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.SerialNo"]))
-                yield return UIObject.BaseTypeNECOPops["Items.SerialNo"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.SerialNo"]))
+                yield return UIObject.BaseTypeNECOPops["Items.SerialNo"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.SalesManCode"]) && Convert.ToBoolean(Parameters["Core.SalesmanSystem"]))
-                yield return UIObject.BaseTypeNECOPops["Items.SalesManCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.SalesManCode"]) && Convert.ToBoolean(Parameters["Core.SalesmanSystem"]))
+                yield return UIObject.BaseTypeNECOPops["Items.SalesManCode"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ProjectCode"]) && Convert.ToBoolean(Parameters["Core.Project"]))
-                yield return UIObject.BaseTypeNECOPops["Items.ProjectCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ProjectCode"]) && Convert.ToBoolean(Parameters["Core.Project"]))
+                yield return UIObject.BaseTypeNECOPops["Items.ProjectCode"];
 
             // Description columns appear only when module parameters were found and Reserved4 is
             // 'E'. A null parameter object shows none.
             if (RCCoreLib.Assigned(ModuleParameterDAL) && ModuleParameterDAL.Found && ModuleParameterDAL.Reserved4 == 'E')
             {
-                yield return UIObject.BaseTypeNECOPops["Items.Description1"] as NECOPOP;
-                yield return UIObject.BaseTypeNECOPops["Items.Description2"] as NECOPOP;
-                yield return UIObject.BaseTypeNECOPops["Items.Description3"] as NECOPOP;
+                yield return UIObject.BaseTypeNECOPops["Items.Description1"];
+                yield return UIObject.BaseTypeNECOPops["Items.Description2"];
+                yield return UIObject.BaseTypeNECOPops["Items.Description3"];
             }
         }
     }
@@ -276,56 +276,56 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
             // ActualEndorser and ActualDeb are editable only on customer-received slips.
             if (!IsCustomerIssued())
             {
-                yield return UIObject.BaseTypeNECOPops["Items.DueDate"] as NECOPOP;
-                yield return UIObject.BaseTypeNECOPops["Items.PaymentDate"] as NECOPOP;
-                yield return UIObject.BaseTypeNECOPops["Items.Amount"] as NECOPOP;
+                yield return UIObject.BaseTypeNECOPops["Items.DueDate"];
+                yield return UIObject.BaseTypeNECOPops["Items.PaymentDate"];
+                yield return UIObject.BaseTypeNECOPops["Items.Amount"];
             }
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ActualEndorser"]) && IsCustomerReceived() )
-                yield return UIObject.BaseTypeNECOPops["Items.ActualEndorser"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ActualEndorser"]) && IsCustomerReceived() )
+                yield return UIObject.BaseTypeNECOPops["Items.ActualEndorser"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ActualDeb"]) && IsCustomerReceived())
-                yield return UIObject.BaseTypeNECOPops["Items.ActualDeb"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ActualDeb"]) && IsCustomerReceived())
+                yield return UIObject.BaseTypeNECOPops["Items.ActualDeb"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ReportCode"]))
-                yield return UIObject.BaseTypeNECOPops["Items.ReportCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ReportCode"]))
+                yield return UIObject.BaseTypeNECOPops["Items.ReportCode"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.CustomerReportCode"]))
-                yield return UIObject.BaseTypeNECOPops["Items.CustomerReportCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.CustomerReportCode"]))
+                yield return UIObject.BaseTypeNECOPops["Items.CustomerReportCode"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.BankAccountNo"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.BankAccountNo"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.BankAccountNo"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.BankAccountNo"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.IBANNo"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.IBANNo"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.IBANNo"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.IBANNo"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ArrangedAt"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.ArrangedAt"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ArrangedAt"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.ArrangedAt"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.BranchOfCheck"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.BranchOfCheck"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.BranchOfCheck"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.BranchOfCheck"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.CityOfCheck"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.CityOfCheck"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.CityOfCheck"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.CityOfCheck"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.ProvinceOfCheck"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.SerialNo"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.SerialNo"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.SerialNo"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.SerialNo"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.SalesManCode"]) && Convert.ToBoolean(Parameters["Core.SalesmanSystem"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.SalesManCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.SalesManCode"]) && Convert.ToBoolean(Parameters["Core.SalesmanSystem"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.SalesManCode"];
 
-            if (POPRenderFactory.ApplyRenderList(this as IBusinessControlContainer, UIObject.BaseTypeNECOPops["Items.ProjectCode"]) && Convert.ToBoolean(Parameters["Core.Project"]) && !IsCustomerIssued())
-                yield return UIObject.BaseTypeNECOPops["Items.ProjectCode"] as NECOPOP;
+            if (POPRenderFactory.ApplyRenderList(this, UIObject.BaseTypeNECOPops["Items.ProjectCode"]) && Convert.ToBoolean(Parameters["Core.Project"]) && !IsCustomerIssued())
+                yield return UIObject.BaseTypeNECOPops["Items.ProjectCode"];
 
             if (RCCoreLib.Assigned(ModuleParameterDAL) && ModuleParameterDAL.Found && ModuleParameterDAL.Reserved4 == 'E')
                 if (!IsCustomerIssued())
                 {
-                    yield return UIObject.BaseTypeNECOPops["Items.Description1"] as NECOPOP;
-                    yield return UIObject.BaseTypeNECOPops["Items.Description2"] as NECOPOP;
-                    yield return UIObject.BaseTypeNECOPops["Items.Description3"] as NECOPOP;
+                    yield return UIObject.BaseTypeNECOPops["Items.Description1"];
+                    yield return UIObject.BaseTypeNECOPops["Items.Description2"];
+                    yield return UIObject.BaseTypeNECOPops["Items.Description3"];
                 }
         }
     }
@@ -493,7 +493,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         // This validator sits in its own "xxx" group, separate from the grid's
         // "CheckPNoteRegistration" group.
-        RCValidator fakeCodeIDValidator = ValidatorFactory.CreateValidator(new POPValidationData(new POPCodeIDValidation("xxx"))) as RCValidator;
+        RCValidator fakeCodeIDValidator = ValidatorFactory.CreateValidator(new POPValidationData(new POPCodeIDValidation("xxx")));
         fakeCodeIDValidator.ValidationGroup = "xxx";
         this.Controls.Add(fakeCodeIDValidator);
     }
@@ -923,25 +923,25 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         // Each distinct-value list is added next to the editor whose data field matches its
         // TargetControlID. Names are compared case-insensitively.
-        if (((BoundField)e.NBoundField).DataField.Equals("CEK_SUBE", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("CEK_SUBE", StringComparison.InvariantCultureIgnoreCase))
         {
             e.Controls.Add(fDistinctBranchOfCheck);
             return;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("CEK_IL", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("CEK_IL", StringComparison.InvariantCultureIgnoreCase))
         {
             e.Controls.Add(fDistinctCityOfCheck);
             return;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("CEK_ILCE", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("CEK_ILCE", StringComparison.InvariantCultureIgnoreCase))
         {
             e.Controls.Add(fDistinctProvinceOfCheck);
             return;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("YERI", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("YERI", StringComparison.InvariantCultureIgnoreCase))
         {
             e.Controls.Add(fDistinctArrangedAt);
             return;
@@ -952,42 +952,42 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipIt
     {
         // Returns the custom editor for matching data fields, compared case-insensitively, and
         // null for any other field.
-        if (((BoundField)e.NBoundField).DataField.Equals("AS_C", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("AS_C", StringComparison.InvariantCultureIgnoreCase))
         {
             return fActualEndorser;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("SC_ABORCLU", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("SC_ABORCLU", StringComparison.InvariantCultureIgnoreCase))
         {
             return fActual;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("CEK_SUBE", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("CEK_SUBE", StringComparison.InvariantCultureIgnoreCase))
         {
             return fBranchOfCheck;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("CEK_IL", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("CEK_IL", StringComparison.InvariantCultureIgnoreCase))
         {
             return fCityOfCheck;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("CEK_ILCE", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("CEK_ILCE", StringComparison.InvariantCultureIgnoreCase))
         {
             return fProvinceOfCheck;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("YERI", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("YERI", StringComparison.InvariantCultureIgnoreCase))
         {
             return fArrangedAt;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("VADETRH", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("VADETRH", StringComparison.InvariantCultureIgnoreCase))
         {
             return fDueDate;
         }
 
-        if (((BoundField)e.NBoundField).DataField.Equals("SC_ODETRH", StringComparison.InvariantCultureIgnoreCase))
+        if (e.NBoundField.DataField.Equals("SC_ODETRH", StringComparison.InvariantCultureIgnoreCase))
         {
             return fPaymentDate;
         }

@@ -23,7 +23,7 @@ public partial class LorlatoPrintPreviewEx : RCDataSourceUserControl<OrderUI, Or
     [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
     [System.ComponentModel.NotifyParentProperty(true)]
     [Dorlevel.Core.DorlevelCategory]
-    [System.ComponentModel.DefaultValue((string)null)]
+    [System.ComponentModel.DefaultValue(null)]
     [System.Web.UI.PersistenceMode(System.Web.UI.PersistenceMode.InnerProperty)]
     public SummaryPageParam SummaryParams
     {
@@ -35,7 +35,7 @@ public partial class LorlatoPrintPreviewEx : RCDataSourceUserControl<OrderUI, Or
     /// <summary>
     /// Özet sayfası tasarım parametreleri.
     /// </summary>
-    [System.ComponentModel.DefaultValue((string)null)]
+    [System.ComponentModel.DefaultValue(null)]
     [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
     [Dorlevel.Core.DorlevelCategory]
     [System.ComponentModel.NotifyParentProperty(true)]
@@ -67,7 +67,7 @@ public partial class LorlatoPrintPreviewEx : RCDataSourceUserControl<OrderUI, Or
     /// <summary>
     /// Özet sayfası tasarım parametreleri.
     /// </summary>
-    [System.ComponentModel.DefaultValue((string)null)]
+    [System.ComponentModel.DefaultValue(null)]
     [System.Web.UI.PersistenceMode(System.Web.UI.PersistenceMode.InnerProperty)]
     [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
     [System.ComponentModel.NotifyParentProperty(true)]

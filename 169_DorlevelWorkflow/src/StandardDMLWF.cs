@@ -44,8 +44,8 @@ namespace Dorlevel.Workflow
             // StandardDMLWF
             ((CompositeActivity)this).Activities.Add(this.activateRCGlobal1);
             this.CurrentDAL = null;
-            ((Activity)this).Description = "Workflow based data manager operations";
-            ((Activity)this).Name = "StandardDMLWF";
+            this.Description = "Workflow based data manager operations";
+            this.Name = "StandardDMLWF";
             this.ThreadLogonDetail = null;
             this.CanModifyActivities = false;
         }

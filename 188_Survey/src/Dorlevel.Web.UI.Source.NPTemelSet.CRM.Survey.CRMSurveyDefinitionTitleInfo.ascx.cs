@@ -50,7 +50,7 @@ public partial class NUserControls_NPTemelSet_CRM_Survey_CRMSurveyDefinitionTitl
 	/// </summary>
 	public void ManualBindData(UICRMANKSABITDAL SurveyDefinitionDAL)
 	{
-		((BaseRCDataSource)ActiveDataSource).SetDataTableToUI(SurveyDefinitionDAL.GetInternalDataTable());
+		ActiveDataSource.SetDataTableToUI(SurveyDefinitionDAL.GetInternalDataTable());
 	}
 
 	protected override void OnPreRender(EventArgs e)

@@ -703,7 +703,7 @@ using System.Xml.Linq;
             ActiveDocumentPart.Controls.Clear();
             foreach (var item in DesignDocument.Body.Fields)
             {
-                DesignField f = (DesignField)item;
+                DesignField f = item;
                 Label lbl = LabelCreator.CreateLabel(f);
                 ActiveDocumentPart.Controls.Add(lbl);
                 lbl.Style.Add("POSITION", "absolute");

@@ -69,7 +69,7 @@ public partial class NUserControls_NPTemelSet_Accounting_Reports_JournalVoucherG
         {
             char fxSupport;
             bool isReferenceCodeVisible = false; bool isProjectCodeVisible = false;
-            switch (((Dorlevel.Core.UI.NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "PrintOperationFX":
                     fxSupport = Convert.ToChar((Page as RCBusinessPage).Parameters["Core.FXAccountingSupport"]);

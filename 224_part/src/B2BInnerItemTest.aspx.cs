@@ -4,7 +4,7 @@ using Dorlevel.Packages;
 using Dorlevel.WEB.UI;
 
 [BWFProgramAttribute(-1)]
-[BWFModuleAttribute((short)44)]
+[BWFModuleAttribute(44)]
 public partial class NPTemelSet_B2BInnerItemTest : B2BContainerPage
 {
     protected override PackageType GetPackageType()

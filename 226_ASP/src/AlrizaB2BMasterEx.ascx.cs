@@ -38,7 +38,7 @@ public class AlrizaB2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB
     {
         base.DoFormLoad(sender, e);
         ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
-        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
+        ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
     }
 
     protected override void DoActivationDataBind()
@@ -197,12 +197,12 @@ public class AlrizaB2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB
 
     public void SaveUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     public void LoadUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.New);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
 
     public MasterInfoParam DesignParameters

@@ -122,18 +122,18 @@ public partial class MyCustomer_CheckPromissoryNotesInfo : MyCustomerInfoDataSou
         fHTTableRowIndexStateMatcing = new Hashtable();
         // The values are table row indexes and must match the order of rows built in
         // CreateEmptyHTMLTable. Row 0 is taken by the header.
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Payed, (int)1);//Odendi
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Idle, (int)2);//Beklemede
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Bonced, (int)3);//Iade
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Protested, (int)4);//Protesto
-        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.All, (int)5);//Tum
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Payed, 1);//Odendi
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Idle, 2);//Beklemede
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Bonced, 3);//Iade
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.Protested, 4);//Protesto
+        fHTTableRowIndexStateMatcing.Add(CheckPromissoryNoteStatus.All, 5);//Tum
 
         fHTTableColumnTypeMatching = new Hashtable();
         // The values are table cell indexes. Cell 0 is taken by the row captions.
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CustomerCheck, (int)1);
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CustomerPNote, (int)2);
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CompanyCheck, (int)3);
-        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CompanyPNote, (int)4);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CustomerCheck, 1);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CustomerPNote, 2);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CompanyCheck, 3);
+        fHTTableColumnTypeMatching.Add(CheckPromissoryNoteTblName.CompanyPNote, 4);
     }
     #endregion
 

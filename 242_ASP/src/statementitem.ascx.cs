@@ -248,9 +248,9 @@ public class NUserControls_NPTemelSet_Statement_StatementItem : Dorlevel.WEB.UI.
         if (!IsParamsReady)
         {
             DekoPrmDAL prm = ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, Dorlevel.Catalog.Catalogs.DM.Core.Statement.DekoPrmDM) as DekoPrmDAL;
-            AllowAmount = ((TblDekoPrmDAL)prm).Amount == Dorlevel.DAL.Common.YesNo.Yes;
-            AllowExtraExplanation = ((TblDekoPrmDAL)prm).ExtraExplanation == Dorlevel.DAL.Common.YesNo.Yes;
-            AllowValor = ((TblDekoPrmDAL)prm).Value == Dorlevel.DAL.Common.YesNo.Yes;
+            AllowAmount = prm.Amount == Dorlevel.DAL.Common.YesNo.Yes;
+            AllowExtraExplanation = prm.ExtraExplanation == Dorlevel.DAL.Common.YesNo.Yes;
+            AllowValor = prm.Value == Dorlevel.DAL.Common.YesNo.Yes;
 
             if (!UIObject.IsNetLite())
             {

@@ -150,7 +150,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
 
         public void SetMainPOPS(BaseNECOUI uiObject)
         {
-            RCControlContainerHelper.ApplyAllPOPFunctions(this, false, (BaseNECOUI)uiObject);
+            RCControlContainerHelper.ApplyAllPOPFunctions(this, false, uiObject);
         }
 
         public void LoadUIData()
@@ -175,7 +175,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
             // POP information is collected and applied before the table reaches the UI. This
             // matches SetMainPOPS but uses this control's own UIObject.
             CollectPOPInformation();
-            RCControlContainerHelper.ApplyAllPOPFunctions(this, false, (BaseNECOUI)UIObject);
+            RCControlContainerHelper.ApplyAllPOPFunctions(this, false, UIObject);
             
             ActiveDataSource.SetDataTableToUI(dt);
         }
@@ -200,7 +200,7 @@ namespace Dorlevel.WEB.WebForms.Core.RQ.Modules.RQ.Ctrls
             {
                 // Stored in ViewState so the read-only state survives postbacks. It is false until
                 // something sets it, so the control starts out editable.
-                return (bool)RCWEBCoreLib.GetValue<bool>(ViewState, "fDrawEnabled", false);
+                return RCWEBCoreLib.GetValue<bool>(ViewState, "fDrawEnabled", false);
             }
             set
             {

@@ -159,7 +159,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
 
     private void SetDataSourceID(Dorlevel.Core.UI.IDataAware component)
     {
-        component.DataSourceID = ((Control)DataSource).ID;
+        component.DataSourceID = DataSource.ID;
     }
 
     private void PrepareIDataAwareComponents()
@@ -211,7 +211,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         IFDOfSlipCancel cancelInputData = new IFDOfSlipCancel();
         cancelInputData.SlipNo = rcceSlipNo.Value.ToString();
         cancelInputData.TableName = DatabaseObjectName.Replace("EKR", "");
-        cancelInputData.ModuleId = (int)new DBModuleType(((ICPNUserControl)this).ModuleType).ObjectValue;
+        cancelInputData.ModuleId = new DBModuleType(((ICPNUserControl)this).ModuleType).ObjectValue;
         cancelInputData.BranchFilter = true;
         return cancelInputData;
     }
@@ -226,7 +226,7 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         completionParams.OpNo = SlipType == SlipType.Received ? 2 : 3;
         // String.Replace removes every "EKR" in the name, so "ABCEKR" becomes "ABC".
         completionParams.TableName = DatabaseObjectName.Replace("EKR", "");
-        completionParams.Module = (int)new DBModuleType(((ICPNUserControl)this).ModuleType).ObjectValue;
+        completionParams.Module = new DBModuleType(((ICPNUserControl)this).ModuleType).ObjectValue;
         completionParams.AccDetail = "H";
         completionParams.TL = "E";
         completionParams.Bank = "H";
@@ -580,32 +580,32 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
     public new string DatabaseObjectName
     {
         get => base.DatabaseObjectName;
-        set { base.DatabaseObjectName = value; ((ICPNUserControl)Items).DatabaseObjectName = value; }
+        set { base.DatabaseObjectName = value; Items.DatabaseObjectName = value; }
     }
     public new RCDataSource DataSource
     {
         get => base.DataSource;
-        set { base.DataSource = value; ((ICPNUserControl)Items).DataSource = value; }
+        set { base.DataSource = value; Items.DataSource = value; }
     }
     public new ModuleType ModuleType
     {
         get => base.ModuleType;
-        set { base.ModuleType = value; ((ICPNUserControl)Items).ModuleType = value; }
+        set { base.ModuleType = value; Items.ModuleType = value; }
     }
     public new SlipType SlipType
     {
         get => base.SlipType;
-        set { base.SlipType = value; ((ICPNUserControl)Items).SlipType = value; }
+        set { base.SlipType = value; Items.SlipType = value; }
     }
     public new Dorlevel.DAL.Core.B2B.Reports.PlaceType PlaceType
     {
         get => base.PlaceType;
-        set { base.PlaceType = value; ((ICPNUserControl)Items).PlaceType = value; }
+        set { base.PlaceType = value; Items.PlaceType = value; }
     }
     public new string BusinessKey
     {
         get => base.BusinessKey;
-        set { base.BusinessKey = value; ((ICPNUserControl)Items).BusinessKey = value; }
+        set { base.BusinessKey = value; Items.BusinessKey = value; }
     }
 
     #endregion

@@ -197,8 +197,8 @@ public class NUserControls_NPTemelSet_Common_WithholdingEntry : Dorlevel.WEB.UI.
         rcneStopajAmount.Decimal = NDSDecimal;
         rcneSSDFAmount.Decimal = NDSDecimal;
 
-        ((WebTextEdit)rcneStopajRate).ValueChange += new ValueChangeHandler(rcneStopajRate_ValueChange);
-        ((WebTextEdit)rcneSSDFRate).ValueChange += new ValueChangeHandler(rcneSSDFRate_ValueChange);
+        rcneStopajRate.ValueChange += new ValueChangeHandler(rcneStopajRate_ValueChange);
+        rcneSSDFRate.ValueChange += new ValueChangeHandler(rcneSSDFRate_ValueChange);
 
         rcteStopajCode.OnLookUpFilter += new Dorlevel.WEB.UI.Common.LookUpFilterEventType(rcteStopajCode_OnLookUpFilter);
         rcteSSDFCode.OnLookUpFilter += new Dorlevel.WEB.UI.Common.LookUpFilterEventType(rcteSSDFCode_OnLookUpFilter);

@@ -29,7 +29,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (char)this.GetFieldCharValue(1);
+                return this.GetFieldCharValue(1);
             }
             set
             {
@@ -44,7 +44,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(2);
+                return this.GetFieldStringValue(2);
             }
             set
             {
@@ -63,7 +63,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(3);
+                return this.GetFieldStringValue(3);
             }
             set
             {
@@ -101,7 +101,7 @@ namespace Dorlevel.DAL.Core.Invoice
             {
                 // Unlike NLDVBaseSipDAL, Type here is the raw byte with no InvoiceType conversion.
                 // Callers that need InvoiceType must wrap it in DBInvoiceType themselves.
-                return (byte)this.GetFieldByteValue(5);
+                return this.GetFieldByteValue(5);
             }
             set
             {
@@ -119,7 +119,7 @@ namespace Dorlevel.DAL.Core.Invoice
                 // KOD1 and KOD2 are read as single char values here, while NLDVBaseSipDAL maps
                 // columns of the same names as string. Moving a value between the two needs a
                 // conversion, and a char holds only one character.
-                return (char)this.GetFieldCharValue(6);
+                return this.GetFieldCharValue(6);
             }
             set
             {
@@ -135,7 +135,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (char)this.GetFieldCharValue(7);
+                return this.GetFieldCharValue(7);
             }
             set
             {
@@ -150,7 +150,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(8);
+                return this.GetFieldStringValue(8);
             }
             set
             {
@@ -180,7 +180,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(10);
+                return this.GetFieldStringValue(10);
             }
             set
             {
@@ -195,7 +195,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(11);
+                return this.GetFieldStringValue(11);
             }
             set
             {
@@ -210,7 +210,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(12);
+                return this.GetFieldStringValue(12);
             }
             set
             {
@@ -225,7 +225,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(13);
+                return this.GetFieldStringValue(13);
             }
             set
             {
@@ -240,7 +240,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(14);
+                return this.GetFieldStringValue(14);
             }
             set
             {
@@ -255,7 +255,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(15);
+                return this.GetFieldStringValue(15);
             }
             set
             {
@@ -270,7 +270,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(16);
+                return this.GetFieldStringValue(16);
             }
             set
             {
@@ -338,7 +338,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(20);
+                return this.GetFieldStringValue(20);
             }
             set
             {
@@ -356,7 +356,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (byte)this.GetFieldByteValue(21);
+                return this.GetFieldByteValue(21);
             }
             set
             {
@@ -385,7 +385,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(23);
+                return this.GetFieldStringValue(23);
             }
             set
             {
@@ -521,7 +521,7 @@ namespace Dorlevel.DAL.Core.Invoice
             {
                 // Returned as a string, not a bool. Whatever marks "included" lives in the stored
                 // text and is not checked here.
-                return (string)this.GetFieldStringValue(32);
+                return this.GetFieldStringValue(32);
             }
             set
             {
@@ -552,7 +552,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(35);
+                return this.GetFieldStringValue(35);
             }
             set
             {
@@ -567,7 +567,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (short)this.GetFieldSmallIntValue(36);
+                return this.GetFieldSmallIntValue(36);
             }
             set
             {
@@ -587,7 +587,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (Int32)this.GetFieldIntegerValue(1010);
+                return this.GetFieldIntegerValue(1010);
             }
             set
             {
@@ -599,7 +599,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (Int32)this.GetFieldIntegerValue(1011);
+                return this.GetFieldIntegerValue(1011);
             }
             set
             {

@@ -28,7 +28,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(0);
+                return this.GetFieldStringValue(0);
             }
             set
             {
@@ -86,7 +86,7 @@ namespace Dorlevel.DAL.Core.Invoice
             {
                 // Reads the raw byte. Type below reads the same slot 3, so both always reflect
                 // the last value written.
-                return (byte)this.GetFieldByteValue(3);
+                return this.GetFieldByteValue(3);
             }
             set
             {
@@ -133,7 +133,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(4);
+                return this.GetFieldStringValue(4);
             }
             set
             {
@@ -148,7 +148,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(5);
+                return this.GetFieldStringValue(5);
             }
             set
             {
@@ -163,7 +163,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(6);
+                return this.GetFieldStringValue(6);
             }
             set
             {
@@ -195,7 +195,7 @@ namespace Dorlevel.DAL.Core.Invoice
             {
                 // Stored as a 16-bit short, so only values from -32768 to 32767 can be assigned
                 // without an explicit narrowing cast.
-                return (short)this.GetFieldSmallIntValue(8);
+                return this.GetFieldSmallIntValue(8);
             }
             set
             {
@@ -210,7 +210,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(9);
+                return this.GetFieldStringValue(9);
             }
             set
             {
@@ -225,7 +225,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(10);
+                return this.GetFieldStringValue(10);
             }
             set
             {
@@ -240,7 +240,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(11);
+                return this.GetFieldStringValue(11);
             }
             set
             {
@@ -255,7 +255,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(12);
+                return this.GetFieldStringValue(12);
             }
             set
             {
@@ -270,7 +270,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(13);
+                return this.GetFieldStringValue(13);
             }
             set
             {
@@ -285,7 +285,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(14);
+                return this.GetFieldStringValue(14);
             }
             set
             {
@@ -491,7 +491,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(27);
+                return this.GetFieldStringValue(27);
             }
             set
             {
@@ -508,7 +508,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(28);
+                return this.GetFieldStringValue(28);
             }
             set
             {
@@ -521,7 +521,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(29);
+                return this.GetFieldStringValue(29);
             }
             set
             {
@@ -534,7 +534,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(30);
+                return this.GetFieldStringValue(30);
             }
             set
             {
@@ -547,7 +547,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(31);
+                return this.GetFieldStringValue(31);
             }
             set
             {
@@ -560,7 +560,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(32);
+                return this.GetFieldStringValue(32);
             }
             set
             {
@@ -573,7 +573,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(33);
+                return this.GetFieldStringValue(33);
             }
             set
             {
@@ -586,7 +586,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(34);
+                return this.GetFieldStringValue(34);
             }
             set
             {
@@ -599,7 +599,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(35);
+                return this.GetFieldStringValue(35);
             }
             set
             {
@@ -612,7 +612,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(36);
+                return this.GetFieldStringValue(36);
             }
             set
             {
@@ -625,7 +625,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(37);
+                return this.GetFieldStringValue(37);
             }
             set
             {
@@ -670,7 +670,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(40);
+                return this.GetFieldStringValue(40);
             }
             set
             {
@@ -688,7 +688,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (byte)this.GetFieldByteValue(41);
+                return this.GetFieldByteValue(41);
             }
             set
             {
@@ -722,7 +722,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(43);
+                return this.GetFieldStringValue(43);
             }
             set
             {
@@ -737,7 +737,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(44);
+                return this.GetFieldStringValue(44);
             }
             set
             {
@@ -796,7 +796,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(48);
+                return this.GetFieldStringValue(48);
             }
             set
             {
@@ -809,7 +809,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(49);
+                return this.GetFieldStringValue(49);
             }
             set
             {
@@ -822,7 +822,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(50);
+                return this.GetFieldStringValue(50);
             }
             set
             {
@@ -837,7 +837,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(51);
+                return this.GetFieldStringValue(51);
             }
             set
             {
@@ -851,7 +851,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(52);
+                return this.GetFieldStringValue(52);
             }
             set
             {
@@ -866,7 +866,7 @@ namespace Dorlevel.DAL.Core.Invoice
             {
                 // Read as int, while ApprovalType in slot 52 is a string, so the two cannot be
                 // combined without conversion.
-                return (int)this.GetFieldIntegerValue(53);
+                return this.GetFieldIntegerValue(53);
             }
             set
             {

@@ -129,7 +129,7 @@ namespace Dorlevel.DAL.Core.Invoice
         [EntityBranchIdExpression]
         public EntityBranchId EntityBranchId
         {
-            get { return new EntityBranchId((IBranchEntityStdColumns)this); }
+            get { return new EntityBranchId(this); }
             // The setter goes through the getter, so Assign copies the value into a wrapper built
             // over this record, not into a separate stored field.
             set { EntityBranchId.Assign(value); }

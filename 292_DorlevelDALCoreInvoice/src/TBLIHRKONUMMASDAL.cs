@@ -29,7 +29,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(0);
+                return this.GetFieldStringValue(0);
             }
             set
             {
@@ -44,7 +44,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(1);
+                return this.GetFieldStringValue(1);
             }
             set
             {
@@ -59,7 +59,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(7);
+                return this.GetFieldStringValue(7);
             }
             set
             {
@@ -74,7 +74,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(8);
+                return this.GetFieldStringValue(8);
             }
             set
             {
@@ -89,7 +89,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (int)this.GetFieldIntegerValue(9);
+                return this.GetFieldIntegerValue(9);
             }
             set
             {
@@ -104,7 +104,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (int)this.GetFieldIntegerValue(10);
+                return this.GetFieldIntegerValue(10);
             }
             set
             {
@@ -149,7 +149,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (DateTime)this.GetFieldDateValue(13);
+                return this.GetFieldDateValue(13);
             }
             set
             {
@@ -164,7 +164,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (DateTime)this.GetFieldDateValue(14);
+                return this.GetFieldDateValue(14);
             }
             set
             {
@@ -179,7 +179,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(15);
+                return this.GetFieldStringValue(15);
             }
             set
             {
@@ -194,7 +194,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(16);
+                return this.GetFieldStringValue(16);
             }
             set
             {
@@ -212,7 +212,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (Int32)this.GetFieldIntegerValue(1010);
+                return this.GetFieldIntegerValue(1010);
             }
             set
             {
@@ -231,7 +231,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (DateTime)this.GetFieldDateValue(1001);
+                return this.GetFieldDateValue(1001);
             }
             set
             {
@@ -243,7 +243,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(1000);
+                return this.GetFieldStringValue(1000);
             }
             set
             {
@@ -255,7 +255,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (DateTime)this.GetFieldDateValue(1003);
+                return this.GetFieldDateValue(1003);
             }
             set
             {
@@ -267,7 +267,7 @@ namespace Dorlevel.DAL.Core.Invoice
         {
             get
             {
-                return (string)this.GetFieldStringValue(1002);
+                return this.GetFieldStringValue(1002);
             }
             set
             {

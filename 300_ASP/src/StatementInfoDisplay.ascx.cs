@@ -52,7 +52,7 @@ public class NUserControls_NPTemelSet_Statement_StatementInfoDisplay : RCBusines
 
     private string WriteAmount(double val)
     {
-        return PrintHelper.Print(val, (int)NDS[NDSType.Amount], true, NDS.ZeroType);
+        return PrintHelper.Print(val, NDS[NDSType.Amount], true, NDS.ZeroType);
     }
 
     private void SetBalanceValueStyle(double balance)

@@ -718,7 +718,7 @@ public partial class NUserControls_NPTemelSet_Common_RCTemplateForm : RCUIBusine
           // Prepare key cells
           foreach (TemplateKey TempKey in FTemplateKeys) {
             if (TempKey.Type == TemplateValueType.Constant) {
-              LocalRow.Cells.Add(GetValueCell(TempKey, RCCoreLib.Assigned(dataRow) ? dataRow[TempKey.Name] : (object)TempKey.Value));
+              LocalRow.Cells.Add(GetValueCell(TempKey, RCCoreLib.Assigned(dataRow) ? dataRow[TempKey.Name] : TempKey.Value));
               LTotalLength += 100;
             }
           }

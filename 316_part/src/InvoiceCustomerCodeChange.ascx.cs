@@ -148,7 +148,7 @@ public partial class InvoiceCustomerCodeChange : RCUIBusinessUserControl<Invoice
     {
         base.DoDrawDynamicControl(args);
         if ( args.Visible )
-        switch( (args.POPObject as NECOPOP).POPKey )
+        switch( args.POPObject.POPKey )
         {
             // This option is hidden whenever it would otherwise be shown.
             case "NotChangeDeliveryCurrentAccount": args.Visible = false; break;

@@ -159,7 +159,7 @@ namespace Dorlevel.UIService.Core.Inventory
         {
             // Lock state comes from the extended inventory object, not from this grid's own
             // business object type.
-            return (bool)InvokeBll(Catalogs.DM.Core.Inventory.INVENTORY_EXTENDED, "IsItemLocked", (object)itemCode);
+            return (bool)InvokeBll(Catalogs.DM.Core.Inventory.INVENTORY_EXTENDED, "IsItemLocked", itemCode);
         }
 
         public void InsertTransaction(UIStHarEkrDAL dalObject)

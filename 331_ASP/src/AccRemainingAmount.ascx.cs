@@ -52,7 +52,7 @@ public class NUserControls_NPTemelSet_Customer_AccRemainingAmount : RCBusinessUs
 
     private string WriteAmount(object value)
     {
-        double amount = Convert.ToDouble(value is DBNull ? (object)0 : value);
+        double amount = Convert.ToDouble(value is DBNull ? 0 : value);
         return PrintHelper.Print(amount, base.NDS, NDSType.Amount);
     }
 

@@ -218,7 +218,7 @@ public partial class TemplateInvoice : RCBusinessUserControl
 
         // Walks up the control tree and takes the IDs from the nearest IBusinessControlContainer
         // ancestor.
-        Control parent = ((Control)this).Parent;
+        Control parent = this.Parent;
         while (RCCoreLib.Assigned(parent))
         {
             if (parent is IBusinessControlContainer)

@@ -94,8 +94,8 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSaleSumInvoiceList : RCXGri
     {
         // The FXTYPE column may not be configured, so its lookup is checked for null before its
         // name is compared.
-        if (((GridNECOUI<CRMSaleRecordInvoiceListPOPS>)UIObject).GridColumns.POPfromKeyName("FXTYPE") != null &&
-            args.DataFieldName == ((GridNECOUI<CRMSaleRecordInvoiceListPOPS>)UIObject).GridColumns.POPfromKeyName("FXTYPE").ColumnName)
+        if (UIObject.GridColumns.POPfromKeyName("FXTYPE") != null &&
+            args.DataFieldName == UIObject.GridColumns.POPfromKeyName("FXTYPE").ColumnName)
             args.Width = 35;
     }
 
@@ -109,7 +109,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMSaleSumInvoiceList : RCXGri
 
     private void SetActiveData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Filters = FormInvoiceGridFilter();
+        ActiveDataSource.Filters = FormInvoiceGridFilter();
     }
 
     /// <summary>

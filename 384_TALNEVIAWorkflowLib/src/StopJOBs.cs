@@ -185,7 +185,7 @@ namespace TALNEVIAWorkflowLib
             activitybind1.Name = "validateInitialization";
             activitybind1.Path = "LastError";
             this.TermnForValidation.Name = "TermnForValidation";
-            this.TermnForValidation.SetBinding(System.Workflow.ComponentModel.TerminateActivity.ErrorProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.TermnForValidation.SetBinding(System.Workflow.ComponentModel.TerminateActivity.ErrorProperty, activitybind1);
             // 
             // StopJOBsCode
             // 
@@ -221,9 +221,9 @@ namespace TALNEVIAWorkflowLib
             this.validateInitialization.Name = "validateInitialization";
             activitybind4.Name = "StopJOBs";
             activitybind4.Path = "WorkerManager";
-            this.validateInitialization.SetBinding(TALNEVIAWorkflowLib.CustomActivities.ValidateInitialization.ExecutorThreadProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
-            this.validateInitialization.SetBinding(TALNEVIAWorkflowLib.CustomActivities.ValidateInitialization.WorkerManagerProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
-            this.validateInitialization.SetBinding(TALNEVIAWorkflowLib.CustomActivities.ValidateInitialization.LastErrorProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            this.validateInitialization.SetBinding(TALNEVIAWorkflowLib.CustomActivities.ValidateInitialization.ExecutorThreadProperty, activitybind2);
+            this.validateInitialization.SetBinding(TALNEVIAWorkflowLib.CustomActivities.ValidateInitialization.WorkerManagerProperty, activitybind4);
+            this.validateInitialization.SetBinding(TALNEVIAWorkflowLib.CustomActivities.ValidateInitialization.LastErrorProperty, activitybind3);
             // 
             // StopJOBs
             // 

@@ -973,7 +973,7 @@ namespace Dorlevel.DAL.Core.Inventory
             // A new EntityBranchId is built from this record, seen as IBranchEntityStdColumns, on
             // every read, and none is cached. The setter does not store the object it is given. It
             // reads this property again and calls Assign with the value on that fresh wrapper.
-            get { return new EntityBranchId((IBranchEntityStdColumns)this); }
+            get { return new EntityBranchId(this); }
             set { EntityBranchId.Assign(value); }
         }
 

@@ -37,7 +37,7 @@ public partial class Customization_Sellador_B2B_SelladorMasterInfo : RCDataSourc
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
-        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
+        ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
     }
 
@@ -106,7 +106,7 @@ public partial class Customization_Sellador_B2B_SelladorMasterInfo : RCDataSourc
     /// </summary>
     public void SaveUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.New);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
 
     #endregion
@@ -115,7 +115,7 @@ public partial class Customization_Sellador_B2B_SelladorMasterInfo : RCDataSourc
 
     public void LoadUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.First);
+        ActiveDataSource.Navigate(DBNavigation.First);
     }
 
     #endregion

@@ -188,7 +188,7 @@ public partial class InvoiceCopy : RCUIBusinessUserControl<Dorlevel.UIService.Co
             base.DoDrawDynamicControl(args);
             if (args.Visible)
             {
-                switch (((Dorlevel.Core.UI.NECOPOP)args.POPObject).POPKey)
+                switch (args.POPObject.POPKey)
                 {
                     //görünmesin
                     case "NotChangeDeliveryCurrentAccount":

@@ -34,6 +34,6 @@ public partial class NPCommon_MainMenu : RCBusinessPage
         base.DoAddManualLanguageResource();
 
         // The page's ContainerCaption is filled from the MainMenu language resource.
-        langBagEx.AddControlPropRes((Control)(this.Page as RCPage), new LanguageResource((int)LanguageResourceEnum.MainMenu), "ContainerCaption");
+        langBagEx.AddControlPropRes(this.Page as RCPage, new LanguageResource(LanguageResourceEnum.MainMenu), "ContainerCaption");
     }
 }

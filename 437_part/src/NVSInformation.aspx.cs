@@ -321,7 +321,7 @@ public class NPCommon_NVSInformation : RCUIBusinessPage<NVSLogonDetailsUI, NVSLo
     private void DeleteCompanyXNode(Node CompanyXNode)
     {
         if (IsSelectedNodeCompanyDetail())
-            CompanyXNode.Parent.Nodes.RemoveAt(((Leaf)CompanyXNode).Index);
+            CompanyXNode.Parent.Nodes.RemoveAt(CompanyXNode.Index);
         else TVCompanyHierachy.Nodes.Remove(CompanyXNode);
     }
 

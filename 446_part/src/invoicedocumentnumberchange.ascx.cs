@@ -161,7 +161,7 @@ public partial class InvoiceDocumentNumberChange : RCUIBusinessUserControl<Invoi
         base.DoDrawDynamicControl(args);
         if (args.Visible)
         {
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "NotChangeDeliveryCurrentAccount":
                     args.Visible = false;

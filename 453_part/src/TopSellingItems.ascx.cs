@@ -68,7 +68,7 @@ public class NUserControls_NPTemelSet_B2B_Order_TopSellingItems : RCBusinessUser
             fOnSearchControl(fSQLFilter, fSortList);
     }
 
-    [DefaultValue((string)null), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), PersistenceMode(PersistenceMode.InnerProperty), NotifyParentProperty(true)]
+    [DefaultValue(null), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), PersistenceMode(PersistenceMode.InnerProperty), NotifyParentProperty(true)]
     [DorlevelCategory]
     public QueryParam Param {
         get { return fParam; }

@@ -222,16 +222,16 @@ public class BudgetExcRateForecast : RCUIBusinessUserControl<ButceKurTahminUI, U
             case ListItemType.Header:
 
                 RCLabel rcStartL = e.Item.FindControl("rcStartDatelbl") as RCLabel;
-                (rcStartL as HyperLink).Text = Captions[0];
+                rcStartL.Text = Captions[0];
 
                 RCLabel rcEndL = e.Item.FindControl("rcEndDatelbl") as RCLabel;
-                (rcEndL as HyperLink).Text = Captions[1];
+                rcEndL.Text = Captions[1];
 
                 RCLabel rcName = e.Item.FindControl("RCTermNameLbl") as RCLabel;
-                (rcName as HyperLink).Text = Captions[2];
+                rcName.Text = Captions[2];
 
                 RCLabel rcTerm = e.Item.FindControl("RCLblExchangeRate") as RCLabel;
-                (rcTerm as HyperLink).Text = Captions[3];
+                rcTerm.Text = Captions[3];
 
                 break;
             default:

@@ -522,10 +522,10 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
         {
             HtmlInputText simpleTextBox = new HtmlInputText();
             simpleTextBox.Value = reportUI.ReportHeader.Text;
-            simpleTextBox.ID = ((RMReportItem)(reportUI.ReportHeader)).Name;
+            simpleTextBox.ID = reportUI.ReportHeader.Name;
             simpleTextBox.Style["position"] = "absolute";
-            simpleTextBox.Style["top"] = (((RMReportItem)(reportUI.ReportHeader)).Top + OFFSET_FOR_HEADER_TOP) + "px";
-            simpleTextBox.Style["left"] = (((RMReportItem)(reportUI.ReportHeader)).Left + OFFSET_LEFT) + "px";
+            simpleTextBox.Style["top"] = (reportUI.ReportHeader.Top + OFFSET_FOR_HEADER_TOP) + "px";
+            simpleTextBox.Style["left"] = (reportUI.ReportHeader.Left + OFFSET_LEFT) + "px";
             simpleTextBox.Style["height"] = "37px";
             simpleTextBox.Style["width"] = "155px";
             simpleTextBox.Style["font-size"] = "14pt";

@@ -60,7 +60,7 @@ public partial class NUserControls_NPTemelSet_CRM_ComplaintCustomerCodeChange :
     protected void DoCancel(object sender, Infragistics.WebUI.WebDataInput.ButtonEventArgs e)
     {
         // Returns with the code loaded on activation, plus the complaint code.
-        if (RCCoreLib.Assigned((object)ActiveDPartManager.FindDPart("DPComplaintOperation")))
+        if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("DPComplaintOperation")))
             ActiveDPartManager.ActivateDPart("DPComplaintOperation", CustomerCode, ComplaintCode);
     }
     protected override bool DoCheckDisplayCondition()
@@ -113,7 +113,7 @@ public partial class NUserControls_NPTemelSet_CRM_ComplaintCustomerCodeChange :
         // opens for the new customer only, without a complaint code.
         CustomerCode = RCCustomerCodeEdt.Text;
         UIObject.ChangeCustomerCode(ComplaintCode, CustomerCode);
-        if (RCCoreLib.Assigned((object)ActiveDPartManager.FindDPart("DPComplaintOperation")))
+        if (RCCoreLib.Assigned(ActiveDPartManager.FindDPart("DPComplaintOperation")))
             ActiveDPartManager.ActivateDPart("DPComplaintOperation", CustomerCode);
     }
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)

@@ -74,7 +74,7 @@ public class NPTemelSet_Inventory_Reports_LastPriceWarehouseReport : InventoryRe
         // This can only hide a control the base left visible, never show a hidden one.
         if (args.Visible)
         {
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "IncludeBranches":
                     // Unboxing requires the parameter to hold a boxed Byte; another numeric type

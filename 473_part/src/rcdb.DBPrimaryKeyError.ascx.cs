@@ -43,7 +43,7 @@ public class DBPrimaryKeyErrorUserControl : RCCommonBUC,ISetRCExceptionHelper
         lblCode.Text = rcErr.DBCode.ToString();
         // The cast reads the Source declared on System.Exception, not any Source member of the
         // same name that RCDBException may declare.
-        lblSource.Text = ((System.Exception)rcErr).Source;
+        lblSource.Text = rcErr.Source;
         lblState.Text = rcErr.DBState.ToString();
         lblServer.Text = rcErr.Server;
         lblProcedure.Text = rcErr.DBProcedure;

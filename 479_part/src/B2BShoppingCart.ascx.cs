@@ -306,10 +306,10 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
         B2BWebHelper.PrepareDS(ActiveDataSource, Page as IB2BContainer);
         ActiveDataSource.OnBeforeInvoke -= new Dorlevel.WEB.UI.OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnCollectActiveMembers -= new Dorlevel.WEB.UI.OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
-        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable -= new Dorlevel.WEB.UI.OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
+        ActiveDataSource.OnGetPostDataTable -= new Dorlevel.WEB.UI.OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         ActiveDataSource.OnBeforeInvoke += new Dorlevel.WEB.UI.OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnCollectActiveMembers += new Dorlevel.WEB.UI.OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
-        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable += new Dorlevel.WEB.UI.OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
+        ActiveDataSource.OnGetPostDataTable += new Dorlevel.WEB.UI.OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
 
 
     }
@@ -369,9 +369,9 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
             double val = currentItemToPost.Quantity;
             // Quantities that are NaN or below QuantityMinValue are posted as the minimum, e.g.
             // with a minimum of 1 an entry of 0.5 is posted as 1.
-            if (double.IsNaN(val) || val < QuantityMinValue) val = (double)QuantityMinValue;
+            if (double.IsNaN(val) || val < QuantityMinValue) val = QuantityMinValue;
             else
-                if (val > QuantityMaxValue) val = (double)QuantityMaxValue; //max değer olaylarını etkilemiyelim
+                if (val > QuantityMaxValue) val = QuantityMaxValue; //max değer olaylarını etkilemiyelim
 
             AdditionalColumnsAndValues.Add("STHAR_GCMIK", val);
             AdditionalColumnsAndValues.Add("STHAR_TARIH", DateTime.Now);
@@ -695,8 +695,8 @@ public partial class NUserControls_NPTemelSet_B2B_Order_B2BShoppingCart : RCData
         {
 
             RCNumericEdit txtAmount = (RCNumericEdit)row.FindControl("txtAmount");
-            txtAmount.MinValue = (double)QuantityMinValue;
-            txtAmount.MaxValue = (double)QuantityMaxValue;
+            txtAmount.MinValue = QuantityMinValue;
+            txtAmount.MaxValue = QuantityMaxValue;
         }
         base.Render(writer);
     }

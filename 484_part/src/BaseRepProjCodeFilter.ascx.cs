@@ -209,7 +209,7 @@ public partial class NUserControls_NPTemelSet_Common_Reports_BaseRepProjCodeFilt
         Byte _CAUsageType = (Byte)(Page as RCBusinessPage).Parameters["CAUsageType"];
         Boolean _Core_IsHeadQuarter = Convert.ToBoolean((Page as RCBusinessPage).Parameters["Core.IsHeadQuarter"]);
 
-        switch ((args.POPObject as Dorlevel.Core.UI.NECOPOP).POPKey)
+        switch (args.POPObject.POPKey)
         {
             case "NotIncludeBranchTrans":
                 args.Visible = ((_CAUsageType == 1 && _Core_IsHeadQuarter == true) || _CAUsageType == 2);

@@ -25,13 +25,13 @@ namespace Dorlevel.POPS.Core.Inventory
         {
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 1494);
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 // Group code is capped at 8 characters.
                 this.Add("GroupCode", pop); }
 
             { NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(4, 828);
-                ((NECOPOPForInput)pop).MaxLength = 30;
+                pop.MaxLength = 30;
                 // Group name is capped at 30 characters.
                 this.Add("GroupName", pop); }
         }

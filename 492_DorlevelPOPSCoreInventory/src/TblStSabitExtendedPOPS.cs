@@ -310,22 +310,22 @@ namespace Dorlevel.POPS.Core.Inventory
 			pop = new NECOPOPForDAL();
 			// Many entries from here on pass 0 in place of a named LanguageItemsCore or
 			// WindowItemsCore member. They set at most a number format or a length.
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Maksimal 
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Maksimal 
 			pop.NDSType = NDSType.Amount;
 			Add("MaximalInventory", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Minimal 
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Minimal 
 			pop.NDSType = NDSType.Amount;
 			Add("ManimalInventory", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//GARANTİ_SURESI 
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//GARANTİ_SURESI 
 			pop.NDSType = NDSType.Amount;
 			Add("EnsuringDuration", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//KULLANIM SURESI 
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//KULLANIM SURESI 
 			pop.NDSType = NDSType.Amount;
 			Add("UsageQuantity", pop);
 
@@ -393,57 +393,57 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("DepotCode", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//FXAmount
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//FXAmount
             Add("FXAmount", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ProductScaleUnit
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//ProductScaleUnit
             Add("ProductScaleUnit", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//IsComponent
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//IsComponent
             Add("IsComponent", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//IsProduct
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//IsProduct
             Add("IsProduct", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//FormulaSum
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//FormulaSum
 			pop.NDSType=NDSType.Amount;
 			Add("FormulaSum", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Internal Updated 
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Internal Updated 
             Add("InternalUpdated", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Maximum Discount
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Maximum Discount
             pop.NDSType = NDSType.Amount;
             Add("MaxDiscount", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//PharmacyProfit
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//PharmacyProfit
             pop.NDSType = NDSType.Amount;
             Add("PharmacyProfit", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Quantity
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Quantity
             pop.NDSType = NDSType.Amount;
             Add("Quantity", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Overage
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Overage
             pop.NDSType = NDSType.Amount;
             Add("Overage", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//VATDeductionRate
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//VATDeductionRate
             pop.NDSType = NDSType.Amount;
             Add("VATDeductionRate", pop);
 
             pop = new NECOPOPForDAL();
-            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Lock
+            pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Lock
             Add("Lock", pop);
 
             pop = new NECOPOPForDAL();
@@ -482,109 +482,109 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("Barcode3", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Lot Büyüklüğü
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Lot Büyüklüğü
 			pop.NDSType = NDSType.Amount;
 			Add("LotSize", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Min Sipariş Miktarı
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Min Sipariş Miktarı
 			pop.NDSType = NDSType.Amount;
 			Add("MinOrderQuantity", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Sabit Sipariş Aralığı
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Sabit Sipariş Aralığı
 			Add("FixedOrderInterval", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Sipariş Politikası
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Sipariş Politikası
 			Add("OrderPolicy", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Özellik Kodu1
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Özellik Kodu1
 			Add("PropertyCode1", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Özellik Kodu2
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Özellik Kodu2
 			Add("PropertyCode2", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Özellik Kodu3
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Özellik Kodu3
 			Add("PropertyCode3", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Özellik Kodu4
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Özellik Kodu4
 			Add("PropertyCode4", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Özellik Kodu5
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Özellik Kodu5
 			Add("PropertyCode5", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Seçenek Kodu1
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Seçenek Kodu1
 			Add("OptionCode1", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Seçenek Kodu2
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Seçenek Kodu2
 			Add("OptionCode2", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Seçenek Kodu3
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Seçenek Kodu3
 			Add("OptionCode3", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Seçenek Kodu4
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Seçenek Kodu4
 			Add("OptionCode4", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Seçenek Kodu5
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Seçenek Kodu5
 			Add("OptionCode5", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Malzeme Seçenek Kodu
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Malzeme Seçenek Kodu
 			Add("ComponentOptionCode", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SIP_VER_MAL
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SIP_VER_MAL
 			pop.NDSType = NDSType.Amount;
 			Add("SIP_VER_MAL", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ELDE_BUL_MAL
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//ELDE_BUL_MAL
 			pop.NDSType = NDSType.Amount;
 			Add("ELDE_BUL_MAL", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//YIL_TAH_KUL_MIK
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//YIL_TAH_KUL_MIK
 			pop.NDSType = NDSType.Amount;
 			Add("YIL_TAH_KUL_MIK", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//EKON_SIP_MIKTAR
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//EKON_SIP_MIKTAR
 			pop.NDSType = NDSType.Amount;
 			Add("EKON_SIP_MIKTAR", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//PreviousBOM
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//PreviousBOM
 			Add("PreviousBOM", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//OTOMATIK_URETIM
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//OTOMATIK_URETIM
 			Add("OTOMATIK_URETIM", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ALFKOD
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//ALFKOD
 			Add("ALFKOD", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SAFKOD
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SAFKOD
 			Add("SAFKOD", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//KODTURU
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//KODTURU
 			Add("KODTURU", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			pop.MaxLength = 15;
 
 			Add("S_YEDEK1", pop);
@@ -597,7 +597,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("VolumeCode", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			pop.NDSType = NDSType.Amount;
 
 			Add("F_YEDEK3", pop);
@@ -612,7 +612,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("PointValue", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 
 			Add("C_YEDEK5", pop);
 
@@ -623,12 +623,12 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("ScaleProduct", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 
 			Add("B_YEDEK7", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 
 			Add("I_YEDEK8", pop);
 
@@ -640,35 +640,35 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("UnitPoint", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			Add("D_YEDEK10", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			Add("GIRIS_SERI", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			Add("CIKIS_SERI", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			Add("SERI_BAK", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SERI_MIK
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SERI_MIK
 			Add("SERI_MIK", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);
 			Add("SERI_GIR_OT", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SERI_CIK_OT
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SERI_CIK_OT
 			Add("SERI_CIK_OT", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SERI_BASLANGIC
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SERI_BASLANGIC
 			pop.MaxLength = 35;
 			Add("SERI_BASLANGIC", pop);
 
@@ -692,16 +692,16 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("PriceOrder", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//PLANLANACAK
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//PLANLANACAK
 			Add("PLANLANACAK", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//LOT_SIZECUSTOMER
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//LOT_SIZECUSTOMER
 			pop.NDSType = NDSType.Amount;
 			Add("LOT_SIZECUSTOMER", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//MIN_SIP_MIKTARCUSTOMER
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//MIN_SIP_MIKTARCUSTOMER
 			pop.NDSType = NDSType.Amount;
 			Add("MIN_SIP_MIKTARCUSTOMER", pop);
 
@@ -713,29 +713,29 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("DutyRateCode", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ABCKODU
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//ABCKODU
 			pop.MaxLength = 8;
 			Add("ABCKODU", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//PERFORMANSKODU
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//PERFORMANSKODU
 			pop.MaxLength = 4;
 			Add("PERFORMANSKODU", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SATICISIPKILIT
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SATICISIPKILIT
 			Add("SATICISIPKILIT", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//MUSTERISIPKILIT
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//MUSTERISIPKILIT
 			Add("MUSTERISIPKILIT", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SATINALMAKILIT
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SATINALMAKILIT
 			Add("SATINALMAKILIT", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SATISKILIT
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SATISKILIT
 			Add("SATISKILIT", pop);
 
 			pop = new NECOPOPForDAL();
@@ -757,7 +757,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("Heigth", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//SIPLIMITVAR
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//SIPLIMITVAR
 			Add("SIPLIMITVAR", pop);
 
 			pop = new NECOPOPForDAL();
@@ -766,11 +766,11 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("LastInventoryCode", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ONAYTIPI
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//ONAYTIPI
 			Add("ONAYTIPI", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//ONAYNUM
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//ONAYNUM
 			Add("ONAYNUM", pop);
 
 			pop = new NECOPOPForDAL();
@@ -812,7 +812,7 @@ namespace Dorlevel.POPS.Core.Inventory
 			Add("ConfigurationCode", pop);
 
 			pop = new NECOPOPForDAL();
-			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, (long)0);//Updated
+			pop.LanguageResource = new LanguageResource((long)LanguageModules.CORE, 0);//Updated
 			Add("Updated", pop);
 		}
 	}

@@ -95,7 +95,7 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
             smtp.Timeout = 500000;
             NetworkCredential myCreds = new NetworkCredential("SMTP_USER", "SMTP_PASSWORD");
             smtp.UseDefaultCredentials = false;
-            smtp.Credentials = (ICredentialsByHost)myCreds;
+            smtp.Credentials = myCreds;
 
             // Create the message
             MailMessage message = new MailMessage();

@@ -311,7 +311,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
             CRMSkySabitEkDAL extraDal = InvokeBll(Catalogs.DM.Core.CRM.CRM_COMPLAINTEXTENDEDDM.ToString(),
                 "GetComplaintExtra", ComplaintCode) as CRMSkySabitEkDAL;
             if (extraDal.RecordCount > 0)
-                CRMCompCF.GetFromCurrentRow((DataRow)extraDal.CurrentRow);
+                CRMCompCF.GetFromCurrentRow(extraDal.CurrentRow);
             else
             {
                 // Here InInsertMode refers to the extra-fields row, not the complaint. An existing
@@ -422,7 +422,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
                     complaintTracing.Reset();
                     // An empty tracing type falls back to None.
                     complaintTracing.TracingType = cmpRow["TAKIPTIPI"] != DBNull.Value ?
-                        (ComplaintTracingType)(new DBComplaintTracingType((Int16)cmpRow["TAKIPTIPI"]).EnumValue) : ComplaintTracingType.None;
+                        new DBComplaintTracingType((Int16)cmpRow["TAKIPTIPI"]).EnumValue : ComplaintTracingType.None;
                     complaintTracing.TracingCode = cmpRow["TAKIPKODU"].ToString();
                     // The description column is optional in the result set, so it is read only
                     // when present.
@@ -434,7 +434,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
                     if (extraDal.RecordCount > 0)
                     {
                         InInsertMode = false;
-                        CRMCompCF.GetFromCurrentRow((DataRow)extraDal.CurrentRow);
+                        CRMCompCF.GetFromCurrentRow(extraDal.CurrentRow);
                     }
                     else
                     {
@@ -467,7 +467,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
                 if (currentExtraDal.RecordCount > 0)
                 {
                     InInsertMode = false;
-                    CRMCompCF.GetFromCurrentRow((DataRow)currentExtraDal.CurrentRow);
+                    CRMCompCF.GetFromCurrentRow(currentExtraDal.CurrentRow);
                 }
                 else
                 {
@@ -607,7 +607,7 @@ public class NUserControls_NPTemelSet_CRM_CRMComplaintOperation :
         {
             if (extraDal.InNewRecord || extraDal.Found)
                 extraDal.ComplaintCode = this.ComplaintCode;
-            CRMCompCF.SetToCurrentRow((DataRow)extraDal.CurrentRow);
+            CRMCompCF.SetToCurrentRow(extraDal.CurrentRow);
             if (extraDal.InNewRecord)
                 extraDal.CommitNewRecord();
             InvokeBll(Catalogs.DM.Core.CRM.CRM_COMPLAINTEXTENDEDDM.ToString(),

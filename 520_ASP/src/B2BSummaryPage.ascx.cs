@@ -99,7 +99,7 @@ public class NUserControls_NPTemelSet_B2B_Order_B2BSummaryPage : RCDataSourceUse
     [DorlevelCategory]
     [NotifyParentProperty(true)]
     [PersistenceMode(PersistenceMode.InnerProperty)]
-    [DefaultValue((string)null)]
+    [DefaultValue(null)]
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
     public SummaryPageParam DesignParameters
     {

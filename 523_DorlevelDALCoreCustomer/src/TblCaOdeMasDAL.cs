@@ -138,7 +138,7 @@ namespace Dorlevel.DAL.Core.Customer
 			// Each read builds a new EntityBranchId over this row, so no copy is cached. Set
 			// passes the value to Assign on such a wrapper, and the passed object itself is not
 			// stored here.
-			get { return new EntityBranchId((IBranchEntityStdColumns)this); }
+			get { return new EntityBranchId(this); }
 			set { EntityBranchId.Assign(value); }
 		}
 

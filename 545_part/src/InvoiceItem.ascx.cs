@@ -74,7 +74,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
             int value = RCWEBCoreLib.GetValue<int>(this.ViewState, "fItemCount", -1);
             if (value == -1)
             {
-                ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.FindKey);
+                ActiveDataSource.Navigate(DBNavigation.FindKey);
                 DataTable dtTCS = ActiveDataSource.DataTable.Rows[0]["UISTHAR"] as DataTable;
                 if (RCCoreLib.Assigned(dtTCS))
                 {
@@ -125,7 +125,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
     {
         ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
-        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
+        ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
     }
 
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -261,7 +261,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
     {
         // Handlers must be attached before Navigate, or the fetch runs without the UISTHAR member.
         prepareDS();
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.FindKey, new object[] { base.UIObject.GetTypeToChar(DocumentType), DocumentNumber, CustCode });
+        ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { base.UIObject.GetTypeToChar(DocumentType), DocumentNumber, CustCode });
         // The fetch is expected to return at least one row, and that row holds the lines as a
         // nested table.
         DataTable dtTCS = ActiveDataSource.DataTable.Rows[0]["UISTHAR"] as DataTable;
@@ -312,7 +312,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
                 // OnGetPostDataTable handlers read it during the post. It keeps the last item
                 // after the loop.
                 currentItemToPost = new PostableItem() { CurrentRowToPost = currentRow, ItemIndex = i++ };
-                ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
+                ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
             }
         }
     }
@@ -351,7 +351,7 @@ public partial class InvoiceItem : RCDataSourceUserControl<InvoiceUI, InvoicePOP
         // The table must hold a Guid under this key, or the cast throws. The value goes to
         // ViewState so it lasts across postbacks.
         InvoiceGuid = (Guid)ht[DualDataKeys.Core.Invoice.InvoiceGuid];
-        ((BaseRCDataSource)ActiveDataSource).ROPGuid = InvoiceGuid.ToString();
+        ActiveDataSource.ROPGuid = InvoiceGuid.ToString();
     }
 
     public string[] Keys

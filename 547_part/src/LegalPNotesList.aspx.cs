@@ -26,6 +26,6 @@ public partial class NPTemelSet_CPN_CustomerPNote_Reports_LegalPNotesList : CPNR
         base.OnInit(e);        
         // Hands the page's data object to the filter control at startup; the cast throws
         // InvalidCastException if UIObject is not a BaseNECOUI.
-        ucFilter.SetMainPOPS((BaseNECOUI)UIObject);
+        ucFilter.SetMainPOPS(UIObject);
     }    
 }

@@ -72,7 +72,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_Misc : Ca
         // fields.
         if (!args.Visible) return;
         
-        switch (((NECOPOP)args.POPObject).POPKey)
+        switch (args.POPObject.POPKey)
         {
             case "Code":
                 args.Visible = base.UIObject.IsAccounIntegrationActive();

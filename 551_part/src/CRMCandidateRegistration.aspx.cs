@@ -158,7 +158,7 @@ public class NPTemelSet_CRM_CRMCandidateRegistration : CRMBusinessPage
         {
             // Only the first entry of CustomerInfo is read, taken as the customer code.
             string[] curInfo = (string[])this.PartManager.FindDPart(dpartCustReg.ID).GetData("CustomerInfo");
-            ((NUserControls_NPTemelSet_CRM_CRMCustomerInfo)RCCustomerInfo).CustomerCode = curInfo[0];
+            RCCustomerInfo.CustomerCode = curInfo[0];
         }
     }
 
@@ -166,16 +166,16 @@ public class NPTemelSet_CRM_CRMCandidateRegistration : CRMBusinessPage
     {
         // The code shown in the info panel is passed on, so the activated step works on the same
         // customer.
-        this.PartManager.ActivateDPart("dpartCustReg", ((NUserControls_NPTemelSet_CRM_CRMCustomerInfo)RCCustomerInfo).CustomerCode);
+        this.PartManager.ActivateDPart("dpartCustReg", RCCustomerInfo.CustomerCode);
     }
 
     public void RegisterCandidate()
     {
-        this.PartManager.ActivateDPart("dpCandMain", ((NUserControls_NPTemelSet_CRM_CRMCustomerInfo)RCCustomerInfo).CustomerCode);//Müşteri kodu da gönderilir
+        this.PartManager.ActivateDPart("dpCandMain", RCCustomerInfo.CustomerCode);//Müşteri kodu da gönderilir
     }
 
     public void ShowSelectCustomer()
     {
-        this.PartManager.ActivateDPart("dpartSelCust", ((NUserControls_NPTemelSet_CRM_CRMCustomerInfo)RCCustomerInfo).CustomerCode);
+        this.PartManager.ActivateDPart("dpartSelCust", RCCustomerInfo.CustomerCode);
     }
 }

@@ -213,7 +213,7 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
         // Parameters can only hide a field that is already visible, never show a hidden one.
         if (args.Visible)
         {
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "ProjectCode":
                     args.Visible = Convert.ToBoolean(base.Parameters["Core.Project"]);

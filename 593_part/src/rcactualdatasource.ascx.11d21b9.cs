@@ -396,7 +396,7 @@ public class NUserControls_NPTemelSet_Budget_RCActualDataSource : Dorlevel.WEB.U
         Dorlevel.Core.RCCoreLib.Assert(Dorlevel.Core.RCCoreLib.NotAssigned(partData), Dorlevel.Resource.Common.TextResource.CantBeNull("Part data"));
         this.BudgetId = System.Convert.ToInt32(partData[0]);
         this.PType = (Dorlevel.DAL.Core.Budget.ProviderType)partData[1];
-        (ComponentProvider as NUserControls_NPTemelSet_Budget_CTSProvider).PType = this.PType;
+        ComponentProvider.PType = this.PType;
         this.PDTypes = (Dorlevel.DAL.Core.Budget.ProviderDataType[])partData[2];
         this.ComponentIds = Dorlevel.Core.RCCoreLib.Assigned(partData[3]) ? ((int[])(partData[3])) : null;
     }

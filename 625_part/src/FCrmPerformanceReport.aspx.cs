@@ -109,9 +109,9 @@ public class NPTemelSet_CRM_Reports_CrmPerformanceReport :
 
 
         // Falls back to "TRY" when the page has no "Common.Currency" parameter.
-        string baseCurText = RCCoreLib.NotAssigned((((Page)this).Page as RCBusinessPage).Parameters["Common.Currency"])
+        string baseCurText = RCCoreLib.NotAssigned((this.Page as RCBusinessPage).Parameters["Common.Currency"])
                                  ? "TRY"
-                                 : (((Page)this).Page as
+                                 : (this.Page as
                                                  RCBusinessPage).Parameters["Common.Currency"].ToString();
 
 

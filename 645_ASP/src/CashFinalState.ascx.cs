@@ -29,7 +29,7 @@ using ASP;
 
 using Part = Dorlevel.WEB.UI.Part;
 
-[BWFProgram(3), BWFModule((short)6)]
+[BWFProgram(3), BWFModule(6)]
 public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUserControl, Part.IDataProcess, Part.IDualDataProcess, IConsume, ICodeDefinition
 {
     #region Properties
@@ -243,9 +243,9 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
 
                 ((Label)e.Item.FindControl("iTip")).Text = capOncekiHareketler;
 
-                ((RCDBLabel)(RCDBNumberLabel)e.Item.FindControl("iInput")).SetValue(fGelir);
-                ((RCDBLabel)(RCDBNumberLabel)e.Item.FindControl("iOutput")).SetValue(fGider);
-                ((RCDBLabel)(RCDBNumberLabel)e.Item.FindControl("iBalance")).SetValue(fGelir - fGider);
+                ((RCDBNumberLabel)e.Item.FindControl("iInput")).SetValue(fGelir);
+                ((RCDBNumberLabel)e.Item.FindControl("iOutput")).SetValue(fGider);
+                ((RCDBNumberLabel)e.Item.FindControl("iBalance")).SetValue(fGelir - fGider);
             }
         }
     }
@@ -382,7 +382,7 @@ public partial class NUserControls_NPTemelSet_Cash_CashFinalState : RCBusinessUs
     private string GetZerosInNDSFormat(NDSType ndsType)
     {
         String pattern = String.Empty;
-        for (byte loopCount = (byte)NDS[ndsType], i = 0; i < loopCount; i++)
+        for (byte loopCount = NDS[ndsType], i = 0; i < loopCount; i++)
             pattern += "0";
 
         return pattern;

@@ -92,7 +92,7 @@ public class NUserControls_InvoiceItems :
             (Dorlevel.WEB.WebForms.Core.B2B.Common.IB2BOrderListControl)this.CreateListControl();
         ctrl.OnListControl += new Dorlevel.WEB.WebForms.Core.B2B.Common.OnListControl(ctrl_OnList);
 
-        (ActiveDataSource as RCDataSource).OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
+        ActiveDataSource.OnGetPostDataTable += new OnGetPostDataTable(ActiveDataSource_OnGetPostDataTable);
         ActiveDataSource.OnCollectActiveMembers += new OnCollectActiveMembers(ActiveDataSource_OnCollectActiveMembers);
         ActiveDataSource.OnBeforeInvoke += new OnBeforeInvoke(ActiveDataSource_OnBeforeInvoke);
         ActiveDataSource.ROPCacheDuration = 10000;

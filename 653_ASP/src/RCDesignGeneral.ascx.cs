@@ -283,7 +283,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignGeneral :
         if (IncKeyNo > 0)
         {
             ActiveDataSource.ROPGuid = ActiveDesignGuid.ToString();
-            ((BaseRCDataSource)(this.ActiveDataSource)).Navigate(DBNavigation.FindKey, new object[] { IncKeyNo });
+            this.ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { IncKeyNo });
         }
     }
 

@@ -280,7 +280,7 @@ namespace Dorlevel.Installation.Application
             // btnInstallW32
             // 
             this.btnInstallW32.BackColor = System.Drawing.Color.DarkGray;
-            this.btnInstallW32.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.btnInstallW32.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
             this.btnInstallW32.Location = new System.Drawing.Point(496, 232);
             this.btnInstallW32.Name = "btnInstallW32";
             this.btnInstallW32.Size = new System.Drawing.Size(122, 22);

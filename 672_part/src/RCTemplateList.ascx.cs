@@ -65,7 +65,7 @@ public partial class NUserControls_RCTemplateList : RCXGridUserControl<BelgeSabl
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         base.DoFormLoad(sender, e);
-        ((NGrid)(this.Grid)).AllowPaging = true;
+        this.Grid.AllowPaging = true;
         this.Grid.ClickCellButton += new EventHandler<CommandEventArgs>(Grid_ClickCellButton);
     }
 

@@ -61,7 +61,7 @@ public class NPTemelSet_CPN_CompanyCheck_Reports_CheckListIssuedTo :
     protected override void OnInit(EventArgs e)
     {
         base.OnInit(e);
-        ((NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter)ucFilter).SetMainPOPS((Dorlevel.Core.UI.BaseNECOUI)UIObject);
+        ucFilter.SetMainPOPS(UIObject);
     }
     
     protected override void DoFormLoad(object sender, EventArgs e)
@@ -70,8 +70,8 @@ public class NPTemelSet_CPN_CompanyCheck_Reports_CheckListIssuedTo :
         // cheques and turns StateHasReturn off. The casts throw InvalidCastException if ucFilter
         // is a different control type.
         base.DoFormLoad(sender, e);
-        ((NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter)ucFilter).StateHasReturn = false;
-        ((NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFilter)ucFilter).FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck;
+        ucFilter.StateHasReturn = false;
+        ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck;
     }
     #endregion
 }

@@ -192,7 +192,7 @@ public class NUserControls_CRMSurveyAnswerMaster : RCDataSourceUserControl<CRMAn
             return;
         }
 
-        SetParticipiantTitleInfo((object[])ucCRMSurverPrtcpntReg.GetParticipiantInfo());
+        SetParticipiantTitleInfo(ucCRMSurverPrtcpntReg.GetParticipiantInfo());
         mv.SetActiveView(vSrvyAnswer);
     }
 

@@ -117,7 +117,7 @@ public class NUserControls_NPTemelSet_CRM_CRMCustomerInfo : RCDataUserControl<Ca
 
     public void RefreshCustomerInfo(string custCode)
     {
-        ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("CARI_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equal, custCode);
+        ActiveDataSource.Filters = new SQLCondition("CARI_KOD", Dorlevel.Database.SQLQuery.SQLOperator.Equal, custCode);
         ActiveDataSource.Navigate(DBNavigation.First);
 
         // This label has no DataField and is not filled by binding. OnPreRender compares it with

@@ -246,7 +246,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CustomerCheck_Custome
     {
 
         PackSecurity ps = null;
-        switch (((BoundField)ugc).DataField)
+        switch (ugc.DataField)
         {
             case "BOUNCEDCHECK":
                 if (fPlaceCode == Dorlevel.DAL.Core.B2B.Reports.PlaceType.Giro)

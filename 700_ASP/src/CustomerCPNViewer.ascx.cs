@@ -52,7 +52,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_CustomerCPNVie
     private SQLFilter GetPlaceFilter(PlaceType placeCode)
     {
         // Compares the SC_YERI column with the char code that DBPlaceType maps the place to.
-        return new SQLCondition("SC_YERI", SQLOperator.Equal, (char)(DBEnum<PlaceType, char>)new DBPlaceType(placeCode));
+        return new SQLCondition("SC_YERI", SQLOperator.Equal, (char)new DBPlaceType(placeCode));
     }
 
     protected override void OnPreRender(EventArgs e)

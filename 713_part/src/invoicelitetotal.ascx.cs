@@ -342,7 +342,7 @@ public class InvoiceLiteTotal : RCDataSourceUserControl<InvoiceUI, InvoicePOPS>,
         // layout hides them. The handlers and GetAdditionalColumnsAndValues read them.
         if (args.Visible == false)
         {
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "GeneralDiscount1":
                 case "GenDisc1Ratio":

@@ -37,7 +37,7 @@ public partial class NUserControls_NPTemelSet_CRM_SelectCustomer_CRMSelectCustom
             // user's information key, and the setter then keeps the result in ViewState for later
             // postbacks.
             if (!ViewState["CurrCrmUserCode"].Assigned())
-                this.CurrCrmUserCode = RCWEBCoreLib.GetPageCacheValue(this.Page, this.LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => ((IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(this.LogonDetail, false, null, CRM_USERS, "GetCurrentUserCRMCode", null)).ToString());
+                this.CurrCrmUserCode = RCWEBCoreLib.GetPageCacheValue(this.Page, this.LogonDetail.UserInformationKey + "GetCurrentUserCRMCode", () => ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(BLLInvokeHelper.CreateBLLInvokeParamTable(this.LogonDetail, false, null, CRM_USERS, "GetCurrentUserCRMCode", null)).ToString());
 
             return ViewState["CurrCrmUserCode"].ToString();
         }

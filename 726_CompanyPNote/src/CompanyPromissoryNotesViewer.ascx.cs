@@ -139,7 +139,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
     {
         PackSecurity security;
 
-        if (((BoundField)ugc).DataField.Equals("RETURNPNOTE", StringComparison.InvariantCultureIgnoreCase))
+        if (ugc.DataField.Equals("RETURNPNOTE", StringComparison.InvariantCultureIgnoreCase))
         {
             // On NetLite the return column is always hidden, whatever the rights.
             if (UIObject.IsNetLite())
@@ -152,7 +152,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_CompanyPNote_CompanyP
                 ugc.Hidden = !security.AllowInsert && !security.AllowQuery && !security.AllowUpdate && !security.AllowDelete;
             }
         }
-        else if (((BoundField)ugc).DataField.Equals("PNOTEPAYMENT", StringComparison.InvariantCultureIgnoreCase))
+        else if (ugc.DataField.Equals("PNOTEPAYMENT", StringComparison.InvariantCultureIgnoreCase))
         {
             security = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, 11, 10);
             ugc.Hidden = !security.AllowInsert && !security.AllowQuery && !security.AllowUpdate && !security.AllowDelete;

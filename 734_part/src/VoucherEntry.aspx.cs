@@ -31,7 +31,7 @@ public class NPTemelSet_Accounting_VoucherEntry : TSBusinessPage,
         // One resource sets both the page container caption and the panel caption, replacing the
         // caption written in the markup.
         LangBag.AddControlPropRes(Page as RCPage, new Dorlevel.Core.LanguageResource(12, 37), "ContainerCaption");
-        LangBag.AddControlPropRes(dpVoucherEntry as Dorlevel.WEB.UI.Part.RCDPartASCX, new Dorlevel.Core.LanguageResource(12, 37), "Caption");
+        LangBag.AddControlPropRes(dpVoucherEntry, new Dorlevel.Core.LanguageResource(12, 37), "Caption");
     }
 
     protected override void DoAddParameterKeyList(List<string> list) {

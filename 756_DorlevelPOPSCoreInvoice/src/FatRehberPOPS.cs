@@ -39,7 +39,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop = new NECOPOPForDAL();
             pop.LanguageResource = LANG.PARENTRECORDNO;
             pop.OrderIndex = 2;
-            ((NECOPOPForInput)pop).MaxLength = 15;
+            pop.MaxLength = 15;
             this.Add("InvoiceWaybillID", pop);
 
             //Invoice Document Date
@@ -52,14 +52,14 @@ namespace Dorlevel.POPS.Core.Invoice
             pop = new NECOPOPForDAL();
             pop.LanguageResource = LANG.CUSTOMERCODE;
             pop.OrderIndex = 4;
-            ((NECOPOPForInput)pop).MaxLength = 15;
+            pop.MaxLength = 15;
             this.Add("CustomerCode", pop);
 
             //Customer Name
             pop = new NECOPOPForDAL();
             pop.LanguageResource = LANG.DELIVERYADRESSCARINAME;
             pop.OrderIndex = 5;
-            ((NECOPOPForInput)pop).MaxLength = 100;
+            pop.MaxLength = 100;
             this.Add("CustomerName", pop);
 
             //Document's Serial Number
@@ -68,7 +68,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // serial number.
             pop.LanguageResource = LANG.INVOICESERINO;
             pop.OrderIndex = 6;
-            ((NECOPOPForInput)pop).MaxLength = 20;
+            pop.MaxLength = 20;
             this.Add("Description", pop);
 
             //Department

@@ -43,7 +43,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // during init unless NECOPOPForDAL derives from it. The required rule is added with no
             // group name, while the invoice-operation screens name a group for theirs.
             pop.LookUps.Add(new POPForLookUp(EXPORT_LOCATIONS, "KONUM_KODU"));
-            ((NECOPOPForInput)pop).ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
+            pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             this.Add("KONUM_KODU", pop);
 
             //KONUM_ADI varchar (255)   Locaiton Name

@@ -80,7 +80,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             (this["DocumentNumber"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "DocNumberChangeVal"));
             (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "DocNumberChangeVal"));
-            (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(((NECOPOP)this["CustomerCode"]).CodeID), "DocNumberChangeVal"));
+            (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(this["CustomerCode"].CodeID), "DocNumberChangeVal"));
         }
     }
 
@@ -106,7 +106,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             (this["DocumentNumber"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CustCodeChangeVal"));
             (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CustCodeChangeVal"));
-            (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(((NECOPOP)this["CustomerCode"]).CodeID), "CustCodeChangeVal"));            
+            (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(this["CustomerCode"].CodeID), "CustCodeChangeVal"));            
         }
     }
 
@@ -131,7 +131,7 @@ namespace Dorlevel.POPS.Core.Invoice
 
             (this["DocumentNumber"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CopyVal"));
             (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CopyVal"));
-            (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(((NECOPOP)this["CustomerCode"]).CodeID), "CopyVal"));
+            (this["CustomerCode"] as NECOPOPForInput).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(this["CustomerCode"].CodeID), "CopyVal"));
         }
     }
 

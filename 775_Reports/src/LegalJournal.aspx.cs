@@ -134,7 +134,7 @@ public partial class NPTemelSet_Accounting_Reports_LegalJournal : AccountingRepo
             bool hasReference = false;
             char fxAccountingSupport = '\0';
 
-            switch (((NECOPOP)(args.POPObject)).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "PrintAdjustedValues":
                     fxAccountingSupport = Convert.ToChar(this.Parameters["Core.FXAccountingSupport"]);

@@ -53,8 +53,8 @@ public partial class NUserControls_NPTemelSet_Cash_CashDayClosingInfoList : RCBu
             // The counter starts at 0 each request, so SeqNo runs 1, 2, 3… in bind order and is
             // the key CashInfo_OnDoDayClosing uses to find the item. With three columns, items 3,
             // 6 and 9 close the table row and the rest open the next cell.
-            fUCInfo.SeqNo = ++fItemCounter;                
-            ((BaseRCDataSource)fUCInfo.ActiveDataSource).SetDataTableToUI(fDataSource); // Repeater in ItemDataBound event inde her dongude view unun propertysine atama yapar.
+            fUCInfo.SeqNo = ++fItemCounter;
+            fUCInfo.ActiveDataSource.SetDataTableToUI(fDataSource); // Repeater in ItemDataBound event inde her dongude view unun propertysine atama yapar.
             fUCInfo.ApplyPOPs();                
             // Her sutundaki hucreyi bir sonraki sutuna baglar.
             if (this.columnCount == 1 || fItemCounter % this.columnCount == 0)

@@ -25,14 +25,14 @@ namespace Dorlevel.POPS.Core.Customer
             // MaxLength throws a NullReferenceException.
             base.DoInit();
 
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString1)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString2)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString3)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString4)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString5)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString6)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString7)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
-            ((this[nameof(TBLCASABITEKDAL.UserDefinedString8)] as NECOPOPForDAL) as NECOPOPForInput).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString1)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString2)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString3)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString4)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString5)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString6)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString7)] as NECOPOPForDAL).MaxLength = 50;
+            (this[nameof(TBLCASABITEKDAL.UserDefinedString8)] as NECOPOPForDAL).MaxLength = 50;
         }
     }
 

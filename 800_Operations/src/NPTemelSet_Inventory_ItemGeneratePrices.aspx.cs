@@ -130,14 +130,14 @@ public class NPTemelSet_Inventory_ItemGeneratePrices : RCUIBusinessPage<ItemGene
 
         langBag.AddControlPropRes(Page as RCPage, new Dorlevel.Core.LanguageResource(4, 243), "ContainerCaption");
         // The index order here must stay in step with the enum casts in btnOK_Click.
-        langBag.AddObjectPropRes((object)rcrblPriceType.Items[0], lr_LastPurcPrice, "Text");
-        langBag.AddObjectPropRes((object)rcrblPriceType.Items[1], lr_MaxPurcPrice, "Text");
-        langBag.AddObjectPropRes((object)rcrblPriceType.Items[2], lr_LastPurchaseAndDate, "Text");
+        langBag.AddObjectPropRes(rcrblPriceType.Items[0], lr_LastPurcPrice, "Text");
+        langBag.AddObjectPropRes(rcrblPriceType.Items[1], lr_MaxPurcPrice, "Text");
+        langBag.AddObjectPropRes(rcrblPriceType.Items[2], lr_LastPurchaseAndDate, "Text");
 
-        langBag.AddObjectPropRes((object)rcrblPurchasePriceType.Items[0], lr_FirstPurcPrice, "Text");
-        langBag.AddObjectPropRes((object)rcrblPurchasePriceType.Items[1], lr_SecPurcPrice, "Text");
-        langBag.AddObjectPropRes((object)rcrblPurchasePriceType.Items[2], lr_ThirdPurcPrice, "Text");
-        langBag.AddObjectPropRes((object)rcrblPurchasePriceType.Items[3], lr_FourthPurcPrice, "Text");
+        langBag.AddObjectPropRes(rcrblPurchasePriceType.Items[0], lr_FirstPurcPrice, "Text");
+        langBag.AddObjectPropRes(rcrblPurchasePriceType.Items[1], lr_SecPurcPrice, "Text");
+        langBag.AddObjectPropRes(rcrblPurchasePriceType.Items[2], lr_ThirdPurcPrice, "Text");
+        langBag.AddObjectPropRes(rcrblPurchasePriceType.Items[3], lr_FourthPurcPrice, "Text");
 
         var msgGrp = langBag.AddGroup("Captions");
         msgGrp.AddCodeRes("OppCompleted", lr_OperationCompleted);

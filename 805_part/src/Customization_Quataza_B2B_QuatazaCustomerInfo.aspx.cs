@@ -72,7 +72,7 @@ public class Customization_Quataza_B2B_QuatazaCustomerInfo : Dorlevel.WEB.WebFor
 
 	private void fillDelCust()
 	{
-		if (Dorlevel.Core.RCCoreLib.Assigned((Object)CustCode.CustomerCode))
+		if (Dorlevel.Core.RCCoreLib.Assigned(CustCode.CustomerCode))
 		{
 			System.Data.DataTable custs = getDelCusts(CustCode.CustomerCode);
 
@@ -88,7 +88,7 @@ public class Customization_Quataza_B2B_QuatazaCustomerInfo : Dorlevel.WEB.WebFor
 				cmbDelCust.Items.Add (li);
 			}
 			
-			btnExpList.Visible = custs.Rows.Count > 0 && Dorlevel.Core.RCCoreLib.Assigned((Object)System.Convert.ToString(custs.Rows[0][0]));
+			btnExpList.Visible = custs.Rows.Count > 0 && Dorlevel.Core.RCCoreLib.Assigned(System.Convert.ToString(custs.Rows[0][0]));
 		}
 	}
 
@@ -155,7 +155,7 @@ public class Customization_Quataza_B2B_QuatazaCustomerInfo : Dorlevel.WEB.WebFor
 		}
 		System.Data.DataTable custs = this.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", sql) as System.Data.DataTable;
 
-        custInfo.Visible = custs.Rows.Count > 0 && Dorlevel.Core.RCCoreLib.Assigned((Object)System.Convert.ToString(custs.Rows[0][0]));
+        custInfo.Visible = custs.Rows.Count > 0 && Dorlevel.Core.RCCoreLib.Assigned(System.Convert.ToString(custs.Rows[0][0]));
 		
 		if (custInfo.Visible)
         {

@@ -50,16 +50,16 @@ public class NPTemelSet_CRM_CrmActivity : RCXGridUserControl<CRMMonitoringActivi
         MonUserFilter.GroupInfoShare = GroupInfoShare;
         MonFilter.OnRefreshButtonClick += OnRefresh;
 
-        (Grid as NGrid).OnColumnSize += Grid_OnColumnSize;
+        Grid.OnColumnSize += Grid_OnColumnSize;
         // This is resolved at load so that Grid_OnColumnSize can match the UpdatedStatus column by
         // its field name.
         fstatusAsStringDALField = UIObject.GridColumns.POPfromKeyName("UpdatedStatus").ColumnName;
 
         Grid.OnArrangeCellCodeID += Grid_OnArrangeCellCodeID;
 
-        (Grid as NGrid).OnColumnVisible += new NGrid.OnColumnVisibleEvent(Grid_OnColumnVisible);
+        Grid.OnColumnVisible += new NGrid.OnColumnVisibleEvent(Grid_OnColumnVisible);
 
-        (Grid as NGrid).UIObject = new CRMMonitoringActivityGridUI();
+        Grid.UIObject = new CRMMonitoringActivityGridUI();
     }
     private void Grid_OnColumnVisible(Dorlevel.WEB.UI.Grid.NBoundField ugc)
     {

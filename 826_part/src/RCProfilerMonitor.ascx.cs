@@ -124,7 +124,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
             // bitwise OR of their two values, and no rows leave 0, which later yields an empty
             // list.
             ServiceType tempService = ServiceType.None;
-            TraceItem tempItem = (TraceItem)0;
+            TraceItem tempItem = 0;
             List<string> tempMachines = new List<string>();
             List<string> tempUsers = new List<string>();
        
@@ -153,7 +153,7 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
             while(resultUserDAL.MoveNext())
             {
                 // Empty rows and rows whose UserId is -1 are not listed.
-                if (!resultUserDAL.IsEmpty && !resultUserDAL.UserId.Equals((short)-1))
+                if (!resultUserDAL.IsEmpty && !resultUserDAL.UserId.Equals(-1))
                     tempUsers.Add(resultUserDAL.NameSurname);
             }
 

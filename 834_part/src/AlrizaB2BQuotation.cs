@@ -155,11 +155,11 @@ public partial class AlrizaB2BQuotation : B2BContainerPage
 
     private void ucItemSrc_OnSearchControl(SQLFilter sqlFilter, SQLColumnSort[] sqlSort)
     {
-        ((NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsSimpleGrid)ucGridResults).DoSearchControl(sqlFilter, sqlSort);
+        ucGridResults.DoSearchControl(sqlFilter, sqlSort);
         trSRGrid.Visible = true;
         wpSR.Expanded = true;
         // The "no results" label shows only when the search returned zero rows.
-        lblSearchRes.Visible = ((NUserControls_NPTemelSet_B2B_Order_ItemSearchResultsSimpleGrid)ucGridResults).SearchResultsCount <= 0;
+        lblSearchRes.Visible = ucGridResults.SearchResultsCount <= 0;
     }
 
     private void ucEditItems_OnDefaultData(Hashtable AdditionalColumnsAndValues)
@@ -204,7 +204,7 @@ public partial class AlrizaB2BQuotation : B2BContainerPage
 
     public void DoCalculation()
     {
-        ((B2BEditItemDetail)ucEditItems).SaveUIData();
+        ucEditItems.SaveUIData();
         // Cart edits are saved before the summary is shown.
         mv.SetActiveView(viewSummary);
         upMain.Update();
@@ -213,15 +213,15 @@ public partial class AlrizaB2BQuotation : B2BContainerPage
     protected void btnUrunSec_Click(object sender, EventArgs e)
     {
         // Header and description input is saved before the view changes to item selection.
-        CustomerCode = ((AlrizaB2BMasterEx)ucConstInfo).CustomerCode;        
-        ((AlrizaB2BMasterEx)ucConstInfo).SaveUIData();
-        ((NUserControls_NPTemelSet_B2B_Order_OrderAdditionalDescriptions)ucAddDesc).SaveUIData();
+        CustomerCode = ucConstInfo.CustomerCode;
+        ucConstInfo.SaveUIData();
+        ucAddDesc.SaveUIData();
         mv.SetActiveView(viewItems);
     }
 
     protected void btnBackMaster_Click(object sender, EventArgs e)
     {
-        ((B2BEditItemDetail)ucEditItems).SaveUIData();
+        ucEditItems.SaveUIData();
         mv.SetActiveView(viewMaster);
     }
 
@@ -237,7 +237,7 @@ public partial class AlrizaB2BQuotation : B2BContainerPage
 
     protected void btnSave_Click(object sender, EventArgs e)
     {
-        ((NUserControls_NPTemelSet_B2B_Order_B2BPaymentDate)ucPaymentDate).SaveUIData();
+        ucPaymentDate.SaveUIData();
         Save();
         // On failure the summary view stays active.
         if (SaveOk)

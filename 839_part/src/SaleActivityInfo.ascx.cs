@@ -317,7 +317,7 @@ public partial class MyCustomer_SaleActivityInfo : MyCustomerInfoDataSourceContr
         // InvalidCastException. A null source draws nothing.
         if (RCCoreLib.Assigned(DataSource))
         {
-            DataSet Ds = (DataSet)DataSource;
+            DataSet Ds = DataSource;
             WriteSaleActivities(Ds);
         }
     }

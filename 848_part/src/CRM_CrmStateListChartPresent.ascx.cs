@@ -84,7 +84,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmStateListChartPresent : RCU
 
         // On creation the chart always shows state 0. Any other state needs its own call with that
         // state number.
-        BindStateSumInfoChartData((byte)0);
+        BindStateSumInfoChartData(0);
     }
 
     protected override void DoAfterLanguageBagReady(object sender, EventArgs e)

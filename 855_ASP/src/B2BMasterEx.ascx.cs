@@ -56,7 +56,7 @@ public class B2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB2BMast
     {
         base.DoFormLoad(sender, e);
         ActiveDataSource.OnBeforeInvoke += ActiveDataSource_OnBeforeInvoke;
-        ((BaseRCDataSource)ActiveDataSource).OnGetPostDataTable += ActiveDataSource_OnGetPostDataTable;
+        ActiveDataSource.OnGetPostDataTable += ActiveDataSource_OnGetPostDataTable;
     }
 
     protected void cmbTip_SelectedIndexChanged(object sender, EventArgs e)
@@ -69,7 +69,7 @@ public class B2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB2BMast
         // The base runs first, then the DeliveryCurrentAccount CodeID is cleared, so whatever the
         // base set does not survive.
         base.DoBeforeApplyPOPFunctions();
-        ((Dorlevel.Core.UI.BaseNECOUI)UIObject).BaseTypeNECOPops["DeliveryCurrentAccount"].CodeID = null;
+        UIObject.BaseTypeNECOPops["DeliveryCurrentAccount"].CodeID = null;
     }
 
     protected override void DoActivationDataBind()
@@ -173,11 +173,11 @@ public class B2BMasterEx : RCDataSourceUserControl<OrderUI, OrderPOPS>, IB2BMast
 
     public void SaveUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
+        ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
     }
 
     public void LoadUIData()
     {
-        ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.Current);
+        ActiveDataSource.Navigate(DBNavigation.Current);
     }
 }

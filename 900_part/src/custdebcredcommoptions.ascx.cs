@@ -91,7 +91,7 @@ public class NUserControls_NPTemelSet_Customer_Reports_CustDebCredCommOptions : 
             // Can only hide a notification option. An option that is already hidden is never shown
             // here.
             if (args.Visible) {
-                switch (((NECOPOP)args.POPObject).POPKey) {
+                switch (args.POPObject.POPKey) {
                     case "SendEmail":
                         if (!SendEmailSMSActive)
                             args.Visible = false;

@@ -137,7 +137,7 @@ public class NPTemelSet_Accounting_Reports_TrialBalance : AccountingReportWPage<
         {
             bool BranchSupportAccounting, IsHeadQuarter, IsHolding;
             char FXAccountingSupport = '\0';
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "PrintDifferenceAccounts":
                     FXAccountingSupport = Convert.ToChar(Parameters["Core.FXAccountingSupport"]);

@@ -20,8 +20,8 @@ public class NUserControls_NPTemelSet_CRM_Survey_CRMSurveyPreview : SurveyViewBa
                     base.setSurveyContentEDALCursorPosition(dal.ContentCode);
 
                     SurveyAnswerBaseControl surveyAnswerControl = ComponentFactory
-                        .CreateComponent(new DBContCategoryType(((TBLCRMANKICERIKDAL)surveyContentEDAL).CategoryType).EnumValue,
-                        new DBContAnswerType(((TBLCRMANKICERIKDAL)surveyContentEDAL).AnswerType).EnumValue)
+                        .CreateComponent(new DBContCategoryType(surveyContentEDAL.CategoryType).EnumValue,
+                        new DBContAnswerType(surveyContentEDAL.AnswerType).EnumValue)
                         as SurveyAnswerBaseControl;
 
                     // Preview only, so every answer control is read-only.

@@ -279,7 +279,7 @@ using System.Web.UI.WebControls;
 		/// <summary>
 		/// NDS Decimal
 		/// </summary>
-		protected int NDSDecimal { get { return (int)NDS[NDSType.Amount]; } }
+		protected int NDSDecimal { get { return NDS[NDSType.Amount]; } }
 
 		protected override void DoFormCreate(object sender, EventArgs e)
 		{

@@ -34,7 +34,7 @@ public partial class NPCommon_PageDesigner_ViewPagesYouHavePermission : RCUIBusi
 
 
         // With no permitted pages, the loop never runs and an empty table is still added.
-        while (((DataTableReader)dr).Read())
+        while (dr.Read())
         {
             //Title
             System.Web.UI.HtmlControls.HtmlGenericControl span = new System.Web.UI.HtmlControls.HtmlGenericControl("span");

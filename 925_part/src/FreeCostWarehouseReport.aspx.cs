@@ -90,7 +90,7 @@ public partial class NPTemelSet_Inventory_Reports_FreeCostWarehouseReport : Inve
         rcchbFXCost.Enabled = false;
         if (args.Visible)
         {
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "IncludeBranches":
                     byte usageType = (byte)(Page as RCBusinessPage).Parameters["CAUsageType"];

@@ -403,8 +403,8 @@ public partial class UserSelection : RCCommonBUC, IDataAware, IValueManagement, 
 
         // The buttons are looked up here, and setToolBarImages and the tooltip resources depend on
         // them.
-        btnClearAll = (TBarButton)WTBFooter.Items.FromKeyButton("BtnClearAll");
-        btnSelectAll = (TBarButton)WTBFooter.Items.FromKeyButton("BtnSelectAll");
+        btnClearAll = WTBFooter.Items.FromKeyButton("BtnClearAll");
+        btnSelectAll = WTBFooter.Items.FromKeyButton("BtnSelectAll");
     }
 
     protected override void DoAddManualLanguageResource(object sender, EventArgs e)

@@ -70,7 +70,7 @@ public class NUserControls_NPTemelSet_B2B_Order_SingleItemDetail : RCDataSourceU
         set { showInfo = value; }
     }
 
-    [DefaultValue((string)null)]
+    [DefaultValue(null)]
     [PersistenceMode(PersistenceMode.InnerProperty)]
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
     [NotifyParentProperty(true)]

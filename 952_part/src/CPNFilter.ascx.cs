@@ -192,7 +192,7 @@ public class NUserControls_NPTemelSet_CheckPromissoryNotes_Reports_Common_CPNFil
         if (args.Visible)
         {
             bool ProjectSupport_RC = Convert.ToBoolean((base.Page as RCBusinessPage).Parameters["Core.Project"]);
-            switch (((NECOPOP)args.POPObject).POPKey)
+            switch (args.POPObject.POPKey)
             {
                 case "GroupingOnProjectCode":
                     args.Visible = ProjectSupport_RC;

@@ -78,7 +78,7 @@ public partial class NPCommon_ListAllComments : Dorlevel.WEB.UI.RCUIBusinessPage
 
     private bool isOwner(int userId, int branchId) {
         var activeReport = UIObject.GetActiveReport(ReportId);
-        return ((TBLReportingBaseDAL)activeReport).UserID == userId && ((TBLReportingTSDAL)activeReport).BranchId == branchId;
+        return activeReport.UserID == userId && activeReport.BranchId == branchId;
     }
 
     // Same rule as dtReportComments_ItemDataBound uses for the delete button's visibility.

@@ -70,7 +70,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSalesMeter : RCUIBusinessUserContro
     /// </summary>
     private void SetFXName()
     {
-        CRMParamDal _paramDal = ((RCRootServiceFactory<IPageBLLManager>)ChannelFactoryCache.WebFormWCFManager).Channel.GetModuleParameter(LogonDetail, Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal;
+        CRMParamDal _paramDal = ChannelFactoryCache.WebFormWCFManager.Channel.GetModuleParameter(LogonDetail, Catalogs.DM.Core.CRM.CRM_PARAM) as CRMParamDal;
         RCBusinessPage page = Page as RCBusinessPage;
         // Falls back to "TRY" when the page has no Common.Currency parameter.
         string _currency = (!RCCoreLib.NotAssigned(page.Parameters["Common.Currency"]) ? page.Parameters["Common.Currency"].ToString() : "TRY");

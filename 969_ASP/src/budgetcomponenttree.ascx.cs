@@ -71,17 +71,17 @@ using Dorlevel.Database.DAL;
             ComponentInfo CInfo = new ComponentInfo();
             // Tag fields are id;role;type;code. Level 0 is the root (ParentId -1), level 1 hangs
             // under the budget (ParentId 0), and deeper nodes take their parent's id and type.
-            if (((Leaf)SelectedNode).Level > 1)
+            if (SelectedNode.Level > 1)
             {
-                CInfo.ParentId = Convert.ToInt32(((Leaf)SelectedNode.Parent).Tag.ToString().Split(new char[] { ';' })[0]);
-                CInfo.ParentType = (ComponentType)Convert.ToByte(((Leaf)SelectedNode.Parent).Tag.ToString().Split(new char[] { ';' })[2]);
+                CInfo.ParentId = Convert.ToInt32(SelectedNode.Parent.Tag.ToString().Split(new char[] { ';' })[0]);
+                CInfo.ParentType = (ComponentType)Convert.ToByte(SelectedNode.Parent.Tag.ToString().Split(new char[] { ';' })[2]);
             }
             else
             {
-                CInfo.ParentId = (((Leaf)SelectedNode).Level == 0) ? -1 : 0;
+                CInfo.ParentId = (SelectedNode.Level == 0) ? -1 : 0;
                 CInfo.ParentType = ComponentType.None;
             }
-            string[] NodeData = ((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' });
+            string[] NodeData = SelectedNode.Tag.ToString().Split(new char[] { ';' });
             CInfo.BudgetId = BudgetId;
             CInfo.ComponentId = Convert.ToInt32(NodeData[0]);
             CInfo.UserRole = (BudgetUserRole)Convert.ToInt16(NodeData[1]);
@@ -101,15 +101,15 @@ using Dorlevel.Database.DAL;
            // null when nothing matches.
            if (Id == 0)
            {
-               FParentNodeStr = "( " + ((Leaf)this.RCCompTree.Nodes[0]).Text + " )";
+               FParentNodeStr = "( " + this.RCCompTree.Nodes[0].Text + " )";
                return this.RCCompTree.Nodes[0];
            }
             Node NodeFound = null;
             foreach (Node CNode in ParentNode.Nodes)
             {
-                if (Convert.ToInt32(((Leaf)CNode).Tag.ToString().Split(new char[] { ';' })[0]) == Id)
+                if (Convert.ToInt32(CNode.Tag.ToString().Split(new char[] { ';' })[0]) == Id)
                 {
-                    FParentNodeStr = "( " + ((Leaf)CNode.Parent).Text + " )";
+                    FParentNodeStr = "( " + CNode.Parent.Text + " )";
                     return CNode;
                 }
                 NodeFound = FindNodeById(CNode, Id);
@@ -120,14 +120,14 @@ using Dorlevel.Database.DAL;
 
         private Node FindNodeByText(Node ParentNode, string NodeText)
         {
-            if (NodeText == ((Leaf)this.RCCompTree.Nodes[0]).Text)
+            if (NodeText == this.RCCompTree.Nodes[0].Text)
             {
                 return this.RCCompTree.Nodes[0];
             }
             Node NodeFound = null;
             foreach (Node CNode in ParentNode.Nodes)
             {
-                if (((Leaf)CNode).Text == NodeText) return CNode;
+                if (CNode.Text == NodeText) return CNode;
                 NodeFound = FindNodeByText(CNode, NodeText);
                 if (RCCoreLib.Assigned(NodeFound)) return NodeFound;
             }
@@ -166,17 +166,17 @@ using Dorlevel.Database.DAL;
             // Skips reselecting the current node so the callback is not raised twice.
             if (RCCompTree.SelectedNode == SelectedNode) return;
             ComponentInfo CInfo = new ComponentInfo();
-            if (((Leaf)SelectedNode).Level > 1)
+            if (SelectedNode.Level > 1)
             {
-                CInfo.ParentId = Convert.ToInt32(((Leaf)SelectedNode.Parent).Tag.ToString().Split(new char[] { ';' })[0]);
-                CInfo.ParentType = (ComponentType)Convert.ToByte(((Leaf)SelectedNode.Parent).Tag.ToString().Split(new char[] { ';' })[2]);
+                CInfo.ParentId = Convert.ToInt32(SelectedNode.Parent.Tag.ToString().Split(new char[] { ';' })[0]);
+                CInfo.ParentType = (ComponentType)Convert.ToByte(SelectedNode.Parent.Tag.ToString().Split(new char[] { ';' })[2]);
             }
             else
             {
-                CInfo.ParentId = (((Leaf)SelectedNode).Level == 0) ? -1 : 0;
+                CInfo.ParentId = (SelectedNode.Level == 0) ? -1 : 0;
                 CInfo.ParentType = ComponentType.None;
             }
-            string[] NodeData = ((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' });
+            string[] NodeData = SelectedNode.Tag.ToString().Split(new char[] { ';' });
             CInfo.BudgetId = BudgetId;
             CInfo.ComponentId = Convert.ToInt32(NodeData[0]);
             CInfo.UserRole = (BudgetUserRole)Convert.ToInt16(NodeData[1]);
@@ -334,7 +334,7 @@ using Dorlevel.Database.DAL;
             // last top-level node.
             Node PreviousSibling = RCCompTree.SelectedNode.PrevNode;
             if (RCCoreLib.NotAssigned(PreviousSibling)) 
-                PreviousSibling = (((Leaf)RCCompTree.SelectedNode.Parent).Level != 0) ? RCCompTree.SelectedNode.Parent : RCCompTree.Nodes[0].Nodes[RCCompTree.Nodes[0].Nodes.Count - 1];
+                PreviousSibling = (RCCompTree.SelectedNode.Parent.Level != 0) ? RCCompTree.SelectedNode.Parent : RCCompTree.Nodes[0].Nodes[RCCompTree.Nodes[0].Nodes.Count - 1];
             CallNodeSelected(PreviousSibling);
         }
 
@@ -396,11 +396,11 @@ using Dorlevel.Database.DAL;
             // The dragged node is found by its text, so with duplicate names the first match
             // depth-first wins. With no match, it falls back to the root.
             Node SelectedNode = FindComponentNode(e.SourceData);
-            int componentId = Convert.ToInt32(((Leaf)SelectedNode).Tag.ToString().Split(new char[] { ';' })[0]);
+            int componentId = Convert.ToInt32(SelectedNode.Tag.ToString().Split(new char[] { ';' })[0]);
             if (e.Node == RCCompTree.Nodes[0])
                 UIObject.UpdateParentId(componentId, -1);
             else
-                UIObject.UpdateParentId(componentId, Convert.ToInt32(((Leaf)e.Node).Tag.ToString().Split(new char[] { ';' })[0]));
+                UIObject.UpdateParentId(componentId, Convert.ToInt32(e.Node.Tag.ToString().Split(new char[] { ';' })[0]));
             // The redraw clears every node, so SelectedNode belongs to the old tree;
             // the node is looked up again in the new tree through its component id.
             DrawTree(BudgetId, BudgetName,  BudgetUserRole,false);
@@ -423,9 +423,9 @@ using Dorlevel.Database.DAL;
             // "A9". An equal code goes after existing ones. ParentId must be 0 or an id present in
             // the tree.
             foreach (Node Node in ParentNode.Nodes)
-                if (ComponentCode.CompareTo(((Leaf)Node).Tag.ToString().Split(new char[] { ';' })[3]) == -1)
+                if (ComponentCode.CompareTo(Node.Tag.ToString().Split(new char[] { ';' })[3]) == -1)
                 {
-                    ParentNode.Nodes.Insert(((Leaf)Node).Index, NewNode);
+                    ParentNode.Nodes.Insert(Node.Index, NewNode);
                     CallNodeSelected(NewNode);
                     InserttoParentNodes(ComponentId, ComponentName, ComponentCode, (ComponentType)CompType);
                     return;
@@ -449,7 +449,7 @@ using Dorlevel.Database.DAL;
             bool ReturnBool = false;
             foreach (Node Node in ChildNodes)
             {
-                if (((Leaf)Node).Tag.ToString().Split(new char[] { ';' })[3] == AccountCode) return true;
+                if (Node.Tag.ToString().Split(new char[] { ';' })[3] == AccountCode) return true;
                 if (Node.Nodes.Count > 0) ReturnBool = InternalCheckAccountCodeExists(Node.Nodes, AccountCode);
                 if (ReturnBool) return true;
             }
@@ -468,13 +468,13 @@ using Dorlevel.Database.DAL;
             switch (CT)
             { 
                 case ComponentType.Group:
-                    ChildCode = RCCompTree.SelectedNode.Nodes.Count > 0 ? ((Leaf)this.RCCompTree.SelectedNode.Nodes[RCCompTree.SelectedNode.Nodes.Count - 1]).Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
+                    ChildCode = RCCompTree.SelectedNode.Nodes.Count > 0 ? this.RCCompTree.SelectedNode.Nodes[RCCompTree.SelectedNode.Nodes.Count - 1].Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
                     break;
                 case ComponentType.Subsidiary:
-                    ChildCode = RCCompTree.SelectedNode.Parent.Nodes.Count > 0 ? ((Leaf)this.RCCompTree.SelectedNode.Parent.Nodes[RCCompTree.SelectedNode.Parent.Nodes.Count - 1]).Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
+                    ChildCode = RCCompTree.SelectedNode.Parent.Nodes.Count > 0 ? this.RCCompTree.SelectedNode.Parent.Nodes[RCCompTree.SelectedNode.Parent.Nodes.Count - 1].Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
                     break; 
                 default:
-                    ChildCode = RCCompTree.Nodes[0].Nodes.Count > 0 ? ((Leaf)this.RCCompTree.Nodes[0].Nodes[RCCompTree.Nodes[0].Nodes.Count - 1]).Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
+                    ChildCode = RCCompTree.Nodes[0].Nodes.Count > 0 ? this.RCCompTree.Nodes[0].Nodes[RCCompTree.Nodes[0].Nodes.Count - 1].Tag.ToString().Split(new char[] { ';' })[3] : string.Empty;
                     break;
             }
             
@@ -510,7 +510,7 @@ using Dorlevel.Database.DAL;
             Node NextNode = RCCompTree.SelectedNode.NextNode;
             if (RCCoreLib.NotAssigned(NextNode)) 
                 NextNode = RCCoreLib.Assigned(RCCompTree.SelectedNode.Parent.NextNode) ? RCCompTree.SelectedNode.Parent.NextNode : InternalSelectNextSibling(RCCompTree.SelectedNode.Parent);
-            RCCompTree.SelectedNode.Parent.Nodes.Remove((Leaf)RCCompTree.SelectedNode);
+            RCCompTree.SelectedNode.Parent.Nodes.Remove(RCCompTree.SelectedNode);
             CallNodeSelected(NextNode);
         }
 
@@ -519,11 +519,11 @@ using Dorlevel.Database.DAL;
             string[] NodeData = null;
             foreach (Node Node in ChildNodes)
             {
-                NodeData = ((Leaf)Node).Tag.ToString().Split(new char[] { ';' });
+                NodeData = Node.Tag.ToString().Split(new char[] { ';' });
                 // Skipping before recursion leaves out the selected node's whole subtree, so a
                 // node is never offered itself or one of its descendants as new parent.
                 if (Convert.ToInt32(NodeData[0]) == ComponentId) continue;
-                if (Convert.ToByte(NodeData[2]) == 1) LItems.Add(new System.Web.UI.WebControls.ListItem(((Leaf)Node).Text, NodeData[0]));
+                if (Convert.ToByte(NodeData[2]) == 1) LItems.Add(new System.Web.UI.WebControls.ListItem(Node.Text, NodeData[0]));
                 if (Node.Nodes.Count > 0) PrepareParentComponents(ComponentId,Node.Nodes);
             }
 
@@ -539,7 +539,7 @@ using Dorlevel.Database.DAL;
         {
             Int32 ComponentId =Convert.ToInt32(((Leaf)this.RCCompTree.SelectedNode).Tag.ToString().Split(new char[]{';'})[0]);
             LItems = new System.Web.UI.WebControls.ListItemCollection();
-            LItems.Add(new System.Web.UI.WebControls.ListItem(((Leaf)this.RCCompTree.Nodes[0]).Text, "0"));
+            LItems.Add(new System.Web.UI.WebControls.ListItem(this.RCCompTree.Nodes[0].Text, "0"));
             PrepareParentComponents(ComponentId, this.RCCompTree.Nodes[0].Nodes);
             return LItems;
         }
@@ -551,8 +551,8 @@ using Dorlevel.Database.DAL;
             {
                 // Add is unguarded here, so this relies on each id appearing once in the tree. No
                 // role filter is applied, unlike the draw.
-                NodeData = ((Leaf)Node).Tag.ToString().Split(new char[] { ';' });
-                if (Convert.ToByte(NodeData[2]) == 1) InsertableComponents.Add(Convert.ToInt32(NodeData[0]), ((Leaf)Node).Text);
+                NodeData = Node.Tag.ToString().Split(new char[] { ';' });
+                if (Convert.ToByte(NodeData[2]) == 1) InsertableComponents.Add(Convert.ToInt32(NodeData[0]), Node.Text);
                 if (Node.Nodes.Count > 0) InternalPrepareParentComponents(Node.Nodes);
             }
 

@@ -133,7 +133,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
     private Dorlevel.WEB.UI.RCLabel CreateHeaderLabel(string id, string text)
     {
         Dorlevel.WEB.UI.RCLabel label = PrepareControl(new Dorlevel.WEB.UI.RCLabel(), id);
-        ((WebControls.HyperLink)label).Text = text;
+        label.Text = text;
         return label;
     }
 
@@ -182,7 +182,7 @@ public partial class NUserControls_NPTemelSet_CRM_CrmOpportunityPipeline
     private Dorlevel.WEB.UI.Common.RCDBNumberLabel CreateFooterLabel(string id, string text)
     {
         Dorlevel.WEB.UI.Common.RCDBNumberLabel label = PrepareControl(new Dorlevel.WEB.UI.Common.RCDBNumberLabel(), id);
-        ((WebControls.Label)label).Text = text;
+        label.Text = text;
         return label;
     }
 

@@ -289,7 +289,7 @@ using Dorlevel.WEB.WebForms.Core.Invoice.Common;
                 // Without invoice settings, every settings-driven row below is hidden rather than
                 // shown.
                 FATUPRMBASEDAL prm = InvoiceWebHelper.GetInvoiceParams(this);
-                switch ((args.POPObject as NECOPOP).POPKey)
+                switch (args.POPObject.POPKey)
                 {
                     case "FreeGiftDiscount":
                         args.Visible = RCCoreLib.Assigned(prm) ? prm.SHOWFREEGIFTDISC == YesNo.Yes : false;
@@ -320,7 +320,7 @@ using Dorlevel.WEB.WebForms.Core.Invoice.Common;
             // always visible, even when the base class or the settings hid them.
             if (!args.Visible)
             {
-                switch ((args.POPObject as NECOPOP).POPKey)
+                switch (args.POPObject.POPKey)
                 {
                     case "GeneralDiscount1":
                     case "GenDisc1Ratio":

@@ -170,7 +170,7 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
 	{
 		base.DoFormLoad(sender, e);
 
-        ((WebTextEdit)rcceCashCode).ValueChange += new ValueChangeHandler(rcceCashCode_ValueChange);
+        rcceCashCode.ValueChange += new ValueChangeHandler(rcceCashCode_ValueChange);
         this.ActiveDataSource.OnDataChange += new OnDataChange(ActiveDataSource_OnDataChange);
 
         this.ActiveDataSource.AfterDeleteOperation = AfterDeleteOpr.DoNothing;
@@ -243,7 +243,7 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
 	private void rcceCashCode_ValueChange(object sender, ValueChangeEventArgs e)
 	{
 		// Trimmed so surrounding spaces neither miss an existing code nor get stored on a new one.
-		string fCashCode = ((WebTextEdit)rcceCashCode).Text.Trim();
+		string fCashCode = rcceCashCode.Text.Trim();
 
 		ActiveDataSource.Navigate(DBNavigation.Current, new object[] { fCashCode });
 
@@ -255,7 +255,7 @@ public class NUserControls_NPTemelSet_Cash_CashDefinition :
 
 			//  Aktif Kaydedici Uygun Yapildiktan Sonra Text Alanina Girilen Değer
 			//  Set Ediliyor Bu Sayede Data Set Deki Satira Yeni Kod Atamis Oluyor
-			((WebTextEdit)rcceCashCode).Text = fCashCode;
+			rcceCashCode.Text = fCashCode;
 		}
 
 		rcteCashName.Focus();

@@ -196,7 +196,7 @@ public partial class NPTemelSet_Inventory_Items : TSBusinessPage, IConsume, ICod
     {
         // The header control is given the code before the transactions D-Part opens. GetItemCode
         // then returns this item for the actions offered afterwards.
-        SetItemInfoData((object)itemCode);
+        SetItemInfoData(itemCode);
         ShowTransactionsByCode(itemCode);
     }
 

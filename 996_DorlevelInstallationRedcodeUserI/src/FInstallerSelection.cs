@@ -453,7 +453,7 @@ namespace Dorlevel.Installation.Redcode.UserInterface
 				// nothing was reported, it gets the single "RedcodeInstallFinished" message.
 				this.CurrentStateDictionary["installerList"] = installers;
 				this.NextStep = new FFinished(this.CurrentStateDictionary);
-				this.NextStep.PreviousStep = (Dorlevel.Installation.UserInterface.FInstallationMain)(this);
+				this.NextStep.PreviousStep = this;
 				this.NextStep.StartPosition = FormStartPosition.CenterScreen;
 				if (resultCodes.Count == 0)
 				{

@@ -115,7 +115,7 @@ namespace Dorlevel.BLL
 		public static object GetObject(Guid instanceGuid)
 		{
 			object cacheObj = HttpRuntime.Cache[instanceGuid.ToString()];
-			if(RCCoreLib.Assigned((object)cacheObj))
+			if(RCCoreLib.Assigned(cacheObj))
 				return ((CacheObject)cacheObj).CachedObject;
 			else
 				return GetObjectFromPersistency(instanceGuid);

@@ -82,7 +82,7 @@ namespace Dorlevel.Database
 			{
 				DataColumn[] parentCols = GetColumns(ds, rcr.ParentColumns);
 				DataColumn[] childCols = GetColumns(ds, rcr.ChildColumns);
-				if(RCCoreLib.Assigned((object)parentCols) && RCCoreLib.Assigned((object)childCols))
+				if(RCCoreLib.Assigned(parentCols) && RCCoreLib.Assigned(childCols))
 				{
 					DataRelation dr = new DataRelation(rcr.RelationName, parentCols, childCols);
 					relations.Add(dr);
@@ -100,10 +100,10 @@ namespace Dorlevel.Database
 			foreach(DataColumn dc in dcs)
 			{
 				DataTable dt = ds.Tables[dc.Table.TableName];
-				if(RCCoreLib.NotAssigned((object)dt))
+				if(RCCoreLib.NotAssigned(dt))
 					return null;
 				DataColumn inDc = dt.Columns[dc.ColumnName];
-				if(RCCoreLib.NotAssigned((object)inDc))
+				if(RCCoreLib.NotAssigned(inDc))
 					return null;
 				l.Add(inDc);
 			}
@@ -334,7 +334,7 @@ namespace Dorlevel.Database
 					{
 						NECODALRoot subDAL = curDAL[dc.ColumnName, DataRowVersion.Default] as NECODALRoot;
 						DataRelation dr = ds.Relations[RCDBCoreLib.GetRelationName(curDAL.GetInternalDataTable(), subDAL.GetInternalDataTable())];
-						if(RCCoreLib.Assigned((object)dr))
+						if(RCCoreLib.Assigned(dr))
 							LoadDataInToTable(ds, subDAL, curRow.GetChildRows(dr));
 					}
 					else if(RCCoreLib.Assigned(curRow.Table.Columns[dc.ColumnName]))

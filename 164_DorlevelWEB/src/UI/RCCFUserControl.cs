@@ -472,7 +472,7 @@ namespace Dorlevel.WEB.UI
                     // whatever their data source gives them.
                     if (!RCCoreLib.Assigned(thisEditorAsDataAware.DataSourceID))
                     {
-                        ((IValueManagement)thisEditorAsDataAware).SetValue(null);
+                        thisEditorAsDataAware.SetValue(null);
                     }
                 }
             }
@@ -489,7 +489,7 @@ namespace Dorlevel.WEB.UI
                 foreach (Control c in fControls)
                 {
                     IDataAware thisEditorAsDataAware = (IDataAware)c;
-                    ((IValueManagement)thisEditorAsDataAware).SetValue(currentRow[thisEditorAsDataAware.DataField]);
+                    thisEditorAsDataAware.SetValue(currentRow[thisEditorAsDataAware.DataField]);
                 }
             }
         }
@@ -505,7 +505,7 @@ namespace Dorlevel.WEB.UI
                 foreach (Control c in fControls)
                 {
                     IDataAware thisEditorAsDataAware = (IDataAware)c;
-                    object thisEditorValue = ((IValueManagement)thisEditorAsDataAware).GetValue();
+                    object thisEditorValue = thisEditorAsDataAware.GetValue();
                     // Values that RCCoreLib.Assigned reports as unassigned are skipped, so that
                     // column keeps its previous value in the row.
                     if (RCCoreLib.Assigned(thisEditorValue))

@@ -29,7 +29,7 @@ namespace Dorlevel.WEB.UI
 			// never null after the header is prepared.
 			rcNavigator = new RCNavigator();
 			// Header navigator tabs first and footer navigator second.
-			rcNavigator.TabIndex = (Int16)1;
+			rcNavigator.TabIndex = 1;
 			if (DisplayNavigator)
 			{
 				rcNavigator.DataSourceID = this.ActiveDataSource.ID;
@@ -63,7 +63,7 @@ namespace Dorlevel.WEB.UI
 			// Always created for the same reason, so FooterNavigator is never null after the
 			// footer is prepared.
 			rcFooterNavigator = new RCNavigator();
-			rcFooterNavigator.TabIndex = (Int16)2;
+			rcFooterNavigator.TabIndex = 2;
 
 			if (DisplayNavigator)
 			{

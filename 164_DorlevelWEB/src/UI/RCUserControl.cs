@@ -425,7 +425,7 @@ namespace Dorlevel.WEB.UI
 
     public PackageType Package
     {
-      get { return ((RCPage)(RCBusinessPage)).Package; }
+      get { return RCBusinessPage.Package; }
     }
 
     public void AddGenericControlToList(IComponent control)

@@ -67,7 +67,7 @@ namespace customization_quataza_b2b_controls
 
         protected new DefaultProfile Profile
         {
-            get { return (DefaultProfile)((global::System.Web.HttpContext)(this.Context)).Profile; }
+            get { return (DefaultProfile)this.Context.Profile; }
         }
 
         protected new ASP.global_asax ApplicationInstance

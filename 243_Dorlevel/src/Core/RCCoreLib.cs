@@ -42,7 +42,7 @@ namespace Dorlevel.Core
                 return null;
             if (!IsMultipleValue(val))
                 return new string[]{val};
-            return val.Replace(MULTIPLE_VALUE_BEGIN, "").Replace(MULTIPLE_VALUE_END, "").Trim().Split(new char[] { (char) ';' });
+            return val.Replace(MULTIPLE_VALUE_BEGIN, "").Replace(MULTIPLE_VALUE_END, "").Trim().Split(new char[] { ';' });
         }
 
         public static bool ValidArray(this object[] AOO)

@@ -186,7 +186,7 @@ namespace Dorlevel.Caching
                     {
                         // Length applies only to string fields, including those with an unmapped
                         // type code, and is read as unsigned 16-bit.
-                        field.MaxLength = (int)new DBField(row["UZUNLUK"]).AsUShort;
+                        field.MaxLength = new DBField(row["UZUNLUK"]).AsUShort;
                     }
                     field.Order = new DBField(row["GOSTERSIRASI"]).AsUShort;
 

@@ -87,8 +87,8 @@ namespace Dorlevel.ReportingService
                     hlabel.Name = this.GenerateName("textbox", "PHDR", 4);
                     // Only position comes from the stored header item; size and style are fixed
                     // here.
-                    hlabel.Top = new Unit(((RMReportItem)RMreport.ReportHeader).Top);
-                    hlabel.Left = new Unit(((RMReportItem)RMreport.ReportHeader).Left);
+                    hlabel.Top = new Unit(RMreport.ReportHeader.Top);
+                    hlabel.Left = new Unit(RMreport.ReportHeader.Left);
                     hlabel.Width = new Unit(12, UnitType.Cm); // mesela büyük bir label genişliği veriyoruz ki o fazlalık kendi yüksekliğini oluşturabilsin
                     hlabel.Style = new Style();
 
@@ -134,9 +134,9 @@ namespace Dorlevel.ReportingService
             foreach (RMDataSetField rf in RMreport.DataSet.Fields)
             {
                 Microsoft.ReportingServices.Design.RdlModel.Field field = new Microsoft.ReportingServices.Design.RdlModel.Field();
-                field.DataField = ((RMDataSetField)rf).DataField;
-                field.Name = ((RMDataSetField)rf).Name;
-                field.TypeName = ((RMDataSetField)rf).TypeName;
+                field.DataField = rf.DataField;
+                field.Name = rf.Name;
+                field.TypeName = rf.TypeName;
 
                 dataSet.Fields.Add(field);
             }
@@ -243,11 +243,11 @@ namespace Dorlevel.ReportingService
         /// </summary>
         protected override void PrepareBodyTable(ref double topValue)
         {
-            Report.Body.ColumnSpacing = new Unit((double)1, UnitType.Cm);
+            Report.Body.ColumnSpacing = new Unit(1, UnitType.Cm);
 
             if (IsSubReport)  // eğer subrep ise sadece bodytable'ı return ediyoruz.
             {
-                Report.Body.Height = new Unit((double)1, UnitType.Cm);
+                Report.Body.Height = new Unit(1, UnitType.Cm);
             }
             else
             {
@@ -370,7 +370,7 @@ namespace Dorlevel.ReportingService
 
                 // A table group is emitted only when grouping fields exist.
                 // DoFillGroupingInformation adds one during construction.
-                if (((List<RMReportField>)RMreport.RMGroupingFields).Count > 0)
+                if (RMreport.RMGroupingFields.Count > 0)
                 {
                     List<TableRow> GroupFooterRowList = new List<TableRow>();
                     List<TableRow> GroupHeaderRowList = new List<TableRow>();
@@ -476,7 +476,7 @@ namespace Dorlevel.ReportingService
             // Report.Width was set to the full page width above, so the table spans the whole
             // page.
             bodyTable.Width = Report.Width;
-            Report.Body.ColumnSpacing = new Unit((double)1, UnitType.Cm);
+            Report.Body.ColumnSpacing = new Unit(1, UnitType.Cm);
 
             bodyTable.Header.RepeatOnNewPage = true;
         }
@@ -486,7 +486,7 @@ namespace Dorlevel.ReportingService
             // Registers one table group in GInfo.
             RCTableGroup f = new RCTableGroup(0, 1 , 1); // ilk alana göre grup
             f.EnableToggling = true;
-            ((List<RMReportField>)RMreport.RMGroupingFields).Add(((List<RMReportField>)RMreport.RMReportFields)[0]); // orjinal fields içindeki ilk field gruplama alanı olarak ekleniyor
+            RMreport.RMGroupingFields.Add(((List<RMReportField>)RMreport.RMReportFields)[0]); // orjinal fields içindeki ilk field gruplama alanı olarak ekleniyor
             GInfo.TableGroups.Add(f); // bu grup bilgilerinin grid gibi çalışmasını sağlıyoruz.
         }
 

@@ -82,8 +82,8 @@ namespace Dorlevel.ReportingService
                 // Builds the expression that turns the raw group keys into localized text. The
                 // fifth resource is passed separately from the four key/value pairs.
                 return RTMColumnExpressionAttribute.GetKeyValueExpression("FilterGroup",
-                                     (Array)new String[] { "File", "Printer", "Report", "Scale" }, 
-                                     (Array)new String[] { fvalues[0], fvalues[1], fvalues[3], fvalues[2] },
+                                     new String[] { "File", "Printer", "Report", "Scale" },
+                                     new String[] { fvalues[0], fvalues[1], fvalues[3], fvalues[2] },
                                      fvalues[4]);                
             } return string.Empty;
         }

@@ -416,7 +416,7 @@ namespace Dorlevel.ReportingService
 
             if (fIsSubReport)
             {
-                ((RSMReportSection)fReport.Body).Height = new Unit(1, UnitType.Cm); ;
+                fReport.Body.Height = new Unit(1, UnitType.Cm); ;
             }
             else
             {

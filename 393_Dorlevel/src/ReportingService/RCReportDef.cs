@@ -460,7 +460,7 @@ namespace Dorlevel.ReportingService
             fReport.ReportParameters = new ReportParameters();
 
             // Adds the same ReportParameter instances that the definitions wrap.
-            fReport.ReportParameters.AddRange(((ArrayList)(fReportParamterList.GetMSReportParameterList())).ToArray());
+            fReport.ReportParameters.AddRange(fReportParamterList.GetMSReportParameterList().ToArray());
 
             //If it's not a SubReport, we can ask parameters to the user
             if (!fIsSubReport)

@@ -190,7 +190,7 @@ namespace Dorlevel.ReportingService
                 if (Report.PageWidth.Value > Report.PageHeight.Value)
                 {
                     reportChart.Legend.Position = Legend.Positions.BottomCenter;
-                    reportChart.Height = new Unit(((ReportSection)Report.Body).Height.Value, UnitType.Point);
+                    reportChart.Height = new Unit(Report.Body.Height.Value, UnitType.Point);
                 }
                 else
                 {
@@ -204,7 +204,7 @@ namespace Dorlevel.ReportingService
                     reportChart.Left = new Unit(getLeftMarginForWebArchive());
                 }
 
-                ((ReportSection)Report.Body).ReportItems.Add(reportChart);
+                Report.Body.ReportItems.Add(reportChart);
                 // The table moves 0.3pt below the chart. When the table is narrower than the
                 // chart, the page breaks after the chart.
                 if (VisibleColumnCount > 0)

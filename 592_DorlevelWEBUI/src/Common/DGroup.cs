@@ -303,7 +303,7 @@ namespace Dorlevel.WEB.UI.Common
             }
         }
 
-        [NotifyParentProperty(true), DefaultValue((string) null), DorlevelCategory, DesignerSerializationVisibility(DesignerSerializationVisibility.Content), PersistenceMode(PersistenceMode.InnerProperty)]
+        [NotifyParentProperty(true), DefaultValue(null), DorlevelCategory, DesignerSerializationVisibility(DesignerSerializationVisibility.Content), PersistenceMode(PersistenceMode.InnerProperty)]
         public TableItemStyle HeaderRowStyle
         {
             get
@@ -312,7 +312,7 @@ namespace Dorlevel.WEB.UI.Common
             }
         }
 
-        [DorlevelCategory, DefaultValue((string) null), NotifyParentProperty(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), PersistenceMode(PersistenceMode.InnerProperty)]
+        [DorlevelCategory, DefaultValue(null), NotifyParentProperty(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), PersistenceMode(PersistenceMode.InnerProperty)]
         public TableItemStyle ImageCellStyle
         {
             get
@@ -321,7 +321,7 @@ namespace Dorlevel.WEB.UI.Common
             }
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content), DorlevelCategory, DefaultValue((string) null), PersistenceMode(PersistenceMode.InnerProperty), NotifyParentProperty(true)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content), DorlevelCategory, DefaultValue(null), PersistenceMode(PersistenceMode.InnerProperty), NotifyParentProperty(true)]
         public TableItemStyle DescriptionCellStyle
         {
             get
@@ -330,7 +330,7 @@ namespace Dorlevel.WEB.UI.Common
             }
         }
 
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), DorlevelCategory, DefaultValue((string) null), NotifyParentProperty(true)]
+        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content), DorlevelCategory, DefaultValue(null), NotifyParentProperty(true)]
         public TableItemStyle BodyCellStyle
         {
             get

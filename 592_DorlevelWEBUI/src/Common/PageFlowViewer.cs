@@ -153,7 +153,7 @@ namespace Dorlevel.WEB.UI.Common
     private TableItemStyle fMainCellStyle = new TableItemStyle();
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
     [PersistenceMode(PersistenceMode.InnerProperty)]
-    [DefaultValue((string)null)]
+    [DefaultValue(null)]
     [NotifyParentProperty(true)]
     [DorlevelCategory]
     public TableItemStyle MainCellStyle
@@ -164,7 +164,7 @@ namespace Dorlevel.WEB.UI.Common
     private TableItemStyle fDivCellStyle = new TableItemStyle();
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
     [PersistenceMode(PersistenceMode.InnerProperty)]
-    [DefaultValue((string)null)]
+    [DefaultValue(null)]
     [NotifyParentProperty(true)]
     [DorlevelCategory]
     public TableItemStyle DivisionCellStyle

@@ -105,7 +105,7 @@ namespace Dorlevel.WEB.UI.Common
                 Node n = this.FindNode(fTree.Nodes[0], Value.ToString());
                 if (RCCoreLib.Assigned(n))
                 {
-                    ((Leaf)n).Checked = true;
+                    n.Checked = true;
                 }
                 return;
             }
@@ -116,7 +116,7 @@ namespace Dorlevel.WEB.UI.Common
                 Node n = this.FindNode(fTree.Nodes[0], codeArr.GetValue(i).ToString());
                 if (RCCoreLib.Assigned(n))
                 {
-                    ((Leaf)n).Checked = true;
+                    n.Checked = true;
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace Dorlevel.WEB.UI.Common
         {
             foreach (Node n in this.fTree.Nodes)
             {
-                ((Leaf)n).Checked = true;
+                n.Checked = true;
                 if (RCCoreLib.Assigned(n.Nodes))
                 {
                     this.CheckAll(n);
@@ -419,7 +419,7 @@ namespace Dorlevel.WEB.UI.Common
         {
             foreach (Node n in node.Nodes)
             {
-                ((Leaf)n).Checked = true;
+                n.Checked = true;
                 if (RCCoreLib.Assigned(n.Nodes))
                 {
                     this.CheckAll(n);
@@ -431,7 +431,7 @@ namespace Dorlevel.WEB.UI.Common
         {
             foreach (Node n in this.fTree.Nodes)
             {
-                ((Leaf)n).Checked = false;
+                n.Checked = false;
                 if (RCCoreLib.Assigned(n.Nodes))
                 {
                     this.UnCheckAll(n);
@@ -443,7 +443,7 @@ namespace Dorlevel.WEB.UI.Common
         {
             foreach (Node n in node.Nodes)
             {
-                ((Leaf)n).Checked = false;
+                n.Checked = false;
                 if (RCCoreLib.Assigned(n.Nodes))
                 {
                     this.UnCheckAll(n);
@@ -537,7 +537,7 @@ namespace Dorlevel.WEB.UI.Common
             {
                 rootNode = new Node();
                 rootNode.Text = "Görmeye Yetkili Olduğunuz Kullanıcılar";
-                rootNode.DataKey = ((CrmUserRoot)root.ManagerUserInfo).CrmUserCode;
+                rootNode.DataKey = root.ManagerUserInfo.CrmUserCode;
                 rootNode.CheckBox = CheckBoxes.True;
                 fTree.Nodes.Add(rootNode);
 
@@ -551,8 +551,8 @@ namespace Dorlevel.WEB.UI.Common
             foreach (CRMUserInfo cui in topUsers)
             {
                 mainNode = new Node();
-                mainNode.Text = ((CrmUserRoot)cui.ManagerUserInfo).UserName;
-                mainNode.DataKey = ((CrmUserRoot)cui.ManagerUserInfo).CrmUserCode;
+                mainNode.Text = cui.ManagerUserInfo.UserName;
+                mainNode.DataKey = cui.ManagerUserInfo.CrmUserCode;
                 mainNode.CheckBox = CheckBoxes.NotSet;
                 node.Nodes.Add(mainNode);
 
@@ -569,8 +569,8 @@ namespace Dorlevel.WEB.UI.Common
             foreach (CRMUserInfo cui in fSubUser)
             {
                 subNode = new Node();
-                subNode.Text = ((CrmUserRoot)cui.ManagerUserInfo).UserName;
-                subNode.DataKey = ((CrmUserRoot)cui.ManagerUserInfo).CrmUserCode;
+                subNode.Text = cui.ManagerUserInfo.UserName;
+                subNode.DataKey = cui.ManagerUserInfo.CrmUserCode;
                 subNode.CheckBox = CheckBoxes.NotSet;
                 node.Nodes.Add(subNode);
 

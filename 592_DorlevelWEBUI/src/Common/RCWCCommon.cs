@@ -493,7 +493,7 @@ namespace Dorlevel.WEB.UI.Common
 
                 string triggerID = "";
                 if (RCCoreLib.Assigned(luExtCtrls))
-                    triggerID = (luExtCtrls.TriggerControl as Control).ClientID;
+                    triggerID = luExtCtrls.TriggerControl.ClientID;
 
                 txtEditor.ClientSideEvents.CustomButtonPress = string.Format("$get('{0}').click();", triggerID);
             }
@@ -503,8 +503,8 @@ namespace Dorlevel.WEB.UI.Common
                 // plain lookup shows.
                 if (RCCoreLib.Assigned(luExtCtrls))
                 {
-                    (luExtCtrls.TriggerControl as Control).Visible = false;
-                    (luExtCtrls.ContentControl as Control).Visible = false;
+                    luExtCtrls.TriggerControl.Visible = false;
+                    luExtCtrls.ContentControl.Visible = false;
                 }
 
                 txtEditor.ButtonsAppearance.CustomButtonTooltip = "Rehber";
@@ -515,7 +515,7 @@ namespace Dorlevel.WEB.UI.Common
 
                 // hdninpID gives the client initializer the hidden input name.
                 txtEditor.ClientSideEvents.Initialize = "initializeInEdit";
-                ((WebControl) txtEditor).Attributes.Add("hdninpID", neco.LookupHiddenInputName()); 
+                txtEditor.Attributes.Add("hdninpID", neco.LookupHiddenInputName()); 
             }
             txtEditor.ClientSideEvents.KeyDown = PrepareKeyDownJS(txtEditor, neco, lookup);
         }

@@ -333,10 +333,10 @@ namespace Dorlevel.WEB.UI.Editors
 
         public void DoPopOperation()
         {
-            UIPOPUtil.EnableAutoComplete((Control)this);
+            UIPOPUtil.EnableAutoComplete(this);
             UIPOPUtil.EnabledLangRes(this, "ToolTip");
-            UIPOPUtil.EnabledToolTipDescription((Control)this);
-            UIPOPUtil.EnableDynamicInterface((Control)this);
+            UIPOPUtil.EnabledToolTipDescription(this);
+            UIPOPUtil.EnableDynamicInterface(this);
         }
 
         [Bindable(true)]

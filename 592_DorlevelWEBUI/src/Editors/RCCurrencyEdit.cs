@@ -33,12 +33,12 @@ namespace Dorlevel.WEB.UI.Editors
         private void SetDefaults()
         {
             ((IRCSpinButtons)this).SpinBtnDisplay = Infragistics.WebUI.WebDataInput.ButtonDisplay.None;
-            ((WebCurrencyEdit)this).HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
-            ((WebTextEdit)this).Nullable = true;
-            ((WebNumericEdit)this).MinDecimalPlaces = (MinDecimalPlaces)(-1);
+            this.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+            this.Nullable = true;
+            this.MinDecimalPlaces = (MinDecimalPlaces)(-1);
             ((WebNumericEdit)this).UseBrowserDefaults = true;
             ((WebNumericEdit)this).BrowserTarget = BrowserTarget.Auto;
-            ((WebTextEdit)this).SpinWrap = true;
+            this.SpinWrap = true;
             HideEnterKey = false;
             ((WebNumericEdit)this).Section508Compliant = true;
             ((WebNumericEdit)this).EnableAppStyling = DefaultableBoolean.False;

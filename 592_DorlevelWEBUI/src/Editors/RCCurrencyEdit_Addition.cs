@@ -212,7 +212,7 @@ namespace Dorlevel.WEB.UI.Editors
         public object GetValue()
         {
             // Empty text gives null rather than a number, so a cleared box reads as no value.
-            if (!((WebTextEdit)this).Text.Assigned())
+            if (!this.Text.Assigned())
                 return null;
             return Value;
         }

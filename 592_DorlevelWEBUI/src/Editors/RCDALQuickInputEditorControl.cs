@@ -81,8 +81,8 @@ namespace Dorlevel.WEB.UI.Editors
         protected override string DoGetCaption()
         {
             if (RCCoreLib.Assigned(DALObject))
-                return ((DescriptionAttribute)DALObject.
-                    GetNECODALClassAttribute()).Description;
+                return DALObject.
+                    GetNECODALClassAttribute().Description;
             return String.Empty;
         }
 

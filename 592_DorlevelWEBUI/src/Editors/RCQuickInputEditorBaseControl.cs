@@ -1927,7 +1927,7 @@ namespace Dorlevel.WEB.UI.Editors
             }
             else if (ctrl is RCLabel)
             {
-                if (!RCCoreLib.Assigned(((HyperLink)(RCLabel)ctrl).Text))
+                if (!RCCoreLib.Assigned(((RCLabel)ctrl).Text))
                 {
                     return String.Empty;
                 }

@@ -410,7 +410,7 @@ namespace Dorlevel.WEB.UI.Grid
 
         [TemplateContainer(typeof(TemplateItem))]
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        [DefaultValue((String)null)]
+        [DefaultValue(null)]
         [Browsable(false)]
         public ITemplate EditUpdateEditor
         {

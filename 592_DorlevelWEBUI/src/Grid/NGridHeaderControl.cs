@@ -254,7 +254,7 @@ namespace Dorlevel.WEB.UI.Grid
             get
             {
                 object obj = ViewState["SortDirection"];
-                return (obj == null ? (SortDirection?)null : (SortDirection?)obj);
+                return (obj == null ? null : (SortDirection?)obj);
             }
             set
             {

@@ -718,15 +718,15 @@ namespace Dorlevel.WEB.UI.Grid
                         // The counter rises for each one met, whether or not its cell was drawn.
                         if (c is NECOPOPImgButtonAction && cntImgActs >= 3)
                             continue;
-                        TableCell cell = GetCellFromFieldName((c as NECOPOP).ColumnName, row);
+                        TableCell cell = GetCellFromFieldName(c.ColumnName, row);
                         // Cells whose data value is null keep the bound text.
-                        if (cell.Assigned() && DataBinder.Eval(row.DataItem, (c as NECOPOP).ColumnName).Assigned())
+                        if (cell.Assigned() && DataBinder.Eval(row.DataItem, c.ColumnName).Assigned())
                         {
                             DataControlField col = (cell as DataControlFieldCell).ContainingField;
                             if (col is NBoundField)
                             {
                                 cell.HorizontalAlign = HorizontalAlign.Center;
-                                InitializePopObjects(row, cell, c as NECOPOPForActions, rowValues);
+                                InitializePopObjects(row, cell, c, rowValues);
                             }
                         }
                         if (c is NECOPOPImgButtonAction)
@@ -1232,7 +1232,7 @@ namespace Dorlevel.WEB.UI.Grid
             if (e.CommandName.isInList(RowDBOperationType.Update.ToString(), RowDBOperationType.Insert.ToString()))
             {
                 // For inserts the argument is 0, so Rows must hold a data row.
-                InsertUpdateRecord((GridViewRow)Rows[Convert.ToInt32(e.CommandArgument)], e.CommandName.Equals(RowDBOperationType.Update.ToString()) ? RowDBOperationType.Update : RowDBOperationType.Insert);
+                InsertUpdateRecord(Rows[Convert.ToInt32(e.CommandArgument)], e.CommandName.Equals(RowDBOperationType.Update.ToString()) ? RowDBOperationType.Update : RowDBOperationType.Insert);
                 EdtIndex = -1;
                 ArrangeGridViewRowCount(false);
                 if (editorRow.Assigned())
@@ -1543,7 +1543,7 @@ namespace Dorlevel.WEB.UI.Grid
                                     var nds = (OwnerNGrid.GridColumnsPOPs.Where(p => p.ColumnName.Equals((this.Columns[iColumn] as NBoundField).DataField)).SingleOrDefault());
                                     if (nds.Assigned())
                                     {
-                                        if (!(nds as NECOPOP).NDSType.isInList(NDSType.None))
+                                        if (!nds.NDSType.isInList(NDSType.None))
                                         {
                                             val = Convert.ToDouble(val);
                                         }

@@ -772,7 +772,7 @@ namespace Dorlevel.WEB.UI.Grid {
             fGridCol.CellButtonDisplay = CellButtonDisplay.Always;
             // Command columns are a fixed 24 pixels wide and cannot be resized. The cell type
             // comes from the action type.
-            fGridCol.Width = new Unit((double)24, UnitType.Pixel);
+            fGridCol.Width = new Unit(24, UnitType.Pixel);
             fGridCol.AllowResize = AllowSizing.Fixed;
             return fGridCol;
         }

@@ -150,7 +150,7 @@ public class RCDBCommand : IRCDBCommand
 
     public IDbDataParameter CreateParameter()
     {
-        return (IDbDataParameter)FCommand.CreateParameter();
+        return FCommand.CreateParameter();
     }
 
     public Int32 ExecuteNonQuery()

@@ -140,7 +140,7 @@ namespace Dorlevel.Installation.Application.UserInterface
             // 
             this.lbLogFile.AutoSize = true;
             this.lbLogFile.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbLogFile.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lbLogFile.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 162);
             this.lbLogFile.Location = new System.Drawing.Point(8, 5);
             this.lbLogFile.Name = "lbLogFile";
             this.lbLogFile.Size = new System.Drawing.Size(66, 17);
@@ -150,7 +150,7 @@ namespace Dorlevel.Installation.Application.UserInterface
             // lnklbShowFile
             // 
             this.lnklbShowFile.AutoSize = true;
-            this.lnklbShowFile.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lnklbShowFile.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 162);
             this.lnklbShowFile.Location = new System.Drawing.Point(8, 5);
             this.lnklbShowFile.Name = "lnklbShowFile";
             this.lnklbShowFile.Size = new System.Drawing.Size(81, 17);
@@ -162,7 +162,7 @@ namespace Dorlevel.Installation.Application.UserInterface
             // lbResult
             // 
             this.lbResult.AutoSize = true;
-            this.lbResult.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lbResult.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 162);
             this.lbResult.Location = new System.Drawing.Point(8, 20);
             this.lbResult.Name = "lbResult";
             this.lbResult.Size = new System.Drawing.Size(57, 17);

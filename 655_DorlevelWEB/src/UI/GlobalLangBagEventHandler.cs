@@ -126,8 +126,8 @@ namespace Dorlevel.WEB.UI
         /// </summary>
         public static void DelegateFormLoad(IBusinessControlContainer bcc)
         {
-            RCPage page = ((bcc as IControlContainer).ControlObject as Control).Page as RCPage;
-            RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(page), (bcc as IControlContainer).ControlObject, typeof(RCException<LanguageBagExtender>), "Root web page is not sub class of RCPage or not valid");
+            RCPage page = (bcc.ControlObject as Control).Page as RCPage;
+            RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(page), bcc.ControlObject, typeof(RCException<LanguageBagExtender>), "Root web page is not sub class of RCPage or not valid");
 
             // Keyed by the page instance, so Page_Load is attached once per request even when
             // several containers call this.

@@ -89,7 +89,7 @@ namespace Dorlevel.WEB.UI
         {
             get
             {
-                return ((IControlContainer)BCC).HashControls;
+                return BCC.HashControls;
             }
         }
 
@@ -405,7 +405,7 @@ namespace Dorlevel.WEB.UI
             return extendee is Control && !this.GetType().Equals(extendee.GetType());
         }
         [DorlevelCategory]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [Description("Language resource for properites")]
         public System.Collections.Generic.List<PRes> GetPropertiesLangRes(Control control)
         {

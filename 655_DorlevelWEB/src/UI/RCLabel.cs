@@ -95,7 +95,7 @@ namespace Dorlevel.WEB.UI
             get
             {
                 // Returns false when ViewState holds no value.
-                return (bool)RCWEBCoreLib.GetValue<bool>(this.ViewState, "Required", false);
+                return RCWEBCoreLib.GetValue<bool>(this.ViewState, "Required", false);
             }
             set
             {
@@ -114,7 +114,7 @@ namespace Dorlevel.WEB.UI
             get
             {
                 // Stored under the ViewState key "CodeIdPage". Returns "" when unset.
-                return (string)RCWEBCoreLib.GetValue<string>(this.ViewState, "CodeIdPage", "");
+                return RCWEBCoreLib.GetValue<string>(this.ViewState, "CodeIdPage", "");
             }
             set
             {

@@ -131,7 +131,7 @@ namespace Dorlevel.WEB.UI
         /// </summary>
         public Control GetStdFormControlParent
         {
-            get { return RCCoreLib.Assigned(Form) ? (Control)Form : this; }
+            get { return RCCoreLib.Assigned(Form) ? Form : this; }
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Dorlevel.WEB.UI
                     Uri root = new Uri("http://dummyHostName" + HttpContext.Current.Request.ApplicationPath);
                     collection = new List<RCRawDataItem>();
                     // One call returns the items for all logon details of the session together.
-                    foreach (RCRawDataItem item in ((IDataCenterChannel)ChannelFactoryCache.DataCenter.Channel).GetSiteMapData(SLP.GetLogonDetails()))
+                    foreach (RCRawDataItem item in ChannelFactoryCache.DataCenter.Channel.GetSiteMapData(SLP.GetLogonDetails()))
                     {
                         // Items without a URL, such as modules and groups, are always kept. Pages
                         // are kept only when their file exists on disk, so the menu lists only
@@ -89,7 +89,7 @@ namespace Dorlevel.WEB.UI
         /// <returns></returns>
         private static bool IsNetLite(LogonDetail logonDetail)
         {             
-            Hashtable table = ((IDataCenterChannel)ChannelFactoryCache.DataCenter.Channel).GetWebFormParameters(new string[] { "Common.PackageMajorVersion" }, logonDetail);
+            Hashtable table = ChannelFactoryCache.DataCenter.Channel.GetWebFormParameters(new string[] { "Common.PackageMajorVersion" }, logonDetail);
             // Unboxing throws if the parameter is missing or null, so the data center must always
             // return this key.
             return (PackageMajorVersionType)table["Common.PackageMajorVersion"] == PackageMajorVersionType.pmvtLowest;

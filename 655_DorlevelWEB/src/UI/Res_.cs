@@ -62,7 +62,7 @@ namespace Dorlevel.WEB.UI
         public override string ToString()
         {
             // For example, fCode "Caption" gives "Caption - " followed by the text of LRes.
-            return string.Join(" - ", new string[] { fCode, (LRes as object).ToString() });
+            return string.Join(" - ", new string[] { fCode, LRes.ToString() });
         }
     }
 

@@ -98,7 +98,7 @@ namespace Dorlevel.WEB.Validation
         /// </summary>
         /// <value><see cref="Dorlevel.Core.CaptionResource">CaptionResource</see> type</value>
         [
-            DefaultValue((string)null),
+            DefaultValue(null),
             Browsable(true),
             DorlevelCategory,
             Themeable(false)
@@ -115,7 +115,7 @@ namespace Dorlevel.WEB.Validation
         /// <value><see cref="System.String">String</see> type</value>
         [
             Browsable(true),
-            DefaultValue((string)null),
+            DefaultValue(null),
             DorlevelCategory,
             Themeable(false)
         ]

@@ -60,7 +60,7 @@ namespace Dorlevel.DAL.Common
 		/// </summary>
 		public static implicit operator DBOpenClose(bool value)
 		{
-			if ((bool)value)
+			if (value)
 				return new DBOpenClose(OPEN);
 			else
 				return new DBOpenClose(CLOSE);

@@ -214,7 +214,7 @@ namespace Dorlevel.RCP
             using (var session = new ClientDBSession(logonDetail, true))
             {
                 ServiceType selectedServices = ServiceType.None;
-                TraceItem selectedItems = (TraceItem)0;
+                TraceItem selectedItems = 0;
                 List<string> machines = new List<string>();
                 List<Int16> users = new List<Int16>();
 

@@ -17,8 +17,8 @@ namespace Dorlevel.POPS.Core.Budget
             // The new component's name is required and holds at most 50 characters.
             NECOPOPForDAL pop = new NECOPOPForDAL();
             pop.LanguageResource = new LanguageResource(LanguageResourceType.ADMIN,773);//Kopyalama Sonucu Yeni Bileþen Adý
-            ((NECOPOPForInput)pop).MaxLength = 50;
-            ((NECOPOPForInput)pop).ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
+            pop.MaxLength = 50;
+            pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             this.Add("NewComponentName", pop);
 
 

@@ -23,7 +23,7 @@ namespace Dorlevel.POPS.Core.CRM
             // relabels Code and appends the candidate lookup on ADAYKOD to the lookups it already
             // has.
             this["Code"].LanguageResource = new LanguageResource(42, 254); //Aday Kodu
-            ((List<POPForLookUp>)(this["Code"]).LookUps).
+            (this["Code"]).LookUps.
                 Add(new POPForLookUp(
                         Catalogs.LookUp.Core.CRM.CRM_CANDIDATE,
                         "ADAYKOD"));
@@ -52,7 +52,7 @@ namespace Dorlevel.POPS.Core.CRM
             { LanguageResource = new Dorlevel.Core.LanguageResource(3881),
               DataColumnName = "SelectLead" });
             this["Code"].LanguageResource = new LanguageResource(42, 254); //Aday Kodu
-            ((List<POPForLookUp>)(this["Code"]).LookUps).
+            (this["Code"]).LookUps.
                 Add(new POPForLookUp(
                         Catalogs.LookUp.Core.CRM.CRM_CANDIDATE,
                         "ADAYKOD"));
@@ -75,7 +75,7 @@ namespace Dorlevel.POPS.Core.CRM
         {
             base.DoInit();
             this["Code"].LanguageResource = new LanguageResource(42, 254); //Aday Kodu
-            ((List<POPForLookUp>)(this["Code"]).LookUps).
+            (this["Code"]).LookUps.
                 Add(new POPForLookUp(
                         Catalogs.LookUp.Core.CRM.CRM_CANDIDATE,
                         "ADAYKOD"));

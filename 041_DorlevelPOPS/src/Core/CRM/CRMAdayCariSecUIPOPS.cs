@@ -30,7 +30,7 @@ namespace Dorlevel.POPS.Core.CRM
             // Code and CRMUserCode come from base.DoInit. Relabelling them and adding the
             // candidate lookup is the same as in CRMAdayUIPOPS.
             this["Code"].LanguageResource = new LanguageResource(42, 254); //Aday Kodu
-            ((List<POPForLookUp>)(this["Code"]).LookUps).
+            (this["Code"]).LookUps.
                 Add(new POPForLookUp(
                         Catalogs.LookUp.Core.CRM.CRM_CANDIDATE,
                         "ADAYKOD"));

@@ -24,7 +24,7 @@ namespace Dorlevel.POPS.Core.CRM
 			#region  CustomerPhone
 			NECOPOPForDAL popCustomerPhone = new NECOPOPForDAL();
             popCustomerPhone.LanguageResource = new LanguageResource(LangMessageID.Phone);
-			((NECOPOPForInput)popCustomerPhone).MaxLength = 15;
+			popCustomerPhone.MaxLength = 15;
 			// Phone is capped at 15 characters through the NECOPOPForInput cast, the same cap as
 			// Fax.
 			Add("CustomerPhone", popCustomerPhone);
@@ -103,7 +103,7 @@ namespace Dorlevel.POPS.Core.CRM
 			#region  CurrentAddress
 			NECOPOPForDAL popCurrentAddress = new NECOPOPForDAL();
             popCurrentAddress.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.Address);
-			((NECOPOPForInput)popCurrentAddress).MaxLength = 100;
+			popCurrentAddress.MaxLength = 100;
 			// The address is capped at 100 characters, the longest limit on this form.
 			Add("CurrentAddress", popCurrentAddress);
 			#endregion  CurrentAddress
@@ -141,7 +141,7 @@ namespace Dorlevel.POPS.Core.CRM
 			#region  Fax
 			NECOPOPForDAL popFax = new NECOPOPForDAL();
             popFax.LanguageResource = new LanguageResource(LangMessageIDs.CRM, LangMessageID.Fax);
-			((NECOPOPForInput)popFax).MaxLength = 15;
+			popFax.MaxLength = 15;
 			// Fax is capped at 15 characters, matching CustomerPhone.
 			Add("Fax", popFax);
 			#endregion  Fax

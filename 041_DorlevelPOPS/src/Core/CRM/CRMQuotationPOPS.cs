@@ -66,7 +66,7 @@ namespace Dorlevel.POPS.Core.CRM
 			item0.LanguageResource = new LanguageResource(42, 738);
 			// WarehouseCode is the only quotation field with a lookup.
 			item0.LookUps.Add(new POPForLookUp(INV_STOKDP_CODE, "DEPO_KODU", "DEPO_ISMI"));
-			((NECOPOPForInput)item0).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CRMQuoVal"));
+			item0.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "CRMQuoVal"));
 			Add("WarehouseCode", item0);
 		}
     }

@@ -95,7 +95,7 @@ namespace Dorlevel.POPS.Core.CRM
         /// </summary>
         private static NECOPOPForDAL WithLookUpAndCodeID(NECOPOPForDAL pop, POPForLookUp lookUp)
         {
-            ((List<POPForLookUp>)pop.LookUps).Add(lookUp);
+            pop.LookUps.Add(lookUp);
             // Reads pop.CodeID at this point, so CodeID must already be set in the initializer
             // before this call.
             pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));

@@ -26,31 +26,31 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
             ((NECOPOPForDAL)this["CheckPromissoryNoteNumber"]).LanguageResource = new LanguageResource(8, 684);
             
             //Alınma Tarihi
-            ((NECOPOPForInput)(NECOPOPForDAL)this["ReceivedDate"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["ReceivedDate"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
             
             //Borçlu Cari Hesap
-            ((NECOPOPForInput)(NECOPOPForDAL)this["ActualDeb"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["ActualDeb"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
             
             //Çekin Ödeneceği Şubesi (PB_KISSUBE_BANKNO_BORC)
-            ((NECOPOPForInput)(NECOPOPForDAL)this["BranchOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["BranchOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
             
             //Asıl Borçlu Kodu
-            ((NECOPOPForInput)(NECOPOPForDAL)this["ActualEndorser"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["ActualEndorser"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
 
             //Çekin Ödeneceği Şube Şehri. 
-            ((NECOPOPForInput)(NECOPOPForDAL)this["CityOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["CityOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
             
             //Çekin Ödeneceği Şube İli.          
-            ((NECOPOPForInput)(NECOPOPForDAL)this["ProvinceOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["ProvinceOfCheck"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
 
             //SeriNo      
-            ((NECOPOPForInput)(NECOPOPForDAL)this["SerialNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["SerialNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
             
             //Çekin Ödeneceği Şube IBAN         
-            ((NECOPOPForInput)(NECOPOPForDAL)this["IBANNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["IBANNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
 
             //Çekin Ödeneceği Şube Hesap Nosu
-            ((NECOPOPForInput)(NECOPOPForDAL)this["BankAccountNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
+            ((NECOPOPForDAL)this["BankAccountNo"]).RenderList.Add(new POPRenderData(new POPCustomRender(false)));
         }
     }
 }

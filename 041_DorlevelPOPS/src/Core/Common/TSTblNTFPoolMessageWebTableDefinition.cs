@@ -10,7 +10,7 @@ namespace Dorlevel.POPS.Core.Common
 	{
 		public enum ColumnNumbers
 		{
-			SELECTMESSAGE = (int)TblNTFPoolBaseMessageWebTableDefinition.ColumnNumbers.MSGCATEGORY + 1
+			SELECTMESSAGE = TblNTFPoolBaseMessageWebTableDefinition.ColumnNumbers.MSGCATEGORY + 1
 		}
 	}
 }

@@ -34,21 +34,21 @@ namespace Dorlevel.POPS.Core.Invoice
             // must be a valid customer code. The lookup returns CARI_KOD as the value and
             // CARI_ISIM as its text.
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.CUSTOMER);
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
+            item.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
             item.CodeID = Catalogs.Code.Core.Customer.CODE;
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Catalogs.Code.Core.Customer.CODE), "InvMasterVal"));
+            item.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Catalogs.Code.Core.Customer.CODE), "InvMasterVal"));
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_MASTER_INFO, "CARI_KOD", "CARI_ISIM"));
             Add("CustomerId", item);
 
             // The document number has no required check, only a 15-character input limit.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_CLASSICNO);
-            ((NECOPOPForInput)item).MaxLength = 15;
+            item.MaxLength = 15;
             Add("DocumentNumber", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_INPUTDATE);
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
+            item.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
             Add("Date", item);
 
             item = new NECOPOPForDAL();
@@ -56,9 +56,9 @@ namespace Dorlevel.POPS.Core.Invoice
             // per package (NetOpenXPackage). The same IsDynamicComponent plus POPPackageRender
             // pair recurs below on every package-dependent field.
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_DELIVERYDATE);
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.ValidationList.Add(new POPValidationData(new POPRequiredValidation(), "InvMasterVal"));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("DeliveryDate", item);
 
             item = new NECOPOPForDAL();
@@ -82,15 +82,15 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT1);
             item.NDSType = NDSType.Price;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GeneralDiscount1", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_FREEGIFT);
             item.NDSType = NDSType.Price;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FreeGiftDiscount", item);
 
             item = new NECOPOPForDAL();
@@ -109,8 +109,8 @@ namespace Dorlevel.POPS.Core.Invoice
             // The VAT-included flag has no formatting or checks, only package-dependent rendering.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_INCLUDEVAT);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("IncludeVAT", item);
 
             // Project code checks run with no validation group, so they are not part of
@@ -121,9 +121,9 @@ namespace Dorlevel.POPS.Core.Invoice
             // CodeID must be assigned before the next line, because the code validation is built
             // from item.CodeID.
             item.CodeID = Catalogs.Code.Core.Account.PROJECT_CODE;
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(item.CodeID)));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(item.CodeID)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ProjectCode", item);
 
             item = new NECOPOPForDAL();
@@ -142,14 +142,14 @@ namespace Dorlevel.POPS.Core.Invoice
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_FXVALUE);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FXValue", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_FXTYPE);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("FXType", item);
 
             // The delivery account uses the all-customers lookup, while CustomerId uses
@@ -159,9 +159,9 @@ namespace Dorlevel.POPS.Core.Invoice
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_DELIVERYCURRENTACCOUNT);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_ALL_CUSTOMER, "CARI_KOD", "CARI_ISIM"));
             item.CodeID = Catalogs.Code.Core.Customer.CODE;
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Catalogs.Code.Core.Customer.CODE)));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(Catalogs.Code.Core.Customer.CODE)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("DeliveryCurrentAccount", item);
 
 
@@ -169,15 +169,15 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SPECIALCODE1);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SPECIAL_CODE1, "OZELKOD"));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SpecialCode1", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SPECIALCODE2);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SPECIAL_CODE2, "OZELKOD"));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SpecialCode2", item);
 
             item = new NECOPOPForDAL();
@@ -188,15 +188,15 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT2);
             item.NDSType = NDSType.Price;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GeneralDiscount2", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT3);
             item.NDSType = NDSType.Price;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GeneralDiscount3", item);
 
             item = new NECOPOPForDAL();
@@ -206,8 +206,8 @@ namespace Dorlevel.POPS.Core.Invoice
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_DESCRIPTION);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Description", item);
 
             item = new NECOPOPForDAL();
@@ -226,14 +226,14 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_SATICI);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_SALESMAN_CODE, "PLASIYER_KODU"));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("SalesRepresantative", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.PRICEDATE);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PriceDate", item);
 
             // This ratio uses NAll0 formatting instead of NPrice. The range check compares it as a
@@ -241,39 +241,39 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT1);
             item.NDSType = NDSType.None;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
-            ((NECOPOPForInput)item).ValidationList.Add(new POPValidationData(new POPRangeValidation("0", "100", ValidationDataType.Double)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.ValidationList.Add(new POPValidationData(new POPRangeValidation("0", "100", ValidationDataType.Double)));
             Add("GenDisc1Ratio", item);
 
             // Unlike GenDisc1Ratio, the second and third ratios register no range check.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT2);
             item.NDSType = NDSType.None;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GenDisc2Ratio", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALDISCOUNT3);
             item.NDSType = NDSType.None;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("GenDisc3Ratio", item);
 
             // Costs are formatted as prices and shown per package, with no checks.
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALCOST1);
             item.NDSType = NDSType.Price;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Cost1", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATUIRS_GENERALCOST2);
             item.NDSType = NDSType.Price;
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("Cost2", item);
 
             // The condition code and payment code fields only offer a lookup, on KOSUL_KOD and
@@ -281,33 +281,33 @@ namespace Dorlevel.POPS.Core.Invoice
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATURIRS_CONDITIONCODE);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Invoice.CONDITION_CODE, "KOSUL_KOD"));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ConditionCode", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATURIRS_PAYMENTCODE);
             item.LookUps.Add(new POPForLookUp(Catalogs.LookUp.Core.Customer.CUSTOMER_PAYMENT_CODE, "ODEKOD"));
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("PaymentCode", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.FATURIRS_CONDITIONCODEDATE);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ConditionDate", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.EXPORT_TYPE);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExportType", item);
 
             item = new NECOPOPForDAL();
             item.LanguageResource = new LanguageResource((int)ResourceCls.ResourceType.Core, (int)ResourceCls.CoreLanguageItems.EXPORT_REFNO);
-            ((NECOPOPForInput)item).IsDynamicComponent = true;
-            ((NECOPOPForInput)item).RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
+            item.IsDynamicComponent = true;
+            item.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             Add("ExportRefNo", item);
 
             item = new NECOPOPForDAL();

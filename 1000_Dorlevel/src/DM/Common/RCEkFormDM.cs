@@ -63,7 +63,7 @@ namespace Dorlevel.DM.Common
                 dal.UIClassName = "CF" + LogonDetail.currentLogonDetail.UserName;
                 dal.FormName = name;
                 dal.FormDescription = desc;
-                SerializationResult result = RCSerialization.SerializeWithVersionInfo(null, (object)cf);
+                SerializationResult result = RCSerialization.SerializeWithVersionInfo(null, cf);
                 dal.SerializationVersion = result.Version;
                 dal.FormSerializedString = result.Data;
                 dal.CommitNewRecord();

@@ -37,7 +37,7 @@ namespace Dorlevel.DM.Common
 				}
 
 				sqb.AddFilter(sqlAndGroup);
-				return (NECODALRoot)FillBySelectQueryBuilder(sqb);
+				return FillBySelectQueryBuilder(sqb);
 			}
 		}
 		#endregion

@@ -56,7 +56,7 @@ namespace Dorlevel.DM.PageDesigner
 
         TblPersonalizedPageBASEDAL IPDGenericDMInterface<TblPersonalizedPageBASEDAL>.PrepareNewDAL()
         {
-            return (TblPersonalizedPageBASEDAL)PrepareNewDAL();
+            return PrepareNewDAL();
         }
         #endregion
         

@@ -39,12 +39,12 @@ namespace Dorlevel.DM.Workplace
         /// </summary>
         TBLNWPTraBaseDAL INWPGenericDM<TBLNWPTraBaseDAL>.Get(int recordId)
         {
-            return (TBLNWPTraBaseDAL)GetNWPTransaction(recordId);
+            return GetNWPTransaction(recordId);
         }
 
         TBLNWPTraBaseDAL INWPGenericDM<TBLNWPTraBaseDAL>.PrepareNewDAL()
         {
-            return (TBLNWPTraBaseDAL)PrepareNewDAL();
+            return PrepareNewDAL();
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Dorlevel.DM.Workplace
 		{
 			// The key order is segment value, then path code, so the lookup only sees paths of the
 			// current database segment.
-			return (TblWorkPathBaseDAL)fillByPKValues(new object[] { RCGlobals.Current.CurrentDB.DBSegmentValue, pathCode });
+			return fillByPKValues(new object[] { RCGlobals.Current.CurrentDB.DBSegmentValue, pathCode });
 		}
 
 		#endregion

@@ -25,13 +25,13 @@ namespace Dorlevel.Database.DAL
 		protected void SetPropValue(T dalObject, string propertyName, object value)
 		{
 			PropertyInfo pi = GetPropInfo(dalObject, propertyName);
-			if(RCCoreLib.Assigned((object)pi))
+			if(RCCoreLib.Assigned(pi))
 				pi.SetValue(dalObject, value, null);
 		}
 		protected void CheckNullProperty(T dalObject, string propertyName)
 		{
 			PropertyInfo pi = GetPropInfo(dalObject, propertyName);
-			if(RCCoreLib.Assigned((object)pi))
+			if(RCCoreLib.Assigned(pi))
 			{
 				object value = pi.GetValue(dalObject, null);
 				RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(value), this, ExceptionType, TextResource.CantBeNull(propertyName));

@@ -22,7 +22,7 @@ namespace Dorlevel.Database.DAL
 
             for (int i = 0; i < members.Length; i++)
             {
-                string[] parts = members[i].Split(new char[] { (char)'.' });
+                string[] parts = members[i].Split(new char[] { '.' });
 
                 crnts.Add(parts[0]);
 

@@ -665,7 +665,7 @@ namespace Dorlevel.Database.DAL
             {
                 NECODALClassAttribute waitForWorkAttr = this.GetNECODALClassAttribute();
                 // Without the class attribute, the package type is 0.
-                return RCCoreLib.Assigned(waitForWorkAttr) ? (PackageType)waitForWorkAttr.PPackage : PackageType.NONE;
+                return RCCoreLib.Assigned(waitForWorkAttr) ? waitForWorkAttr.PPackage : PackageType.NONE;
             }
         }
 

@@ -477,21 +477,21 @@ namespace Dorlevel.Database.DAL
 		}
 		public NECOBaseDAL Next(params Object[] currentPKValues)
 		{
-			return (NECOBaseDAL)(getNext(currentPKValues));
+			return getNext(currentPKValues);
 		}
 		public NECOBaseDAL NextWithPageSize(int pageSize, params Object[] currentPKValues)
 		{
-			return (NECOBaseDAL)(getNext(pageSize, currentPKValues));
+			return getNext(pageSize, currentPKValues);
 		}
 
 		public NECOBaseDAL Prior(params Object[] currentPKValues)
 		{
-			return (NECOBaseDAL)(getPrior(currentPKValues));
+			return getPrior(currentPKValues);
 		}
 
 		public NECOBaseDAL PriorWithPageSize(int pageSize, params Object[] currentPKValues)
 		{
-			return (NECOBaseDAL)(getPrior(pageSize, currentPKValues));
+			return getPrior(pageSize, currentPKValues);
 		}
 		#endregion
 	}

@@ -772,7 +772,7 @@ namespace Dorlevel.Database.DAL
 
 				case RowState.AllClear:
 					// AllClear always acts on the root DAL, whatever member name is given.
-					NewDal((NECODALRoot)dal);
+					NewDal(dal);
 					break;
 
 				default:

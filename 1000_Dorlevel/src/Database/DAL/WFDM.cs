@@ -86,10 +86,10 @@ namespace Dorlevel.Database.DAL
                     dal = (T)NavigationDM.Last();
                     break;
                 case DBNavigation.Next:
-                    dal = (T)((INavigation)NavigationDM).Next(pkValues);
+                    dal = (T)NavigationDM.Next(pkValues);
                     break;
                 case DBNavigation.Prior:
-                    dal = (T)((INavigation)NavigationDM).Prior(pkValues);
+                    dal = (T)NavigationDM.Prior(pkValues);
                     break;
                 default:
                     break;

@@ -94,7 +94,7 @@ namespace Dorlevel.Database.DAL
             }
             else
             {
-                return ((NECOBaseDALPropertyAttribute)null);
+                return null;
             }
         }
 

@@ -114,7 +114,7 @@ namespace Dorlevel.Database.SQLQuery
             col.DC = sqb.GetDataColumn(col.Name);
             RCCoreLib.RaiseErrByCondition
                 ( RCCoreLib.NotAssigned(col.DC),
-                    this as object,
+                    this,
                     typeof(RCException<SQLFieldFilter>),
                     Dorlevel.Resource.Common.TextResource.CouldNotFound(col.Name + " data column name")
                 );

@@ -583,9 +583,9 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                             command.CommandText += " WHERE " + inputData.DataSet.ViewName + "." + inputData.RMReportFields[0].Value + " IN (" + command2.CommandText + ")";
                             foreach (IDataParameter param in command2.Parameters)
                             {
-                                if (!command.Parameters.Contains((param as IDataParameter).ParameterName))
+                                if (!command.Parameters.Contains(param.ParameterName))
                                 {
-                                    command.AddParameter((param as IDataParameter).ParameterName.Substring(1, (param as IDataParameter).ParameterName.Length - 1), (param as IDataParameter).DbType, (param as IDataParameter).Value);
+                                    command.AddParameter(param.ParameterName.Substring(1, param.ParameterName.Length - 1), param.DbType, param.Value);
                                 }
                             }
                         }
@@ -635,7 +635,7 @@ namespace Dorlevel.RCReporting.Common.ReportModule
                     this.ApplyFilter(command, inputData);//4.0.1.32: Bu çağrı SQL'e yazma bazlı yapıldığı için SQL'in en sonunda bu işletilecek.
                     string formSqlOrder = this.ApplySort(inputData);//4.0.1.32: Bu çağrı sort alanı bir metin ürettiği için SQL'in başında bu işletilecek.
                     command.CommandText += !string.IsNullOrEmpty(formSqlOrder) ? string.Format(" ORDER BY {0}", formSqlOrder) : string.Empty;
-                    data = this.Fill((IDbCommand)command);
+                    data = this.Fill(command);
                     if (tmpRMInputData.RMReportFields.Count - tmpRMInputData.RMGroupingFields.Count == 1)
                     {
                         data.Columns.Add("DummyColumn");

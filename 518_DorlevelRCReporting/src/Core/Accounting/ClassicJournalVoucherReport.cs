@@ -716,7 +716,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // field uses the same flag as its SELECT part.
                 int whichColumn = 0;
                 #region Table Columns
-                ((RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 532)).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
+                RFields.AddRCReportTextField("ACC_VOUCHERNO", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 532).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
                 if (fIdClassicJournalVoucher.DateVoucherIntervalType == DateVoucherIntervalType.VoucherDate)
                 {
                     RFields.AddRCReportDateField("ACC_VOUCHERDATE", whichColumn++, true, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 533);
@@ -745,18 +745,18 @@ namespace Dorlevel.RCReporting.Core.Accounting
 
                 if (fIdClassicJournalVoucher.PrintAccountCode)
                 {
-                    ((RCReportField)RFields.AddRCReportTextField("ACC_CODE", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 503)).Url = "Code.GetAccountUrl(Fields!ACC_CODE.Value)";
+                    RFields.AddRCReportTextField("ACC_CODE", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 503).Url = "Code.GetAccountUrl(Fields!ACC_CODE.Value)";
                 }
                 if (fIdClassicJournalVoucher.PrintAccountName)
                 {
                     //'Hesap Adı'
                     if (fIdClassicJournalVoucher.AccountNameType == AccountNameType.Turkish)
                     {
-                        ((RCReportField)RFields.AddRCReportTextField("ACC_NAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 706)).ColumnWidth = 250;
+                        RFields.AddRCReportTextField("ACC_NAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 706).ColumnWidth = 250;
                     }
                     else
                     {
-                        ((RCReportField)RFields.AddRCReportTextField("ACC_FOREIGNNAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 706)).ColumnWidth = 250;
+                        RFields.AddRCReportTextField("ACC_FOREIGNNAME", whichColumn++, (int)Dorlevel.Core.Common.LanguageMode.Group_Account, 706).ColumnWidth = 250;
                     }
                 }
                 if (fIdClassicJournalVoucher.PrintDescription)
@@ -825,7 +825,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
             // code caption is added only when the printer asks for a caption.
             if (((Dorlevel.Database.DAL.FilterInputData)this.fIdClassicJournalVoucher).Printer.PrintCaption)
             {
-                reportDescription.SetReportDescription(new Dorlevel.Core.CaptionResource[] { 
+                reportDescription.SetReportDescription(new Dorlevel.Core.CaptionResource[] {
                         ((Dorlevel.DAL.Core.Accounting.Reports.IFDOfJournalVoucherCommon)this.fIdClassicJournalVoucher).MonthCode.ToString(),
                         LangResFactory.New((int)Dorlevel.Core.Common.LanguageMode.Group_Account, 818)});
 

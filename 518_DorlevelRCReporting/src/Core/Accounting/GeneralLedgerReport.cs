@@ -783,7 +783,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
 			RCReportField rField;
 
 			IFDOfAccountingGeneralFilterPOPS<Dorlevel.DAL.Core.Accounting.Reports.Common.IFDOfAccountingGeneralFilter> pop = new IFDOfAccountingGeneralFilterPOPS<Dorlevel.DAL.Core.Accounting.Reports.Common.IFDOfAccountingGeneralFilter>();
-			pop["AccountCodeLowerBound"].LanguageResource = new LanguageResource((int)12, 503);
+			pop["AccountCodeLowerBound"].LanguageResource = new LanguageResource(12, 503);
 
 			rField = RFields.AddRCReportFieldWithPop("ACC_CODE", id++,pop["AccountCodeLowerBound"]);
 			rField.ColumnWidth = 200;			
@@ -791,33 +791,33 @@ namespace Dorlevel.RCReporting.Core.Accounting
 			// Only one name column is added, chosen by AccountNameType; any other value adds none.
 			if (this.fIdGeneralLedger.AccountNameType == Dorlevel.DAL.Core.Common.AccountNameType.Turkish)
 			{
-				rField = RFields.AddRCReportTextField("ACC_NAME", id++, (int)12,706);
+				rField = RFields.AddRCReportTextField("ACC_NAME", id++, 12,706);
 				rField.ColumnWidth = 250;
 			
 			}else if (this.fIdGeneralLedger.AccountNameType == Dorlevel.DAL.Core.Common.AccountNameType.Other)
 			{ 
 				
-				rField = RFields.AddRCReportTextField("ACC_FOREIGNNAME", id++, (int)12,706);
+				rField = RFields.AddRCReportTextField("ACC_FOREIGNNAME", id++, 12,706);
 				rField.ColumnWidth = 250;
 				
 			}
 
-			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", id++,Dorlevel.Data.NDSType.CurAmount, (int)12,731);
+			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTD", id++,Dorlevel.Data.NDSType.CurAmount, 12,731);
 					
-			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", id++,Dorlevel.Data.NDSType.CurAmount, (int)12,732);
+			rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_AMOUNTC", id++,Dorlevel.Data.NDSType.CurAmount, 12,732);
 				
-			rField = RFields.AddRCReportFloatPointField("ACC_AMOUNT_BALANCE", id++, Dorlevel.Data.NDSType.CurAmount, (int)12,772);
+			rField = RFields.AddRCReportFloatPointField("ACC_AMOUNT_BALANCE", id++, Dorlevel.Data.NDSType.CurAmount, 12,772);
 
 			// These fields must match the quantity columns GetDataSet creates under the same
 			// PrintQuantity flag.
 			if (this.fIdGeneralLedger.PrintQuantity)
 			{
 
-				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", id++,Dorlevel.Data.NDSType.Quantity, (int)12,737);
+				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYD", id++,Dorlevel.Data.NDSType.Quantity, 12,737);
 					
-				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", id++,Dorlevel.Data.NDSType.Quantity, (int)12,738);
+				rField = RFields.AddRCReportFloatPointField("ACC_CUMUL_QUANTITYC", id++,Dorlevel.Data.NDSType.Quantity, 12,738);
 				
-				rField = RFields.AddRCReportFloatPointField("ACC_QUANTITY_BALANCE", id++, Dorlevel.Data.NDSType.Quantity, (int)12,1279);
+				rField = RFields.AddRCReportFloatPointField("ACC_QUANTITY_BALANCE", id++, Dorlevel.Data.NDSType.Quantity, 12,1279);
 				
 			}
 

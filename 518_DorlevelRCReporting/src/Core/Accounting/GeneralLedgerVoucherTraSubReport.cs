@@ -181,7 +181,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 RFields.AddRCReportDateField("ACC_DATE", i++, 12, 533);
 
                 //Belge No Alanı
-                RCReportField reportField = (RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", i++, 12, 532);
+                RCReportField reportField = RFields.AddRCReportTextField("ACC_VOUCHERNO", i++, 12, 532);
                 // Calls the embedded GetVoucherUrl with this row's voucher number and month code.
                 reportField.Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
 

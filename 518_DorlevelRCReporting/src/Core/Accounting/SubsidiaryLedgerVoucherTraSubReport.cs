@@ -390,7 +390,7 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 int RCol = 0;
                 RFields.AddRCReportTextField("ACC_CODE", RCol++, true, "");
                 RFields.AddRCReportDateField("ACC_DATE", RCol++, 12, 533);
-                ((RCReportField)RFields.AddRCReportTextField("ACC_VOUCHERNO", RCol++, 12, 532)).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
+                RFields.AddRCReportTextField("ACC_VOUCHERNO", RCol++, 12, 532).Url = "Code.GetVoucherUrl(Fields!ACC_VOUCHERNO.Value, Fields!ACC_MONTHCODE.Value)";
                 // The voucher-number link above reads Fields!ACC_MONTHCODE, so this field must
                 // stay registered.
                 RFields.AddRCReportTextField("ACC_MONTHCODE", RCol++, true, string.Empty);

@@ -22,7 +22,7 @@ namespace Dorlevel.RCReporting.Core.B2B
         protected override void DoFillRCFieldsList(RCReportingLib.RCReportFields RFields)
         {
             RFields.AddRCReportTextField("STOK_KODU", 0, 241);
-            ((RCReportingLib.RCReportField)RFields.AddRCReportTextField("STOK_ADI", 1, 44, 1349)).ColumnWidth = 200;
+            RFields.AddRCReportTextField("STOK_ADI", 1, 44, 1349).ColumnWidth = 200;
             RFields.AddRCReportFloatPointField("BAKIYE", 2, Data.NDSType.Amount, 416);
             RFields.AddRCReportFloatPointField("SON_GIRIS_FIYAT", 3, Data.NDSType.Amount, 44, 1350);
         }

@@ -124,135 +124,135 @@ namespace Dorlevel.RCReporting.Core.B2B
                 // The explicit cast throws InvalidCastException if the input data does not
                 // implement IFDOfB2BBaseCustInv. Each bound below is inclusive and is applied only
                 // when assigned.
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).GroupCodeLowerBound))
+                if (RCCoreLib.Assigned(filterData.GroupCodeLowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.GRUP_KODU >= " + RCDBCoreLib.GetParam("GROUPCODELOWERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "GROUPCODELOWERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).GroupCodeLowerBound
+                        Value = filterData.GroupCodeLowerBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).GroupCodeUpperBound))
+                if (RCCoreLib.Assigned(filterData.GroupCodeUpperBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.GRUP_KODU <= " + RCDBCoreLib.GetParam("GROUPCODEUPPERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "GROUPCODEUPPERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).GroupCodeUpperBound
+                        Value = filterData.GroupCodeUpperBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code1LowerBound))
+                if (RCCoreLib.Assigned(filterData.Code1LowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_1 >= " + RCDBCoreLib.GetParam("CODE1LOWERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE1LOWERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code1LowerBound
+                        Value = filterData.Code1LowerBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code1UpperBound))
+                if (RCCoreLib.Assigned(filterData.Code1UpperBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_1 <= " + RCDBCoreLib.GetParam("CODE1UPPERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE1UPPERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code1UpperBound
+                        Value = filterData.Code1UpperBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code2LowerBound))
+                if (RCCoreLib.Assigned(filterData.Code2LowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_2 >= " + RCDBCoreLib.GetParam("CODE2LOWERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE2LOWERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code2LowerBound
+                        Value = filterData.Code2LowerBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code2UpperBound))
+                if (RCCoreLib.Assigned(filterData.Code2UpperBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_2 <= " + RCDBCoreLib.GetParam("CODE2UPPERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE2UPPERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code2UpperBound
+                        Value = filterData.Code2UpperBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code3LowerBound))
+                if (RCCoreLib.Assigned(filterData.Code3LowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_3 >= " + RCDBCoreLib.GetParam("CODE3LOWERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE3LOWERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code3LowerBound
+                        Value = filterData.Code3LowerBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code3UpperBound))
+                if (RCCoreLib.Assigned(filterData.Code3UpperBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_3 <= " + RCDBCoreLib.GetParam("CODE3UPPERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE3UPPERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code3UpperBound
+                        Value = filterData.Code3UpperBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code4LowerBound))
+                if (RCCoreLib.Assigned(filterData.Code4LowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_4 >= " + RCDBCoreLib.GetParam("CODE4LOWERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE4LOWERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code4LowerBound
+                        Value = filterData.Code4LowerBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code4UpperBound))
+                if (RCCoreLib.Assigned(filterData.Code4UpperBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_4 <= " + RCDBCoreLib.GetParam("CODE4UPPERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE4UPPERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code4UpperBound
+                        Value = filterData.Code4UpperBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code5LowerBound))
+                if (RCCoreLib.Assigned(filterData.Code5LowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_5 >= " + RCDBCoreLib.GetParam("CODE5LOWERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE5LOWERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code5LowerBound
+                        Value = filterData.Code5LowerBound
                     });
                 }
 
-                if (RCCoreLib.Assigned(((IFDOfB2BBaseCustInv)filterData).Code5UpperBound))
+                if (RCCoreLib.Assigned(filterData.Code5UpperBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.KOD_5 <= " + RCDBCoreLib.GetParam("CODE5UPPERBOUND"));
                     basicDBParameters.Add(new BasicDBParameter()
                     {
                         Name = "CODE5UPPERBOUND",
                         NativeType = typeof(String),
-                        Value = ((IFDOfB2BBaseCustInv)filterData).Code5UpperBound
+                        Value = filterData.Code5UpperBound
                     });
                 }
 

@@ -870,7 +870,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                     // A null parent becomes -1, which both marks a root for the hierarchy and
                     // selects the row for the grand totals.
                     row["PARENTID"] = object.Equals(dtBudgetReport.Rows[i]["UST_BILESEN_ID"], System.DBNull.Value) ?
-                        (object)-1 : dtBudgetReport.Rows[i]["UST_BILESEN_ID"];
+                        -1 : dtBudgetReport.Rows[i]["UST_BILESEN_ID"];
 
 
                     for (int j = 0; j < terms.Length; j++)
@@ -1109,7 +1109,7 @@ namespace Dorlevel.RCReporting.Core.Budget
                 drRoot["MASKey"] = dtBudgetReport.Rows[0]["MASKEYNO"];
                 drRoot["COMPNAME"] = dtBudgetReport.Rows[0]["BILESEN_ISMI"];
                 drRoot["PARENTID"] = object.Equals(dtBudgetReport.Rows[0]["UST_BILESEN_ID"], System.DBNull.Value) ?
-                    (object)-1 : dtBudgetReport.Rows[0]["UST_BILESEN_ID"];
+                    -1 : dtBudgetReport.Rows[0]["UST_BILESEN_ID"];
                 //Creating Columns
                 var fss = filters.Where(x => x != FilterType.Plan);
                 for (int j = 0; j < terms.Length; j++)

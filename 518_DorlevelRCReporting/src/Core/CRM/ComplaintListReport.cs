@@ -94,7 +94,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             // instead of 10.
             int index = 0;
             RFields.AddRCReportTextField("SIKAYETKODU", index++, true, 42, 959);
-            ((RCReportField)RFields.AddRCReportDateField("SIKAYETTARIHI", index++, 42, 960)).ColumnWidth = 75;
+            RFields.AddRCReportDateField("SIKAYETTARIHI", index++, 42, 960).ColumnWidth = 75;
             RFields.AddRCReportTextField("SIKAYETGRUPKODU", index++, true, 42, 1019);
             // The flag here is true when group details are not printed. The next three fields take
             // a flag that is true when the list is grouped by the value they show, which the group
@@ -103,17 +103,17 @@ namespace Dorlevel.RCReporting.Core.CRM
             RFields.AddRCReportTextField("ILGILENENMUSTERITEMSILCISI", index++, true, 42, 951);
             RFields.AddRCReportTextField("ILGILENENMUSTEMISIM", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustRepresenter), 42, 951);
             RFields.AddRCReportTextField("MUSTERI_KODU", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustomerCode), 42, 973);
-            ((RCReportField)RFields.AddRCReportTextField("MUSTERI_ISMI", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustomerCode), 42, 974)).ColumnWidth = 180;
-            ((RCReportField)RFields.AddRCReportTextField("SIKAYETKONUSU", index++, 1384)).ColumnWidth = 180;
+            RFields.AddRCReportTextField("MUSTERI_ISMI", index++, (fID.ComplaintListGroupBy == ComplaintListGroupBy.CustomerCode), 42, 974).ColumnWidth = 180;
+            RFields.AddRCReportTextField("SIKAYETKONUSU", index++, 1384).ColumnWidth = 180;
 
             if (fID.PrintComplaintDescription)
-                ((RCReportField)RFields.AddRCReportTextField("SIKAYETACIKLAMA", index++, 201)).ColumnWidth = 180;
+                RFields.AddRCReportTextField("SIKAYETACIKLAMA", index++, 201).ColumnWidth = 180;
 
-            ((RCReportField)RFields.AddRCReportTextField("COMPLAINTSTATUS", index++, (((IFDOfCRMComplaint)fID).StatusLowerBound != ComplaintStatus.Closed), 42, 928)).ColumnWidth = 60;
+            RFields.AddRCReportTextField("COMPLAINTSTATUS", index++, (fID.StatusLowerBound != ComplaintStatus.Closed), 42, 928).ColumnWidth = 60;
             RFields.AddRCReportDateField("KAPGEREKENTARIH", index++, 42, 1024);
             // The flag is true when only open complaints are listed.
-            RFields.AddRCReportDateField("KAPANISTARIHI", index++, (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open), 42, 266);
-            ((RCReportField)RFields.AddRCReportTextField("OVERDUEWARNING", index++, (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open), 42, 987)).ColumnWidth = 60;
+            RFields.AddRCReportDateField("KAPANISTARIHI", index++, (fID.StatusLowerBound == ComplaintStatus.Open), 42, 266);
+            RFields.AddRCReportTextField("OVERDUEWARNING", index++, (fID.StatusLowerBound == ComplaintStatus.Open), 42, 987).ColumnWidth = 60;
 
             if (fID.PrintProjectCodeDetails)
             {
@@ -136,11 +136,11 @@ namespace Dorlevel.RCReporting.Core.CRM
         {
             // Only Open and InProgress get a status line in the header. The Closed case, which
             // lists all statuses, gets only the base description.
-            if (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open)
+            if (fID.StatusLowerBound == ComplaintStatus.Open)
             {
                 reportDescription.SetReportDescription(LangResFactory.New(42, 928), " : ", LangResFactory.New(42, 184));
             }
-            else if (((IFDOfCRMComplaint)fID).StatusLowerBound == ComplaintStatus.Open)
+            else if (fID.StatusLowerBound == ComplaintStatus.Open)
             {
                 reportDescription.SetReportDescription(LangResFactory.New(42, 928), " : ", LangResFactory.New(42, 185));
             }
@@ -164,7 +164,7 @@ namespace Dorlevel.RCReporting.Core.CRM
             // equals Open filter. The field flags and header text also follow the Open case.
             if (fID.ListOnlyOverdueComplaints)
             {
-                ((IFDOfCRMComplaint)fID).StatusLowerBound = ComplaintStatus.Open;
+                fID.StatusLowerBound = ComplaintStatus.Open;
             }
         }
 

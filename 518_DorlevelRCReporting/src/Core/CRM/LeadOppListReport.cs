@@ -56,30 +56,30 @@ namespace Dorlevel.RCReporting.Core.CRM
             }
             // KOD is the code column under its aliased name. Both record-type queries return it
             // under this name.
-            RFields.AddRCReportTextField("KOD", (ushort)0, true, langResDesc.ModulId, langResDesc.ResourceId);
+            RFields.AddRCReportTextField("KOD", 0, true, langResDesc.ModulId, langResDesc.ResourceId);
 
-            RCReportTextField fExplconFD = RFields.AddRCReportTextField("ACIKLAMA", (ushort)1, langResRecord.ModulId, langResRecord.ResourceId);
+            RCReportTextField fExplconFD = RFields.AddRCReportTextField("ACIKLAMA", 1, langResRecord.ModulId, langResRecord.ResourceId);
             fExplconFD.ColumnWidth = 200;
-            RCReportTextField fCarikod = RFields.AddRCReportTextField("CLC_CARIISIM", (ushort)2, 42, 728);
+            RCReportTextField fCarikod = RFields.AddRCReportTextField("CLC_CARIISIM", 2, 42, 728);
             fCarikod.ColumnWidth = 200;
-            RFields.AddRCReportTextField("SATASAMAKOD", (ushort)3, true, 42, 173);
-            RFields.AddRCReportTextField("CLC_SATASAMA_ISIM", (ushort)4, 42, 173);
-            RFields.AddRCReportFloatPointField("SATISDEGER", (ushort)5, NDSType.Amount, 42, 263);
-            RFields.AddRCReportFloatPointField("OLASILIK", (ushort)6, NDSType.Amount, 42, 175);
+            RFields.AddRCReportTextField("SATASAMAKOD", 3, true, 42, 173);
+            RFields.AddRCReportTextField("CLC_SATASAMA_ISIM", 4, 42, 173);
+            RFields.AddRCReportFloatPointField("SATISDEGER", 5, NDSType.Amount, 42, 263);
+            RFields.AddRCReportFloatPointField("OLASILIK", 6, NDSType.Amount, 42, 175);
 
-            RFields.AddRCReportTextField("DURUM", (ushort)7, true, 42, 151);
+            RFields.AddRCReportTextField("DURUM", 7, true, 42, 151);
             // This is a computed column added to the DataTable after the fill, not one read from
             // the database. The Status group header shows it.
-            RFields.AddRCReportTextField("STATUSASSTRING", (ushort)8, 42, 151);
+            RFields.AddRCReportTextField("STATUSASSTRING", 8, 42, 151);
 
-            RFields.AddRCReportTextField("CRMKULKOD", (ushort)9, true, 42, 91);
-            RFields.AddRCReportTextField("CLC_KULLANICI_ISIM", (ushort)10, 42, 1482);
-            RFields.AddRCReportTextField("PAZAKTKOD", (ushort)11, true, 42, 257);
-            RFields.AddRCReportTextField("CLC_PAZAKTISIM", (ushort)12, 42, 257);
-            RFields.AddRCReportDateField("KAYITTARIHI", (ushort)13, 42, 272);
-            RFields.AddRCReportDateField("D_YEDEK1", (ushort)14, 42, 1892);
-            RFields.AddRCReportDateField("KAPANISTARIHI", (ushort)15, 42, 266);
-            RFields.AddRCReportTextField("CLC_KAYIPNEDEN_ACIKLAMA", (ushort)16, 42, 260);
+            RFields.AddRCReportTextField("CRMKULKOD", 9, true, 42, 91);
+            RFields.AddRCReportTextField("CLC_KULLANICI_ISIM", 10, 42, 1482);
+            RFields.AddRCReportTextField("PAZAKTKOD", 11, true, 42, 257);
+            RFields.AddRCReportTextField("CLC_PAZAKTISIM", 12, 42, 257);
+            RFields.AddRCReportDateField("KAYITTARIHI", 13, 42, 272);
+            RFields.AddRCReportDateField("D_YEDEK1", 14, 42, 1892);
+            RFields.AddRCReportDateField("KAPANISTARIHI", 15, 42, 266);
+            RFields.AddRCReportTextField("CLC_KAYIPNEDEN_ACIKLAMA", 16, 42, 260);
 
         }
 
@@ -342,14 +342,14 @@ namespace Dorlevel.RCReporting.Core.CRM
                     case LeadOppRecordType.Lead:
                         selectedColumns.Add("ADAYKOD");
                         using (UICRMAdayDM uiCRMAdayDm = new UICRMAdayDM())
-                            uiCRMAdayDm.PrepareStringSQL((IDbCommand)comm, selectedColumns.ToArray(), "LEAD", (SQLFilter)filterGroup);
-                        ((IDbCommand)comm).CommandText = ((IDbCommand)comm).CommandText.Replace("ADAYKOD", "ADAYKOD KOD");
+                            uiCRMAdayDm.PrepareStringSQL(comm, selectedColumns.ToArray(), "LEAD", filterGroup);
+                        comm.CommandText = comm.CommandText.Replace("ADAYKOD", "ADAYKOD KOD");
                         break;
                     case LeadOppRecordType.Opportunity:
                         selectedColumns.Add("FIRSATKOD");
                         using (UICRMFirsatDM uiCrmFirsatDm = new UICRMFirsatDM())
-                            uiCrmFirsatDm.PrepareStringSQL((IDbCommand)comm, selectedColumns.ToArray(), "OPP", (SQLFilter)filterGroup);
-                        ((IDbCommand)comm).CommandText = ((IDbCommand)comm).CommandText.Replace("FIRSATKOD", "FIRSATKOD KOD");
+                            uiCrmFirsatDm.PrepareStringSQL(comm, selectedColumns.ToArray(), "OPP", filterGroup);
+                        comm.CommandText = comm.CommandText.Replace("FIRSATKOD", "FIRSATKOD KOD");
                         break;
                 }
             }
@@ -360,7 +360,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                 using (IRCDBCommand command = this.DBConnection.CreateCommand() as IRCDBCommand)
                 {
                     this.ApplyFilter(command, id);
-                    return this.Fill((IDbCommand)command);
+                    return this.Fill(command);
                 }
             }
 

@@ -152,7 +152,7 @@ namespace Dorlevel.RCReporting.Core.CRM
                {
                    Name = "SURVEYCODE",
                    NativeType = typeof(String),
-                   Value = (object)dataParameters["ANKET_KODU"].Value
+                   Value = dataParameters["ANKET_KODU"].Value
                });
             }
 

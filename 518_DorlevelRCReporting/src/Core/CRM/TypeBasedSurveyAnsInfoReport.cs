@@ -65,13 +65,13 @@ namespace Dorlevel.RCReporting.Core.CRM
 
             // A missing option code is shown as a single space, so those rows share one blank
             // category instead of a null label.
-            pieChart.AddCategoryFieldItem((RCReportField)RCReportFieldList["SECENEKKODU"],
+            pieChart.AddCategoryFieldItem(RCReportFieldList["SECENEKKODU"],
                 RCRDLExpressionFactory.CreateCustomRDLExpression("=IIf(IsNothing(Fields!SECENEKKODU.Value),\" \",Fields!SECENEKKODU.Value)"));
 
             // The slice value is the sum of ICERIKSIRA per option code. With sums 3 and 1, the
             // slices take 75% and 25%. The data point label shows that same sum.
-            RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["ICERIKSIRA"], RCRDLFunctions.Sum));
-            dataItem.LegendSaticLabel = RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["SECENEKKODU"]);
+            RCReportChartStdDataItem dataItem = RCReportChartDataItemFactory.CreateStdDataItem(RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["ICERIKSIRA"], RCRDLFunctions.Sum));
+            dataItem.LegendSaticLabel = RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["SECENEKKODU"]);
             dataItem.DataPointLabel = dataItem.Value_Expr;
 
             pieChart.AddDataFieldItem(dataItem);

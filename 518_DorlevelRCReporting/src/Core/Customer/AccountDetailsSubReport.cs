@@ -72,8 +72,8 @@ namespace Dorlevel.RCReporting.Core.Customer
             // defined.
             int fieldInd = 0;
             
-            ((RCReportField)RFields.AddRCReportTextField("ACC_VCHRNO", fieldInd++, 5, 364)).Url = "Code.GetVoucherUrl(Fields!ACC_VCHRNO.Value, Fields!ACC_MONTHCODE.Value)";
-            ((RCReportField)RFields.AddRCReportTextField("ACC_NO", fieldInd++, 5, 744)).Url = "Code.GetAccountUrl(Fields!ACC_NO.Value)";
+            RFields.AddRCReportTextField("ACC_VCHRNO", fieldInd++, 5, 364).Url = "Code.GetVoucherUrl(Fields!ACC_VCHRNO.Value, Fields!ACC_MONTHCODE.Value)";
+            RFields.AddRCReportTextField("ACC_NO", fieldInd++, 5, 744).Url = "Code.GetAccountUrl(Fields!ACC_NO.Value)";
 
             RFields.AddRCReportDateField("ACC_DATE", fieldInd++, 5, 362);
             RFields.AddRCReportIntegerField("ACC_MONTHCODE", fieldInd++, 5, 2229);

@@ -579,7 +579,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                         // per customer.
                         if (vCustCode != row["CUST_CODE"].ToString())
                         {
-                            vCustCode = (string)row["CUST_CODE"].ToString();
+                            vCustCode = row["CUST_CODE"].ToString();
 
                             // Single quotes are doubled so that a customer code containing a quote
                             // does not break the DataTable filter expression.
@@ -702,7 +702,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     {
                         if (vCustCode != row["CUST_CODE"].ToString())
                         {
-                            vCustCode = (string)row["CUST_CODE"].ToString();
+                            vCustCode = row["CUST_CODE"].ToString();
 
                             projectRows = customers.Select("CUST_CODE = '" + row["CUST_CODE"].ToString().Replace("'", "''") + "'");
                             IsFirstRecord = true;

@@ -205,9 +205,9 @@ namespace Dorlevel.RCReporting.Core.Customer
           if (double.Parse(drInvDet["CUST_INVQTY"].ToString()) != 0)
             drInvDet["CUST_INVAMOUNT"] = (double.Parse(drInvDet["CUST_INVQTY"].ToString()) + double.Parse(drInvDet["CUST_INVFOC"].ToString())) * printStokH;
           else if (drInvDet["CUST_GIFTINVCODE"].ToString().Length == 0)
-            drInvDet["CUST_INVAMOUNT"] = ((double)1 + double.Parse(drInvDet["CUST_INVFOC"].ToString())) * printStokH;
+            drInvDet["CUST_INVAMOUNT"] = (1 + double.Parse(drInvDet["CUST_INVFOC"].ToString())) * printStokH;
           else
-            drInvDet["CUST_INVAMOUNT"] = ((double)0 + double.Parse(drInvDet["CUST_INVFOC"].ToString())) * printStokH;
+            drInvDet["CUST_INVAMOUNT"] = (0 + double.Parse(drInvDet["CUST_INVFOC"].ToString())) * printStokH;
 
           // The transaction row itself is overwritten with this line and then copied, so each
           // returned row carries exactly one line. The source row ends up holding the last line

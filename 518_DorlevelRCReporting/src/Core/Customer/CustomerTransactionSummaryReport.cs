@@ -95,7 +95,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
             FooterFieldDatas result = new FooterFieldDatas();
 
-            CommCustWithProjOptID cComCustOpt = (CommCustWithProjOptID)fIdCustTraSum;
+            CommCustWithProjOptID cComCustOpt = fIdCustTraSum;
 
             if (!cComCustOpt.GroupingOnProjectCode)
             {
@@ -308,7 +308,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 RFields.AddRCReportFloatPointField("CUST_OVERALLTOTALC", cellNumber++, true, NDSType.Amount, 5, 575);
             }
 
-            CommCustWithProjOptID cComCustOpt = (CommCustWithProjOptID)fIdCustTraSum;
+            CommCustWithProjOptID cComCustOpt = fIdCustTraSum;
 
             if (cComCustOpt.GroupingOnProjectCode)
             {
@@ -326,7 +326,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
             base.DoFillGroupingInformation(GInfo);
 
-            CommCustWithProjOptID cComCustOpt = (CommCustWithProjOptID)fIdCustTraSum;
+            CommCustWithProjOptID cComCustOpt = fIdCustTraSum;
 
             if (!fIdCustTraSum.ReportWithSummary)
             {
@@ -416,7 +416,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
             base.DoFillHeaderFooterRowCounts(footerRowDim);
 
-            CommCustWithProjOptID cComCustOpt = (CommCustWithProjOptID)fIdCustTraSum;
+            CommCustWithProjOptID cComCustOpt = fIdCustTraSum;
 
             if (fIdCustTraSum.ReportWithSummary && !cComCustOpt.GroupingOnProjectCode)
             {
@@ -549,7 +549,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                     dtCustaHesTraSum.Columns.Add("CUST_OVERALLTOTALC", typeof(Double));
                 }
 
-                CommCustWithProjOptID cComCustOpt = (CommCustWithProjOptID)idCustTraSum;
+                CommCustWithProjOptID cComCustOpt = idCustTraSum;
 
                 if (cComCustOpt.GroupingOnProjectCode)
                 {

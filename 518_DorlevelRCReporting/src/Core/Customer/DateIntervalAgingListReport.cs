@@ -90,8 +90,8 @@ namespace Dorlevel.RCReporting.Core.Customer
                 fG_V = g_v;
             }
             id = GetReportData.InputData as IFDOfDateIntervalAgingListReportID;
-            if (((CustomerAgingCommonInputData)id).ListonCompanyFXtype)
-                ((CustomerAgingCommonInputData)id).FXType = (byte)fG_V.FirmFXType;
+            if (id.ListonCompanyFXtype)
+                id.FXType = (byte)fG_V.FirmFXType;
         }
         #endregion
 
@@ -113,7 +113,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             NDSType type = NDSType.Amount;
             // RealAmount uses FX formatting only when the FX system is on and FXType is non-zero;
             // Remainder and Balance always use the local amount format.
-            if (fG_V.FXSystem && ((CustomerAgingCommonInputData)id).FXType > 0)
+            if (fG_V.FXSystem && id.FXType > 0)
                 type = NDSType.CurAmount;
             RFields.AddRCReportFloatPointField("RealAmount", rFieldCounter++, type, 5, 544);
             // Captured after RealAmount's post-increment, so this holds the index of Remainder
@@ -125,7 +125,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.ProjectSupport)
             {
-                if (((CommCustWithProjOptID)id).GroupingOnProjectCode)
+                if (id.GroupingOnProjectCode)
                 {
                     RFields.AddRCReportTextField("PROJE_KODU", rFieldCounter++, true, 5, 1089);
                     RFields.AddRCReportTextField("PROJE_DESC", rFieldCounter++, true, 5, 1053);
@@ -146,7 +146,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.SalesmanSystem)
             {
-                if (((CommCustWithProjOptID)id).GroupingOnSalesManCode)
+                if (id.GroupingOnSalesManCode)
                 {
                     RFields.AddRCReportTextField("we_KODU", rFieldCounter++, true, 5, 316);
                 }
@@ -207,7 +207,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
             int rowGroupCounter = 0;
 
-            if (((CommCustWithProjOptID)id).GroupingOnProjectCode || ((CommCustWithProjOptID)id).GroupingOnSalesManCode || ((CustomerAgingCommonInputData)id).GroupingOnFXType)
+            if (id.GroupingOnProjectCode || id.GroupingOnSalesManCode || id.GroupingOnFXType)
             {
                 gtable = GInfo.AddNewTableGroup(rowGroupCounter++, GetGroupHeaderRowCount(), 0); 
             }
@@ -223,9 +223,9 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (id.PageBreakOnCustGrouping)
                 gtable.Grouping.PageBreakAtEnd = true;
 
-            if (((CommCustWithProjOptID)id).GroupingOnProjectCode)
+            if (id.GroupingOnProjectCode)
             {
-                if (((CustomerAgingCommonInputData)id).GroupingOnFXType)
+                if (id.GroupingOnFXType)
                     gtable = GInfo.AddNewTableGroup(rowGroupCounter++, 2, 0);
                 else
                 {
@@ -236,9 +236,9 @@ namespace Dorlevel.RCReporting.Core.Customer
                 gtable.Grouping.GroupingFieldsList.Add(this.RCReportFieldList["PROJE_KODU"]);
                 gtable.GroupHeaderDataList = FillProjectGroupHeaderDataList();
             }
-            else if (((CommCustWithProjOptID)id).GroupingOnSalesManCode)
+            else if (id.GroupingOnSalesManCode)
             {
-                if (((CustomerAgingCommonInputData)id).GroupingOnFXType)
+                if (id.GroupingOnFXType)
                     gtable = GInfo.AddNewTableGroup(rowGroupCounter++, 2, 0);
                 else
                 {
@@ -250,7 +250,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 gtable.GroupHeaderDataList = FillSalesmanGroupHeaderDataList();
             }
 
-            if (((CustomerAgingCommonInputData)id).GroupingOnFXType)
+            if (id.GroupingOnFXType)
             {
                 gtable = GInfo.AddNewTableGroup(rowGroupCounter++, 1, GetGroupFooterRowCount());
                 gtable.GroupFooterDataList = FillGroupFooterDataList();
@@ -282,7 +282,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             // Shows BaseDate moved forward by the rounded weighted days. With a zero Remainder
             // sum, RoundDay returns 0 and the date equals BaseDate. Column 5 gets the day count
             // from the same calculation.
-            string ch = string.Format("=CDate(\"{0}\").AddDays(Code.RoundDay(Sum(Fields!Remainder.Value), Sum(Fields!ADAT.Value))).ToShortDateString()", ((CustomerAgingCommonInputData)id).BaseDate);   
+            string ch = string.Format("=CDate(\"{0}\").AddDays(Code.RoundDay(Sum(Fields!Remainder.Value), Sum(Fields!ADAT.Value))).ToShortDateString()", id.BaseDate);   
 
             FooterFieldData fd = FooterFieldDataFactory.CreateFooterField(rowCount, 4, RCRDLExpressionFactory.CreateCustomRDLExpression(ch));
             fd.TextAlign = "Right";
@@ -340,11 +340,11 @@ namespace Dorlevel.RCReporting.Core.Customer
             #region Firma Genelinde Dövizli Sistem Varsa DöviType larını yazdıralım.
             // Left out under FX grouping, where the FX group header shows the type. The value is
             // the input FXType as a constant, the same for every customer.
-            if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.FXSystem && !((CustomerAgingCommonInputData)id).GroupingOnFXType)
+            if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.FXSystem && !id.GroupingOnFXType)
             {
                 groupHeaderValues.AddFooterField(groupHeaderCount, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["DOVIZ_TURU"]), new RCReportCellStyle().GetGroupHeaderCellStyle());
-                groupHeaderValues.AddFooterField(groupHeaderCount, 1, RCRDLExpressionFactory.CreateCustomRDLExpression("=cint(" + ((CustomerAgingCommonInputData)id).FXType + ")"));
-                groupHeaderValues.AddFooterField(groupHeaderCount++, 2, RCRDLExpressionFactory.CreateCustomRDLExpression(CustomerCommonDM.GetFXName(this, ((CustomerAgingCommonInputData)id).FXType)));
+                groupHeaderValues.AddFooterField(groupHeaderCount, 1, RCRDLExpressionFactory.CreateCustomRDLExpression("=cint(" + id.FXType + ")"));
+                groupHeaderValues.AddFooterField(groupHeaderCount++, 2, RCRDLExpressionFactory.CreateCustomRDLExpression(CustomerCommonDM.GetFXName(this, id.FXType)));
             }
             #endregion
 
@@ -364,7 +364,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             // Project and salesman captions are left out when that field is the grouping field,
             // matching the fields added with the extra true flag in DoFillRCFieldsList, so the
             // captions line up with the detail columns.
-            if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.ProjectSupport && !((CommCustWithProjOptID)id).GroupingOnProjectCode)
+            if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.ProjectSupport && !id.GroupingOnProjectCode)
             {
                 groupHeaderValues.AddFooterField(groupHeaderCount, colCount++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["PROJE_KODU"]), new RCReportCellStyle().GetTableHeaderCellStyle());
                 groupHeaderValues.AddFooterField(groupHeaderCount, colCount++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["PROJE_DESC"]), new RCReportCellStyle().GetTableHeaderCellStyle());
@@ -377,7 +377,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             if (id.CustDesc3)
                 groupHeaderValues.AddFooterField(groupHeaderCount, colCount++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["CustDesc3"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 
-            if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.SalesmanSystem && !((CommCustWithProjOptID)id).GroupingOnSalesManCode)
+            if (!Dorlevel.Packages.PackageLib.IsPrgNetLite && fG_V.SalesmanSystem && !id.GroupingOnSalesManCode)
             {
                 groupHeaderValues.AddFooterField(groupHeaderCount, colCount++ , RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["we_KODU"]), new RCReportCellStyle().GetTableHeaderCellStyle());
             }
@@ -470,7 +470,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             base.DoFillPageFooterDataList(footerFields);
 
             // Skipped under FX grouping, where RealAmount holds amounts in different FX types.
-            if (!((CustomerAgingCommonInputData)id).GroupingOnFXType)
+            if (!id.GroupingOnFXType)
             {
                 int pageFooterCount = 0;
 
@@ -578,8 +578,8 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 // Same override as in DoBeforeReportSetup, applied to the input the data is
                 // fetched with.
-                if (((CustomerAgingCommonInputData)id).ListonCompanyFXtype)
-                    ((CustomerAgingCommonInputData)id).FXType = (byte)G_V.FirmFXType;
+                if (id.ListonCompanyFXtype)
+                    id.FXType = (byte)G_V.FirmFXType;
 
                 AgingInfoList agingList = (AgingInfoList)parentReport.InvokeBll(Dorlevel.Catalog.Catalogs.BLL.Core.Customer.AGING_BLL, "GetAgingInfo", new object[] { id });
                 dtArrangedTable = prepareReportTemplate(agingList, id);
@@ -680,12 +680,12 @@ namespace Dorlevel.RCReporting.Core.Customer
             /// </summary>
             private bool CheckFXControlOK(IFDOfDateIntervalAgingListReportID id, CaSabitDAL caridal)
             {
-                if (((CustomerAgingCommonInputData)id).GroupingOnFXType)
+                if (id.GroupingOnFXType)
                     return true;
 
                 Double overdue;
 
-                if (((CustomerAgingCommonInputData)id).DebitCredit == DebitCredit.Debit)
+                if (id.DebitCredit == DebitCredit.Debit)
                 {
                     if (caridal.CustomerCreditTotal > caridal.CustomerDebitTotal)
                         overdue = caridal.CustomerCreditTotal - caridal.CustomerDebitTotal;
@@ -702,7 +702,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 Double myKur = 1.0;
                 if (id.BalanceFXType != 0)
-                    myKur = GetMyKurDon(id.BalanceFXType, ((CustomerAgingCommonInputData)id).BaseDate);
+                    myKur = GetMyKurDon(id.BalanceFXType, id.BaseDate);
 
                 // A zero rate lets the customer through rather than dividing by zero.
                 if (myKur == 0.0)
@@ -722,7 +722,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 CaSabitDAL cariDal;
                 PAgingDALContract aging;
-                DateTypeKV dateIntervalType = ((CustomerAgingCommonInputData)idDCAging).DateIntervalTypeKV;
+                DateTypeKV dateIntervalType = idDCAging.DateIntervalTypeKV;
                 byte ftype, ltype = 0;
                 DateTime dueDate;
                 double balance = 0;
@@ -733,7 +733,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 // Threshold as a local amount. Example: BalanceAmount 100 in a type whose BaseDate
                 // rate is 30 gives 3000. With type 0 the amount is used as is.
                 if (idDCAging.BalanceFXType > 0)
-                    balanceTotal = idDCAging.BalanceAmount * GetMyKurDon(idDCAging.BalanceFXType, ((CustomerAgingCommonInputData)idDCAging).BaseDate);
+                    balanceTotal = idDCAging.BalanceAmount * GetMyKurDon(idDCAging.BalanceFXType, idDCAging.BaseDate);
                 else
                     balanceTotal = idDCAging.BalanceAmount;
 
@@ -754,7 +754,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                         // that pass every filter below.
                         balance = 0.0;
 
-                        if (((CustomerAgingCommonInputData)idDCAging).GroupingOnFXType && idDCAging.CheckCurrBalance)
+                        if (idDCAging.GroupingOnFXType && idDCAging.CheckCurrBalance)
                         {
                             // Rebuilt for each customer so totals never carry over between
                             // customers.
@@ -764,7 +764,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                             {
                                 aging = agingList.Items[i].PAgingL.Items[j];
 
-                                if (((CommCustWithProjOptID)idDCAging).IncludeBranchTrans || aging.Reg == (int)LogonDetail.currentLogonDetail.PackageSegmentValue)
+                                if (idDCAging.IncludeBranchTrans || aging.Reg == (int)LogonDetail.currentLogonDetail.PackageSegmentValue)
                                 {
                                     fDovToplam[(byte)aging.FXType] = GetDovToplam((byte)aging.FXType) + aging.Amount;
                                 }
@@ -781,14 +781,14 @@ namespace Dorlevel.RCReporting.Core.Customer
                                 key = fDovToplam.Keys.ElementAt(k);
 
                                 if (key > 0)
-                                    fDovToplam[key] = fDovToplam[key] * GetMyKurDon(key, ((CustomerAgingCommonInputData)idDCAging).BaseDate);
+                                    fDovToplam[key] = fDovToplam[key] * GetMyKurDon(key, idDCAging.BaseDate);
                             }
                         }
 
                         // FX type of the rows: under FX grouping each item's own type (set inside
                         // the loop), else the customer's type when ListCurrAccFXType is set, else
                         // the requested FXType. Type 0 is treated as local currency throughout.
-                        if (((CustomerAgingCommonInputData)idDCAging).GroupingOnFXType)
+                        if (idDCAging.GroupingOnFXType)
                         {
                             // ltype starts at the first item's type so the first row does not
                             // count as a change.
@@ -796,35 +796,35 @@ namespace Dorlevel.RCReporting.Core.Customer
                             ftype = ltype;
                         }
                         else
-                            if (((CustomerAgingCommonInputData)idDCAging).ListCurrAccFXType)
+                            if (idDCAging.ListCurrAccFXType)
                                 ftype = cariDal.FXType;
                             else
-                                ftype = ((CustomerAgingCommonInputData)idDCAging).FXType;
+                                ftype = idDCAging.FXType;
 
                         // Fetched once per customer and repeated on each of its rows. BaseDate is
                         // passed, so only cheques due on or after it are counted.
                         if (idDCAging.Listpendingchecks)
-                            pendingCheckTotal = GetPendingCheckTotal(cariDal.CustomerCode, ((CustomerAgingCommonInputData)idDCAging).BaseDate);
+                            pendingCheckTotal = GetPendingCheckTotal(cariDal.CustomerCode, idDCAging.BaseDate);
 
                         for (int j = 0; j < listCount; ++j)
                         {
                             aging = agingList.Items[i].PAgingL.Items[j];
 
-                            if(((CustomerAgingCommonInputData)idDCAging).GroupingOnFXType)
+                            if(idDCAging.GroupingOnFXType)
                                 ftype = (byte)aging.FXType;
 
                             // Case-insensitive substring match on the description. When a filter
                             // is given, rows without a description are excluded.
                             if (RCCoreLib.NotAssigned(idDCAging.CaharDesc) || (RCCoreLib.Assigned(aging.Desc) && aging.Desc.ToUpper().Contains(idDCAging.CaharDesc.ToUpper())))
                             {
-                                if (((CommCustWithProjOptID)idDCAging).IncludeBranchTrans || aging.Reg == (int)LogonDetail.currentLogonDetail.PackageSegmentValue)
+                                if (idDCAging.IncludeBranchTrans || aging.Reg == (int)LogonDetail.currentLogonDetail.PackageSegmentValue)
                                 {
                                     // fDovToplam is read only under FX grouping with
                                     // CheckCurrBalance, the only case where it is built;
                                     // short-circuiting keeps it from being read otherwise. A row
                                     // is dropped when the customer's local-amount total for that
                                     // FX type is below balanceTotal.
-                                    if (!((CustomerAgingCommonInputData)idDCAging).GroupingOnFXType || !idDCAging.CheckCurrBalance || !(GetDovToplam(ftype) < balanceTotal))
+                                    if (!idDCAging.GroupingOnFXType || !idDCAging.CheckCurrBalance || !(GetDovToplam(ftype) < balanceTotal))
                                     {
                                         // Falls back to the document date when VDate does not
                                         // parse. DateTime.Parse throws if Date does not parse
@@ -839,15 +839,15 @@ namespace Dorlevel.RCReporting.Core.Customer
                                             // Both bounds are inclusive. VadeTarih filters on the
                                             // due date and Deftarih on the document date; any
                                             // other DateIntervalTypeKV lists no rows.
-                                            if ((dateIntervalType == DateTypeKV.DueDate && dueDate >= idDCAging.BeginDate && dueDate <= ((CustomerAgingCommonInputData)idDCAging).LimitDate) ||
-                                                (((CustomerAgingCommonInputData)idDCAging).DateIntervalTypeKV == DateTypeKV.RecordDate && DateTime.Parse(aging.Date) >= idDCAging.BeginDate && DateTime.Parse(aging.Date) <= ((CustomerAgingCommonInputData)idDCAging).LimitDate))
+                                            if ((dateIntervalType == DateTypeKV.DueDate && dueDate >= idDCAging.BeginDate && dueDate <= idDCAging.LimitDate) ||
+                                                (idDCAging.DateIntervalTypeKV == DateTypeKV.RecordDate && DateTime.Parse(aging.Date) >= idDCAging.BeginDate && DateTime.Parse(aging.Date) <= idDCAging.LimitDate))
                                             {
                                                 // Under FX grouping the running balance restarts
                                                 // whenever the FX type differs from the previous
                                                 // listed row. Items are therefore expected in runs
                                                 // per FX type; interleaved types would restart it at
                                                 // each switch.
-                                                if (((CustomerAgingCommonInputData)idDCAging).GroupingOnFXType)
+                                                if (idDCAging.GroupingOnFXType)
                                                 {
                                                     if (ltype != ftype)
                                                     {

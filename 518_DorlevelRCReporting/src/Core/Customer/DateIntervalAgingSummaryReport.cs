@@ -306,7 +306,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       using (FrBridgeGlobal bridge = new FrBridgeGlobal())
       {
         IGV V = bridge.RCBasisClass as RCFRBridge.IGV;
-        this.FG_V = V as RCFRBridge.IGV;
+        this.FG_V = V;
       }
       // id is read here. DoFillRCFieldsList and DoFillPageFooterDataList depend on it, so setup
       // must run before them.

@@ -454,8 +454,8 @@ namespace Dorlevel.RCReporting.Core.Customer
         RFields.AddRCReportDateField("CUST_RECORDDATE", j++, 5, 362);
         RFields.AddRCReportTextField("CUST_VCHRNO", j++, 5, 2319);
         RFields.AddRCReportTextField("CUST_DESC", j++, 5, 365);
-        ((Dorlevel.ReportingService.RCReportField)RFields.AddRCReportDateField(
-          "CUST_DUEDATE", j++, 5, 366)).ColumnWidth = 150;
+        RFields.AddRCReportDateField(
+          "CUST_DUEDATE", j++, 5, 366).ColumnWidth = 150;
         // The amount column order follows BasedOperation, as in the group header captions.
         if (fIdInvoiceBasedInterest.BasedOperation ==
           Dorlevel.DAL.Core.Common.DebitCredit.Debit)
@@ -510,7 +510,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         // With project grouping, the customer fields get the same extra true argument as in the
         // detail layout. Without it they are plain columns, which is why DoFillPageFooterDataList
         // starts its sums five columns in.
-        if (((CommCustWithProjOptID)fIdInvoiceBasedInterest).GroupingOnProjectCode)
+        if (fIdInvoiceBasedInterest.GroupingOnProjectCode)
         {
           RFields.AddRCReportFieldWithPop("CUST_CODE", j++,
             ((Dorlevel.Core.UI.NECOPOPS)lCariAnaPOPS)["CustomerCode"], true);
@@ -550,7 +550,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       }
       // Project fields go last in both layouts, matching the builders, which add these columns
       // only with project grouping.
-      if (((CommCustWithProjOptID)fIdInvoiceBasedInterest).GroupingOnProjectCode)
+      if (fIdInvoiceBasedInterest.GroupingOnProjectCode)
       {
         RFields.AddRCReportTextField("CUST_PROJECT_CODE", j++, true, 5, 1052);
         RFields.AddRCReportTextField("CUST_PROJECT_DESC", j++, true, 5, 1053);
@@ -573,7 +573,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       // Without project grouping, CUST_CODE to CUST_CITY come first, so the sums start at column
       // 5.
       int j = 0;
-      if (!((CommCustWithProjOptID)fIdInvoiceBasedInterest).GroupingOnProjectCode)
+      if (!fIdInvoiceBasedInterest.GroupingOnProjectCode)
       {
         j = 5;
       }
@@ -619,7 +619,7 @@ namespace Dorlevel.RCReporting.Core.Customer
       int j = 0;
       if (!fIdInvoiceBasedInterest.ReportWithSummary ||
         fIdInvoiceBasedInterest.ReportWithSummary &&
-        ((CommCustWithProjOptID)fIdInvoiceBasedInterest).GroupingOnProjectCode)
+        fIdInvoiceBasedInterest.GroupingOnProjectCode)
       {
 
         if (!fIdInvoiceBasedInterest.ReportWithSummary)
@@ -640,7 +640,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         // The customer footer is used only without project grouping. With it, PrepareDetailTable
         // resets the totals at every project change, so the project group carries the footer.
         if (!fIdInvoiceBasedInterest.ReportWithSummary &&
-          !((CommCustWithProjOptID)fIdInvoiceBasedInterest).GroupingOnProjectCode)
+          !fIdInvoiceBasedInterest.GroupingOnProjectCode)
         {
           tableGroup.GroupFooterDataList = CreateGroupFooterForFirstLevelGroup();
 
@@ -683,7 +683,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         {
           tableGroup.Grouping.PageBreakAtEnd = false;
         }
-        if (((CommCustWithProjOptID)fIdInvoiceBasedInterest).GroupingOnProjectCode)
+        if (fIdInvoiceBasedInterest.GroupingOnProjectCode)
         {
           if (!fIdInvoiceBasedInterest.ReportWithSummary)
           {
@@ -875,7 +875,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         summaryTable.Columns.Add("CUST_CUSTDUEDAY", typeof(double));
         summaryTable.Columns.Add("CUST_DUEDIFFDAY", typeof(double));
         summaryTable.Columns.Add("CUST_DUEAVGDATE", typeof(DateTime));
-        if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+        if (fd.GroupingOnProjectCode)
         {
           summaryTable.Columns.Add("CUST_PROJECT_CODE", typeof(string));
           summaryTable.Columns.Add("CUST_PROJECT_DESC", typeof(string));
@@ -905,7 +905,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         if (dtInvoiceBasedInterest.Rows.Count != 0)
         {
           nextCustomer = dtInvoiceBasedInterest.Rows[0]["CUST_CODE"].ToString();
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
           {
             nextProject = dtInvoiceBasedInterest.Rows[0]["CUST_PROJECT_CODE"].ToString();
             dr = dtInvoiceBasedRecords.Select("CUST_CODE = '" +
@@ -938,7 +938,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           // sort gets several summary rows. Values come from row i - 1, the last row of the
           // finished group. The preload above makes sure this branch never fires at i = 0.
           if (dtInvoiceBasedInterest.Rows[i]["CUST_CODE"].ToString() != nextCustomer
-            || (((CommCustWithProjOptID)fd).GroupingOnProjectCode &&
+            || (fd.GroupingOnProjectCode &&
               dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"].ToString() != nextProject))
           {
             // Groups whose in-range debit and credit are both zero get no summary row, but their
@@ -948,7 +948,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               drow = summaryTable.NewRow();
               drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i - 1]["CUST_CODE"].ToString();
               drow["CUST_NAME"] = dtInvoiceBasedInterest.Rows[i - 1]["CUST_NAME"].ToString();
-              if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+              if (fd.GroupingOnProjectCode)
               {
                 drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i - 1]["CUST_PROJECT_CODE"].ToString();
                 drow["CUST_PROJECT_DESC"] = dtInvoiceBasedInterest.Rows[i - 1]["CUST_PROJECT_DESC"].ToString();
@@ -1103,7 +1103,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               summaryTable.Rows.Add(drow);
             }
             nextCustomer = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"].ToString();
-            if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+            if (fd.GroupingOnProjectCode)
             {
               nextProject = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"].ToString();
               dr = dtInvoiceBasedRecords.Select("CUST_CODE = '" +
@@ -1429,7 +1429,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               drow = summaryTable.NewRow();
               drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"].ToString();
               drow["CUST_NAME"] = dtInvoiceBasedInterest.Rows[i]["CUST_NAME"].ToString();
-              if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+              if (fd.GroupingOnProjectCode)
               {
                 drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"].ToString();
                 drow["CUST_PROJECT_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_DESC"].ToString();
@@ -1659,7 +1659,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         detailTable.Columns.Add("CUST_CREDIT", typeof(double));
         detailTable.Columns.Add("CUST_DAY", typeof(double));
         detailTable.Columns.Add("CUST_INTERESTAMOUNT", typeof(double));
-        if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+        if (fd.GroupingOnProjectCode)
         {
           detailTable.Columns.Add("CUST_PROJECT_CODE", typeof(string));
           detailTable.Columns.Add("CUST_PROJECT_DESC", typeof(string));
@@ -1705,7 +1705,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         if (dtInvoiceBasedInterest.Rows.Count != 0)
         {
           nextCustomer = dtInvoiceBasedInterest.Rows[0]["CUST_CODE"].ToString();
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
           {
             nextProject = dtInvoiceBasedInterest.Rows[0]["CUST_PROJECT_CODE"].ToString();
             dr = dtInvoiceBasedRecords.Select("CUST_CODE = '" +
@@ -1734,7 +1734,7 @@ namespace Dorlevel.RCReporting.Core.Customer
         for (int i = 0; i < dtInvoiceBasedInterest.Rows.Count; i++)
         {
           if (dtInvoiceBasedInterest.Rows[i]["CUST_CODE"].ToString() != nextCustomer ||
-            (((CommCustWithProjOptID)fd).GroupingOnProjectCode &&
+            (fd.GroupingOnProjectCode &&
               dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"].ToString() != nextProject))
           {
             if (i != 0)
@@ -1904,7 +1904,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               activeDay = detailTable.Rows.Count;
             }
             nextCustomer = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"].ToString();
-            if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+            if (fd.GroupingOnProjectCode)
             {
               nextProject = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"].ToString();
               dr = dtInvoiceBasedRecords.Select("CUST_CODE = '" +
@@ -2018,10 +2018,10 @@ namespace Dorlevel.RCReporting.Core.Customer
             // CUST_BRANCHCODE equals the logged-on PackageSegmentValue pass; without it every row
             // passes. isBranchCompliant is set only for in-range rows, and the matching loop for
             // the same invoice reads it.
-            isBranchCompliant = ((CommCustWithProjOptID)fd).NotIncludeBranchTrans &&
+            isBranchCompliant = fd.NotIncludeBranchTrans &&
               dtInvoiceBasedInterest.Rows[i]["CUST_BRANCHCODE"].ToString() ==
                 LogonDetail.currentLogonDetail.PackageSegmentValue.ToString() ||
-              ((CommCustWithProjOptID)fd).NotIncludeBranchTrans == false;
+              fd.NotIncludeBranchTrans == false;
             if (isBranchCompliant)
             {
               if (fd.InvoiceSituation != InvoiceSituationType.Paid ||
@@ -2075,7 +2075,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 {
                   drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
                   drow["CUST_NAME"] = dtInvoiceBasedInterest.Rows[i]["CUST_NAME"];
-                  if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                  if (fd.GroupingOnProjectCode)
                   {
                     drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                     drow["CUST_PROJECT_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_DESC"];
@@ -2186,7 +2186,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 if (isTrasactionDateCompliant)
                 {
                   drow["CUST_CODE"] = clearedTable.Rows[0]["CUST_CODE"];
-                  if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                  if (fd.GroupingOnProjectCode)
                   {
                     drow["CUST_PROJECT_CODE"] = clearedTable.Rows[0]["CUST_PROJECT_CODE"];
                   }
@@ -2357,7 +2357,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 {
                   drow = detailTable.NewRow();
                   drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
-                  if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                  if (fd.GroupingOnProjectCode)
                   {
                     drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                   }
@@ -2399,7 +2399,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 drow = detailTable.NewRow();
                 drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
                 drow["CUST_NAME"] = dtInvoiceBasedInterest.Rows[i]["CUST_NAME"];
-                if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                if (fd.GroupingOnProjectCode)
                 {
                   drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                   drow["CUST_PROJECT_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_DESC"];
@@ -2437,7 +2437,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   drow = detailTable.NewRow();
                   drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
                   drow["CUST_NAME"] = dtInvoiceBasedInterest.Rows[i]["CUST_NAME"];
-                  if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                  if (fd.GroupingOnProjectCode)
                   {
                     drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                     drow["CUST_PROJECT_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_DESC"];
@@ -2458,7 +2458,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 {
                   drow = detailTable.NewRow();
                   drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
-                  if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                  if (fd.GroupingOnProjectCode)
                   {
                     drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                   }
@@ -2494,7 +2494,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                   {
                     drow["CUST_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_CODE"];
                     drow["CUST_NAME"] = dtInvoiceBasedInterest.Rows[i]["CUST_NAME"];
-                    if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+                    if (fd.GroupingOnProjectCode)
                     {
                       drow["CUST_PROJECT_CODE"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"];
                       drow["CUST_PROJECT_DESC"] = dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_DESC"];
@@ -2852,7 +2852,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             Dorlevel.DAL.Core.Customer.Reports.IFDOfInvoiceBasedInterestList;
         DataTable dtInvoiceBasedRecords = new DataTable();
         dtInvoiceBasedRecords.Columns.Add("CUST_CODE", typeof(string));
-        if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+        if (fd.GroupingOnProjectCode)
           dtInvoiceBasedRecords.Columns.Add("CUST_PROJECT_CODE", typeof(string));
         if (fd.GroupingOnFXType)
           dtInvoiceBasedRecords.Columns.Add("CUST_FXTYPE", typeof(int));
@@ -2886,7 +2886,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             command.CommandText +=
               ", DOVIZ_TURU CUST_FXTYPE, DOVIZ_TUTAR CUST_FXAMOUNT";
           }
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
             command.CommandText +=
               ", PROJE.PROJE_KODU CUST_PROJECT_CODE, " +
                 "PROJE.PROJE_ACIKLAMA CUST_PROJECT_DESC";
@@ -2894,16 +2894,16 @@ namespace Dorlevel.RCReporting.Core.Customer
             " FROM " + RCDBCoreLib.GetDBFromTable("CAHAR");
           // The inner join drops rows with no matching PROJE. ApplyMultipleOrSingleFilter adds the
           // project filter inside the ON clause, before the closing parenthesis.
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
           {
-            if (((CommCustWithProjOptID)fd).ProjectCode.Assigned())
+            if (fd.ProjectCode.Assigned())
             {
               command.CommandText +=
                 " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + 
                   " ON (PROJE.PROJE_KODU = CAHAR.PROJE_KODU";
               ApplyMultipleOrSingleFilter(command, "CAHAR",
-                                          "PROJE_KODU", 
-                                          ((CommCustWithProjOptID)fd).
+                                          "PROJE_KODU",
+                                          fd.
                                             ProjectCode);
               command.CommandText += ")";
             }
@@ -2986,7 +2986,7 @@ namespace Dorlevel.RCReporting.Core.Customer
               }
             }
           }
-          if (((CommCustWithProjOptID)fd).SalesManCodeLowerBound.Assigned())
+          if (fd.SalesManCodeLowerBound.Assigned())
           {
             command.CommandText +=
               " AND (CAHAR.PLASIYER_KODU >= " +
@@ -2996,10 +2996,10 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
               command.AddParameter("SALESMANCODELOWERBOUND",
                 DBTypeConvert.FromType(typeof(string)),
-                ((CommCustWithProjOptID)fd).SalesManCodeLowerBound);
+                fd.SalesManCodeLowerBound);
             }
           }
-          if (((CommCustWithProjOptID)fd).SalesManCodeUpperBound.Assigned())
+          if (fd.SalesManCodeUpperBound.Assigned())
           {
             command.CommandText +=
               " AND (CAHAR.PLASIYER_KODU <= " +
@@ -3009,7 +3009,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
               command.AddParameter("SALESMANCODEUPPERBOUND",
                 DBTypeConvert.FromType(typeof(string)),
-                ((CommCustWithProjOptID)fd).SalesManCodeUpperBound);
+                fd.SalesManCodeUpperBound);
             }
           }
           // Records are sorted oldest first by the chosen aging date, with INC_KEY_NUMBER breaking
@@ -3070,7 +3070,7 @@ namespace Dorlevel.RCReporting.Core.Customer
           {
             dtrow = dtInvoiceBasedRecords.NewRow();
             dtrow["CUST_CODE"] = dr["CUST_CODE"].ToString();
-            if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+            if (fd.GroupingOnProjectCode)
             {
               dtrow["CUST_PROJECT_CODE"] = dr["CUST_PROJECT_CODE"].ToString();
             }
@@ -3153,7 +3153,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             command.CommandText +=
               ", DOVIZ_TURU CUST_FXTYPE, DOVIZ_TUTAR CUST_FXAMOUNT";
           }
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
             command.CommandText +=
               ", PROJE.PROJE_KODU CUST_PROJECT_CODE, " +
                 "PROJE.PROJE_ACIKLAMA CUST_PROJECT_DESC";
@@ -3163,15 +3163,15 @@ namespace Dorlevel.RCReporting.Core.Customer
               ", CAHAR.SUBE_KODU CUST_BRANCHCODE";
           command.CommandText +=
             " FROM " + RCDBCoreLib.GetDBFromTable("CAHAR");
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
           {
-            if (((CommCustWithProjOptID)fd).ProjectCode.Assigned())
+            if (fd.ProjectCode.Assigned())
             {
               command.CommandText +=
                 " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") +
                 " ON (PROJE.PROJE_KODU = CAHAR.PROJE_KODU";
               ApplyMultipleOrSingleFilter(command, "CAHAR", "PROJE_KODU",
-                ((CommCustWithProjOptID)fd).ProjectCode);
+                fd.ProjectCode);
               command.CommandText += ")";
             }
             else
@@ -3243,7 +3243,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 DBTypeConvert.FromType(typeof(DateTime)), fd.DueUpperDate);
             }
           }
-          if (((CommCustWithProjOptID)fd).SalesManCodeLowerBound.Assigned())
+          if (fd.SalesManCodeLowerBound.Assigned())
           {
             command.CommandText +=
               " AND (CAHAR.PLASIYER_KODU >= " +
@@ -3253,10 +3253,10 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
               command.AddParameter("SALESMANCODELOWERBOUND",
               DBTypeConvert.FromType(typeof(string)),
-                ((CommCustWithProjOptID)fd).SalesManCodeLowerBound);
+                fd.SalesManCodeLowerBound);
             }
           }
-          if (((CommCustWithProjOptID)fd).SalesManCodeUpperBound.Assigned())
+          if (fd.SalesManCodeUpperBound.Assigned())
           {
             command.CommandText +=
               " AND (CAHAR.PLASIYER_KODU <= " +
@@ -3266,14 +3266,14 @@ namespace Dorlevel.RCReporting.Core.Customer
             {
               command.AddParameter("SALESMANCODEUPPERBOUND",
                 DBTypeConvert.FromType(typeof(string)),
-                  ((CommCustWithProjOptID)fd).SalesManCodeUpperBound);
+                  fd.SalesManCodeUpperBound);
             }
           }
           // The project code sorts right after any user sort, so a project's rows stay adjacent,
           // as the group-break test in both builders requires. The user sort must likewise keep
           // each customer's rows together.
           string projectSortSQL = "";
-          if (((CommCustWithProjOptID)fd).GroupingOnProjectCode)
+          if (fd.GroupingOnProjectCode)
           {
             projectSortSQL = ", PROJE.PROJE_KODU ASC";
           }

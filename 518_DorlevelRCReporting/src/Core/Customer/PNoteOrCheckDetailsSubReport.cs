@@ -227,7 +227,7 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                 using (IRCDBCommand command = DBConnection.CreateCommand() as IRCDBCommand)
                 {
-                    IDbCommand dbCommand = (IDbCommand)command;
+                    IDbCommand dbCommand = command;
 
                     // The aliases match the columns of GetInitializedDT. SC_VERYCM, SC_YERI and
                     // the three PNC_TO* columns are extra and feed the PNC_TO choice after the

@@ -324,7 +324,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                             StCheckDB.CommandText += " BS2, BS2PAY, BS2PAYDA"; break;
                     }
                     StCheckDB.CommandText += " ORDER BY STOKANA.STOK_KODU";
-                    dtOpeningQ = Fill(StCheckDB as IDbCommand);
+                    dtOpeningQ = Fill(StCheckDB);
                     if (RCCoreLib.Assigned(dateIntervalSum.TraLowerDate) && RCCoreLib.Assigned(dateIntervalSum.TraUpperDate))
                     {
                         // The range query reuses the opening query's text. This replaces the exact
@@ -342,7 +342,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     {
                         StCheckDB.CommandText = StCheckDB.CommandText.Replace("STHAR_TARIH < " + RCDBCoreLib.GetParam("TRALOWERDATE"), " STHAR_TARIH >= " + RCDBCoreLib.GetParam("TRALOWERDATE"));
                     }
-                    dtRemainQ = Fill(StCheckDB as IDbCommand);
+                    dtRemainQ = Fill(StCheckDB);
                 }                 
                 // j is the TempTable index of the row for the item now being read. After a
                 // RemoveAt, j-- keeps it on the last kept row, so the following j++ lands on the

@@ -168,7 +168,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         {
                             for (int i = 0; i < _inventoryInfo.InventoryInfoList.Items.Count; i++)
                             {
-                                _inventoryInfoList = (InventoryInfoDALContract)_inventoryInfo.InventoryInfoList.Items[i];
+                                _inventoryInfoList = _inventoryInfo.InventoryInfoList.Items[i];
                                 // A lot with zero quantity and zero price becomes a text line from
                                 // resource 4/808 that carries only its amount. Date, quantity,
                                 // price and day stay empty.

@@ -64,7 +64,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 			// When grouping by project, the project appears in the second-level header instead, so
 			// these captions are added only for a project filter without grouping.
-			if (!fIdInvTra.GroupingOnProjectCode && Dorlevel.Core.RCCoreLib.Assigned((Object)fIdInvTra.ProjectCode)) {
+			if (!fIdInvTra.GroupingOnProjectCode && Dorlevel.Core.RCCoreLib.Assigned(fIdInvTra.ProjectCode)) {
 				fooFDs.AddFooterField(2, i++, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["INV_PROJECT_CODE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 				fooFDs.AddFooterField(2, i++, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["INV_PROJECT_DESC"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 			}
@@ -207,7 +207,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					myCommand.CommandText += "SELECT STHAR_TARIH INV_DATE, STOKANA.STOK_KODU INV_CODE, STOKANA.STOK_ADI INV_NAME,"
 						+ " STHAR.FISNO INV_VCHRNO,";
 
-					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
+					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
 						myCommand.CommandText += " PROJE.PROJE_KODU INV_PROJECT_CODE, PROJE.PROJE_ACIKLAMA INV_PROJECT_DESC,";
 					}
 
@@ -291,7 +291,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 						myCommand.CommandText += " FROM " + RCDBCoreLib.GetDBFromTable("STOKANA") + " LEFT OUTER JOIN " + RCDBCoreLib.GetDBFromTable("STHAR")
 							+ " ON ((STOKANA.STOK_KODU = STHAR.STOK_KODU)";
 
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.TraLowerDate) && Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.TraUpperDate)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.TraLowerDate) && Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.TraUpperDate)) {
 							myCommand.CommandText += " AND (STHAR_TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE") + ")";
 
 							// Each parameter is added only if the command does not already hold
@@ -306,20 +306,20 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 						// Transaction types are compared as characters, so the include range
 						// follows the letter order of the codes.
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.IncludeBeginType)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.IncludeBeginType)) {
 							myCommand.CommandText += " AND (STHAR_HTUR >= " + RCDBCoreLib.GetParam("INCLUDEBEGINTYPE") + ")";
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("INCLUDEBEGINTYPE"))) {
 								myCommand.AddParameter("INCLUDEBEGINTYPE", DBTypeConvert.FromType(typeof(char)), new DBInventoryTransactionType(iFDInvTra.IncludeBeginType).ObjectValue);
 							}
 						}
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.IncludeEndType)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.IncludeEndType)) {
 							myCommand.CommandText += " AND (STHAR_HTUR <= " + RCDBCoreLib.GetParam("INCLUDEENDTYPE") + ")";
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("INCLUDEENDTYPE"))) {
 								myCommand.AddParameter("INCLUDEENDTYPE", DBTypeConvert.FromType(typeof(char)), new DBInventoryTransactionType(iFDInvTra.IncludeEndType).ObjectValue);
 							}
 						}
 
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ExcludeBeginType) && Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ExcludeEndType)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ExcludeBeginType) && Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ExcludeEndType)) {
 							myCommand.CommandText += " AND NOT (STHAR_HTUR BETWEEN " + RCDBCoreLib.GetParam("EXCLUDEBEGINTYPE") + " AND " + RCDBCoreLib.GetParam("EXCLUDEENDTYPE") + ")";
 
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("EXCLUDEBEGINTYPE"))) {
@@ -341,7 +341,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 						// A warehouse code of "0" means no warehouse restriction. The layout then
 						// shows the warehouse as a column instead of in the group header.
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.WarehouseCode) && iFDInvTra.WarehouseCode != "0") {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.WarehouseCode) && iFDInvTra.WarehouseCode != "0") {
 							ApplyMultipleOrSingleFilter(myCommand, "STHAR", "DEPO_KODU", iFDInvTra.WarehouseCode);
 						}
 
@@ -356,8 +356,8 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					// Filtering by project uses an inner join, so transactions of other projects
 					// drop out. Grouping alone uses a left join, which keeps rows with no project
 					// and leaves their project code null.
-					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
+					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
 							myCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON (PROJE.PROJE_KODU = STHAR.PROJE_KODU";
 							ApplyMultipleOrSingleFilter(myCommand, "STHAR", "PROJE_KODU", iFDInvTra.ProjectCode);
 							myCommand.CommandText += ")";
@@ -370,7 +370,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					if (iFDInvTra.ListInventoryThatOnlyHaveTransaction) {
 						myCommand.CommandText += " WHERE (1 = 1)";
 
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.TraLowerDate) && Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.TraUpperDate)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.TraLowerDate) && Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.TraUpperDate)) {
 							myCommand.CommandText += " AND (STHAR_TARIH BETWEEN " + RCDBCoreLib.GetParam("TRALOWERDATE") + " AND " + RCDBCoreLib.GetParam("TRAUPPERDATE") + ")";
 
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("TRALOWERDATE"))) {
@@ -381,20 +381,20 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 							}
 						}
 
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.IncludeBeginType)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.IncludeBeginType)) {
 							myCommand.CommandText += " AND (STHAR_HTUR >= " + RCDBCoreLib.GetParam("INCLUDEBEGINTYPE") + ")";
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("INCLUDEBEGINTYPE"))) {
 								myCommand.AddParameter("INCLUDEBEGINTYPE", DBTypeConvert.FromType(typeof(char)), new DBInventoryTransactionType(iFDInvTra.IncludeBeginType).ObjectValue);
 							}
 						}
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.IncludeEndType)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.IncludeEndType)) {
 							myCommand.CommandText += " AND (STHAR_HTUR <= " + RCDBCoreLib.GetParam("INCLUDEENDTYPE") + ")";
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("INCLUDEENDTYPE"))) {
 								myCommand.AddParameter("INCLUDEENDTYPE", DBTypeConvert.FromType(typeof(char)), new DBInventoryTransactionType(iFDInvTra.IncludeEndType).ObjectValue);
 							}
 						}
 
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ExcludeBeginType) && Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ExcludeEndType)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ExcludeBeginType) && Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ExcludeEndType)) {
 							myCommand.CommandText += " AND NOT (STHAR_HTUR BETWEEN " + RCDBCoreLib.GetParam("EXCLUDEBEGINTYPE") + " AND " + RCDBCoreLib.GetParam("EXCLUDEENDTYPE") + ")";
 
 							if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("EXCLUDEBEGINTYPE"))) {
@@ -412,7 +412,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 							}
 						}
 
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.WarehouseCode) && iFDInvTra.WarehouseCode != "0") {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.WarehouseCode) && iFDInvTra.WarehouseCode != "0") {
 							ApplyMultipleOrSingleFilter(myCommand, "STHAR", "DEPO_KODU", iFDInvTra.WarehouseCode);
 						}
 
@@ -439,11 +439,11 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 					string sortKey = ApplySort(iFDInvTra);
 
-					if (Dorlevel.Core.RCCoreLib.Assigned((Object)sortKey)) {
+					if (Dorlevel.Core.RCCoreLib.Assigned(sortKey)) {
 						sortStr = "," + sortKey + sortStr;
 					}
 
-					if (Dorlevel.Core.RCCoreLib.Assigned((Object)sortStr)) {
+					if (Dorlevel.Core.RCCoreLib.Assigned(sortStr)) {
 						// TrimStart removes the leading comma left by building the list with ", "
 						// prefixes.
 						myCommand.CommandText += " ORDER BY " + sortStr.TrimStart(',');
@@ -458,7 +458,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 				using (IRCDBCommand myCommand = this.DBConnection.CreateCommand() as IRCDBCommand) { //verilenden önceki tarihi bakiyeyi bulmaya yarayan bölüm
 					myCommand.CommandText += "SELECT STHAR_TARIH INV_DATE, STOKANA.STOK_KODU INV_CODE, STOKANA.STOK_ADI INV_NAME,";
 
-					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
+					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
 						myCommand.CommandText += " PROJE.PROJE_KODU INV_PROJECT_CODE, PROJE.PROJE_ACIKLAMA INV_PROJECT_DESC,";
 					}
 
@@ -491,8 +491,8 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 					ApplyFilter(myCommand, iFDInvTra);
 					myCommand.CommandText += ")";
 
-					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
-						if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
+					if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
+						if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
 							myCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE") + " ON (PROJE.PROJE_KODU = STHAR.PROJE_KODU";
 							ApplyMultipleOrSingleFilter(myCommand, "STHAR", "PROJE_KODU", iFDInvTra.ProjectCode);
 							myCommand.CommandText += ")";
@@ -504,7 +504,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 					myCommand.CommandText += " WHERE (1 = 1)";
 
-					if (Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.TraLowerDate)) {
+					if (Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.TraLowerDate)) {
 						myCommand.CommandText += " AND (STHAR_TARIH < " + RCDBCoreLib.GetParam("TRALOWERDATE") + ")";
 
 						if (!myCommand.Parameters.Contains(RCDBCoreLib.GetParam("TRALOWERDATE"))) {
@@ -531,11 +531,11 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 
 					string sortKey = ApplySort(iFDInvTra);
 
-					if (Dorlevel.Core.RCCoreLib.Assigned((Object)sortKey)) {
+					if (Dorlevel.Core.RCCoreLib.Assigned(sortKey)) {
 						sortStr = "," + sortKey + sortStr;
 					}
 
-					if (Dorlevel.Core.RCCoreLib.Assigned((Object)sortStr)) {
+					if (Dorlevel.Core.RCCoreLib.Assigned(sortStr)) {
 						myCommand.CommandText += " ORDER BY " + sortStr.TrimStart(',');
 					}
 
@@ -696,7 +696,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 						wdr["INV_NAME"] = dtTransactionListDescend.Rows[j]["INV_NAME"];
 						wdr["INV_UNIT"] = dtTransactionListDescend.Rows[j]["INV_UNIT"];
 						wdr["INV_VCHRNO"] = LanguageContext.GetResource(new LanguageResource(4, 677));
-						if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned((Object)iFDInvTra.ProjectCode)) {
+						if (iFDInvTra.GroupingOnProjectCode || Dorlevel.Core.RCCoreLib.Assigned(iFDInvTra.ProjectCode)) {
 							wdr["INV_PROJECT_CODE"] = dtTransactionListDescend.Rows[j]["INV_PROJECT_CODE"];
 							wdr["INV_PROJECT_DESC"] = dtTransactionListDescend.Rows[j]["INV_PROJECT_DESC"];
 						}
@@ -928,7 +928,7 @@ namespace Dorlevel.RCReporting.Core.Inventory {
 				RFields.AddRCReportTextField("INV_PROJECT_CODE", RFieldsCounter++, true, 4, 1154);
 				RFields.AddRCReportTextField("INV_PROJECT_DESC", RFieldsCounter++, true, 4, 1154);
 			}
-			else if (Dorlevel.Core.RCCoreLib.Assigned((Object)fIdInvTra.ProjectCode)) {
+			else if (Dorlevel.Core.RCCoreLib.Assigned(fIdInvTra.ProjectCode)) {
 				RFields.AddRCReportTextField("INV_PROJECT_CODE", RFieldsCounter++, 4, 1154);
 				RFields.AddRCReportTextField("INV_PROJECT_DESC", RFieldsCounter++, 4, 1154);
 			}

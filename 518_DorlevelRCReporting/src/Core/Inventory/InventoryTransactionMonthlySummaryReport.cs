@@ -191,7 +191,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             // This hard cast throws InvalidCastException if the input is not a
             // CommonInventoryWithProjOptID. The project fields must match the columns GetDataSet
             // adds under the same flag.
-            if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)fIdInvTraMonSum).GroupingOnProjectCode)
+            if (fIdInvTraMonSum.GroupingOnProjectCode)
             {
                 RFields.AddRCReportTextField(
                     "INV_PROJECT_CODE", columnIndex++, true, 4, 1154);
@@ -248,7 +248,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             lFirstLevelGroup.EnableToggling = true;
             lFirstLevelGroup.GroupHeaderDataList = CreateGroupHeaderForFirstLevelGroup();
             lFirstLevelGroup.GroupFooterDataList = CreateGroupFooterForFirstLevelGroup();
-            if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)fIdInvTraMonSum).GroupingOnProjectCode )
+            if (fIdInvTraMonSum.GroupingOnProjectCode )
             {
                 // The project becomes a second level nested inside each item.
                 RCTableGroup lSecondLevelGroup = GInfo.AddNewTableGroup(1, 1, 2); 
@@ -393,7 +393,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     TraSum.Columns.Add("INV_CODE", typeof(string));
                     TraSum.Columns.Add("INV_NAME", typeof(string));
                 }
-                if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                if (lInvTraMonSum.GroupingOnProjectCode)
                 {
                     TraSum.Columns.Add("INV_PROJECT_CODE", typeof(string));
                     TraSum.Columns.Add("INV_PROJECT_DESC", typeof(string));
@@ -432,7 +432,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     if (lInvTraMonSum.ReportWithSummary) lClientDBCommand.CommandText += "SELECT ";
                     else lClientDBCommand.CommandText += "SELECT STOKANA.STOK_KODU INV_CODE, STOKANA.STOK_ADI INV_NAME,";
                     
-                    if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                    if (lInvTraMonSum.GroupingOnProjectCode)
                     { lClientDBCommand.CommandText += " PROJE.PROJE_KODU INV_PROJECT_CODE, PROJE.PROJE_ACIKLAMA INV_PROJECT_DESC, "; }
                     // GROUP BY keeps date, transaction type and direction apart, so each result
                     // row holds one day's totals for one type and direction. The folding into
@@ -530,39 +530,39 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         }
 
                         //according to reportsql.xml this filter had be add under join condition
-                        if (!((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode && RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).ProjectCode))
+                        if (!lInvTraMonSum.GroupingOnProjectCode && RCCoreLib.Assigned(lInvTraMonSum.ProjectCode))
                             ApplyMultipleOrSingleFilter(
                                 lClientDBCommand,
                                 "STHAR",
                                 "PROJE_KODU",
-                                ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).ProjectCode
+                                lInvTraMonSum.ProjectCode
                                 );
 
                         //apply the sales man codes here
-                        if (RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeLowerBound))
+                        if (RCCoreLib.Assigned(lInvTraMonSum.SalesManCodeLowerBound))
                         {
                             // The lower and upper salesman bounds apply independently, so either
                             // one alone gives an open-ended range.
                             lClientDBCommand.CommandText += " AND (STHAR.PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
                             if (!lClientDBCommand.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
-                                lClientDBCommand.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeLowerBound);
+                                lClientDBCommand.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), lInvTraMonSum.SalesManCodeLowerBound);
                         }
-                        if (RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeUpperBound))
+                        if (RCCoreLib.Assigned(lInvTraMonSum.SalesManCodeUpperBound))
                         {
                             lClientDBCommand.CommandText += " AND (STHAR.PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
                             if (!lClientDBCommand.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
-                                lClientDBCommand.AddParameter("SALESMANCODEUPPERBOUND", DBTypeConvert.FromType(typeof(string)), ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeUpperBound);
+                                lClientDBCommand.AddParameter("SALESMANCODEUPPERBOUND", DBTypeConvert.FromType(typeof(string)), lInvTraMonSum.SalesManCodeUpperBound);
                         }
                         // This closes the outer bracket opened with "((", so all transaction
                         // filters above remain part of the outer join condition.
                         lClientDBCommand.CommandText += ")";
                     }
-                    if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                    if (lInvTraMonSum.GroupingOnProjectCode)
                     {
                         // With project grouping and a chosen project code, the project filter
                         // moves into an inner join on PROJE. Only transactions of the chosen
                         // projects remain.
-                        if (RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).ProjectCode))
+                        if (RCCoreLib.Assigned(lInvTraMonSum.ProjectCode))
                         {
                             lClientDBCommand.CommandText += " INNER JOIN " + RCDBCoreLib.GetDBFromTable("PROJE")
                                 + " ON (PROJE.PROJE_KODU = STHAR.PROJE_KODU";
@@ -570,7 +570,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                                 lClientDBCommand,
                                 "STHAR",
                                 "PROJE_KODU",
-                                ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).ProjectCode
+                                lInvTraMonSum.ProjectCode
                                 );
                             lClientDBCommand.CommandText += ")";
                         }
@@ -639,26 +639,26 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         }
 
                         //according to reportsql.xml this filter had be add under join condition
-                        if (!((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode && RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).ProjectCode))
+                        if (!lInvTraMonSum.GroupingOnProjectCode && RCCoreLib.Assigned(lInvTraMonSum.ProjectCode))
                             ApplyMultipleOrSingleFilter(
                                 lClientDBCommand,
                                 "STHAR",
                                 "PROJE_KODU",
-                                ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).ProjectCode
+                                lInvTraMonSum.ProjectCode
                                 );
 
                         //apply the sales man codes here
-                        if (RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeLowerBound))
+                        if (RCCoreLib.Assigned(lInvTraMonSum.SalesManCodeLowerBound))
                         {
                             lClientDBCommand.CommandText += " AND (STHAR.PLASIYER_KODU >= " + RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND") + ")";
                             if (!lClientDBCommand.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODELOWERBOUND")))
-                                lClientDBCommand.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeLowerBound);
+                                lClientDBCommand.AddParameter("SALESMANCODELOWERBOUND", DBTypeConvert.FromType(typeof(string)), lInvTraMonSum.SalesManCodeLowerBound);
                         }
-                        if (RCCoreLib.Assigned(((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeUpperBound))
+                        if (RCCoreLib.Assigned(lInvTraMonSum.SalesManCodeUpperBound))
                         {
                             lClientDBCommand.CommandText += " AND (STHAR.PLASIYER_KODU <= " + RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND") + ")";
                             if (!lClientDBCommand.Parameters.Contains(RCDBCoreLib.GetParam("SALESMANCODEUPPERBOUND")))
-                                lClientDBCommand.AddParameter("SALESMANCODEUPPERBOUND", DBTypeConvert.FromType(typeof(string)), ((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).SalesManCodeUpperBound);
+                                lClientDBCommand.AddParameter("SALESMANCODEUPPERBOUND", DBTypeConvert.FromType(typeof(string)), lInvTraMonSum.SalesManCodeUpperBound);
                         }
                     }
                     else // It should be defined at first outer join condition
@@ -678,7 +678,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         // The block building after the query depends on this ORDER BY on item
                         // code, and on project when grouping by project.
                         lClientDBCommand.CommandText += " GROUP BY STOKANA.STOK_KODU, STOKANA.STOK_ADI, STHAR_TARIH, STHAR_HTUR, STHAR_GCKOD";
-                        if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                        if (lInvTraMonSum.GroupingOnProjectCode)
                         {
                             lClientDBCommand.CommandText += ", PROJE.PROJE_KODU, PROJE.PROJE_ACIKLAMA";
                             lClientDBCommand.CommandText += " ORDER BY STOKANA.STOK_KODU, PROJE.PROJE_KODU";
@@ -693,7 +693,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                         // Summary mode without project grouping has no ORDER BY. The loop allows
                         // that, because every row then goes into the single block.
                         lClientDBCommand.CommandText += " GROUP BY STHAR_TARIH, STHAR_HTUR, STHAR_GCKOD";
-                        if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                        if (lInvTraMonSum.GroupingOnProjectCode)
                         {
                             lClientDBCommand.CommandText += ", PROJE.PROJE_KODU, PROJE.PROJE_ACIKLAMA";
                             lClientDBCommand.CommandText += " ORDER BY PROJE.PROJE_KODU";
@@ -726,11 +726,11 @@ namespace Dorlevel.RCReporting.Core.Inventory
                             // keeping all rows of one item and project together. A code that came
                             // back after another one would get a second block of its own.
                             if (row["INV_CODE"].ToString() != previousInventoryCode
-                                || (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode
+                                || (lInvTraMonSum.GroupingOnProjectCode
                                 && row["INV_PROJECT_CODE"].ToString() != previousProjectCode))
                             {
                                 previousInventoryCode = row["INV_CODE"].ToString();
-                                if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                                if (lInvTraMonSum.GroupingOnProjectCode)
                                 {
                                     previousProjectCode = row["INV_PROJECT_CODE"].ToString();
                                 }
@@ -749,7 +749,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                                     lnewRow["INV_IA"] = 0;
                                     lnewRow["INV_CODE"] = row["INV_CODE"];
                                     lnewRow["INV_NAME"] = row["INV_NAME"];
-                                    if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                                    if (lInvTraMonSum.GroupingOnProjectCode)
                                     {
                                         lnewRow["INV_PROJECT_CODE"] = row["INV_PROJECT_CODE"].ToString();
                                         lnewRow["INV_PROJECT_DESC"] = row["INV_PROJECT_DESC"].ToString();
@@ -767,27 +767,27 @@ namespace Dorlevel.RCReporting.Core.Inventory
                             {
                                 TraSum.Rows[i]["INV_CODE"] = row["INV_CODE"];
                                 TraSum.Rows[i]["INV_NAME"] = row["INV_NAME"];
-                                if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                                if (lInvTraMonSum.GroupingOnProjectCode)
                                 {
                                     TraSum.Rows[i]["INV_PROJECT_CODE"] = row["INV_PROJECT_CODE"].ToString();
                                     TraSum.Rows[i]["INV_PROJECT_DESC"] = row["INV_PROJECT_DESC"].ToString();
                                 }
                             }
                             previousInventoryCode = row["INV_CODE"].ToString();
-                            if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                            if (lInvTraMonSum.GroupingOnProjectCode)
                             {
                                 previousProjectCode = row["INV_PROJECT_CODE"].ToString();
                             }
                         }
                         #endregion
                     }
-                    else if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                    else if (lInvTraMonSum.GroupingOnProjectCode)
                     { // with only project / without inventory group field
                         #region group data with respect to project code
                         // Also work for only one project rather than the project range!
                         if (previousProjectCode != "__NULL__")
                         {
-                            if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode
+                            if (lInvTraMonSum.GroupingOnProjectCode
                                 && row["INV_PROJECT_CODE"].ToString() != previousProjectCode)
                             {
                                 previousProjectCode = row["INV_PROJECT_CODE"].ToString();
@@ -806,7 +806,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                                 }
                             }
                         }
-                        else if (((RCDAL.Inventory.Reports.Common.CommonInventoryWithProjOptID)lInvTraMonSum).GroupingOnProjectCode)
+                        else if (lInvTraMonSum.GroupingOnProjectCode)
                         {
                             for (int i = 0; i < TraSum.Rows.Count; i++)
                             {

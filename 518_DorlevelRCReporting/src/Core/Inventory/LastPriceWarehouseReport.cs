@@ -52,7 +52,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
                     // Every case must produce INV_UNIT, INV_DIV and INV_DEN, because the loop
                     // below reads all three. A null or zero factor becomes 1, so the later
                     // division never divides by zero.
-                    switch ((MeasurementUnit)inv.MeasurementUnit)
+                    switch (inv.MeasurementUnit)
                     {
                         case MeasurementUnit.Unit1:
                             // The base unit needs no conversion, so both factors are always 1.

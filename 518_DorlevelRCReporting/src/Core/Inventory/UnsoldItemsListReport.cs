@@ -66,10 +66,10 @@ namespace Dorlevel.RCReporting.Core.Inventory
             else
             {
                 RFields.AddRCReportFieldWithPop("INV_CODE", i++, invItemCode["ItemCode"]);
-                ((RCReportField)RFields.AddRCReportTextField("INV_NAME", i++, 4, 507)).ColumnWidth = 300.0;
+                RFields.AddRCReportTextField("INV_NAME", i++, 4, 507).ColumnWidth = 300.0;
             }
 			RFields.AddRCReportIntegerField("INV_WAREHOUSECODE", i++, 4, 556);
-            ((RCReportField)RFields.AddRCReportTextField("INV_UNIT", i++, 4, 744)).ColumnWidth = 50.0;
+            RFields.AddRCReportTextField("INV_UNIT", i++, 4, 744).ColumnWidth = 50.0;
 			// The caption carries the comparison period as day/month, e.g. 1/3 - 31/3; the year is
 			// not shown.
 			RFields.AddRCReportFloatPointField("INV_SALESQ", i++, NDSType.Amount, fIdInvUnsoldItemsList.SalesLowerDate.Day.ToString() + "/" +

@@ -102,65 +102,65 @@ namespace Dorlevel.RCReporting.Core.Invoice
 
             FATANAPOPS currentFATANAPOPS = new FATANAPOPS();
 
-            var fld = RFields.AddRCReportTextField("FATIRS_NO", fieldIndex++, (int)1, 1114);
+            var fld = RFields.AddRCReportTextField("FATIRS_NO", fieldIndex++, 1, 1114);
             fld.Url = "Code.GetInvoUrl(Fields!DOC_TYPE.Value,Fields!FATIRS_NO.Value)";
 
-            RFields.AddRCReportDateField("TARIH", fieldIndex++, (int)1, 503);
+            RFields.AddRCReportDateField("TARIH", fieldIndex++, 1, 503);
             RFields.AddRCReportFieldWithPop("CARI_KODU", fieldIndex++, currentFATANAPOPS["CurrentAccountCode"]);
-            RFields.AddRCReportTextField("CUSTOMER_NAME", fieldIndex++, (int)1, 1122);
+            RFields.AddRCReportTextField("CUSTOMER_NAME", fieldIndex++, 1, 1122);
 
             // Every column added from here on is an amount that gets a footer sum. The footer
             // method must add its sums in this same order and under the same IsSummary and Netlite
             // conditions, or each total will sit under the wrong column.
             this.footerCount = fieldIndex;
 
-            RFields.AddRCReportFloatPointField("BRUTTUTAR", fieldIndex++, NDSType.Amount, (int)1, 820);
+            RFields.AddRCReportFloatPointField("BRUTTUTAR", fieldIndex++, NDSType.Amount, 1, 820);
 
             // Summary mode shows four grouped columns that AddSummaryColumns computes. Detail mode
             // shows the raw discount and cost columns.
             if (this.fIdInvoiceWaybillSum.IsSummary)
             {
-                RFields.AddRCReportFloatPointField("DISCOUNTS", fieldIndex++, NDSType.Amount, (int)1, 1215);
-                RFields.AddRCReportFloatPointField("COSTS", fieldIndex++, NDSType.Amount, (int)1, 1216);
-                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, (int)1, 823);
-                RFields.AddRCReportFloatPointField("TOTALS", fieldIndex++, NDSType.Amount, (int)1, 824);
+                RFields.AddRCReportFloatPointField("DISCOUNTS", fieldIndex++, NDSType.Amount, 1, 1215);
+                RFields.AddRCReportFloatPointField("COSTS", fieldIndex++, NDSType.Amount, 1, 1216);
+                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, 1, 823);
+                RFields.AddRCReportFloatPointField("TOTALS", fieldIndex++, NDSType.Amount, 1, 824);
             }
             else
             {
-                RFields.AddRCReportFloatPointField("SAT_ISKT", fieldIndex++, NDSType.Amount, (int)1, 1264);
+                RFields.AddRCReportFloatPointField("SAT_ISKT", fieldIndex++, NDSType.Amount, 1, 1264);
 
                 // Netlite leaves out MFAZ_ISKT, GEN_ISK2T, GEN_ISK3T, FAT_ALTM2 and OTV here and
                 // in the footer. The query still selects them, because AddSummaryColumns reads
                 // them in both editions.
                 if (!this.IsNetlite)
                 {
-                    RFields.AddRCReportFloatPointField("MFAZ_ISKT", fieldIndex++, NDSType.Amount, (int)1, 1265);
+                    RFields.AddRCReportFloatPointField("MFAZ_ISKT", fieldIndex++, NDSType.Amount, 1, 1265);
                 }
 
-                RFields.AddRCReportFloatPointField("GEN_ISK1T", fieldIndex++, NDSType.Amount, (int)1, 1266);
+                RFields.AddRCReportFloatPointField("GEN_ISK1T", fieldIndex++, NDSType.Amount, 1, 1266);
 
                 if (!this.IsNetlite)
                 {
-                    RFields.AddRCReportFloatPointField("GEN_ISK2T", fieldIndex++, NDSType.Amount, (int)1, 1267);
-                    RFields.AddRCReportFloatPointField("GEN_ISK3T", fieldIndex++, NDSType.Amount, (int)1, 1268);
+                    RFields.AddRCReportFloatPointField("GEN_ISK2T", fieldIndex++, NDSType.Amount, 1, 1267);
+                    RFields.AddRCReportFloatPointField("GEN_ISK3T", fieldIndex++, NDSType.Amount, 1, 1268);
                 }
 
-                RFields.AddRCReportFloatPointField("FAT_ALTM1", fieldIndex++, NDSType.Amount, (int)1, 1269);
+                RFields.AddRCReportFloatPointField("FAT_ALTM1", fieldIndex++, NDSType.Amount, 1, 1269);
 
                 if (!this.IsNetlite)
                 {
-                    RFields.AddRCReportFloatPointField("FAT_ALTM2", fieldIndex++, NDSType.Amount, (int)1, 1270);
-                    RFields.AddRCReportFloatPointField("OTV", fieldIndex++, NDSType.Amount, (int)1, 2108);
+                    RFields.AddRCReportFloatPointField("FAT_ALTM2", fieldIndex++, NDSType.Amount, 1, 1270);
+                    RFields.AddRCReportFloatPointField("OTV", fieldIndex++, NDSType.Amount, 1, 2108);
                 }
 
-                RFields.AddRCReportFloatPointField("NETTUTAR", fieldIndex++, NDSType.Amount, (int)1, 1129);
-                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, (int)1, 823);
-                RFields.AddRCReportFloatPointField("GENELTOPLAM", fieldIndex++, NDSType.Amount, (int)1, 824);
+                RFields.AddRCReportFloatPointField("NETTUTAR", fieldIndex++, NDSType.Amount, 1, 1129);
+                RFields.AddRCReportFloatPointField("KDV", fieldIndex++, NDSType.Amount, 1, 823);
+                RFields.AddRCReportFloatPointField("GENELTOPLAM", fieldIndex++, NDSType.Amount, 1, 824);
             }
 
             if (this.IsProjectCodeActive)
             {
-                RFields.AddRCReportTextField("PROJE_KODU", fieldIndex++, (int)1, 1588);
+                RFields.AddRCReportTextField("PROJE_KODU", fieldIndex++, 1, 1588);
             }
 
             // Holds the document type for Code.GetInvoUrl. Its values come from AddSummaryColumns.
@@ -232,11 +232,11 @@ namespace Dorlevel.RCReporting.Core.Invoice
                 // captions. Either way, IsSummary picks between the summary and detail text.
                 if (RCCoreLib.isInList(id.DocumentType, '1', '2'))
                 {
-                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource((int)1, 1213)) : LanguageContext.GetResource(new LanguageResource((int)1, 1271));
+                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource(1, 1213)) : LanguageContext.GetResource(new LanguageResource(1, 1271));
                 }
                 else
                 {
-                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource((int)1, 1214)) : LanguageContext.GetResource(new LanguageResource((int)1, 1272));
+                    id.Report.Caption = id.IsSummary ? LanguageContext.GetResource(new LanguageResource(1, 1214)) : LanguageContext.GetResource(new LanguageResource(1, 1272));
                 }
 
                 DataTable resultTable = new DataTable();
@@ -309,7 +309,7 @@ namespace Dorlevel.RCReporting.Core.Invoice
                     // as the customer name instead of CARI_ISIM.
                     if (row["CARI_KODU"].ToString() == "000000000000000")
                     {
-                        row["CUSTOMER_NAME"] = LanguageContext.GetResource(new LanguageResource((int)1, 1273));
+                        row["CUSTOMER_NAME"] = LanguageContext.GetResource(new LanguageResource(1, 1273));
                     }
                     else
                     {

@@ -19,14 +19,14 @@ namespace Dorlevel.WebInstall
 		{
             FSubeler = new ArrayList();
             int SirketIndex = 0;
-            for (int SonSirket = ((ISirketList)Krnl.SirketListesi).SirketSayisi - 1, i = SirketIndex; i <= SonSirket; i++) {
-                SirketInfo aSirketInfo = ((ISirketList)Krnl.SirketListesi).get_SirketInfo(i);
-                if (string.CompareOrdinal(((ISirketInfo)aSirketInfo).SirketAdi, SeciliSirket) == 0) {
+            for (int SonSirket = Krnl.SirketListesi.SirketSayisi - 1, i = SirketIndex; i <= SonSirket; i++) {
+                SirketInfo aSirketInfo = Krnl.SirketListesi.get_SirketInfo(i);
+                if (string.CompareOrdinal(aSirketInfo.SirketAdi, SeciliSirket) == 0) {
                     int SubeIndex = 0;
-                    for (int SonSube = ((ISirketInfo)aSirketInfo).SubeSayisi - 1, j = SubeIndex; j <= SonSube; j++) {
+                    for (int SonSube = aSirketInfo.SubeSayisi - 1, j = SubeIndex; j <= SonSube; j++) {
                         // Null branch slots are skipped, so list positions need not match the
                         // kernel's branch indexes.
-                        if (((ISirketInfo)aSirketInfo).get_SubeInfo(j) != null) {
+                        if (aSirketInfo.get_SubeInfo(j) != null) {
                             String SubeAdi;
                             if (((ISubeInfo)((ISirketInfo) aSirketInfo).get_SubeInfo(j)).SubeIsmi != null) {
                                 SubeAdi = ((ISubeInfo)((ISirketInfo) aSirketInfo).get_SubeInfo(j)).SubeIsmi;

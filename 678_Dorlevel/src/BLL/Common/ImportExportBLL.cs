@@ -166,11 +166,11 @@ namespace Dorlevel.BLL.Common
         #region [Compare]
         private bool CompareTable(object[] _tempItemArr, NECODALRoot fSameRec)
         {
-            if (_tempItemArr.Length == ((object[])fSameRec.GetItemArray()).Length)
+            if (_tempItemArr.Length == fSameRec.GetItemArray().Length)
             {
                 for (int ii = 0; ii < _tempItemArr.Length; ii++)
                 {
-                    if (_tempItemArr[ii].ToString() != ((object[])fSameRec.GetItemArray())[ii].ToString())
+                    if (_tempItemArr[ii].ToString() != fSameRec.GetItemArray()[ii].ToString())
                     {
                         return true;
                     }

@@ -88,7 +88,7 @@ namespace Dorlevel.DM.AJM
             int jobID;
             using (ClientDBSession db = ClientDBSession.CheckClientDBSession(logonDetail, true))
             {
-                RCAJMPOOL dal = NewDal() as RCAJMPOOL;
+                RCAJMPOOL dal = NewDal();
                 dal.StartNewRecord();
 
                 dal.BLLNAME = BLLName;

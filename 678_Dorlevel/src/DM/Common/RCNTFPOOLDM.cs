@@ -253,7 +253,7 @@ namespace Dorlevel.DM.Common
             msg.SetMsgCategory(dal.MSGCATEGORY);
             msg.SetSentDateTime(dal.SENT_DATETIME);
             msg.SetReadDateTime(dal.READ_DATETIME);
-            msg.SetRecipientID((int)dal.RECIPIENT_USERID);
+            msg.SetRecipientID(dal.RECIPIENT_USERID);
             return msg;
         }
 

@@ -107,7 +107,7 @@ namespace Dorlevel.Forerunner
 				// 5.
 				if (DBField.AsChar.Equals('H'))
 				{
-					return (short)(-1);
+					return -1;
 				}
 				else
 				{

@@ -375,7 +375,7 @@ namespace Dorlevel.Implementation
                 Dictionary<string, object> colValues = new Dictionary<string, object>();
                 foreach (DictionaryEntry element in tabValue.Values)
                 {
-                    colValues.Add(element.Key.ToString(), (object)null);
+                    colValues.Add(element.Key.ToString(), null);
                 }
                 dm.ReadData(logonDetail, ref colValues);
                 foreach (KeyValuePair<string, object> kvp in colValues)

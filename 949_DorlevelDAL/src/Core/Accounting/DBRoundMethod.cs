@@ -12,12 +12,12 @@ namespace Dorlevel.DAL.Core.Accounting
         /// <summary>
         /// Fark Dengelenir
         /// </summary>
-        private const byte RoundDif = (byte)0;
+        private const byte RoundDif = 0;
 
         /// <summary>
         /// İlk Bulduğunda
         /// </summary>
-        private const byte FirstFound = (byte)1;
+        private const byte FirstFound = 1;
 
         /// <summary>
         /// Constructor

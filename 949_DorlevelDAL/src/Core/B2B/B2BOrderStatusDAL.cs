@@ -77,7 +77,7 @@ namespace Dorlevel.DAL.Core.B2B
         {
             get
             {
-                return (DateTime)GetFieldDateValue(4);
+                return GetFieldDateValue(4);
             }
 
             set
@@ -92,7 +92,7 @@ namespace Dorlevel.DAL.Core.B2B
         {
             get
             {
-                return (DateTime)GetFieldDateValue(5);
+                return GetFieldDateValue(5);
             }
             set
             {

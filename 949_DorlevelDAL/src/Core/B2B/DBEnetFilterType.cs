@@ -10,8 +10,8 @@ namespace Dorlevel.DAL.Core.B2B
     [Serializable]
     public class DBEnetFilterType : DBEnum<EnetFilterType, byte>
     {
-        private const byte INVENTORY_BYTE = (byte)0;
-        private const byte CUSTOMER_BYTE = (byte)1;
+        private const byte INVENTORY_BYTE = 0;
+        private const byte CUSTOMER_BYTE = 1;
 
         public DBEnetFilterType()
         {
@@ -41,11 +41,11 @@ namespace Dorlevel.DAL.Core.B2B
             switch (value)
             {
                 case EnetFilterType.InventoryFilter:
-                    return (DBEnetFilterType)(byte)0;
+                    return (DBEnetFilterType)0;
                 case EnetFilterType.CustomerFilter:
-                    return (DBEnetFilterType)(byte)1;
+                    return (DBEnetFilterType)1;
                 default:
-                    return (DBEnetFilterType)(byte)0;
+                    return (DBEnetFilterType)0;
             }
         }
 
@@ -60,8 +60,8 @@ namespace Dorlevel.DAL.Core.B2B
         /// </summary>
         protected override IEnumerable<byte> GetEnumValues()
         {
-            yield return (byte)0;
-            yield return (byte)1;
+            yield return 0;
+            yield return 1;
         }
     }
 }

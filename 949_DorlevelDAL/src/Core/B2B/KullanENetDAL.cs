@@ -9,8 +9,8 @@ namespace Dorlevel.DAL.Core.B2B
     /// Concrete view mapping over the abstract table class, with the same two-part key.
     /// </summary>
     [Serializable]
-    [NECODALClass((PackageType)1, (byte)0, "KULLANENET", "KULLANENET", new int[] { 0, 1 })]
-    [RCDesc((byte)0, "E-Dorlevel Users View")]
+    [NECODALClass((PackageType)1, 0, "KULLANENET", "KULLANENET", new int[] { 0, 1 })]
+    [RCDesc(0, "E-Dorlevel Users View")]
     public class KullanENetDAL : TblKullanENetDAL
     {
     }

@@ -13,62 +13,62 @@ namespace Dorlevel.DAL.Core.B2B
     /// does alone.
     /// </summary>
     [Serializable]
-    [NECODALClass((PackageType)1, (byte)0, "TBLKULLANENET", "TBLKULLANENET", new int[] { 0, 1 })]
-    [RCDesc((byte)0, "E-Dorlevel Users Table")]
+    [NECODALClass((PackageType)1, 0, "TBLKULLANENET", "TBLKULLANENET", new int[] { 0, 1 })]
+    [RCDesc(0, "E-Dorlevel Users Table")]
     public abstract class TblKullanENetDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, IDALSystemFields
     {
         // First key part. Field id 0 matches the first entry of the key list.
-        [NECODALProperty((byte)0, "SUBE_KODU")]
+        [NECODALProperty(0, "SUBE_KODU")]
         public short BranchCode
         {
             get
             {
-                return this.GetFieldSmallIntValue((byte)0);
+                return this.GetFieldSmallIntValue(0);
             }
             set
             {
-                this.SetFieldValue((byte)0, value);
+                this.SetFieldValue(0, value);
             }
         }
 
-        [NECODALProperty((byte)1, "KULLANICI_NO")]
+        [NECODALProperty(1, "KULLANICI_NO")]
         public short UserCode
         {
             get
             {
-                return this.GetFieldSmallIntValue((byte)1);
+                return this.GetFieldSmallIntValue(1);
             }
             set
             {
-                this.SetFieldValue((byte)1, value);
+                this.SetFieldValue(1, value);
             }
         }
 
         // Question and answer are stored and returned exactly as set. This class does not
         // transform either one.
-        [NECODALProperty((byte)2, "SIFRE_SORU")]
+        [NECODALProperty(2, "SIFRE_SORU")]
         public string HintQuestion
         {
             get
             {
-                return this.GetFieldStringValue((byte)2);
+                return this.GetFieldStringValue(2);
             }
             set
             {
-                this.SetFieldValue((byte)2, value);
+                this.SetFieldValue(2, value);
             }
         }
 
-        [NECODALProperty((byte)3, "SIFRE_CEVAP")]
+        [NECODALProperty(3, "SIFRE_CEVAP")]
         public string HintAnswer
         {
             get
             {
-                return this.GetFieldStringValue((byte)3);
+                return this.GetFieldStringValue(3);
             }
             set
             {
-                this.SetFieldValue((byte)3, value);
+                this.SetFieldValue(3, value);
             }
         }
 

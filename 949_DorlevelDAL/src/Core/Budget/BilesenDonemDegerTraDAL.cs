@@ -9,8 +9,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// Same fields and key as the table class, mapped to BILESENDONEMDEGERTRA instead.
     /// </summary>
     [Serializable]
-    [RCDesc((byte)0, "BILESENDONEMDEGERTRA")]
-    [NECODALClass((PackageType)1, (byte)0, "BILESENDONEMDEGERTRA", "BILESENDONEMDEGERTRA", new int[] {1020})]
+    [RCDesc(0, "BILESENDONEMDEGERTRA")]
+    [NECODALClass((PackageType)1, 0, "BILESENDONEMDEGERTRA", "BILESENDONEMDEGERTRA", new int[] {1020})]
     public class BilesenDonemDegerTraDAL : TblBilesenDonemDegerTraDAL
     {
         

@@ -9,8 +9,8 @@ namespace Dorlevel.DAL.Core.Budget
     /// Same fields and key as the table class, mapped to BUTCEBILESENROLTRA instead.
     /// </summary>
     [Serializable]
-    [RCDesc((byte)0, "BUTCEBILESENROLTRA")]
-    [NECODALClass((PackageType)1, (byte)0, "BUTCEBILESENROLTRA", "BUTCEBILESENROLTRA", new[] {1020})]
+    [RCDesc(0, "BUTCEBILESENROLTRA")]
+    [NECODALClass((PackageType)1, 0, "BUTCEBILESENROLTRA", "BUTCEBILESENROLTRA", new[] {1020})]
     public class ButceBilesenRolTraDAL : TblButceBilesenRolTraDAL
     {
         

@@ -48,8 +48,8 @@ namespace Dorlevel.DAL.Core.Budget
         /// </summary>
         protected override IEnumerable<byte> GetEnumValues()
         {
-            yield return (byte)0;
-            yield return (byte)1;
+            yield return 0;
+            yield return 1;
         }
 
 

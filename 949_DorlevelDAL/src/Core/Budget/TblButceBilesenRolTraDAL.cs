@@ -15,10 +15,10 @@ namespace Dorlevel.DAL.Core.Budget
     /// key named on this attribute.
     /// </summary>
     [Serializable]
-    [RCDesc((byte)0, "TBLBUTCEBILESENROLTRA")]
+    [RCDesc(0, "TBLBUTCEBILESENROLTRA")]
     [DontForceSystemFieldValue(typeof(TSCommonDALFields.IBranchStdColumn))]
     [TableSequenceName("TBLBUTCEBILESENROLTRA_SEQ")]
-    [NECODALClass((PackageType)1, (byte)0, "TBLBUTCEBILESENROLTRA", "TBLBUTCEBILESENROLTRA", new int[] {1020})]
+    [NECODALClass((PackageType)1, 0, "TBLBUTCEBILESENROLTRA", "TBLBUTCEBILESENROLTRA", new int[] {1020})]
     public class TblButceBilesenRolTraDAL : NECODALRoot, IInsertUpdateStdColumn, IInsertStdColumns, IUpdateStdColumns, IUpdateDateColumn, TSCommonDALFields.IBranchStdColumn, IDALSystemFields
     {
         // Field 1020 must stay equal to the key list on the class attribute, so change both
@@ -38,50 +38,50 @@ namespace Dorlevel.DAL.Core.Budget
 
         // In every property, the id in the attribute must equal the id passed to the getter and
         // the setter. If they differ, the property reads and writes another column's slot.
-        [NECODALProperty((byte)1, "BILESEN_ID")]
+        [NECODALProperty(1, "BILESEN_ID")]
         public int ComponentId
         {
             get
             {
-                return this.GetFieldIntegerValue((byte)1);
+                return this.GetFieldIntegerValue(1);
             }
             set
             {
-                this.SetFieldValue((byte)1, value);
+                this.SetFieldValue(1, value);
             }
         }
 
         // Held as a short, so user numbers are limited to the range -32768 to 32767.
-        [NECODALProperty((byte)2, "KULLANICI_NO")]
+        [NECODALProperty(2, "KULLANICI_NO")]
         public short UserId
         {
             get
             {
-                return (short)this.GetFieldSmallIntValue((byte)2);
+                return this.GetFieldSmallIntValue(2);
             }
             set
             {
-                this.SetFieldValue((byte)2, value);
+                this.SetFieldValue(2, value);
             }
         }
 
         // Holds the raw ROL_ID code. ComponentUserRole reads and writes this same field.
-        [NECODALProperty((byte)3, "ROL_ID")]
+        [NECODALProperty(3, "ROL_ID")]
         public byte InternalRoleId
         {
             get
             {
-                return this.GetFieldByteValue((byte)3);
+                return this.GetFieldByteValue(3);
             }
             set
             {
-                this.SetFieldValue((byte)3, value);
+                this.SetFieldValue(3, value);
             }
         }
 
         // Has no storage of its own. The getter converts InternalRoleId through DBBudgetUserRole,
         // and the setter writes the converted code back, so the two properties always agree.
-        [EnumColExpression((byte)4, "ComponentUserRole", "ROL_ID", typeof(DBBudgetUserRole))]
+        [EnumColExpression(4, "ComponentUserRole", "ROL_ID", typeof(DBBudgetUserRole))]
         public BudgetUserRole ComponentUserRole
         {
             get
@@ -95,22 +95,22 @@ namespace Dorlevel.DAL.Core.Budget
         }
 
         // Holds the raw ONAY_DURUMU code. DBComponentUserStatus lists only 0 and 1 for it.
-        [NECODALProperty((byte)5, "ONAY_DURUMU")]
+        [NECODALProperty(5, "ONAY_DURUMU")]
         public byte InternalApprovalStatus
         {
             get
             {
-                return this.GetFieldByteValue((byte)5);
+                return this.GetFieldByteValue(5);
             }
             set
             {
-                this.SetFieldValue((byte)5, value);
+                this.SetFieldValue(5, value);
             }
         }
 
         // Setting this overwrites InternalApprovalStatus. Reading it converts the stored byte
         // through DBComponentUserStatus.
-        [EnumColExpression((byte)6, "ComponentUserStatus", "ONAY_DURUMU", typeof(DBComponentUserStatus))]
+        [EnumColExpression(6, "ComponentUserStatus", "ONAY_DURUMU", typeof(DBComponentUserStatus))]
         public ComponentUserStatus ComponentUserStatus
         {
             get
@@ -125,185 +125,185 @@ namespace Dorlevel.DAL.Core.Budget
 
         // Spare columns of text, short, double and date type sit at field ids 7 to 20. This class
         // gives them no meaning.
-        [NECODALProperty((byte)7, "C_YEDEK1")]
+        [NECODALProperty(7, "C_YEDEK1")]
         public string ReservedChar1
         {
             get
             {
-                return this.GetFieldStringValue((byte)7);
+                return this.GetFieldStringValue(7);
             }
             set
             {
-                this.SetFieldValue((byte)7, value);
+                this.SetFieldValue(7, value);
             }
         }
 
-        [NECODALProperty((byte)8, "C_YEDEK2")]
+        [NECODALProperty(8, "C_YEDEK2")]
         public string ReservedChar2
         {
             get
             {
-                return this.GetFieldStringValue((byte)8);
+                return this.GetFieldStringValue(8);
             }
             set
             {
-                this.SetFieldValue((byte)8, value);
+                this.SetFieldValue(8, value);
             }
         }
 
-        [NECODALProperty((byte)9, "I_YEDEK1")]
+        [NECODALProperty(9, "I_YEDEK1")]
         public short ReservedInt1
         {
             get
             {
-                return (short)this.GetFieldSmallIntValue((byte)9);
+                return this.GetFieldSmallIntValue(9);
             }
             set
             {
-                this.SetFieldValue((byte)9, value);
+                this.SetFieldValue(9, value);
             }
         }
 
-        [NECODALProperty((byte)10, "I_YEDEK2")]
+        [NECODALProperty(10, "I_YEDEK2")]
         public short ReservedInt2
         {
             get
             {
-                return (short)this.GetFieldSmallIntValue((byte)10);
+                return this.GetFieldSmallIntValue(10);
             }
             set
             {
-                this.SetFieldValue((byte)10, value);
+                this.SetFieldValue(10, value);
             }
         }
 
-        [NECODALProperty((byte)11, "I_YEDEK3")]
+        [NECODALProperty(11, "I_YEDEK3")]
         public short ReservedInt3
         {
             get
             {
-                return (short)this.GetFieldSmallIntValue((byte)11);
+                return this.GetFieldSmallIntValue(11);
             }
             set
             {
-                this.SetFieldValue((byte)11, value);
+                this.SetFieldValue(11, value);
             }
         }
 
-        [NECODALProperty((byte)12, "I_YEDEK4")]
+        [NECODALProperty(12, "I_YEDEK4")]
         public short ReservedInt4
         {
             get
             {
-                return (short)this.GetFieldSmallIntValue((byte)12);
+                return this.GetFieldSmallIntValue(12);
             }
             set
             {
-                this.SetFieldValue((byte)12, value);
+                this.SetFieldValue(12, value);
             }
         }
 
-        [NECODALProperty((byte)13, "F_YEDEK1")]
+        [NECODALProperty(13, "F_YEDEK1")]
         public double ReservedFloat1
         {
             get
             {
-                return this.GetFieldDoubleValue((byte)13);
+                return this.GetFieldDoubleValue(13);
             }
             set
             {
-                this.SetFieldValue((byte)13, value);
+                this.SetFieldValue(13, value);
             }
         }
 
-        [NECODALProperty((byte)14, "F_YEDEK2")]
+        [NECODALProperty(14, "F_YEDEK2")]
         public double ReservedFloat2
         {
             get
             {
-                return this.GetFieldDoubleValue((byte)14);
+                return this.GetFieldDoubleValue(14);
             }
             set
             {
-                this.SetFieldValue((byte)14, value);
+                this.SetFieldValue(14, value);
             }
         }
 
-        [NECODALProperty((byte)15, "F_YEDEK3")]
+        [NECODALProperty(15, "F_YEDEK3")]
         public double ReservedFloat3
         {
             get
             {
-                return this.GetFieldDoubleValue((byte)15);
+                return this.GetFieldDoubleValue(15);
             }
             set
             {
-                this.SetFieldValue((byte)15, value);
+                this.SetFieldValue(15, value);
             }
         }
 
-        [NECODALProperty((byte)16, "F_YEDEK4")]
+        [NECODALProperty(16, "F_YEDEK4")]
         public double ReservedFloat4
         {
             get
             {
-                return this.GetFieldDoubleValue((byte)16);
+                return this.GetFieldDoubleValue(16);
             }
             set
             {
-                this.SetFieldValue((byte)16, value);
+                this.SetFieldValue(16, value);
             }
         }
 
-        [NECODALProperty((byte)17, "D_YEDEK1")]
+        [NECODALProperty(17, "D_YEDEK1")]
         public DateTime ReservedDateTime1
         {
             get
             {
-                return this.GetFieldDateValue((byte)17);
+                return this.GetFieldDateValue(17);
             }
             set
             {
-                this.SetFieldValue((byte)17, value);
+                this.SetFieldValue(17, value);
             }
         }
 
-        [NECODALProperty((byte)18, "D_YEDEK2")]
+        [NECODALProperty(18, "D_YEDEK2")]
         public DateTime ReservedDateTime2
         {
             get
             {
-                return this.GetFieldDateValue((byte)18);
+                return this.GetFieldDateValue(18);
             }
             set
             {
-                this.SetFieldValue((byte)18, value);
+                this.SetFieldValue(18, value);
             }
         }
 
-        [NECODALProperty((byte)19, "D_YEDEK3")]
+        [NECODALProperty(19, "D_YEDEK3")]
         public DateTime ReservedDateTime3
         {
             get
             {
-                return this.GetFieldDateValue((byte)19);
+                return this.GetFieldDateValue(19);
             }
             set
             {
-                this.SetFieldValue((byte)19, value);
+                this.SetFieldValue(19, value);
             }
         }
 
-        [NECODALProperty((byte)20, "D_YEDEK4")]
+        [NECODALProperty(20, "D_YEDEK4")]
         public DateTime ReservedDateTime4
         {
             get
             {
-                return this.GetFieldDateValue((byte)20);
+                return this.GetFieldDateValue(20);
             }
             set
             {
-                this.SetFieldValue((byte)20, value);
+                this.SetFieldValue(20, value);
             }
         }
 

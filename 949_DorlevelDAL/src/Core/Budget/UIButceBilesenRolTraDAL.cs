@@ -9,27 +9,27 @@ namespace Dorlevel.DAL.Core.Budget
     /// Adds read-only text forms of role and status on top of BUTCEBILESENROLTRA.
     /// </summary>
     [Serializable]
-    [RCDesc((byte)0, "BUTCEBILESENROLTRA")]
-    [NECODALClass((PackageType)1, (byte)0, "BUTCEBILESENROLTRA", "BUTCEBILESENROLTRA", new int[] { 1020 })]
+    [RCDesc(0, "BUTCEBILESENROLTRA")]
+    [NECODALClass((PackageType)1, 0, "BUTCEBILESENROLTRA", "BUTCEBILESENROLTRA", new int[] { 1020 })]
     public class UIButceBilesenRolTraDAL : ButceBilesenRolTraDAL
     {
         // Ids 100 and 101 sit clear of table fields 1 to 20 and system fields from 1000 up. There
         // is no setter.
-        [RTMColumnExpression((byte)100, "USERROLEASSTRING")]
+        [RTMColumnExpression(100, "USERROLEASSTRING")]
         public string USERROLEASSTRING
         {
             get
             {
-                return GetFieldStringValue((byte)100);
+                return GetFieldStringValue(100);
             }
         }
 
-        [RTMColumnExpression((byte)101, "USERSTATUSASSTRING")]
+        [RTMColumnExpression(101, "USERSTATUSASSTRING")]
         public string USERSTATUSASSTRING
         {
             get
             {
-                return GetFieldStringValue((byte)101);
+                return GetFieldStringValue(101);
             }
         }
     }

@@ -104,7 +104,7 @@ namespace Dorlevel.DAL.Core.CRM
         [UpdateDateTime] public DateTime UpdateDateTime { get { return GetFieldDateValue(1003); } set { SetFieldValue(1003, value); } }
         [TSCommonDALFields.Branch] public Int32 BranchId { get { return GetFieldIntegerValue(1010); } set { SetFieldValue(1010, value); } }
         [TSCommonDALFields.Entity] public Int32 EntityId { get { return GetFieldIntegerValue(1011); } set { SetFieldValue(1011, value); } }
-        [EntityBranchIdExpression] public EntityBranchId EntityBranchId { get { return new EntityBranchId((TSCommonDALFields.IBranchEntityStdColumns)this); } set { EntityBranchId.Assign(value); } }
+        [EntityBranchIdExpression] public EntityBranchId EntityBranchId { get { return new EntityBranchId(this); } set { EntityBranchId.Assign(value); } }
 
     }
     /// <summary>

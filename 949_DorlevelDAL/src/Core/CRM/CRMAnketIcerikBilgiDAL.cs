@@ -19,13 +19,13 @@ namespace Dorlevel.DAL.Core.CRM
 
         // Text columns 50 to 52 are read-only, and the select button follows at 53.
         [RTMColumnExpression(50, "ContentStatusAsString")]
-        public string ContentStatusAsString { get { return (string)GetFieldStringValue(50); } }
+        public string ContentStatusAsString { get { return GetFieldStringValue(50); } }
 
         [RTMColumnExpression(51, "ContentTypeAsString")]
-        public string ContentTypeAsString { get { return (string)GetFieldStringValue(51); } }
+        public string ContentTypeAsString { get { return GetFieldStringValue(51); } }
 
         [RTMColumnExpression(52, "AnswerTypeAsString")]
-        public string AnswerTypeAsString { get { return (string)GetFieldStringValue(52); } }
+        public string AnswerTypeAsString { get { return GetFieldStringValue(52); } }
 
 
         // Always returns an empty string. The attribute defines the button, with ICERIKKODU as the

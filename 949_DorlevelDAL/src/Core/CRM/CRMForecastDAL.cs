@@ -19,7 +19,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(0);
+                return GetFieldStringValue(0);
             }
             set
             {
@@ -123,7 +123,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (char)GetFieldCharValue(8);
+                return GetFieldCharValue(8);
             }
             set
             {
@@ -157,7 +157,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(10);
+                return GetFieldDateValue(10);
             }
             set
             {
@@ -170,7 +170,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(11);
+                return GetFieldDateValue(11);
             }
             set
             {
@@ -183,7 +183,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(12);
+                return GetFieldDateValue(12);
             }
             set
             {
@@ -200,7 +200,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(17);
+                return GetFieldStringValue(17);
             }
             set
             {
@@ -213,7 +213,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(18);
+                return GetFieldStringValue(18);
             }
             set
             {
@@ -226,7 +226,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (int)GetFieldIntegerValue(19);
+                return GetFieldIntegerValue(19);
             }
             set
             {
@@ -239,7 +239,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (int)GetFieldIntegerValue(20);
+                return GetFieldIntegerValue(20);
             }
             set
             {
@@ -252,7 +252,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (int)GetFieldIntegerValue(21);
+                return GetFieldIntegerValue(21);
             }
             set
             {
@@ -265,7 +265,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (int)GetFieldIntegerValue(22);
+                return GetFieldIntegerValue(22);
             }
             set
             {
@@ -330,7 +330,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(27);
+                return GetFieldDateValue(27);
             }
             set
             {
@@ -343,7 +343,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(28);
+                return GetFieldDateValue(28);
             }
             set
             {
@@ -356,7 +356,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(29);
+                return GetFieldDateValue(29);
             }
             set
             {
@@ -369,7 +369,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(30);
+                return GetFieldDateValue(30);
             }
             set
             {
@@ -382,7 +382,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(31);
+                return GetFieldStringValue(31);
             }
             set
             {
@@ -395,7 +395,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(32);
+                return GetFieldStringValue(32);
             }
             set
             {
@@ -411,7 +411,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(33);
+                return GetFieldStringValue(33);
             }
             set
             {
@@ -428,7 +428,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(1001);
+                return GetFieldDateValue(1001);
             }
             set
             {
@@ -441,7 +441,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(1000);
+                return GetFieldStringValue(1000);
             }
             set
             {
@@ -454,7 +454,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (System.DateTime)GetFieldDateValue(1003);
+                return GetFieldDateValue(1003);
             }
             set
             {
@@ -467,7 +467,7 @@ namespace Dorlevel.DAL.Core.CRM
         {
             get
             {
-                return (string)GetFieldStringValue(1002);
+                return GetFieldStringValue(1002);
             }
             set
             {

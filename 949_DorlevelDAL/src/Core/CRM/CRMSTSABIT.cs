@@ -11,8 +11,8 @@ namespace Dorlevel.DAL.Core.CRM
     /// the attribute.
     /// </summary>
     [Serializable]
-    [RCDesc((byte)0, "CRMSTSABIT")]
-    [NECODALClass((PackageType)1, (byte)0, "CRMSTSABIT", "CRMSTSABIT", new int[] {0})]
+    [RCDesc(0, "CRMSTSABIT")]
+    [NECODALClass((PackageType)1, 0, "CRMSTSABIT", "CRMSTSABIT", new int[] {0})]
     public class CRMSTSABIT : STOKANABASEDAL
     {
        

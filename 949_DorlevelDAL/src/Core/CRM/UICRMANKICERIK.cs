@@ -104,7 +104,7 @@ namespace Dorlevel.DAL.Core.CRM
     public class CRMANKICERIKSCR : CRMANKICERIKDAL
     {
         [NECODALProperty(33, "CLC_CATEDESC", false, true)]
-        public string CategoryDesc { get { return (string)GetFieldStringValue(33); } }
+        public string CategoryDesc { get { return GetFieldStringValue(33); } }
     }
 
     [NECODALClass(Dorlevel.Packages.PackageType.TEMELSET, 0, "CRMANKICERIK", "CRMANKICERIK", new int[] { 0 })]
@@ -116,13 +116,13 @@ namespace Dorlevel.DAL.Core.CRM
         // Indices 26 to 28 carry display text for status, category type and answer type, and none
         // of them has a setter.
         [RTMColumnExpression(26, "StatusAsString")]
-        public string StatusAsString { get { return (string)GetFieldStringValue(26); } }
+        public string StatusAsString { get { return GetFieldStringValue(26); } }
 
         [RTMColumnExpression(27, "CategoryTypeAsString")]
-        public string CategoryTypeAsString { get { return (string)GetFieldStringValue(27); } }
+        public string CategoryTypeAsString { get { return GetFieldStringValue(27); } }
 
         [RTMColumnExpression(28, "AnswerTypeAsString")]
-        public string AnswerTypeAsString { get { return (string)GetFieldStringValue(28); } }
+        public string AnswerTypeAsString { get { return GetFieldStringValue(28); } }
 
         // The getter always returns an empty string. The attribute supplies the image, the command
         // text and ICERIKKODU as the column the button uses.

@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Common
         {
             get
             {
-                return (Hashtable)GetValue<Hashtable>("EntityTable");
+                return GetValue<Hashtable>("EntityTable");
             }
             set
             {
@@ -32,7 +32,7 @@ namespace Dorlevel.DAL.Core.Common
         {
             get
             {
-                return (int)GetValue<int>("CurrentEntityId");
+                return GetValue<int>("CurrentEntityId");
             }
             set
             {
@@ -62,7 +62,7 @@ namespace Dorlevel.DAL.Core.Common
         {
             get
             {
-                return (Hashtable)GetValue<Hashtable>("BranchTable");
+                return GetValue<Hashtable>("BranchTable");
             }
             set
             {
@@ -74,7 +74,7 @@ namespace Dorlevel.DAL.Core.Common
         {
             get
             {
-                return (int)GetValue<int>("CurrentBranchId");
+                return GetValue<int>("CurrentBranchId");
             }
             set
             {

@@ -22,6 +22,6 @@ namespace Dorlevel.DAL.Core.Common
         /// The getter wraps this object in a new EntityBranchId on every call; the setter assigns
         /// the given value into such a wrapper.
         /// </summary>
-        [EntityBranchIdExpression] public EntityBranchId EntityBranchId { get { return new EntityBranchId((TSCommonDALFields.IBranchEntityStdColumns)this); } set { EntityBranchId.Assign(value); } }
+        [EntityBranchIdExpression] public EntityBranchId EntityBranchId { get { return new EntityBranchId(this); } set { EntityBranchId.Assign(value); } }
     }
 }

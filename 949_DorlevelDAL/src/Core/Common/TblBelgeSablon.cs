@@ -16,7 +16,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// Template data and its version are mapped only in TblBelgeSablonDAL and the classes derived
 	/// from it.
 	/// </summary>
-	[NECODALClass(PackageType.TEMELSET, (byte)0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
 	[RCDesc(0, "TBLBELGESABLON")]
 	[TableSequenceName("TBLBELGESABLON_SEQ")]
 	[Serializable]
@@ -315,7 +315,7 @@ namespace Dorlevel.DAL.Core.Common
 		}
 	}
 
-	[NECODALClass(PackageType.TEMELSET, (byte)0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
+	[NECODALClass(PackageType.TEMELSET, 0, "TBLBELGESABLON", "TBLBELGESABLON",(int)DRCv2.TBLBELGESABLON.SABLON_ID)]
 	[RCDesc(0, "TBLBELGESABLON")]
 	[Serializable]
     public class TblBelgeSablonDAL : TblBelgeSablonBaseDAL
@@ -376,7 +376,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// <summary>
 	/// DAL class for BELGESABLON
 	/// </summary>
-	[NECODALClass(PackageType.TEMELSET, (byte)0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
 	[RCDesc(0, "BELGESABLON")]
 	[Serializable]
 	public class UIBelgeSablonDAL : TblBelgeSablonBaseDAL
@@ -397,7 +397,7 @@ namespace Dorlevel.DAL.Core.Common
 	/// <summary>
 	/// DAL class for table BELGESABLON
 	/// </summary>
-	[NECODALClass(PackageType.TEMELSET, (byte)0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
+	[NECODALClass(PackageType.TEMELSET, 0, "BELGESABLON", "BELGESABLON", (int)DRCv2.BELGESABLON.SABLON_ID)]
 	[RCDesc(0, "BELGESABLON")]
 	[Serializable]
 	public class BelgeSablonDAL : TblBelgeSablonDAL

@@ -344,7 +344,7 @@ namespace Dorlevel.DAL.Core.Common
         {
             get
             {
-                return new EntityBranchId((TSCommonDALFields.IBranchEntityStdColumns)this);
+                return new EntityBranchId(this);
             }
             set
             {

@@ -54,7 +54,7 @@ namespace Dorlevel.DAL.Core.Customer
         #region ToEnum
         public static explicit operator CustUsageType(DBCustUsageType value)
         {
-            return (CustUsageType)value.EnumValue;
+            return value.EnumValue;
         }
         #endregion
 
@@ -136,7 +136,7 @@ namespace Dorlevel.DAL.Core.Customer
         #region ToEnum
         public static explicit operator CustReportCodeType(DBCustReportCodeType value)
         {
-            return (CustReportCodeType)value.EnumValue;
+            return value.EnumValue;
         }
         #endregion
 

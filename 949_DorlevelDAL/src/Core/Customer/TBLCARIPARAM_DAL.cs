@@ -441,7 +441,7 @@ namespace Dorlevel.DAL.Core.Customer
             }
             get
             {
-                return (YesNo)new DBYesNo(InternalGroupName).EnumValue;
+                return new DBYesNo(InternalGroupName).EnumValue;
             }
         }
 
@@ -455,7 +455,7 @@ namespace Dorlevel.DAL.Core.Customer
             }
             get
             {
-                return (YesNo)new DBYesNo(InternalQuantity).EnumValue;
+                return new DBYesNo(InternalQuantity).EnumValue;
             }
         }
 
@@ -470,7 +470,7 @@ namespace Dorlevel.DAL.Core.Customer
             }
             get
             {
-                return (CustUsageType)new DBCustUsageType(InternalReservedChar1).EnumValue;
+                return new DBCustUsageType(InternalReservedChar1).EnumValue;
             }
         }
 
@@ -484,7 +484,7 @@ namespace Dorlevel.DAL.Core.Customer
             }
             get
             {
-                return (CustReportCodeType)new DBCustReportCodeType(InternalReservedChar2).EnumValue;
+                return new DBCustReportCodeType(InternalReservedChar2).EnumValue;
             }
         }
 
@@ -499,7 +499,7 @@ namespace Dorlevel.DAL.Core.Customer
             }
             get
             {
-                return (YesNo)new DBYesNo(InternalReservedChar3).EnumValue;
+                return new DBYesNo(InternalReservedChar3).EnumValue;
             }
         }
 
@@ -512,7 +512,7 @@ namespace Dorlevel.DAL.Core.Customer
             }
             get
             {
-                return (YesNo)new DBYesNo(InternalReservedChar4).EnumValue;
+                return new DBYesNo(InternalReservedChar4).EnumValue;
             }
         }
 

@@ -89,7 +89,7 @@ namespace Dorlevel.DAL.Core.Inventory
         [EntityBranchIdExpression]
         public EntityBranchId EntityBranchId
         {
-            get { return new EntityBranchId((IBranchEntityStdColumns)this); }
+            get { return new EntityBranchId(this); }
             set { EntityBranchId.Assign(value); }
         }
 

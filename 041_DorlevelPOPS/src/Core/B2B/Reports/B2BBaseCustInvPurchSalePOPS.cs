@@ -28,7 +28,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 446);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_GRP_CODE, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_GROUP;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("GroupCodeLowerBound", pop);
             }
 
@@ -37,7 +37,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 446);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_GRP_CODE, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_GROUP;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("GroupCodeUpperBound", pop);
             }
 
@@ -49,7 +49,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 447);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_1, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_1;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code1LowerBound", pop);
             }
 
@@ -58,7 +58,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 447);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_1, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_1;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code1UpperBound", pop);
             }
 
@@ -67,7 +67,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 448);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_2, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_2;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code2LowerBound", pop);
             }
 
@@ -76,7 +76,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 448);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_2, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_2;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code2UpperBound", pop);
             }
 
@@ -85,7 +85,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 449);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_3, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_3;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code3LowerBound", pop);
             }
 
@@ -94,7 +94,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 449);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_3, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_3;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code3UpperBound", pop);
             }
 
@@ -103,7 +103,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 450);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_4, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_4;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code4LowerBound", pop);
             }
 
@@ -112,7 +112,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 450);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_4, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_4;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code4UpperBound", pop);
             }
 
@@ -121,7 +121,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 451);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_5, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_5;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code5LowerBound", pop);
             }
 
@@ -130,7 +130,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Universal, 451);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.Inventory.INV_CODE_5, "GRUP_KOD"));
                 pop.CodeID = Code.Core.Inventory.CODE_5;
-                ((NECOPOPForInput)pop).MaxLength = 8;
+                pop.MaxLength = 8;
                 this.Add("Code5UpperBound", pop);
             }
 

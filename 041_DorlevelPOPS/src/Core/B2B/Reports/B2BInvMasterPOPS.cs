@@ -20,7 +20,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
                 NECOPOPForDAL pop = new NECOPOPForDAL();
                 pop.LanguageResource = new LanguageResource(LanguageResourceType.Inventory, 506);
                 pop.LookUps.Add(new POPForLookUp(LookUp.Core.B2B.B2B_ITEM_CODE, "STOK_KODU"));
-                ((NECOPOPForInput)pop).MaxLength = 35;
+                pop.MaxLength = 35;
                 this.Add("ItemCode", pop);
             }
 

@@ -26,7 +26,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
 			#region  CustomerCode
 			// The customer code field is taken ready-built from the shared cache for the B2B
 			// report submodule rather than constructed here.
-			NECOPOPForDAL popCustomerCode = (NECOPOPForDAL)Dorlevel.POPS.Core.Common.Cache.GetCustomerCode(ModuleTypes.B2B, SubModuleTypes.Report, true);
+			NECOPOPForDAL popCustomerCode = Dorlevel.POPS.Core.Common.Cache.GetCustomerCode(ModuleTypes.B2B, SubModuleTypes.Report, true);
             Add("CustomerCode", popCustomerCode);
 			#endregion  CustomerCode
 
@@ -57,7 +57,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
 			NECOPOPForDAL popInventoryCodeLowerBound = new NECOPOPForDAL();
             popInventoryCodeLowerBound.LanguageResource = new LanguageResource(LangMessageID.CodeOrBarcode);
 			popInventoryCodeLowerBound.LookUps.Add(new POPForLookUp(Catalog.Catalogs.LookUp.Core.Inventory.INV_MASTER_CODE, "STOK_KODU"));
-			((NECOPOPForInput)popInventoryCodeLowerBound).MaxLength = 35;
+			popInventoryCodeLowerBound.MaxLength = 35;
             Add("InventoryCodeLowerBound", popInventoryCodeLowerBound);
 			#endregion  InventoryCodeLowerBound
 
@@ -65,7 +65,7 @@ namespace Dorlevel.POPS.Core.B2B.Reports
 			NECOPOPForDAL popInventoryCodeUpperBound = new NECOPOPForDAL();
             popInventoryCodeUpperBound.LanguageResource = new LanguageResource(LangMessageID.CodeOrBarcode);
 			popInventoryCodeUpperBound.LookUps.Add(new POPForLookUp(Catalog.Catalogs.LookUp.Core.Inventory.INV_MASTER_CODE, "STOK_KODU"));
-			((NECOPOPForInput)popInventoryCodeUpperBound).MaxLength = 35;
+			popInventoryCodeUpperBound.MaxLength = 35;
             Add("InventoryCodeUpperBound", popInventoryCodeUpperBound);
 			#endregion  InventoryCodeUpperBound
 

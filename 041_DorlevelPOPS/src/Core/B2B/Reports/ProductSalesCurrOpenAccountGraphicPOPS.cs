@@ -31,62 +31,62 @@ namespace Dorlevel.POPS.Core.B2B.Reports
 
 			//Ürün Grup Alt Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("GroupCodeLowerBound", pop);
 
 			//Ürün Grup Üst Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("GroupCodeUpperBound", pop);
 
 			//Stok Kodu 1 Alt Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code1LowerBound", pop);
 
 			//Stok Kodu 1 Üst Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code1UpperBound", pop);
 
 			//Stok Kodu 2 Alt Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code2LowerBound", pop);
 
 			//Stok Kodu 2 Üst Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code2UpperBound", pop);
 
 			//Stok Kodu 3 Alt Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code3LowerBound", pop);
 
 			//Stok Kodu 3 Üst Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code3UpperBound", pop);
 
 			//Stok Kodu 4 Alt Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code4LowerBound", pop);
 
 			//Stok Kodu 4 Üst Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code4UpperBound", pop);
 
 			//Stok Kodu 5 Alt Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code5LowerBound", pop);
 
 			//Stok Kodu 5 Üst Sýnýrý
 			pop = new NECOPOPForDAL();
-			((NECOPOPForInput)pop).MaxLength = 8;
+			pop.MaxLength = 8;
 			this.Add("Code5UpperBound", pop);
 		}
 	}

@@ -154,7 +154,7 @@ namespace Dorlevel.BLL.Core.Inventory
                     // The new row must be started before Code is written and committed after it.
                     // Committing first would store the row without the item code.
                     DataDAL.Supplemental.StartNewRecord();
-                    ((TblStSabitEkDAL)DataDAL.Supplemental).Code = ItemCode;
+                    DataDAL.Supplemental.Code = ItemCode;
                     DataDAL.Supplemental.CommitNewRecord();
                 }
                 return DataDAL.Supplemental;
@@ -172,7 +172,7 @@ namespace Dorlevel.BLL.Core.Inventory
                 if (DataDAL.ItemInfo.IsEmpty)
                 {
                     DataDAL.ItemInfo.StartNewRecord();
-                    ((Dorlevel.DAL.TBLSTOKBIL)DataDAL.ItemInfo).ItemCode = ItemCode;
+                    DataDAL.ItemInfo.ItemCode = ItemCode;
                     DataDAL.ItemInfo.CommitNewRecord();
                 }
                 return DataDAL.ItemInfo;

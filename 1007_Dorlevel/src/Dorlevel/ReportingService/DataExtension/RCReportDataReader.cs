@@ -44,7 +44,7 @@ namespace Dorlevel.ReportingService.DataExtension
                 {
                     // The whole result table is loaded here; later reads never contact the service
                     // again.
-                    fdt = ((WCF.RCRootServiceFactory<WCF.ReportingService.IReportingService>)fact).Channel.GetDataTable(FConn.ConnectionString,
+                    fdt = fact.Channel.GetDataTable(FConn.ConnectionString,
                         reportId, ConvertParams(dataParams));
                 }
             }

@@ -132,8 +132,8 @@ namespace Dorlevel.WEB.UI
 
         private void DoForFilter(ReportStatus fs)
         {
-            ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("FLAG", SQLOperator.Equal, (byte)fs);
-            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.First);
+            ActiveDataSource.Filters = new SQLCondition("FLAG", SQLOperator.Equal, (byte)fs);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
 
 
@@ -319,15 +319,15 @@ namespace Dorlevel.WEB.UI
         private void RefreshFilters()
         {
             // Seçilenlere göre filtre oluştur
-            ((BaseRCDataSource)ActiveDataSource).Filters = null;
+            ActiveDataSource.Filters = null;
             if (tbOptions.Items.FromKeyButton(BTN_ONLY_COMPLETED_ONES).Selected)
                 DoForFilter(ReportStatus.Complete);
             else if (tbOptions.Items.FromKeyButton(BTN_ONLY_INCOMPLETED_ONES).Selected)
                 DoForFilter(ReportStatus.Incomplete);
             else if (tbOptions.Items.FromKeyButton(BTN_ALL_REPORTS).Selected)
-                ((BaseRCDataSource)ActiveDataSource).Filters = null;
+                ActiveDataSource.Filters = null;
 
-            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.First);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
 
         protected override ControlCollection GetGridParentControl()
@@ -352,7 +352,7 @@ namespace Dorlevel.WEB.UI
             if (strSplit[0] == "OKCLICK")
                 UIObject.DeleteReport(Convert.ToInt32(strSplit[1]));
 
-            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.First);
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
         #endregion
     }

@@ -27,8 +27,8 @@ namespace Dorlevel.DM.Core.RQ
                 sb.Append("SELECT * FROM TBLSTSABIT WHERE STOK_KODU IN (" + stockCodes + ")");
                 using (IRCDBCommand command = DBConnection.CreateCommand() as IRCDBCommand)
                 {
-                    ((IDbCommand)command).CommandText = sb.ToString();
-                    itemTable = Fill((IDbCommand)command);
+                    command.CommandText = sb.ToString();
+                    itemTable = Fill(command);
                 }
             }
 

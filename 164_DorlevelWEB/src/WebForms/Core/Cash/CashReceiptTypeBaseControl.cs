@@ -194,7 +194,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
             if (args.Visible == false) return;
 
 
-            switch ((args.POPObject as NECOPOP).POPKey) {
+            switch (args.POPObject.POPKey) {
                 case "FxRatioDiff":
                     args.Visible = AreFXInputsVisible() && UIObject.IsFxRatioProcessing();
                     break;
@@ -438,7 +438,7 @@ namespace Dorlevel.WEB.WebForms.Core.Cash {
                     // Relies on GetValuesFromEditor having stored a KasaCustomInfoDAL under
                     // DATAFIELD_CUSTOMINFO before calling this.
                     KasaCustomInfoDAL customInfo = (KasaCustomInfoDAL)rowValues[CashDataFields.DATAFIELD_CUSTOMINFO];
-                    customInfo.FxType = (int)Panel.FXType;
+                    customInfo.FxType = Panel.FXType;
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace Dorlevel.WEB.WebForms.Core.CheckPromissoryNotes
         /// </summary>
         protected PlaceType fPlaceCode
         {
-            get { return RCCoreLib.Assigned(ViewState["fPlaceCode"]) ? (PlaceType)ViewState["fPlaceCode"] : (PlaceType)PlaceType.Portfolio; }
+            get { return RCCoreLib.Assigned(ViewState["fPlaceCode"]) ? (PlaceType)ViewState["fPlaceCode"] : PlaceType.Portfolio; }
             set { ViewState["fPlaceCode"] = value; }
         }
 

@@ -104,7 +104,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
                 // The list is built once, over this header and its Items DAL. fItems is
                 // NonSerialized, so after deserialization it is null and gets rebuilt here.
                 // EnsureBLLList runs on every call, not only the first.
-                fItems = new SlipItemList<BordroMasMCekEDAL, MCekEkrDAL>(fData, ((BordroMasMCekEDAL)fData).Items);
+                fItems = new SlipItemList<BordroMasMCekEDAL, MCekEkrDAL>(fData, fData.Items);
 
             }
             ((ISlipItems)fItems).EnsureBLLList();
@@ -127,7 +127,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
 
         public override NECODALRoot GetItemsDAL()
         {
-            return ((BordroMasMCekEDAL)fData).Items;
+            return fData.Items;
         }
 
         // This adds nothing to the base step. If the object is not a BordroMasMCekEDAL, the 'as'

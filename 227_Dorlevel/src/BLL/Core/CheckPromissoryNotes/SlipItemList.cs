@@ -618,7 +618,7 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
         #region DoGetDALRoot
         protected override NECODALRoot DoGetDALRoot()
         {
-            return fItem as NECODALRoot;
+            return fItem;
         }
         #endregion
 

@@ -34,8 +34,8 @@ namespace Dorlevel.DM.Core.Customer
 					// Key information is removed from the child first. Its row is then overwritten
 					// with the item array of a freshly prepared insert DAL.
 					var da = CaSabitEkEdm.PrepareDalForInsert(false) as NECODALRoot;
-					(persistObject.Supplemental as NECODALRoot).RemovePKeyInformation();
-					(persistObject.Supplemental as NECODALRoot).SetDataRow(da.GetItemArray());
+					persistObject.Supplemental.RemovePKeyInformation();
+					persistObject.Supplemental.SetDataRow(da.GetItemArray());
 				}
 				#endregion
 
@@ -43,8 +43,8 @@ namespace Dorlevel.DM.Core.Customer
 				using (CariMektupDM CaSabitEkEdm = new CariMektupDM())
 				{
 					var da = CaSabitEkEdm.PrepareDalForInsert(false) as NECODALRoot;
-					(persistObject.CustomerInfo as NECODALRoot).RemovePKeyInformation();
-					(persistObject.CustomerInfo as NECODALRoot).SetDataRow(da.GetItemArray());
+					persistObject.CustomerInfo.RemovePKeyInformation();
+					persistObject.CustomerInfo.SetDataRow(da.GetItemArray());
 				}
 				#endregion 
 			}

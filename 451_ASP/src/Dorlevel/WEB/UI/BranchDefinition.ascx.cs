@@ -40,8 +40,8 @@ namespace Dorlevel.WEB.UI
         //Seçili şubeyi gösterir
         private void ShowCurrentBranchDefinition()
         {
-            ((BaseRCDataSource)ActiveDataSource).Filters = new SQLCondition("SUBE_KODU", SQLOperator.Equal, Convert.ToInt16(LogonDetail.PackageSegmentValue));
-            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.First);
+            ActiveDataSource.Filters = new SQLCondition("SUBE_KODU", SQLOperator.Equal, Convert.ToInt16(LogonDetail.PackageSegmentValue));
+            ActiveDataSource.Navigate(DBNavigation.First);
         }
 
         #region RCWebFramework
@@ -92,7 +92,7 @@ namespace Dorlevel.WEB.UI
 
         public void DoSaveBranchDefinition()
         {
-            ((BaseRCDataSource)ActiveDataSource).Navigate(DBNavigation.ApplyChanges);
+            ActiveDataSource.Navigate(DBNavigation.ApplyChanges);
             // Re-applies the session branch filter after saving, so the form shows that branch
             // again rather than wherever the save left the data source.
             ShowCurrentBranchDefinition();

@@ -88,7 +88,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             resultData.AddFooterField(1, indexColumn++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ISSUED_TO"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 
-            if ((fId as DAL.CheckPromissoryNotes.Reports.Common.CPNFilterInputData).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 resultData.AddFooterField(1, indexColumn++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["BANK_CODE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 
@@ -212,7 +212,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             RFields.AddRCReportTextField("ISSUED_TO", currentIndex++, 10, 773);
 
-            if ((fId as DAL.CheckPromissoryNotes.Reports.Common.CPNFilterInputData).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 RFields.AddRCReportTextField("BANK_CODE", currentIndex++, 10, 539);
                 if (!fBankCodeEntry)
@@ -300,7 +300,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
 
             // Month subtotals are added only for due-date order, where rows of a slip run in
             // due-date order.
-            if ((fId as DAL.CheckPromissoryNotes.Reports.Common.CPNFilterInputData).Order == DAL.CheckPromissoryNotes.OrderType.DueDate)
+            if (fId.Order == DAL.CheckPromissoryNotes.OrderType.DueDate)
             {
                 RCTableGroup month = GInfo.AddNewTableGroup(colIndex++, 0, 1);
                 month.EnableToggling = true;
@@ -601,7 +601,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                         dr["ISSUED_TO"] = RCCoreLib.Assigned(drPreResult["CVERILENISIM"].ToString()) == true ? drPreResult["CVERILENISIM"] : drPreResult["SC_VERILENK"];
 
 
-                    if ((fInputData as DAL.CheckPromissoryNotes.Reports.Common.CPNFilterInputData).PrintBankInfo)
+                    if (fInputData.PrintBankInfo)
                     {
                         if (bankCodeEntry)
                         {

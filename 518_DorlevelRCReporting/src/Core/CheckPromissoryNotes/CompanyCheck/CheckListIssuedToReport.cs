@@ -65,7 +65,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             int i = 0;
             tmpHeaderDataList.AddFooterField(1, i++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["CHECK_NO"]), new RCReportCellStyle().GetTableHeaderCellStyle());
             tmpHeaderDataList.AddFooterField(1, i++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["DUE_DATE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 tmpHeaderDataList.AddFooterField(1, i++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["BANK_CODE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
                 if (!fBankCodeEntry)
@@ -124,7 +124,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             tmpCPNPOP["CheckPromissoryNoteNumber"].CodeID = Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPANY_CHECK_NO;
             RFields.AddRCReportFieldWithPop("CHECK_NO", i++, tmpCPNPOP["CheckPromissoryNoteNumber"]).ColumnWidth = 70f;
             RFields.AddRCReportDateField("DUE_DATE", i++, 10, 538);
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 RFields.AddRCReportTextField("BANK_CODE", i++, 10, 539);
                 if (!fBankCodeEntry)
@@ -191,7 +191,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
             tmpGrpObj.GroupFooterDataList = CreateGeneralCodeFooterDataList();
             tmpGrpObj.Grouping.GroupingFieldsList.Add(RCReportFieldList["ISSUED_TOCODE"]);
             i++;
-            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 tmpGrpObj = GInfo.AddNewTableGroup(i, 0, 1);
                 tmpGrpObj.EnableToggling = true;
@@ -378,11 +378,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     // SC_VERILENK must remain the first sort key. The per-party reset of the
                     // running totals depends on all of a party's rows being adjacent.
                     r += ", BCEK.SC_VERILENK";
-                    if (((CPNFilterInputData)fd).Order == OrderType.CPNNumber)
+                    if (fd.Order == OrderType.CPNNumber)
                     {
                         r += ", BCEK.SC_NO, BCEK.VADETRH";
                     }
-                    else if (((CPNFilterInputData)fd).Order == OrderType.DueDate)
+                    else if (fd.Order == OrderType.DueDate)
                     {
                         r += ", BCEK.VADETRH, BCEK.SC_NO";
                     }
@@ -439,7 +439,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyCheck
                     else
                         dw["ISSUED_TO"] = RCCoreLib.RCCoreLib.Assigned(dq["CVERILENISIM"].ToString()) ? dq["CVERILENISIM"] : dq["SC_VERILENK"];
 
-                    if (((CPNFilterInputData)fd).PrintBankInfo)
+                    if (fd.PrintBankInfo)
                     {
                         // BVERENISIM and CVERENISIM exist only when fBankCodeEntry is set, each
                         // for one BankIntegrated case. These branches must therefore mirror the

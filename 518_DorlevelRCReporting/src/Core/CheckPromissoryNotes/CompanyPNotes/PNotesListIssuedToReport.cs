@@ -40,7 +40,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             FooterFieldDatas M_FooterDataList = new FooterFieldDatas();
             // The caption sits directly left of the amount column, at column 3 with the current
             // field order.
-            M_FooterDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression((int)8, 734));
+            M_FooterDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(8, 734));
             M_FooterDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
@@ -81,7 +81,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
         private FooterFieldDatas CreateGeneralCodeFooterDataList()
         {
             FooterFieldDatas M_FooterDataList = new FooterFieldDatas();
-            M_FooterDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression((int)8, 738));
+            M_FooterDataList.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(8, 738));
             M_FooterDataList.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
@@ -105,33 +105,33 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             M_Pop["CheckPromissoryNoteNumber"].CodeID = Dorlevel.Catalog.Catalogs.Code.Core.CheckPromissoryNotes.COMPANY_PNOTE_NO;
             RFields.AddRCReportFieldWithPop("PNOTES_NO", M_ColIndex++, M_Pop["CheckPromissoryNoteNumber"])
                     .ColumnWidth = 70;
-            RFields.AddRCReportDateField("DUE_DATE", M_ColIndex++, (int)8, 538);
-            RFields.AddRCReportTextField("STATEASNAME", M_ColIndex++, (int)8, 691);
-            RFields.AddRCReportDateField("PAY_DATE", M_ColIndex++, (int)8, 541);
+            RFields.AddRCReportDateField("DUE_DATE", M_ColIndex++, 8, 538);
+            RFields.AddRCReportTextField("STATEASNAME", M_ColIndex++, 8, 691);
+            RFields.AddRCReportDateField("PAY_DATE", M_ColIndex++, 8, 541);
 
             // Footers place their Sum cells at these stored indexes and their caption one column
             // to the left. The indexes must be set here before the footer lists are built.
             fColIndexAmount = M_ColIndex;
-            RFields.AddRCReportFloatPointField("AMOUNT", M_ColIndex++, NDSType.CurAmount, (int)8, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", M_ColIndex++, NDSType.CurAmount, 8, 544);
 
             // This condition must stay identical in the field list, the recipient header and both
             // footers. Otherwise FX captions and sums would land in columns that do not match the
             // fields.
             if (!PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
-                RFields.AddRCReportIntegerField("FX_TYPE", M_ColIndex++, (int)8, 560);
+                RFields.AddRCReportIntegerField("FX_TYPE", M_ColIndex++, 8, 560);
                 fColIndexFXAmount = M_ColIndex;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", M_ColIndex++, NDSType.Amount, (int)8, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", M_ColIndex++, NDSType.Amount, 8, 561);
                 fColIndexFXDiff = M_ColIndex;
-                RFields.AddRCReportFloatPointField("FX_DIFF", M_ColIndex++, NDSType.Amount, (int)8, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", M_ColIndex++, NDSType.Amount, 8, 562);
             }
 
             // These fields come after the visible columns so that adding or removing the FX block
             // does not shift the column indexes stored above.
-            RFields.AddRCReportTextField("ISSUED_TO", M_ColIndex++, true, (int)8, 773);
-            RFields.AddRCReportTextField("ISSUED_TOCODE", M_ColIndex++, true, (int)8, 773);
-            RFields.AddRCReportIntegerField("AVG_DUEDAY", M_ColIndex++, true, (int)8, 692);
-            RFields.AddRCReportDateField("AVG_DUEDATE", M_ColIndex++, true, (int)8, 693);
+            RFields.AddRCReportTextField("ISSUED_TO", M_ColIndex++, true, 8, 773);
+            RFields.AddRCReportTextField("ISSUED_TOCODE", M_ColIndex++, true, 8, 773);
+            RFields.AddRCReportIntegerField("AVG_DUEDAY", M_ColIndex++, true, 8, 692);
+            RFields.AddRCReportDateField("AVG_DUEDATE", M_ColIndex++, true, 8, 693);
             RFields.AddRCReportIntegerField("MONTH_CODE", M_ColIndex++, true, "");
         }
 
@@ -214,10 +214,10 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CompanyPNotes
             {
                 System.Collections.Generic.List<Dorlevel.Core.LanguageResource> langResList = new System.Collections.Generic.List<Dorlevel.Core.LanguageResource>();
 
-                langResList.Add(new Dorlevel.Core.LanguageResource((int)8, 576));
-                langResList.Add(new Dorlevel.Core.LanguageResource((int)8, 578));
-                langResList.Add(new Dorlevel.Core.LanguageResource((int)8, 580));
-                langResList.Add(new Dorlevel.Core.LanguageResource((int)8, 556));
+                langResList.Add(new Dorlevel.Core.LanguageResource(8, 576));
+                langResList.Add(new Dorlevel.Core.LanguageResource(8, 578));
+                langResList.Add(new Dorlevel.Core.LanguageResource(8, 580));
+                langResList.Add(new Dorlevel.Core.LanguageResource(8, 556));
 
                 // fvalues must be loaded before arrangeDataTableRTMColumns builds the state
                 // expression; GetDataSet does this first.

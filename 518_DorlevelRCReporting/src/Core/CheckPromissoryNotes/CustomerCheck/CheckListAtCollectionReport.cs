@@ -334,7 +334,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
                     // BASEDATE is added only if it is not already present, so the parameter is not
                     // added twice.
-                    if (command.Parameters.Contains((String)(RCDBCoreLib.GetParam("BASEDATE"))) == false)
+                    if (command.Parameters.Contains(RCDBCoreLib.GetParam("BASEDATE")) == false)
                     {
                         command.AddParameter("BASEDATE", DBTypeConvert.FromType(typeof(DateTime)), id.BaseDate);
                     }

@@ -389,7 +389,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                         // ISSUEDSLIP is not added twice.
                         if (!cmd.Parameters.Contains(RCDBCoreLib.GetParam("ISSUEDSLIP")))
                         {
-                            cmd.AddParameter("ISSUEDSLIP", DBTypeConvert.FromType(typeof(string)), (object)InData.CPNGeneralCode);
+                            cmd.AddParameter("ISSUEDSLIP", DBTypeConvert.FromType(typeof(string)), InData.CPNGeneralCode);
                         }
                     }
 
@@ -480,7 +480,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     if (row["SC_ODETRH"].Assigned() && row["VADETRH"].Assigned())
                     {
                         DateTime result = Convert.ToDateTime(row["SC_ODETRH"]);
-                        TimeSpan interval = (TimeSpan)result.Subtract(Convert.ToDateTime(row["VADETRH"]));
+                        TimeSpan interval = result.Subtract(Convert.ToDateTime(row["VADETRH"]));
                         days = interval.Days;
                     }
                     if (row["TUTAR"].Assigned()) { Convert.ToDouble(row["TUTAR"]); }

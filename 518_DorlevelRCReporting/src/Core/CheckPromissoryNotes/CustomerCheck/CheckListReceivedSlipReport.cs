@@ -264,7 +264,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                   as MCekParDAL;
                 // fOnlyTL is set only when Only_TL holds 'E'. It turns off the FX columns,
                 // subtotals and captions together.
-                fOnlyTL = ((TblCekSenParBaseDAL)fCekPar).Only_TL == 'E';
+                fOnlyTL = fCekPar.Only_TL == 'E';
             }
         }
 
@@ -359,7 +359,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 {
                     MCekParDAL fCekPar = proxy.Channel.GetModuleParameter(LogonDetail.currentLogonDetail, Catalog.Catalogs.DM.Core.CheckPromissoryNotes.CustCheckParDM)
                       as MCekParDAL;
-                    fOnlyTL = ((TblCekSenParBaseDAL)fCekPar).Only_TL == 'E';
+                    fOnlyTL = fCekPar.Only_TL == 'E';
                 }
 
                 using (IRCDBCommand cmd = DBConnection.CreateCommand() as IRCDBCommand)

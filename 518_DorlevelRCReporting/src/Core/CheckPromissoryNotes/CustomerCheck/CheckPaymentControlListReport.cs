@@ -181,15 +181,15 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                     // PROJE_KODU must stay the first ORDER BY key. Both the per-project reset in
                     // the row loop and the project table group rely on rows of one project being
                     // adjacent.
-                    if (((CPNFilterInputData)id).GroupingOnProjectCode
-                        || Dorlevel.Core.RCCoreLib.Assigned(((CPNFilterInputData)id).ProjectCode))
+                    if (id.GroupingOnProjectCode
+                        || Dorlevel.Core.RCCoreLib.Assigned(id.ProjectCode))
                         grouping += ", MCEK.PROJE_KODU";
                     // Check-number order and due-date order use the other column as the
                     // tiebreaker. Due-date order also turns on the MONTH_CODE group in
                     // DoFillGroupingInformation.
-                    if (((CPNFilterInputData)id).Order == OrderType.CPNNumber)
+                    if (id.Order == OrderType.CPNNumber)
                         grouping += ", MCEK.SC_NO, MCEK.VADETRH";
-                    else if (((CPNFilterInputData)id).Order == OrderType.DueDate)
+                    else if (id.Order == OrderType.DueDate)
                         grouping += ", MCEK.VADETRH, MCEK.SC_NO";
 
                     // sort
@@ -215,7 +215,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 projectCode = string.Empty;
                 // The code is seeded from the first row so that row does not count as a project
                 // change. With no rows it stays empty and the loop does not run.
-                if (((CPNFilterInputData)id).GroupingOnProjectCode)
+                if (id.GroupingOnProjectCode)
                 {
                     if (dt.Rows.Count > 0)
                     {
@@ -226,7 +226,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
                 foreach (DataRow dataRow in dt.Rows)
                 {
-                    if (((CPNFilterInputData)id).GroupingOnProjectCode)
+                    if (id.GroupingOnProjectCode)
                     {
                         // The totals restart whenever the project code changes, compared without
                         // regard to case. This only yields per-project averages because the ORDER
@@ -284,7 +284,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
                     // Bank details are copied only under PrintBankInfo. DoFillRCFieldsList adds
                     // the matching columns under the same flag.
-                    if (((CPNFilterInputData)id).PrintBankInfo)
+                    if (id.PrintBankInfo)
                     {
                         rDataRow["BANK_CODE"] = dataRow["YERI"];
                         rDataRow["CHECK_BRANCH"] = dataRow["CEK_SUBE"];
@@ -413,7 +413,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             RFields.AddRCReportTextField("ACTUAL_DEBTOR", lIndex++, 9, 536);
             RFields.AddRCReportTextField("RECEIVED_FROM", lIndex++, 9, 565);
             RFields.AddRCReportTextField("ISSUED_TO", lIndex++, 9, 690);
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 RFields.AddRCReportTextField("BANK_CODE", lIndex++, 9, 539);
                 RFields.AddRCReportTextField("CHECK_BRANCH", lIndex++, 9, 1244);
@@ -443,7 +443,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             if ((!Dorlevel.Packages.PackageLib.IsPrgNetLite) && (fG_V.ProjectSupport))
             {
-                if (((CPNFilterInputData)fId).GroupingOnProjectCode)
+                if (fId.GroupingOnProjectCode)
                 {
                     RFields.AddRCReportTextField("PROJECT_CODE", lIndex++, true, 1851);
                     RFields.AddRCReportTextField("PROJECT_DESC", lIndex++, true, 1852);
@@ -479,7 +479,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
 
             // With project grouping on, the project group footer carries these totals and
             // averages. The page footer adds them only when that grouping is off.
-            if (!((CPNFilterInputData)fId).GroupingOnProjectCode)
+            if (!fId.GroupingOnProjectCode)
             {
                 footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(10, 738));
                 footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
@@ -504,7 +504,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
             base.DoFillGroupingInformation(GInfo);
 
             int lGroupIndex = 0;
-            if (((CPNFilterInputData)fId).GroupingOnProjectCode)
+            if (fId.GroupingOnProjectCode)
             {
                 RCTableGroup lGroup;
                 // The project group is taken first, so a month group under due-date order gets the
@@ -517,7 +517,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
                 lGroupIndex++;
             }
 
-            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup lGroup;
                 lGroup = GInfo.AddNewTableGroup(lGroupIndex, 0, 1);
@@ -531,7 +531,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerCheck
         {
             base.DoFillHeaderFooterRowCounts(footerRowDim);
 
-            if (((CPNFilterInputData)fId).GroupingOnProjectCode)
+            if (fId.GroupingOnProjectCode)
                 footerRowDim.TableFooterRowCount = -1;
             else
                 footerRowDim.TableFooterRowCount = 3;

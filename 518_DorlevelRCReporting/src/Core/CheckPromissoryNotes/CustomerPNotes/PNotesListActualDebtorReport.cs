@@ -81,7 +81,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             TableHeaderDataList.AddFooterField(1, index++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["DUE_DATE"]), headerCellStyle.GetTableHeaderCellStyle());
             TableHeaderDataList.AddFooterField(1, index++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["RECEIVED_FROM"]), headerCellStyle.GetTableHeaderCellStyle());
             TableHeaderDataList.AddFooterField(1, index++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["ISSUED_TO"]), headerCellStyle.GetTableHeaderCellStyle());
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 TableHeaderDataList.AddFooterField(1, index++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["BANK_CODE"]), headerCellStyle.GetTableHeaderCellStyle());
                 TableHeaderDataList.AddFooterField(1, index++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["CHECK_BRANCH"]), headerCellStyle.GetTableHeaderCellStyle());
@@ -154,7 +154,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             RFields.AddRCReportDateField("DUE_DATE", index++, 7, 538);
             RFields.AddRCReportTextField("RECEIVED_FROM", index++, 7, 565);
             RFields.AddRCReportTextField("ISSUED_TO", index++, 7, 690);
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 RFields.AddRCReportTextField("BANK_CODE", index++, 7, 539);
                 RFields.AddRCReportTextField("CHECK_BRANCH", index++, 7, 1244);
@@ -220,7 +220,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The month subtotal group is only nested inside the debtor group when sorting by due
             // date. Only then are the rows of one month contiguous within a debtor.
-            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup MonthGroup = GInfo.AddNewTableGroup(GroupHeaderLevelCounter++, 0, 1);
                 MonthGroup.EnableToggling = true;
@@ -422,11 +422,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // The debtor is always the first sort key, because the group-break loop below
                     // depends on it. Every piece starts with a comma that TrimStart removes.
                     lordersort += ", MSEN.SC_ABORCLU";
-                    if (((CPNFilterInputData)DO).Order == OrderType.CPNNumber)
+                    if (DO.Order == OrderType.CPNNumber)
                     {
                         lordersort += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (((CPNFilterInputData)DO).Order == OrderType.DueDate)
+                    else if (DO.Order == OrderType.DueDate)
                     {
                         lordersort += ", MSEN.VADETRH, MSEN.SC_NO";
                     }

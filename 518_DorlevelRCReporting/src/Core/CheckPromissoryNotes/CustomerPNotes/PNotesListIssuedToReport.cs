@@ -100,7 +100,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             FDT.AddFooterField(1, i++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["RECEIVED_FROM"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 
             //Banka Bilgileri
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 //Banka
                 FDT.AddFooterField(1, i++, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["BANK_CODE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
@@ -198,7 +198,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The bank columns shift every later column index. The header builder wraps the same
             // six captions in the same check.
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 RFields.AddRCReportTextField("BANK_CODE", i++, 7, 539);
 
@@ -291,7 +291,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             gridx++;
             // The month subgroup exists only when ordering by month. Its footer reuses
             // fColIndexAmount, so it also depends on the field list being built first.
-            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup TG2 = GInfo.AddNewTableGroup(gridx, 0, 1);
                 TG2.EnableToggling = true;
@@ -512,9 +512,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
                     // Within a recipient, month ordering sorts by due date first, so MONTH_CODE
                     // values arrive contiguous for the month subgroup.
-                    if (((CPNFilterInputData)FD).Order == OrderType.CPNNumber)
+                    if (FD.Order == OrderType.CPNNumber)
                         orderby += ", MSEN.SC_NO, MSEN.VADETRH";
-                    else if (((CPNFilterInputData)FD).Order == OrderType.DueDate)
+                    else if (FD.Order == OrderType.DueDate)
                         orderby += ", MSEN.VADETRH, MSEN.SC_NO";
 
                     string advSort = ApplySort(FD, CPNTypes.CustomerPromisoryNotes);

@@ -93,7 +93,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             _createHeader.AddFooterField(1, _colIndex++, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["ISSUED_TO"]), new RCReportCellStyle().GetTableHeaderCellStyle());
 
             // Input data must be CPNFilterInputData, or this cast throws.
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 _createHeader.AddFooterField(1, _colIndex++, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["BANK_CODE"]), new RCReportCellStyle().GetTableHeaderCellStyle());
                 _createHeader.AddFooterField(1, _colIndex++, this.RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(this.RCReportFieldList["CHECK_BRANCH"]), new RCReportCellStyle().GetTableHeaderCellStyle());
@@ -167,7 +167,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
 
             
-            if (((CPNFilterInputData)fId).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 RFields.AddRCReportTextField("BANK_CODE", i++, 7, 539);
                 RFields.AddRCReportTextField("CHECK_BRANCH", i++, 7, 1244);
@@ -242,7 +242,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             _generalGroup.Grouping.GroupingFieldsList.Add(this.RCReportFieldList["RECEIVED_FROM"]);
             _groupNo++;
 
-            if (((CPNFilterInputData)fId).Order == OrderType.DueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 RCTableGroup _monthGroup = GInfo.AddNewTableGroup(_groupNo, 0, 1);
                 _monthGroup.EnableToggling = true;
@@ -460,11 +460,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // the running averages in the row loop depend on it.
                     strSort += ", MSEN.SC_VERENK";
                     //... Apply Order By...
-                    if (((CPNFilterInputData)_input).Order == OrderType.CPNNumber)
+                    if (_input.Order == OrderType.CPNNumber)
                     {
                         strSort += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if (((CPNFilterInputData)_input).Order == OrderType.DueDate)
+                    else if (_input.Order == OrderType.DueDate)
                     {
                         // Due-date order inside each party is what the month subgroup in
                         // DoFillGroupingInformation relies on.

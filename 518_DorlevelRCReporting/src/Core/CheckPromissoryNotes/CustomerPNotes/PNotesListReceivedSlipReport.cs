@@ -106,7 +106,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The input data must be a CPNFilterInputData. Any other type leaves this cast null
             // and the property read throws.
-            if ((fId as CPNFilterInputData).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 result.AddFooterField(1, i++,
                     RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["BANK_CODE"]),
@@ -235,22 +235,22 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             RFields.AddRCReportFieldWithPop("PNOTES_NO", colIndex++, pops["CheckPromissoryNoteNumber"]).ColumnWidth = 70;
 
             //Vade
-            RFields.AddRCReportDateField("DUE_DATE", colIndex++, (int)7, 538);
+            RFields.AddRCReportDateField("DUE_DATE", colIndex++, 7, 538);
 
             //Asıl Borçlu
-            RFields.AddRCReportTextField("ACTUAL_DEBTOR", colIndex++, (int)7, 536);
+            RFields.AddRCReportTextField("ACTUAL_DEBTOR", colIndex++, 7, 536);
 
             //Kimden Alındı
-            RFields.AddRCReportTextField("RECEIVED_FROM", colIndex++, (int)7, 565);
+            RFields.AddRCReportTextField("RECEIVED_FROM", colIndex++, 7, 565);
 
             //Bank Info
-            if ((fId as CPNFilterInputData).PrintBankInfo)
+            if (fId.PrintBankInfo)
             {
                 //Banka Kodu
-                RFields.AddRCReportTextField("BANK_CODE", colIndex++, (int)7, 539);
+                RFields.AddRCReportTextField("BANK_CODE", colIndex++, 7, 539);
                 
                 //Şube Kodu/Adı
-                RFields.AddRCReportTextField("CHECK_BRANCH", colIndex++, (int)7, 1244);
+                RFields.AddRCReportTextField("CHECK_BRANCH", colIndex++, 7, 1244);
 
                 //Şehir
                 RFields.AddRCReportTextField("CHECK_CITY", colIndex++, 1365);
@@ -259,46 +259,46 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 RFields.AddRCReportTextField("CHECK_DISTRICT", colIndex++, 1366);
 
                 //Hesap No
-                RFields.AddRCReportTextField("ACCOUNT_NO", colIndex++, (int)7, 791);
+                RFields.AddRCReportTextField("ACCOUNT_NO", colIndex++, 7, 791);
 
                 //Seri No
-                RFields.AddRCReportTextField("SERIAL_NO", colIndex++, (int)7, 214);
+                RFields.AddRCReportTextField("SERIAL_NO", colIndex++, 7, 214);
             }
 
             //Durum
-            RFields.AddRCReportTextField("STATEASNAME", colIndex++, (int)7, 691);
+            RFields.AddRCReportTextField("STATEASNAME", colIndex++, 7, 691);
 
             //Ödeme Tarihi
-            RFields.AddRCReportDateField("PAY_DATE", colIndex++, (int)7, 541);
+            RFields.AddRCReportDateField("PAY_DATE", colIndex++, 7, 541);
 
             //Tutar
             fColIndexAmount = colIndex;
             // fColIndexAmount is captured just before this field is added, so it equals this
             // field's column index. The footers rely on it.
-            RFields.AddRCReportFloatPointField("AMOUNT", colIndex++, NDSType.Amount, (int)7, 544);
+            RFields.AddRCReportFloatPointField("AMOUNT", colIndex++, NDSType.Amount, 7, 544);
 
             if (!Packages.PackageLib.IsPrgNetLite && !fOnlyTL && fG_V.FXSystem)
             {
                 //Döviz Tipi
-                RFields.AddRCReportIntegerField("FX_TYPE", colIndex++, (int)7, 560);
+                RFields.AddRCReportIntegerField("FX_TYPE", colIndex++, 7, 560);
 
                 //Döviz Tutarı
                 fColIndexFXAmount = colIndex;
-                RFields.AddRCReportFloatPointField("FX_AMOUNT", colIndex++, NDSType.CurAmount, (int)7, 561);
+                RFields.AddRCReportFloatPointField("FX_AMOUNT", colIndex++, NDSType.CurAmount, 7, 561);
 
                 //Kur Farkı
                 fColIndexFXDiff = colIndex;
-                RFields.AddRCReportFloatPointField("FX_DIFF", colIndex++, NDSType.CurAmount, (int)7, 562);
+                RFields.AddRCReportFloatPointField("FX_DIFF", colIndex++, NDSType.CurAmount, 7, 562);
             }
 
             // RECEIVED_SLIP, AVG_DUEDAY, AVG_DUEDATE and MONTH_CODE are added after all visible
             // detail columns, so they do not shift the column indexes captured above.
             RFields.AddRCReportTextField("RECEIVED_SLIP", colIndex++, true,
-                    (int)7, 927).Url = @"Code.GetSlipUrl(Fields!RECEIVED_SLIP.Value)";
+                    7, 927).Url = @"Code.GetSlipUrl(Fields!RECEIVED_SLIP.Value)";
 
-            RFields.AddRCReportIntegerField("AVG_DUEDAY", colIndex++, true, (int)7, 692);
+            RFields.AddRCReportIntegerField("AVG_DUEDAY", colIndex++, true, 7, 692);
 
-            RFields.AddRCReportDateField("AVG_DUEDATE", colIndex++, true, (int)7, 693);           
+            RFields.AddRCReportDateField("AVG_DUEDATE", colIndex++, true, 7, 693);           
 
             RFields.AddRCReportIntegerField("MONTH_CODE", colIndex++, true, "");
            
@@ -338,7 +338,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
 
             // The month subtotal group exists only for date order. In that order rows are sorted
             // by due date within each slip, so a month's rows are contiguous.
-            if ((fId as CPNFilterInputData).Order == OrderType.DueDate)
+            if (fId.Order == OrderType.DueDate)
             {
                 #region Group MonthCode
 
@@ -563,11 +563,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                     // loop below depends on it. The leading comma is removed before use.
                     orderClause += ", MSEN.SC_ALB_NO";
 
-                    if ((fltd as CPNFilterInputData).Order == OrderType.CPNNumber)
+                    if (fltd.Order == OrderType.CPNNumber)
                     {
                         orderClause += ", MSEN.SC_NO, MSEN.VADETRH";
                     }
-                    else if ((fltd as CPNFilterInputData).Order == OrderType.DueDate)
+                    else if (fltd.Order == OrderType.DueDate)
                     {
                         orderClause += ", MSEN.VADETRH, MSEN.SC_NO";
                     }

@@ -36,7 +36,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
         {
             FooterFieldDatas lFooterFields = new FooterFieldDatas();
             lFooterFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 734));
-            lFooterFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
+            lFooterFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
             return lFooterFields;
 
         }
@@ -47,9 +47,9 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
         private FooterFieldDatas CreateProjectHeaderDataList()
         {
             FooterFieldDatas lFooterFields = new FooterFieldDatas();
-            lFooterFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["PROJECT_CODE"]), new RCReportCellStyle().GetGroupHeaderCellStyle());
-            lFooterFields.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression((RCReportField)RCReportFieldList["PROJECT_CODE"]));
-            lFooterFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFieldValueRDLExpression((RCReportField)RCReportFieldList["PROJECT_DESC"]));
+            lFooterFields.AddFooterField(0, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["PROJECT_CODE"]), new RCReportCellStyle().GetGroupHeaderCellStyle());
+            lFooterFields.AddFooterField(0, 1, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["PROJECT_CODE"]));
+            lFooterFields.AddFooterField(0, 2, RCRDLExpressionFactory.CreateFieldValueRDLExpression(RCReportFieldList["PROJECT_DESC"]));
             return lFooterFields;
 
         }
@@ -61,11 +61,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
         {
             FooterFieldDatas lFooterFields = new FooterFieldDatas();
             lFooterFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
-            lFooterFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
-            lFooterFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"]), 2);
-            lFooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
-            lFooterFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"]), 2);
-            lFooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
+            lFooterFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
+            lFooterFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
+            lFooterFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
+            lFooterFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
+            lFooterFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             return lFooterFields;
         }
         #endregion
@@ -134,11 +134,11 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
             {
 
                 footerFields.AddFooterField(0, fColIndexAmount - 1, RCRDLExpressionFactory.CreateCustomRDLExpression(7, 738));
-                footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
-                footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"]), 2);
-                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
-                footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"]), 2);
-                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression((RCReportField)RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
+                footerFields.AddFooterField(0, fColIndexAmount, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AMOUNT"], RCRDLFunctions.Sum));
+                footerFields.AddFooterField(1, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDAY"]), 2);
+                footerFields.AddFooterField(1, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDAY"], RCRDLFunctions.Last));
+                footerFields.AddFooterField(2, 0, RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["AVG_DUEDATE"]), 2);
+                footerFields.AddFooterField(2, 1, RCRDLExpressionFactory.CreateFunctionedRDLExpression(RCReportFieldList["AVG_DUEDATE"], RCRDLFunctions.Last));
             }
         }
 
@@ -155,7 +155,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 lGroup.EnableToggling = true;
                 lGroup.GroupHeaderDataList = CreateProjectHeaderDataList();
                 lGroup.GroupFooterDataList = CreateProjectFooterDataList();
-                lGroup.Grouping.GroupingFieldsList.Add((RCReportField)RCReportFieldList["PROJECT_CODE"]);
+                lGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["PROJECT_CODE"]);
                 lTableIndex++;
             }
 
@@ -165,7 +165,7 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 RCTableGroup lGroup = GInfo.AddNewTableGroup(lTableIndex, 0, 1);
                 lGroup.EnableToggling = true;
                 lGroup.GroupFooterDataList = CreateMonthFooterDataList();
-                lGroup.Grouping.GroupingFieldsList.Add((RCReportField)RCReportFieldList["MONTH_CODE"]);
+                lGroup.Grouping.GroupingFieldsList.Add(RCReportFieldList["MONTH_CODE"]);
 
             }
         }

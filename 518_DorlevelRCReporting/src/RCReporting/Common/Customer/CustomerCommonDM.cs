@@ -102,7 +102,7 @@ namespace RCReporting.Common.Customer
          {
             // CARI_TIP is compared with the char form of the enum, so the value is converted
             // through DBCustomerType first.
-            sSGroup.Filters.Add(new SQLCondition("CARI_TIP", SQLOperator.Equal, ((DBEnum<CustomerType, char>)(new DBCustomerType(id.CustomerType))).ObjectValue));
+            sSGroup.Filters.Add(new SQLCondition("CARI_TIP", SQLOperator.Equal, new DBCustomerType(id.CustomerType).ObjectValue));
          }
 
          if (RCCoreLib.Assigned(id.GroupCode))
@@ -245,7 +245,7 @@ namespace RCReporting.Common.Customer
          {
             sb.Append(" AND (CARIANA.CARI_TIP = " + RCDBCoreLib.GetParam("CUSTOMERTYPE") + ")");
             // Passed as a char, the same form in which CARI_TIP is compared in ApplyFilter.
-            newParam = new BasicDBParameter { Name = "CUSTOMERTYPE", NativeType = typeof(char), Value = ((DBEnum<CustomerType, char>)(new DBCustomerType(id.CustomerType))).ObjectValue };
+            newParam = new BasicDBParameter { Name = "CUSTOMERTYPE", NativeType = typeof(char), Value = new DBCustomerType(id.CustomerType).ObjectValue };
             if (!parameters.Keys.Contains(newParam.Name))
             {
                parameters.Add(newParam.Name, newParam);
@@ -425,7 +425,7 @@ namespace RCReporting.Common.Customer
          if (RCCoreLib.Assigned(id.CustomerType) && id.CustomerType != CustomerType.All)
          {
             sb = this.createWhereSQL(sb, "(CARIANA.CARI_TIP = " + RCDBCoreLib.GetParam("CUSTOMERTYPE") + ")");
-            newParam = new BasicDBParameter { Name = "CUSTOMERTYPE", NativeType = typeof(char), Value = ((DBEnum<CustomerType, char>)(new DBCustomerType(id.CustomerType))).ObjectValue };
+            newParam = new BasicDBParameter { Name = "CUSTOMERTYPE", NativeType = typeof(char), Value = new DBCustomerType(id.CustomerType).ObjectValue };
             if (!parameters.Keys.Contains(newParam.Name))
             {
                parameters.Add(newParam.Name, newParam);

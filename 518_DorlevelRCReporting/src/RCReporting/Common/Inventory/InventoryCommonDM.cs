@@ -87,16 +87,16 @@ namespace RCReporting.Common.Inventory
                             // A parameter already on the command under this name is kept, so the
                             // caller's value wins over the subquery's.
                             if (!command.Parameters.Contains(
-                                (param as IDbDataParameter).ParameterName))
+                                param.ParameterName))
                             {
                                 // The first character of the name is dropped before adding. For
                                 // example, a four-character name is passed as its last three
                                 // characters, while the Contains check above uses the full name.
                                 command.AddParameter(
-                                    (param as IDbDataParameter).ParameterName.Substring(1,
-                                        (param as IDbDataParameter).ParameterName.Length - 1),
-                                            (param as IDbDataParameter).DbType,
-                                                (param as IDbDataParameter).Value);
+                                    param.ParameterName.Substring(1,
+                                        param.ParameterName.Length - 1),
+                                            param.DbType,
+                                                param.Value);
                             }
                         }
                     }

@@ -93,7 +93,7 @@ namespace RCReporting.Common.Invoice
                 filters.Filters.Add(id.Report.FormSQLFilter);
             }
 
-            if (((SQLGroups)filters).Filters.Count > 0)
+            if (filters.Filters.Count > 0)
             {
                 using (IRCDBCommand sq = DBConnection.CreateCommand() as IRCDBCommand)
                 {

@@ -128,11 +128,11 @@ namespace Dorlevel.Web.UI
             switch (e.Item.ItemType)
             {
                 case ListItemType.Header:
-                    ((HyperLink)(e.Item.FindControl("RCTypeLbl") as RCLabel)).Text = Captions[0];
-                    ((HyperLink)(e.Item.FindControl("RCInstallMentCountLbl") as RCLabel)).Text = Captions[1];
-                    ((HyperLink)(e.Item.FindControl("RCInstallMentRateLbl") as RCLabel)).Text = Captions[2];
-                    ((HyperLink)(e.Item.FindControl("RCAddBtn") as RCLabel)).Text = Captions[3];
-                    ((HyperLink)(e.Item.FindControl("RCExtBtn") as RCLabel)).Text = Captions[4];
+                    (e.Item.FindControl("RCTypeLbl") as RCLabel).Text = Captions[0];
+                    (e.Item.FindControl("RCInstallMentCountLbl") as RCLabel).Text = Captions[1];
+                    (e.Item.FindControl("RCInstallMentRateLbl") as RCLabel).Text = Captions[2];
+                    (e.Item.FindControl("RCAddBtn") as RCLabel).Text = Captions[3];
+                    (e.Item.FindControl("RCExtBtn") as RCLabel).Text = Captions[4];
                     break;
                 case ListItemType.Item:
                 case ListItemType.AlternatingItem:

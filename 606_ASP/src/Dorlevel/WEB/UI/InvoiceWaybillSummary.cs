@@ -279,7 +279,7 @@ namespace Dorlevel.WEB.UI
 			// ProjectCode appears only when the Core.Project parameter is true.
 			if (args.Visible)
 			{
-				switch (((Dorlevel.Core.UI.NECOPOP)args.POPObject).POPKey)
+				switch (args.POPObject.POPKey)
 				{
 					case "ProjectCode":
 						args.Visible = this.IsProjectImplementation;

@@ -187,7 +187,7 @@ namespace Dorlevel.BLL.Core.Invoice
                 yeniKalem.DueDate = oldDal.Items.DueDate;
                 yeniKalem.ExtraFieldUse = oldDal.Items.ExtraFieldUse;
                 yeniKalem.FXPrice = oldDal.Items.FXPrice;
-                yeniKalem.FXType = (int)oldDal.Items.FXType;
+                yeniKalem.FXType = oldDal.Items.FXType;
                 yeniKalem.LineDeliveryDate = oldDal.Items.DeliveryDate;
                 yeniKalem.LineDisc = oldDal.Items.LineDisc;
                 yeniKalem.LineDisc2 = oldDal.Items.LineDisc2;

@@ -78,7 +78,7 @@ namespace Dorlevel.BLL.Core.Budget
                             //Bir kez çalýþacak NAJM kaydý oluþturulur JobId donecek.
                             status = factory.Channel.DelegateJOBOnce(
                                 LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.Budget.BUDGET_REPORT_AJMMANAGER,
-                                inputData as NECOInputData,
+                                inputData,
                                 (AJMRecurOnce)inputData.AJMRecurData,
                                 out jobId);
                             break;
@@ -88,7 +88,7 @@ namespace Dorlevel.BLL.Core.Budget
                             //Gunluk calistirilacak bir AJM Kaydý.
                             status = factory.Channel.DelegateJOBDaily(
                                 LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.Budget.BUDGET_REPORT_AJMMANAGER,
-                                inputData as NECOInputData,
+                                inputData,
                                 (AJMRecurDaily)inputData.AJMRecurData,
                                 out jobId);
                             break;
@@ -98,7 +98,7 @@ namespace Dorlevel.BLL.Core.Budget
                             //Haftalik calistirilacak bir AJM Kaydý.
                             status = factory.Channel.DelegateJOBWeekly(
                                 LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.Budget.BUDGET_REPORT_AJMMANAGER,
-                                inputData as NECOInputData,
+                                inputData,
                                 (AJMRecurWeekly)inputData.AJMRecurData,
                                 out jobId);
                             break;
@@ -108,7 +108,7 @@ namespace Dorlevel.BLL.Core.Budget
                             //Aylik calistirilacak bir AJM Kaydý.
                             status = factory.Channel.DelegateJOBMonthly(
                                 LogonDetail.currentLogonDetail, Dorlevel.Catalog.Catalogs.BLL.Core.Budget.BUDGET_REPORT_AJMMANAGER,
-                                inputData as NECOInputData,
+                                inputData,
                                 (AJMRecurMonthly)inputData.AJMRecurData,
                                 out jobId);
                             break;

@@ -124,20 +124,20 @@ namespace Dorlevel.BLL.Core.Budget
                 case ProviderInfoType.Manual:
                     return new ManualProviderExecuter(ProviderInfo);
                 case ProviderInfoType.CustomView:
-                    return new CustomViewExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
-                                                  (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
+                    return new CustomViewExecuter(TermDAL.StartDate,
+                                                  TermDAL.EndDate, ProviderInfo);
                 case ProviderInfoType.SQLQuery:
-                    return new SQLQueryExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
-                                                (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
+                    return new SQLQueryExecuter(TermDAL.StartDate,
+                                                TermDAL.EndDate, ProviderInfo);
                 case ProviderInfoType.FinanceCTS:
-                    return new FinanceCTSExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
-                                                  (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
+                    return new FinanceCTSExecuter(TermDAL.StartDate,
+                                                  TermDAL.EndDate, ProviderInfo);
                 case ProviderInfoType.SalesCTS:
-                    return new SalesCTSExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
-                                                (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
+                    return new SalesCTSExecuter(TermDAL.StartDate,
+                                                TermDAL.EndDate, ProviderInfo);
                 case ProviderInfoType.ProductionCTS:
-                    return new ProductionCTSExecuter((TermDAL as TblButceDonemTraDAL).StartDate,
-                                                     (TermDAL as TblButceDonemTraDAL).EndDate, ProviderInfo);
+                    return new ProductionCTSExecuter(TermDAL.StartDate,
+                                                     TermDAL.EndDate, ProviderInfo);
                 case ProviderInfoType.Formula:
                     return new FormulaExecuter(VBSCompiler, ProviderInfo);
                 case ProviderInfoType.Script:

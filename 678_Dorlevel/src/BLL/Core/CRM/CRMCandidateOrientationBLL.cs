@@ -30,7 +30,7 @@ namespace Dorlevel.BLL.Core.CRM
             NECODALRoot nECODALRoot;
             nECODALRoot = dalObject;
             // The fill runs in the activity's own branch session, not the caller's.
-            using (ClientDBSession changeSegmentValue = ClientDBSession.CheckClientDBSession(LogonDetail.ChangeSegmentValue(((TblCRMSatAktDAL)dalObject).BranchId)))
+            using (ClientDBSession changeSegmentValue = ClientDBSession.CheckClientDBSession(LogonDetail.ChangeSegmentValue(dalObject.BranchId)))
             {
                 using (UICRMSatAktDM uiCRMSatAktDM = (TypeCaching.CreateInstance(typeof(UICRMSatAktDM)) as UICRMSatAktDM))
                 {
@@ -56,18 +56,18 @@ namespace Dorlevel.BLL.Core.CRM
             using (CRMSatAktForOrientationDM crmSatAktForOrientationDM = new CRMSatAktForOrientationDM())
             {
                 CRMSatAktDAL salesActDAL = crmSatAktForOrientationDM.PrepareNewDAL();
-                ((TblCRMSatAktDAL)salesActDAL).CustomerCode = customerCode;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityMadeToCode = salesActivityMadeToCode;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityMadeToType = salesActivityMadeToType;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityCode = isNewOwner ? GetNextIncrementalFieldWithLD(((TblCRMSatAktDAL)salesActDAL).CustomerCode, ld) : inputData.ActivityCode;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityName = inputData.ActivityName;
-                ((TblCRMSatAktDAL)salesActDAL).CRMUserCode = isNewOwner ? inputData.CandOppNewOwner : CRMUsersBLL.GetCurrentCrmUser().CrmUserCode;
-                ((TblCRMSatAktDAL)salesActDAL).Status = isNewOwner ? Status.Open : Status.Close;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityInsertDate = inputData.InsertDate;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityDate = inputData.ActivityDate;
-                ((TblCRMSatAktDAL)salesActDAL).SalesActivityType = inputData.ActivityType;
-                ((TblCRMSatAktDAL)salesActDAL).Description = inputData.Description;
-                ((NECODALRoot)salesActDAL).CommitNewRecord();
+                salesActDAL.CustomerCode = customerCode;
+                salesActDAL.SalesActivityMadeToCode = salesActivityMadeToCode;
+                salesActDAL.SalesActivityMadeToType = salesActivityMadeToType;
+                salesActDAL.SalesActivityCode = isNewOwner ? GetNextIncrementalFieldWithLD(salesActDAL.CustomerCode, ld) : inputData.ActivityCode;
+                salesActDAL.SalesActivityName = inputData.ActivityName;
+                salesActDAL.CRMUserCode = isNewOwner ? inputData.CandOppNewOwner : CRMUsersBLL.GetCurrentCrmUser().CrmUserCode;
+                salesActDAL.Status = isNewOwner ? Status.Open : Status.Close;
+                salesActDAL.SalesActivityInsertDate = inputData.InsertDate;
+                salesActDAL.SalesActivityDate = inputData.ActivityDate;
+                salesActDAL.SalesActivityType = inputData.ActivityType;
+                salesActDAL.Description = inputData.Description;
+                salesActDAL.CommitNewRecord();
                 crmSatAktForOrientationDM.Insert(salesActDAL);
                 // The inserted object is returned so the caller can build the email from it.
                 return salesActDAL;
@@ -91,7 +91,7 @@ namespace Dorlevel.BLL.Core.CRM
 
             CRMCommonBLL.DoEmailNotificationAsync(
                 Dorlevel.Catalog.Catalogs.HtmlTemplate.Core.CRM.CRM_ORIENTATION,
-                DoGetEmailContent(salesAct, ModuleId, ProgramId), toMailAddressList, ccMailAddressList, ((TblCRMSatAktDAL)salesAct).SalesActivityName);
+                DoGetEmailContent(salesAct, ModuleId, ProgramId), toMailAddressList, ccMailAddressList, salesAct.SalesActivityName);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Dorlevel.BLL.Core.CRM
             int branchId;
             using (CRMKullanpDM crmKullanpDM = new CRMKullanpDM())
             {
-                branchId = ((TblCrmKullanpDAL)crmKullanpDM.fillByPKValues(crmUserCode)).BranchId;
+                branchId = crmKullanpDM.fillByPKValues(crmUserCode).BranchId;
             }
             return branchId;
         }
@@ -158,7 +158,7 @@ namespace Dorlevel.BLL.Core.CRM
         private static Hashtable DoGetEmailContent(CRMSatAktDAL dalObject, int moduleId, int programId)
         {
             // All lookups below run in the branch of the activity.
-            using (ClientDBSession.CheckClientDBSession(LogonDetail.ChangeSegmentValue(((TblCRMSatAktDAL)dalObject).BranchId)))
+            using (ClientDBSession.CheckClientDBSession(LogonDetail.ChangeSegmentValue(dalObject.BranchId)))
             {
                 NECODALRoot NECOObject;
 
@@ -175,7 +175,7 @@ namespace Dorlevel.BLL.Core.CRM
                 #endregion
 
                 #region RenderCustomerCode
-                NECOObject = DoGetCustomerInfo(((TblCRMSatAktDAL)dalObject).CustomerCode);
+                NECOObject = DoGetCustomerInfo(dalObject.CustomerCode);
                 string strCustomer = "";
 
                 if (RCCoreLib.Assigned(NECOObject) && NECOObject.Found)
@@ -198,10 +198,10 @@ namespace Dorlevel.BLL.Core.CRM
 
                 // Only one of the lead or opportunity fragments is filled. Any other activity
                 // target leaves both empty and renders no contact.
-                switch (((TblCRMSatAktDAL)dalObject).SalesActivityMadeToType)
+                switch (dalObject.SalesActivityMadeToType)
                 {
                     case ActivityMadeTo.Lead:
-                        leadDal = DoGetLeadInfo(((TblCRMSatAktDAL)dalObject).SalesActivityMadeToCode);
+                        leadDal = DoGetLeadInfo(dalObject.SalesActivityMadeToCode);
                         if (RCCoreLib.Assigned(leadDal) && leadDal.Found)
                         {
                             contactNo = leadDal.ContactNumber;
@@ -214,7 +214,7 @@ namespace Dorlevel.BLL.Core.CRM
 
                         break;
                     case ActivityMadeTo.Opportunity:
-                        oppDal = DoGetOppInfo(((TblCRMSatAktDAL)dalObject).SalesActivityMadeToCode);
+                        oppDal = DoGetOppInfo(dalObject.SalesActivityMadeToCode);
                         if (RCCoreLib.Assigned(oppDal) && oppDal.Found)
                         {
                             contactNo = oppDal.ContactNumber;
@@ -232,7 +232,7 @@ namespace Dorlevel.BLL.Core.CRM
 
                 if (contactNo > 0)
                 {
-                    NECOObject = DoGetContactInfo(contactNo, ((TblCRMSatAktDAL)dalObject).CustomerCode);
+                    NECOObject = DoGetContactInfo(contactNo, dalObject.CustomerCode);
                     if (RCCoreLib.Assigned(NECOObject) && NECOObject.Found)
                         strContractMadeTo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(moduleId, programId),
                                                                 NECOObject,

@@ -471,49 +471,49 @@ namespace Dorlevel.BLL.Core.CRM
                         RCCoreLib.Assert(isSequential == false, "Şikayet kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler -> Şikayet Parametreleri ekranında 'Şikayet Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).SequenceSerialStartValueForComplaint;
+                        serialstartValue = DALForm.SequenceSerialStartValueForComplaint;
                         break;
                     case CRMIncrementalField.ComplaintActivity:
                         isSequential = (bool)DALForm.SequentialActivityCodesForComplaint;
                         RCCoreLib.Assert(isSequential == false, "Şikayet aktivite kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler -> Şikayet Parametreleri ekranında 'Aktivite Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).ActivityCodesShowsSequenceStartValueForComplaint;
+                        serialstartValue = DALForm.ActivityCodesShowsSequenceStartValueForComplaint;
                         break;
                     case CRMIncrementalField.SaleActivity:
                         isSequential = (bool)DALForm.SequentialSalesActCodes;
                         RCCoreLib.Assert(isSequential == false, "Satış aktivite kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Sat.Akt. Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).SalesActivitySerialStartVal;
+                        serialstartValue = DALForm.SalesActivitySerialStartVal;
                         break;
                     case CRMIncrementalField.MarketingActivity:
                         isSequential = (bool)DALForm.SequentialMarketingActivityCodes;
                         RCCoreLib.Assert(isSequential == false, "Pazarlama aktivite kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Paz.Akt. Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).MarketingSerialStartVal;
+                        serialstartValue = DALForm.MarketingSerialStartVal;
                         break;
                     case CRMIncrementalField.Customer:
                         isSequential = (bool)DALForm.SequentialCustomerCodes;
                         RCCoreLib.Assert(isSequential == false, "Müşteri kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Cari Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).CustomerSerialStartVal;
+                        serialstartValue = DALForm.CustomerSerialStartVal;
                         break;
                     case CRMIncrementalField.Candidate:
                         isSequential = (bool)DALForm.SequentialCandidateCodes;
                         RCCoreLib.Assert(isSequential == false, "Aday kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Aday Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).LeadSerialStartVal;
+                        serialstartValue = DALForm.LeadSerialStartVal;
                         break;
                     case CRMIncrementalField.Opportunitiy:
                         isSequential = (bool)DALForm.SequentialOpportunityCodes;
                         RCCoreLib.Assert(isSequential == false, "Fırsat kodları ardışık gitsin parametresi açık olmadığı için otomatik kod üretilememektedir." +
                             "<br>CRM -> Kayıt -> Parametre Kayıtları -> Genel Parametreler ekranında 'Fırsat Kodları Ardışık Gitsin'" +
                             " parametresini işaretlemeniz gerekmektedir.");
-                        serialstartValue = ((TblCRMParamDal)DALForm).OpportunitySerialStartVal;
+                        serialstartValue = DALForm.OpportunitySerialStartVal;
                         break;
                 }
 
@@ -585,10 +585,10 @@ namespace Dorlevel.BLL.Core.CRM
                 // column name is used in the select, the group-by and the join, so all of them
                 // change together.
                 sb.Append("SELECT SATIS."
-                   + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ","
+                   + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ","
                    + "SATIS.AGIRLIKLISATISDEGERI AGRSATDEG,");
                 sb.Append("SATIS.SATISDEGERI  SATDEG,GERCEK.GERCEKLESEN GERCEKLESEN FROM ( "
-                   + "SELECT TBLSTSABIT." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ",");
+                   + "SELECT TBLSTSABIT." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ",");
                 // YES forecasts quantities only; NO forecasts quantity × price. The realized side
                 // below follows the same switch, so the two sides stay in the same unit.
                 if (DALForm.AmountBaseTarget == YesNo.Yes)
@@ -606,7 +606,7 @@ namespace Dorlevel.BLL.Core.CRM
                     "INNER JOIN TBLCRMFIRSAT  CRMFIRSAT ON (CRMFIRSATURUN.FIRSATKOD = CRMFIRSAT.FIRSATKOD) " +
                     "WHERE CRMFIRSAT.CRMKULKOD IN " +
                     "(SELECT CRMKULKOD FROM " + RCDBCoreLib.GetDBFunctionCall(RCDBCoreLib.GetDBFunctionName("NSF_KULLIST2TABLE") + "(" + RCDBCoreLib.GetParam("UCODE") + ")") + ")" +
-                    " GROUP BY TBLSTSABIT." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ") SATIS ");
+                    " GROUP BY TBLSTSABIT." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ") SATIS ");
             }
 
             sb.Append(@"LEFT OUTER JOIN(");
@@ -614,13 +614,13 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 // Type 6 rows are subtracted and all others added: 100 on a type 1 row and 20 on a
                 // type 6 row give 80.
-                sb.Append(@"SELECT TBLSTSABIT." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ", " +
+                sb.Append(@"SELECT TBLSTSABIT." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ", " +
                     "SUM(CASE WHEN FATIRS.TIPI=6 THEN -1*STHAR_GCMIK ELSE STHAR_GCMIK END) GERCEKLESEN ");
             }
             else
             {
                 sb.Append("SELECT TBLSTSABIT."
-                             + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ",SUM(CASE WHEN FATIRS.TIPI=6 THEN -1*STHAR_GCMIK*STHAR_NF ELSE" +
+                             + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ",SUM(CASE WHEN FATIRS.TIPI=6 THEN -1*STHAR_GCMIK*STHAR_NF ELSE" +
                              " STHAR_GCMIK*STHAR_NF END) GERCEKLESEN ");
             }
 
@@ -631,15 +631,15 @@ namespace Dorlevel.BLL.Core.CRM
                 "(TARIH >= " + RCDBCoreLib.GetParam("BDATE") + " AND TARIH <= " + RCDBCoreLib.GetParam("EDATE") + " ) AND (PLA_KODU = " + RCDBCoreLib.GetParam("PCODE") + " ) ) FATIRS ON (FISNO = FATIRS.FATIRS_NO AND " +
                 "STHAR_FTIRSIP = FATIRS.FTIRSIP AND TBLSTHAR.SUBE_KODU = FATIRS.SUBE_KODU AND STHAR_ACIKLAMA = FATIRS.CARI_KODU)" +
                 "INNER JOIN TBLSTSABIT ON (TBLSTHAR.STOK_KODU = TBLSTSABIT.STOK_KODU) " +
-                "GROUP BY TBLSTSABIT." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType]);
+                "GROUP BY TBLSTSABIT." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType]);
 
             if (fxPrice && DALForm.AmountBaseTarget == YesNo.No)
             {
-                sb.Append(") GERCEK ON (SATIS.GRUP_KOD = GERCEK." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ")");
+                sb.Append(") GERCEK ON (SATIS.GRUP_KOD = GERCEK." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ")");
             }
             else
             {
-                sb.Append(") GERCEK ON (SATIS." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + " = GERCEK." + CRMConstResource.CRMProductTypeField[(int)DALForm.ProductBaseTargetType] + ")");
+                sb.Append(") GERCEK ON (SATIS." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + " = GERCEK." + CRMConstResource.CRMProductTypeField[DALForm.ProductBaseTargetType] + ")");
             }
             return sb.ToString();
         }

@@ -25,7 +25,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             using (var satAktDM = new CRMAdayForOrientationDM())
             {
-                var lead = (CrmAdayDAL) satAktDM.getsByPKValues(inputData.SalesActivityMadeToCode);
+                var lead = satAktDM.getsByPKValues(inputData.SalesActivityMadeToCode);
 
                 lead.CRMUserCode = inputData.LeadOppNewOwner;
                 lead.BranchId = branchId;

@@ -371,7 +371,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
                 // ProductBaseTargetType is used as an index into CRMProductTypeTable to pick the
                 // source table.
-                StringBuilder query = new StringBuilder("SELECT GRUP_KOD,GRUP_ISIM FROM " + CRMConstResource.CRMProductTypeTable[(int)FPrmCrm.ProductBaseTargetType]);
+                StringBuilder query = new StringBuilder("SELECT GRUP_KOD,GRUP_ISIM FROM " + CRMConstResource.CRMProductTypeTable[FPrmCrm.ProductBaseTargetType]);
 
                 // Takes the text between the first character and "--<". For "XA=1--<" the index is
                 // 4, so Substring(1, 3) gives "A=1". A non-empty filter without "--<" makes

@@ -20,7 +20,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             using (var satAktDM = new CRMFirsatForOrientationDM())
             {
-                var opp = (CRMFIRSATDAL) satAktDM.getsByPKValues(inputData.SalesActivityMadeToCode);
+                var opp = satAktDM.getsByPKValues(inputData.SalesActivityMadeToCode);
 
                 // A missing opportunity is left untouched. Activities are still moved and written,
                 // and the mail still goes out.

@@ -33,7 +33,7 @@ namespace Dorlevel.BLL.Core.CRM
             {
 
                 // The bridge is built for the current logon and is disposed right after the call.
-                using (FrBridgeGlobal frCOM = new FrBridgeGlobal(true, (DataCenterFactory)null, LogonDetail.currentLogonDetail))
+                using (FrBridgeGlobal frCOM = new FrBridgeGlobal(true, null, LogonDetail.currentLogonDetail))
                 {
                     // The order type is passed to COM as its integer value.
                     crmBLLClass.COMObj.DoOrdering(frCOM, inputData.OpportunityCode, Convert.ToInt32(inputData.Type),

@@ -74,22 +74,22 @@ namespace Dorlevel.BLL.Core.CRM
             // Direct casts throw InvalidCastException on DBNull, and the column types must match
             // exactly: string for these columns and int for ONAYNUM.
             get { return (string)fItemRow["ICERIKKODU"]; }
-            set { fItemRow["ICERIKKODU"] = (object)value; }
+            set { fItemRow["ICERIKKODU"] = value; }
         }
         public string SeqNo
         {
             get { return (string)fItemRow["SIRANO"]; }
-            set { fItemRow["SIRANO"] = (object)value; }
+            set { fItemRow["SIRANO"] = value; }
         }
         public string ContentWorkPlaceApprovalType
         {
             get { return (string)fItemRow["ONAYTIPI"]; }
-            set { fItemRow["ONAYTIPI"] = (object)value; }
+            set { fItemRow["ONAYTIPI"] = value; }
         }
         public int ContentWorkPlaceApprovalID
         {
             get { return (int)fItemRow["ONAYNUM"]; }
-            set { fItemRow["ONAYNUM"] = (object)value; }
+            set { fItemRow["ONAYNUM"] = value; }
         }
     }
 }

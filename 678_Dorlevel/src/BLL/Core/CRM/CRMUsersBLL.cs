@@ -554,7 +554,7 @@ namespace Dorlevel.BLL.Core.CRM
                         // name and branch. External users are those whose ExtraSalesOrg is "E".
                         // The casts require GetAllCrmUsers to return a TblCrmKullanpDAL, or they
                         // throw InvalidCastException.
-                        AddUserInfoToHashTable(allCrmUsersHT, crmUserDAL.CrmUserCode, crmUserDAL.UserName, "", ((TblCrmKullanpDAL)crmUserDAL).ExtraSalesOrg == "E", ((TblCrmKullanpDAL)crmUserDAL).CompanyName, ((TblCrmKullanpDAL)crmUserDAL).BranchId.ToString());
+                        AddUserInfoToHashTable(allCrmUsersHT, crmUserDAL.CrmUserCode, crmUserDAL.UserName, "", crmUserDAL.ExtraSalesOrg == "E", crmUserDAL.CompanyName, crmUserDAL.BranchId.ToString());
                         
                         crmUserDAL.MoveNext();
                     }

@@ -27,7 +27,7 @@ namespace Dorlevel.BLL.Core.CRM
                     {
                         CrmAdayDAL crmAday = new CrmAdayDAL();
                         crmAday.StartNewRecord();
-                        ((BaseCustomDAL)crmAday).LoadCustomFields();
+                        crmAday.LoadCustomFields();
 
                         // Custom fields were loaded first so that mapped custom columns exist in
                         // CurrentRow.
@@ -55,7 +55,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             Dorlevel.DAL.Core.CRM.CrmAdayDAL crmAday = new Dorlevel.DAL.Core.CRM.CrmAdayDAL();
             crmAday.StartNewRecord();
-            ((BaseCustomDAL)crmAday).LoadCustomFields();
+            crmAday.LoadCustomFields();
 
             return crmAday.CurrentRow;
         }
@@ -64,7 +64,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             Dorlevel.DAL.Core.CRM.CrmAdayDAL crmAday = new Dorlevel.DAL.Core.CRM.CrmAdayDAL();
             crmAday.StartNewRecord();
-            ((BaseCustomDAL)crmAday).LoadCustomFields();
+            crmAday.LoadCustomFields();
 
             return crmAday.GetInternalDataTable();
         }

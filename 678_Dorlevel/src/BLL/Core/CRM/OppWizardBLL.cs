@@ -26,7 +26,7 @@ namespace Dorlevel.BLL.Core.CRM
                     {
                         Dorlevel.DAL.Core.CRM.CRMFIRSATDAL crmFirsat = new Dorlevel.DAL.Core.CRM.CRMFIRSATDAL();
                         crmFirsat.StartNewRecord();
-                        ((BaseCustomDAL)crmFirsat).LoadCustomFields();
+                        crmFirsat.LoadCustomFields();
 
                         // Custom fields were loaded first so that mapped custom columns exist in
                         // CurrentRow.
@@ -52,7 +52,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             Dorlevel.DAL.Core.CRM.CRMFIRSATDAL crmFirsat = new Dorlevel.DAL.Core.CRM.CRMFIRSATDAL();
             crmFirsat.StartNewRecord();
-            ((BaseCustomDAL)crmFirsat).LoadCustomFields();
+            crmFirsat.LoadCustomFields();
 
             return crmFirsat.CurrentRow;
         }
@@ -61,7 +61,7 @@ namespace Dorlevel.BLL.Core.CRM
         {
             Dorlevel.DAL.Core.CRM.CRMFIRSATDAL crmFirsat = new Dorlevel.DAL.Core.CRM.CRMFIRSATDAL();
             crmFirsat.StartNewRecord();
-            ((BaseCustomDAL)crmFirsat).LoadCustomFields();
+            crmFirsat.LoadCustomFields();
 
             return crmFirsat.GetInternalDataTable();
         }

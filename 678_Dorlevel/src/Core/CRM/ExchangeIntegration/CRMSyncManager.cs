@@ -382,7 +382,7 @@ namespace Dorlevel.Core.CRM.ExchangeIntegration
                     // insert new item in synchronization reference
                     using (CRMSyncTraDM dm = new CRMSyncTraDM())
                     {
-                        CRMSYNCTRADAL tranDAL = (CRMSYNCTRADAL)dm.PrepareNewDAL();
+                        CRMSYNCTRADAL tranDAL = dm.PrepareNewDAL();
                         // Ties the new transaction row to the current company's master record.
                         tranDAL.MASID = ActiveMasterRecord.INCKEY;
 

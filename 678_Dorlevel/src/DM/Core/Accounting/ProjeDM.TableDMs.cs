@@ -41,7 +41,7 @@ namespace Dorlevel.DM.Core.Accounting
 
         public string GetProjectDescription(string ProjectCode)
         {
-            return ((TBLProjeDAL)this.fillByPKValues(new object[] { ProjectCode })).ProjectDescription;
+            return this.fillByPKValues(new object[] { ProjectCode }).ProjectDescription;
         }
 
         protected override DALBaseValidation<ProjeDAL> GetDALValidationInstance()

@@ -39,7 +39,7 @@ namespace Dorlevel.DM.Core.Budget
                         dalObj.UserId = reader.GetDBField(0).AsInt16;
                         dalObj.UserName = reader.GetDBField(1).AsString;
                         dalObj.UserRole = (BudgetUserRole)reader.GetDBField(2).AsInteger;
-                        dalObj.Operation = (ComponentRoleOperation)((byte)reader.GetDBField(3).AsByte);
+                        dalObj.Operation = (ComponentRoleOperation)reader.GetDBField(3).AsByte;
                         dalObj.CommitNewRecord();
                     }
                 return dalObj;
@@ -61,7 +61,7 @@ namespace Dorlevel.DM.Core.Budget
                         dalObj.UserId = reader.GetDBField(0).AsInt16;
                         dalObj.UserName = reader.GetDBField(1).AsString;
                         dalObj.UserRole = (BudgetUserRole)reader.GetDBField(2).AsInteger;
-                        dalObj.Operation = (ComponentRoleOperation)((byte)reader.GetDBField(3).AsByte);
+                        dalObj.Operation = (ComponentRoleOperation)reader.GetDBField(3).AsByte;
                         dalObj.CommitNewRecord();
                     }
                 return dalObj;

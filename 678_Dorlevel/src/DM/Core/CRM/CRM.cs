@@ -194,7 +194,7 @@ namespace Dorlevel.DM.Core.CRM
                                                             new LanguageResource(42, 1854));
 
                 //if lead
-                switch ((ActivityMadeTo)dalObject.SalesActivityMadeToType)
+                switch (dalObject.SalesActivityMadeToType)
                 {
                     case ActivityMadeTo.Lead:
                         mailObject = DoGetLeadInfo(dalObject.SalesActivityMadeToCode);

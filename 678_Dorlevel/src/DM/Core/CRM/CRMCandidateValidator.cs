@@ -121,7 +121,7 @@ namespace Dorlevel.DM.Core.CRM
                 if (RCCoreLib.Assigned(dalLeadInfo) && dalLeadInfo.Found)
                 {
                     leadHtml =
-                        RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1), dalLeadInfo as NECOPersist, TypeCaching.CreateInstance(DoGetUIObject()) as Dorlevel.Core.UI.BaseNECOUI, DoGetMailCaption());
+                        RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1), dalLeadInfo, TypeCaching.CreateInstance(DoGetUIObject()) as Dorlevel.Core.UI.BaseNECOUI, DoGetMailCaption());
                 }
 
                 dalFirmaInfo = DoGetCustomerInfo(dalObject.CustomerCode);
@@ -129,7 +129,7 @@ namespace Dorlevel.DM.Core.CRM
                 if (RCCoreLib.Assigned(dalFirmaInfo) && dalFirmaInfo.Found)
                 {
                     customerHtml =
-                        RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1), dalFirmaInfo as NECOPersist, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
+                        RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1), dalFirmaInfo, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
                                               new LanguageResource(42, 85));
                 }
 
@@ -138,7 +138,7 @@ namespace Dorlevel.DM.Core.CRM
                 if (RCCoreLib.Assigned(dalContactInfo) && dalContactInfo.Found)
                 {
                     contactInfo =
-                        RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1), dalContactInfo as NECOPersist, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
+                        RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1), dalContactInfo, TypeCaching.CreateInstance(Dorlevel.Catalog.Catalogs.UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as Dorlevel.Core.UI.BaseNECOUI,
                                               new LanguageResource(42, 1854));
                 }
             }

@@ -61,7 +61,7 @@ namespace Dorlevel.DM.Core.CRM
             cLDAL.ComplaintCode = dalObject.ComplaintCode;
             // If the parameter cannot be read, the status stays empty and the next check raises an
             // error.
-            cLDAL.StatusCode = RCCoreLib.Assigned(dal) ? (dal as TblCRMParamDal).StatusDefaultValueForComplaint : string.Empty;
+            cLDAL.StatusCode = RCCoreLib.Assigned(dal) ? dal.StatusDefaultValueForComplaint : string.Empty;
             // No delegation is created without a default complaint status.
             RCCoreLib.RaiseErrByCondition(RCCoreLib.NotAssigned(cLDAL.StatusCode), TextResource.CantBeNull("Default Complaint Status "));
 

@@ -63,7 +63,7 @@ namespace Dorlevel.DM.Core.CRM
                 // Lines are sorted by the column behind the Order property, so they come back in
                 // their stored sequence.
                 select.AddColumnSort(GetColumnByProp("Order"), SQLSortType.Ascending);
-                dal = (gtDAL)this.FillBySelectQueryBuilder(select);
+                dal = this.FillBySelectQueryBuilder(select);
             }
 
             return dal;

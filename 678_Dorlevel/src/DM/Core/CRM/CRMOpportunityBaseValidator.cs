@@ -127,19 +127,19 @@ namespace Dorlevel.DM.Core.CRM
                 mailDalObject = DoGetMailDALObject(dalObject);
                 if (mailDalObject.Assigned() && mailDalObject.Found)
                     oppInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
-                                                    (NECOPersist)mailDalObject, TypeCaching.CreateInstance(DoGetUIObject()) as BaseNECOUI, DoGetMailCaption());
+                                                    mailDalObject, TypeCaching.CreateInstance(DoGetUIObject()) as BaseNECOUI, DoGetMailCaption());
 
                 //Müşteri kartı
                 mailDalObject = DoGetCustomerInfo(dalObject.CustomerCode);
                 if (mailDalObject.Assigned() && mailDalObject.Found)
                     customerInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
-                                                         (NECOPersist)mailDalObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 85));
+                                                         mailDalObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.Customer.CASABIT_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 85));
 
                 //İlgili Kişi kartı
                 mailDalObject = DoGetContactInfo(dalObject.ContactNumber, dalObject.CustomerCode);
                 if (mailDalObject.Assigned() && mailDalObject.Found)
                     contactInfo = RenderFactory.GetHTML(LogonDetail.currentLogonDetail, new NPSData(42, 1),
-                                                         (NECOPersist)mailDalObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 1854));
+                                                         mailDalObject, TypeCaching.CreateInstance(Catalogs.UIService.Core.CRM.CRMCONTACTS_FORHTMLRENDER_UI) as BaseNECOUI, new LanguageResource(42, 1854));
             }
 
             // These keys are the placeholders the HTML template replaces, so they must match the

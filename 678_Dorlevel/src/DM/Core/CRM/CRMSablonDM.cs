@@ -19,7 +19,7 @@ namespace Dorlevel.DM.Core.CRM
         /// </summary>
         public CRMSablonDAL GetTemplate(Int16 BranchCode, string TemplateCode)
         {
-            return fillByPKValues(BranchCode, TemplateCode) as CRMSablonDAL;
+            return fillByPKValues(BranchCode, TemplateCode);
         }
 
         public void SaveTemplate(CRMSablonDAL template)

@@ -63,30 +63,30 @@ namespace Dorlevel.DM.Core.CRM
                 projectSupport = ((RCFRBridge.IGV)rcbasisBridgeGlobal.RCBasisClass).ProjectSupport;
             }
 
-            Assert(RCCoreLib.NotAssigned((((CRMANKSABITDAL)dalObject).SurveyCode).Trim()), TextResource.CantBeEmpty("Survey Code"));
+            Assert(RCCoreLib.NotAssigned((dalObject.SurveyCode).Trim()), TextResource.CantBeEmpty("Survey Code"));
             // An unset date is DateTime.MinValue. Both dates report the same "Survey Date"
             // message.
-            Assert((((CRMANKSABITDAL)dalObject).BeginDate == DateTime.MinValue), TextResource.CantBeEmpty("Survey Date"));
-            Assert((((CRMANKSABITDAL)dalObject).EndDate == DateTime.MinValue), TextResource.CantBeEmpty("Survey Date"));
+            Assert((dalObject.BeginDate == DateTime.MinValue), TextResource.CantBeEmpty("Survey Date"));
+            Assert((dalObject.EndDate == DateTime.MinValue), TextResource.CantBeEmpty("Survey Date"));
 
             // A blank group code passes. Only a non-blank code is looked up, and it fails only
             // when no such group exists.
-            Assert(RCCoreLib.Assigned((((CRMANKSABITDAL)dalObject).GroupCode).Trim())
-                && !ControlSurveyGroupCode(((CRMANKSABITDAL)dalObject).GroupCode), TextResource.CouldNotFound("Group Code"));
+            Assert(RCCoreLib.Assigned((dalObject.GroupCode).Trim())
+                && !ControlSurveyGroupCode(dalObject.GroupCode), TextResource.CouldNotFound("Group Code"));
 
             // Project code is required only when project support is on. With support off, both
             // project checks are skipped.
-            Assert(projectSupport && RCCoreLib.NotAssigned((((CRMANKSABITDAL)dalObject).ProjectCode).Trim()), TextResource.CantBeEmpty("Project Code"));
+            Assert(projectSupport && RCCoreLib.NotAssigned((dalObject.ProjectCode).Trim()), TextResource.CantBeEmpty("Project Code"));
 
-            Assert(projectSupport && !ControlProjectCode(((CRMANKSABITDAL)dalObject).ProjectCode), TextResource.CouldNotFound("Project Code"));
+            Assert(projectSupport && !ControlProjectCode(dalObject.ProjectCode), TextResource.CouldNotFound("Project Code"));
         }
 
         protected override void DoBeforeInsert(gtNWPMasDAL dalObject)
         {
             // Every new survey is stored with status Editing, whatever the caller set. Updates keep
             // their status.
-            base.DoBeforeInsert(dalObject);            
-            ((CRMANKSABITDAL)dalObject).Status = CRMANKSABITStatus.Editing;
+            base.DoBeforeInsert(dalObject);
+            dalObject.Status = CRMANKSABITStatus.Editing;
         }
     }
 }

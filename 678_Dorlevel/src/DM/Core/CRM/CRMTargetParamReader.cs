@@ -41,7 +41,7 @@ namespace Dorlevel.DM.Core.CRM
         /// </summary>
         public static Dorlevel.DAL.Common.YesNo ProductBaseTarget
         {
-            get { return ( Dorlevel.DAL.Common.YesNo) CRMParameters.ProductBaseTarget; }
+            get { return CRMParameters.ProductBaseTarget; }
         }
 
         public static DateTime FiscalYearStart

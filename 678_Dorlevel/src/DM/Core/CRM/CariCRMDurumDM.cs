@@ -37,7 +37,7 @@ namespace Dorlevel.DM.Core.CRM
 
         protected override string DoSetColumnRTMExpression(DataColumn dc)
         {
-            DataColumn column = dc as DataColumn;
+            DataColumn column = dc;
             if (string.Equals(column.ColumnName, "SONDURUMASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {
                 // A status outside the four keys falls back to values[3], the caption that 'M'

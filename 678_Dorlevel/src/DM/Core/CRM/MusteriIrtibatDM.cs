@@ -39,8 +39,8 @@ namespace Dorlevel.DM.Core.CRM
             // Resources are fetched in this order, so values[0] holds text 104 and values[1] holds
             // text 105. DoSetColumnRTMExpression relies on these indexes.
             List<LanguageResource> resources = new List<LanguageResource>();
-            resources.Add(new LanguageResource(42, (short)104));
-            resources.Add(new LanguageResource(42, (short)105));
+            resources.Add(new LanguageResource(42, 104));
+            resources.Add(new LanguageResource(42, 105));
             values = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resources);
         }
 

@@ -249,8 +249,8 @@ namespace Dorlevel.DM.Core.CRM
         {
             base.DoBeginSetColumnRTMExpression();
             // Added in this order, so values[0] holds text 1251 and values[1] holds text 1176.
-            resources.Add(new LanguageResource(42, (short)1251));
-            resources.Add(new LanguageResource(42, (short)1176));
+            resources.Add(new LanguageResource(42, 1251));
+            resources.Add(new LanguageResource(42, 1176));
             values = LanguageContext.GetResources(LogonDetail.currentLogonDetail, resources);
         }
 

@@ -43,7 +43,7 @@ namespace Dorlevel.DM.Core.CRM
                     uiSurvey.CurrentRow.ItemArray = fSurveyDAL.GetItemArray();
                     uiSurvey.CommitNewRecord();
                     //Save Data
-                    tblSurveyDM.Insert((CRMANKSABITDAL)uiSurvey);
+                    tblSurveyDM.Insert(uiSurvey);
                 }
         }
 
@@ -57,7 +57,7 @@ namespace Dorlevel.DM.Core.CRM
             UICRMANKSABITDAL uiSurvey = null;
 
             using (UICRMAnkSabitDM uiSurveyDm = new UICRMAnkSabitDM())            
-                uiSurvey = (UICRMANKSABITDAL)uiSurveyDm.fillByPKValues(fSurveyCode);           
+                uiSurvey = uiSurveyDm.fillByPKValues(fSurveyCode);           
            
 
             return uiSurvey;

@@ -86,7 +86,7 @@ namespace Dorlevel.DM.Core.Invoice
 
         protected override string DoSetColumnRTMExpression(System.Data.DataColumn dc)
         {
-            DataColumn column = dc as DataColumn;
+            DataColumn column = dc;
 
             if (String.Equals(column.ColumnName, "TYPEASSTRING", StringComparison.InvariantCultureIgnoreCase))
             {

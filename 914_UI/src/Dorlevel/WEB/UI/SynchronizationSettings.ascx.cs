@@ -156,7 +156,7 @@ namespace Dorlevel.WEB.UI
             base.DoFormLoad(sender, e);
 
             // Eski Kayit Bilgileri Getir
-            fSetting = (CRMSYNCPRMDAL)UIObject.GetSettingOfUser((short)LogonDetail.UserId);
+            fSetting = UIObject.GetSettingOfUser((short)LogonDetail.UserId);
 
             // CRMSATAKTTIP Tablosundan Aktivite Tipleri Bilgisini Al
             fSalesActivityTypes = GetCrmActivityTypes();

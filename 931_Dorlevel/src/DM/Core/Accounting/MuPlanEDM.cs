@@ -16,14 +16,14 @@ namespace Dorlevel.DM.Core.Accounting
             // The supplemental row is seeded only when the record has no primary-key columns. Its
             // key information is removed before it takes the values of a fresh insert-ready
             // MuPlanEkDAL.
-            if ((persistObject as NECODALRoot).PKeyColumnCount == 0)
+            if (persistObject.PKeyColumnCount == 0)
             {
                 using (MuPlanEkDM dm = new MuPlanEkDM())
                 {
                     MuPlanEkDAL planEkDAL = dm.PrepareDalForInsert(false) as MuPlanEkDAL;
-                    (persistObject.Supplemental as NECODALRoot).RemovePKeyInformation();
-                    (persistObject.Supplemental as NECODALRoot).SetDataRow(
-                        (planEkDAL as NECODALRoot).GetItemArray());
+                    persistObject.Supplemental.RemovePKeyInformation();
+                    persistObject.Supplemental.SetDataRow(
+                        planEkDAL.GetItemArray());
                 }
             }
         }
@@ -35,8 +35,8 @@ namespace Dorlevel.DM.Core.Accounting
         {
             // Links the plan's HESAP_KODU column to the supplemental KOD column. Each plan row
             // then pairs with its supplemental record.
-            DataColumn[] pCol = new DataColumn[] { (DALMetaData as NECODALRoot).GetInternalDataTable().Columns["HESAP_KODU"] };
-            DataColumn[] ekCol = new DataColumn[] { (DALMetaData.Supplemental as NECODALRoot).GetInternalDataTable().Columns["KOD"] };
+            DataColumn[] pCol = new DataColumn[] { DALMetaData.GetInternalDataTable().Columns["HESAP_KODU"] };
+            DataColumn[] ekCol = new DataColumn[] { DALMetaData.Supplemental.GetInternalDataTable().Columns["KOD"] };
             yield return new RCDataRelation(pCol, ekCol);
         }
 

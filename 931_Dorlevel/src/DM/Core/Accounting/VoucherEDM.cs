@@ -55,7 +55,7 @@ namespace Dorlevel.DM.Core.Accounting
             dalObject.VoucherDetail.MoveFirst();
             while (!dalObject.VoucherDetail.EOF)
             {
-                (dalObject.VoucherDetail as MuhFisEkrDAL).VoucherID = dalObject.MasterVoucherID;
+                dalObject.VoucherDetail.VoucherID = dalObject.MasterVoucherID;
                 dalObject.VoucherDetail.MoveNext();
             }
             dalObject.VoucherDetail.MoveFirst();
@@ -66,14 +66,14 @@ namespace Dorlevel.DM.Core.Accounting
             base.DoAfterNewRecord(persistObject);
             // When the record has no primary-key columns, the detail row is seeded from a fresh
             // insert-ready MuhFisEkrDAL after its key information is removed.
-            if ((persistObject as NECODALRoot).PKeyColumnCount == 0)
+            if (persistObject.PKeyColumnCount == 0)
             {
                 using (MuhFisEkrDM dm = new MuhFisEkrDM())
                 {
                     MuhFisEkrDAL fisEkDAL = dm.PrepareDalForInsert(false) as MuhFisEkrDAL;
-                    (persistObject.VoucherDetail as NECODALRoot).RemovePKeyInformation();
-                    (persistObject.VoucherDetail as NECODALRoot).SetDataRow(
-                        (fisEkDAL as NECODALRoot).GetItemArray());
+                    persistObject.VoucherDetail.RemovePKeyInformation();
+                    persistObject.VoucherDetail.SetDataRow(
+                        fisEkDAL.GetItemArray());
                 }
             }
         }
@@ -102,11 +102,11 @@ namespace Dorlevel.DM.Core.Accounting
             // The header's AY_KODU and MAS_FISNO link to the detail's AY_KODU and FISNO. Lines
             // therefore share the header's month and number.
             DataColumn[] pCol = new DataColumn[] {
-                (DALMetaData as NECODALRoot).GetInternalDataTable().Columns["AY_KODU"],
-                (DALMetaData as NECODALRoot).GetInternalDataTable().Columns["MAS_FISNO"]};
+                DALMetaData.GetInternalDataTable().Columns["AY_KODU"],
+                DALMetaData.GetInternalDataTable().Columns["MAS_FISNO"]};
             DataColumn[] ekCol = new DataColumn[] {
-                (DALMetaData.VoucherDetail as NECODALRoot).GetInternalDataTable().Columns["AY_KODU"],
-                (DALMetaData.VoucherDetail as NECODALRoot).GetInternalDataTable().Columns["FISNO"]};
+                DALMetaData.VoucherDetail.GetInternalDataTable().Columns["AY_KODU"],
+                DALMetaData.VoucherDetail.GetInternalDataTable().Columns["FISNO"]};
 
             yield return new RCDataRelation(pCol, ekCol, DataCardinality.Single);
         }

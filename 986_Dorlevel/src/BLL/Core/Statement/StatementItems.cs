@@ -106,7 +106,7 @@ namespace Dorlevel.BLL.Core.Statement
         var lRows = lTable.Rows.Cast<DataRow>().Where(p => p.RowState != DataRowState.Deleted);
         if (lRows.Assigned() && lRows.Count() > 0)
         {
-          fDekotraDAL.CurrentRow["SIRA_NO"] = lRows.Select(p => (object)p["SIRA_NO"]).Cast<int>().Max() + 1;
+          fDekotraDAL.CurrentRow["SIRA_NO"] = lRows.Select(p => p["SIRA_NO"]).Cast<int>().Max() + 1;
           foreach (string lColumn in fColumnNames)
           {
             // Last() is the last live row in table order, not necessarily the one with the highest

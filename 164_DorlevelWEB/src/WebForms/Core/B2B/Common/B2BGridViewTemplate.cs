@@ -46,7 +46,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
                         numCtrl.Width = Unit.Percentage(100);
                         numCtrl.Style.Add(HtmlTextWriterStyle.TextAlign, "Right");
 
-                        numCtrl.Decimal = (int)(fParam as NumberDataParam).Decimal;
+                        numCtrl.Decimal = (fParam as NumberDataParam).Decimal;
 
                         numCtrl.DataField = fParam.DataField;
                         numCtrl.DataBinding += new EventHandler(ctrl_DataBinding);

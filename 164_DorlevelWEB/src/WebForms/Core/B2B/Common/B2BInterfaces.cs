@@ -185,7 +185,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
     {
         [NotifyParentProperty(true)]
         [DorlevelCategory]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         List<gtParam> Params { get; set; }
@@ -222,7 +222,7 @@ namespace Dorlevel.WEB.WebForms.Core.B2B.Common
     {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [DorlevelCategory]
         [NotifyParentProperty(true)]
         List<SortParam> SortParams { get; set; }

@@ -30,7 +30,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                             new ResultAction<string>(
                                         () =>
                                         {
-                                            return Convert.ToString(((WCF.WFDMService.IPageBLLManager)ChannelFactoryCache.WebFormWCFManager.Channel).InvokeBLL(
+                                            return Convert.ToString(ChannelFactoryCache.WebFormWCFManager.Channel.InvokeBLL(
                                                 BLLInvokeHelper.CreateBLLInvokeParamTable(LogonDetail, false, null, CRM_USERS, "GetCurrentUserCRMCode", null)));
                                         }))),
                 CRMHelper.ErrorMessage.CRMUserNotFound(this));

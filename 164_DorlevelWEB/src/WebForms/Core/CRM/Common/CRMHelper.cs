@@ -35,7 +35,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 // Otherwise the as-cast gives null and reading LogonDetail throws. The texts are
                 // read by position, so the order of ids.Add sets which text is the title and which
                 // is the detail.
-                string[] resourcestring = LanguageContext.GetResources(((pg.AsRCPage() as IBusinessControlContainer).LogonDetail as LogonDetail), ids);
+                string[] resourcestring = LanguageContext.GetResources((pg.AsRCPage() as IBusinessControlContainer).LogonDetail, ids);
                 return resourcestring[0] + "<br>" + resourcestring[1] + "<br><br>" + RefreshParameters(pg);
             }
 
@@ -53,7 +53,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 ids.Add(new LanguageResource(42,1425));
                 ids.Add(new LanguageResource(42,1526));
 
-                string[] resourcestring = LanguageContext.GetResources(((pg.AsRCPage() as IBusinessControlContainer).LogonDetail as LogonDetail), ids);
+                string[] resourcestring = LanguageContext.GetResources((pg.AsRCPage() as IBusinessControlContainer).LogonDetail, ids);
 
                 // This one links to the marketing page instead of the parameters page. The third
                 // resource is used as the link text.
@@ -68,7 +68,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 ids.Add(new LanguageResource(42,2607));
                 ids.Add(new LanguageResource(42,2608));
 
-                string[] resourcestring = LanguageContext.GetResources(((pg.AsRCPage() as IBusinessControlContainer).LogonDetail as LogonDetail), ids);
+                string[] resourcestring = LanguageContext.GetResources((pg.AsRCPage() as IBusinessControlContainer).LogonDetail, ids);
 
                 return resourcestring[0] + "<br>" + resourcestring[1] + "<br><br>" + RefreshParameters(pg);
 
@@ -80,7 +80,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 ids.Add(new LanguageResource(42,2605));
                 ids.Add(new LanguageResource(42,2606));
 
-                string[] resourcestring = LanguageContext.GetResources(((pg.AsRCPage() as IBusinessControlContainer).LogonDetail as LogonDetail), ids);
+                string[] resourcestring = LanguageContext.GetResources((pg.AsRCPage() as IBusinessControlContainer).LogonDetail, ids);
 
                 return resourcestring[0] + "<br>" + resourcestring[1] + "<br><br>" + RefreshParameters(pg);
             }
@@ -91,7 +91,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 ids.Add(new LanguageResource(42,932));
                 ids.Add(new LanguageResource(42,2602));
 
-                string[] resourcestring = LanguageContext.GetResources(((pg.AsRCPage() as IBusinessControlContainer).LogonDetail as LogonDetail), ids);
+                string[] resourcestring = LanguageContext.GetResources((pg.AsRCPage() as IBusinessControlContainer).LogonDetail, ids);
 
                 return resourcestring[0] + "<br>" + resourcestring[1] + "<br><br>" + RefreshParameters(pg);
             }
@@ -107,7 +107,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.Common
                 ids.Add(new LanguageResource(42,2610));
                 ids.Add(new LanguageResource(42,2604));
 
-                string[] resourcestring = LanguageContext.GetResources(((pg.AsRCPage() as IBusinessControlContainer).LogonDetail as LogonDetail), ids);
+                string[] resourcestring = LanguageContext.GetResources((pg.AsRCPage() as IBusinessControlContainer).LogonDetail, ids);
 
                 return resourcestring[0] + "<br>" + "<a target=\"_blank\" " + "href=\"" + pg.ResolveUrl("CRMParameters.aspx") + "\">"
                         + resourcestring[1] + "</a>";

@@ -168,7 +168,7 @@ namespace Dorlevel.WEB.WebForms.Core.CRM.MyCustomer
             // caption row with capSecurity is added to the panel. InfoPanel must be an HtmlTable
             // or the cast throws.
             bool Allow = ChannelFactoryCache.DataCenter.Channel.GetPackSecurity(LogonDetail, ModId, ProgId).AllowQuery;
-            if (!Allow && RCCoreLib.Assigned((Control)InfoPanel))
+            if (!Allow && RCCoreLib.Assigned(InfoPanel))
             {
                 HtmlTable HtCompanyInfoPanel = (HtmlTable)InfoPanel;
                 HtmlTableRow AccessRow = new HtmlTableRow();

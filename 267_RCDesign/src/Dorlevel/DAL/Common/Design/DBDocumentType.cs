@@ -54,7 +54,7 @@ namespace Dorlevel.DAL.Common.Design
         /// </summary>
         public static implicit operator DBDocumentType(System.Byte value)
         {
-            return new DBDocumentType((System.Int32)value);
+            return new DBDocumentType(value);
         }
 
         /// <summary>

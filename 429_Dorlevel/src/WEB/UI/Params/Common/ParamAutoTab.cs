@@ -39,7 +39,7 @@ namespace Dorlevel.WEB.UI.Params.Common
             var captions = grNames.Where(item => item.Key.Value.Equals(key.Value)).Select(item => item.Value).ToArray();
 
             if (RCCoreLib.Assigned(captions) && captions.Length == 1)
-                return GetDGroup(key.Value, ((CaptionResource)captions[0]).Caption);
+                return GetDGroup(key.Value, captions[0].Caption);
 
             return new Panel();
         }

@@ -247,7 +247,7 @@ namespace Dorlevel.WEB.UI.Params.Common{
             // Band 0 holds package and module rows. Only band 1 parameter captions are
             // highlighted, using the search text held in the band's Tag.
             if (e.Row.Band.Index == 0) return;
-            string searchTag = ((object)e.Row.Band.Tag).ToString();
+            string searchTag = e.Row.Band.Tag.ToString();
             e.Row.Cells.FromKey(CONST_COL_POPCaption).Value = MarkCaption(e.Row.Cells.FromKey(CONST_COL_POPCaption).Value.ToString(), searchTag);
         }
 

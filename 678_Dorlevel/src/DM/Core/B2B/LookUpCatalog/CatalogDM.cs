@@ -43,7 +43,7 @@ namespace Dorlevel.DM.Core.B2B.LookUpCatalog
                 select.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("TUS", SQLOperator.Equal, 255));
                 select.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("REHNO", SQLOperator.Equal, 1));
 
-                DataTable dt = ((Dorlevel.Database.DAL.NECODALRoot)FillBySelectQueryBuilder(select)).GetInternalDataTable();
+                DataTable dt = FillBySelectQueryBuilder(select).GetInternalDataTable();
 
                 return Permitted(dt);
 
@@ -108,7 +108,7 @@ namespace Dorlevel.DM.Core.B2B.LookUpCatalog
                 ds = new DataSet();
                 select.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("TUS", SQLOperator.Equal, 255));
                 select.AddFilter(new Dorlevel.Database.SQLQuery.SQLCondition("SIRA", SQLOperator.Equal, id));
-                DataTable dt = ((Dorlevel.Database.DAL.NECODALRoot)FillBySelectQueryBuilder(select)).GetInternalDataTable();
+                DataTable dt = FillBySelectQueryBuilder(select).GetInternalDataTable();
                 DataTable table = FilterByUseInSearch(dt);
                 DataTable table2 = FilterByUseInDraw(dt);
                 DataView dataView = dt.DefaultView;

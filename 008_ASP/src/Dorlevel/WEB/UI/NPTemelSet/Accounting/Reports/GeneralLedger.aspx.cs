@@ -161,7 +161,7 @@ namespace Dorlevel.WEB.UI.NPTemelSet.Accounting.Reports
                 bool isBranchSupport = false, isHeadQuarter = false, isHolding = false, isProjectSupport = false, isRefCodeSupport = false;
                 char fcAccountingSupport = ' ';
 
-                switch (((NECOPOP)args.POPObject).POPKey)
+                switch (args.POPObject.POPKey)
                 {
                     case "PrintAdjustedValues":
                         fcAccountingSupport = Convert.ToChar(this.Parameters["Core.FXAccountingSupport"]);
