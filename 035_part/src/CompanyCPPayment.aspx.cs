@@ -107,7 +107,7 @@ public partial class NPTemelSet_CPN_Common_CompanyCPPayment : TSBusinessPage, IC
 
     protected override bool GetAllowAutoTab()
     {
-        return true; //özel parti enter davranışına katılabilmesi için. refs #7894
+        return true; //özel parti enter davranışına katılabilmesi için.
     }
 
     #region Actions 

@@ -120,7 +120,7 @@ namespace Dorlevel.POPS.Core.Cash
             // POPCodeIDValidation receives pop.CodeID when it is built, so CodeID has to be
             // assigned on the line above. Swapping the two lines would pass it a value that has
             // not been set yet.
-            pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));//NECO#1215
+            pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));
             // This required field renders only in the Plus edition, as do ProjectCode and
             // ReferenceCode.
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
@@ -240,7 +240,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.CodeID = Code.Core.Account.PROJECT_CODE;
             // CodeID is set first for the same reason as SalesmanCode: the validation is built
             // from it.
-            pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));//NECO#1215
+            pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_PROJECT_CODE, "PROJE_KODU", "PROJE_ACIKLAMA"));
             pop.IsDynamicComponent = true;
@@ -306,7 +306,7 @@ namespace Dorlevel.POPS.Core.Cash
             pop.CodeID = Code.Core.Account.MUHA_REF;
             // CodeID is assigned before this line because the validation reads it when it is
             // constructed.
-            pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));//NECO#1215
+            pop.ValidationList.Add(new POPValidationData(new POPCodeIDValidation(pop.CodeID)));
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             pop.LookUps.Add(new POPForLookUp(LookUp.Core.Accounting.ACC_MUHAREF, "GRUP_KOD", "GRUP_ISIM"));
             pop.IsDynamicComponent = true;

@@ -13,9 +13,6 @@ using RCCatalogB2B = Dorlevel.Catalog.Catalogs.Report.Core.B2B;
 
 namespace Dorlevel.IDM.Core.B2B
 {
-    /// <summary>
-    /// 19.08.2016 - BT#157493 15.0 Ekim
-    /// </summary>
     public class IDMOfB2BCustMaster : RDMOfTSCommon<RCDALIFDOf>
     {
         /// <summary>

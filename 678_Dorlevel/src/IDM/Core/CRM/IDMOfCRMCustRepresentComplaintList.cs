@@ -10,7 +10,7 @@ using RCCatalogCRM = Dorlevel.Catalog.Catalogs.Report.Core.CRM;
 namespace Dorlevel.IDM.Core.CRM
 {
     /// <summary>
-    /// 15.08.2016 - BT#155608 [PostV2 V15.0] Sikayet Mail Alim- Listeleme raporu gelistirilecek.
+    /// Sikayet Mail Alim- Listeleme raporu gelistirilecek.
     /// </summary>
     public class IDMOfCRMCustRepresentComplaintList : RDMOfTSCommon<RCDALIFDOf.IFDOfCRMCustRepresentComplaintList>
     {
