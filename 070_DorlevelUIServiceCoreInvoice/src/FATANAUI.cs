@@ -16,9 +16,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				string result;
-				result = Catalogs.DM.Core.Invoice.INVOICE_FATANADM;
-				return result;
+				return Catalogs.DM.Core.Invoice.INVOICE_FATANADM;
 			}
 		}
 

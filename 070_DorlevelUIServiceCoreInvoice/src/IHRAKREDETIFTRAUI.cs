@@ -13,9 +13,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				string result;
-				result = Catalogs.DM.Core.Invoice.EXPORT_IHRAKREDETIFTRADM;
-				return result;
+				return Catalogs.DM.Core.Invoice.EXPORT_IHRAKREDETIFTRADM;
 			}
 		}
 

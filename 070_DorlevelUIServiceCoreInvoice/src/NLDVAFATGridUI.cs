@@ -25,9 +25,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				string result;
-				result = Catalogs.DM.Core.Invoice.NLDVAFATGRID_DM;
-				return result;
+				return Catalogs.DM.Core.Invoice.NLDVAFATGRID_DM;
 			}
 		}
 

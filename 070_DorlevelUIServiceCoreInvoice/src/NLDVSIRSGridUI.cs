@@ -21,9 +21,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				string result;
-				result = Catalogs.DM.Core.Invoice.NLDVSIRSGRID_DM;
-				return result;
+				return Catalogs.DM.Core.Invoice.NLDVSIRSGRID_DM;
 			}
 		}
 

@@ -16,9 +16,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				string result;
-				result = string.Empty;
-				return result;
+				return string.Empty;
 			}
 		}
 
@@ -26,9 +24,7 @@ namespace Dorlevel.UIService.Core.Invoice
 		{
 			get
 			{
-				LanguageResource result;
-				result = null;
-				return result;
+				return null;
 			}
 		}
 

@@ -88,9 +88,7 @@ public sealed class ClientDBSession : NECORoot
 
     private static Boolean CheckList()
     {
-        Boolean Result;
-        Result = (RCCoreLib.Assigned(fList) && (fList.Count > 0));
-        return Result;
+        return (RCCoreLib.Assigned(fList) && (fList.Count > 0));
     }
 
     /// <summary>

@@ -30,9 +30,7 @@ public partial class __test__TestCodeEdit : RCBusinessPage
 
     protected override object SaveViewState()
     {
-        object ret;
-        ret = base.SaveViewState();
-        return ret;
+        return base.SaveViewState();
     }
 
     protected override void LoadViewState(object savedState)
