@@ -29,8 +29,7 @@ public partial class NPTemelSet_CRM_Reports_CrmSalesActivity : ReportPOPUPPage
     /// </summary>
     protected override string onGenerateReportLegend()
     {
-        String sReturn = "";
-        return sReturn;
+        return "";
     }
 
     #endregion

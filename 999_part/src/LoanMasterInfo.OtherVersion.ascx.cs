@@ -36,8 +36,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_InnerCont
     {
         get
         {
-            bool result = true;
-            return result;
+            return true;
         }
     }
 
