@@ -278,10 +278,10 @@ namespace Dorlevel.ReportingService.DataItems
         }
 
         /// <summary>
-        /// Despite the name, this builds a four-value open-high-low-close item. Arguments come in
+        /// Builds a four-value open-high-low-close item. Arguments come in
         /// the order open, high, low, close.
         /// </summary>
-        public static RCReportChartOpenHighLowCloseDataItem CreateOpenHighCloseDataItem(RCRDLExpression openValue, RCRDLExpression highValue, RCRDLExpression lowValue, RCRDLExpression closeValue)
+        public static RCReportChartOpenHighLowCloseDataItem CreateOpenHighLowCloseDataItem(RCRDLExpression openValue, RCRDLExpression highValue, RCRDLExpression lowValue, RCRDLExpression closeValue)
         {
             return new RCReportChartOpenHighLowCloseDataItem(openValue, highValue, lowValue, closeValue);
         }
@@ -289,14 +289,14 @@ namespace Dorlevel.ReportingService.DataItems
         /// <summary>
         /// The fifth argument is the data-point label.
         /// </summary>
-        public static RCReportChartOpenHighLowCloseDataItem CreateOpenHighCloseDataItem(RCRDLExpression openValue, RCRDLExpression highValue, RCRDLExpression lowValue, RCRDLExpression closeValue, RCRDLExpression dataPointLabel)
+        public static RCReportChartOpenHighLowCloseDataItem CreateOpenHighLowCloseDataItem(RCRDLExpression openValue, RCRDLExpression highValue, RCRDLExpression lowValue, RCRDLExpression closeValue, RCRDLExpression dataPointLabel)
         {
             RCReportChartOpenHighLowCloseDataItem item = new RCReportChartOpenHighLowCloseDataItem(openValue, highValue, lowValue, closeValue);
             item.DataPointLabel = dataPointLabel;
             return item;
         }
 
-        public static RCReportChartOpenHighLowCloseDataItem CreateOpenHighCloseDataItem(RCRDLExpression openValue, RCRDLExpression highValue, RCRDLExpression lowValue, RCRDLExpression closeValue, RCRDLExpression dataPointLabel, RCRDLExpression legendSaticLabel)
+        public static RCReportChartOpenHighLowCloseDataItem CreateOpenHighLowCloseDataItem(RCRDLExpression openValue, RCRDLExpression highValue, RCRDLExpression lowValue, RCRDLExpression closeValue, RCRDLExpression dataPointLabel, RCRDLExpression legendSaticLabel)
         {
             RCReportChartOpenHighLowCloseDataItem item = new RCReportChartOpenHighLowCloseDataItem(openValue, highValue, lowValue, closeValue);
             item.DataPointLabel = dataPointLabel;

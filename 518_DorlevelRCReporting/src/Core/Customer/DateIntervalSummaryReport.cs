@@ -143,7 +143,7 @@ namespace Dorlevel.RCReporting.Core.Customer
                 AddSummaryColumns(dt, id);
 
                 System.Data.DataTable tmpTable = new System.Data.DataTable();
-                decimal openDebitBalance, openCredtiBalance, debit, credit;
+                decimal openDebitBalance, closingBalance, debit, credit;
 
                 // No value is set yet. The loop sets it for each customer row before either query
                 // runs.
@@ -246,10 +246,10 @@ namespace Dorlevel.RCReporting.Core.Customer
                         debit = 0;
                         credit = 0;
                     }
-                    // Despite its name, this holds the closing balance: opening plus period debits
+                    // The closing balance: opening plus period debits
                     // minus period credits. For example, opening 100, debit 50 and credit 200 give
                     // -50, which shows as Balance 0 and CreditBal 50.
-                    openCredtiBalance = debit + openDebitBalance - credit;
+                    closingBalance = debit + openDebitBalance - credit;
 
                     // Customers with no period debits or credits are dropped, even if they have an
                     // opening balance.
@@ -272,15 +272,15 @@ namespace Dorlevel.RCReporting.Core.Customer
 
                         row["DebitTotal"] = debit;
                         row["CreditTotal"] = credit;
-                        if (openCredtiBalance > 0)
+                        if (closingBalance > 0)
                         {
-                            row["Balance"] = openCredtiBalance;
+                            row["Balance"] = closingBalance;
                             row["CreditBal"] = 0;
                         }
                         else
                         {
                             row["Balance"] = 0;
-                            row["CreditBal"] = Math.Abs(openCredtiBalance);
+                            row["CreditBal"] = Math.Abs(closingBalance);
                         }
                     }
                     else
