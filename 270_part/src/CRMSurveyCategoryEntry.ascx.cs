@@ -181,7 +181,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
     {
         // A new record reached by navigation starts with an empty code. A new record opened from a
         // typed code keeps that code in the row and in the text box.
-        ActiveGroupCode = (PBackType == (int)PostBackType.Navigation) ? string.Empty : ActiveGroupCode;
+        ActiveGroupCode = (PBackType == PostBackType.Navigation) ? string.Empty : ActiveGroupCode;
         // Assumes the insert state always gives the table at least one row.
         ActiveDataSource.DataTable.Rows[0]["GRUPKODU"] = ActiveGroupCode;
         rcTxtGroupCode.Text = ActiveGroupCode;

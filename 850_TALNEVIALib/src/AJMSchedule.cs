@@ -158,7 +158,7 @@ namespace TALNEVIALib
 
                 // Weeks start on Sunday. On each Sunday, Interval - 1 whole weeks are skipped,
                 // e.g. Interval 2 skips the next Sunday–Saturday.
-                if (dayCounter.DayOfWeek == (int)DayOfWeek.Sunday)
+                if (dayCounter.DayOfWeek == DayOfWeek.Sunday)
                 {
                     dayCounter = dayCounter.AddDays((fRecurWeekly.Interval - 1) * 7);
                 }

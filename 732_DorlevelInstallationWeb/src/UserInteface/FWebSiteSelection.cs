@@ -181,7 +181,7 @@ namespace Dorlevel.Installation.Web.UserInteface
             // CheckedItems still counts the item being unchecked, so a count below 2 means nothing
             // will remain checked. For example, unchecking the only checked site sees a count of 1
             // and disables Next.
-            if (e.NewValue == (int)CheckState.Unchecked && cblWebSites.CheckedItems.Count < 2)
+            if (e.NewValue == CheckState.Unchecked && cblWebSites.CheckedItems.Count < 2)
             {
                 SetNavigationControlEnable(WizardNavigationButtonType.Next, false);
             }
