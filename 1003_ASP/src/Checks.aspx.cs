@@ -180,8 +180,7 @@ public class NPTemelSet_CPN_CustomerCheck_Checks : TSBusinessPage, System.Web.Se
 
     public void NewChecksReceived()
     {
-        // The cast selects the ActivateDPart overload that takes a DBNavigation, and
-        // default(DBNavigation) is passed.
+        // The ActivateDPart overload that takes a DBNavigation, given default(DBNavigation).
         PartManager.ActivateDPart(dpNewChecksReceived, default(DBNavigation));
     }
 

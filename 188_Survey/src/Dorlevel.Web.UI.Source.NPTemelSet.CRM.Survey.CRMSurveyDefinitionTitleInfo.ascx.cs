@@ -45,9 +45,6 @@ public partial class NUserControls_NPTemelSet_CRM_Survey_CRMSurveyDefinitionTitl
 		RcLangBag.AddControlPropRes(imgSurvey, new LanguageResource(42, 1167), "ToolTip");
 	}
 
-	/// <summary>
-	/// The cast throws if the active data source is not a BaseRCDataSource.
-	/// </summary>
 	public void ManualBindData(UICRMANKSABITDAL SurveyDefinitionDAL)
 	{
 		ActiveDataSource.SetDataTableToUI(SurveyDefinitionDAL.GetInternalDataTable());

@@ -41,8 +41,6 @@ public class DBPrimaryKeyErrorUserControl : RCCommonBUC,ISetRCExceptionHelper
         lblExcMessage.Text = helper.SimpleErrorMessage;
         lblClass.Text = rcErr.DBClass.ToString();
         lblCode.Text = rcErr.DBCode.ToString();
-        // The cast reads the Source declared on System.Exception, not any Source member of the
-        // same name that RCDBException may declare.
         lblSource.Text = rcErr.Source;
         lblState.Text = rcErr.DBState.ToString();
         lblServer.Text = rcErr.Server;

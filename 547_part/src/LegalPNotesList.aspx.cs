@@ -24,8 +24,7 @@ public partial class NPTemelSet_CPN_CustomerPNote_Reports_LegalPNotesList : CPNR
     protected override void OnInit(EventArgs e)
     {
         base.OnInit(e);        
-        // Hands the page's data object to the filter control at startup; the cast throws
-        // InvalidCastException if UIObject is not a BaseNECOUI.
+        // Hands the page's data object to the filter control at startup.
         ucFilter.SetMainPOPS(UIObject);
     }    
 }

@@ -67,8 +67,7 @@ public class NPTemelSet_CPN_CompanyCheck_Reports_CheckListIssuedTo :
     protected override void DoFormLoad(object sender, EventArgs e)
     {
         // On every load, after the base load, this limits the shared filter panel to company
-        // cheques and turns StateHasReturn off. The casts throw InvalidCastException if ucFilter
-        // is a different control type.
+        // cheques and turns StateHasReturn off.
         base.DoFormLoad(sender, e);
         ucFilter.StateHasReturn = false;
         ucFilter.FilterModuleType = Dorlevel.DAL.Core.CheckPromissoryNotes.ModuleType.CompanyCheck;

@@ -39,8 +39,7 @@ namespace Dorlevel.POPS.Core.Invoice
             pop.LanguageResource = LANG.TMMASTERFILE;
             pop.OrderIndex = 1;
             // Location code is the only field with a lookup and the only required one; every other
-            // field may be left empty. The cast to NECOPOPForInput throws InvalidCastException
-            // during init unless NECOPOPForDAL derives from it. The required rule is added with no
+            // field may be left empty. The required rule is added with no
             // group name, while the invoice-operation screens name a group for theirs.
             pop.LookUps.Add(new POPForLookUp(EXPORT_LOCATIONS, "KONUM_KODU"));
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));

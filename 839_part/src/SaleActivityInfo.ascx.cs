@@ -313,8 +313,7 @@ public partial class MyCustomer_SaleActivityInfo : MyCustomerInfoDataSourceContr
     {
         base.DrawData();
 
-        // Drawing reads DataSource, not DsMyCustomerInfo. It must be a DataSet, or the cast throws
-        // InvalidCastException. A null source draws nothing.
+        // Drawing reads DataSource, not DsMyCustomerInfo. A null source draws nothing.
         if (RCCoreLib.Assigned(DataSource))
         {
             DataSet Ds = DataSource;

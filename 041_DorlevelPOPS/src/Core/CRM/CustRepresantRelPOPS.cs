@@ -90,8 +90,7 @@ namespace Dorlevel.POPS.Core.CRM
         }
 
         /// <summary>
-        /// Changes pop in place and returns the same instance. The cast throws InvalidCastException
-        /// if LookUps is not a List&lt;POPForLookUp&gt;.
+        /// Changes pop in place and returns the same instance.
         /// </summary>
         private static NECOPOPForDAL WithLookUpAndCodeID(NECOPOPForDAL pop, POPForLookUp lookUp)
         {

@@ -121,9 +121,7 @@ namespace Dorlevel.RCReporting.Core.B2B
                     });
                 }
 
-                // The explicit cast throws InvalidCastException if the input data does not
-                // implement IFDOfB2BBaseCustInv. Each bound below is inclusive and is applied only
-                // when assigned.
+                // Each bound below is inclusive and is applied only when assigned.
                 if (RCCoreLib.Assigned(filterData.GroupCodeLowerBound))
                 {
                     sqlCmd = createWhereSQL(sqlCmd, "STSABIT.GRUP_KODU >= " + RCDBCoreLib.GetParam("GROUPCODELOWERBOUND"));

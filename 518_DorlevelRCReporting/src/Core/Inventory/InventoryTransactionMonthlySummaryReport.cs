@@ -188,9 +188,7 @@ namespace Dorlevel.RCReporting.Core.Inventory
             RFields.AddRCReportFloatPointField("INV_RA", columnIndex++, Dorlevel.Data.NDSType.Amount, 4, 818);
             RFields.AddRCReportFloatPointField("INV_IQ", columnIndex++, Dorlevel.Data.NDSType.Quantity, 4, 558);
             RFields.AddRCReportFloatPointField("INV_IA", columnIndex++, Dorlevel.Data.NDSType.Amount, 4, 561);
-            // This hard cast throws InvalidCastException if the input is not a
-            // CommonInventoryWithProjOptID. The project fields must match the columns GetDataSet
-            // adds under the same flag.
+            // The project fields must match the columns GetDataSet adds under the same flag.
             if (fIdInvTraMonSum.GroupingOnProjectCode)
             {
                 RFields.AddRCReportTextField(

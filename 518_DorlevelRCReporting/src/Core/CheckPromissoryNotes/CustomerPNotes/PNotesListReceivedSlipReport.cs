@@ -104,8 +104,6 @@ namespace Dorlevel.RCReporting.Core.CheckPromissoryNotes.CustomerPNotes
                 RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(RCReportFieldList["RECEIVED_FROM"]),
                 new RCReportCellStyle().GetTableHeaderCellStyle()); //Kimden Alındı
 
-            // The input data must be a CPNFilterInputData. Any other type leaves this cast null
-            // and the property read throws.
             if (fId.PrintBankInfo)
             {
                 result.AddFooterField(1, i++,

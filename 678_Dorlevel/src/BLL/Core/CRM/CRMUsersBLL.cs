@@ -552,8 +552,6 @@ namespace Dorlevel.BLL.Core.CRM
                     {
                         // The surname is passed as empty, so internal users show only their user
                         // name and branch. External users are those whose ExtraSalesOrg is "E".
-                        // The casts require GetAllCrmUsers to return a TblCrmKullanpDAL, or they
-                        // throw InvalidCastException.
                         AddUserInfoToHashTable(allCrmUsersHT, crmUserDAL.CrmUserCode, crmUserDAL.UserName, "", crmUserDAL.ExtraSalesOrg == "E", crmUserDAL.CompanyName, crmUserDAL.BranchId.ToString());
                         
                         crmUserDAL.MoveNext();

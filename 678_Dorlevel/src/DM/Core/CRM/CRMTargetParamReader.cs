@@ -37,7 +37,7 @@ namespace Dorlevel.DM.Core.CRM
         }
 
         /// <summary>
-        /// The stored value is cast to YesNo. UICRMHedefDM treats only YesNo.Yes as product based.
+        /// UICRMHedefDM treats only YesNo.Yes as product based.
         /// </summary>
         public static Dorlevel.DAL.Common.YesNo ProductBaseTarget
         {
