@@ -31,8 +31,6 @@ namespace Dorlevel.POPS.Core.Inventory
         /// <summary>
         /// Each braced block builds a new definition and registers it under the field's key. The
         /// braces scope pop to its own block, so no definition object is shared between two fields.
-        /// MaxLength, ValidationList, RenderList and IsDynamicComponent are reached through the
-        /// NECOPOPForInput cast.
         /// </summary>
         protected override void DoInit()
         {

@@ -24,9 +24,7 @@ namespace Dorlevel.POPS.Core.Invoice
         {
 
             // No entry in this set carries a validation rule. Only the document ID, customer code,
-            // customer name and serial fields set MaxLength, at 15, 15, 100 and 20. The casts
-            // there throw InvalidCastException during init unless NECOPOPForDAL is a
-            // NECOPOPForInput.
+            // customer name and serial fields set MaxLength, at 15, 15, 100 and 20.
             NECOPOPForDAL pop = null;
 
             //Type

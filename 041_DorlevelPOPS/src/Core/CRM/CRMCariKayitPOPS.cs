@@ -25,8 +25,7 @@ namespace Dorlevel.POPS.Core.CRM
 			NECOPOPForDAL popCustomerPhone = new NECOPOPForDAL();
             popCustomerPhone.LanguageResource = new LanguageResource(LangMessageID.Phone);
 			popCustomerPhone.MaxLength = 15;
-			// Phone is capped at 15 characters through the NECOPOPForInput cast, the same cap as
-			// Fax.
+			// Phone is capped at 15 characters, the same cap as Fax.
 			Add("CustomerPhone", popCustomerPhone);
 			#endregion  CustomerPhone
 

@@ -14,9 +14,9 @@ namespace Dorlevel.POPS.Core.CheckPromissoryNotes
         public BSenPOPS() : base(typeof(BSenDAL)) { }
 
         /// <summary>
-        /// Each field below gets one extra custom render entry built with false. The double cast
+        /// Each field below gets one extra custom render entry built with false. The cast
         /// throws InvalidCastException at runtime if the base registers any of these keys as
-        /// something other than NECOPOPForInput.
+        /// something other than NECOPOPForDAL.
         /// </summary>
         protected override void DoInit()
         {

@@ -403,8 +403,7 @@ namespace Dorlevel.RCReporting.Core.Customer
             using (Dorlevel.Forerunner.FrBridgeGlobal frBridgeGlobal = new Dorlevel.Forerunner.FrBridgeGlobal())
                 fG_V = frBridgeGlobal.RCBasisClass as RCFRBridge.IGV;
 
-            // The other overrides cast this to CommCustWithProjOptID, so InputData has to
-            // implement both types. A null here surfaces later as a null reference.
+            // A null here surfaces later as a null reference.
             fIdCustTraSum = GetReportData.InputData as IFDOfCustomerTransactionSummary;
         }
 

@@ -112,9 +112,7 @@ namespace Dorlevel.BLL.Core.Budget
         #region GetTermValue...
 
         /// <summary>
-        /// Maps the provider kind to its executer, and returns null for any kind not listed. The
-        /// date-range kinds need TermDAL to be a TblButceDonemTraDAL at run time. Otherwise the
-        /// as-cast yields null and reading StartDate throws NullReferenceException.
+        /// Maps the provider kind to its executer, and returns null for any kind not listed.
         /// </summary>
         private static IDataProviderExecuter InternalGetTermValue(ButceDonemTraDAL TermDAL, IProviderInfo ProviderInfo,
                                                                   VBExpressionCompiler VBSCompiler)
