@@ -64,6 +64,11 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             pInput1.IsDynamicComponent = true;
             pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("IncludeBranchTrans", pInput1);
+            pInput1 = new NECOPOPForInput();
+            pInput1.LanguageResource = new LanguageResource(42, 611);
+            pInput1.OrderIndex = 41;
+            pInput1.IsDynamicComponent = true;
+            pInput1.RenderList.Add(new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)));
             base.Add("NotIncludeBranchTrans", pInput1);
         }
     }

@@ -67,6 +67,10 @@ namespace Dorlevel.POPS.Core.Customer.Reports.Common
             pop.LanguageResource = new LanguageResource(5, 1581);
             pop.OrderIndex = 40;
             this.Add("IncludeBranchTrans", pop);
+            //İçinde Bulunduğunuz Şube Hareketleri Gösterilsin
+            pop = new NECOPOPForInput();
+            pop.LanguageResource = new LanguageResource(42, 611);
+            pop.OrderIndex = 41;
             this.Add("NotIncludeBranchTrans", pop);
         }
     }
