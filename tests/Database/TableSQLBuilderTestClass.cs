@@ -27,11 +27,12 @@ namespace Test.Dorlevel.Database
 
     /// <summary>
     /// Stands where the server connection stands: hands out the library's command over an
-    /// unconnected SqlCommand, so the SQL is built and nothing runs.
+    /// unconnected SqlCommand, so the SQL is built and nothing runs; keeps the last one.
     /// </summary>
-    private sealed class NoServerConnection : IDbConnection
+    internal sealed class NoServerConnection : IDbConnection
     {
-      public IDbCommand CreateCommand() { return new RCDBCommand(new SqlCommand(), DataBaseType.MSSQL); }
+      public IDbCommand LastCommand;
+      public IDbCommand CreateCommand() { return LastCommand = new RCDBCommand(new SqlCommand(), DataBaseType.MSSQL); }
       public string ConnectionString { get; set; }
       public int ConnectionTimeout { get { return 0; } }
       public string Database { get { return ""; } }

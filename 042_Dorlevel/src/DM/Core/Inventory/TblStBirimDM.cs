@@ -51,12 +51,12 @@ namespace Dorlevel.DM.Core.Inventory
 		/// </summary>
 		public gtDAL GetUnit(string itemCode, string unitCode, char type)
 		{
-			// Finds a single unit of an item by its unit code, again limited to TIP "S" rows.
+			// Finds a single unit of an item by its unit code, limited to rows of the given TIP.
 			using (SelectQueryBuilder builder = GetNewSelectQueryBuilder(false))
 			{ // creates a new SelectQueryBuilder for the get-operation 
 				builder.AddFilter(new SQLCondition("KOD", SQLOperator.Equal, itemCode));
 				builder.AddFilter(new SQLCondition("OLCUBIRIMI", SQLOperator.Equal, unitCode));
-				builder.AddFilter(new SQLCondition("TIP", SQLOperator.Equal, "S"));
+				builder.AddFilter(new SQLCondition("TIP", SQLOperator.Equal, type));
 
 				return FillBySelectQueryBuilder(builder);  // executes the select-operation
 			}
