@@ -15,6 +15,7 @@ namespace Dorlevel.DAL.Core.Accounting
                 // least 20 characters.
                 data.Date = refKey.Substring(4, 8);
                 data.Time = refKey.Substring(12, 8);
+                data.Code = refKey.Substring(20);
             }
             catch
             {

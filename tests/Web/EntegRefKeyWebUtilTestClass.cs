@@ -1,5 +1,6 @@
 using System.Collections;
 using NUnit.Framework;
+using Dorlevel.DAL.Core.Accounting;
 using Dorlevel.WEB.WebForms.Core.Common;
 using Code = Dorlevel.Catalog.Catalogs.Code.Core;
 
@@ -68,6 +69,18 @@ namespace Test.Dorlevel.Web
       EntegRefKeyWebUtil.GetValue("01", out codeID, out codeIDList);
       Assert.AreEqual(string.Empty, codeID);
       Assert.IsNull(codeIDList);
+    }
+
+    [Test]
+    public void TestCashKeyGivesTheCashCode()
+    {
+      // Module 06: type, income/expense, date, time, then the cash code.
+      CashData data = (CashData)EntegRefKeyParser.Parse("06TG2024011512304500KASA01");
+      Assert.AreEqual('T', data.Type);
+      Assert.AreEqual('G', data.IncomeExpenseType);
+      Assert.AreEqual("20240115", data.Date);
+      Assert.AreEqual("12304500", data.Time);
+      Assert.AreEqual("KASA01", data.Code);
     }
   }
 }
