@@ -84,5 +84,17 @@ namespace Test.Dorlevel.POPS
       // The forecast screen's period column converts through DBPeriodType.
       Assert.AreEqual(typeof(global::Dorlevel.DAL.Core.CRM.MonitoringPeriodType), new CRMForecastPOPS()["PeriodType"].POPType);
     }
+
+    [Test]
+    public void TestFXOpportunityAmountCaptions()
+    {
+      // The FX opportunity amounts take captions 887 to 890 in the order of the plain amounts
+      // (open, sold, lost, total), as the FX lead amounts take 883 to 886.
+      CRMMarketingActivitySummaryPOPS pops = new CRMMarketingActivitySummaryPOPS();
+      Assert.AreEqual(887, pops["FXOpenOpportunityAmount"].LanguageResource.ResourceId);
+      Assert.AreEqual(888, pops["FXSoldOpportunityAmount"].LanguageResource.ResourceId);
+      Assert.AreEqual(889, pops["FXLostOpportunityAmount"].LanguageResource.ResourceId);
+      Assert.AreEqual(890, pops["FXTotalOpportunityAmount"].LanguageResource.ResourceId);
+    }
   }
 }

@@ -131,22 +131,22 @@ namespace Dorlevel.POPS.Core.CRM
             // against the key before reordering.
             Add("FXOpenOpportunityAmount", new NECOPOPForDAL
             {
-                LanguageResource = new Dorlevel.Core.LanguageResource(42, 890),
+                LanguageResource = new Dorlevel.Core.LanguageResource(42, 887),
                 NDSType = Dorlevel.Data.NDSType.Amount
             });
             Add("FXSoldOpportunityAmount", new NECOPOPForDAL
             {
-                LanguageResource = new Dorlevel.Core.LanguageResource(42, 889),
+                LanguageResource = new Dorlevel.Core.LanguageResource(42, 888),
                 NDSType = Dorlevel.Data.NDSType.Amount
             });
             Add("FXLostOpportunityAmount", new NECOPOPForDAL
             {
-                LanguageResource = new Dorlevel.Core.LanguageResource(42, 888),
+                LanguageResource = new Dorlevel.Core.LanguageResource(42, 889),
                 NDSType = Dorlevel.Data.NDSType.Amount
             });
             Add("FXTotalOpportunityAmount", new NECOPOPForDAL
             {
-                LanguageResource = new Dorlevel.Core.LanguageResource(42, 887),
+                LanguageResource = new Dorlevel.Core.LanguageResource(42, 890),
                 NDSType = Dorlevel.Data.NDSType.Amount
             });
         }
