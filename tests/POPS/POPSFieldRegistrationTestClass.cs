@@ -3,6 +3,7 @@ using Dorlevel.Core.UI;
 using Dorlevel.POPS.Core.Budget;
 using Dorlevel.POPS.Core.Common;
 using Dorlevel.POPS.Core.Inventory;
+using Dorlevel.POPS.Core.Invoice;
 
 namespace Test.Dorlevel.POPS
 {
@@ -92,6 +93,14 @@ namespace Test.Dorlevel.POPS
         Assert.AreEqual(1, pop.LookUps.Count);
         Assert.AreEqual("CARI_KOD", pop.LookUps[0].ReturnCodeColName);
       }
+    }
+
+    [Test]
+    public void TestLineFxAmountFormatsAsCurrencyAmount()
+    {
+      // The invoice line's FX amount takes the currency amount's decimals, as FXPrice does.
+      StHarPOPS pops = new StHarPOPS();
+      Assert.AreEqual(global::Dorlevel.Data.NDSType.CurAmount, pops["FxCalculatedAmount"].NDSType);
     }
   }
 }

@@ -46,7 +46,7 @@ namespace Dorlevel.POPS.Core.Invoice
 			// Dövizli Tutar
 			newPOP = new NECOPOPForDAL();
 			newPOP.LanguageResource = new LanguageResource(42, 1232);
-			newPOP.NDSType = NDSType.None;
+			newPOP.NDSType = NDSType.CurAmount;
 			newPOP.IsDynamicComponent = true;
 			// The currency, unit, currency name and project columns are dynamic components tied to
 			// the Scalable package render.
