@@ -96,5 +96,14 @@ namespace Test.Dorlevel.POPS
       Assert.AreEqual(889, pops["FXLostOpportunityAmount"].LanguageResource.ResourceId);
       Assert.AreEqual(890, pops["FXTotalOpportunityAmount"].LanguageResource.ResourceId);
     }
+
+    [Test]
+    public void TestParticipantScreenGradesAreNumbers()
+    {
+      // The participant screen formats the survey grades as amounts, as the answer screen does.
+      UICRMAnkSabitKatilimciEkrPOPS pops = new UICRMAnkSabitKatilimciEkrPOPS();
+      Assert.AreEqual(global::Dorlevel.Data.NDSType.Amount, pops["SurveyGrade"].NDSType);
+      Assert.AreEqual(global::Dorlevel.Data.NDSType.Amount, pops["SurveyAverageGrade"].NDSType);
+    }
   }
 }

@@ -37,14 +37,14 @@ namespace Dorlevel.POPS.Core.CRM
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 2554);
-			// Both grade fields use NDSType.None.
-			pop.NDSType = NDSType.None;
+			// Both grade fields use NDSType.Amount.
+			pop.NDSType = NDSType.Amount;
 			this.Add("SurveyGrade", pop);
 
 
 			pop = new NECOPOPForDAL();
 			pop.LanguageResource = new LanguageResource(42, 2555);
-			pop.NDSType = NDSType.None;
+			pop.NDSType = NDSType.Amount;
 			this.Add("SurveyAverageGrade", pop);
 			#endregion
 		}
