@@ -16,7 +16,8 @@ namespace Dorlevel.WEB.ClientWindow
     [ToolboxItem(false), Serializable]
     public  class WindowsParams
     {
-        private static string salt { get { return "dummy_salt_for_md5"; } }
+        // A random key for this process: the data it signs in a callback is posted straight back to it.
+        private static readonly byte[] salt = new HMACSHA256().Key;
         private static bool PostParamsHashTableExist
         {
             get 
@@ -35,7 +36,7 @@ namespace Dorlevel.WEB.ClientWindow
 
         private byte[] ComputeKey()
         {
-            using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(salt)))
+            using (var hmac = new HMACSHA256(salt))
             {
                 return hmac.ComputeHash(Encoding.UTF8.GetBytes(DataAsString));
             }
