@@ -38,6 +38,19 @@ namespace Test.Dorlevel.Web
     }
 
     [Test]
+    public void TestChangedNumberIsRefused()
+    {
+      Hashtable sent = new Hashtable();
+      sent["QUANTITY"] = 255;
+
+      // The number's low byte (255) is changed to 254 after signing.
+      WindowsParams tampered = RCSerialization.DeSerializeObject(null, WindowsParams.PrepareAsString(sent)) as WindowsParams;
+      tampered.Data[Array.LastIndexOf(tampered.Data, (byte)0xFF)] = 0xFE;
+      string forged = RCSerialization.SerializeObject(tampered);
+      Assert.Catch<Exception>(() => WindowsParams.GetHashTable(forged));
+    }
+
+    [Test]
     public void TestRequestValues()
     {
       HttpRequest request = new HttpRequest("Page.aspx", "http://localhost/erp/Page.aspx", "OpenModeKey=FindRecord");

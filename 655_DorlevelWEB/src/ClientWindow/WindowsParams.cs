@@ -38,7 +38,7 @@ namespace Dorlevel.WEB.ClientWindow
         {
             using (var hmac = new HMACSHA256(salt))
             {
-                return hmac.ComputeHash(Encoding.UTF8.GetBytes(DataAsString));
+                return hmac.ComputeHash(Data);
             }
         }
 
