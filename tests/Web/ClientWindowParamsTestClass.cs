@@ -51,6 +51,27 @@ namespace Test.Dorlevel.Web
     }
 
     [Test]
+    public void TestKeyChangedInBytes255And254IsRefused()
+    {
+      // Find parameters whose key holds a byte 255 or 254, then swap those two values in the key.
+      for (int quantity = 0; ; quantity++)
+      {
+        Hashtable sent = new Hashtable();
+        sent["QUANTITY"] = quantity;
+        WindowsParams tampered = RCSerialization.DeSerializeObject(null, WindowsParams.PrepareAsString(sent)) as WindowsParams;
+        if (Array.IndexOf(tampered.Key, (byte)0xFF) < 0 && Array.IndexOf(tampered.Key, (byte)0xFE) < 0)
+          continue;
+
+        for (int i = 0; i < tampered.Key.Length; i++)
+          if (tampered.Key[i] >= 0xFE)
+            tampered.Key[i] ^= 0x01;
+        string forged = RCSerialization.SerializeObject(tampered);
+        Assert.Catch<Exception>(() => WindowsParams.GetHashTable(forged));
+        return;
+      }
+    }
+
+    [Test]
     public void TestRequestValues()
     {
       HttpRequest request = new HttpRequest("Page.aspx", "http://localhost/erp/Page.aspx", "OpenModeKey=FindRecord");

@@ -7,6 +7,7 @@ using Dorlevel.Resource.Common;
 using Dorlevel.Core;
 using Dorlevel.Core.Serialization;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
@@ -57,7 +58,7 @@ namespace Dorlevel.WEB.ClientWindow
                 TextResource.CantBeNull("GetHashTable.data(obj)")
             );
 
-            if (!Encoding.UTF8.GetString(wp.Key).Equals(Encoding.UTF8.GetString(wp.ComputeKey())))
+            if (!wp.Key.SequenceEqual(wp.ComputeKey()))
             {
                 RCCoreLib.RaiseErr(typeof(RCException<WindowsParams>), TextResource.CouldNotFound("GetHashTable.Key"));
             }
