@@ -19,6 +19,7 @@ using Dorlevel.Database.SQLQuery;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Net;
+using System.Configuration;
 
 [BWFModule(44)]
 [BWFProgram(1)]
@@ -89,13 +90,12 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
             try
         {
             SmtpClient smtp = new SmtpClient(smtpServer);
-            smtp.Port = 25;
+            smtp.Port = smtpPort;
             smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
             // Timeout is in milliseconds, so 500000 allows 500 seconds for the send.
             smtp.Timeout = 500000;
-            NetworkCredential myCreds = new NetworkCredential("SMTP_USER", "SMTP_PASSWORD");
             smtp.UseDefaultCredentials = false;
-            smtp.Credentials = myCreds;
+            smtp.Credentials = credentials;
 
             // Create the message
             MailMessage message = new MailMessage();
@@ -350,7 +350,7 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
                 // An empty body means ERD_WEB returned no rows for the document, and then no mail is
                 // sent.
                 if (!strBody.Equals(""))
-                    SendBlindHTML2("siparis@mailhost.example", strTo.ToString(), "Sipariş Bildirim Mesajı", strBody, "mail.mailhost.example", null, 25, "DORLEVEL");
+                    SendBlindHTML2("siparis@mailhost.example", strTo.ToString(), "Sipariş Bildirim Mesajı", strBody, "mail.mailhost.example", new NetworkCredential(ConfigurationManager.AppSettings["smtpUsername"], ConfigurationManager.AppSettings["smtpPassword"]), 25, "DORLEVEL");
             }
             catch (Exception)
             {
