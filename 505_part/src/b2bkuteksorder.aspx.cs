@@ -242,7 +242,7 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
         // code is not passed as an extra parameter.
         keys.Clear();
         keys.Add("BELGE_KODU", strBelgeNo);
-        DataTable dt = getDataTable("ERD_WEB", keys, "");
+        DataTable dt = getDataTable("ERD_WEB", keys, "SOLSANEX_B2B");
         if (dt.Rows.Count > 0)
         {
             // The header fields come from the first row only, since every row of the procedure
@@ -448,7 +448,7 @@ public class Customization_SOLSANEX_B2B_b2bkuteksorder : B2BContainerPage
 
         try
         {
-            string connection_string = "Password=DB_PASSWORD;User ID=DB_USER;Initial Catalog=deneme;Data Source=dbserver.example";
+            string connection_string = ConfigurationManager.ConnectionStrings[cnn_name].ConnectionString;
             conn = Connection(connection_string);
 
             // cmd_slct is taken as a stored procedure name, not as SQL text.

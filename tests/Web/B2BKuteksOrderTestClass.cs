@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -113,6 +114,44 @@ namespace Test.Dorlevel.Web
         CollectionAssert.Contains(fLines, Base64("orders"));
         CollectionAssert.Contains(fLines, Base64("mailpass"));
         CollectionAssert.Contains(fLines, "RCPT TO:<buyer@example.test>");
+      }
+    }
+
+    [Test]
+    public void TestOrderMailReadsTheNamedDatabase()
+    {
+      // The tests' settings name the order database SOLSANEX_B2B at 127.0.0.1,51433, where a
+      // listener stands in for the database server: the mail's order lines are read from there.
+      int connections = 0;
+      TcpListener database = new TcpListener(IPAddress.Loopback, 51433);
+      database.Start();
+      new Thread(() =>
+      {
+        try
+        {
+          while (true)
+          {
+            database.AcceptTcpClient().Close();
+            Interlocked.Increment(ref connections);
+          }
+        }
+        catch (SocketException) { }
+        catch (ObjectDisposedException) { }
+      }) { IsBackground = true }.Start();
+      try
+      {
+        object page = FormatterServices.GetUninitializedObject(typeof(Customization_SOLSANEX_B2B_b2bkuteksorder));
+        typeof(Customization_SOLSANEX_B2B_b2bkuteksorder).GetField("keys", BindingFlags.Instance | BindingFlags.NonPublic)
+          .SetValue(page, new NameValueCollection());
+        MethodInfo body = typeof(Customization_SOLSANEX_B2B_b2bkuteksorder).GetMethod("mailOlustur", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        // The stand-in answers no database protocol, so the read fails after it connects.
+        Assert.Catch<TargetInvocationException>(() => body.Invoke(page, new object[] { "SIP000000000001" }));
+        Assert.Greater(connections, 0);
+      }
+      finally
+      {
+        database.Stop();
       }
     }
   }
