@@ -197,7 +197,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
     {
         tablename = PanelDesignMain.m_dataTableTemp;
 
-        Dorlevel.Core.Design.DAL.DorlevelDbHelper dbSave = new DorlevelDbHelper("db.example", "GENEL_DB", "<db-user>", "<db-password>");
+        Dorlevel.Core.Design.DAL.DorlevelDbHelper dbSave = new DorlevelDbHelper("db.example", "GENEL_DB", System.Configuration.ConfigurationManager.AppSettings["designDbUsername"], System.Configuration.ConfigurationManager.AppSettings["designDbPassword"]);
         dbSave.BeginBlock();
 
         try
@@ -308,7 +308,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
         using (SqlConnection con = new SqlConnection("Data Source = " + source_db_source
                                          + "; Initial Catalog = " + source_db_catalog + "; "
-                                         + "Persist Security Info = True; User ID = <db-user>; Password = <db-password>"))
+                                         + "Persist Security Info = True; User ID = " + System.Configuration.ConfigurationManager.AppSettings["designDbUsername"] + "; Password = " + System.Configuration.ConfigurationManager.AppSettings["designDbPassword"]))
         {
             if (con.State == System.Data.ConnectionState.Open)
             {
@@ -801,7 +801,7 @@ public partial class NUserControls_NPTemelSet_Design_RCDesignPage : RCBaseContro
 
     public System.Drawing.Image img_download(string item, bool writeToResponse = true)
     {
-        DorlevelDbHelper dbResult = new DorlevelDbHelper("db.example", "GENEL_DB", "<db-user>", "<db-password>");
+        DorlevelDbHelper dbResult = new DorlevelDbHelper("db.example", "GENEL_DB", System.Configuration.ConfigurationManager.AppSettings["designDbUsername"], System.Configuration.ConfigurationManager.AppSettings["designDbPassword"]);
         SqlDataReader dr = dbResult.GetDataReader("SELECT DESIGN_IMAGE FROM RD_DESIGN WHERE DESIGN_ID = '" + (item ?? "").Replace("'", "''") + "'");
         
         System.Drawing.Image image;
