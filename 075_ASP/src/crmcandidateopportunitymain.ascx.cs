@@ -216,7 +216,7 @@ public class CRMCandidateOpportunityBase : RCBusinessUserControl
     #region Private Methods
     private void OnLookUpFilter(LookUpFilterEventArgs args)
     {
-        GetCandOppSQLFilterForOpenState(CustomerCode);
+        args.Filter = GetCandOppSQLFilterForOpenState(CustomerCode);
         if (RCCoreLib.Assigned(fOnCodeLookUpFilter)) fOnCodeLookUpFilter(args);
     }
 

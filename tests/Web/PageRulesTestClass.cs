@@ -14,6 +14,7 @@ using Dorlevel.DAL.Core.Budget;
 using Dorlevel.DAL.Core.CheckPromissoryNotes;
 using Dorlevel.DAL.Core.CRM;
 using Dorlevel.DAL.Core.Customer;
+using Dorlevel.WEB.UI.Common;
 using Dorlevel.WEB.UI.Editors;
 using Infragistics.WebUI.UltraWebNavigator;
 
@@ -150,6 +151,19 @@ namespace Test.Dorlevel.Web
 
       cmd = Render<CRMCariAdayFirsatDAL>((SQLFilter)Call(page, "GetCandOppSQLFilter", "120.01"));
       Assert.AreEqual(1, cmd.Parameters.Count);
+    }
+
+    /// <summary>The code lookup of a customer's candidates/opportunities lists only that customer's open records.</summary>
+    [Test]
+    public void TestCandidateOpportunityCodeLookupFilter()
+    {
+      object page = Page(typeof(CRMCandidateOpportunityBase));
+      page.GetType().GetField("hdnCustomerCode", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, new HiddenField { Value = "120.01" });
+      LookUpFilterEventArgs args = new LookUpFilterEventArgs();
+      Call(page, "OnLookUpFilter", args);
+      IDbCommand cmd = Render<CRMCariAdayFirsatDAL>(args.Filter);
+      StringAssert.Contains("((T1.CARI_KOD = @prm_0) And (T1.DURUM = @prm_1))", cmd.CommandText);
+      Assert.AreEqual("120.01", Value(cmd, 0));
     }
 
     /// <summary>P7 (969_ASP): the budget component tree picks each node's class by the user's role; only readers and role-less users get disabled nodes.</summary>
