@@ -68,7 +68,7 @@ public partial class QuatazaB2BCustomerTransactionReport : RCBusinessUserControl
     {
         string SQL = "SELECT MUSTERI_ADI, CARI_KOD, TARIHI, METIN, VADE_TARIHI, CAST(REPLACE(REPLACE(BORC,'.',''),',','.') AS FLOAT) BORC, CAST(REPLACE(REPLACE(ALACAK,'.',''),',','.') AS FLOAT) ALACAK, CAST(REPLACE(REPLACE(BORC_BAKIYE,'.',''),',','.') AS FLOAT) BORC_BAKIYE, CAST(REPLACE(REPLACE(ALACAK_BAKIYE,'.',''),',','.') AS FLOAT) ALACAK_BAKIYE ";
         SQL += "FROM WBR_RAPOR_CARIHAREKET_ZF067 WHERE ";
-        SQL += RCCoreLib.NotAssigned(custCode) ? " CARI_KOD LIKE '%" + "%'" : " CARI_KOD LIKE '%" + EscapeSqlText(custCode) + "%'";
+        SQL += RCCoreLib.NotAssigned(custCode) ? " CARI_KOD LIKE '%" + "%'" : " CARI_KOD = '" + EscapeSqlText(custCode) + "'";
         SQL += RCCoreLib.Assigned(dateLB) ? " AND (TARIHI <> '' AND CAST(SUBSTRING(TARIHI,4,2)+'.'+SUBSTRING(TARIHI,1,2)+'.'+SUBSTRING(TARIHI,7,4) AS DATETIME) BETWEEN '" + EscapeSqlText(dateLB) + "' AND '" + EscapeSqlText(dateUB) + "')" : "";
         System.Data.DataTable DT = RCCoreLib.Assigned(SQL) ? this.InvokeBll(Catalogs.BLL.Core.B2B.ORDER_BLL, "GetSQLDataTable", SQL) as System.Data.DataTable : new System.Data.DataTable();
 

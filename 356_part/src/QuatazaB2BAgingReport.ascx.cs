@@ -103,7 +103,7 @@ public class QuatazaB2BAgingReport : RCBusinessUserControl
     public void DoButtonDetailClick(string custCode, string dateLB, string dateUB)
     {
         string whereClause = "SELECT CARI_ADI, CARI_KODU, FATURA_TARIHI, ACIKLAMA, VADETARIHI, CAST(REPLACE(REPLACE(TUTAR,'.',''),',','.') AS FLOAT) TUTAR FROM WBR_YASLANDIRMA WHERE ";
-        whereClause += RCCoreLib.NotAssigned(custCode) ? " CARI_KODU LIKE '%%'" :  " CARI_KODU LIKE '%" + SqlQuote(custCode) + "%'";
+        whereClause += RCCoreLib.NotAssigned(custCode) ? " CARI_KODU LIKE '%%'" :  " CARI_KODU = '" + SqlQuote(custCode) + "'";
 
         whereClause += RCCoreLib.Assigned(dateLB) ?
                                       " AND (LEN(FATURA_TARIHI) = 10 AND CAST(SUBSTRING(FATURA_TARIHI,4,2)+'.'+SUBSTRING(FATURA_TARIHI,1,2)+'.'+SUBSTRING(FATURA_TARIHI,7,4) AS DATETIME) BETWEEN '" +

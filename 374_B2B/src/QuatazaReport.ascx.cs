@@ -768,7 +768,7 @@ using System.Data.SqlClient;
                     // start with AND. LIKE '%%' still leaves out rows whose code is NULL. The
                     // unfiltered branch applies only when the checkbox is visible, i.e. for
                     // unlimited users. Other users always get their own CustomerCode.
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU = '" + escapeSql(CustCode.CustomerCode) + "'");
                     filterText = filterText + (chkDate.Checked ? " AND BELGE_TARIHI BETWEEN '" + Convert.ToDateTime(rcdateLB.GetValue()).ToString("MM.dd.yyyy") + "' AND '" + Convert.ToDateTime(rcdateUB.GetValue()).ToString("MM.dd.yyyy") + "'" : "");
                     filterText = filterText + (chkTesAl.Checked ? " AND TESLIM_ALAN_ADI LIKE '%" + escapeSql(txtTesAl.Text.Trim()) + "%'" : "");
                     filterText = filterText + (chkSasNo.Checked ? " AND SAS_NO LIKE '%" + escapeSql(txtSasNo.Text.Trim()) + "%'" : "");
@@ -778,7 +778,7 @@ using System.Data.SqlClient;
                     filterText = filterText + (chkMalAd.Checked ? " AND EXISTS (SELECT MALZEME_ADI FROM WBR_SIPARIS_TUMOZET TUM WHERE OZET.SAS_NO = TUM.SAS_NO AND TUM.MALZEME_ADI LIKE '%" + escapeSql(txtMalAd.Text.Trim()) + "%')" : "");
                     break;
                 case "Faturalar":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU = '" + escapeSql(CustCode.CustomerCode) + "'");
                     filterText = filterText + (chkDate.Checked ? " AND YARATMA_TARIHI BETWEEN '" + Convert.ToDateTime(rcdateLB.GetValue()).ToString("MM.dd.yyyy") + "' AND '" + Convert.ToDateTime(rcdateUB.GetValue()).ToString("MM.dd.yyyy") + "'" : "");
                     filterText = filterText + (chkTesAl.Checked ? " AND TESLIM_ALAN_ADI LIKE '%" + escapeSql(txtTesAl.Text.Trim()) + "%'" : "");
                     // The number is compared without leading zeros, so users can type it as
@@ -787,7 +787,7 @@ using System.Data.SqlClient;
                     filterText = filterText + (chkMalAd.Checked ? " AND MALZEME_ADI LIKE '%" + escapeSql(txtMalAd.Text.Trim()) + "%'" : "");
                     break;
                 case "İrsaliyeler":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU = '" + escapeSql(CustCode.CustomerCode) + "'");
                     // NULL and '00.00.0000' are excluded before the day-first string is rebuilt as
                     // month.day.year and cast. BETWEEN includes both bounds.
                     filterText = filterText + (chkDate.Checked ? " AND (FIILI_MH_TARIHI IS NOT NULL AND FIILI_MH_TARIHI <> '00.00.0000' AND CAST(SUBSTRING(FIILI_MH_TARIHI,4,2)+'.'+SUBSTRING(FIILI_MH_TARIHI,1,2)+'.'+SUBSTRING(FIILI_MH_TARIHI,7,4) AS DATETIME) BETWEEN '" + Convert.ToDateTime(rcdateLB.GetValue()).ToString("MM.dd.yyyy") + "' AND '" + Convert.ToDateTime(rcdateUB.GetValue()).ToString("MM.dd.yyyy") + "')" : "");
@@ -799,26 +799,26 @@ using System.Data.SqlClient;
                     filterText = filterText + " AND FIILI_MH_TARIHI IS NOT NULL";
                     break;
                 case "Yaşlandırma":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KODU LIKE '%%'" : " WHERE CARI_KODU LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KODU LIKE '%%'" : " WHERE CARI_KODU = '" + escapeSql(CustCode.CustomerCode) + "'");
                     // Only 10-character FATURA_TARIHI values (dd.MM.yyyy) go through the
                     // rebuild-and-cast.
                     filterText = filterText + (chkDate.Checked ? " AND (LEN(FATURA_TARIHI) = 10 AND CAST(SUBSTRING(FATURA_TARIHI,4,2)+'.'+SUBSTRING(FATURA_TARIHI,1,2)+'.'+SUBSTRING(FATURA_TARIHI,7,4) AS DATETIME) BETWEEN '" + Convert.ToDateTime(rcdateLB.GetValue()).ToString("MM.dd.yyyy") + "' AND '" + Convert.ToDateTime(rcdateUB.GetValue()).ToString("MM.dd.yyyy") + "')" : "");
                     break;
                 case "Cari Hareket":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KOD LIKE '%%'" : " WHERE CARI_KOD LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KOD LIKE '%%'" : " WHERE CARI_KOD = '" + escapeSql(CustCode.CustomerCode) + "'");
                     // ORDER BY must stay last. It sorts 'Devreden Bakiye' before 'Toplam', so the
                     // carried-forward balance comes first.
                     filterText = filterText + " AND (METIN = 'Toplam' OR METIN = 'Devreden Bakiye') ORDER BY METIN";
                     break;
                 case "Risk":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KOD LIKE '%%'" : " WHERE CARI_KOD LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KOD LIKE '%%'" : " WHERE CARI_KOD = '" + escapeSql(CustCode.CustomerCode) + "'");
                     break;
                 case "Hedef Prim":
                 case "Hedef Prim 2":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE KOD LIKE '%%'" : " WHERE KOD LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE KOD LIKE '%%'" : " WHERE KOD = '" + escapeSql(CustCode.CustomerCode) + "'");
                     break;
                 case "Alt Bayi / Şantiye Satışları":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE SIPARIS_VEREN LIKE '%%'" : " WHERE SIPARIS_VEREN LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE SIPARIS_VEREN LIKE '%%'" : " WHERE SIPARIS_VEREN = '" + escapeSql(CustCode.CustomerCode) + "'");
                     filterText = filterText + (chkDate.Checked ? " AND YARATILMA_TARIHI BETWEEN '" + Convert.ToDateTime(rcdateLB.GetValue()).ToString("MM.dd.yyyy") + "' AND '" + Convert.ToDateTime(rcdateUB.GetValue()).ToString("MM.dd.yyyy") + "'" : "");
                     filterText = filterText + (chkTesAl.Checked ? " AND MUSTERI_KODU LIKE '%" + escapeSql(txtTesAl.Text.Trim()) + "%'" : "");
                     filterText = filterText + (chkMalAd.Checked ? " AND MALZEME_ADI LIKE '%" + escapeSql(txtMalAd.Text.Trim()) + "%'" : "");
@@ -830,13 +830,13 @@ using System.Data.SqlClient;
                     filterText = filterText + " ORDER BY SIPARIS_VEREN_ADI";
                     break;
                 case "Kampanya":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KOD LIKE '%%'" : " WHERE BAYI_KOD LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KOD LIKE '%%'" : " WHERE BAYI_KOD = '" + escapeSql(CustCode.CustomerCode) + "'");
                     break;
                 case "Bayi Satış":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KOD LIKE '%%'" : " WHERE CARI_KOD LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KOD LIKE '%%'" : " WHERE CARI_KOD = '" + escapeSql(CustCode.CustomerCode) + "'");
                     break;
                 case "Açık Siparişler":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE BAYI_KODU LIKE '%%'" : " WHERE BAYI_KODU = '" + escapeSql(CustCode.CustomerCode) + "'");
                     filterText = filterText + (chkDate.Checked ? " AND BELGE_TARIHI BETWEEN '" + Convert.ToDateTime(rcdateLB.GetValue()).ToString("MM.dd.yyyy") + "' AND '" + Convert.ToDateTime(rcdateUB.GetValue()).ToString("MM.dd.yyyy") + "'" : "");
                     filterText = filterText + (chkTesAl.Checked ? " AND TESLIM_ALAN_ADI LIKE '%" + escapeSql(txtTesAl.Text.Trim()) + "%'" : "");
                     filterText = filterText + (chkSasNo.Checked ? " AND SAS_NO LIKE '%" + escapeSql(txtSasNo.Text.Trim()) + "%'" : "");
@@ -846,13 +846,13 @@ using System.Data.SqlClient;
                     filterText = filterText + (chkBekSip.Checked ? " AND ACIK_MIKTAR > 0" : "");
                     break;
                 case "BA-BS Mutabakat":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KODU LIKE '%%'" : " WHERE CARI_KODU LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE CARI_KODU LIKE '%%'" : " WHERE CARI_KODU = '" + escapeSql(CustCode.CustomerCode) + "'");
                     break;
                 case "Çek Listesi":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE ID_COSTOMER LIKE '%%'" : " WHERE ID_COSTOMER LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE ID_COSTOMER LIKE '%%'" : " WHERE ID_COSTOMER = '" + escapeSql(CustCode.CustomerCode) + "'");
                     break;
                 case "Cari Hareket Mutabakat":
-                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE H.CARI_KOD LIKE '%%'" : " WHERE H.CARI_KOD LIKE '%" + escapeSql(CustCode.CustomerCode) + "%'");
+                    filterText = filterText + (chkCustCode.Visible && !chkCustCode.Checked ? " WHERE H.CARI_KOD LIKE '%%'" : " WHERE H.CARI_KOD = '" + escapeSql(CustCode.CustomerCode) + "'");
 		    // H.TARIHI is stored day first. The SUBSTRING order rebuilds it month first (positions
 		    // 4-5 month, 1-2 day, 7-10 year) before the CAST. The upper bound is the first of the
 		    // current month minus one day, i.e. the last day of the previous month. Empty TARIHI
