@@ -582,8 +582,8 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
 
     /// <summary>
     /// This runs before the save so that the email address in TBLFATUEK.ACIK6 is in `to` by the
-    /// time the after-save handler builds the recipient list. The last record is loaded with its
-    /// TBLFATUEK member. The source is then moved to a new record.
+    /// time the after-save handler builds the recipient list. The order being saved is loaded with
+    /// its TBLFATUEK member. The source is then moved to a new record.
     /// </summary>
     private void Customization_VeltanexB2B_OnBeforePersistentSave()
     {
@@ -593,7 +593,7 @@ public partial class Customization_VeltanexB2B : B2BContainerPage
         orderDS.OnCollectActiveMembers += new OnCollectActiveMembers(orderDS_OnCollectActiveMembers);
         Controls.Add(orderDS);
         B2BWebHelper.PrepareDS(orderDS, this);
-        orderDS.Navigate(DBNavigation.Last);
+        orderDS.Navigate(DBNavigation.Current);
 
         DataTable dt = orderDS.DataTable.Rows[0]["TBLFATUEK"] as DataTable;
         to = Convert.ToString(dt.Rows[0]["ACIK6"]);
