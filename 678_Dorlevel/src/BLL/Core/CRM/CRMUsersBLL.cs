@@ -920,8 +920,9 @@ namespace Dorlevel.BLL.Core.CRM
         /// There are three modes. With group sharing and user-level secrecy, the filter is
         /// sub-users' records OR group users' records that are not marked 'E'. With group sharing
         /// but no secrecy, it is all users' records. Without group sharing, it is sub-users'
-        /// records only. An empty user string adds no condition, so the returned OR group is never
-        /// null but may hold no conditions at all.
+        /// records only. An empty sub-user or all-user string adds no condition, so the returned OR
+        /// group is never null but may hold no conditions at all. An empty group-user string makes
+        /// the group users' part match no record.
         /// </summary>
         public static SQLOrGroup GetViewDataConstraintFilter(CRMRightControlType ControlType)
         {
@@ -952,10 +953,13 @@ namespace Dorlevel.BLL.Core.CRM
                     {                            
                         GrpLevelSecrecyFilter.Filters.Add(new SQLInCondition("CRMKULKOD", GetSplittedUserList(groupUserStr)));
                     }
+                    else
+                    {
+                        // No group users: this group matches no record, so only sub-users'
+                        // records are shown.
+                        GrpLevelSecrecyFilter.Filters.Add(new SQLFalseCondition());
+                    }
 
-                    // If the group-user string came back empty, no IN condition was added above.
-                    // This group then holds only the GIZLI test and matches every record whose
-                    // GIZLI is not 'E', whoever owns it.
                     GrpLevelSecrecyFilter.Filters.Add(new SQLCondition("GIZLI", SQLOperator.NotEqual, Convert.ToChar("E")));
 
                     retFilter.Filters.Add(GrpLevelSecrecyFilter);
