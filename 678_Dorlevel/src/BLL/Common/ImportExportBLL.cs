@@ -529,6 +529,7 @@ namespace Dorlevel.BLL.Common
                             {
                                 (per as Dorlevel.Database.DAL.INECOPersistDML).InsertOne(newDAL);
                                 (per as Dorlevel.Database.DAL.INECOPersistDML).UpdateMultiple(oldDAL.ToArray());
+                                scope.Complete();
 
                                 mssg = LanguageContext.GetResource(RES_SUCCESS);
                             }
