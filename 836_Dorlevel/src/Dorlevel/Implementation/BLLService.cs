@@ -96,6 +96,9 @@ namespace Dorlevel.Implementation
                     t = TypeCaching.GetCachedType(allParams["_BLLCLASSNAME"].ToString());
                 }
 
+                //every business, data manager and service class that callers name is in this library (FormerAssemblies)
+                RaiseErrByCondition(!t.Assembly.Equals(typeof(BLLService).Assembly), TextResource.XCantBeY("InvokeBLL type " + t.FullName, "a type of another assembly"));
+
                 try
                 {
                     string methodName = allParams["_METHODNAME"].ToString();
