@@ -47,8 +47,8 @@ public partial class NetLiteLogin : RCBusinessPage
         {
             logonDetail.Session.AddCustomParam(Dorlevel.WEB.WebForms.DualDataKeys.Core.Login.NetLiteLogin, logonDetail.UserName);
             AddUserToSession(true, logonDetail);
+            FormsAuthentication.RedirectFromLoginPage(logonDetail.UserName, false);
         }
-        FormsAuthentication.RedirectFromLoginPage(logonDetail.UserName, false);
     }
 
     private Control CreateDetailLinkComponent(string CompName)
