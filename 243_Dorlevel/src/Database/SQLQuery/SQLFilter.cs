@@ -416,7 +416,7 @@ namespace Dorlevel.Database.SQLQuery
             string searchText = AddLikeParameter(cmd, "%" + this.fValue.ToString() + "%");
             // Negating "(like) or (is null)" means rows whose column is NULL are left out as well
             // as rows that match the pattern; only non-null, non-matching rows pass.
-            return "NOT(( " + fieldName + SQLUtils.AsSQL(this.fSQlOpr) + searchText + ") or ("
+            return "NOT(( " + fieldName + SQLUtils.AsSQL(SQLOperator.Like) + searchText + ") or ("
                 + fieldName + SQLUtils.AsSQL(SQLOperator.IsNull)
                 + " NULL " + "))";
         }

@@ -53,13 +53,13 @@ namespace Dorlevel.Database.SQLQuery
                 case SQLOperator.NotEqual:
                     return " <> ";
                 case SQLOperator.Like:
-                case SQLOperator.NotLike:
                 case SQLOperator.StartsWith:
                 case SQLOperator.EndsWith:
                 case SQLOperator.Contains:
                     return " LIKE ";
-                // The three negated pattern operators share NOT LIKE, so the wildcard placement
+                // The four negated pattern operators share NOT LIKE, so the wildcard placement
                 // must come from the value.
+                case SQLOperator.NotLike:
                 case SQLOperator.DoesNotStartWith:
                 case SQLOperator.DoesNotEndWith:
                 case SQLOperator.DoesNotContain:
