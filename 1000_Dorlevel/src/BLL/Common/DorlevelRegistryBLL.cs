@@ -19,7 +19,7 @@ namespace Dorlevel.BLL.Common
     {
         DorlevelRegistryDM NetRegDM;
         DorlevelRegistryDAL NetRegDAL;
-        ASCIIEncoding enc = new ASCIIEncoding();
+        UTF8Encoding enc = new UTF8Encoding();
 
         string fKey;
         string fFullKeyString;
@@ -332,7 +332,8 @@ namespace Dorlevel.BLL.Common
             else
             {
                 RDAL.RegNumberVal = 0;
-                // ASCII encoding stores any non-ASCII character as "?".
+                // UTF-8 keeps every character and writes ASCII text as the same bytes as ASCII, so
+                // values stored before read back unchanged.
                 RDAL.RegBlobVal = enc.GetBytes(value);
             }
         }
