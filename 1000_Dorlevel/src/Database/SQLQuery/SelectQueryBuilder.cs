@@ -601,7 +601,7 @@ namespace Dorlevel.Database.SQLQuery
         /// </summary>
         protected override string GetSQLForMaxRecord(string sql)
         {
-            return "SELECT /*+ FIRST_ROWS */ " + GetSelectedFields(true) + "FROM (" + sql + ") " + "WHERE ROWNUM <= " + MaxRecord;
+            return "SELECT /*+ FIRST_ROWS */ " + GetSelectedFields(false) + " FROM (" + sql + ") " + "WHERE ROWNUM <= " + MaxRecord;
         }
 
         public OraSelectQueryBuilder(OnGetDataColumn onGetDataColumn)
