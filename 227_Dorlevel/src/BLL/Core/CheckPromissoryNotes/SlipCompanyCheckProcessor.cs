@@ -194,13 +194,15 @@ namespace Dorlevel.BLL.Core.CheckPromissoryNotes
             // a BordroMasBCekEDAL, or result is null and the walk fails.
             BordroMasBCekEDAL result = base.DoPrepareData(dalObject) as BordroMasBCekEDAL;
             result.Items.MoveFirst();
-            // Every line in Items gets IssuedSlipNo set to the header's SlipNo, whatever its row
-            // state, so each issued line carries the number of the slip that issued it. With no
+            // Every live line in Items gets IssuedSlipNo set to the header's SlipNo, so each issued
+            // line carries the number of the slip that issued it. Lines marked deleted are
+            // skipped, because ADO.NET throws when a deleted row's values are written. With no
             // lines, nothing is stamped.
             while (!result.Items.EOF)
             {
                 //VERİ ATAMALARI
-                result.Items.IssuedSlipNo = result.SlipNo; //Etiket = Bordro No
+                if (result.Items.CurrentRow.RowState != System.Data.DataRowState.Deleted)
+                    result.Items.IssuedSlipNo = result.SlipNo; //Etiket = Bordro No
 
                 // The cursor advances unconditionally, so the walk always reaches EOF.
                 result.Items.MoveNext();
