@@ -10,7 +10,7 @@ namespace Dorlevel.DM.Core.RQ
     {
         protected override DALBaseValidation<T> GetDALValidationInstance()
         {
-            return new TEKLIFMASValidation() as DALBaseValidation<T>;
+            return new TEKLIFMASValidation<T>();
         }
     }
 }

@@ -11,9 +11,9 @@ namespace Dorlevel.DM.Core.RQ
     using Dorlevel.DAL.Core.Inventory;
   using Dorlevel.DAL.Core.Invoice;
 
-    public class TEKLIFMASValidation : DALBaseValidation<TEKLIFMASDAL>
+    public class TEKLIFMASValidation<T> : DALBaseValidation<T> where T : TBLTEKLIFMASDAL
     {
-        protected override void DoAfterNewRecord(TEKLIFMASDAL persistObject)
+        protected override void DoAfterNewRecord(T persistObject)
         {
             base.DoAfterNewRecord(persistObject);
 
@@ -22,7 +22,7 @@ namespace Dorlevel.DM.Core.RQ
             persistObject.EntityId = 2;
         }
 
-        protected override void DoBeforePost(TEKLIFMASDAL dalObject)
+        protected override void DoBeforePost(T dalObject)
         {
             base.DoBeforePost(dalObject);
         }

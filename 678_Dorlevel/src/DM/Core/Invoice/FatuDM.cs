@@ -18,9 +18,9 @@ namespace Dorlevel.DM.Core.Invoice
     /// <summary>
     /// Sets defaults on new order records: today's date and entity 2.
     /// </summary>
-    public class SipamasValidation : DALBaseValidation<SipamasDAL>
+    public class SipamasValidation<T> : DALBaseValidation<T> where T : TBLSipamasDAL
     {
-        protected override void DoAfterNewRecord(SipamasDAL persistObject)
+        protected override void DoAfterNewRecord(T persistObject)
         {
             base.DoAfterNewRecord(persistObject);
             // DateTime.Today carries no time of day, so the record is stamped at midnight.
@@ -28,7 +28,7 @@ namespace Dorlevel.DM.Core.Invoice
             persistObject.EntityId = 2;
         }
 
-        protected override void DoBeforePost(SipamasDAL dalObject)
+        protected override void DoBeforePost(T dalObject)
         {
             base.DoBeforePost(dalObject);
         }
@@ -115,7 +115,7 @@ namespace Dorlevel.DM.Core.Invoice
     {
         protected override DALBaseValidation<T> GetDALValidationInstance()
         {
-            return new SipamasValidation() as DALBaseValidation<T>;
+            return new SipamasValidation<T>();
         }
     }
 
