@@ -453,6 +453,10 @@ public partial class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits : RCW
                     {
                         foreach (DataRow rowLocal in localDataView.CreateNDataView().Rows)
                         {
+                            // Only this item's own row, matched on its ID, takes the item's values.
+                            if (!object.Equals(Convert.ToString(rowLocal[INVScaleUnit._VIEW.ID]), Convert.ToString(((RCTextEdit)item.FindControl("rcteScaleUnitID")).Value)))
+                                continue;
+
                             DataRow datarow = rowLocal.CreateNDataRow();
 
                             datarow[INVScaleUnit._VIEW.MULTSCALEID] = hfItemCode.Value;
@@ -547,14 +551,18 @@ public partial class NUserControls_NPTemelSet_Inventory_MultipleScaleUnits : RCW
 
                 if (aRow == null)
                 {
-                    // Adds an empty row to the session view. Its pending changes are then filled
-                    // from this item and written with the ChangeRow command.
+                    // Adds an empty row to the session view. That row is then filled from this
+                    // item, and the pending changes are written with the ChangeRow command.
                     aRow = mMultipleScaleUnitsDataView.CreateNDataView().AddNewRow();
 
                     localDataView = mMultipleScaleUnitsDataView.CreateNDataView().GetChanges();
 
                     foreach (DataRow rowLocal in localDataView.CreateNDataView().Rows)
                     {
+                        // Only the new row takes this item's values; other pending rows keep theirs.
+                        if (!object.Equals(rowLocal[INVScaleUnit._VIEW.ID], aRow[INVScaleUnit._VIEW.ID]))
+                            continue;
+
                         DataRow datarow = rowLocal.CreateNDataRow();
 
                         datarow[INVScaleUnit._VIEW.MULTSCALEID] = hfItemCode.Value;
