@@ -768,7 +768,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
                                     // Only expanded categories are written back, because their
                                     // controls are the only ones CreateGrid created on this
                                     // request.
-                                    if (!category.Hide && !propdesc.IsReadOnly)
+                                    if (category.Hide && !propdesc.IsReadOnly)
                                     {
                                         eachVale = propdesc.Converter.ConvertFromString(valuebox.Text);
                                         // An exception from the setter leaves the property
@@ -796,7 +796,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
                                 if (ddlist.Text == "") eachVale = null;
                                 else
                                 {
-                                    if (!category.Hide && !propdesc.IsReadOnly)
+                                    if (category.Hide && !propdesc.IsReadOnly)
                                     {
                                         eachVale = propdesc.Converter.ConvertFromString(ddlist.Text);
                                         try
@@ -836,7 +836,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
                                                     // category and its parent property are expanded,
                                                     // which are the same conditions under which
                                                     // CreateGrid draws its row.
-                                                    if (!category.Hide && !prpty.Hide && !p.IsReadOnly)
+                                                    if (category.Hide && prpty.Hide && !p.IsReadOnly)
                                                         try
                                                         {
                                                             eachVale = p.Converter.ConvertFromString(valuebox.Text);
@@ -860,7 +860,7 @@ public class PropertyGridControl : System.Web.UI.UserControl
                                                 if (ddl.Text == "") eachVale = null;
                                                 else
                                                 {
-                                                    if (!category.Hide && !prpty.Hide && !p.IsReadOnly)
+                                                    if (category.Hide && prpty.Hide && !p.IsReadOnly)
                                                     {
                                                         eachVale = p.Converter.ConvertFromString(ddl.Text);
                                                         try
