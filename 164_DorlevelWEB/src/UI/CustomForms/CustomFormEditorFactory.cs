@@ -165,9 +165,9 @@ namespace Dorlevel.WEB.UI.CustomForms {
         private abstract class CreateInputBox<gtIB> : CreateControl<gtIB> where gtIB : InputBox {
             protected override void SetProperties(gtIB fb) {
                 base.SetProperties(fb);
-                // Replaces the Enabled value copied from fb in the base. Master fields are always
-                // disabled, and all other fields are always enabled.
-                fWC.Enabled = !fb.IsMasterField;
+                // Master fields are always disabled; all other fields keep the Enabled value
+                // copied from fb in the base.
+                fWC.Enabled = fb.Enabled && !fb.IsMasterField;
 
                 // Master fields get no data field or popup key, so they are never bound.
                 if (!fb.IsMasterField) {
