@@ -12,8 +12,8 @@ using Dorlevel.Database;
 namespace Dorlevel.WEB.WebForms.Core.Common
 {
     /// <summary>
-    /// Base data control that turns a finished save or cancel into a call to DoAfterInsert,
-    /// DoAfterUpdate or DoAfterDelete.
+    /// Base data control that turns a finished save into a call to DoAfterInsert or DoAfterUpdate;
+    /// a cancelled edit reloads the record and calls no hook.
     /// </summary>
     public class TSROPDataUserControl<N, P> : RCDataUserControl<N, P>
         where N : NECOUI<P>
@@ -68,7 +68,7 @@ namespace Dorlevel.WEB.WebForms.Core.Common
 
         void CallAfterNavigation(DBNavigation navigationType)
         {
-            // Only the captured state decides. Browse, and a cancelled Insert, run no hook.
+            // Only the captured state decides. Browse and a cancel run no hook.
             switch (fDataState)
             {
                 case RCDataState.Insert:
@@ -93,7 +93,6 @@ namespace Dorlevel.WEB.WebForms.Core.Common
                         ActiveDataSource.PKValues = fSerializedPKValues;
 
                         ActiveDataSource.Navigate(DBNavigation.Current);
-                        DoAfterDelete();
                     }
                     break;
             }
