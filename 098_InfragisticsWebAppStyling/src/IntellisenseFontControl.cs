@@ -40,15 +40,36 @@ namespace Infragistics.Web.AppStyling
         private void InitUI()
         {
             fontPicker.ValueChanged += new System.EventHandler(Font_Changed);
+            fontPicker.KeyDown += new KeyEventHandler(fontPicker_KeyDown);
+            fontPicker.KeyUp += new KeyEventHandler(fontPicker_KeyUp);
             // DropDown style lets the user type a name that is not in the list.
             this.fontPicker.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
         }
 
+        /// <summary>
+        /// True while a key typed in the editor is down, so the change it makes is not forwarded.
+        /// </summary>
+        private bool typing;
+
+        private void fontPicker_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter forwards the name typed so far; the popup then commits it and closes.
+            typing = e.KeyCode != Keys.Enter;
+            if (!typing)
+                OnValueChanged();
+        }
+
+        private void fontPicker_KeyUp(object sender, KeyEventArgs e)
+        {
+            typing = false;
+        }
+
         private void Font_Changed(object sender, EventArgs e)
         {
-            // Every change to the editor's value is forwarded, including each change made while
-            // typing.
-            OnValueChanged();
+            // A name picked from the list is forwarded at once; a change made while typing waits
+            // for Enter.
+            if (!typing)
+                OnValueChanged();
         }
 
         public string GetFontName()
