@@ -541,12 +541,13 @@ public partial class NUserControls_NPTemelSet_CheckPromissoryNotes_Common_SlipMa
         switch (currentState)
         {
             case RCDataState.Normal:
-                ActiveSlipNo = string.Empty;
+                // A browsed slip is a stored one. Its number comes from the BORDRONO column of the
+                // first row. It is empty when the table is null or has no rows.
+                ActiveSlipNo = RCCoreLib.Assigned(dataTable) && dataTable.Rows.Count > 0 ? dataTable.Rows[0]["BORDRONO"].ToString() : string.Empty;
                 break;
             case RCDataState.Insert:
-                // The slip number comes from the BORDRONO column of the first row. It is empty
-                // when the table is null or has no rows.
-                ActiveSlipNo = RCCoreLib.Assigned(dataTable) && dataTable.Rows.Count > 0 ? dataTable.Rows[0]["BORDRONO"].ToString() : string.Empty;
+                // A new slip has no stored number.
+                ActiveSlipNo = string.Empty;
                 break;
         }
 
