@@ -21,7 +21,7 @@ public class NPTemelSet_Budget_BudgetReport : BudgetReportWPage<BudgetReportUI, 
     protected RCLabel RCReportTypeLbl;
     protected RCRadioButtonList RCReportTypeRdg;
     protected RCLabel cbDataProvidersLbl;
-    protected RCRadioButtonList cbDataProviders;
+    protected RCCheckBoxList cbDataProviders;
     protected RCLabel rclblIsPercentageDev;
     protected RCCheckBox rcchbIsPercentageDev;
     protected RCLabel RCCalcRatioLbl;

@@ -142,9 +142,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Dorlevel.WEB.UI.Editors.RCRadioButtonList @__BuildControlcbDataProviders() {
-            global::Dorlevel.WEB.UI.Editors.RCRadioButtonList @__ctrl;
-            @__ctrl = new global::Dorlevel.WEB.UI.Editors.RCRadioButtonList();
+        private global::Dorlevel.WEB.UI.Editors.RCCheckBoxList @__BuildControlcbDataProviders() {
+            global::Dorlevel.WEB.UI.Editors.RCCheckBoxList @__ctrl;
+            @__ctrl = new global::Dorlevel.WEB.UI.Editors.RCCheckBoxList();
             this.cbDataProviders = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -234,7 +234,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        </td>\r\n        <td>\r\n            "));
 
-            global::Dorlevel.WEB.UI.Editors.RCRadioButtonList @__ctrl4 = this.@__BuildControlcbDataProviders();
+            global::Dorlevel.WEB.UI.Editors.RCCheckBoxList @__ctrl4 = this.@__BuildControlcbDataProviders();
 
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        </td>\r\n    </tr>\r\n    <tr>\r\n        <td align=\"left\">\r\n            "));
