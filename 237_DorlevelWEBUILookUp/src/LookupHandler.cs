@@ -17,10 +17,11 @@ namespace Dorlevel.WEB.UI.LookUp
             context.Response.ContentType = "text/plain";
             HttpRequest request = context.Request;
 
-            context.Cache.Remove("lookupDynamicFilter");
+            // The cache is application-wide, so each entry is kept under the user's session id.
+            context.Cache.Remove("lookupDynamicFilter" + context.Session.SessionID);
             string dynFilter = request.Form["dynamicFilter"];
             if (RCCoreLib.Assigned(dynFilter)) 
-                context.Cache.Add("lookupDynamicFilter", dynFilter, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
+                context.Cache.Add("lookupDynamicFilter" + context.Session.SessionID, dynFilter, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
                                      TimeSpan.FromMinutes(1), System.Web.Caching.CacheItemPriority.Low, null);
 
 
@@ -43,8 +44,8 @@ namespace Dorlevel.WEB.UI.LookUp
             else
                 pagePathAndName += '&';
 
-            context.Cache.Remove("lookupcallerui");
-            context.Cache.Add("lookupcallerui", callerUI, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
+            context.Cache.Remove("lookupcallerui" + context.Session.SessionID);
+            context.Cache.Add("lookupcallerui" + context.Session.SessionID, callerUI, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
                                      TimeSpan.FromMinutes(1), System.Web.Caching.CacheItemPriority.Low, null);
 
                 pagePathAndName = pagePathAndName + (   "width=" + mWidth.ToString() +

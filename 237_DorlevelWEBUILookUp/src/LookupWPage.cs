@@ -56,8 +56,10 @@ namespace Dorlevel.WEB.UI.LookUp
         {
             if (InternalCallerUI.NotAssigned())
             {
-                InternalCallerUI = Convert.ToString(HttpRuntime.Cache[RCLookupConstants.CallerUICachekey]);
-                HttpRuntime.Cache.Remove(RCLookupConstants.CallerUICachekey);
+                // LookupHandler keeps the caller UI under the session id of the user who opened the
+                // lookup.
+                InternalCallerUI = Convert.ToString(HttpRuntime.Cache[RCLookupConstants.CallerUICachekey + HttpContext.Current.Session.SessionID]);
+                HttpRuntime.Cache.Remove(RCLookupConstants.CallerUICachekey + HttpContext.Current.Session.SessionID);
             }
             return System.Text.Encoding.Default.GetString(Convert.FromBase64String(InternalCallerUI));
         }

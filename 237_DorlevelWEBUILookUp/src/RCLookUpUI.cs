@@ -730,10 +730,11 @@ namespace Dorlevel.WEB.UI.LookUp
             if (!this.Page.IsPostBack)
             {
                 SQLAndGroup filters = new SQLAndGroup();
-                // HttpRuntime.Cache is application-wide. The entry is removed right after reading,
-                // so only the first non-postback load after it is set applies it.
-                object filterstring = HttpRuntime.Cache["lookupDynamicFilter"];
-                HttpRuntime.Cache.Remove("lookupDynamicFilter");
+                // HttpRuntime.Cache is application-wide, so the entry is kept under the session id.
+                // It is removed right after reading, so only the first non-postback load after it
+                // is set applies it.
+                object filterstring = HttpRuntime.Cache["lookupDynamicFilter" + HttpContext.Current.Session.SessionID];
+                HttpRuntime.Cache.Remove("lookupDynamicFilter" + HttpContext.Current.Session.SessionID);
                 if (RCCoreLib.Assigned(filterstring))
                 {
                     // The cached value is Base64 text, decoded with the system's default ANSI code
