@@ -226,7 +226,7 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
 
     private void NavigateNewRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.First);
+        ActiveDataSource.Navigate(DBNavigation.New);
     }
 
     private void NavigateCurrentRecord()
@@ -254,8 +254,8 @@ public class NUserControls_NPTemelSet_CRM_CRMSurveyCategoryEntry : RCDataUserCon
 
         NavigateCurrentRecord();
 
-        // If the lookup by code leaves the source in Insert state, the source navigates to
-        // First.
+        // If the lookup by code leaves the source in Insert state, a new record is opened; it
+        // keeps the typed code, because PBackType is still CodeChanged.
         if (ActiveDataSource.DataState == RCDataState.Insert)
             NavigateNewRecord();
 
