@@ -473,8 +473,8 @@ public partial class NUserControls_NPCommon_RCTemplateDesigner : RCDataUserContr
     {
       string code = this.txtkod.Text;
 
-      // The template id is looked up by code within the current module and program.
-      FDesingId = this.UIObject.GetTemplateId(code, PackageType.TEMELSET, fModuleNo, fProgNo);
+      // The template id is looked up by code within the current package, module and program.
+      FDesingId = this.UIObject.GetTemplateId(code, fPackageType, fModuleNo, fProgNo);
 
       // Filters are cleared so FetchRecord is not limited by the filter set during navigation.
       this.ActiveDataSource.Filters = null;
