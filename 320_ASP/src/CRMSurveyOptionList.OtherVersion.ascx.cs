@@ -82,14 +82,13 @@ public partial class NUserControls_NPTemelSet_CRM_Survey_CRMSurveyOptionList : D
         TextBox txtOpDesc = (TextBox)gvOptions.Rows[e.RowIndex].FindControl("txtOpDesc");
         TextBox txtOpWeight = (TextBox)gvOptions.Rows[e.RowIndex].FindControl("txtOpWeight");
 
-        // The old entry is removed before the new weight is checked, so saving with an unchanged
-        // weight does not collide with itself. A weight held by another option leaves this option
-        // out of the list.
+        // The old entry is replaced only when the new weight is its own or free, so saving with an
+        // unchanged weight does not collide with itself. A weight held by another option leaves
+        // this option as it was.
         string oldKey = (string)e.Keys[0];
-        CurrentViewState.Remove(decimal.Parse(oldKey));
-
-        if (!CurrentViewState.ContainsKey(decimal.Parse(txtOpWeight.Text)))
+        if (decimal.Parse(oldKey) == decimal.Parse(txtOpWeight.Text) || !CurrentViewState.ContainsKey(decimal.Parse(txtOpWeight.Text)))
         {
+            CurrentViewState.Remove(decimal.Parse(oldKey));
             CurrentViewState[decimal.Parse(txtOpWeight.Text)] = txtOpDesc.Text;
         }
 
