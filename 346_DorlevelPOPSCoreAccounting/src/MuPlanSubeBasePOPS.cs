@@ -61,7 +61,7 @@ namespace Dorlevel.POPS.Core.Accounting
             // the rest.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
-            // Amounts are Float, so a value such as 1250.75 is accepted.
+            // Amounts are Amount, so a value such as 1250.75 is accepted.
             popFor.NDSType = NDSType.Amount;
             this.Add("CreditAmountMonth1", popFor);
 
@@ -170,7 +170,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             #region DebitAmountMonth1
 
-            // Debit amounts use the same Float type as credit amounts, so both sides of a month
+            // Debit amounts use the same Amount type as credit amounts, so both sides of a month
             // accept the same format.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
@@ -280,8 +280,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             #region CreditQuantityMonth1
 
-            // Quantities are Int, not Float. A count of 3 fits, but a fractional value does not
-            // fit this type.
+            // Quantities set None, like the reserved float fields.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.NDSType = NDSType.None;
@@ -390,7 +389,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
             #region DebitQuantityMonth1
 
-            // Debit quantities mirror the credit quantities, also Int, across months 1 to 12.
+            // Debit quantities mirror the credit quantities, also None, across months 1 to 12.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.NDSType = NDSType.None;
@@ -580,7 +579,7 @@ namespace Dorlevel.POPS.Core.Accounting
             #region ReservedInt1
 
             // ReservedInt fields set no NDSType, so they keep whatever NECOPOPForDAL starts with.
-            // The monthly quantities set Int explicitly.
+            // The monthly quantities set None explicitly.
             popFor = new NECOPOPForDAL();
             popFor.LanguageResource = new LanguageResource(12, 0);
             popFor.OrderIndex = 11;
