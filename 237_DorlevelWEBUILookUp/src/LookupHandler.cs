@@ -44,8 +44,8 @@ namespace Dorlevel.WEB.UI.LookUp
             else
                 pagePathAndName += '&';
 
-            context.Cache.Remove("lookupcallerui" + context.Session.SessionID);
-            context.Cache.Add("lookupcallerui" + context.Session.SessionID, callerUI, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
+            context.Cache.Remove(RCLookupConstants.CallerUICachekey + context.Session.SessionID);
+            context.Cache.Add(RCLookupConstants.CallerUICachekey + context.Session.SessionID, callerUI, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
                                      TimeSpan.FromMinutes(1), System.Web.Caching.CacheItemPriority.Low, null);
 
                 pagePathAndName = pagePathAndName + (   "width=" + mWidth.ToString() +
