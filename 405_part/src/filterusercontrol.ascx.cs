@@ -624,9 +624,9 @@ public class FilterUserControl : Dorlevel.WEB.UI.RCBusinessUserControl, IValueMa
   {
     try
     {
-      // Text that is not a GroupPart sets GroupPart to null through "as". A failed deserialization
-      // is swallowed and leaves the current tree unchanged.
-      GroupPart = RCSerialization.DeSerializeObject(this, contentData) as GroupPart;
+      // Text that is not a GroupPart keeps the current tree. A failed deserialization is swallowed
+      // and leaves the current tree unchanged too.
+      GroupPart = RCSerialization.DeSerializeObject(this, contentData) as GroupPart ?? GroupPart;
       ChildControlsCreated = false;
     }
     catch (Exception)
