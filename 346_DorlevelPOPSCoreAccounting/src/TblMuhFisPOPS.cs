@@ -327,7 +327,7 @@ namespace Dorlevel.POPS.Core.Accounting
 
                 RenderList = { new POPRenderData(new POPPackageRender(PackageMajorVersionType.pmvtLowest)) },
 
-				NDSType = NDSType.None
+				NDSType = NDSType.CurAmount
 			});
 
 			#endregion
