@@ -414,12 +414,12 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
                                     // in FooterExpressions decides.
                                     switch (func.Function)
                                     {
-                                        case RMFooterExpressionFunction.Last:
+                                        case RMFooterExpressionFunction.Sum:
                                             {
                                                 k = 1;
                                                 break;
                                             }
-                                        case RMFooterExpressionFunction.Sum:
+                                        case RMFooterExpressionFunction.Avg:
                                             {
                                                 k = 2;
                                                 break;
@@ -444,7 +444,7 @@ public partial class NPCommon_ReportModule_ReportEditorTest : TsReportWPage<Repo
                                                 k = 6;
                                                 break;
                                             }
-                                        case RMFooterExpressionFunction.Avg:
+                                        case RMFooterExpressionFunction.Last:
                                             {
                                                 k = 7;
                                                 break;
