@@ -356,7 +356,7 @@ namespace Dorlevel.WEB
                 if (PartManager.ActiveDPartID == DPBudgetMasInfo.DPartID)
                 {
                     BudgetUserRole userRole = (BudgetUserRole)DPBudgetMasInfo.GetData("UserRole");
-                    if ((userRole != BudgetUserRole.Reader || userRole != BudgetUserRole.Owner) && PartManager.CheckDisplayCondition("DPCompReg") && ((BudgetStatus)DPBudgetMasInfo.GetData("Status")) == BudgetStatus.Preparing)
+                    if ((userRole != BudgetUserRole.Reader && userRole != BudgetUserRole.None) && PartManager.CheckDisplayCondition("DPCompReg") && ((BudgetStatus)DPBudgetMasInfo.GetData("Status")) == BudgetStatus.Preparing)
                         actions.Add(new UILocalAction(new UIActionData("RegisterComponent") { Description = new LanguageResource(45, 413), Group = new LanguageResource(45, 388) }));
                 }
             }
