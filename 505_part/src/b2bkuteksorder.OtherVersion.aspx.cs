@@ -152,7 +152,7 @@ public partial class Customization_SOLSANEX_B2B_b2bkuteksorder : System.Web.UI.P
        // basket.
        SIPItems.SetItemResults(Preview.GetSaveItemList());
 
-       SaveItemResult result = new SaveItemResult();
+       SaveItemResult result = SIPItems.Save();
 
         PNLLabel.Visible = true;
         AINFO.SetMessage(string.Format("Sipariş numaranız : {0}", Convert.ToString(result.RefNo)));
