@@ -462,9 +462,9 @@ namespace Dorlevel.RCReporting.Core.Accounting
                 // condition meant for the join must be added before it is closed, and moving the
                 // close breaks the SQL.
                 sbSelect.Append(" FROM " + RCDBCoreLib.GetDBFromTable("MUHFIS") + " INNER JOIN " + RCDBCoreLib.GetDBFromTable("MUHMAS") + " ON ((MUHFIS.AY_KODU = MUHMAS.AY_KODU) AND (MUHFIS.FISNO = MUHMAS.MAS_FISNO)");
-                // For Opening no voucher-type condition is added, so vouchers of every type are
+                // For All no voucher-type condition is added, so vouchers of every type are
                 // included.
-                if (inputData.VoucherType != Dorlevel.DAL.Core.Common.VoucherType.OpeningVoucher)
+                if (inputData.VoucherType != Dorlevel.DAL.Core.Common.VoucherType.All)
                 {
                     sbSelect.Append(" AND (MUHMAS.FISTIP = " + RCDBCoreLib.GetParam("VOUCHERTYPE") + ")");
                     dbParam = new BasicDBParameter()
