@@ -255,7 +255,7 @@ namespace Dorlevel.RCReporting.Core.Budget
 
                 {GetFilterKey(FilterType.Actual,DataProvider.Quantity),"G_ADET"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Total),"G_TUTAR"}, 
-                {GetFilterKey(FilterType.Actual,DataProvider.Price),"(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_TUTAR/DEGTRA.G_ADET END) M_FIYAT"},
+                {GetFilterKey(FilterType.Actual,DataProvider.Price),"(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_TUTAR/DEGTRA.G_ADET END) G_FIYAT"},
                 {GetFilterKey(FilterType.Actual,DataProvider.FirmFXAmount),"G_FIRMADOVTUTAR"}, 
                 {GetFilterKey(FilterType.Actual,DataProvider.FirmFXPrice),"(CASE WHEN " + RCDBCoreLib.GetDBNullKey("DEGTRA.G_ADET", DbType.Double) + "=" + RCDBCoreLib.GetDBNullConstant(DbType.Double) + " THEN 0 ELSE DEGTRA.G_FIRMADOVTUTAR/DEGTRA.G_ADET END) G_FIRMADOVFIYAT"},
                 {GetFilterKey(FilterType.Actual,DataProvider.Deviation),"MIKTAR_DEVIATION"},
