@@ -796,11 +796,11 @@ namespace Dorlevel.RCReporting.Core.Budget
                     foreach (DataProvider dpepi in idBudgetReport.DataProviders)
                         dt.Columns.Add(new DataColumn((string)fHtDeviations[GetFilterKey(ftepi, dpepi)], typeof(double),
                             (idBudgetReport.PrintRatio) ?
-                            (string)fHtFilterProviders[GetFilterKey(ftepi, dpepi)] + "-" +
+                            (string)fHtAlias[GetFilterKey(ftepi, dpepi)] + "-" +
                             (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + "/" +
                             "IIf(" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + ">0," + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + ",1)*" +
                             "IIf(" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)] + ">0,1,0)" :
-                            (string)fHtFilterProviders[GetFilterKey(ftepi, dpepi)] + "-" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)]
+                            (string)fHtAlias[GetFilterKey(ftepi, dpepi)] + "-" + (string)fHtFilterProviders[GetFilterKey(FilterType.Plan, dpepi)]
                             ));
                 #endregion
 
