@@ -297,6 +297,24 @@ namespace Dorlevel.RCReporting.Core.Customer
       return lfooterFieldDatas;
     }
 
+    private Dorlevel.ReportingService.FooterFieldDatas
+        CreateGroupHeaderForSecondLevelFXGroup()
+    {
+      Dorlevel.ReportingService.FooterFieldDatas lfooterFieldDatas =
+        new Dorlevel.ReportingService.FooterFieldDatas();
+      lfooterFieldDatas.AddFooterField(0, 0,
+        RCRDLExpressionFactory.CreateColumnCaptionRDLExpression(
+          ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
+            "CUST_FXTYPE"]),
+              new RCReportCellStyle().GetGroupHeaderCellStyle());
+      lfooterFieldDatas.AddFooterField(0, 1,
+        RCRDLExpressionFactory.CreateFieldValueRDLExpression(
+          ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
+            "CUST_FXTYPE"]), 2);
+
+      return lfooterFieldDatas;
+    }
+
     #endregion
 
     #region GroupFooter
@@ -549,11 +567,16 @@ namespace Dorlevel.RCReporting.Core.Customer
         RFields.AddRCReportFloatPointField("CUST_FOOTERDAY", j++, true, "");
       }
       // Project fields go last in both layouts, matching the builders, which add these columns
-      // only with project grouping.
+      // only with project grouping. The currency type follows them, likewise only with currency
+      // grouping.
       if (fIdInvoiceBasedInterest.GroupingOnProjectCode)
       {
         RFields.AddRCReportTextField("CUST_PROJECT_CODE", j++, true, 5, 1052);
         RFields.AddRCReportTextField("CUST_PROJECT_DESC", j++, true, 5, 1053);
+      }
+      if (fIdInvoiceBasedInterest.GroupingOnFXType)
+      {
+        RFields.AddRCReportTextField("CUST_FXTYPE", j++, true, 5, 320);
       }
     }
 
@@ -737,9 +760,9 @@ namespace Dorlevel.RCReporting.Core.Customer
           tableGroupFX.EnableToggling = true;
           tableGroupFX.Grouping.GroupingFieldsList.Add(
             ((Dorlevel.ReportingService.RCReportFieldsBasic)RCReportFieldList)[
-              "CUST_PROJECT_CODE"]);
+              "CUST_FXTYPE"]);
           tableGroupFX.GroupHeaderDataList =
-            CreateGroupHeaderForSecondLevelProjectGroup();
+            CreateGroupHeaderForSecondLevelFXGroup();
         }
       }
     }
@@ -1733,6 +1756,13 @@ namespace Dorlevel.RCReporting.Core.Customer
         double dayAverage = 0; int activeDay = 0;
         for (int i = 0; i < dtInvoiceBasedInterest.Rows.Count; i++)
         {
+          // Every detail row made for this invoice, its payment and subtotal rows too, takes the
+          // invoice's currency type, so the currency group keeps them together.
+          if (fd.GroupingOnFXType)
+          {
+            detailTable.Columns["CUST_FXTYPE"].DefaultValue =
+              dtInvoiceBasedInterest.Rows[i]["CUST_FXTYPE"].ToString();
+          }
           if (dtInvoiceBasedInterest.Rows[i]["CUST_CODE"].ToString() != nextCustomer ||
             (fd.GroupingOnProjectCode &&
               dtInvoiceBasedInterest.Rows[i]["CUST_PROJECT_CODE"].ToString() != nextProject))
