@@ -178,7 +178,7 @@ public partial class NUserControls_NPTemelSet_CRM_CRMViewDelegateComplaints
     }
     public void ViewComplaint()
     {
-        ActiveDPartManager.ActivateDPart("RCActivityList", ComplaintCode, CustomerRepresentative);
+        ActiveDPartManager.ActivateDPart("RCComplaintDelegation", (object[])ActiveDPartManager.FindDPart("RCComplaintDelegation").GetData("ComplaintInfo"));
     }
     #endregion
 
