@@ -339,16 +339,15 @@ public partial class NUserControls_NPTemelSet_Inventory_ItemTransaction : RCData
     private void ActiveDataSource_OnDataChange(RCDataState currentState, DataTable dataTable)
     {
         ClearScreen();
-        // The flag is reset before each data change. Only the New state derives it again from the
-        // first row.
+        // The flag is reset before each data change. Only the New and Edit states derive it again
+        // from the first row.
         TransactionReadOnly = false;
         switch (currentState)
         {
             case RCDataState.Insert:
+            case RCDataState.Update:
                 // An empty or missing table passes null, which leaves the flag false.
                 ArrangeActiveTransactionFields(dataTable.Assigned() && dataTable.Rows.Count > 0 ? dataTable.Rows[0] : null);
-                break;
-            case RCDataState.Update:
                 break;
         }
         rcdcDate.Focus();
