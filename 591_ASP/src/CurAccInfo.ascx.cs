@@ -65,7 +65,7 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_CurAccInf
 
     /// <summary>
     /// Links are rebuilt only when the data source settles in Normal state. Both use fCustomerCode,
-    /// not the code typed into rcteceCode.
+    /// which a code typed into rcteceCode replaces.
     /// </summary>
     void ActiveDataSource_OnAfterDataChange(RCDataState currentState, DataTable dataTable)
     {
@@ -135,7 +135,8 @@ public partial class NUserControls_NPTemelSet_Cash_ReceiptTypeControls_CurAccInf
 
     void rcteceCode_ValueChange(object sender, Infragistics.WebUI.WebDataInput.ValueChangeEventArgs e)
     {
-        GetCustomerInfo(rcteceCode.Text);
+        fCustomerCode = rcteceCode.Text;
+        GetCustomerInfo(fCustomerCode);
     }
 
     public void BindData()
