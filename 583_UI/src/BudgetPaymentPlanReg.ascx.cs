@@ -97,6 +97,19 @@ public partial class BudgetPaymentPlanReg : System.Web.UI.UserControl
         }
     }
 
+    // A DataList keeps no data source between requests, so the installment rows are kept here.
+    public DataTable InstallMents
+    {
+        get
+        {
+            return ViewState["InstallMents"] as DataTable;
+        }
+        set
+        {
+            ViewState["InstallMents"] = value;
+        }
+    }
+
     public string budgetOperation
     {
         get
@@ -129,15 +142,17 @@ public partial class BudgetPaymentPlanReg : System.Web.UI.UserControl
     {
         if (e.CommandName == "AddRow")
         {
-            DataTable dt = (DataTable)DlInstallMents.DataSource;
+            DataTable dt = InstallMents;
             DlInstallMents.DataSource = clsBudget.InsertTermCals(ref dt);
+            InstallMents = dt;
             DlInstallMents.DataBind();
         }
 
         if (e.CommandName == "ExtractRow")
         {
-            DataTable dt = (DataTable)DlInstallMents.DataSource;
+            DataTable dt = InstallMents;
             DlInstallMents.DataSource = clsBudget.DeleteTermCals(ref dt);
+            InstallMents = dt;
             DlInstallMents.DataBind();
         }
     }
