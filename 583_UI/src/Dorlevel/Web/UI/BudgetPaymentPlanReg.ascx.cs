@@ -440,9 +440,9 @@ namespace Dorlevel.Web.UI
 
             // Filters are cleared so the locate searches all plans.
             ActiveDataSource.Filters = null;
-            // This locates by the PlanCode held in ViewState, which still has the previous value
-            // at this point.
-            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { PlanCode });
+            // This locates by the typed code; the PlanCode held in ViewState still has the previous
+            // value at this point.
+            ActiveDataSource.Navigate(DBNavigation.FindKey, new object[] { code });
 
             if (ActiveDataSource.DataState == RCDataState.Parameter)
             {
