@@ -29,14 +29,11 @@ public partial class QuatazaB2BCPNReport : RCBusinessUserControl
 
     public void LoadUIDataWithDataTable(DataTable dtItems)
     {
-        // An empty table leaves the previously bound rows in place and does not refresh the panel.
-        if (dtItems.Rows.Count > 0)
-        {
-            dlItems.DataSource = dtItems;
-            dlItems.DataBind();
-            // The panel's update mode is Conditional, so it refreshes only when this is called.
-            upItems.Update();
-        }
+        // An empty table is bound too, so the rows of an earlier report do not stay.
+        dlItems.DataSource = dtItems;
+        dlItems.DataBind();
+        // The panel's update mode is Conditional, so it refreshes only when this is called.
+        upItems.Update();
     }
     public void ShowAdminColumns(Boolean isunlimited)
     {
