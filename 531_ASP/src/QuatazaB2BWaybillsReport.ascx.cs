@@ -12,14 +12,10 @@ public class QuatazaB2BWaybillsReport : Dorlevel.WEB.UI.RCBusinessUserControl
 
     public void LoadUIDataWithDataTable(DataTable dtItems)
     {
-        // An empty table leaves the grid and panel unchanged, so the earlier rows stay. A null
-        // table throws.
-        if (dtItems.Rows.Count > 0)
-        {
-            dlItems.DataSource = dtItems;
-            dlItems.DataBind();
-            upItems.Update();
-        }
+        // An empty table is bound too, so the earlier rows do not stay.
+        dlItems.DataSource = dtItems;
+        dlItems.DataBind();
+        upItems.Update();
     }
 
     public void ShowAdminColumns(bool isunlimited)
