@@ -42,13 +42,10 @@ public class QuatazaB2BCampaignReport : Dorlevel.WEB.UI.RCBusinessUserControl {
 		// Details are hidden on every load so an earlier selection does not stay on screen.
 		tblDet.Visible=false;
 		lblAcik.Visible=false;
-		// With an empty table the grid keeps its previous rows.
-		if(dtItems.Rows.Count > 0)
-		{
-			dlItems.DataSource = dtItems;
-			dlItems.DataBind(); 
-            upItems.Update(); 
-		}
+		// An empty table is bound too, so the grid does not keep its previous rows.
+		dlItems.DataSource = dtItems;
+		dlItems.DataBind(); 
+        upItems.Update(); 
 		
     }
     
