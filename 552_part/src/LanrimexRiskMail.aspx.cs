@@ -69,11 +69,14 @@ public class Customization_Lanrimex_B2B_LanrimexRiskMail : B2BContainerPage, IRe
         mainDS.OnDataChange += new OnDataChange(mainDS_OnDataChange);
         B2BWebHelper.PrepareDS(this.mainDS, this);
         mainDS.Navigate(DBNavigation.First);
-        dblblCustId.Text = mainDS.DataTable.Rows[0]["CARI_KODU"].ToString();
+        // With no rows there is no customer and no risk to show, as in DoDataBind.
+        if (mainDS.DataTable.Rows.Count > 0)
+        {
+            dblblCustId.Text = mainDS.DataTable.Rows[0]["CARI_KODU"].ToString();
 
-        // This needs at least one row in the data source. The unboxing cast throws unless
-        // GENELTOPLAM holds a double.
-        CheckRisk(mainDS.DataTable.Rows[0]["CARI_KODU"].ToString(), (double)mainDS.DataTable.Rows[0]["GENELTOPLAM"]);
+            // The unboxing cast throws unless GENELTOPLAM holds a double.
+            CheckRisk(mainDS.DataTable.Rows[0]["CARI_KODU"].ToString(), (double)mainDS.DataTable.Rows[0]["GENELTOPLAM"]);
+        }
         
     }
      private void CheckRisk(string custCode,double Amount)
@@ -177,6 +180,8 @@ public class Customization_Lanrimex_B2B_LanrimexRiskMail : B2BContainerPage, IRe
         base.OnPreRender(e);
 
         // This runs after binding, and the bound text must parse as a date in the current culture.
-        dblblDate.Text = Convert.ToDateTime(dblblDate.Text).ToShortDateString();
+        // With no rows the date label is bound empty and stays so.
+        if (dblblDate.Text != string.Empty)
+            dblblDate.Text = Convert.ToDateTime(dblblDate.Text).ToShortDateString();
     }
 }
