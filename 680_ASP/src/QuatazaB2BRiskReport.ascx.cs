@@ -16,24 +16,21 @@ public class QuatazaB2BRiskReport : RCBusinessUserControl
 
     public void LoadUIDataWithDataTable(DataTable dtItems, bool unlimited)
     {
-        if (dtItems.Rows.Count > 0)
+        dlItems.Visible = false;
+        detRisk.Visible = false;
+        if (unlimited)
         {
-            dlItems.Visible = false;
-            detRisk.Visible = false;
-            if (unlimited)
-            {
-                dlItems.Visible = true;
-                dlItems.DataSource = dtItems;
-                dlItems.DataBind();
-            }
-            else
-            {
-                detRisk.Visible = true;
-                detRisk.DataSource = dtItems;
-                detRisk.DataBind();
-            }
-            upItems.Update();
+            dlItems.Visible = true;
+            dlItems.DataSource = dtItems;
+            dlItems.DataBind();
         }
+        else
+        {
+            detRisk.Visible = true;
+            detRisk.DataSource = dtItems;
+            detRisk.DataBind();
+        }
+        upItems.Update();
     }
 
     public void ItemBound(object sender, DataGridItemEventArgs e)

@@ -14,15 +14,12 @@ public partial class QuatazaB2BOpenOrdersReport : RCBusinessUserControl
 {
     public void LoadUIDataWithDataTable(DataTable dtItems)
     {
-        // An empty table leaves the grid's previous rows and the panel untouched.
-        if (dtItems.Rows.Count > 0)
-        {
-            this.dlItems.DataSource = dtItems;
-            this.dlItems.DataBind();
-            // The panel uses Conditional update mode, so an async postback refreshes it only
-            // through this explicit call.
-            this.upItems.Update(); 
-        }
+        // An empty table is bound too, so the grid's previous rows do not stay.
+        this.dlItems.DataSource = dtItems;
+        this.dlItems.DataBind();
+        // The panel uses Conditional update mode, so an async postback refreshes it only
+        // through this explicit call.
+        this.upItems.Update(); 
     }
 
     public void ShowAdminColumns(bool isunlimited)

@@ -14,15 +14,12 @@ public partial class QuatazaB2BInvoicesReport : RCBusinessUserControl
 {
     public void LoadUIDataWithDataTable(DataTable dtItems)
     {
-        // An empty table skips binding, so the grid keeps its previous rows.
-        if (dtItems.Rows.Count > 0)
-        {
-            dlItems.DataSource = dtItems;
-            dlItems.DataBind();
-            // The panel uses conditional updates, so async postbacks show new rows only after this
-            // call.
-            upItems.Update();
-        }
+        // An empty table is bound too, so the grid does not keep its previous rows.
+        dlItems.DataSource = dtItems;
+        dlItems.DataBind();
+        // The panel uses conditional updates, so async postbacks show new rows only after this
+        // call.
+        upItems.Update();
     }
 
     public void ShowAdminColumns(bool isunlimited)
