@@ -249,13 +249,13 @@ namespace Dorlevel.WEB.UI
 
         private void RCDataSource_Inserting(object sender, ObjectDataSourceMethodEventArgs e)
         {
-            fDataState = RCDataState.Normal;
+            fDataState = RCDataState.Insert;
             SetDMLParameters(e.InputParameters, DBNavigation.Update);
         }
 
         private void RCDataSource_Updating(object sender, ObjectDataSourceMethodEventArgs e)
         {
-            fDataState = RCDataState.Insert;
+            fDataState = RCDataState.Update;
             SetDMLParameters(e.InputParameters, DBNavigation.Update);
         }
 

@@ -344,12 +344,12 @@ namespace Dorlevel.WEB.UI
                         if (fBaseRCDataSource.DataState == RCDataState.Insert)
                         {
                             AddMethodInformation(allParams, "GetAfterDMLTable", dnt,
-                        GetPostDataTable(inputParams, pkValues, false), (byte)fBaseRCDataSource.AfterUpdateOperation);
+                        GetPostDataTable(inputParams, pkValues, false), (byte)fBaseRCDataSource.AfterInsertOperation);
                         }
                         else
                         {
                             AddMethodInformation(allParams, "GetAfterDMLTable", dnt,
-                        GetPostDataTable(inputParams, pkValues, false), (byte)fBaseRCDataSource.AfterInsertOperation);
+                        GetPostDataTable(inputParams, pkValues, false), (byte)fBaseRCDataSource.AfterUpdateOperation);
                         }
                             // The row state is sent only for an extended insert with a DAL
                             // processor set, and only for the Inserted or Updated state. Any other
