@@ -21,7 +21,7 @@ namespace Dorlevel.POPS.Core.Design
             this.Add("SelectDesign", c);
 
             c = new NECOPOPImgButtonAction();
-            c.LanguageResource = new Dorlevel.Core.LanguageResource(29, 203);
+            c.LanguageResource = new Dorlevel.Core.LanguageResource(29, 103);
             this.Add("CopyDesign", c);
 
             c = new NECOPOPImgButtonAction();
