@@ -361,7 +361,7 @@ public class NUserControls_NPTemelSet_CRM_CrmMarketingActivityRecords : RCDataUs
     /// </summary>
     private void NewRecord()
     {
-        ActiveDataSource.Navigate(DBNavigation.First);
+        ActiveDataSource.Navigate(DBNavigation.New);
 
         InitializeControlValuesForNewRecord();
     }
