@@ -424,10 +424,10 @@ public partial class NUserControls_NPCommon_RCP_RCProfilerMonitor : RCXGridUserC
 
         // Limits the grid to the records of this trace only.
         ActiveDataSource.Filters = new SQLCondition("MASID", SQLOperator.Equal, MasID);
-        ActiveDataSource.Navigate(DBNavigation.First);
 
         // Newest records come first, so navigating to the first page shows the latest captures.
         ActiveDataSource.Orders = new SQLColumnSort[] { new SQLColumnSort("TIMESTAMP") { SortType = SQLSortType.Descending } };
+        ActiveDataSource.Navigate(DBNavigation.First);
 
         // A screen opened right after creating a trace is treated as running. From the trace list,
         // StatusAsByte decides, and 0 means not running.
