@@ -26,7 +26,7 @@ namespace Dorlevel.POPS.Core.Invoice
             // in sequence. The spare fields use 0.
             pop.LanguageResource = new Dorlevel.Core.LanguageResource(1, 3520);
             pop.OrderIndex = 1;
-            pop.LookUps.Add(new POPForLookUp(LookUp.Core.Invoice.EXPORT_CUSTOMSOFFICER_CODE, "SIGORTACI_KODU"));
+            pop.LookUps.Add(new POPForLookUp(LookUp.Core.Invoice.EXPORT_INSURANCEOFFICER_CODE, "SIGORTACI_KODU"));
             pop.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             this.Add("SIGORTACI_KODU", pop);
 

@@ -298,12 +298,12 @@ namespace Dorlevel.POPS.Core.Invoice
             Add("IHRACATDOSYANO", p);
 
             // SIGORTACI_KODU is the only required field here. Its lookup draws from the
-            // EXPORT_CUSTOMSOFFICER_CODE catalog and writes back into SIGORTACI_KODU.
+            // EXPORT_INSURANCEOFFICER_CODE catalog and writes back into SIGORTACI_KODU.
             p = new NECOPOPForDAL();
             p.LanguageResource = new LanguageResource(1, 0);
             p.OrderIndex = 3;
             p.NDSType = NDSType.None;
-            p.LookUps.Add(new POPForLookUp(global::Dorlevel.Catalog.Catalogs.LookUp.Core.Invoice.EXPORT_CUSTOMSOFFICER_CODE, "SIGORTACI_KODU"));
+            p.LookUps.Add(new POPForLookUp(global::Dorlevel.Catalog.Catalogs.LookUp.Core.Invoice.EXPORT_INSURANCEOFFICER_CODE, "SIGORTACI_KODU"));
             p.ValidationList.Add(new POPValidationData(new POPRequiredValidation()));
             Add("SIGORTACI_KODU", p);
 

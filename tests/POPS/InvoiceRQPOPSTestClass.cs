@@ -58,6 +58,17 @@ namespace Test.Dorlevel.POPS
     }
 
     /// <summary>
+    /// The insurer code of the insurer master and of the export insurance lines is picked from the
+    /// insurers lookup, not from the customs officers.
+    /// </summary>
+    [Test]
+    public void TestInsurerCodeLooksUpInsurers()
+    {
+      Assert.AreEqual(Catalogs.LookUp.Core.Invoice.EXPORT_INSURANCEOFFICER_CODE, new IHRSIGORTACIMASPOP()["SIGORTACI_KODU"].LookUps[0].LookUpUI);
+      Assert.AreEqual(Catalogs.LookUp.Core.Invoice.EXPORT_INSURANCEOFFICER_CODE, new IHRSIGORTATRAPOP()["SIGORTACI_KODU"].LookUps[0].LookUpUI);
+    }
+
+    /// <summary>
     /// The requisition inquiry summary filter registers the user number under the key that its
     /// input data, page and report use (UserNo), required and checked against the user numbers.
     /// </summary>
