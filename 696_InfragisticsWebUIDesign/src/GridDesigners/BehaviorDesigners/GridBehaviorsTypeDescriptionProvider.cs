@@ -26,10 +26,8 @@ namespace Infragistics.Web.UI.Design.GridDesigners.BehaviorDesigners
                 return base.GetTypeDescriptor(objectType, instance);
             }
 
-            // Created from the first container seen and returned on every later call.
-            if (_descriptor == null) {
-                _descriptor = new BehaviorContainerCustomTypeDescriptor(base.GetTypeDescriptor(objectType, instance), container);
-            }
+            // Created for the container asked about, as one provider serves every container of the type.
+            _descriptor = new BehaviorContainerCustomTypeDescriptor(base.GetTypeDescriptor(objectType, instance), container);
             return _descriptor;
         }
 
