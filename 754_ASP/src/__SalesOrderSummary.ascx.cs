@@ -27,9 +27,8 @@ public partial class SalesOrderSummary : Dorlevel.WEB.Framework.DorlevelUserCont
     /// </summary>
     public override void SetUseInFunction()
     {
-        // The selected document is the partial commitment, while the triggering document is the
-        // sales order; the two types differ on purpose.
-        SelectedDocument = DTTYPE.PotPartialCommitment;
+        // The selected document and the triggering document are both the sales order.
+        SelectedDocument = DTTYPE.PotSalesOrders;
         TriggeredDocument = DTTYPE.PotSalesOrders;
 
         // Sales orders are the only entry added, the same type that TriggeredDocument names above.
