@@ -20,10 +20,14 @@ public partial class LorlatoItemSearchEx : System.Web.UI.UserControl
     public SearchingContext SearchCtx { get; private set; }
 
     /// <summary>
-    /// A plain field, so each request starts with it null and it holds a value only after being set
-    /// in that same request.
+    /// Kept in the view state, so the last search result is still there when a packaging choice
+    /// posts back. It is null until a search succeeds.
     /// </summary>
-    private DataTable dtAra;
+    private DataTable dtAra
+    {
+        get { return ViewState["dtAra"] as DataTable; }
+        set { ViewState["dtAra"] = value; }
+    }
 
     #endregion
 
@@ -74,6 +78,7 @@ public partial class LorlatoItemSearchEx : System.Web.UI.UserControl
         if (cmbAmbalaj.SelectedValue.IsImpossible()) return;
         if (cmbGramaj.SelectedValue.IsImpossible()) return;
         if (cmbUrunCesidi.SelectedValue.IsImpossible()) return;
+        if (dtAra == null) return;
 
         DataTable paketsana = GetPaketSana();
         DataTable bobinsana = GetBobinSana();
