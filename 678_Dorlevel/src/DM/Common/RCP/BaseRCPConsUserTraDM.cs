@@ -9,11 +9,11 @@ namespace Dorlevel.DM.Common.RCP
     public class BaseRCPConsUserTraDM<gtDAL> : WFDM<gtDAL> where gtDAL : BaseRCPConsUserTraDAL
     {
         /// <summary>
-        /// Delegates to the base validator.
+        /// Attaches the consumer-user validator (MasId and UserId checks).
         /// </summary>
         protected override DALBaseValidation<gtDAL> GetDALValidationInstance()
         {
-            return base.GetDALValidationInstance();
+            return new BaseRCPConsUserValidation<gtDAL>();
         }
     }
 }
