@@ -68,7 +68,7 @@ namespace Dorlevel.DM.Core.Budget
         /// Fails through the assertion when AccountCodes is not a valid array. Emits one
         /// placeholder per element, numbered from 1, and does not bind any values, so the caller
         /// must supply parameters with these names. Example: three codes give " A.HESAP_KODU IN
-        /// (CODE1,CODE2,CODE3)".
+        /// (@CODE1,@CODE2,@CODE3)" on SQL Server.
         /// </summary>
         private string GetAccountCodeSql(string[] AccountCodes)
         {
@@ -78,7 +78,7 @@ namespace Dorlevel.DM.Core.Budget
             int i = 1;
             foreach (string scode in AccountCodes)
             {
-                sp.Add("CODE" + i.ToString());
+                sp.Add(RCDBCoreLib.GetParam("CODE" + i.ToString()));
                 i++;
             }
             TsSql.Append(string.Join(",", sp.ToArray()) + ")");
