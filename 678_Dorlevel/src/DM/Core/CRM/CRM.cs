@@ -356,11 +356,11 @@ namespace Dorlevel.DM.Core.CRM
             bool actCodeAlreadyUsed = false;
             if (ActCodeExistsInAllBranches(dalObject.SalesActivityCode))
             {
-                actCodeAlreadyUsed = true;
                 if (!this.ActCodeExistsInAllBranches(GetNextActivityCode(dalObject.CustomerCode)))
                     dalObject.SalesActivityCode = GetNextActivityCode(dalObject.CustomerCode);
                 else
                 {
+                    actCodeAlreadyUsed = true;
                     dalObject.SalesActivityCode = string.Empty;
                 }
 
