@@ -19,14 +19,15 @@ namespace Dorlevel.DM.Core.CRM
     public class SYNCLOGDM : NECODMRoot<CRMSYNCLOGDAL>
     {
         /// <summary>
-        /// Returns whatever FillBySelectQueryBuilder yields for the unfiltered query. No condition
-        /// or sort order is added here.
+        /// Returns the log row with the latest LOGDATE. No condition is added here.
         /// </summary>
         public CRMSYNCLOGDAL GetLastLogRecord()
         {
             // The builder is disposed on return, so only the filled DAL outlives this call.
             using (SelectQueryBuilder sqb = GetNewSelectQueryBuilder(false))
             {
+                sqb.MaxRecord = 1;
+                sqb.AddColumnSort(GetColumnByProp("LOGDATE"), SQLSortType.Descending);
                 return FillBySelectQueryBuilder(sqb);
             }
         }
