@@ -61,7 +61,7 @@ namespace Dorlevel.DM.Core.CRM
             {
                 // The table name comes from the DAL metadata, and the customer code is passed as a
                 // parameter.
-                cmd.CommandText = string.Format("DELETE FROM {0} WHERE CARI_KOD={1}", DALMetaData.TableName, Dorlevel.Database.RCDBCoreLib.GetParam("CUSTCODE"));
+                cmd.CommandText = string.Format("DELETE FROM {0} WHERE CARI_KODU={1}", DALMetaData.TableName, Dorlevel.Database.RCDBCoreLib.GetParam("CUSTCODE"));
 
                 cmd.AddParameter("CUSTCODE", System.Data.DbType.AnsiString, customerCode);
                 cmd.ExecuteNonQuery();
