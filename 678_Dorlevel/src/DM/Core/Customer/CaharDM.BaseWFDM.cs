@@ -180,7 +180,7 @@ namespace Dorlevel.DM.Core.Customer
                 cmd.AddParameter("TARIH", DbType.DateTime, date);
                 cmd.AddParameter("INCKEYNO", DbType.Int32, IncKeyNo);
                 // OnlyBranch is passed to CARIBAKIYEBUL as "E" when true and "H" when false.
-                cmd.AddParameter("SADECESUBE ", DbType.String, OnlyBranch ? "E" : "H");
+                cmd.AddParameter("SADECESUBE", DbType.String, OnlyBranch ? "E" : "H");
                 // Holds a boxed double so the cast at the return succeeds; a boxed int 0 would
                 // throw InvalidCastException. If the procedure returns no row, 0 is returned.
                 object retVal = 0d;
