@@ -123,8 +123,8 @@ namespace Dorlevel.DM.Core.Inventory
                 sqlCmd.AddParameter("STOKKOD", DbType.String, itemCode);
                 sqlCmd.AddParameter("TARIH", DbType.DateTime, date);
                 sqlCmd.AddParameter("INCKEYNO", DbType.Int32, IncKeyNo);
-                sqlCmd.AddParameter("SUBEKODU ", DbType.String, branchCode);
-                sqlCmd.AddParameter("SADECESUBE ", DbType.String, allBranch ? "H" : "E");
+                sqlCmd.AddParameter("SUBEKODU", DbType.String, branchCode);
+                sqlCmd.AddParameter("SADECESUBE", DbType.String, allBranch ? "H" : "E");
                 object sonuc = 0d;
 
                 using (IRCDBReader dataReader = sqlCmd.ExecuteStoredProcedureReader() as IRCDBReader)
