@@ -17,7 +17,8 @@ namespace Dorlevel.DM.Core.Invoice
         {
             StringBuilder ret = new StringBuilder(string.Empty);
             ret.AppendLine("SELECT  * FROM  NLDVMSIP");
-            return base.Fill(ret.ToString());
+            ret.AppendLine("WHERE EXPORTREFNO=" + Dorlevel.Database.RCDBCoreLib.GetParam("EXPORTREFNO"));
+            return base.Fill(ret.ToString(), new BasicDBParameter[] { new BasicDBParameter() { Name = "EXPORTREFNO", Value = ExportRefNo, NativeType = typeof(string) } });
         } 
         #endregion
     }
