@@ -70,6 +70,15 @@ namespace Test.Dorlevel.Database
     }
 
     [Test]
+    public void TestNullUnicodeColumnIsSentAsNull()
+    {
+      DataColumn dc = new DataColumn("ACIKLAMA", typeof(string));
+      dc.ExtendedProperties.Add(NECODALStrPropertyAttribute.IS_UNICODE_KEY, true);
+      RCDBCommand cmd = new RCDBCommand(new SqlCommand(), DataBaseType.MSSQL);
+      Assert.AreEqual(DBNull.Value, cmd.AddParameterByDataColumn(dc, DBNull.Value).Value);
+    }
+
+    [Test]
     public void TestRecordWithoutKeyIsRefused()
     {
       DorlevelRegistryDAL dal = fDM.PrepareNewDAL();

@@ -291,11 +291,11 @@ public class RCDBCommand : IRCDBCommand
 	#region AddParameterByDataColumnAndName
 	public IDbDataParameter AddParameterByDataColumnAndName(string paramName , DataColumn dc, object value)
     {
-        // Unicode columns keep DbType.String with an unencoded value. Convert.ToString turns null
-        // or DBNull into an empty string.
+        // Unicode columns keep DbType.String with an unencoded value. Null or DBNull is sent as
+        // NULL.
         if (DALUtils.IsUnicodeDataColumn(dc))
         {
-            return AddUniCodeParameter(paramName, Convert.ToString(value));
+            return AddUniCodeParameter(paramName, value == null || Convert.IsDBNull(value) ? null : Convert.ToString(value));
         }
         return AddParameter(paramName, DBTypeConvert.FromType(dc), value);
     } 
@@ -311,7 +311,7 @@ public class RCDBCommand : IRCDBCommand
         IDbDataParameter IClas;
 
         IClas = PrepareParamItem(name, System.Data.DbType.String);
-        IClas.Value = value;
+        IClas.Value = (object)value ?? DBNull.Value;
         Parameters.Add(IClas);
 
         return IClas;
