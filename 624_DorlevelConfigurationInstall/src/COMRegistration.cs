@@ -138,13 +138,14 @@ namespace Dorlevel.Configuration.Install
         /// <summary>
         /// reg_tlb.bat beside this assembly takes five positional arguments: framework root,
         /// assembly folder, type library target folder, assembly file name, type library file name.
+        /// Each is quoted, so a path with spaces stays one argument.
         /// </summary>
         public void RegisterDotNetAssembly(string assemblyPath, string tlbFileName, string tlbTargetDirPath)
         {
             int exitCode = 0;
             string errorMsg = string.Empty;
 
-            string arguments = "{0} {1} {2} {3} {4}";
+            string arguments = "\"{0}\" \"{1}\" \"{2}\" \"{3}\" \"{4}\"";
             arguments = string.Format(arguments,
                                       ServiceConfiguration.MicrosoftDotNetFramework.GetRootDirectoryPath(),
                                       Path.GetDirectoryName(assemblyPath),
