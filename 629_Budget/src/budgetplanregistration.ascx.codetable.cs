@@ -141,17 +141,17 @@ public static partial class WorkSheetCellFactory
             return InternalGetInfoString(TInfo.DataProvider);
         else
         {
-            // Price, PQuantity and PAmount cells multiply the two columns to their left. For
-            // example, CellIndex 4 in row 7 gives "C-7*B-7".
+            // Amount, PQuantity and PAmount cells multiply the two columns to their left. For
+            // example, CellIndex 4 in row 7 gives "D-7*C-7".
             if (RCCoreLib.Assigned(TInfo) && (TInfo.DataProvider.GetDataType() != PDType) &&
-                ((PDType == ProviderDataType.Price) || (PDType == ProviderDataType.PQuantity) || (PDType == ProviderDataType.PAmount)) &&
+                ((PDType == ProviderDataType.Amount) || (PDType == ProviderDataType.PQuantity) || (PDType == ProviderDataType.PAmount)) &&
                 HasPrice && HasQuantity)
                 return GetCellCaption(CellIndex - 1) + "-" + RowIndex.ToString() + '*'
                     + GetCellCaption(CellIndex - 2) + "-" + RowIndex.ToString();
-            // Amount, PPrice and PTotal cells divide the next column by the previous one. For
-            // example, CellIndex 3 in row 7 gives "D-7/C-7".
+            // Price, PPrice and PTotal cells divide the next column by the previous one. For
+            // example, CellIndex 3 in row 7 gives "E-7/C-7".
             if (RCCoreLib.Assigned(TInfo) && (TInfo.DataProvider.GetDataType() != PDType) &&
-                ((PDType == ProviderDataType.Amount) || (PDType == ProviderDataType.PPrice) || (PDType == ProviderDataType.PTotal)) &&
+                ((PDType == ProviderDataType.Price) || (PDType == ProviderDataType.PPrice) || (PDType == ProviderDataType.PTotal)) &&
                 HasAmount && HasQuantity)
                 return GetCellCaption(CellIndex + 1) + "-" + RowIndex.ToString() + '/'
                     + GetCellCaption(CellIndex - 1) + "-" + RowIndex.ToString();
