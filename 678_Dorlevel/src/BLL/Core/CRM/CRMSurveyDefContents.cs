@@ -62,6 +62,8 @@ namespace Dorlevel.BLL.Core.CRM
         public CRMSurveyDefContents(CRMANKDAL CRMAnkDAL)
         {
             fCRMAnkDAL = CRMAnkDAL;
+            foreach (System.Data.DataRow dr in fCRMAnkDAL.GetInternalDataTable().Rows)
+                this.Add(new CRMSurveyDefContent(dr));
         }
         protected override Database.DAL.NECODALRoot DoGetDALRoot()
         {

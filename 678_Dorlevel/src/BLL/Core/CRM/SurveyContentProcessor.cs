@@ -186,6 +186,9 @@ namespace Dorlevel.BLL.Core.CRM
             : base()
         {
             fAnkSecenekDAL = secenekDAL;
+            // One item per loaded option row, in table order, so list index i addresses DAL row i.
+            foreach (System.Data.DataRow dr in fAnkSecenekDAL.GetInternalDataTable().Rows)
+                this.Add(new ContentOption(dr));
         }
         #endregion
 
