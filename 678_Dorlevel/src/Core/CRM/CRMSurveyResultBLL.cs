@@ -28,11 +28,11 @@ namespace Dorlevel.Core.CRM
         public CRMSurveyResultBLL(CrmAnkCevapTraDAL AnkCevTraDal, String ctrlId, SurveyControlType ctrlType, String caption)
         {
             fSurveyResultError = SurveyResultErrorType.errNone;
+            ClearSurveyResult();
             fSurveyAnswerTraObj = AnkCevTraDal;
             fControlId = ctrlId;
             fControlType = ctrlType;
             fCaption = caption;
-            ClearSurveyResult();
         }
 
 		/// <summary>
