@@ -126,21 +126,20 @@ namespace Dorlevel.DM.AJM
             List<RCAJMPOOL> l = new List<RCAJMPOOL>();
 
             System.Collections.IEnumerator EmunerateKeys = values.Keys.GetEnumerator();
-            EmunerateKeys.Reset();
-            while (EmunerateKeys.MoveNext())
-            {
-                // Each key of values is used as a column name, and its value is written to the
-                // DAL's current row.
-                dal[EmunerateKeys.Current.ToString()] = values[EmunerateKeys.Current.ToString()];
-            }
-
             dal.MoveFirst();
             dal.WhileNotEOF(
                 delegate(NECODALRoot dalObject)
                 {
-                    l.Add(dal);
+                    EmunerateKeys.Reset();
+                    while (EmunerateKeys.MoveNext())
+                    {
+                        // Each key of values is used as a column name, and its value is written to
+                        // every selected row.
+                        dal[EmunerateKeys.Current.ToString()] = values[EmunerateKeys.Current.ToString()];
+                    }
                 }
             );
+            l.Add(dal);
 
             ((INECOPersistDML)this).UpdateMultiple(l.ToArray());
         }
