@@ -123,7 +123,6 @@ namespace Dorlevel.DM.AJM
         public void UpdateData(string SelectSql, Hashtable values)
         {
             RCAJMPOOL dal = FillBySql(SelectSql);
-            List<RCAJMPOOL> l = new List<RCAJMPOOL>();
 
             System.Collections.IEnumerator EmunerateKeys = values.Keys.GetEnumerator();
             dal.MoveFirst();
@@ -139,9 +138,8 @@ namespace Dorlevel.DM.AJM
                     }
                 }
             );
-            l.Add(dal);
 
-            ((INECOPersistDML)this).UpdateMultiple(l.ToArray());
+            ((INECOPersistDML)this).UpdateMultiple(new RCAJMPOOL[] { dal });
         }
         
         /// <summary>

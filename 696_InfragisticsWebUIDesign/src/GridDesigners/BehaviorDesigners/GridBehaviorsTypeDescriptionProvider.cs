@@ -12,7 +12,6 @@ namespace Infragistics.Web.UI.Design.GridDesigners.BehaviorDesigners
     /// </summary>
     public class GridBehaviorsTypeDescriptionProvider : TypeDescriptionProvider
     {
-        private BehaviorContainerCustomTypeDescriptor _descriptor;
         public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
         {
             if (instance == null)
@@ -27,8 +26,7 @@ namespace Infragistics.Web.UI.Design.GridDesigners.BehaviorDesigners
             }
 
             // Created for the container asked about, as one provider serves every container of the type.
-            _descriptor = new BehaviorContainerCustomTypeDescriptor(base.GetTypeDescriptor(objectType, instance), container);
-            return _descriptor;
+            return new BehaviorContainerCustomTypeDescriptor(base.GetTypeDescriptor(objectType, instance), container);
         }
 
     }
